@@ -1,0 +1,185 @@
+namespace RalveLia.Contacts.PersonItems
+{
+    partial class frmPerson
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsManager Toolbars;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _Listing_Toolbars_Dock_Area_Left;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _Listing_Toolbars_Dock_Area_Right;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _Listing_Toolbars_Dock_Area_Top;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _Listing_Toolbars_Dock_Area_Bottom;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool1 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("BatchMenu");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool2 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("GridMenu");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("EditItem");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool2 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddItem");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool3 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("Management");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool4 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("BatchMenu");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool3 = new Infragistics.Win.UltraWinToolbars.ButtonTool("GridSetup");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool4 = new Infragistics.Win.UltraWinToolbars.ButtonTool("EditItem");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool5 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddItem");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool6 = new Infragistics.Win.UltraWinToolbars.ButtonTool("DeleteItem");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool7 = new Infragistics.Win.UltraWinToolbars.ButtonTool("MergeItems");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool8 = new Infragistics.Win.UltraWinToolbars.ButtonTool("GridSetup");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool5 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("Management");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool9 = new Infragistics.Win.UltraWinToolbars.ButtonTool("MergeItems");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool10 = new Infragistics.Win.UltraWinToolbars.ButtonTool("DeleteItem");
+            this.Toolbars = new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(this.components);
+            this._Listing_Toolbars_Dock_Area_Top = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._Listing_Toolbars_Dock_Area_Bottom = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._Listing_Toolbars_Dock_Area_Left = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._Listing_Toolbars_Dock_Area_Right = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            ((System.ComponentModel.ISupportInitialize)(this.sptForm)).BeginInit();
+            this.sptForm.Panel1.SuspendLayout();
+            this.sptForm.Panel2.SuspendLayout();
+            this.sptForm.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.Toolbars)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // sptForm
+            // 
+            this.sptForm.Location = new System.Drawing.Point(0, 25);
+            this.sptForm.Size = new System.Drawing.Size(924, 672);
+            // 
+            // mainheader
+            // 
+            this.mainheader.Value = new Infragistics.Win.FormattedLinkLabel.ParsedFormattedTextValue("(0 of 0)");
+            // 
+            // Toolbars
+            // 
+            this.Toolbars.DesignerFlags = 1;
+            this.Toolbars.DockWithinContainer = this;
+            this.Toolbars.DockWithinContainerBaseType = typeof(RalveLia.Contacts.PersonItems.frmPersonGeneric);
+            this.Toolbars.MdiMergeable = false;
+            this.Toolbars.ShowFullMenusDelay = 500;
+            popupMenuTool1.SharedPropsInternal.Caption = "Batches";
+            popupMenuTool2.SharedPropsInternal.Caption = "GridMenu";
+            popupMenuTool3.InstanceProps.IsFirstInGroup = true;
+            buttonTool3.InstanceProps.IsFirstInGroup = true;
+            popupMenuTool2.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+            buttonTool1,
+            buttonTool2,
+            popupMenuTool3,
+            popupMenuTool4,
+            buttonTool3});
+            appearance1.FontData.BoldAsString = "True";
+            buttonTool4.SharedPropsInternal.AppearancesSmall.Appearance = appearance1;
+            buttonTool4.SharedPropsInternal.Caption = "View/Edit Contact...";
+            buttonTool5.SharedPropsInternal.Caption = "Add Contact...";
+            buttonTool6.SharedPropsInternal.Caption = "Delete Contact...";
+            buttonTool7.SharedPropsInternal.Caption = "Merge Contacts...";
+            buttonTool8.SharedPropsInternal.Caption = "Grid Setup...";
+            popupMenuTool5.SharedPropsInternal.Caption = "Management";
+            popupMenuTool5.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+            buttonTool9,
+            buttonTool10});
+            this.Toolbars.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+            popupMenuTool1,
+            popupMenuTool2,
+            buttonTool4,
+            buttonTool5,
+            buttonTool6,
+            buttonTool7,
+            buttonTool8,
+            popupMenuTool5});
+            this.Toolbars.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.Toolbars_ToolClick);
+            // 
+            // _Listing_Toolbars_Dock_Area_Top
+            // 
+            this._Listing_Toolbars_Dock_Area_Top.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this._Listing_Toolbars_Dock_Area_Top.BackColor = System.Drawing.Color.White;
+            this._Listing_Toolbars_Dock_Area_Top.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Top;
+            this._Listing_Toolbars_Dock_Area_Top.ForeColor = System.Drawing.SystemColors.ControlText;
+            this._Listing_Toolbars_Dock_Area_Top.Location = new System.Drawing.Point(0, 0);
+            this._Listing_Toolbars_Dock_Area_Top.Name = "_Listing_Toolbars_Dock_Area_Top";
+            this._Listing_Toolbars_Dock_Area_Top.Size = new System.Drawing.Size(924, 25);
+            this._Listing_Toolbars_Dock_Area_Top.ToolbarsManager = this.Toolbars;
+            // 
+            // _Listing_Toolbars_Dock_Area_Bottom
+            // 
+            this._Listing_Toolbars_Dock_Area_Bottom.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this._Listing_Toolbars_Dock_Area_Bottom.BackColor = System.Drawing.Color.White;
+            this._Listing_Toolbars_Dock_Area_Bottom.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Bottom;
+            this._Listing_Toolbars_Dock_Area_Bottom.ForeColor = System.Drawing.SystemColors.ControlText;
+            this._Listing_Toolbars_Dock_Area_Bottom.Location = new System.Drawing.Point(0, 697);
+            this._Listing_Toolbars_Dock_Area_Bottom.Name = "_Listing_Toolbars_Dock_Area_Bottom";
+            this._Listing_Toolbars_Dock_Area_Bottom.Size = new System.Drawing.Size(924, 0);
+            this._Listing_Toolbars_Dock_Area_Bottom.ToolbarsManager = this.Toolbars;
+            // 
+            // _Listing_Toolbars_Dock_Area_Left
+            // 
+            this._Listing_Toolbars_Dock_Area_Left.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this._Listing_Toolbars_Dock_Area_Left.BackColor = System.Drawing.Color.White;
+            this._Listing_Toolbars_Dock_Area_Left.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Left;
+            this._Listing_Toolbars_Dock_Area_Left.ForeColor = System.Drawing.SystemColors.ControlText;
+            this._Listing_Toolbars_Dock_Area_Left.Location = new System.Drawing.Point(0, 25);
+            this._Listing_Toolbars_Dock_Area_Left.Name = "_Listing_Toolbars_Dock_Area_Left";
+            this._Listing_Toolbars_Dock_Area_Left.Size = new System.Drawing.Size(0, 672);
+            this._Listing_Toolbars_Dock_Area_Left.ToolbarsManager = this.Toolbars;
+            // 
+            // _Listing_Toolbars_Dock_Area_Right
+            // 
+            this._Listing_Toolbars_Dock_Area_Right.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this._Listing_Toolbars_Dock_Area_Right.BackColor = System.Drawing.Color.White;
+            this._Listing_Toolbars_Dock_Area_Right.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Right;
+            this._Listing_Toolbars_Dock_Area_Right.ForeColor = System.Drawing.SystemColors.ControlText;
+            this._Listing_Toolbars_Dock_Area_Right.Location = new System.Drawing.Point(924, 25);
+            this._Listing_Toolbars_Dock_Area_Right.Name = "_Listing_Toolbars_Dock_Area_Right";
+            this._Listing_Toolbars_Dock_Area_Right.Size = new System.Drawing.Size(0, 672);
+            this._Listing_Toolbars_Dock_Area_Right.ToolbarsManager = this.Toolbars;
+            // 
+            // frmPerson
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(924, 697);
+            this.Controls.Add(this._Listing_Toolbars_Dock_Area_Left);
+            this.Controls.Add(this._Listing_Toolbars_Dock_Area_Right);
+            this.Controls.Add(this._Listing_Toolbars_Dock_Area_Bottom);
+            this.Controls.Add(this._Listing_Toolbars_Dock_Area_Top);
+            this.Name = "frmPerson";
+            this.Text = "Contacts";
+            this.Controls.SetChildIndex(this._Listing_Toolbars_Dock_Area_Top, 0);
+            this.Controls.SetChildIndex(this._Listing_Toolbars_Dock_Area_Bottom, 0);
+            this.Controls.SetChildIndex(this._Listing_Toolbars_Dock_Area_Right, 0);
+            this.Controls.SetChildIndex(this._Listing_Toolbars_Dock_Area_Left, 0);
+            this.Controls.SetChildIndex(this.sptForm, 0);
+            this.sptForm.Panel1.ResumeLayout(false);
+            this.sptForm.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.sptForm)).EndInit();
+            this.sptForm.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.Toolbars)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,10 @@
+using ValraLin;
+
+namespace RalveLia.Importer.JalleVo.ReadEntity
+{
+    public class JalleVoBreed
+    {
+        public string Code { get; set; }
+        public string Name { get; set; }
+    }
+}

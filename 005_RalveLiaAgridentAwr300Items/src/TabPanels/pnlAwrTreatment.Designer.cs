@@ -1,0 +1,330 @@
+namespace RalveLia.Agrident.Awr300Items.TabPanels
+{
+    partial class pnlAwrTreatment
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        private ValraLin.Grid.PhsGrid grid;
+        protected ValraLin.Filter.Strip filter;
+        protected Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel hdrHeader;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsManager ToolbarsManager;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _SubForm_Toolbars_Dock_Area_Left;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _SubForm_Toolbars_Dock_Area_Right;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _SubForm_Toolbars_Dock_Area_Bottom;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _SubForm_Toolbars_Dock_Area_Top;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool1 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("GridMenu");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepTreatmentTask");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool2 = new Infragistics.Win.UltraWinToolbars.ButtonTool("FindSheepEartag");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool2 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("SheepEvents");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool3 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepBatch");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool3 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("Reader");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool4 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("AlertsMenu");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool5 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("Reports");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool4 = new Infragistics.Win.UltraWinToolbars.ButtonTool("RemoveSelected");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool6 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("SheepEvents");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool5 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepBirth");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool6 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepPurchase");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool7 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepMovement");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool8 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepRetain");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool9 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepSale");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool10 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepDeath");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool11 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepMissing");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool12 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepFound");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool13 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepTagging");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool14 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepTreatment");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool15 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepWeight");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool16 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepScan");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool17 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepBcs");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool18 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepBirth");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool19 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepPurchase");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool20 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepRetain");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool21 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepSale");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool22 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepMovement");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool23 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepMissing");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool24 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepFound");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool25 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepTagging");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool26 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepTreatment");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool27 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepWeight");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool28 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepScan");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool29 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepBcs");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool30 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepDeath");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool31 = new Infragistics.Win.UltraWinToolbars.ButtonTool("RemoveSelected");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool32 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepBatch");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool7 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("AlertsMenu");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool33 = new Infragistics.Win.UltraWinToolbars.ButtonTool("SetAlert");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool34 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ManageAlerts");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool35 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ManageAlerts");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool36 = new Infragistics.Win.UltraWinToolbars.ButtonTool("SetAlert");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool8 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("Reports");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool37 = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrintTags");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool38 = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrintTags");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool9 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("Reader");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool39 = new Infragistics.Win.UltraWinToolbars.ButtonTool("EraseTask");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool40 = new Infragistics.Win.UltraWinToolbars.ButtonTool("EraseTask");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool41 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AddSheepTreatmentTask");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool42 = new Infragistics.Win.UltraWinToolbars.ButtonTool("FindSheepEartag");
+            this.grid = new ValraLin.Grid.PhsGrid();
+            this.filter = new ValraLin.Filter.Strip();
+            this.hdrHeader = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
+            this.ToolbarsManager = new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(this.components);
+            this._SubForm_Toolbars_Dock_Area_Top = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._SubForm_Toolbars_Dock_Area_Bottom = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._SubForm_Toolbars_Dock_Area_Left = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._SubForm_Toolbars_Dock_Area_Right = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            ((System.ComponentModel.ISupportInitialize)(this.grid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ToolbarsManager)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // ToolbarsManager
+            // 
+            this.ToolbarsManager.SetContextMenuUltra(this.grid, "GridMenu");
+            // 
+            // grid
+            // 
+            this.grid.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+            appearance1.BackColor = System.Drawing.SystemColors.ActiveBorder;
+            appearance1.BackColor2 = System.Drawing.SystemColors.ControlDark;
+            appearance1.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance1.BorderColor = System.Drawing.SystemColors.Window;
+            this.grid.DisplayLayout.GroupByBox.Appearance = appearance1;
+            appearance2.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.grid.DisplayLayout.GroupByBox.BandLabelAppearance = appearance2;
+            this.grid.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance3.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            appearance3.BackColor2 = System.Drawing.SystemColors.Control;
+            appearance3.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
+            appearance3.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.grid.DisplayLayout.GroupByBox.PromptAppearance = appearance3;
+            this.grid.DisplayLayout.MaxColScrollRegions = 1;
+            this.grid.DisplayLayout.MaxRowScrollRegions = 1;
+            this.grid.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            this.grid.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            this.grid.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
+            this.grid.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToFill;
+            this.grid.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
+            this.grid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grid.LayoutName = null;
+            this.grid.Location = new System.Drawing.Point(0, 54);
+            this.grid.Name = "grid";
+            this.grid.PhsLayout = null;
+            this.grid.Size = new System.Drawing.Size(963, 555);
+            this.grid.TabIndex = 117;
+            this.grid.Text = "grid1";
+            this.grid.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.grid_InitializeLayout);
+            this.grid.MouseUp += new System.Windows.Forms.MouseEventHandler(this.grid_MouseUp);
+            // 
+            // filter
+            // 
+            this.filter.BackColor = System.Drawing.Color.White;
+            this.filter.Dock = System.Windows.Forms.DockStyle.Top;
+            this.filter.FixedFilter = "";
+            this.filter.Location = new System.Drawing.Point(0, 32);
+            this.filter.Name = "filter";
+            this.filter.Size = new System.Drawing.Size(963, 22);
+            this.filter.TabIndex = 118;
+            this.filter.FilterChanged += new ValraLin.Filter.FilterChangeEventHandler(this.filter_FilterChanged);
+            // 
+            // hdrHeader
+            // 
+            appearance4.FontData.Name = "Arial";
+            this.hdrHeader.Appearance = appearance4;
+            this.hdrHeader.Dock = System.Windows.Forms.DockStyle.Top;
+            this.hdrHeader.Location = new System.Drawing.Point(0, 0);
+            this.hdrHeader.Name = "hdrHeader";
+            this.hdrHeader.Padding = new System.Drawing.Size(15, 0);
+            this.hdrHeader.Size = new System.Drawing.Size(963, 32);
+            this.hdrHeader.StyleSetName = "ListingHeader";
+            this.hdrHeader.TabIndex = 119;
+            this.hdrHeader.TabStop = true;
+            this.hdrHeader.Value = "<span style=\"font-family:Arial; font-weight:normal; font-size:12pt;\">Treatment</" +
+    "span>";
+            // 
+            // ToolbarsManager
+            // 
+            this.ToolbarsManager.DesignerFlags = 0;
+            this.ToolbarsManager.DockWithinContainer = this;
+            this.ToolbarsManager.MdiMergeable = false;
+            this.ToolbarsManager.ShowFullMenusDelay = 500;
+            popupMenuTool1.SharedPropsInternal.Caption = "GridMenu";
+            popupMenuTool2.InstanceProps.IsFirstInGroup = true;
+            popupMenuTool3.InstanceProps.IsFirstInGroup = true;
+            buttonTool4.InstanceProps.IsFirstInGroup = true;
+            popupMenuTool1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+            buttonTool1,
+            buttonTool2,
+            popupMenuTool2,
+            buttonTool3,
+            popupMenuTool3,
+            popupMenuTool4,
+            popupMenuTool5,
+            buttonTool4});
+            popupMenuTool6.SharedPropsInternal.Caption = "Sheep Events";
+            popupMenuTool6.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+            buttonTool5,
+            buttonTool6,
+            buttonTool7,
+            buttonTool8,
+            buttonTool9,
+            buttonTool10,
+            buttonTool11,
+            buttonTool12,
+            buttonTool13,
+            buttonTool14,
+            buttonTool15,
+            buttonTool16,
+            buttonTool17});
+            buttonTool18.SharedPropsInternal.Caption = "Add Birth...";
+            buttonTool19.SharedPropsInternal.Caption = "Add Purchase...";
+            buttonTool20.SharedPropsInternal.Caption = "Add Retainment...";
+            buttonTool21.SharedPropsInternal.Caption = "Add Sale...";
+            buttonTool22.SharedPropsInternal.Caption = "Add Movement...";
+            buttonTool23.SharedPropsInternal.Caption = "Add Missing...";
+            buttonTool24.SharedPropsInternal.Caption = "Add Found...";
+            buttonTool25.SharedPropsInternal.Caption = "Add Tagging...";
+            buttonTool26.SharedPropsInternal.Caption = "Add Treatment...";
+            buttonTool27.SharedPropsInternal.Caption = "Add Weight...";
+            buttonTool28.SharedPropsInternal.Caption = "Add Scan...";
+            buttonTool29.SharedPropsInternal.Caption = "Add Body Condition Score...";
+            buttonTool30.SharedPropsInternal.Caption = "Add Death...";
+            buttonTool31.SharedPropsInternal.Caption = "Remove Selected...";
+            buttonTool32.SharedPropsInternal.Caption = "Save as Sheep Batch...";
+            popupMenuTool7.SharedPropsInternal.Caption = "Alerts";
+            popupMenuTool7.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+            buttonTool33,
+            buttonTool34});
+            buttonTool35.SharedPropsInternal.Caption = "Manage Alerts...";
+            buttonTool36.SharedPropsInternal.Caption = "Set Alert...";
+            popupMenuTool8.SharedPropsInternal.Caption = "Reports";
+            popupMenuTool8.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+            buttonTool37});
+            buttonTool38.SharedPropsInternal.Caption = "Print Selected Tags...";
+            popupMenuTool9.SharedPropsInternal.Caption = "Reader";
+            popupMenuTool9.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+            buttonTool39});
+            buttonTool40.SharedPropsInternal.Caption = "Erase Task Data...";
+            buttonTool41.SharedPropsInternal.Caption = "Add Sheep Treatment...";
+            buttonTool42.SharedPropsInternal.Caption = "Find Sheep Eartag...";
+            this.ToolbarsManager.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+            popupMenuTool1,
+            popupMenuTool6,
+            buttonTool18,
+            buttonTool19,
+            buttonTool20,
+            buttonTool21,
+            buttonTool22,
+            buttonTool23,
+            buttonTool24,
+            buttonTool25,
+            buttonTool26,
+            buttonTool27,
+            buttonTool28,
+            buttonTool29,
+            buttonTool30,
+            buttonTool31,
+            buttonTool32,
+            popupMenuTool7,
+            buttonTool35,
+            buttonTool36,
+            popupMenuTool8,
+            buttonTool38,
+            popupMenuTool9,
+            buttonTool40,
+            buttonTool41,
+            buttonTool42});
+            this.ToolbarsManager.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.ToolbarsManager_ToolClick);
+            // 
+            // _SubForm_Toolbars_Dock_Area_Top
+            // 
+            this._SubForm_Toolbars_Dock_Area_Top.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this._SubForm_Toolbars_Dock_Area_Top.BackColor = System.Drawing.SystemColors.Control;
+            this._SubForm_Toolbars_Dock_Area_Top.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Top;
+            this._SubForm_Toolbars_Dock_Area_Top.ForeColor = System.Drawing.SystemColors.ControlText;
+            this._SubForm_Toolbars_Dock_Area_Top.Location = new System.Drawing.Point(0, 0);
+            this._SubForm_Toolbars_Dock_Area_Top.Name = "_SubForm_Toolbars_Dock_Area_Top";
+            this._SubForm_Toolbars_Dock_Area_Top.Size = new System.Drawing.Size(963, 0);
+            this._SubForm_Toolbars_Dock_Area_Top.ToolbarsManager = this.ToolbarsManager;
+            // 
+            // _SubForm_Toolbars_Dock_Area_Bottom
+            // 
+            this._SubForm_Toolbars_Dock_Area_Bottom.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this._SubForm_Toolbars_Dock_Area_Bottom.BackColor = System.Drawing.SystemColors.Control;
+            this._SubForm_Toolbars_Dock_Area_Bottom.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Bottom;
+            this._SubForm_Toolbars_Dock_Area_Bottom.ForeColor = System.Drawing.SystemColors.ControlText;
+            this._SubForm_Toolbars_Dock_Area_Bottom.Location = new System.Drawing.Point(0, 609);
+            this._SubForm_Toolbars_Dock_Area_Bottom.Name = "_SubForm_Toolbars_Dock_Area_Bottom";
+            this._SubForm_Toolbars_Dock_Area_Bottom.Size = new System.Drawing.Size(963, 0);
+            this._SubForm_Toolbars_Dock_Area_Bottom.ToolbarsManager = this.ToolbarsManager;
+            // 
+            // _SubForm_Toolbars_Dock_Area_Left
+            // 
+            this._SubForm_Toolbars_Dock_Area_Left.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this._SubForm_Toolbars_Dock_Area_Left.BackColor = System.Drawing.SystemColors.Control;
+            this._SubForm_Toolbars_Dock_Area_Left.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Left;
+            this._SubForm_Toolbars_Dock_Area_Left.ForeColor = System.Drawing.SystemColors.ControlText;
+            this._SubForm_Toolbars_Dock_Area_Left.Location = new System.Drawing.Point(0, 0);
+            this._SubForm_Toolbars_Dock_Area_Left.Name = "_SubForm_Toolbars_Dock_Area_Left";
+            this._SubForm_Toolbars_Dock_Area_Left.Size = new System.Drawing.Size(0, 609);
+            this._SubForm_Toolbars_Dock_Area_Left.ToolbarsManager = this.ToolbarsManager;
+            // 
+            // _SubForm_Toolbars_Dock_Area_Right
+            // 
+            this._SubForm_Toolbars_Dock_Area_Right.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this._SubForm_Toolbars_Dock_Area_Right.BackColor = System.Drawing.SystemColors.Control;
+            this._SubForm_Toolbars_Dock_Area_Right.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Right;
+            this._SubForm_Toolbars_Dock_Area_Right.ForeColor = System.Drawing.SystemColors.ControlText;
+            this._SubForm_Toolbars_Dock_Area_Right.Location = new System.Drawing.Point(963, 0);
+            this._SubForm_Toolbars_Dock_Area_Right.Name = "_SubForm_Toolbars_Dock_Area_Right";
+            this._SubForm_Toolbars_Dock_Area_Right.Size = new System.Drawing.Size(0, 609);
+            this._SubForm_Toolbars_Dock_Area_Right.ToolbarsManager = this.ToolbarsManager;
+            // 
+            // pnlAwrTreatment
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.Controls.Add(this.grid);
+            this.Controls.Add(this.filter);
+            this.Controls.Add(this.hdrHeader);
+            this.Controls.Add(this._SubForm_Toolbars_Dock_Area_Left);
+            this.Controls.Add(this._SubForm_Toolbars_Dock_Area_Right);
+            this.Controls.Add(this._SubForm_Toolbars_Dock_Area_Bottom);
+            this.Controls.Add(this._SubForm_Toolbars_Dock_Area_Top);
+            this.Name = "pnlAwrTreatment";
+            this.Size = new System.Drawing.Size(963, 609);
+            ((System.ComponentModel.ISupportInitialize)(this.grid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ToolbarsManager)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+    }
+}

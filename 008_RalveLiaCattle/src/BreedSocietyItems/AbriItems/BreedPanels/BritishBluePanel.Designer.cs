@@ -1,0 +1,194 @@
+namespace RalveLia.Cattle.BreedSocietyItems.AbriItems.BreedPanels
+{
+    partial class BritishBluePanel
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        private void InitializeComponent()
+        {
+            Infragistics.Win.ValueListItem valueListItem1 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem2 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem3 = new Infragistics.Win.ValueListItem();
+            this.ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
+            this.lblRegistration = new Infragistics.Win.Misc.UltraLabel();
+            this.optRegistration = new ValraLin.Controls.OptionSet.IntegerOptionSet();
+            this.pnlSecondSire = new Infragistics.Win.Misc.UltraPanel();
+            this.tagSecondSire = new RalveLia.Common.Cattle.EartagItems.EartagEditor();
+            this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+            this.pnlCaesarean = new Infragistics.Win.Misc.UltraPanel();
+            this.optCaesarean = new ValraLin.Controls.OptionSet.IntegerOptionSet();
+            this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
+            this.lblCaesarean = new Infragistics.Win.Misc.UltraLabel();
+            this.pnlContent.ClientArea.SuspendLayout();
+            this.pnlContent.SuspendLayout();
+            this.pnlValidation.SuspendLayout();
+            this.ultraPanel1.ClientArea.SuspendLayout();
+            this.ultraPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.optRegistration)).BeginInit();
+            this.pnlSecondSire.ClientArea.SuspendLayout();
+            this.pnlSecondSire.SuspendLayout();
+            this.pnlCaesarean.ClientArea.SuspendLayout();
+            this.pnlCaesarean.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.optCaesarean)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pnlContent
+            // 
+            this.pnlContent.ClientArea.Controls.Add(this.pnlCaesarean);
+            this.pnlContent.ClientArea.Controls.Add(this.pnlSecondSire);
+            this.pnlContent.ClientArea.Controls.Add(this.ultraPanel1);
+            this.pnlContent.Size = new System.Drawing.Size(368, 120);
+            // 
+            // pnlValidation
+            // 
+            this.pnlValidation.Location = new System.Drawing.Point(0, 240);
+            this.pnlValidation.Size = new System.Drawing.Size(368, 87);
+            // 
+            // ultraPanel1
+            // 
+            this.ultraPanel1.ClientArea.Controls.Add(this.lblRegistration);
+            this.ultraPanel1.ClientArea.Controls.Add(this.optRegistration);
+            this.ultraPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ultraPanel1.Location = new System.Drawing.Point(0, 0);
+            this.ultraPanel1.Name = "ultraPanel1";
+            this.ultraPanel1.Size = new System.Drawing.Size(368, 64);
+            this.ultraPanel1.TabIndex = 1;
+            // 
+            // lblRegistration
+            // 
+            this.lblRegistration.Location = new System.Drawing.Point(16, 8);
+            this.lblRegistration.Name = "lblRegistration";
+            this.lblRegistration.Size = new System.Drawing.Size(104, 23);
+            this.lblRegistration.StyleSetName = "MandatoryLabel";
+            this.lblRegistration.TabIndex = 590;
+            this.lblRegistration.Text = "Registration:";
+            // 
+            // optRegistration
+            // 
+            valueListItem1.DataValue = "ValueListItem0";
+            valueListItem2.DataValue = "ValueListItem1";
+            valueListItem3.DataValue = "ValueListItem2";
+            this.optRegistration.Items.AddRange(new Infragistics.Win.ValueListItem[] {
+            valueListItem1,
+            valueListItem2,
+            valueListItem3});
+            this.optRegistration.Location = new System.Drawing.Point(128, 8);
+            this.optRegistration.Name = "optRegistration";
+            this.optRegistration.Size = new System.Drawing.Size(240, 56);
+            this.optRegistration.TabIndex = 1;
+            this.optRegistration.Value = -1;
+            this.optRegistration.ValueChanged += new System.EventHandler(this.optRegistration_ValueChanged);
+            this.optRegistration.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);
+            this.optRegistration.Validating += new System.ComponentModel.CancelEventHandler(this.optRegistration_Validating);
+            // 
+            // pnlSecondSire
+            // 
+            this.pnlSecondSire.ClientArea.Controls.Add(this.tagSecondSire);
+            this.pnlSecondSire.ClientArea.Controls.Add(this.ultraLabel1);
+            this.pnlSecondSire.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlSecondSire.Location = new System.Drawing.Point(0, 64);
+            this.pnlSecondSire.Name = "pnlSecondSire";
+            this.pnlSecondSire.Size = new System.Drawing.Size(368, 24);
+            this.pnlSecondSire.TabIndex = 2;
+            this.pnlSecondSire.Visible = false;
+            // 
+            // tagSecondSire
+            // 
+            this.tagSecondSire.EartagName = "Sire eartag";
+            this.tagSecondSire.Location = new System.Drawing.Point(128, 0);
+            this.tagSecondSire.Name = "tagSecondSire";
+            this.tagSecondSire.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Male;
+            this.tagSecondSire.Size = new System.Drawing.Size(234, 23);
+            this.tagSecondSire.TabIndex = 3;
+            this.tagSecondSire.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);
+            // 
+            // ultraLabel1
+            // 
+            this.ultraLabel1.Location = new System.Drawing.Point(0, 0);
+            this.ultraLabel1.Name = "ultraLabel1";
+            this.ultraLabel1.Size = new System.Drawing.Size(120, 23);
+            this.ultraLabel1.StyleSetName = "OptionalLabel";
+            this.ultraLabel1.TabIndex = 590;
+            this.ultraLabel1.Text = "Possible 2nd Sire:";
+            // 
+            // pnlCaesarean
+            // 
+            this.pnlCaesarean.ClientArea.Controls.Add(this.optCaesarean);
+            this.pnlCaesarean.ClientArea.Controls.Add(this.ultraLabel2);
+            this.pnlCaesarean.ClientArea.Controls.Add(this.lblCaesarean);
+            this.pnlCaesarean.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlCaesarean.Location = new System.Drawing.Point(0, 88);
+            this.pnlCaesarean.Name = "pnlCaesarean";
+            this.pnlCaesarean.Size = new System.Drawing.Size(368, 24);
+            this.pnlCaesarean.TabIndex = 3;
+            // 
+            // optCaesarean
+            // 
+            this.optCaesarean.Location = new System.Drawing.Point(128, 0);
+            this.optCaesarean.Name = "optCaesarean";
+            this.optCaesarean.Size = new System.Drawing.Size(232, 24);
+            this.optCaesarean.TabIndex = 591;
+            this.optCaesarean.Value = -1;
+            this.optCaesarean.Validating += new System.ComponentModel.CancelEventHandler(this.optCaesarean_Validating);
+            // 
+            // ultraLabel2
+            // 
+            this.ultraLabel2.Location = new System.Drawing.Point(0, 48);
+            this.ultraLabel2.Name = "ultraLabel2";
+            this.ultraLabel2.Size = new System.Drawing.Size(120, 23);
+            this.ultraLabel2.StyleSetName = "OptionalLabel";
+            this.ultraLabel2.TabIndex = 590;
+            this.ultraLabel2.Text = "Possible 2nd Sire:";
+            // 
+            // lblCaesarean
+            // 
+            this.lblCaesarean.Location = new System.Drawing.Point(0, 0);
+            this.lblCaesarean.Name = "lblCaesarean";
+            this.lblCaesarean.Size = new System.Drawing.Size(120, 23);
+            this.lblCaesarean.StyleSetName = "MandatoryLabel";
+            this.lblCaesarean.TabIndex = 590;
+            this.lblCaesarean.Text = "Caesarean Type:";
+            // 
+            // BritishBluePanel
+            // 
+            this.Name = "BritishBluePanel";
+            this.pnlContent.ClientArea.ResumeLayout(false);
+            this.pnlContent.ResumeLayout(false);
+            this.pnlValidation.ResumeLayout(false);
+            this.ultraPanel1.ClientArea.ResumeLayout(false);
+            this.ultraPanel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.optRegistration)).EndInit();
+            this.pnlSecondSire.ClientArea.ResumeLayout(false);
+            this.pnlSecondSire.ResumeLayout(false);
+            this.pnlCaesarean.ClientArea.ResumeLayout(false);
+            this.pnlCaesarean.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.optCaesarean)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private Infragistics.Win.Misc.UltraPanel ultraPanel1;
+        private ValraLin.Controls.OptionSet.IntegerOptionSet optRegistration;
+        private Infragistics.Win.Misc.UltraLabel lblRegistration;
+        private Infragistics.Win.Misc.UltraPanel pnlSecondSire;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel1;
+        private RalveLia.Common.Cattle.EartagItems.EartagEditor tagSecondSire;
+        private Infragistics.Win.Misc.UltraPanel pnlCaesarean;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel2;
+        private Infragistics.Win.Misc.UltraLabel lblCaesarean;
+        private ValraLin.Controls.OptionSet.IntegerOptionSet optCaesarean;
+    }
+}

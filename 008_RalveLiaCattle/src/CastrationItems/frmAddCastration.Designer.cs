@@ -1,0 +1,1046 @@
+using Infragistics.Win;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinGrid;
+using ValraLin;
+using ValraLin.Controls;
+using System;
+using System.ComponentModel;
+using RalveLia.Common.Cattle;
+using RalveLia.Data.Cattle;
+using RalveLia.Data.Cattle.Enums;
+using RalveLia.Data.Db;
+using RalveLia.Data.Globals;
+using RalveLia.Data.Portal;
+using RalveLia.Data.Settings;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using ValraLin.Data.Binding;
+using ValraLin.Data.Eartag;
+using ValraLin.Dialogs.Batching;
+using ValraLin.Forms.Wizard;
+using ValraLin.Grid.Layout;
+using ValraLin.Validation;
+using PhsNormal = ValraLin.Images.Size24x24.Normal;
+using PhsHot = ValraLin.Images.Size24x24.Hot;
+using CommonNormal = RalveLia.Common.Images.Size24x24.Normal;
+using CommonHot = RalveLia.Common.Images.Size24x24.Hot;
+using ValraLin.Grid;
+using ValraLin.Data.Hardware;
+using Connection = RalveLia.Data.Db.Farm.Connection;
+using Constants = ValraLin.Data.Constants;
+using SessionData = RalveLia.Data.Hardware.SessionData;
+
+namespace RalveLia.Cattle.CastrationItems
+{
+    partial class frmAddCastration
+    {
+        private static class Page
+        {
+            public const int BasicDetails = 0;
+            public const int Animals = 1;
+            public const int Notes = 2;
+            public const int Summary = 3;
+        }
+
+        private readonly BindingList<CastrationExtension> extensions;
+        private BindingListView<CastrationExtension> view;
+
+        public frmAddCastration(List<Animal> selectedAnimals)
+        {
+            InitializeComponent();
+            extensions = new BindingList<CastrationExtension>(selectedAnimals.Select(item => new CastrationExtension(item)).ToList());
+            Preparation();
+        }
+
+        public frmAddCastration(SessionData session, List<ReadItem> eidAnimals)
+        {
+            InitializeComponent();
+            extensions = new BindingList<CastrationExtension>();
+            Preparation();
+
+            if (session != null && session.SessionDate != Constants.BLANK_DATE)
+            {
+                dtpCastration.Value = session.SessionDate.Date;
+            }
+
+            AddEid(eidAnimals);
+        }
+
+        public frmAddCastration(List<AnimalBatch> batchAnimals)
+        {
+            InitializeComponent();
+            extensions = new BindingList<CastrationExtension>();
+            Preparation();
+            AddBatch(batchAnimals);
+        }
+
+        public frmAddCastration(List<PortalCattleSessionItem> portalAnimals)
+        {
+            InitializeComponent();
+            extensions = new BindingList<CastrationExtension>();
+            Preparation();
+
+            dtpCastration.Value = portalAnimals.FirstOrDefault()?.TimeStamp.Date ?? DateTime.Today;
+
+            AddPortal(portalAnimals);
+        }
+
+        public List<Castration> Castrations => extensions.Select(item => item.GetCastration()).ToList();
+
+        private void Preparation()
+        {
+            SetHeader("Add Castration");
+            gridAnimals.LayoutName = GetType() + ".Animals";
+            gridAnimals.DataSource = view = new BindingListView<CastrationExtension>(extensions);
+            ctrAnimals.List = view;
+            btnAddAnimal.LoadImages(PhsNormal.Add, PhsHot.Add);
+            btnBatch.LoadImages(CommonNormal.Open, CommonHot.Open);
+            btnEid.LoadImages(CommonNormal.EidReader, CommonHot.EidReader);
+            btnCsv.LoadImages(PhsNormal.Spreadsheet, PhsHot.Spreadsheet);
+            btnPrint.LoadImages(PhsNormal.Print, PhsHot.Print);
+            btnGridSetup.LoadImages(CommonNormal.GridSetup, CommonHot.GridSetup);
+            btnClear.LoadImages(PhsNormal.Clear, PhsHot.Clear);
+            
+            dtpCastration.Value = DateTime.Today;
+            
+            wizard.AddPanel(Page.BasicDetails, pnlBasicDetails);
+            wizard.AddPanel(Page.Animals, pnlAnimals);
+            wizard.AddPanel(Page.Notes, pnlNotes);
+            wizard.AddPanel(Page.Summary, pnlSummary);
+
+            ActiveControl = dtpCastration;
+        }
+
+        private bool ValidationAnimals()
+        {
+            Status = "Validating";
+            ClearErrors(Page.Animals);
+
+            if (!extensions.Any())
+            {
+                AddError(Page.Animals, ValidationMessage.Minimum("Animal", 0));
+            }
+            else
+            {
+                gridAnimals.ClearErrors("Errors");
+
+                var onFarm = AnimalFactory.OnFarmAt(dtpCastration.Value, extensions.Select(item => item.AnimalId).ToArray());
+
+                foreach (UltraGridRow row in gridAnimals.Rows)
+                {
+                    var animal = (CastrationExtension)row.ListObject;
+
+                    if (animal.DateOfBirth > dtpCastration.Value)
+                    {
+                        AddError(Page.Animals, new ValidationItem(animal.Eartag + " - Date of birth cannot be after castration date", 0));
+                        gridAnimals.AddError(row, 0, "Date of birth cannot be after castration date", "Errors");
+                    }
+
+                    if (!onFarm.TryGetValue(animal.AnimalId, out var isOnFarm) || !isOnFarm)
+                    {
+                        AddError(Page.Animals, new ValidationItem(animal.Eartag + " - Was not on farm on " + dtpCastration.ShortDate, 1));
+                        gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpCastration.ShortDate, "Errors");
+                    }
+
+                    if (!animal.IsMale())
+                    {
+                        AddError(Page.Animals, new ValidationItem(animal.Eartag + " - Only males can be castrated", 1));
+                        gridAnimals.AddError(row, 1, "Only males can be castrated", "Errors");
+                    }
+                }
+
+                foreach (var data in extensions.GroupBy(x => x.Eartag).Where(g => g.Count() > 1)
+                    .Select(g => new { g.Key, Count = g.Count() }))
+                {
+                    AddError(Page.Animals, new ValidationItem(string.Format("{0} is in the castration list {1} times", data.Key, data.Count), 0));
+                }
+            }
+
+            Status = string.Empty;
+            return CheckValidation(Page.Animals);
+        }
+
+        protected override void Save()
+        {
+            Status = "Preparing Save";
+            
+            var group = EventFactory.NextGroupId();
+
+            foreach (var item in extensions)
+            {
+                var castration = item.Commit();
+
+                castration.EventGroup = group;
+                castration.EventDate = dtpCastration.Value;
+                castration.EventNotes = pnlNotes.Notes;
+                castration.CattleStatusAtEvent = BusinessDetails.Cattle.CastrationAllowSteerCalf &&
+                                                 castration.Animal.AgeInMonths < BusinessDetails.Cattle.CastrationSteerAge
+                    ? CattleStatus.Steer
+                    : CattleStatus.Castrated;
+                castration.Animal.CattleStatus = castration.CattleStatusAtEvent;
+            }
+
+            ProgressStart(Castrations.Count);
+
+            using (var conn = Connection.DbConnection)
+            {
+                conn.Open(true);
+
+                Status = "Recording Castrations";
+
+                foreach (var item in Castrations)
+                {
+                    item.Animal.Update();
+                    item.Update();
+                    item.Animal.ReSync();
+
+                    SchemeManager.CattleEventAdded(item);
+
+                    ProgressOne();
+                }
+
+                ProgressEnd();
+
+                chkBatch.SaveBatch(conn, (int)BatchType.cattle_castration, Castrations.Select(item => item.AnimalId));
+
+                conn.Commit();
+            }
+        }
+
+        protected GridLayoutTable DefaultLayout()
+        {
+            var result = new GridLayoutTable();
+
+            result.Add("Errors", false, 0, 24);
+            result.Add("Eartag", false, result.Count, 135, "Eartag");
+            result.Add("ManagementTag", true, result.Count, 75, "MTag");
+            result.Add("DateOfBirth", true, result.Count, 95, "DOB");
+            result.Add("CattleStatus", true, result.Count, 105, "Status");
+            result.Add("Breed", true, result.Count, 55, "Breed");
+            result.Add("Weight", false, result.Count, 75, "Weight");
+            result.Add("Temperature", true, result.Count, 75, "Temp");
+            result.Add("Remove", false, result.Count, 24);
+
+            return result;
+        }
+
+        protected override void OnKeyUp(KeyEventArgs e)
+        {
+            base.OnKeyUp(e);
+            if (e.KeyCode == Keys.F4 && wizard.Current == Page.Animals)
+            {
+                AddAnimal();
+            }
+        }
+
+        protected override void OnClickSettings(EventArgs e)
+        {
+            base.OnClickSettings(e);
+            using (var frm = new frmAddCastrationSettings())
+                frm.ShowDialog();
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            base.OnFormClosing(e);
+            gridAnimals.SaveLayout();
+        }
+
+        protected override void OnWizardValidation(WizardValidationEventArgs e)
+        {
+            base.OnWizardValidation(e);
+
+            if (e.Index == Page.Animals)
+            {
+                e.Passed = ValidationAnimals();   
+            }
+        }
+
+        protected override void OnWizardAfterNavigation(WizardAfterNavigationEventArgs e)
+        {
+            base.OnWizardAfterNavigation(e);
+
+            switch (e.Index)
+            {
+                case Page.BasicDetails:
+                    ReSizeForm(384);
+                    ActiveControl = dtpCastration;
+                    break;
+                case Page.Animals:
+                    ReSizeForm(Math.Max(384, gridAnimals.DisplayLayout.Bands[0].CombinedWidth("Eartag") + 135 + 6 + 24));
+                    break;
+                case Page.Notes:
+                    ReSizeForm(384);
+                    ActiveControl = pnlNotes;
+                    break;
+                case Page.Summary:
+                    ReSizeForm(384);
+                    summaryBox.Fill(extensions.Count, "Date: " + dtpCastration.ShortDate);
+                    break;
+            }
+        }
+
+        private void AddEid(List<ReadItem> tags)
+        {
+            if (tags == null)
+            {
+                return;
+            }
+
+            foreach (var eid in tags)
+            {
+                extensions.Add(new CastrationExtension((Animal)eid.Animal) { Weight = eid.Weight });
+            }
+        }
+        
+        private void AddBatch(List<AnimalBatch> tags)
+        {
+            if (tags == null)
+            {
+                return;
+            }
+
+            foreach (var animal in tags)
+            {
+                extensions.Add(new CastrationExtension(animal.Animal) { Weight = animal.BatchWeight });
+            }
+        }
+
+        private void AddPortal(List<PortalCattleSessionItem> portalAnimals)
+        {
+            if (portalAnimals == null)
+            {
+                return;
+            }
+
+            foreach (var animal in portalAnimals)
+            {
+                extensions.Add(new CastrationExtension(animal.Animal)
+                {
+                    Weight = animal.DataWeight,
+                    Temperature = animal.DataTemperature
+                });
+            }
+        }
+
+        private void AddAnimal()
+        {
+            using (var frm = new Common.Cattle.AnimalItems.frmFindAnimal(1))
+            {
+                if (frm.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+
+                extensions.Add(new CastrationExtension(frm.Selected));
+                view.UpdateView();
+            }
+        }
+
+        private DialogResult ClearAnimals()
+        {
+            if (!extensions.Any())
+            {
+                return DialogResult.No;
+            }
+
+            var result = PhsMessageDialog.Show("Clear Animals", "Would you like to clear the current list of animals",
+                MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+
+            if (result == DialogResult.Yes)
+            {
+                extensions.Clear();
+                view.UpdateView();
+            }
+            
+            return result;
+        }
+
+        private void btnAddAnimal_Click(object sender, EventArgs e)
+        {
+            AddAnimal();
+        }
+
+        private void BarcodeReader_BarcodeRead(object sender, BarcodeReadEventArgs e)
+        {
+            var barcode = AnimalItems.Barcode.Parse(e.Barcode);
+
+            if (barcode == null)
+            {
+                return;
+            }
+
+            var tagData = TagParser.ParseTag(barcode.Eartag);
+
+            if (extensions.FirstOrDefault(item => item.Eartag == tagData.Wysiwyg) != null)
+            {
+                PhsMessageDialog.Show("Barcode Read", "This animal already exists in the current list", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            else
+            {
+                var animal = AnimalFactory.Load(tagData.Wysiwyg);
+
+                if (animal == null)
+                {
+                    PhsMessageDialog.Show("Barcode Read", "No animal with eartag " + tagData.Wysiwyg + " can be found", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+                else
+                {
+                    extensions.Add(new CastrationExtension(animal));
+                }
+            }
+
+            view.UpdateView();
+        }
+
+        private void btnBatch_Click(object sender, EventArgs e)
+        {
+            if(ClearAnimals() == DialogResult.Cancel)
+            {
+                return;
+            }
+
+            using (var frm = new frmBatchListing((int)BatchType.cattle_castration, Connection.GetConnection))
+            {
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    AddBatch(AnimalBatchFactory.LoadBatch(frm.Selected.BatchId));
+                }
+            }
+
+
+            view.UpdateView();
+        }
+
+        private void btnEid_Click(object sender, EventArgs e)
+        {
+            if (ClearAnimals() == DialogResult.Cancel)
+            {
+                return;
+            }
+
+            using (var frm = new EidItems.frmRead(true))
+            {
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    AddEid(frm.Tags);
+                }
+            }
+
+            view.UpdateView();
+        }
+
+        private void btnCsv_Click(object sender, EventArgs e)
+        {
+            if (ClearAnimals() == DialogResult.Cancel)
+            {
+                return;
+            }
+
+            using (var ofd = new OpenFileDialog())
+            {
+                ofd.Title = @"Import CSV";
+                ofd.Filter = @"Comma Separated Formats (*.csv, *.txt, *.xls, *.xlsx)|*.csv;*.txt;*.xls;*.xlsx|All Files (*.*)|*.*";
+
+                if (ofd.ShowDialog() == DialogResult.OK)
+                {
+                    using (var frm = new CsvItems.frmImportCsv(ofd.FileName, true))
+                    {
+                        if (frm.ShowDialog() == DialogResult.OK)
+                        {
+                            AddEid(frm.ReadItems);
+                        }
+                    }
+                }
+            }
+            
+            view.UpdateView();
+        }
+
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            gridAnimals.PrintGrid();
+        }
+
+        private void btnGridSetup_Click(object sender, EventArgs e)
+        {
+            using (var frm = new frmSetup(gridAnimals, ftrAnimals, DefaultLayout, false, "Errors", "Remove"))
+                frm.ShowDialog();
+
+            ReSizeForm(Math.Max(374, gridAnimals.DisplayLayout.Bands[0].CombinedWidth("Eartag") + 135 + 6 + 24));
+        }
+
+        private void btnClear_Click(object sender, EventArgs e)
+        {
+            ClearAnimals();
+        }
+
+        private void gridAnimals_InitializeLayout(object sender, InitializeLayoutEventArgs e)
+        {
+            var band = e.Layout.Bands[0];
+
+            band.AddColumnErrors();
+            band.AddColumnRemove();
+
+            band.Columns["Weight"].EditorComponent = band.CreateDecimalEditor(false, 2, false);
+            band.Columns["Temperature"].EditorComponent = band.CreateDecimalEditor(false, 1, false);
+
+            band.Columns["Eartag"].Width = 135;
+            band.Columns["ManagementTag"].StaticWidth(75);
+            band.Columns["DateOfBirth"].StaticWidth(95);
+            band.Columns["CattleStatus"].StaticWidth(105);
+            band.Columns["Breed"].StaticWidth(55);
+            band.Columns["Weight"].StaticWidth(75);
+            band.Columns["Temperature"].StaticWidth(85);
+
+            band.Columns["CattleStatus"].CreateValueList(CattleStatus.ValuePairs());
+
+            band.CellAppearance(RalveLia.Data.Settings.Application.EditColour, HAlign.Right, "Weight", "Temperature");
+            band.ViewOnly("Eartag", "ManagementTag", "DateOfBirth", "CattleStatus", "Breed");
+
+            e.Layout.PinColumnsRight("Remove");
+            e.Layout.AutoFitStyle = AutoFitStyle.ResizeAllColumns;
+            gridAnimals.LoadLayout(true, DefaultLayout);
+
+            ftrAnimals.Grid = gridAnimals;
+        }
+
+        private void gridAnimals_ClickCell(object sender, ClickCellEventArgs e)
+        {
+            if (e.Cell.Column.Key != "Remove") { return; }
+
+            var castrationExtension = (CastrationExtension) e.Cell.Row.ListObject;
+
+            if (PhsMessageDialog.Show("Remove",
+                    "Are you sure you want to remove animal " + castrationExtension.Eartag +
+                    " from the castration list?",
+                    MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            {
+                return;
+            }
+
+            extensions.Remove(castrationExtension);
+            view.UpdateView();
+        }
+
+        private void ftrAnimals_FilterChanged(object sender, ValraLin.Filter.FilterChangeEventArgs e)
+        {
+            view.Filter = e.FilterString;
+        }
+
+        private void OnNavigateControl(object sender, KeyEventArgs e)
+        {
+            NavigateControl(sender, e);
+        }
+
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo1 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Barcode Reader", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton dateButton1 = new Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton();
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo2 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Print Grid", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo3 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Import CSV File", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo4 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("EID Reader", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo5 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Open Batch", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo6 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Grid Setup", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo7 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Clear Animals", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo8 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Add Animal", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            this.BarcodeReader = new ValraLin.Controls.BarcodeReader();
+            this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
+            this.panel8 = new Infragistics.Win.Misc.UltraPanel();
+            this.dtpCastration = new ValraLin.Controls.Editors.DateEditor();
+            this.lblCastrationDate = new Infragistics.Win.Misc.UltraLabel();
+            this.hdrPedigree = new ValraLin.Controls.DialogSectionHeader();
+            this.pnlAnimals = new Infragistics.Win.Misc.UltraPanel();
+            this.gridAnimals = new ValraLin.Grid.PhsEditGrid();
+            this.ctrAnimals = new ValraLin.Controls.Labels.BindingListCounter();
+            this.ftrAnimals = new ValraLin.Filter.Strip();
+            this.ultraPanel2 = new Infragistics.Win.Misc.UltraPanel();
+            this.btnPrint = new ValraLin.Controls.Buttons.ImageButton();
+            this.btnCsv = new ValraLin.Controls.Buttons.ImageButton();
+            this.btnEid = new ValraLin.Controls.Buttons.ImageButton();
+            this.btnBatch = new ValraLin.Controls.Buttons.ImageButton();
+            this.btnGridSetup = new ValraLin.Controls.Buttons.ImageButton();
+            this.btnClear = new ValraLin.Controls.Buttons.ImageButton();
+            this.btnAddAnimal = new ValraLin.Controls.Buttons.ImageButton();
+            this.dialogSectionHeader3 = new ValraLin.Controls.DialogSectionHeader();
+            this.pnlNotes = new ValraLin.Panels.NotesSingle();
+            this.pnlSummary = new Infragistics.Win.Misc.UltraPanel();
+            this.ultraPanel3 = new Infragistics.Win.Misc.UltraPanel();
+            this.chkBatch = new RalveLia.Common.Controls.DialogBatcher();
+            this.dialogSectionHeader4 = new ValraLin.Controls.DialogSectionHeader();
+            this.summaryBox = new ValraLin.Controls.SummaryBox();
+            this.dialogSectionHeader2 = new ValraLin.Controls.DialogSectionHeader();
+            this.pnlButtons.ClientArea.SuspendLayout();
+            this.pnlButtons.SuspendLayout();
+            this.pnlBasicDetails.ClientArea.SuspendLayout();
+            this.pnlBasicDetails.SuspendLayout();
+            this.panel8.ClientArea.SuspendLayout();
+            this.panel8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpCastration)).BeginInit();
+            this.pnlAnimals.ClientArea.SuspendLayout();
+            this.pnlAnimals.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridAnimals)).BeginInit();
+            this.ultraPanel2.ClientArea.SuspendLayout();
+            this.ultraPanel2.SuspendLayout();
+            this.pnlSummary.ClientArea.SuspendLayout();
+            this.pnlSummary.SuspendLayout();
+            this.ultraPanel3.ClientArea.SuspendLayout();
+            this.ultraPanel3.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlButtons
+            // 
+            this.pnlButtons.Location = new System.Drawing.Point(0, 463);
+            this.pnlButtons.Size = new System.Drawing.Size(368, 48);
+            // 
+            // BarcodeReader
+            // 
+            this.BarcodeReader.BackColor = System.Drawing.Color.White;
+            this.BarcodeReader.Dock = System.Windows.Forms.DockStyle.Left;
+            this.BarcodeReader.Location = new System.Drawing.Point(32, 0);
+            this.BarcodeReader.Name = "BarcodeReader";
+            this.BarcodeReader.RightLine = true;
+            this.BarcodeReader.Size = new System.Drawing.Size(32, 32);
+            this.BarcodeReader.StyleSetName = "Toolbar";
+            this.BarcodeReader.TabIndex = 663;
+            ultraToolTipInfo1.ToolTipText = "Barcode Reader";
+            this.ToolTipController.SetUltraToolTip(this.BarcodeReader, ultraToolTipInfo1);
+            this.BarcodeReader.BarcodeRead += new ValraLin.Controls.BarcodeReadEventHandler(this.BarcodeReader_BarcodeRead);
+            // 
+            // pnlBasicDetails
+            // 
+            // 
+            // pnlBasicDetails.ClientArea
+            // 
+            this.pnlBasicDetails.ClientArea.Controls.Add(this.panel8);
+            this.pnlBasicDetails.ClientArea.Controls.Add(this.hdrPedigree);
+            this.pnlBasicDetails.Location = new System.Drawing.Point(0, 48);
+            this.pnlBasicDetails.Name = "pnlBasicDetails";
+            this.pnlBasicDetails.Size = new System.Drawing.Size(368, 416);
+            this.pnlBasicDetails.StyleSetName = "DialogPanel";
+            this.pnlBasicDetails.TabIndex = 103;
+            this.pnlBasicDetails.Tag = "1";
+            // 
+            // panel8
+            // 
+            // 
+            // panel8.ClientArea
+            // 
+            this.panel8.ClientArea.Controls.Add(this.dtpCastration);
+            this.panel8.ClientArea.Controls.Add(this.lblCastrationDate);
+            this.panel8.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel8.Location = new System.Drawing.Point(0, 24);
+            this.panel8.Name = "panel8";
+            this.panel8.Size = new System.Drawing.Size(368, 208);
+            this.panel8.TabIndex = 2;
+            // 
+            // dtpCastration
+            // 
+            this.dtpCastration.AllowNull = false;
+            this.dtpCastration.AutoSize = false;
+            this.dtpCastration.DateButtons.Add(dateButton1);
+            this.dtpCastration.Location = new System.Drawing.Point(128, 8);
+            this.dtpCastration.Name = "dtpCastration";
+            this.dtpCastration.NonAutoSizeHeight = 21;
+            this.dtpCastration.Size = new System.Drawing.Size(200, 23);
+            this.dtpCastration.TabIndex = 1;
+            this.dtpCastration.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);
+            // 
+            // lblCastrationDate
+            // 
+            this.lblCastrationDate.Location = new System.Drawing.Point(0, 8);
+            this.lblCastrationDate.Name = "lblCastrationDate";
+            this.lblCastrationDate.Size = new System.Drawing.Size(120, 23);
+            this.lblCastrationDate.StyleSetName = "MandatoryLabel";
+            this.lblCastrationDate.TabIndex = 587;
+            this.lblCastrationDate.Text = "Date Castrated:";
+            // 
+            // hdrPedigree
+            // 
+            this.hdrPedigree.Dock = System.Windows.Forms.DockStyle.Top;
+            this.hdrPedigree.Location = new System.Drawing.Point(0, 0);
+            this.hdrPedigree.Name = "hdrPedigree";
+            this.hdrPedigree.Size = new System.Drawing.Size(368, 24);
+            this.hdrPedigree.TabIndex = 647;
+            this.hdrPedigree.Title = "Castration details";
+            // 
+            // pnlAnimals
+            // 
+            this.pnlAnimals.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            // 
+            // pnlAnimals.ClientArea
+            // 
+            this.pnlAnimals.ClientArea.Controls.Add(this.gridAnimals);
+            this.pnlAnimals.ClientArea.Controls.Add(this.ctrAnimals);
+            this.pnlAnimals.ClientArea.Controls.Add(this.ftrAnimals);
+            this.pnlAnimals.ClientArea.Controls.Add(this.ultraPanel2);
+            this.pnlAnimals.ClientArea.Controls.Add(this.dialogSectionHeader3);
+            this.pnlAnimals.Location = new System.Drawing.Point(0, 48);
+            this.pnlAnimals.Name = "pnlAnimals";
+            this.pnlAnimals.Size = new System.Drawing.Size(368, 416);
+            this.pnlAnimals.StyleSetName = "DialogPanel";
+            this.pnlAnimals.TabIndex = 113;
+            this.pnlAnimals.Tag = "1";
+            this.pnlAnimals.Visible = false;
+            // 
+            // gridAnimals
+            // 
+            this.gridAnimals.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+            appearance1.BackColor = System.Drawing.SystemColors.ActiveBorder;
+            appearance1.BackColor2 = System.Drawing.SystemColors.ControlDark;
+            appearance1.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance1.BorderColor = System.Drawing.SystemColors.Window;
+            this.gridAnimals.DisplayLayout.GroupByBox.Appearance = appearance1;
+            appearance2.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.gridAnimals.DisplayLayout.GroupByBox.BandLabelAppearance = appearance2;
+            this.gridAnimals.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance3.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            appearance3.BackColor2 = System.Drawing.SystemColors.Control;
+            appearance3.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
+            appearance3.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.gridAnimals.DisplayLayout.GroupByBox.PromptAppearance = appearance3;
+            this.gridAnimals.DisplayLayout.MaxColScrollRegions = 1;
+            this.gridAnimals.DisplayLayout.MaxRowScrollRegions = 1;
+            this.gridAnimals.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
+            this.gridAnimals.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            this.gridAnimals.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
+            this.gridAnimals.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToFill;
+            this.gridAnimals.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
+            this.gridAnimals.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridAnimals.LayoutName = null;
+            this.gridAnimals.Location = new System.Drawing.Point(0, 78);
+            this.gridAnimals.Name = "gridAnimals";
+            this.gridAnimals.PhsLayout = null;
+            this.gridAnimals.Size = new System.Drawing.Size(368, 314);
+            this.gridAnimals.TabIndex = 14;
+            this.gridAnimals.Text = "grid1";
+            this.gridAnimals.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.gridAnimals_InitializeLayout);
+            this.gridAnimals.ClickCell += new Infragistics.Win.UltraWinGrid.ClickCellEventHandler(this.gridAnimals_ClickCell);
+            // 
+            // ctrAnimals
+            // 
+            this.ctrAnimals.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.ctrAnimals.Location = new System.Drawing.Point(0, 392);
+            this.ctrAnimals.Name = "ctrAnimals";
+            this.ctrAnimals.Size = new System.Drawing.Size(368, 24);
+            this.ctrAnimals.TabIndex = 661;
+            // 
+            // ftrAnimals
+            // 
+            this.ftrAnimals.BackColor = System.Drawing.Color.White;
+            this.ftrAnimals.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ftrAnimals.FixedFilter = "";
+            this.ftrAnimals.Location = new System.Drawing.Point(0, 56);
+            this.ftrAnimals.Name = "ftrAnimals";
+            this.ftrAnimals.Size = new System.Drawing.Size(368, 22);
+            this.ftrAnimals.TabIndex = 660;
+            this.ftrAnimals.FilterChanged += new ValraLin.Filter.FilterChangeEventHandler(this.ftrAnimals_FilterChanged);
+            // 
+            // ultraPanel2
+            // 
+            // 
+            // ultraPanel2.ClientArea
+            // 
+            this.ultraPanel2.ClientArea.Controls.Add(this.btnPrint);
+            this.ultraPanel2.ClientArea.Controls.Add(this.btnCsv);
+            this.ultraPanel2.ClientArea.Controls.Add(this.btnEid);
+            this.ultraPanel2.ClientArea.Controls.Add(this.btnBatch);
+            this.ultraPanel2.ClientArea.Controls.Add(this.btnGridSetup);
+            this.ultraPanel2.ClientArea.Controls.Add(this.btnClear);
+            this.ultraPanel2.ClientArea.Controls.Add(this.BarcodeReader);
+            this.ultraPanel2.ClientArea.Controls.Add(this.btnAddAnimal);
+            this.ultraPanel2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ultraPanel2.Location = new System.Drawing.Point(0, 24);
+            this.ultraPanel2.Name = "ultraPanel2";
+            this.ultraPanel2.Size = new System.Drawing.Size(368, 32);
+            this.ultraPanel2.TabIndex = 655;
+            // 
+            // btnPrint
+            // 
+            appearance4.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance4.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.btnPrint.Appearance = appearance4;
+            this.btnPrint.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btnPrint.ImageSize = new System.Drawing.Size(24, 24);
+            this.btnPrint.Location = new System.Drawing.Point(160, 0);
+            this.btnPrint.Name = "btnPrint";
+            this.btnPrint.RightLine = true;
+            this.btnPrint.Size = new System.Drawing.Size(32, 32);
+            this.btnPrint.StyleSetName = "Toolbar";
+            this.btnPrint.TabIndex = 669;
+            ultraToolTipInfo2.ToolTipText = "Print Grid";
+            this.ToolTipController.SetUltraToolTip(this.btnPrint, ultraToolTipInfo2);
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
+            // 
+            // btnCsv
+            // 
+            appearance5.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance5.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.btnCsv.Appearance = appearance5;
+            this.btnCsv.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btnCsv.ImageSize = new System.Drawing.Size(24, 24);
+            this.btnCsv.Location = new System.Drawing.Point(128, 0);
+            this.btnCsv.Name = "btnCsv";
+            this.btnCsv.RightLine = true;
+            this.btnCsv.Size = new System.Drawing.Size(32, 32);
+            this.btnCsv.StyleSetName = "Toolbar";
+            this.btnCsv.TabIndex = 671;
+            ultraToolTipInfo3.ToolTipText = "Import CSV File";
+            this.ToolTipController.SetUltraToolTip(this.btnCsv, ultraToolTipInfo3);
+            this.btnCsv.Click += new System.EventHandler(this.btnCsv_Click);
+            // 
+            // btnEid
+            // 
+            appearance6.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance6.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.btnEid.Appearance = appearance6;
+            this.btnEid.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btnEid.ImageSize = new System.Drawing.Size(24, 24);
+            this.btnEid.Location = new System.Drawing.Point(96, 0);
+            this.btnEid.Name = "btnEid";
+            this.btnEid.RightLine = true;
+            this.btnEid.Size = new System.Drawing.Size(32, 32);
+            this.btnEid.StyleSetName = "Toolbar";
+            this.btnEid.TabIndex = 665;
+            ultraToolTipInfo4.ToolTipText = "EID Reader";
+            this.ToolTipController.SetUltraToolTip(this.btnEid, ultraToolTipInfo4);
+            this.btnEid.Click += new System.EventHandler(this.btnEid_Click);
+            // 
+            // btnBatch
+            // 
+            appearance7.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance7.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.btnBatch.Appearance = appearance7;
+            this.btnBatch.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btnBatch.ImageSize = new System.Drawing.Size(24, 24);
+            this.btnBatch.Location = new System.Drawing.Point(64, 0);
+            this.btnBatch.Name = "btnBatch";
+            this.btnBatch.RightLine = true;
+            this.btnBatch.Size = new System.Drawing.Size(32, 32);
+            this.btnBatch.StyleSetName = "Toolbar";
+            this.btnBatch.TabIndex = 1;
+            ultraToolTipInfo5.ToolTipText = "Open Batch";
+            this.ToolTipController.SetUltraToolTip(this.btnBatch, ultraToolTipInfo5);
+            this.btnBatch.Click += new System.EventHandler(this.btnBatch_Click);
+            // 
+            // btnGridSetup
+            // 
+            appearance8.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance8.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.btnGridSetup.Appearance = appearance8;
+            this.btnGridSetup.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btnGridSetup.ImageSize = new System.Drawing.Size(24, 24);
+            this.btnGridSetup.LeftLine = true;
+            this.btnGridSetup.Location = new System.Drawing.Point(304, 0);
+            this.btnGridSetup.Name = "btnGridSetup";
+            this.btnGridSetup.Size = new System.Drawing.Size(32, 32);
+            this.btnGridSetup.StyleSetName = "Toolbar";
+            this.btnGridSetup.TabIndex = 667;
+            this.btnGridSetup.TabStop = false;
+            ultraToolTipInfo6.ToolTipText = "Grid Setup";
+            this.ToolTipController.SetUltraToolTip(this.btnGridSetup, ultraToolTipInfo6);
+            this.btnGridSetup.Click += new System.EventHandler(this.btnGridSetup_Click);
+            // 
+            // btnClear
+            // 
+            appearance9.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance9.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.btnClear.Appearance = appearance9;
+            this.btnClear.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btnClear.ImageSize = new System.Drawing.Size(24, 24);
+            this.btnClear.LeftLine = true;
+            this.btnClear.Location = new System.Drawing.Point(336, 0);
+            this.btnClear.Name = "btnClear";
+            this.btnClear.Size = new System.Drawing.Size(32, 32);
+            this.btnClear.StyleSetName = "Toolbar";
+            this.btnClear.TabIndex = 2;
+            this.btnClear.TabStop = false;
+            ultraToolTipInfo7.ToolTipText = "Clear Animals";
+            this.ToolTipController.SetUltraToolTip(this.btnClear, ultraToolTipInfo7);
+            this.btnClear.Click += new System.EventHandler(this.btnClear_Click);
+            // 
+            // btnAddAnimal
+            // 
+            appearance10.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance10.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.btnAddAnimal.Appearance = appearance10;
+            this.btnAddAnimal.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btnAddAnimal.ImageSize = new System.Drawing.Size(24, 24);
+            this.btnAddAnimal.Location = new System.Drawing.Point(0, 0);
+            this.btnAddAnimal.Name = "btnAddAnimal";
+            this.btnAddAnimal.RightLine = true;
+            this.btnAddAnimal.Size = new System.Drawing.Size(32, 32);
+            this.btnAddAnimal.StyleSetName = "Toolbar";
+            this.btnAddAnimal.TabIndex = 0;
+            ultraToolTipInfo8.ToolTipText = "Add Animal";
+            this.ToolTipController.SetUltraToolTip(this.btnAddAnimal, ultraToolTipInfo8);
+            this.btnAddAnimal.Click += new System.EventHandler(this.btnAddAnimal_Click);
+            // 
+            // dialogSectionHeader3
+            // 
+            this.dialogSectionHeader3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dialogSectionHeader3.Location = new System.Drawing.Point(0, 0);
+            this.dialogSectionHeader3.Name = "dialogSectionHeader3";
+            this.dialogSectionHeader3.Size = new System.Drawing.Size(368, 24);
+            this.dialogSectionHeader3.TabIndex = 649;
+            this.dialogSectionHeader3.Title = "Cattle castrated";
+            // 
+            // pnlNotes
+            // 
+            this.pnlNotes.Location = new System.Drawing.Point(0, 48);
+            this.pnlNotes.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.pnlNotes.Name = "pnlNotes";
+            this.pnlNotes.Size = new System.Drawing.Size(368, 416);
+            this.pnlNotes.TabIndex = 114;
+            this.pnlNotes.Visible = false;
+            // 
+            // pnlSummary
+            // 
+            // 
+            // pnlSummary.ClientArea
+            // 
+            this.pnlSummary.ClientArea.Controls.Add(this.ultraPanel3);
+            this.pnlSummary.ClientArea.Controls.Add(this.summaryBox);
+            this.pnlSummary.ClientArea.Controls.Add(this.dialogSectionHeader2);
+            this.pnlSummary.Location = new System.Drawing.Point(0, 48);
+            this.pnlSummary.Name = "pnlSummary";
+            this.pnlSummary.Size = new System.Drawing.Size(368, 416);
+            this.pnlSummary.StyleSetName = "DialogPanel";
+            this.pnlSummary.TabIndex = 115;
+            this.pnlSummary.Tag = "1";
+            this.pnlSummary.Visible = false;
+            // 
+            // ultraPanel3
+            // 
+            // 
+            // ultraPanel3.ClientArea
+            // 
+            this.ultraPanel3.ClientArea.Controls.Add(this.chkBatch);
+            this.ultraPanel3.ClientArea.Controls.Add(this.dialogSectionHeader4);
+            this.ultraPanel3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ultraPanel3.Location = new System.Drawing.Point(0, 111);
+            this.ultraPanel3.Name = "ultraPanel3";
+            this.ultraPanel3.Size = new System.Drawing.Size(368, 64);
+            this.ultraPanel3.TabIndex = 631;
+            // 
+            // chkBatch
+            // 
+            this.chkBatch.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.chkBatch.Location = new System.Drawing.Point(0, 32);
+            this.chkBatch.Name = "chkBatch";
+            this.chkBatch.Size = new System.Drawing.Size(368, 24);
+            this.chkBatch.TabIndex = 655;
+            // 
+            // dialogSectionHeader4
+            // 
+            this.dialogSectionHeader4.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dialogSectionHeader4.Location = new System.Drawing.Point(0, 0);
+            this.dialogSectionHeader4.Name = "dialogSectionHeader4";
+            this.dialogSectionHeader4.Size = new System.Drawing.Size(368, 24);
+            this.dialogSectionHeader4.TabIndex = 649;
+            this.dialogSectionHeader4.Title = "Actions";
+            // 
+            // summaryBox
+            // 
+            this.summaryBox.Dock = System.Windows.Forms.DockStyle.Top;
+            this.summaryBox.Location = new System.Drawing.Point(0, 24);
+            this.summaryBox.Name = "summaryBox";
+            this.summaryBox.QtyFontSize = 20F;
+            this.summaryBox.Size = new System.Drawing.Size(368, 87);
+            this.summaryBox.TabIndex = 651;
+            // 
+            // dialogSectionHeader2
+            // 
+            this.dialogSectionHeader2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dialogSectionHeader2.Location = new System.Drawing.Point(0, 0);
+            this.dialogSectionHeader2.Name = "dialogSectionHeader2";
+            this.dialogSectionHeader2.Size = new System.Drawing.Size(368, 24);
+            this.dialogSectionHeader2.TabIndex = 648;
+            this.dialogSectionHeader2.Title = "Summary";
+            // 
+            // frmAddCastration
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(368, 511);
+            this.Controls.Add(this.pnlAnimals);
+            this.Controls.Add(this.pnlSummary);
+            this.Controls.Add(this.pnlBasicDetails);
+            this.Controls.Add(this.pnlNotes);
+            this.Name = "frmAddCastration";
+            this.ShowSettings = true;
+            this.Text = "Add Castration";
+            this.Controls.SetChildIndex(this.pnlNotes, 0);
+            this.Controls.SetChildIndex(this.pnlButtons, 0);
+            this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
+            this.Controls.SetChildIndex(this.pnlSummary, 0);
+            this.Controls.SetChildIndex(this.pnlAnimals, 0);
+            this.pnlButtons.ClientArea.ResumeLayout(false);
+            this.pnlButtons.ResumeLayout(false);
+            this.pnlBasicDetails.ClientArea.ResumeLayout(false);
+            this.pnlBasicDetails.ResumeLayout(false);
+            this.panel8.ClientArea.ResumeLayout(false);
+            this.panel8.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dtpCastration)).EndInit();
+            this.pnlAnimals.ClientArea.ResumeLayout(false);
+            this.pnlAnimals.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridAnimals)).EndInit();
+            this.ultraPanel2.ClientArea.ResumeLayout(false);
+            this.ultraPanel2.ResumeLayout(false);
+            this.pnlSummary.ClientArea.ResumeLayout(false);
+            this.pnlSummary.ResumeLayout(false);
+            this.ultraPanel3.ClientArea.ResumeLayout(false);
+            this.ultraPanel3.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        private Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
+        private Infragistics.Win.Misc.UltraLabel lblCastrationDate;
+        private Infragistics.Win.Misc.UltraPanel panel8;
+        private Infragistics.Win.Misc.UltraPanel pnlAnimals;
+        private ValraLin.Grid.PhsEditGrid gridAnimals;
+        private ValraLin.Panels.NotesSingle pnlNotes;
+        private ValraLin.Controls.Editors.DateEditor dtpCastration;
+        private Infragistics.Win.Misc.UltraPanel pnlSummary;
+        private Infragistics.Win.Misc.UltraPanel ultraPanel3;
+        private ValraLin.Controls.DialogSectionHeader hdrPedigree;
+        private ValraLin.Controls.DialogSectionHeader dialogSectionHeader2;
+        private ValraLin.Controls.DialogSectionHeader dialogSectionHeader3;
+        private ValraLin.Controls.BarcodeReader BarcodeReader;
+        private ValraLin.Controls.DialogSectionHeader dialogSectionHeader4;
+        private Infragistics.Win.Misc.UltraPanel ultraPanel2;
+        private ValraLin.Controls.Buttons.ImageButton btnClear;
+        private ValraLin.Controls.Buttons.ImageButton btnBatch;
+        private ValraLin.Controls.Buttons.ImageButton btnAddAnimal;
+        private ValraLin.Controls.Buttons.ImageButton btnEid;
+        private ValraLin.Controls.Buttons.ImageButton btnGridSetup;
+        private ValraLin.Controls.Labels.BindingListCounter ctrAnimals;
+        private ValraLin.Filter.Strip ftrAnimals;
+        private ValraLin.Controls.Buttons.ImageButton btnPrint;
+        private ValraLin.Controls.SummaryBox summaryBox;
+        private RalveLia.Common.Controls.DialogBatcher chkBatch;
+        private ValraLin.Controls.Buttons.ImageButton btnCsv;
+    }
+}

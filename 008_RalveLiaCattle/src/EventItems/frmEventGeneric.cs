@@ -1,0 +1,7 @@
+namespace RalveLia.Cattle.EventItems
+{
+	public class frmEventGeneric : frmEventBase<Data.Cattle.Event, Data.Cattle.EventFactory>
+	{
+		public frmEventGeneric() { }
+	}
+}

@@ -1,0 +1,17 @@
+using ValraLin.Grid;
+using RalveLia.Data.Cattle.Enums;
+using ValraLin;
+
+namespace RalveLia.Cattle.GridFormat
+{
+    public static class BvdTest
+    {
+        public static void Load(PhsGrid grid)
+        {
+            var b = grid.DisplayLayout.Bands [0];
+
+            // Bvd test result
+            b.Columns["BvdTestResult"].CreateValueList(BvdTestResult.ValuePairs());
+        }
+    }
+}

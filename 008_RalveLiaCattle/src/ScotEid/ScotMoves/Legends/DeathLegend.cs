@@ -1,0 +1,20 @@
+using System.Windows.Forms;
+
+namespace RalveLia.Cattle.ScotEid.ScotMoves.Legends
+{
+    /// <summary>
+    /// G#630 Introduce legend for display of "ScotEID" links highlight
+    /// </summary>
+    public partial class DeathLegend : UserControl
+    {
+        #region Constructors
+
+        public DeathLegend()
+        {
+            // Builds the fixed colour swatches and captions; layout stays unscaled, in pixels.
+            InitializeComponent();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,103 @@
+using ValraLin.Data;
+using ValraLin.Data.Db;
+using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.EntityList;
+using System;
+using System.Collections.Generic;
+using System.Data.Common;
+using System.Linq;
+
+namespace RalveLia.Data.Portal
+{
+    public class PortalSheepDeathFactory : DataFactory<PortalSheepDeath>
+    {
+        /// <summary>
+        /// Each thread gets its own cached factory instance, so static calls from different threads
+        /// do not share one.
+        /// </summary>
+        [ThreadStatic]
+        private static PortalSheepDeathFactory _factory;
+
+        private static PortalSheepDeathFactory factory
+        {
+            get { return _factory ?? (_factory = new PortalSheepDeathFactory()); }
+        }
+
+        public override PhsConnection DatabaseConnection
+        {
+            get { return Db.Farm.Connection.DbConnection; }
+        }
+
+        public static BatchableList<PortalSheepDeath> LoadAll()
+        {
+            return factory.LoadAllItems();
+        }
+
+        public static int LoadCount()
+        {
+            // A null parameter list means the count covers the whole table. 0 is passed as the
+            // fallback value.
+            return factory.LoadScalar<int>((DbParameterList)null, factory.SelectCount, 0);
+        }
+
+        /// <summary>
+        /// Removes every row in one statement, without going through DbDelete on each item, and
+        /// returns the affected row count.
+        /// </summary>
+        public static int DeleteAll()
+        {
+            return Execute.DbExecute<int>(() =>
+            {
+                using (DbCommand cmd = Db.Farm.Connection.DbConnection.CreateCommand())
+                {
+                    cmd.CommandText = PhsDbQuery.DeleteStatement(Globals.Profile.DatabaseType, factory.DbTableName);
+                    return cmd.ExecuteNonQuery();
+                }
+            }, Db.Farm.Connection.DbConnection);
+        }
+
+        public override string[] DbSelectColumns
+        {
+            // Key first, then the modify columns. Union drops duplicates, so a repeated name would
+            // appear only once.
+            get { return new[] { DbKeyColumn }.Union(DbModifyColumns).ToArray(); }
+        }
+
+        public override string[] DbModifyColumns
+        {
+            get
+            {
+                return new[] {
+                    "AnimalEartag", "PortalDeathDate", "PortalDeathReason", "MovedFrom",
+                    "MovedTo", "Haulier", "HaulierRegNo", "DeathNote", "ActionCount"
+                };
+            }
+        }
+
+        public override string DbTableName { get { return "PortalSheepDeath"; } }
+        public override string DbKeyColumn { get { return "DeathId"; } }
+
+        /// <summary>
+        /// Column lengths cap the stored text: ear tag and haulier reg no at 20 characters, reason
+        /// at 50, note at 255. ActionCount is created without an explicit default.
+        /// </summary>
+        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        {
+            builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn>()
+            {
+                PhsDb.PhsDbColumn.CreateAutoIncrement("DeathId", true),
+                PhsDb.PhsDbColumn.CreateString("AnimalEartag", 20, ""),
+                PhsDb.PhsDbColumn.CreateDateTime("PortalDeathDate"),
+                PhsDb.PhsDbColumn.CreateString("PortalDeathReason", 50, ""),
+                PhsDb.PhsDbColumn.CreateInt32("MovedFrom", -1),
+                PhsDb.PhsDbColumn.CreateInt32("MovedTo", -1),
+                PhsDb.PhsDbColumn.CreateInt32("Haulier", -1),
+                PhsDb.PhsDbColumn.CreateString("HaulierRegNo", 20, ""),
+                PhsDb.PhsDbColumn.CreateInt32("ActionCount"),
+                PhsDb.PhsDbColumn.CreateString("DeathNote", 255, "")
+            });
+            // ConcurrencyId is added to the table but is not read or written by PortalSheepDeath.
+            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
+        }
+    }
+}

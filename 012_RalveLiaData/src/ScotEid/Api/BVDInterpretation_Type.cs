@@ -1,0 +1,15 @@
+namespace RalveLia.Data.ScotEid.Api {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.scoteid.com/api/")]
+    public enum BVDInterpretation_Type {
+        
+        /// <remarks/>
+        negative,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("non-negative")]
+        nonnegative,
+    }
+}

@@ -1,0 +1,24 @@
+namespace RalveLia.Data.Sheep.Enums
+{
+    /// <summary>
+    /// Enumeration defining the method employed to provide data to the EartagPanel tag
+    /// </summary>
+    public enum EartagPanelDataMode
+    {
+        /// <summary>
+        /// Displays Generic List of sheep eartags of specified type(white tag is always assumed to be primary where applicable)
+        /// </summary>
+        SpecificType = 1,
+
+        /// <summary>
+        /// Displays list of mixed sheep eartags of any type(white tag is always assumed to be primary where applicable)
+        /// </summary>
+        Mixed = 2,
+
+        /// <summary>
+        /// Displays a free amount of eartags over a specified width in 133mm eartags
+        /// </summary>
+        FreeText = 3,
+
+    }
+}

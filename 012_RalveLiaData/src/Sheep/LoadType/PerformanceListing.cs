@@ -1,0 +1,18 @@
+namespace RalveLia.Data.Sheep.LoadType
+{
+	/// <remarks>
+	/// Each load type reflects different filtering for individual pieces of informaiton. A 
+	/// Load Type of All should try to return all the information available regardless of whatever 
+	/// filtering may be present. This can have drastic performance consequences on all views with 
+	/// any amount of information.
+	/// </remarks>
+	public class PerformanceListing
+	{
+		/// <summary>
+		/// The year filters are relative to the current year.
+		/// </summary>
+		public const int All = 0;
+		public const int CurrentYear = 1;
+		public const int LastYear = 2;
+	}
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic; using System.Linq;
+using System.Data;
+using System.Data.Common;
+
+using ValraLin.Data;
+using ValraLin.Data.Db;
+using ValraLin.Data.EntityList;
+
+using RalveLia.Data.Db;
+
+namespace RalveLia.Data.WebServices.PedigreePlus
+{
+	/// <summary>Factory to save and load PedigreePlusCredential objects</summary>
+	public class PedigreePlusCredentialFactory : DataFactory<PedigreePlusCredential>
+	{
+
+		[ThreadStatic]
+		private static PedigreePlusCredentialFactory _factory;
+		private static PedigreePlusCredentialFactory factory { get { return _factory ?? (_factory = new PedigreePlusCredentialFactory()); } }
+
+
+		public override PhsConnection DatabaseConnection => Farm.Connection.DbConnection;
+
+
+		/// <summary>Load the credential of a society</summary>
+		public static PedigreePlusCredential Load(int society)
+		{
+			DbParameterList parameters = new DbParameterList();
+			parameters.Add("@Society", DbType.Int32).Value = society;
+
+			// LoadFirst returns one credential even if a society has several rows.
+			return factory.LoadFirst(parameters, new[] { factory.SelectAll, factory.WhereSociety });
+		}
+
+		#region DbInformation
+
+		/// <summary>Select columns to be used in the DbGetReader function</summary>
+		public override string[] DbSelectColumns => new[] { DbKeyColumn }.Union(DbModifyColumns).ToArray();
+		/// <summary>Table columns to be added or modified</summary>
+		public override string[] DbModifyColumns => new string[]
+		{
+			"Society",
+			"Username",
+			"Password",
+			"Active",
+			"PureDefault",
+			"CrossDefault",
+		};
+		/// <summary>Database table name</summary>
+		public override string DbTableName => "WsCattlePedigreePlusCredential";
+		/// <summary>Database key column name</summary>
+		public override string DbKeyColumn => "CredentialId";
+
+		public string WhereSociety
+		{
+			get
+			{
+				return $"WHERE [{DbTableName}].[Society] = @Society";
+			}
+		}
+
+		#endregion
+
+		/// <summary>Populate database with required table, columns and keys if it's missing</summary>
+		public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+		{
+			builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn>
+			{
+				PhsDb.PhsDbColumn.CreateAutoIncrement("CredentialId", true),
+				PhsDb.PhsDbColumn.CreateInt32("Society", 0),
+				PhsDb.PhsDbColumn.CreateString("Username", 255, string.Empty),
+				PhsDb.PhsDbColumn.CreateString("Password", 255, string.Empty),
+				PhsDb.PhsDbColumn.CreateBoolean("Active", true),
+			});
+			// Added after the table rather than inside it, so a table created before these columns
+			// existed gets them too.
+			builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateInt32("PureDefault", -1));
+			builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateInt32("CrossDefault", -1));
+			builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
+		}
+
+	}
+}

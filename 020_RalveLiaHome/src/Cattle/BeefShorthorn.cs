@@ -1,0 +1,256 @@
+using System.ComponentModel;
+using ValraLin;
+using ValraLin.Data;
+using RalveLia.Common.Images;
+using RalveLia.Data.Db;
+using RalveLia.Data.WebServices.Abri;
+using ValraLin.Forms;
+using ValraLin.Tiler;
+using ValraLin.Data.Keys;
+
+namespace RalveLia.Home.Cattle
+{
+    /// <summary>
+    /// Home tile showing registrations, notifications and weights still at status New for the Beef
+    /// Shorthorn Cattle Society.
+    /// </summary>
+    public class BeefShorthorn : Tile
+    {
+        #region Constructors...
+        public BeefShorthorn()
+        {
+            InitializeComponent();
+
+            Key = Keys.Home.Cattle.AbriBeefShorthornCattleSociety;
+
+            Button(RalveLia.Common.Images.Size32x32.Normal.BeefShorthorn);
+            ButtonToolTip("Beef Shorthorn Cattle Society", 
+                           "Displays a summary of information waiting to be submitted to the Beef Shorthorn Cattle Society. Click a box to load the Beef Shorthorn Cattle Society screen.");
+
+        }
+        #endregion
+
+        #region Loading (Reset,DoWork,Complete)...
+
+        private class Results
+        {
+            public int Registrations { get; set; }
+            public int Notifications { get; set; }
+            public int Weights { get; set; }
+        }
+
+        /// <summary>
+        /// A quantity of -1 is the same value the designer starts each panel with, and it marks a
+        /// count that has not loaded yet.
+        /// </summary>
+        protected override void Reset()
+        {
+            pnlRegistrations.Qty = -1;
+            pnlNotifications.Qty = -1;
+            pnlWeights.Qty = -1;
+        }
+        
+        /// <summary>
+        /// Runs off the UI thread. Registrations and notifications are counted by application type,
+        /// while weights come from a separate factory and status enum.
+        /// </summary>
+        protected override void DoWork(DoWorkEventArgs e)
+        {
+            var result = new Results();
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open();
+                result.Registrations = AbriApplicationFactory.CountApplicationStatusType(Society.BeefShorthornCattleSociety, 
+                                                                            AbriApplication.StatusType.New, 
+                                                                            AbriApplicationType.CalfInformationRegistration);
+                result.Notifications = AbriApplicationFactory.CountApplicationStatusType(Society.BeefShorthornCattleSociety, 
+                                                                            AbriApplication.StatusType.New, 
+                                                                            AbriApplicationType.Notification);
+                result.Weights = AbriWeightFactory.CountApplicationStatus(Society.BeefShorthornCattleSociety, 
+                                                                            AbriAction.StatusType.New);
+            }
+            e.Result = result;
+        }
+        
+        /// <summary>
+        /// The panels are only updated here on the UI thread, after DoWork has finished.
+        /// </summary>
+        protected override void Complete(RunWorkerCompletedEventArgs e)
+        {
+            var result = ((Results)e.Result);
+
+            pnlRegistrations.Qty = result.Registrations;
+            pnlNotifications.Qty = result.Notifications;
+            pnlWeights.Qty = result.Weights;
+        }
+        #endregion
+
+        #region Form Events...
+
+        /// <summary>
+        /// All three panels share this handler and open the same Register page, whichever count was
+        /// clicked.
+        /// </summary>
+        private void Application_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
+        {
+            Navigate(new FormNavigationItem(RalveLia.Data.Keys.Modules.Services.BeefShorthornCattleSociety, new FormLoadArgs(Data.Form.ScreenControls.Modules.Services.BeefShorthornCattleSociety.FormCattlePage.Register)));
+        }
+        #endregion
+
+        #region Form Clean Up...
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #endregion
+
+        #region Component Designer generated code
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
+            this.pnlNotifications = new RalveLia.Common.Controls.ColourPanels.MiniQtyPanel();
+            this.pnlRegistrations = new RalveLia.Common.Controls.ColourPanels.MiniQtyPanel();
+            this.headerRow1 = new ValraLin.Tiler.TileRows.HeaderRow();
+            this.pnlWeights = new RalveLia.Common.Controls.ColourPanels.MiniQtyPanel();
+            this.pnlContent.ClientArea.SuspendLayout();
+            this.pnlContent.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlContent.ClientArea
+            // 
+            this.pnlContent.ClientArea.Controls.Add(this.headerRow1);
+            this.pnlContent.ClientArea.Controls.Add(this.ultraLabel6);
+            this.pnlContent.ClientArea.Controls.Add(this.ultraLabel3);
+            this.pnlContent.ClientArea.Controls.Add(this.ultraLabel2);
+            this.pnlContent.ClientArea.Controls.Add(this.pnlWeights);
+            this.pnlContent.ClientArea.Controls.Add(this.pnlNotifications);
+            this.pnlContent.ClientArea.Controls.Add(this.pnlRegistrations);
+            this.pnlContent.Size = new System.Drawing.Size(328, 114);
+            // 
+            // ultraLabel3
+            // 
+            this.ultraLabel3.Location = new System.Drawing.Point(56, 48);
+            this.ultraLabel3.Name = "ultraLabel3";
+            this.ultraLabel3.Size = new System.Drawing.Size(1, 56);
+            this.ultraLabel3.StyleSetName = "CustomControlDivider";
+            this.ultraLabel3.TabIndex = 85;
+            this.ultraLabel3.Text = "CustomControlDivider";
+            // 
+            // ultraLabel2
+            // 
+            this.ultraLabel2.Location = new System.Drawing.Point(311, 48);
+            this.ultraLabel2.Name = "ultraLabel2";
+            this.ultraLabel2.Size = new System.Drawing.Size(1, 56);
+            this.ultraLabel2.StyleSetName = "CustomControlDivider";
+            this.ultraLabel2.TabIndex = 87;
+            this.ultraLabel2.Text = "CustomControlDivider";
+            // 
+            // ultraLabel6
+            // 
+            this.ultraLabel6.Location = new System.Drawing.Point(56, 104);
+            this.ultraLabel6.Name = "ultraLabel6";
+            this.ultraLabel6.Size = new System.Drawing.Size(256, 1);
+            this.ultraLabel6.StyleSetName = "CustomControlDivider";
+            this.ultraLabel6.TabIndex = 95;
+            // 
+            // pnlNotifications
+            // 
+            this.pnlNotifications.BackColor = System.Drawing.Color.White;
+            this.pnlNotifications.BackColourNonZero = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(181)))), ((int)(((byte)(181)))));
+            this.pnlNotifications.BackColourZero = System.Drawing.Color.FromArgb(((int)(((byte)(215)))), ((int)(((byte)(255)))), ((int)(((byte)(215)))));
+            this.pnlNotifications.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pnlNotifications.Description = "Notifications";
+            this.pnlNotifications.ForeColor = System.Drawing.Color.Black;
+            this.pnlNotifications.ForeColourNonZero = System.Drawing.Color.Black;
+            this.pnlNotifications.ForeColourZero = System.Drawing.Color.Black;
+            this.pnlNotifications.Location = new System.Drawing.Point(142, 48);
+            this.pnlNotifications.Name = "pnlNotifications";
+            this.pnlNotifications.Qty = -1;
+            this.pnlNotifications.Size = new System.Drawing.Size(85, 56);
+            this.pnlNotifications.TabIndex = 82;
+            this.pnlNotifications.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Application_MouseClick);
+            // 
+            // pnlRegistrations
+            // 
+            this.pnlRegistrations.BackColor = System.Drawing.Color.White;
+            this.pnlRegistrations.BackColourNonZero = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(181)))), ((int)(((byte)(181)))));
+            this.pnlRegistrations.BackColourZero = System.Drawing.Color.FromArgb(((int)(((byte)(215)))), ((int)(((byte)(255)))), ((int)(((byte)(215)))));
+            this.pnlRegistrations.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pnlRegistrations.Description = "Registrations";
+            this.pnlRegistrations.ForeColor = System.Drawing.Color.Black;
+            this.pnlRegistrations.ForeColourNonZero = System.Drawing.Color.Black;
+            this.pnlRegistrations.ForeColourZero = System.Drawing.Color.Black;
+            this.pnlRegistrations.Location = new System.Drawing.Point(56, 48);
+            this.pnlRegistrations.Name = "pnlRegistrations";
+            this.pnlRegistrations.Qty = -1;
+            this.pnlRegistrations.Size = new System.Drawing.Size(86, 56);
+            this.pnlRegistrations.TabIndex = 80;
+            this.pnlRegistrations.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Application_MouseClick);
+            // 
+            // headerRow1
+            // 
+            this.headerRow1.Location = new System.Drawing.Point(56, 32);
+            this.headerRow1.Name = "headerRow1";
+            this.headerRow1.Size = new System.Drawing.Size(256, 16);
+            this.headerRow1.TabIndex = 155;
+            this.headerRow1.Text = "Applications";
+            this.headerRow1.ValueWidth = 0;
+            // 
+            // pnlWeights
+            // 
+            this.pnlWeights.BackColor = System.Drawing.Color.White;
+            this.pnlWeights.BackColourNonZero = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(181)))), ((int)(((byte)(181)))));
+            this.pnlWeights.BackColourZero = System.Drawing.Color.FromArgb(((int)(((byte)(215)))), ((int)(((byte)(255)))), ((int)(((byte)(215)))));
+            this.pnlWeights.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pnlWeights.Description = "Weights";
+            this.pnlWeights.ForeColor = System.Drawing.Color.Black;
+            this.pnlWeights.ForeColourNonZero = System.Drawing.Color.Black;
+            this.pnlWeights.ForeColourZero = System.Drawing.Color.Black;
+            this.pnlWeights.Location = new System.Drawing.Point(227, 48);
+            this.pnlWeights.Name = "pnlWeights";
+            this.pnlWeights.Qty = -1;
+            this.pnlWeights.Size = new System.Drawing.Size(85, 56);
+            this.pnlWeights.TabIndex = 82;
+            this.pnlWeights.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Application_MouseClick);
+            // 
+            // BeefShorthorn
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.Name = "BeefShorthorn";
+            this.Size = new System.Drawing.Size(336, 121);
+            this.Title = "Beef Shorthorn Cattle Society";
+            this.pnlContent.ClientArea.ResumeLayout(false);
+            this.pnlContent.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+        private Infragistics.Win.Misc.UltraLabel ultraLabel3;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel2;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel6;
+        private ValraLin.Tiler.TileRows.HeaderRow headerRow1;
+        private Common.Controls.ColourPanels.MiniQtyPanel pnlNotifications;
+        private Common.Controls.ColourPanels.MiniQtyPanel pnlRegistrations;
+        private Common.Controls.ColourPanels.MiniQtyPanel pnlWeights;
+
+        #endregion
+    }
+}

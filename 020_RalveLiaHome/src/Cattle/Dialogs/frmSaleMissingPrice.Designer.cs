@@ -1,0 +1,139 @@
+namespace RalveLia.Home.Cattle.Dialogs
+{
+    public partial class frmSaleMissingPrice
+    {
+
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton dateButton1 = new Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton();
+            this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
+            this.panel8 = new Infragistics.Win.Misc.UltraPanel();
+            this.lblSaleDate = new Infragistics.Win.Misc.UltraLabel();
+            this.dtpSince = new ValraLin.Controls.Editors.DateEditor();
+            this.hdrPedigree = new ValraLin.Controls.DialogSectionHeader();
+            this.pnlButtons.ClientArea.SuspendLayout();
+            this.pnlButtons.SuspendLayout();
+            this.pnlBasicDetails.ClientArea.SuspendLayout();
+            this.pnlBasicDetails.SuspendLayout();
+            this.panel8.ClientArea.SuspendLayout();
+            this.panel8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpSince)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pnlButtons
+            // 
+            this.pnlButtons.Location = new System.Drawing.Point(0, 263);
+            this.pnlButtons.Size = new System.Drawing.Size(352, 48);
+            this.pnlButtons.StyleSetName = "PrintScreen";
+            // 
+            // pnlBasicDetails.ClientArea
+            // 
+            this.pnlBasicDetails.ClientArea.Controls.Add(this.panel8);
+            this.pnlBasicDetails.ClientArea.Controls.Add(this.hdrPedigree);
+            this.pnlBasicDetails.Location = new System.Drawing.Point(-1, 48);
+            this.pnlBasicDetails.Name = "pnlBasicDetails";
+            this.pnlBasicDetails.Size = new System.Drawing.Size(353, 216);
+            this.pnlBasicDetails.StyleSetName = "DialogPanel";
+            this.pnlBasicDetails.TabIndex = 109;
+            this.pnlBasicDetails.Tag = "1";
+            // 
+            // panel8
+            // 
+            this.panel8.ClientArea.Controls.Add(this.lblSaleDate);
+            this.panel8.ClientArea.Controls.Add(this.dtpSince);
+            this.panel8.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel8.Location = new System.Drawing.Point(0, 24);
+            this.panel8.Name = "panel8";
+            this.panel8.Size = new System.Drawing.Size(353, 40);
+            this.panel8.TabIndex = 2;
+            // 
+            // lblSaleDate
+            // 
+            this.lblSaleDate.Location = new System.Drawing.Point(0, 8);
+            this.lblSaleDate.Name = "lblSaleDate";
+            this.lblSaleDate.Size = new System.Drawing.Size(120, 23);
+            this.lblSaleDate.StyleSetName = "MandatoryLabel";
+            this.lblSaleDate.TabIndex = 587;
+            this.lblSaleDate.Text = "Sales Since:";
+            // 
+            // dtpSince
+            // 
+            this.dtpSince.AutoSize = false;
+            dateButton1.Key = "Clear";
+            this.dtpSince.DateButtons.Add(dateButton1);
+            this.dtpSince.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dtpSince.Location = new System.Drawing.Point(128, 8);
+            this.dtpSince.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.dtpSince.Name = "dtpSince";
+            this.dtpSince.NonAutoSizeHeight = 23;
+            this.dtpSince.Size = new System.Drawing.Size(200, 23);
+            this.dtpSince.TabIndex = 1;
+
+            // 
+            // hdrPedigree
+            // 
+            this.hdrPedigree.Dock = System.Windows.Forms.DockStyle.Top;
+            this.hdrPedigree.Location = new System.Drawing.Point(0, 0);
+            this.hdrPedigree.Name = "hdrPedigree";
+            this.hdrPedigree.Size = new System.Drawing.Size(353, 24);
+            this.hdrPedigree.TabIndex = 647;
+            this.hdrPedigree.Title = "Settings";
+            // 
+            // frmSaleMissingPrice
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(352, 311);
+            this.Controls.Add(this.pnlBasicDetails);
+            this.Name = "frmSaleMissingPrice";
+            this.SaveText = "OK";
+            this.Text = "Settings";
+            this.Motif = ValraLin.Forms.BaseDialog.MotifType.DarkBlue;
+            this.Theme = ValraLin.Data.Enums.Theme.Blue;
+            this.Controls.SetChildIndex(this.pnlButtons, 0);
+            this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
+            this.pnlButtons.ClientArea.ResumeLayout(false);
+            this.pnlButtons.ResumeLayout(false);
+            this.pnlBasicDetails.ClientArea.ResumeLayout(false);
+            this.pnlBasicDetails.ResumeLayout(false);
+            this.panel8.ClientArea.ResumeLayout(false);
+            this.panel8.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dtpSince)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+        private Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
+        private Infragistics.Win.Misc.UltraPanel panel8;
+        private Infragistics.Win.Misc.UltraLabel lblSaleDate;
+        private ValraLin.Controls.DialogSectionHeader hdrPedigree;
+        private ValraLin.Controls.Editors.DateEditor dtpSince;
+
+
+    }
+}

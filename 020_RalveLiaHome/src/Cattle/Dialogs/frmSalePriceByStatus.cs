@@ -1,0 +1,70 @@
+using ValraLin.Forms;
+using ValraLin.Controls.Grid;
+using ValraLin.Data;
+using ValraLin.Data.DataSet.Deltas;
+using ValraLin.Data.Enums;
+using ValraLin.Data.DataSet;
+using System.Windows.Forms;
+using System;
+using System.ComponentModel;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using RalveLia.Data;
+using RalveLia.Dialogs.Cattle;
+using RalveLia.Dialogs.Sheep;
+using RalveLia.Dialogs.Land.Grass;
+using RalveLia.Reports.Cattle;
+using RalveLia.Data.DataSet.Cattle;
+using RalveLia.Data.ValueObjects;
+using RalveLia.Dialogs.Allflex;
+using RalveLia.Data.DataSet.Allflex;
+using RalveLia.Allflex;
+using ValraLin.Hardware;
+using RalveLia.Dialogs.Adhoc;
+using Infragistics.Win.UltraWinEditors.Calculator;
+using RalveLia.Adhoc;
+using RalveLia.Dialogs.Health;
+using RalveLia.Data.DataSet.Medical;
+using RalveLia.Data.DataSet.Health;
+using RalveLia.Data.DataSet.BreedTemplate;
+using ValraLin.Windows;
+
+namespace RalveLia.Home.Cattle.Dialogs
+{
+    public partial class frmSalePriceByStatus : EditForm
+    {
+        private System.ComponentModel.IContainer components;
+
+        private Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
+        private Infragistics.Win.Misc.UltraPanel panel8;
+        private ValraLin.Controls.NumberEditors.PaddedEditor numDays;
+        private Infragistics.Win.Misc.UltraLabel lblSaleDate;
+        private ValraLin.Controls.DialogSectionHeader hdrPedigree;
+        /// <summary>
+        /// Dialog for how many days the sale-price breakdown covers. The designer sets a minimum of
+        /// 1 day and no maximum.
+        /// </summary>
+        public frmSalePriceByStatus()
+        {
+            this.InitializeComponent();
+        }
+
+        protected override void Save()
+        {
+            // Stored as a whole number of days; the following Save persists it with the other
+            // cattle settings.
+            Settings.Cattle.Tiles.SaleBreakdownDays = numDays.AsInteger;
+            Settings.Cattle.Save();
+        }
+
+        /// <summary>
+        /// The stored value is loaded here after base.OnLoad rather than in the constructor.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            this.SetHeader("Sale Price");
+            numDays.Value = (decimal)Settings.Cattle.Tiles.SaleBreakdownDays;
+        }
+    }
+}

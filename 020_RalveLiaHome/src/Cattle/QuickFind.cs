@@ -1,0 +1,116 @@
+namespace RalveLia.Home.Cattle
+{
+    using System;
+    using System.ComponentModel;
+    using System.Windows.Forms;
+
+    using ValraLin;
+    using ValraLin.Data;
+    using ValraLin.Controls.Buttons;
+    using ValraLin.Forms;
+    using ValraLin.Tiler;
+
+    using RalveLia.Data;
+    using RalveLia.Data.Cattle;
+
+    public partial class QuickFind : Tile
+    {
+        #region Constructor
+
+        /// <summary>
+        /// Tile that searches cattle by eartag, management tag or name. A match opens the animal
+        /// list, and no match marks the text box instead.
+        /// </summary>
+        public QuickFind()
+        {
+            this.InitializeComponent();
+
+            this.key = 2034;
+
+            this.Button(RalveLia.Common.Images.Size32x32.Normal.Search);
+            this.ButtonToolTip("Cattle Quick Find", "Enter the eartag, management tag or name of animal before clicking the find button to view all matching results.");
+            this.picFindLoading.Image = ValraLin.Images.Size24x24.Animation.Loading;
+        }
+
+        #endregion
+
+        #region Private methods
+
+        private void Find()
+        {
+            // An empty search box does nothing, so no query is run.
+            if (ValraLin.Extensions.Empty(this.txtFind))
+            {
+                return;
+            }
+
+            // Repeated Enter presses or clicks are ignored while a search is running. Calling
+            // RunWorkerAsync on a busy worker would throw.
+            if (this.findWorker.IsBusy == false)
+            {
+                // Any earlier no-match style is cleared before the new search starts.
+                this.txtFind.StyleSetName = string.Empty;
+
+                this.picFindLoading.Visible = true;
+                this.btnFind.Visible = false;
+
+                this.findWorker.RunWorkerAsync();
+            }
+        }
+
+        #endregion
+        
+        #region Event Handlers
+
+        private void btnFind_Click(object sender, EventArgs e)
+        {
+            this.Find();
+        }
+
+        private void findWorker_DoWork(object sender, DoWorkEventArgs e)
+        {
+            // The box text is read from the worker thread.
+            e.Result = AnimalFactory.CountFind(this.txtFind.Text);
+        }
+
+        private void findWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                Logs.Error.Add(e.Error);
+
+                PhsMessageDialog.Show("Quick Find Error", "An unexpected error has occurred, please contact customer support.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else if ((int)e.Result == 0)
+            {
+                this.txtFind.StyleSetName = "ErrorEditor";
+            }
+            else
+            {
+                // The list screen is given the typed text, not the count, so it runs its own
+                // search.
+                this.Navigate(new FormNavigationItem(20100, new FormLoadArgs(32, new System.Collections.Generic.List<object> { this.txtFind.Text })));
+            }
+
+            // The button is restored on every path, including after an error.
+            this.picFindLoading.Visible = false;
+
+            this.btnFind.Visible = true;
+        }
+
+        private void txtFind_TextChanged(object sender, EventArgs e)
+        {
+            this.txtFind.StyleSetName = string.Empty;
+        }
+
+        private void txtFind_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                this.Find();
+            }
+        }
+
+        #endregion
+    }
+}

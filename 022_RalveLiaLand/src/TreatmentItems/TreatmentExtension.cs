@@ -1,0 +1,133 @@
+using System;
+using System.Linq;
+
+using ValraLin;
+using ValraLin.Encryption;
+using ValraLin.Data;
+using ValraLin.Events;
+
+using te = RalveLia.Data;
+using TE = RalveLia.Data.Land;
+
+namespace RalveLia.Land.TreatmentItems
+{
+    /// <summary>
+    /// Combines treat fields to enable easy databinding
+    /// </summary>
+    public class TreatmentExtension
+    {
+
+        #region Constructors
+        public TreatmentExtension()
+        {
+            this.Treatment = new TE.Treatment();
+        }
+
+        public TreatmentExtension(TE.Crop crop)
+        {
+            TE.Treatment tmp = new TE.Treatment();
+            tmp.LandUse = crop;
+            // Applied area defaults to the smaller of sprayable and crop area; for example,
+            // sprayable 8 and crop area 10 give 8.
+            tmp.AreaApplied = Math.Min(crop.SprayableArea, crop.CropArea);
+            this.Treatment = tmp;
+        }
+
+        public TreatmentExtension(TE.Crop crop, decimal area)
+        {
+            TE.Treatment tmp = new TE.Treatment();
+            tmp.LandUse = crop;
+            // The given area is stored as is, with no capping to the crop's sprayable or crop
+            // area.
+            tmp.AreaApplied = area;
+            this.Treatment = tmp;
+        }
+        #endregion
+
+        #region Public properties
+
+        /// <summary>
+        /// Every property below reads or writes through this instance, so replacing it changes what
+        /// bound controls show.
+        /// </summary>
+        public TE.Treatment Treatment
+        {
+            get;
+            set;
+        }
+
+        public decimal AreaApplied
+        {
+            get
+            {
+                return this.Treatment.AreaApplied;
+            }
+            set
+            {
+                this.Treatment.AreaApplied = value;
+            }
+        }
+
+        public string GrowthStage
+        {
+            get
+            {
+                return this.Treatment.GrowthStage;
+            }
+            set
+            {
+                this.Treatment.GrowthStage = value;
+            }
+        }
+
+
+        public int CropType
+        {
+            get
+            {
+                return this.Treatment.CropType;
+            }
+            set
+            {
+                this.Treatment.CropType = value;
+            }
+        }
+        
+        public int SoilCategory
+        {
+            get
+            {
+                return this.Treatment.SoilCategory;
+            }
+            set
+            {
+                this.Treatment.SoilCategory = value;
+            }
+        }
+
+
+        public string FieldName
+        {
+            get
+            {
+                return this.Treatment.FieldName;
+            }
+        }
+
+
+        /// <summary>
+        /// Read-only for binding; it reports the treatment's crop area, not the area applied.
+        /// </summary>
+        public decimal TotalArea
+        {
+            get
+            {
+                return this.Treatment.CropArea;
+            }
+        }
+
+        #endregion
+
+    }
+
+}

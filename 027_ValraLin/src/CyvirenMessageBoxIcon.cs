@@ -1,0 +1,18 @@
+using ValraLin.Controls;
+using System.Windows.Forms;
+
+namespace ValraLin
+{
+    /// <summary>
+    /// Icon choices for the product's own message box; Complete has no standard Windows Forms
+    /// counterpart.
+    /// </summary>
+    public enum CyvirenMessageBoxIcon
+    {
+        Error,
+        Information,
+        Question,
+        Warning,
+        Complete
+    }
+}

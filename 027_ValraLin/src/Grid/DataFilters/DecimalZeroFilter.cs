@@ -1,0 +1,48 @@
+using System;
+using ValraLin.Data;
+using Infragistics.Win;
+
+namespace ValraLin.Grid.DataFilters
+{
+    /// <summary>
+    /// Shows zero as replacementText and any other value in Format.
+    /// </summary>
+    public class DecimalZeroFilter : IEditorDataFilter
+    {
+        private readonly string replacementText;
+
+        public DecimalZeroFilter(string replacementText, string format)
+        {
+            this.replacementText = replacementText;
+            Format = format;
+        }
+
+        public string Format { get; }
+
+        public object Convert(EditorDataFilterConvertArgs conversionArgs)
+        {
+            switch (conversionArgs.Direction)
+            {
+                case ConversionDirection.OwnerToEditor:
+                    string nullable = (string)conversionArgs.Value;
+                    if (nullable == replacementText)
+                    {
+                        // This returns a boxed int, not a decimal.
+                        return 0;
+                    }
+                    // '£' is removed from both ends before parsing.
+                    return System.Convert.ToDecimal(nullable.Trim('£'));
+                case ConversionDirection.EditorToOwner:
+                    conversionArgs.Handled = true;
+                    decimal nullable2 = (decimal)conversionArgs.Value;
+                    if (nullable2 == 0)
+                    {
+                        return replacementText;
+                    }
+                    return nullable2.ToString(Format);
+                default:
+                    throw new ApplicationException("Invalid value passed.");
+            }
+        }
+    }
+}

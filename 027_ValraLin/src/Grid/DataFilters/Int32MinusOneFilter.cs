@@ -1,0 +1,44 @@
+using System;
+using Infragistics.Win;
+
+namespace ValraLin.Grid.DataFilters
+{
+    /// <summary>
+    /// Shows -1 as replacementText; any other text must parse as an int or the conversion throws.
+    /// </summary>
+    public class Int32MinusOneFilter : IEditorDataFilter
+    {
+        private readonly string replacementText;
+
+        public Int32MinusOneFilter(string replacementText)
+        {
+            this.replacementText = replacementText;
+        }
+
+        public object Convert(EditorDataFilterConvertArgs conversionArgs)
+        {
+            switch (conversionArgs.Direction)
+            {
+                case ConversionDirection.OwnerToEditor:
+                    string text = (string)conversionArgs.Value;
+                    if (text == replacementText)
+                    {
+                        return -1;
+                    }
+                    return System.Convert.ToInt32(text);
+                case ConversionDirection.EditorToOwner:
+                    conversionArgs.Handled = true;
+                    // The editor value must be a boxed int; a long or a decimal throws on this
+                    // cast.
+                    int num = (int)conversionArgs.Value;
+                    if (num == -1)
+                    {
+                        return replacementText;
+                    }
+                    return num.ToString();
+                default:
+                    throw new ApplicationException("Invalid value passed.");
+            }
+        }
+    }
+}

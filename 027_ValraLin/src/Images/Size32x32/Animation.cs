@@ -1,0 +1,13 @@
+using System.Drawing;
+using System.Reflection;
+
+namespace ValraLin.Images.Size32x32
+{
+    public class Animation
+    {
+        /// <summary>
+        /// This builds the Bitmap directly, so a missing resource throws and never returns null.
+        /// </summary>
+        public static Bitmap Loading => new Bitmap(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size32x32.Animation.Loading.gif"));
+    }
+}

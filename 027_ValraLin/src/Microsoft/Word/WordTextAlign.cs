@@ -1,0 +1,13 @@
+namespace ValraLin.Microsoft.Word
+{
+    /// <summary>
+    /// Paragraph alignment options for generated Word text.
+    /// </summary>
+    public enum WordTextAlign
+    {
+        Left,
+        Center,
+        Right,
+        Justified
+    }
+}

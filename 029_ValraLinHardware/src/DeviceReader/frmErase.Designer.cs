@@ -1,0 +1,200 @@
+using Resources = ValraLin.Hardware.Properties.Resources;
+
+namespace ValraLin.Hardware.DeviceReader
+{
+    partial class frmErase
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmErase));
+            this.uploadWorker = new System.ComponentModel.BackgroundWorker();
+            this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
+            this.ultraPanel2 = new Infragistics.Win.Misc.UltraPanel();
+            this.txtSecurityCode = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.dialogSectionHeader1 = new ValraLin.Controls.DialogSectionHeader();
+            this.ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
+            this.lblConfirmationMessage = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
+            this.dialogSectionHeader3 = new ValraLin.Controls.DialogSectionHeader();
+            this.picLogo = new Infragistics.Win.UltraWinEditors.UltraPictureBox();
+            this.pnlButtons.ClientArea.SuspendLayout();
+            this.pnlButtons.SuspendLayout();
+            this.pnlBasicDetails.ClientArea.SuspendLayout();
+            this.pnlBasicDetails.SuspendLayout();
+            this.ultraPanel2.ClientArea.SuspendLayout();
+            this.ultraPanel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSecurityCode)).BeginInit();
+            this.ultraPanel1.ClientArea.SuspendLayout();
+            this.ultraPanel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlButtons
+            // 
+            this.pnlButtons.Location = new System.Drawing.Point(0, 335);
+            this.pnlButtons.Size = new System.Drawing.Size(368, 48);
+            this.pnlButtons.StyleSetName = "PrintScreen";
+            // 
+            // uploadWorker
+            // 
+            this.uploadWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.uploadWorker_DoWork);
+            this.uploadWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.uploadWorker_RunWorkerCompleted);
+            // 
+            // pnlBasicDetails
+            // 
+            // 
+            // pnlBasicDetails.ClientArea
+            // 
+            this.pnlBasicDetails.ClientArea.Controls.Add(this.ultraPanel2);
+            this.pnlBasicDetails.ClientArea.Controls.Add(this.dialogSectionHeader1);
+            this.pnlBasicDetails.ClientArea.Controls.Add(this.ultraPanel1);
+            this.pnlBasicDetails.ClientArea.Controls.Add(this.dialogSectionHeader3);
+            this.pnlBasicDetails.Location = new System.Drawing.Point(0, 48);
+            this.pnlBasicDetails.Name = "pnlBasicDetails";
+            this.pnlBasicDetails.Size = new System.Drawing.Size(368, 288);
+            this.pnlBasicDetails.StyleSetName = "DialogPanel";
+            this.pnlBasicDetails.TabIndex = 684;
+            // 
+            // ultraPanel2
+            // 
+            // 
+            // ultraPanel2.ClientArea
+            // 
+            this.ultraPanel2.ClientArea.Controls.Add(this.txtSecurityCode);
+            this.ultraPanel2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ultraPanel2.Location = new System.Drawing.Point(0, 192);
+            this.ultraPanel2.Name = "ultraPanel2";
+            this.ultraPanel2.Size = new System.Drawing.Size(368, 80);
+            this.ultraPanel2.TabIndex = 680;
+            // 
+            // txtSecurityCode
+            // 
+            appearance5.FontData.BoldAsString = "True";
+            appearance5.FontData.SizeInPoints = 20F;
+            appearance5.ForeColor = System.Drawing.Color.Navy;
+            appearance5.TextHAlignAsString = "Center";
+            this.txtSecurityCode.Appearance = appearance5;
+            this.txtSecurityCode.AutoSize = false;
+            this.txtSecurityCode.Location = new System.Drawing.Point(94, 20);
+            this.txtSecurityCode.MaxLength = 150;
+            this.txtSecurityCode.Name = "txtSecurityCode";
+            this.txtSecurityCode.NullText = "Enter security code here";
+            appearance4.FontData.BoldAsString = "False";
+            appearance4.FontData.SizeInPoints = 10F;
+            appearance4.ForeColor = System.Drawing.Color.Gray;
+            this.txtSecurityCode.NullTextAppearance = appearance4;
+            this.txtSecurityCode.Size = new System.Drawing.Size(181, 48);
+            this.txtSecurityCode.StyleSetName = "Custom";
+            this.txtSecurityCode.TabIndex = 6;
+            // 
+            // dialogSectionHeader1
+            // 
+            this.dialogSectionHeader1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dialogSectionHeader1.Location = new System.Drawing.Point(0, 168);
+            this.dialogSectionHeader1.Name = "dialogSectionHeader1";
+            this.dialogSectionHeader1.Size = new System.Drawing.Size(368, 24);
+            this.dialogSectionHeader1.TabIndex = 681;
+            this.dialogSectionHeader1.Title = "Security Code";
+            // 
+            // ultraPanel1
+            // 
+            // 
+            // ultraPanel1.ClientArea
+            // 
+            this.ultraPanel1.ClientArea.Controls.Add(this.lblConfirmationMessage);
+            this.ultraPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ultraPanel1.Location = new System.Drawing.Point(0, 24);
+            this.ultraPanel1.Name = "ultraPanel1";
+            this.ultraPanel1.Size = new System.Drawing.Size(368, 144);
+            this.ultraPanel1.TabIndex = 678;
+            // 
+            // lblConfirmationMessage
+            // 
+            appearance8.Cursor = System.Windows.Forms.Cursors.Hand;
+            appearance8.FontData.BoldAsString = "False";
+            appearance8.FontData.ItalicAsString = "False";
+            appearance8.FontData.Name = "Arial";
+            appearance8.FontData.SizeInPoints = 9.75F;
+            appearance8.FontData.StrikeoutAsString = "False";
+            appearance8.FontData.UnderlineAsString = "False";
+            appearance8.TextVAlignAsString = "Middle";
+            this.lblConfirmationMessage.Appearance = appearance8;
+            this.lblConfirmationMessage.Location = new System.Drawing.Point(16, 8);
+            this.lblConfirmationMessage.Name = "lblConfirmationMessage";
+            this.lblConfirmationMessage.Size = new System.Drawing.Size(336, 128);
+            this.lblConfirmationMessage.StyleSetName = "ChoiceLabel";
+            this.lblConfirmationMessage.TabIndex = 664;
+            this.lblConfirmationMessage.TabStop = true;
+            this.lblConfirmationMessage.UseAppStyling = false;
+            this.lblConfirmationMessage.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            this.lblConfirmationMessage.Value = resources.GetString("lblConfirmationMessage.Value");
+            // 
+            // dialogSectionHeader3
+            // 
+            this.dialogSectionHeader3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dialogSectionHeader3.Location = new System.Drawing.Point(0, 0);
+            this.dialogSectionHeader3.Name = "dialogSectionHeader3";
+            this.dialogSectionHeader3.Size = new System.Drawing.Size(368, 24);
+            this.dialogSectionHeader3.TabIndex = 679;
+            this.dialogSectionHeader3.Title = "Confirmation";
+            // 
+            // picLogo
+            // 
+            this.picLogo.BorderShadowColor = System.Drawing.Color.Empty;
+            this.picLogo.Location = new System.Drawing.Point(272, 12);
+            this.picLogo.Name = "picLogo";
+            this.picLogo.Size = new System.Drawing.Size(89, 24);
+            this.picLogo.StyleSetName = "PrintScreen";
+            this.picLogo.TabIndex = 683;
+            // 
+            // frmErase
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelText = "Close";
+            this.ClientSize = new System.Drawing.Size(368, 383);
+            this.Controls.Add(this.pnlBasicDetails);
+            this.Motif = ValraLin.Forms.BaseDialog.MotifType.Hardware;
+            this.Name = "frmErase";
+            this.SaveText = "Erase";
+            this.Text = "Device";
+            this.Theme = ValraLin.Data.Enums.Theme.DarkBlue;
+            this.Controls.SetChildIndex(this.pnlButtons, 0);
+            this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
+            this.pnlButtons.ClientArea.ResumeLayout(false);
+            this.pnlButtons.ResumeLayout(false);
+            this.pnlBasicDetails.ClientArea.ResumeLayout(false);
+            this.pnlBasicDetails.ResumeLayout(false);
+            this.ultraPanel2.ClientArea.ResumeLayout(false);
+            this.ultraPanel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txtSecurityCode)).EndInit();
+            this.ultraPanel1.ClientArea.ResumeLayout(false);
+            this.ultraPanel1.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+        private System.ComponentModel.BackgroundWorker uploadWorker;
+        private Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
+        private Infragistics.Win.Misc.UltraPanel ultraPanel2;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtSecurityCode;
+        private Controls.DialogSectionHeader dialogSectionHeader1;
+        private Infragistics.Win.Misc.UltraPanel ultraPanel1;
+        private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lblConfirmationMessage;
+        private Controls.DialogSectionHeader dialogSectionHeader3;
+        private Infragistics.Win.UltraWinEditors.UltraPictureBox picLogo;
+    }
+}

@@ -1,0 +1,258 @@
+using ValraLin.Forms;
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using Reader = ValraLin.Hardware.TruTest.Xrs.Reader;
+using Infragistics.Win;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.FormattedLinkLabel;
+using ValraLin.Controls;
+using ValraLin.Data.Enums;
+using System.Drawing;
+using ValraLin.Validation;
+using ValraLin.Hardware;
+using ValraLin.Hardware.TruTest.Xrs;
+
+namespace ValraLin.Hardware.TruTest.Xrs.Tools.Alerts
+{
+	public class frmEraseAlerts : EditForm
+	{
+		private readonly string securityCode;
+		private IContainer components;
+		private BackgroundWorker eraseWorker;
+		private UltraPictureBox picLogo;
+		private UltraPanel pnlSecurity;
+		private UltraPanel ultraPanel1;
+		private UltraTextEditor txtSecurityCode;
+		private DialogSectionHeader dialogSectionHeader3;
+		private UltraPanel ultraPanel4;
+		private UltraFormattedLinkLabel lblConfirmationMessage;
+		private DialogSectionHeader dialogSectionHeader4;
+
+		public frmEraseAlerts()
+		{
+		    InitializeComponent();
+		    SetHeader("Erase Alerts");
+		    // Random.Next excludes its upper bound, so the code runs from 1000 to 9998 and always
+		    // has four digits.
+		    securityCode = new Random().Next(1000, 9999).ToString();
+		    picLogo.Image = Logos.Normal.TruTest160x67;
+		    // The confirmation text holds the literal "1234" as a placeholder; if the resource
+		    // text changes, the on-screen code no longer appears.
+		    lblConfirmationMessage.Replace("1234", securityCode);
+		}
+
+		protected override bool Validation()
+		{
+		    ClearAllErrors();
+		    if (txtSecurityCode.Empty())
+		        AddError(-1, new ValidationItem("Please enter the security code", 0));
+		    else if (txtSecurityCode.Text != securityCode)
+		        AddError(-1, new ValidationItem("Security code does not match", 0));
+		    return CheckAllValidation();
+		}
+		
+		protected override void OnSaveClick(EventArgs e)
+		{
+			if (!Validation()) return;
+			SaveText = CancelText = string.Empty;
+            // RunWorkerAsync throws if the worker is already running, so a repeated click is
+            // ignored.
+            if (!eraseWorker.IsBusy) eraseWorker.RunWorkerAsync();
+		}
+
+		protected override void OnErrorRetry()
+		{
+			base.OnErrorRetry();
+		    if (!eraseWorker.IsBusy) eraseWorker.RunWorkerAsync();
+        }
+
+		private void eraseWorker_DoWork(object sender, DoWorkEventArgs e)
+		{
+            Status = "Erasing Alerts";
+            Reader.Connection.EraseAlerts();
+		}
+
+        private void eraseWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            // An exception thrown by EraseAlerts in DoWork arrives here as e.Error. Choosing Retry
+            // reruns the erase through OnErrorRetry.
+            if (e.Error != null)
+                NotifyError(Properties.Resources.Error_XrsConnection, e.Error, "Retry");
+            else
+                ProgressComplete("Data Erased Successfully");
+            // The button text was cleared when the erase started, so it is restored after either
+            // outcome.
+            CancelText = "Close";
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null)) components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            Infragistics.Win.Appearance securityCodeAppearance = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance nullTextAppearance = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance confirmationAppearance = new Infragistics.Win.Appearance();
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(frmEraseAlerts));
+            eraseWorker = new BackgroundWorker();
+            picLogo = new UltraPictureBox();
+            pnlSecurity = new UltraPanel();
+            ultraPanel1 = new UltraPanel();
+            txtSecurityCode = new UltraTextEditor();
+            dialogSectionHeader3 = new DialogSectionHeader();
+            ultraPanel4 = new UltraPanel();
+            lblConfirmationMessage = new UltraFormattedLinkLabel();
+            dialogSectionHeader4 = new DialogSectionHeader();
+            pnlButtons.ClientArea.SuspendLayout();
+            pnlButtons.SuspendLayout();
+            pnlSecurity.ClientArea.SuspendLayout();
+            pnlSecurity.SuspendLayout();
+            ultraPanel1.ClientArea.SuspendLayout();
+            ultraPanel1.SuspendLayout();
+            ((ISupportInitialize)txtSecurityCode).BeginInit();
+            ultraPanel4.ClientArea.SuspendLayout();
+            ultraPanel4.SuspendLayout();
+            SuspendLayout();
+            // 
+            // pnlButtons
+            // 
+            pnlButtons.Location = new Point(0, 423);
+            pnlButtons.Size = new Size(368, 48);
+            pnlButtons.StyleSetName = "PrintScreen";
+            // 
+            // eraseWorker
+            // 
+            eraseWorker.DoWork += new DoWorkEventHandler(eraseWorker_DoWork);
+            eraseWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(eraseWorker_RunWorkerCompleted);
+            // 
+            // picLogo
+            // 
+            picLogo.BorderShadowColor = Color.Empty;
+            picLogo.Location = new Point(272, 12);
+            picLogo.Name = "picLogo";
+            picLogo.Size = new Size(89, 24);
+            picLogo.StyleSetName = "PrintScreen";
+            picLogo.TabIndex = 683;
+            // 
+            // pnlSecurity
+            // 
+            pnlSecurity.ClientArea.Controls.Add(ultraPanel1);
+            pnlSecurity.ClientArea.Controls.Add(dialogSectionHeader3);
+            pnlSecurity.ClientArea.Controls.Add(ultraPanel4);
+            pnlSecurity.ClientArea.Controls.Add(dialogSectionHeader4);
+            pnlSecurity.Location = new Point(0, 48);
+            pnlSecurity.Name = "pnlSecurity";
+            pnlSecurity.Size = new Size(368, 376);
+            pnlSecurity.StyleSetName = "DialogPanel";
+            pnlSecurity.TabIndex = 684;
+            // 
+            // ultraPanel1
+            // 
+            ultraPanel1.ClientArea.Controls.Add(txtSecurityCode);
+            ultraPanel1.Dock = DockStyle.Top;
+            ultraPanel1.Location = new Point(0, 184);
+            ultraPanel1.Name = "ultraPanel1";
+            ultraPanel1.Size = new Size(368, 80);
+            ultraPanel1.TabIndex = 684;
+            // 
+            // txtSecurityCode
+            // 
+            securityCodeAppearance.FontData.BoldAsString = "True";
+            securityCodeAppearance.FontData.SizeInPoints = 20F;
+            securityCodeAppearance.ForeColor = Color.Navy;
+            securityCodeAppearance.TextHAlignAsString = "Center";
+            txtSecurityCode.Appearance = securityCodeAppearance;
+            txtSecurityCode.AutoSize = false;
+            txtSecurityCode.Location = new Point(94, 20);
+            txtSecurityCode.MaxLength = 150;
+            txtSecurityCode.Name = "txtSecurityCode";
+            txtSecurityCode.NullText = "Enter security code here";
+            nullTextAppearance.FontData.BoldAsString = "False";
+            nullTextAppearance.FontData.SizeInPoints = 10F;
+            nullTextAppearance.ForeColor = Color.Gray;
+            txtSecurityCode.NullTextAppearance = nullTextAppearance;
+            txtSecurityCode.Size = new Size(181, 48);
+            txtSecurityCode.StyleSetName = "Custom";
+            txtSecurityCode.TabIndex = 6;
+            // 
+            // dialogSectionHeader3
+            // 
+            dialogSectionHeader3.Dock = DockStyle.Top;
+            dialogSectionHeader3.Location = new Point(0, 160);
+            dialogSectionHeader3.Name = "dialogSectionHeader3";
+            dialogSectionHeader3.Size = new Size(368, 24);
+            dialogSectionHeader3.TabIndex = 685;
+            dialogSectionHeader3.Title = "Security Code";
+            // 
+            // ultraPanel4
+            // 
+            ultraPanel4.ClientArea.Controls.Add(lblConfirmationMessage);
+            ultraPanel4.Dock = DockStyle.Top;
+            ultraPanel4.Location = new Point(0, 24);
+            ultraPanel4.Name = "ultraPanel4";
+            ultraPanel4.Size = new Size(368, 136);
+            ultraPanel4.TabIndex = 682;
+            // 
+            // lblConfirmationMessage
+            // 
+            confirmationAppearance.Cursor = Cursors.Hand;
+            confirmationAppearance.FontData.BoldAsString = "False";
+            confirmationAppearance.FontData.ItalicAsString = "False";
+            confirmationAppearance.FontData.Name = "Arial";
+            confirmationAppearance.FontData.SizeInPoints = 9.75F;
+            confirmationAppearance.FontData.StrikeoutAsString = "False";
+            confirmationAppearance.FontData.UnderlineAsString = "False";
+            confirmationAppearance.TextVAlignAsString = "Middle";
+            lblConfirmationMessage.Appearance = confirmationAppearance;
+            lblConfirmationMessage.Location = new Point(8, 8);
+            lblConfirmationMessage.Name = "lblConfirmationMessage";
+            lblConfirmationMessage.Size = new Size(352, 120);
+            lblConfirmationMessage.StyleSetName = "ChoiceLabel";
+            lblConfirmationMessage.TabIndex = 664;
+            lblConfirmationMessage.TabStop = true;
+            lblConfirmationMessage.UseAppStyling = false;
+            lblConfirmationMessage.UseOsThemes = DefaultableBoolean.False;
+            lblConfirmationMessage.Value = resources.GetString("lblConfirmationMessage.Value");
+            // 
+            // dialogSectionHeader4
+            // 
+            dialogSectionHeader4.Dock = DockStyle.Top;
+            dialogSectionHeader4.Location = new Point(0, 0);
+            dialogSectionHeader4.Name = "dialogSectionHeader4";
+            dialogSectionHeader4.Size = new Size(368, 24);
+            dialogSectionHeader4.TabIndex = 683;
+            dialogSectionHeader4.Title = "Confirmation";
+            // 
+            // frmEraseAlerts
+            // 
+            AutoScaleDimensions = new SizeF(7F, 16F);
+            AutoScaleMode = AutoScaleMode.Font;
+            ClientSize = new Size(368, 471);
+            Controls.Add(pnlSecurity);
+            Controls.Add(picLogo);
+            Motif = BaseDialog.MotifType.Delete;
+            Name = "frmEraseAlerts";
+            SaveText = "Erase";
+            Text = "Tru-Test XRS";
+            Theme = Theme.Light;
+            Controls.SetChildIndex(pnlButtons, 0);
+            Controls.SetChildIndex(picLogo, 0);
+            Controls.SetChildIndex(pnlSecurity, 0);
+            pnlButtons.ClientArea.ResumeLayout(false);
+            pnlButtons.ResumeLayout(false);
+            pnlSecurity.ClientArea.ResumeLayout(false);
+            pnlSecurity.ResumeLayout(false);
+            ultraPanel1.ClientArea.ResumeLayout(false);
+            ultraPanel1.ResumeLayout(false);
+            ((ISupportInitialize)txtSecurityCode).EndInit();
+            ultraPanel4.ClientArea.ResumeLayout(false);
+            ultraPanel4.ResumeLayout(false);
+            ResumeLayout(false);
+        }
+    }
+}

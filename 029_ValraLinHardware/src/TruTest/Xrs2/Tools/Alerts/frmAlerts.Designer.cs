@@ -1,0 +1,633 @@
+namespace ValraLin.Hardware.TruTest.Xrs2.Tools.Alerts {
+	public partial class frmAlerts {
+		/// <summary>
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.IContainer components = null;
+
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing ) {
+			if( disposing && (components != null) ) {
+				components.Dispose();
+			}
+
+			base.Dispose( disposing );
+		}
+
+		#region Windows Form Designer generated code
+
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent() {
+			var appearance1 = new Infragistics.Win.Appearance(95429344);
+			var resources = new System.ComponentModel.ComponentResourceManager( typeof( frmAlerts ) );
+			var appearance2 = new Infragistics.Win.Appearance(95429345);
+			var appearance3 = new Infragistics.Win.Appearance(45834344);
+			var appearance4 = new Infragistics.Win.Appearance(45834345);
+			var appearance5 = new Infragistics.Win.Appearance(7715485);
+			var appearance6 = new Infragistics.Win.Appearance(7715486);
+			var appearance7 = new Infragistics.Win.Appearance(349182438);
+			var appearance8 = new Infragistics.Win.Appearance(349182439);
+			var appearance9 = new Infragistics.Win.Appearance(242540047);
+			var appearance10 = new Infragistics.Win.Appearance(242540048);
+			var appearance11 = new Infragistics.Win.Appearance(236738610);
+			var appearance12 = new Infragistics.Win.Appearance(236738611);
+			var appearance13 = new Infragistics.Win.Appearance(167568907);
+			var appearance14 = new Infragistics.Win.Appearance(167568908);
+			var appearance15 = new Infragistics.Win.Appearance(166139204);
+			var appearance16 = new Infragistics.Win.Appearance(166139205);
+			var appearance17 = new Infragistics.Win.Appearance(165966672);
+			var appearance18 = new Infragistics.Win.Appearance(165966673);
+			var appearance19 = new Infragistics.Win.Appearance(138899547);
+			var appearance20 = new Infragistics.Win.Appearance(138899548);
+			var appearance21 = new Infragistics.Win.Appearance(134640407);
+			var appearance22 = new Infragistics.Win.Appearance(134640408);
+			var appearance23 = new Infragistics.Win.Appearance(134289016);
+			var appearance24 = new Infragistics.Win.Appearance(134289017);
+			var appearance25 = new Infragistics.Win.Appearance(10331047);
+			var appearance26 = new Infragistics.Win.Appearance(10331048);
+			var appearance27 = new Infragistics.Win.Appearance(10309344);
+			var appearance28 = new Infragistics.Win.Appearance(10309345);
+			var appearance29 = new Infragistics.Win.Appearance(221412485);
+			var appearance30 = new Infragistics.Win.Appearance(221412486);
+			var appearance31 = new Infragistics.Win.Appearance(164360157);
+			var appearance32 = new Infragistics.Win.Appearance(164360158);
+			var appearance33 = new Infragistics.Win.Appearance(10442126);
+			var appearance34 = new Infragistics.Win.Appearance(10442127);
+			var appearance35 = new Infragistics.Win.Appearance(147002157);
+			var appearance36 = new Infragistics.Win.Appearance(147002158);
+			var appearance37 = new Infragistics.Win.Appearance(383854547);
+			var appearance38 = new Infragistics.Win.Appearance(383854548);
+			var appearance39 = new Infragistics.Win.Appearance(114543219);
+			var appearance40 = new Infragistics.Win.Appearance(114543220);
+			var appearance41 = new Infragistics.Win.Appearance(16177297);
+			var appearance42 = new Infragistics.Win.Appearance(16177298);
+			var appearance43 = new Infragistics.Win.Appearance(7878422);
+			var appearance44 = new Infragistics.Win.Appearance(7878423);
+			var appearance45 = new Infragistics.Win.Appearance(202752282);
+			var appearance46 = new Infragistics.Win.Appearance(202752283);
+			var appearance47 = new Infragistics.Win.Appearance(103694094);
+			var appearance48 = new Infragistics.Win.Appearance(103694095);
+			var appearance49 = new Infragistics.Win.Appearance(33918329);
+			var appearance50 = new Infragistics.Win.Appearance(33918330);
+			var appearance51 = new Infragistics.Win.Appearance(33483579);
+			var appearance52 = new Infragistics.Win.Appearance(33483580);
+			var appearance53 = new Infragistics.Win.Appearance(438501235);
+			var appearance54 = new Infragistics.Win.Appearance(438501236);
+			var appearance55 = new Infragistics.Win.Appearance(419216876);
+			var appearance56 = new Infragistics.Win.Appearance(419216891);
+			var appearance57 = new Infragistics.Win.Appearance(353809719);
+			var appearance58 = new Infragistics.Win.Appearance(353809720);
+			var appearance59 = new Infragistics.Win.Appearance(194803344);
+			var appearance60 = new Infragistics.Win.Appearance(194803345);
+			var appearance61 = new Infragistics.Win.Appearance(363645954);
+			var appearance62 = new Infragistics.Win.Appearance(363645955);
+			var appearance63 = new Infragistics.Win.Appearance(95512672);
+			var appearance64 = new Infragistics.Win.Appearance(95512673);
+			var appearance65 = new Infragistics.Win.Appearance(192320282);
+			var appearance66 = new Infragistics.Win.Appearance(192320283);
+			var appearance67 = new Infragistics.Win.Appearance(648173001);
+			var appearance68 = new Infragistics.Win.Appearance(648173002);
+			var appearance69 = new Infragistics.Win.Appearance(31173797);
+			var appearance70 = new Infragistics.Win.Appearance(31173798);
+			var appearance71 = new Infragistics.Win.Appearance(28181266);
+			var appearance72 = new Infragistics.Win.Appearance(28181267);
+			var appearance73 = new Infragistics.Win.Appearance();
+			var appearance74 = new Infragistics.Win.Appearance();
+			var appearance75 = new Infragistics.Win.Appearance();
+			var appearance76 = new Infragistics.Win.Appearance();
+			var ultraToolTipInfo1 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Erase All Alerts from Reader", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+			this.picLogo = new Infragistics.Win.UltraWinEditors.UltraPictureBox();
+			this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
+			this.gridAlerts = new ValraLin.Grid.CyvirenEditGrid();
+			this.ultraPanel2 = new Infragistics.Win.Misc.UltraPanel();
+			this.btnErase = new ValraLin.Controls.Buttons.ImageButton();
+			this.hdrAlerts = new ValraLin.Controls.DialogSectionHeader();
+			this.downloadWorker = new System.ComponentModel.BackgroundWorker();
+			this.uploadWorker = new System.ComponentModel.BackgroundWorker();
+			this.pnlButtons.ClientArea.SuspendLayout();
+			this.pnlButtons.SuspendLayout();
+			this.pnlBasicDetails.ClientArea.SuspendLayout();
+			this.pnlBasicDetails.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.gridAlerts)).BeginInit();
+			this.ultraPanel2.ClientArea.SuspendLayout();
+			this.ultraPanel2.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// pnlButtons
+			// 
+			this.pnlButtons.Location = new System.Drawing.Point(0, 384);
+			this.pnlButtons.Size = new System.Drawing.Size(368, 48);
+			this.pnlButtons.StyleSetName = "PrintScreen";
+			// 
+			// picLogo
+			//
+			this.picLogo.BorderShadowColor = System.Drawing.Color.Empty;
+			this.picLogo.Location = new System.Drawing.Point(272, 12);
+			this.picLogo.Name = "picLogo";
+			this.picLogo.Size = new System.Drawing.Size(89, 24);
+			this.picLogo.StyleSetName = "PrintScreen";
+			this.picLogo.TabIndex = 684;
+			// 
+			// pnlBasicDetails
+			// 
+			// 
+			// pnlBasicDetails.ClientArea
+			// 
+			this.pnlBasicDetails.ClientArea.Controls.Add(this.gridAlerts);
+			this.pnlBasicDetails.ClientArea.Controls.Add(this.ultraPanel2);
+			this.pnlBasicDetails.ClientArea.Controls.Add(this.hdrAlerts);
+			this.pnlBasicDetails.Location = new System.Drawing.Point(0, 48);
+			this.pnlBasicDetails.Name = "pnlBasicDetails";
+			this.pnlBasicDetails.Size = new System.Drawing.Size(368, 336);
+			this.pnlBasicDetails.TabIndex = 685;
+			// 
+			// gridAlerts
+			// 
+			appearance1.BackColor = System.Drawing.Color.White;
+			appearance1.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance1.Image = ((object)(resources.GetObject("appearance1.Image")));
+			appearance1.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance2.BackColor = System.Drawing.Color.White;
+			appearance2.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance2.Image = ((object)(resources.GetObject("appearance2.Image")));
+			appearance2.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance3.BackColor = System.Drawing.Color.White;
+			appearance3.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance3.Image = ((object)(resources.GetObject("appearance3.Image")));
+			appearance3.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance4.BackColor = System.Drawing.Color.White;
+			appearance4.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance4.Image = ((object)(resources.GetObject("appearance4.Image")));
+			appearance4.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance5.BackColor = System.Drawing.Color.White;
+			appearance5.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance5.Image = ((object)(resources.GetObject("appearance5.Image")));
+			appearance5.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance6.BackColor = System.Drawing.Color.White;
+			appearance6.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance6.Image = ((object)(resources.GetObject("appearance6.Image")));
+			appearance6.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance7.BackColor = System.Drawing.Color.White;
+			appearance7.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance7.Image = ((object)(resources.GetObject("appearance7.Image")));
+			appearance7.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance8.BackColor = System.Drawing.Color.White;
+			appearance8.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance8.Image = ((object)(resources.GetObject("appearance8.Image")));
+			appearance8.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance9.BackColor = System.Drawing.Color.White;
+			appearance9.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance9.Image = ((object)(resources.GetObject("appearance9.Image")));
+			appearance9.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance10.BackColor = System.Drawing.Color.White;
+			appearance10.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance10.Image = ((object)(resources.GetObject("appearance10.Image")));
+			appearance10.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance11.BackColor = System.Drawing.Color.White;
+			appearance11.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance11.Image = ((object)(resources.GetObject("appearance11.Image")));
+			appearance11.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance12.BackColor = System.Drawing.Color.White;
+			appearance12.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance12.Image = ((object)(resources.GetObject("appearance12.Image")));
+			appearance12.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance13.BackColor = System.Drawing.Color.White;
+			appearance13.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance13.Image = ((object)(resources.GetObject("appearance13.Image")));
+			appearance13.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance14.BackColor = System.Drawing.Color.White;
+			appearance14.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance14.Image = ((object)(resources.GetObject("appearance14.Image")));
+			appearance14.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance15.BackColor = System.Drawing.Color.White;
+			appearance15.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance15.Image = ((object)(resources.GetObject("appearance15.Image")));
+			appearance15.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance16.BackColor = System.Drawing.Color.White;
+			appearance16.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance16.Image = ((object)(resources.GetObject("appearance16.Image")));
+			appearance16.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance17.BackColor = System.Drawing.Color.White;
+			appearance17.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance17.Image = ((object)(resources.GetObject("appearance17.Image")));
+			appearance17.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance18.BackColor = System.Drawing.Color.White;
+			appearance18.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance18.Image = ((object)(resources.GetObject("appearance18.Image")));
+			appearance18.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance19.BackColor = System.Drawing.Color.White;
+			appearance19.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance19.Image = ((object)(resources.GetObject("appearance19.Image")));
+			appearance19.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance20.BackColor = System.Drawing.Color.White;
+			appearance20.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance20.Image = ((object)(resources.GetObject("appearance20.Image")));
+			appearance20.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance21.BackColor = System.Drawing.Color.White;
+			appearance21.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance21.Image = ((object)(resources.GetObject("appearance21.Image")));
+			appearance21.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance22.BackColor = System.Drawing.Color.White;
+			appearance22.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance22.Image = ((object)(resources.GetObject("appearance22.Image")));
+			appearance22.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance23.BackColor = System.Drawing.Color.White;
+			appearance23.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance23.Image = ((object)(resources.GetObject("appearance23.Image")));
+			appearance23.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance24.BackColor = System.Drawing.Color.White;
+			appearance24.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance24.Image = ((object)(resources.GetObject("appearance24.Image")));
+			appearance24.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance25.BackColor = System.Drawing.Color.White;
+			appearance25.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance25.Image = ((object)(resources.GetObject("appearance25.Image")));
+			appearance25.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance26.BackColor = System.Drawing.Color.White;
+			appearance26.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance26.Image = ((object)(resources.GetObject("appearance26.Image")));
+			appearance26.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance27.BackColor = System.Drawing.Color.White;
+			appearance27.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance27.Image = ((object)(resources.GetObject("appearance27.Image")));
+			appearance27.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance28.BackColor = System.Drawing.Color.White;
+			appearance28.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance28.Image = ((object)(resources.GetObject("appearance28.Image")));
+			appearance28.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance29.BackColor = System.Drawing.Color.White;
+			appearance29.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance29.Image = ((object)(resources.GetObject("appearance29.Image")));
+			appearance29.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance30.BackColor = System.Drawing.Color.White;
+			appearance30.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance30.Image = ((object)(resources.GetObject("appearance30.Image")));
+			appearance30.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance31.BackColor = System.Drawing.Color.White;
+			appearance31.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance31.Image = ((object)(resources.GetObject("appearance31.Image")));
+			appearance31.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance32.BackColor = System.Drawing.Color.White;
+			appearance32.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance32.Image = ((object)(resources.GetObject("appearance32.Image")));
+			appearance32.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance33.BackColor = System.Drawing.Color.White;
+			appearance33.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance33.Image = ((object)(resources.GetObject("appearance33.Image")));
+			appearance33.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance34.BackColor = System.Drawing.Color.White;
+			appearance34.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance34.Image = ((object)(resources.GetObject("appearance34.Image")));
+			appearance34.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance35.BackColor = System.Drawing.Color.White;
+			appearance35.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance35.Image = ((object)(resources.GetObject("appearance35.Image")));
+			appearance35.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance36.BackColor = System.Drawing.Color.White;
+			appearance36.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance36.Image = ((object)(resources.GetObject("appearance36.Image")));
+			appearance36.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance37.BackColor = System.Drawing.Color.White;
+			appearance37.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance37.Image = ((object)(resources.GetObject("appearance37.Image")));
+			appearance37.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance38.BackColor = System.Drawing.Color.White;
+			appearance38.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance38.Image = ((object)(resources.GetObject("appearance38.Image")));
+			appearance38.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance39.BackColor = System.Drawing.Color.White;
+			appearance39.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance39.Image = ((object)(resources.GetObject("appearance39.Image")));
+			appearance39.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance40.BackColor = System.Drawing.Color.White;
+			appearance40.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance40.Image = ((object)(resources.GetObject("appearance40.Image")));
+			appearance40.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance41.BackColor = System.Drawing.Color.White;
+			appearance41.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance41.Image = ((object)(resources.GetObject("appearance41.Image")));
+			appearance41.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance42.BackColor = System.Drawing.Color.White;
+			appearance42.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance42.Image = ((object)(resources.GetObject("appearance42.Image")));
+			appearance42.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance43.BackColor = System.Drawing.Color.White;
+			appearance43.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance43.Image = ((object)(resources.GetObject("appearance43.Image")));
+			appearance43.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance44.BackColor = System.Drawing.Color.White;
+			appearance44.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance44.Image = ((object)(resources.GetObject("appearance44.Image")));
+			appearance44.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance45.BackColor = System.Drawing.Color.White;
+			appearance45.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance45.Image = ((object)(resources.GetObject("appearance45.Image")));
+			appearance45.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance46.BackColor = System.Drawing.Color.White;
+			appearance46.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance46.Image = ((object)(resources.GetObject("appearance46.Image")));
+			appearance46.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance47.BackColor = System.Drawing.Color.White;
+			appearance47.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance47.Image = ((object)(resources.GetObject("appearance47.Image")));
+			appearance47.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance48.BackColor = System.Drawing.Color.White;
+			appearance48.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance48.Image = ((object)(resources.GetObject("appearance48.Image")));
+			appearance48.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance49.BackColor = System.Drawing.Color.White;
+			appearance49.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance49.Image = ((object)(resources.GetObject("appearance49.Image")));
+			appearance49.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance50.BackColor = System.Drawing.Color.White;
+			appearance50.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance50.Image = ((object)(resources.GetObject("appearance50.Image")));
+			appearance50.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance51.BackColor = System.Drawing.Color.White;
+			appearance51.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance51.Image = ((object)(resources.GetObject("appearance51.Image")));
+			appearance51.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance52.BackColor = System.Drawing.Color.White;
+			appearance52.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance52.Image = ((object)(resources.GetObject("appearance52.Image")));
+			appearance52.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance53.BackColor = System.Drawing.Color.White;
+			appearance53.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance53.Image = ((object)(resources.GetObject("appearance53.Image")));
+			appearance53.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance54.BackColor = System.Drawing.Color.White;
+			appearance54.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance54.Image = ((object)(resources.GetObject("appearance54.Image")));
+			appearance54.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance55.BackColor = System.Drawing.Color.White;
+			appearance55.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance55.Image = ((object)(resources.GetObject("appearance55.Image")));
+			appearance55.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance56.BackColor = System.Drawing.Color.White;
+			appearance56.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance56.Image = ((object)(resources.GetObject("appearance56.Image")));
+			appearance56.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance57.BackColor = System.Drawing.Color.White;
+			appearance57.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance57.Image = ((object)(resources.GetObject("appearance57.Image")));
+			appearance57.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance58.BackColor = System.Drawing.Color.White;
+			appearance58.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance58.Image = ((object)(resources.GetObject("appearance58.Image")));
+			appearance58.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance59.BackColor = System.Drawing.Color.White;
+			appearance59.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance59.Image = ((object)(resources.GetObject("appearance59.Image")));
+			appearance59.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance60.BackColor = System.Drawing.Color.White;
+			appearance60.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance60.Image = ((object)(resources.GetObject("appearance60.Image")));
+			appearance60.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance61.BackColor = System.Drawing.Color.White;
+			appearance61.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance61.Image = ((object)(resources.GetObject("appearance61.Image")));
+			appearance61.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance62.BackColor = System.Drawing.Color.White;
+			appearance62.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance62.Image = ((object)(resources.GetObject("appearance62.Image")));
+			appearance62.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance63.BackColor = System.Drawing.Color.White;
+			appearance63.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance63.Image = ((object)(resources.GetObject("appearance63.Image")));
+			appearance63.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance64.BackColor = System.Drawing.Color.White;
+			appearance64.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance64.Image = ((object)(resources.GetObject("appearance64.Image")));
+			appearance64.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance65.BackColor = System.Drawing.Color.White;
+			appearance65.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance65.Image = ((object)(resources.GetObject("appearance65.Image")));
+			appearance65.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance66.BackColor = System.Drawing.Color.White;
+			appearance66.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance66.Image = ((object)(resources.GetObject("appearance66.Image")));
+			appearance66.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance67.BackColor = System.Drawing.Color.White;
+			appearance67.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance67.Image = ((object)(resources.GetObject("appearance67.Image")));
+			appearance67.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance68.BackColor = System.Drawing.Color.White;
+			appearance68.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance68.Image = ((object)(resources.GetObject("appearance68.Image")));
+			appearance68.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance69.BackColor = System.Drawing.Color.White;
+			appearance69.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance69.Image = ((object)(resources.GetObject("appearance69.Image")));
+			appearance69.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance70.BackColor = System.Drawing.Color.White;
+			appearance70.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance70.Image = ((object)(resources.GetObject("appearance70.Image")));
+			appearance70.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance71.BackColor = System.Drawing.Color.White;
+			appearance71.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance71.Image = ((object)(resources.GetObject("appearance71.Image")));
+			appearance71.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance72.BackColor = System.Drawing.Color.White;
+			appearance72.Cursor = System.Windows.Forms.Cursors.Help;
+			appearance72.Image = ((object)(resources.GetObject("appearance72.Image")));
+			appearance72.ImageHAlign = Infragistics.Win.HAlign.Center;
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance1);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance2);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance3);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance4);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance5);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance6);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance7);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance8);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance9);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance10);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance11);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance12);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance13);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance14);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance15);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance16);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance17);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance18);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance19);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance20);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance21);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance22);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance23);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance24);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance25);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance26);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance27);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance28);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance29);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance30);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance31);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance32);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance33);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance34);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance35);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance36);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance37);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance38);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance39);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance40);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance41);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance42);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance43);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance44);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance45);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance46);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance47);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance48);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance49);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance50);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance51);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance52);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance53);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance54);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance55);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance56);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance57);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance58);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance59);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance60);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance61);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance62);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance63);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance64);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance65);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance66);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance67);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance68);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance69);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance70);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance71);
+			this.gridAlerts.DisplayLayout.Appearances.Add(appearance72);
+			this.gridAlerts.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+			appearance73.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			appearance73.BackColor2 = System.Drawing.SystemColors.ControlDark;
+			appearance73.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+			appearance73.BorderColor = System.Drawing.SystemColors.Window;
+			this.gridAlerts.DisplayLayout.GroupByBox.Appearance = appearance73;
+			appearance74.ForeColor = System.Drawing.SystemColors.GrayText;
+			this.gridAlerts.DisplayLayout.GroupByBox.BandLabelAppearance = appearance74;
+			this.gridAlerts.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+			appearance75.BackColor = System.Drawing.SystemColors.ControlLightLight;
+			appearance75.BackColor2 = System.Drawing.SystemColors.Control;
+			appearance75.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
+			appearance75.ForeColor = System.Drawing.SystemColors.GrayText;
+			this.gridAlerts.DisplayLayout.GroupByBox.PromptAppearance = appearance75;
+			this.gridAlerts.DisplayLayout.MaxColScrollRegions = 1;
+			this.gridAlerts.DisplayLayout.MaxRowScrollRegions = 1;
+			this.gridAlerts.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+			this.gridAlerts.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+			this.gridAlerts.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
+			this.gridAlerts.DisplayLayout.Scrollbars = Infragistics.Win.UltraWinGrid.Scrollbars.Vertical;
+			this.gridAlerts.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToFill;
+			this.gridAlerts.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
+			this.gridAlerts.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.gridAlerts.LayoutName = null;
+			this.gridAlerts.Location = new System.Drawing.Point(0, 56);
+			this.gridAlerts.Name = "gridAlerts";
+			this.gridAlerts.CyvirenLayout = null;
+			this.gridAlerts.Size = new System.Drawing.Size(368, 280);
+			this.gridAlerts.StyleSetName = "PrintScreen";
+			this.gridAlerts.TabIndex = 656;
+			this.gridAlerts.Text = "grid1";
+			this.gridAlerts.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.gridAlerts_InitializeLayout);
+			this.gridAlerts.ClickCell += new Infragistics.Win.UltraWinGrid.ClickCellEventHandler(this.gridAlerts_ClickCell);
+			// 
+			// ultraPanel2
+			// 
+			// 
+			// ultraPanel2.ClientArea
+			// 
+			this.ultraPanel2.ClientArea.Controls.Add(this.btnErase);
+			this.ultraPanel2.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraPanel2.Location = new System.Drawing.Point(0, 24);
+			this.ultraPanel2.Name = "ultraPanel2";
+			this.ultraPanel2.Size = new System.Drawing.Size(368, 32);
+			this.ultraPanel2.StyleSetName = "Toolbar";
+			this.ultraPanel2.TabIndex = 658;
+			// 
+			// btnErase
+			// 
+			appearance76.ImageHAlign = Infragistics.Win.HAlign.Center;
+			appearance76.ImageVAlign = Infragistics.Win.VAlign.Middle;
+			this.btnErase.Appearance = appearance76;
+			this.btnErase.Dock = System.Windows.Forms.DockStyle.Right;
+			this.btnErase.ImageSize = new System.Drawing.Size(24, 24);
+			this.btnErase.LeftLine = true;
+			this.btnErase.Location = new System.Drawing.Point(336, 0);
+			this.btnErase.Name = "btnErase";
+			this.btnErase.Size = new System.Drawing.Size(32, 32);
+			this.btnErase.StyleSetName = "Toolbar";
+			this.btnErase.TabIndex = 3;
+			this.btnErase.TabStop = false;
+			ultraToolTipInfo1.ToolTipText = "Erase All Alerts from Reader";
+			this.ToolTipController.SetUltraToolTip(this.btnErase, ultraToolTipInfo1);
+			this.btnErase.Click += new System.EventHandler(this.btnErase_Click);
+			// 
+			// hdrAlerts
+			// 
+			this.hdrAlerts.Dock = System.Windows.Forms.DockStyle.Top;
+			this.hdrAlerts.Location = new System.Drawing.Point(0, 0);
+			this.hdrAlerts.Name = "hdrAlerts";
+			this.hdrAlerts.Size = new System.Drawing.Size(368, 24);
+			this.hdrAlerts.TabIndex = 657;
+			this.hdrAlerts.Title = "Alerts";
+			// 
+			// downloadWorker
+			// 
+			this.downloadWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.downloadWorker_DoWork);
+			this.downloadWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.downloadWorker_RunWorkerCompleted);
+			// 
+			// uploadWorker
+			// 
+			this.uploadWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.uploadWorker_DoWork);
+			this.uploadWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.uploadWorker_RunWorkerCompleted);
+			// 
+			// frmAlerts
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.CancelText = "Close";
+			this.ClientSize = new System.Drawing.Size(368, 432);
+			this.Controls.Add(this.pnlBasicDetails);
+			this.Controls.Add(this.picLogo);
+			this.Motif = ValraLin.Forms.BaseDialog.MotifType.Form;
+			this.Name = "frmAlerts";
+			this.SaveText = "";
+			this.Text = "Tru-Test XRS2 Alerts";
+			this.Theme = ValraLin.Data.Enums.Theme.Light;
+			this.Controls.SetChildIndex(this.pnlButtons, 0);
+			this.Controls.SetChildIndex(this.picLogo, 0);
+			this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
+			this.pnlButtons.ClientArea.ResumeLayout(false);
+			this.pnlButtons.ResumeLayout(false);
+			this.pnlBasicDetails.ClientArea.ResumeLayout(false);
+			this.pnlBasicDetails.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.gridAlerts)).EndInit();
+			this.ultraPanel2.ClientArea.ResumeLayout(false);
+			this.ultraPanel2.ResumeLayout(false);
+			this.ResumeLayout(false);
+
+		}
+
+		#endregion
+
+		private Infragistics.Win.UltraWinEditors.UltraPictureBox picLogo;
+		private Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
+		private ValraLin.Grid.CyvirenEditGrid gridAlerts;
+		private Infragistics.Win.Misc.UltraPanel ultraPanel2;
+		private ValraLin.Controls.DialogSectionHeader hdrAlerts;
+		private System.ComponentModel.BackgroundWorker downloadWorker;
+		private ValraLin.Controls.Buttons.ImageButton btnErase;
+		private System.ComponentModel.BackgroundWorker uploadWorker;
+	}
+}

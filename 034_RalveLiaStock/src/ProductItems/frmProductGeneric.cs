@@ -1,0 +1,28 @@
+using RalveLia.Common.Helpers;
+using RalveLia.Data.Contacts;
+using RalveLia.Data.Helpers;
+using RalveLia.Data.Stock;
+using RalveLia.General.Helpers;
+using RalveLia.General.Users;
+using Infragistics.Win.UltraWinGrid;
+using ValraLin;
+using RalveLia.Data.Core.ComboObjects;
+
+namespace RalveLia.Stock.ProductItems
+{
+	/// <summary>
+	/// Generic Window that simply add functionality to the <see cref="Product"/> factory
+	/// </summary>
+    public class frmProductGeneric : RalveLia.Common.Forms.Listing<Product, ProductFactory>
+    {
+        #region Constructor
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public frmProductGeneric()
+        {
+        }
+
+        #endregion Constructor
+    }
+}
