@@ -222,7 +222,7 @@ namespace DeviceSDK
             // the parameter count.
             if (nMaxLen < (oDataBuff[3 + iIndex] + 5))
             {
-                throw new DeviceException(DeviceException.DEV_E_NOTENOUGHDATA);
+                throw new DeviceException(DeviceException.ERRCODE_COMM_PACKET);
             }
 
             Ctl = oDataBuff[0 + iIndex];
@@ -241,7 +241,7 @@ namespace DeviceSDK
             // follows them.
             if (oDataBuff[4 + iIndex + ParamsLen] != Miscellaneous.Assistant.GetCrc8(0xFF, oDataBuff, iIndex, 4 + ParamsLen))
             {
-                throw new DeviceException(DeviceException.DEV_E_INVALIDCRC);
+                throw new DeviceException(DeviceException.ERRCODE_COMM_CRC);
             }
         }
         /// <summary>

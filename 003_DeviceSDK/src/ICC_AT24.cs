@@ -22,7 +22,7 @@ namespace DeviceSDK
         public override bool PowerOn()
         {
             // Always powers on at 5 V; no other voltage is offered for this card type.
-            return PowerOn(ICCard.VoltMode.Volt_5V, ICC_TYPE_AT24);
+            return PowerOn(ICCard.VoltMode.VOLT_5V, ICC_TYPE_AT24);
         }
     }
 }

@@ -29,7 +29,7 @@ namespace DeviceSDK
 
             // Any code other than IFD_SUCCESS becomes a DeviceException carrying that code, so a
             // failed power-off never returns normally.
-            if (objResp.ErrorCode != ErrorCode.IFD_SUCCESS)
+            if (objResp.ErrorCode != DeviceException.S_OK)
             {
                 throw new DeviceException(objResp.ErrorCode);
             }

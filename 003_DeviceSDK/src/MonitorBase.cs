@@ -49,7 +49,7 @@ namespace DeviceSDK
 		public void Start(Control oOwnerUI)
 		{
 			if(!Port.IsOpen)
-				throw new DeviceException(DeviceErrorValue.ERROR_SERIAL_NOT_INITIAL);
+				throw new DeviceException(DeviceException.ERRCODE_COMM_OPEN);
 
 			try
 			{

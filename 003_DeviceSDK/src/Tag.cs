@@ -671,7 +671,7 @@ namespace DeviceSDK
             int i;
             for (i = 0; i < 5; i++)
             {
-                Miscellaneous.Assistant.ReverseBits(m_ID[i]);
+                m_ID[i] = Miscellaneous.Assistant.ReverseBits(m_ID[i]);
             }
         }
         /// <summary>

@@ -34,7 +34,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Business;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 
 namespace RalveLia.Data
 {

@@ -6,15 +6,9 @@ using RalveLia.Data.Business;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Listeners;
 using RalveLia.Data.Contacts;
-using RalveLia.Data.CountMe;
 using RalveLia.Data.Land;
-using RalveLia.Data.Produce;
 using RalveLia.Data.Properties;
 using RalveLia.Data.Sheep;
-using RalveLia.Data.Sheep.TestData;
-using RalveLia.Data.Store;
-using RalveLia.Data.TestData;
-using RalveLia.Data.Users;
 using ValraLin.Data.Db;
 using ValraLin.Data.EntityList;
 

@@ -9,6 +9,9 @@ using System.Resources;
     using Infragistics.Shared;
 
 
+// Wrapped in the document exporter's namespace: the Excel exporter (014) has its own AssemblyRef in this assembly.
+namespace Infragistics.Win.UltraWinGrid.DocumentExport
+{
 #pragma warning disable 1591
 
 /// <summary>
@@ -41,3 +44,4 @@ class AssemblyRef
 }
 
 #pragma warning restore 1591
+}

@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Linq;
@@ -5,10 +6,10 @@ using System.Linq;
 namespace ValraLin.Data
 {
     /// <summary>
-    /// Wraps a list of value and label pairs. It has GetEnumerator but does not implement
-    /// IEnumerable, and foreach still works through the compiler's pattern matching.
+    /// Wraps a list of value and label pairs. It is enumerable, so lists can be written with
+    /// collection initializers.
     /// </summary>
-    public class DisplayPairList<T>
+    public class DisplayPairList<T> : IEnumerable<DisplayPair<T>>
     {
         private readonly List<DisplayPair<T>> list;
 
@@ -59,6 +60,11 @@ namespace ValraLin.Data
         public IEnumerator<DisplayPair<T>> GetEnumerator()
         {
             return list.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
         }
     }
 

@@ -853,12 +853,12 @@ namespace ValraLin.Data
     /// </summary>
     public static string FromBase64(this string str)
     {
-      return Encoding.UTF8.GetString(Convert.FromBase64String(str));
+      return System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(str));
     }
 
     public static string ToBase64(this string str)
     {
-      return Convert.ToBase64String(Encoding.UTF8.GetBytes(str));
+      return Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(str));
     }
   }
 }

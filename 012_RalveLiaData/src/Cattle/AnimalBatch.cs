@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.Common;
 using RalveLia.Data.Cattle.Bases;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data;
 using ValraLin.Data.EntityList;
 

@@ -5,7 +5,7 @@ using System.Linq;
 using RalveLia.Data.Db.Farm;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 
 

@@ -2,7 +2,7 @@ using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Contacts;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.Eartag;
 using ValraLin.Data.Enums;
 using ValraLin.Data.EntityList;

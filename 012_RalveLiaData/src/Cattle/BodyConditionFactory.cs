@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using RalveLia.Data.Db;
 
@@ -20,7 +20,7 @@ namespace RalveLia.Data.Cattle {
 		private static BodyConditionFactory factory => _factory??(_factory = new BodyConditionFactory());
 
         /// <summary>Gets the DB connection object for this type</summary>
-        public override ValraLin.Data.PhsConnection DatabaseConnection => Farm.Connection.DbConnection;
+        public override ValraLin.Data.CyvirenConnection DatabaseConnection => Farm.Connection.DbConnection;
 
         /// <summary>
         /// The argument is the event id, since fkEventId is the key column.
@@ -132,22 +132,22 @@ namespace RalveLia.Data.Cattle {
         #endregion
 
         /// <summary>Provides a hook into the DbTableSetup method.</summary>
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder) {
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder) {
 	        // fkEventId is created as the key, and Score is a decimal with precision 24 and scale
 	        // 6.
-	        builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn> {
-		        PhsDb.PhsDbColumn.CreateInt32("fkEventId", true),
-		        PhsDb.PhsDbColumn.CreateDecimal("Score", 24, 6),
+	        builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn> {
+		        CyvirenDb.CyvirenDbColumn.CreateInt32("fkEventId", true),
+		        CyvirenDb.CyvirenDbColumn.CreateDecimal("Score", 24, 6),
 
 	        });
 	        
 	        // ConcurrencyId is added after the table is created; it is not in DbModifyColumns, so
 	        // it is never written by Parameters.
-	        builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32));
+	        builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32));
         }
         
         /// <summary>Provides a hook into the DbRelationshipSetup method.</summary>
-        public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder) {
+        public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder) {
 	        // Each body condition row must refer to an existing CattleEvent row.
 	        builder.AddForeignKey("CattleBodyCondition_CattleEvent_FK", "CattleEvent", "EventId", "CattleBodyCondition", "fkEventId");
         }

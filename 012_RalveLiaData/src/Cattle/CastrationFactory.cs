@@ -16,7 +16,7 @@ namespace RalveLia.Data.Cattle
 		[System.ThreadStatic]
 		private static CastrationFactory _factory;
 		private static CastrationFactory factory => _factory ?? (_factory = new CastrationFactory());
-		public override Data.PhsConnection DatabaseConnection => Db.Farm.Connection.DbConnection;
+		public override PhsConnection DatabaseConnection => Db.Farm.Connection.DbConnection;
 
 		public static Castration Load(int identifier) { return factory.LoadItem(identifier); }
 		public static Data.EntityList.BatchableList<Castration> LoadAll() { return factory.LoadAllItems(); }
@@ -160,21 +160,21 @@ namespace RalveLia.Data.Cattle
 		#endregion
 
 		#region DataBase Definitions and Management
-		public static void DbTableSetup(Data.Db.PhsDb.PhsDbBuilder builder)
+		public static void DbTableSetup(Data.Db.CyvirenDb.CyvirenDbBuilder builder)
 		{
 			builder.AddTable(factory.DbTableName,
-				new List<Data.Db.PhsDb.PhsDbColumn>
+				new List<Data.Db.CyvirenDb.CyvirenDbColumn>
 				{
-					Data.Db.PhsDb.PhsDbColumn.CreateInt32("fkEventId", true)
+					Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("fkEventId", true)
 				});
 
 			// Added as a separate column after the table, so that an existing table also gets it.
-			builder.AddColumn(factory.DbTableName, Data.Db.PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
+			builder.AddColumn(factory.DbTableName, Data.Db.CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, ""));
 		}
 		#endregion
 
 		#region Database Relationship Definitions and Management
-		public static void DbRelationshipSetup(Data.Db.PhsDb.PhsDbBuilder builder)
+		public static void DbRelationshipSetup(Data.Db.CyvirenDb.CyvirenDbBuilder builder)
 		{
 			// Run after table setup, since both tables must exist before the key can be added.
 			builder.AddForeignKey("CattleCastration_CattleEvent_FK", "CattleEvent", "EventId", factory.DbTableName, "fkEventId");

@@ -5,7 +5,7 @@ using System.Data.Common;
 using System.Linq;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 
 
@@ -38,7 +38,7 @@ namespace RalveLia.Data.Cattle
         {
             using (var _command = factory.DatabaseConnection.CreateCommand())
             {
-                _command.CommandText = PhsDb.PhsDbQuery.DeleteStatement(Globals.Profile.DatabaseType, factory.DbTableName);
+                _command.CommandText = CyvirenDb.CyvirenDbQuery.DeleteStatement(Globals.Profile.DatabaseType, factory.DbTableName);
                 _ = _command.ExecuteNonQuery();
             }
         }

@@ -4,7 +4,7 @@ using System.Data;
 using RalveLia.Data.Db;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 
 namespace RalveLia.Data.Cattle

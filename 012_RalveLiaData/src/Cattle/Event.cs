@@ -6,7 +6,7 @@ using ValraLin.Data.Activities;
 using ValraLin.Data.Db;
 using ValraLin.Data.Dates;
 using ValraLin.Data.Db.DataFactory;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using RalveLia.Data.Cattle.Bases;
 using RalveLia.Data.Cattle.Interfaces;
 

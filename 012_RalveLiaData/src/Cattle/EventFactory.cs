@@ -10,7 +10,7 @@ using ValraLin.Data.Activities;
 using ValraLin.Data.Db;
 using ValraLin.Data.Db.DataFactory;
 using ValraLin.Data.Db.DataFactorySelect;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using ValraLin.Data.Enums;
 
@@ -372,13 +372,13 @@ namespace RalveLia.Data.Cattle
         public string WhereAnimalsOnFarm => "WHERE [CattleAnimalExtra].[OnFarm] = @OnFarmStatus";
         public string OrderEventDateAsc => $"ORDER BY [{DbTableName}].[EventDate] ASC";
         public string OrderEventDateDesc => $"ORDER BY [{DbTableName}].[EventDate] DESC";
-        public string OrderByNearestDate => $"ORDER BY Abs({PhsDb.PhsDbQuery.DateDifference(Globals.Profile.DatabaseType, DateInterval.Day, $"[{DbTableName}].[EventDate]", "@Nearest")}) ASC";
+        public string OrderByNearestDate => $"ORDER BY Abs({CyvirenDb.CyvirenDbQuery.DateDifference(Globals.Profile.DatabaseType, DateInterval.Day, $"[{DbTableName}].[EventDate]", "@Nearest")}) ASC";
         public string GroupByEventType => $"GROUP BY [{DbTableName}].[EventType]";
 
         #endregion
         #region Table definition
 
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             builder.AddTable(factory.DbTableName,
                 new List<PhsDbColumn>
@@ -400,7 +400,7 @@ namespace RalveLia.Data.Cattle
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
         }
 
-        public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             builder.AddForeignKey("CattleEvent_CattleAnimal_FK", "CattleAnimal", "AnimalId", "CattleEvent", "fkAnimalId");
             builder.AddIndex("CattleEvent_fkAnimalId_Index", "CattleEvent", "fkAnimalId");

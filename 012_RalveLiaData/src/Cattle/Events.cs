@@ -7,7 +7,7 @@ namespace RalveLia.Data.Cattle
     using System.Linq;
     using ValraLin.Data;
     using ValraLin.Data.Db;
-    using ValraLin.Data.Db.PhsDb;
+    using ValraLin.Data.Db.CyvirenDb;
     using ValraLin.Data.EntityList;
 
     #region Event Extension
@@ -417,7 +417,7 @@ namespace RalveLia.Data.Cattle
         /// Setup database table for Management Group
         /// </summary>
         /// <param name="builder">Database builder you are creating the table within.</param>
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // The key column is auto-increment, which is why the insert passes true and the key is
             // not bound by Parameters.
@@ -900,7 +900,7 @@ namespace RalveLia.Data.Cattle
         /// Setup our database table for MiscCost.
         /// </summary>
         /// <param name="builder">Database builder we are creating the table within.</param>
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // fkEventId is the key and is not auto-increment; its value comes from the event row.
             builder.AddTable(factory.DbTableName,
@@ -920,7 +920,7 @@ namespace RalveLia.Data.Cattle
         /// Relationship our database tables for MiscCost.
         /// </summary>
         /// <param name="builder">Database builder we are creating the table within.</param>
-        public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // Each row must point at an existing event, so the event row must be written first and
             // removed last.
@@ -1317,7 +1317,7 @@ namespace RalveLia.Data.Cattle
         /// Setup our database table for Movement.
         /// </summary>
         /// <param name="builder">Database builder we are creating the table within.</param>
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // Only the key is in the table definition; the other columns are added one by one
             // afterwards.
@@ -1338,7 +1338,7 @@ namespace RalveLia.Data.Cattle
         /// Relationship our database tables for Movement.
         /// </summary>
         /// <param name="builder">Database builder we are creating the table within.</param>
-        public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // Movement rows hang off the transport row, not directly off the event row.
             builder.AddForeignKey("CattleMovement_CattleTransport_FK", "CattleTransport", "fkEventId", "CattleMovement", "fkEventId");

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using RalveLia.Data.Db;
 
@@ -21,7 +21,7 @@ public class IbrTestFactory : DataFactory<IbrTest> {
 	private static IbrTestFactory factory => _factory ?? (_factory = new IbrTestFactory());
 
 	/// <summary>Gets the DB connection object for this type</summary>
-	public override ValraLin.Data.PhsConnection DatabaseConnection => Farm.Connection.DbConnection;
+	public override ValraLin.Data.CyvirenConnection DatabaseConnection => Farm.Connection.DbConnection;
 
 	/// <summary>Loads the specified IbrTest</summary>
 	/// <param name="identifier">The id of the IbrTest</param>
@@ -126,20 +126,20 @@ public class IbrTestFactory : DataFactory<IbrTest> {
 	#region Database Setup
 
 	/// <summary>Provides a hook into the DbTableSetup method.</summary>
-	public static void DbTableSetup(PhsDb.PhsDbBuilder builder) {
+	public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder) {
 		// TestType defaults to 1 and TestResult to 0, matching the constructor defaults.
 		// TestReference holds at most 50 characters.
-		builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn> {
-			PhsDb.PhsDbColumn.CreateInt32("fkEventId", true),
-			PhsDb.PhsDbColumn.CreateInt32("TestType", 1),
-			PhsDb.PhsDbColumn.CreateString("TestReference", 50),
-			PhsDb.PhsDbColumn.CreateInt32("TestResult", 0),
-			PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32)
+		builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn> {
+			CyvirenDb.CyvirenDbColumn.CreateInt32("fkEventId", true),
+			CyvirenDb.CyvirenDbColumn.CreateInt32("TestType", 1),
+			CyvirenDb.CyvirenDbColumn.CreateString("TestReference", 50),
+			CyvirenDb.CyvirenDbColumn.CreateInt32("TestResult", 0),
+			CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32)
 		});
 	}
 
 	/// <summary>Provides a hook into the DbRelationshipSetup method.</summary>
-	public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder) {
+	public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder) {
 		// Makes every IBR test row depend on its CattleEvent row.
 		builder.AddForeignKey("CattleIbrTest_CattleEvent_FK", "CattleEvent", "EventId", "CattleIbrTest", "fkEventId");
 	}

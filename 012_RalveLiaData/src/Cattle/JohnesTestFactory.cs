@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using RalveLia.Data.Db;
 
@@ -21,7 +21,7 @@ public class JohnesTestFactory : DataFactory<JohnesTest> {
 	private static JohnesTestFactory factory => _factory ?? (_factory = new JohnesTestFactory());
 
 	/// <summary>Gets the DB connection object for this type</summary>
-	public override ValraLin.Data.PhsConnection DatabaseConnection => Farm.Connection.DbConnection;
+	public override ValraLin.Data.CyvirenConnection DatabaseConnection => Farm.Connection.DbConnection;
 
 	/// <summary>Loads the specified JohnesTest</summary>
 	/// <param name="identifier">The id of the JohnesTest</param>
@@ -134,26 +134,26 @@ public class JohnesTestFactory : DataFactory<JohnesTest> {
 	#region Database Setup
 
 	/// <summary>Provides a hook into the DbTableSetup method.</summary>
-	public static void DbTableSetup(PhsDb.PhsDbBuilder builder) {
+	public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder) {
 		// The four optical density columns use precision 9 and scale 3, so each holds up to six
 		// digits before the decimal point.
-		builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn> {
-			PhsDb.PhsDbColumn.CreateInt32("fkEventId", true),
-			PhsDb.PhsDbColumn.CreateInt32("TestType", 1),
-			PhsDb.PhsDbColumn.CreateString("TestReference", 50),
-			PhsDb.PhsDbColumn.CreateDecimal("PositiveOd", 9, 3),
-			PhsDb.PhsDbColumn.CreateDecimal("NegativeOd", 9, 3),
-			PhsDb.PhsDbColumn.CreateDecimal("OpticalDensity", 9, 3),
-			PhsDb.PhsDbColumn.CreateDecimal("PercentageOd", 9, 3),
-			PhsDb.PhsDbColumn.CreateInt32("TestResult", 0)
+		builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn> {
+			CyvirenDb.CyvirenDbColumn.CreateInt32("fkEventId", true),
+			CyvirenDb.CyvirenDbColumn.CreateInt32("TestType", 1),
+			CyvirenDb.CyvirenDbColumn.CreateString("TestReference", 50),
+			CyvirenDb.CyvirenDbColumn.CreateDecimal("PositiveOd", 9, 3),
+			CyvirenDb.CyvirenDbColumn.CreateDecimal("NegativeOd", 9, 3),
+			CyvirenDb.CyvirenDbColumn.CreateDecimal("OpticalDensity", 9, 3),
+			CyvirenDb.CyvirenDbColumn.CreateDecimal("PercentageOd", 9, 3),
+			CyvirenDb.CyvirenDbColumn.CreateInt32("TestResult", 0)
 		});
 		// ConcurrencyId is added separately and is not part of the columns that are read or
 		// written.
-		builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32));
+		builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32));
 	}
 
 	/// <summary>Provides a hook into the DbRelationshipSetup method.</summary>
-	public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder) {
+	public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder) {
 		// Makes every Johne's test row depend on its CattleEvent row.
 		builder.AddForeignKey("CattleJohnesTest_CattleEvent_FK", "CattleEvent", "EventId", "CattleJohnesTest", "fkEventId");
 	}

@@ -7,7 +7,7 @@ using ValraLin;
 using ValraLin.Data;
 using ValraLin.Data.Db;
 using ValraLin.Data.EntityList;
-using static ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 
 namespace RalveLia.Data.Cattle
 {

@@ -1,4 +1,4 @@
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -5,7 +5,7 @@ using System.Linq;
 using ValraLin.Data;
 using ValraLin.Data.EntityList;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.Eartag;
 
 using RalveLia.Data.Db.Farm;

@@ -17,7 +17,7 @@ namespace RalveLia.Data.Cattle
 		[ThreadStatic]
 		private static TbTestFactory _factory;
 		private static TbTestFactory factory => _factory ?? (_factory = new TbTestFactory());
-		public override Data.PhsConnection DatabaseConnection => Db.Farm.Connection.DbConnection;
+		public override PhsConnection DatabaseConnection => Db.Farm.Connection.DbConnection;
 
 		public static TbTest Load(int identifier) { return factory.LoadItem(identifier); }
 		public static Data.EntityList.BatchableList<TbTest> LoadAll() { return factory.LoadAllItems(); }
@@ -211,38 +211,38 @@ namespace RalveLia.Data.Cattle
 		#endregion
 
 		#region DataBase Definitions and Management
-		public static void DbTableSetup(Data.Db.PhsDb.PhsDbBuilder builder)
+		public static void DbTableSetup(Data.Db.CyvirenDb.CyvirenDbBuilder builder)
 		{
 			// PreviousKeeper is created with the table. The columns after it are added one at a
 			// time so that an existing table gains any that are missing.
 			builder.AddTable(factory.DbTableName,
-				new List<Data.Db.PhsDb.PhsDbColumn>
+				new List<Data.Db.CyvirenDb.CyvirenDbColumn>
 				{
-					Data.Db.PhsDb.PhsDbColumn.CreateInt32("fkEventId", true),
-					Data.Db.PhsDb.PhsDbColumn.CreateBoolean("PreviousKeeper", false)
+					Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("fkEventId", true),
+					Data.Db.CyvirenDb.CyvirenDbColumn.CreateBoolean("PreviousKeeper", false)
 				});
 
-			builder.AddColumn(factory.DbTableName, Data.Db.PhsDb.PhsDbColumn.CreateInt32("TestType", -1));
-			builder.AddColumn(factory.DbTableName, Data.Db.PhsDb.PhsDbColumn.CreateInt32("Avian"));
-			builder.AddColumn(factory.DbTableName, Data.Db.PhsDb.PhsDbColumn.CreateInt32("Bovine"));
-			builder.AddColumn(factory.DbTableName, Data.Db.PhsDb.PhsDbColumn.CreateInt32("TbTestResult", 0));
-			builder.AddColumn(factory.DbTableName, Data.Db.PhsDb.PhsDbColumn.CreateInt32("Avian2"));
-			builder.AddColumn(factory.DbTableName, Data.Db.PhsDb.PhsDbColumn.CreateInt32("Bovine2"));
-			builder.AddColumn(factory.DbTableName, Data.Db.PhsDb.PhsDbColumn.CreateBoolean("PreMovementValid", false));
-			builder.AddColumn(factory.DbTableName, Data.Db.PhsDb.PhsDbColumn.CreateInt32("TbTestMethod", 3));
+			builder.AddColumn(factory.DbTableName, Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("TestType", -1));
+			builder.AddColumn(factory.DbTableName, Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("Avian"));
+			builder.AddColumn(factory.DbTableName, Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("Bovine"));
+			builder.AddColumn(factory.DbTableName, Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("TbTestResult", 0));
+			builder.AddColumn(factory.DbTableName, Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("Avian2"));
+			builder.AddColumn(factory.DbTableName, Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("Bovine2"));
+			builder.AddColumn(factory.DbTableName, Data.Db.CyvirenDb.CyvirenDbColumn.CreateBoolean("PreMovementValid", false));
+			builder.AddColumn(factory.DbTableName, Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("TbTestMethod", 3));
 			// A new row defaults to stage 100, while a new TbTest object starts at stage 1.
-			builder.AddColumn(factory.DbTableName, Data.Db.PhsDb.PhsDbColumn.CreateInt32("TbTestStage", 100));
-			builder.AddColumn(factory.DbTableName, Data.Db.PhsDb.PhsDbColumn.CreateInt32("PerformedBy", -1));
-			builder.AddColumn(factory.DbTableName, Data.Db.PhsDb.PhsDbColumn.CreateString("TbProductUsed", 200, ""));
-			builder.AddColumn(factory.DbTableName, Data.Db.PhsDb.PhsDbColumn.CreateInt32("TbTestLocation", -1));
-			builder.AddColumn(factory.DbTableName, Data.Db.PhsDb.PhsDbColumn.CreateString("TbProductBatchNumber", 30, ""));
+			builder.AddColumn(factory.DbTableName, Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("TbTestStage", 100));
+			builder.AddColumn(factory.DbTableName, Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("PerformedBy", -1));
+			builder.AddColumn(factory.DbTableName, Data.Db.CyvirenDb.CyvirenDbColumn.CreateString("TbProductUsed", 200, ""));
+			builder.AddColumn(factory.DbTableName, Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("TbTestLocation", -1));
+			builder.AddColumn(factory.DbTableName, Data.Db.CyvirenDb.CyvirenDbColumn.CreateString("TbProductBatchNumber", 30, ""));
 
-			builder.AddColumn(factory.DbTableName, Data.Db.PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
+			builder.AddColumn(factory.DbTableName, Data.Db.CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, ""));
 		}
 		#endregion
 
 		#region Database Relationship Definitions and Management
-		public static void DbRelationshipSetup(Data.Db.PhsDb.PhsDbBuilder builder)
+		public static void DbRelationshipSetup(Data.Db.CyvirenDb.CyvirenDbBuilder builder)
 		{
 			builder.AddForeignKey("CattleTbTest_CattleEvent_FK", "CattleEvent", "EventId", factory.DbTableName, "fkEventId");
 		}

@@ -9,7 +9,7 @@ namespace RalveLia.Data.Cattle
     using RalveLia.Data.Db;
     using ValraLin.Data;
     using ValraLin.Data.Db;
-    using ValraLin.Data.Db.PhsDb;
+    using ValraLin.Data.Db.CyvirenDb;
     using ValraLin.Data.EntityList;
 
     /// <summary>Business logic for table CattleWeight.</summary>
@@ -241,23 +241,23 @@ namespace RalveLia.Data.Cattle
         #region DbTables
 
         /// <summary>Creates a new table and adds shared columns.</summary>
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // fkEventId is the key column; the remaining columns are added separately below.
-            builder.AddTable(factory.DbTableName,(new List<PhsDb.PhsDbColumn>
+            builder.AddTable(factory.DbTableName,(new List<CyvirenDb.CyvirenDbColumn>
             {
-PhsDb.PhsDbColumn.CreateInt32("fkEventId", true),
+CyvirenDb.CyvirenDbColumn.CreateInt32("fkEventId", true),
             }));
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateBoolean("Estimated", false));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateBoolean("Estimated", false));
             // ConcurrencyId is created in the table but is not among the columns this factory
             // reads or writes.
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, ""));
         }
         #endregion DbTables
         #region DbRelationships
 
         ///<summary>FK relationships.</summary>
-        public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // Every weight row must point at an existing CattleEvent row, which is why DbInsert
             // writes the event first.

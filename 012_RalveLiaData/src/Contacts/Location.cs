@@ -1,5 +1,6 @@
 using ValraLin.Data;
 using ValraLin.Data.Db;
+using ValraLin.Data.EntityList;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -445,42 +446,42 @@ namespace RalveLia.Data.Contacts
         public string WhereHolding { get { return $"WHERE [{DbTableName}].[Holding] = @Holding"; } }
         public string WhereHoldingNumber { get { return $"WHERE [{DbTableName}].[HoldingNumber] = @HoldingNumber"; } }
 
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // The table is created with its first set of columns, and the later columns are added
             // one at a time after it.
-            builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn>()
+            builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn>()
             {
 
-                PhsDb.PhsDbColumn.CreateAutoIncrement("LocationId", true),
-                PhsDb.PhsDbColumn.CreateInt32("Holding", -1),
-                PhsDb.PhsDbColumn.CreateString("HoldingNumber", 9, ""),
-                PhsDb.PhsDbColumn.CreateString("LocationName", 50, ""),
-                PhsDb.PhsDbColumn.CreateString("Address1", 40, ""),
-                PhsDb.PhsDbColumn.CreateString("Address2", 40, ""),
-                PhsDb.PhsDbColumn.CreateString("Address3", 40, ""),
-                PhsDb.PhsDbColumn.CreateString("Address4", 40, ""),
-                PhsDb.PhsDbColumn.CreateString("Address5", 40, ""),
-                PhsDb.PhsDbColumn.CreateString("Postcode", 10, ""),
-                PhsDb.PhsDbColumn.CreateString("Telephone", 20, ""),
-                PhsDb.PhsDbColumn.CreateString("Fax", 20, ""),
-                PhsDb.PhsDbColumn.CreateString("Mobile", 20, ""),
-                PhsDb.PhsDbColumn.CreateString("Email", 255, ""),
-                PhsDb.PhsDbColumn.CreateText("LocationNotes", "")
+                CyvirenDb.CyvirenDbColumn.CreateAutoIncrement("LocationId", true),
+                CyvirenDb.CyvirenDbColumn.CreateInt32("Holding", -1),
+                CyvirenDb.CyvirenDbColumn.CreateString("HoldingNumber", 9, ""),
+                CyvirenDb.CyvirenDbColumn.CreateString("LocationName", 50, ""),
+                CyvirenDb.CyvirenDbColumn.CreateString("Address1", 40, ""),
+                CyvirenDb.CyvirenDbColumn.CreateString("Address2", 40, ""),
+                CyvirenDb.CyvirenDbColumn.CreateString("Address3", 40, ""),
+                CyvirenDb.CyvirenDbColumn.CreateString("Address4", 40, ""),
+                CyvirenDb.CyvirenDbColumn.CreateString("Address5", 40, ""),
+                CyvirenDb.CyvirenDbColumn.CreateString("Postcode", 10, ""),
+                CyvirenDb.CyvirenDbColumn.CreateString("Telephone", 20, ""),
+                CyvirenDb.CyvirenDbColumn.CreateString("Fax", 20, ""),
+                CyvirenDb.CyvirenDbColumn.CreateString("Mobile", 20, ""),
+                CyvirenDb.CyvirenDbColumn.CreateString("Email", 255, ""),
+                CyvirenDb.CyvirenDbColumn.CreateText("LocationNotes", "")
             });
 
             // Each added column gets a default so it matches the field defaults in Location, and
             // rows that already exist receive a value instead of null.
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateBoolean("ShowInDropDown", true));
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("PremisesActivity", 10, ""));
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("OwnerFirstName", 50, ""));
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("OwnerSurname", 50, ""));
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateInt32("Country", 999));
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("SlaughterhouseNumber", 20, ""));
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("BusinessCph", 9, ""));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateBoolean("ShowInDropDown", true));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("PremisesActivity", 10, ""));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("OwnerFirstName", 50, ""));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("OwnerSurname", 50, ""));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateInt32("Country", 999));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("SlaughterhouseNumber", 20, ""));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("BusinessCph", 9, ""));
             // ConcurrencyId exists only in the table; it is never read into a Location or written
             // from one.
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, ""));
         }
     }
 

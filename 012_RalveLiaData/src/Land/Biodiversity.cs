@@ -335,21 +335,21 @@ namespace RalveLia.Data.Land
         /// This builds the LandBiodiversity table. The defaults given here are the same as the
         /// constructor defaults.
         /// </summary>
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
-            builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn>
+            builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn>
             {
-                PhsDb.PhsDbColumn.CreateAutoIncrement(nameof(Biodiversity.BiodiversityId), true),
-                PhsDb.PhsDbColumn.CreateInt32(nameof(Biodiversity.Holding), -1),
-                PhsDb.PhsDbColumn.CreateInt32(nameof(Biodiversity.Habitat), 0),
-                PhsDb.PhsDbColumn.CreateText(nameof(Biodiversity.Fields), ""),
-                PhsDb.PhsDbColumn.CreateText(nameof(Biodiversity.ManagementPractices), ""),
-                PhsDb.PhsDbColumn.CreateText(nameof(Biodiversity.SchemesGrants), "")
+                CyvirenDb.CyvirenDbColumn.CreateAutoIncrement(nameof(Biodiversity.BiodiversityId), true),
+                CyvirenDb.CyvirenDbColumn.CreateInt32(nameof(Biodiversity.Holding), -1),
+                CyvirenDb.CyvirenDbColumn.CreateInt32(nameof(Biodiversity.Habitat), 0),
+                CyvirenDb.CyvirenDbColumn.CreateText(nameof(Biodiversity.Fields), ""),
+                CyvirenDb.CyvirenDbColumn.CreateText(nameof(Biodiversity.ManagementPractices), ""),
+                CyvirenDb.CyvirenDbColumn.CreateText(nameof(Biodiversity.SchemesGrants), "")
             });
             // ConcurrencyId is added as a separate 32-character column. It is not part of
             // DbModifyColumns, so Parameters never sets it.
             builder.AddColumn(factory.DbTableName,
-                PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
+                CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, ""));
         }
     }
 }

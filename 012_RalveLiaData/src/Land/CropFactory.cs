@@ -6,7 +6,7 @@ using RalveLia.Data.Db.Farm;
 using RalveLia.Data.Land.Enums;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 
 namespace RalveLia.Data.Land

@@ -4,7 +4,7 @@ using RalveLia.Data.Db;
 using RalveLia.Data.Db.Farm;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 
 namespace RalveLia.Data.Land

@@ -4,7 +4,7 @@ using RalveLia.Data.Land.Interfaces;
 using RalveLia.Data.Stock;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using System;
 using System.Collections.Generic;

@@ -7,7 +7,7 @@ using ValraLin.Data;
 using ValraLin.Data.Db;
 
 using RalveLia.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 
 namespace RalveLia.Data.Land

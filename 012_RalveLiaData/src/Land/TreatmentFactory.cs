@@ -151,34 +151,34 @@ namespace RalveLia.Data.Land
         /// Setup steps run in order, as a schema history. New changes belong at the end, after the
         /// existing steps.
         /// </summary>
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             //record v1.0.0 - creating landtreatment table
-            builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn>()
+            builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn>()
             {
-                PhsDb.PhsDbColumn.CreateInt32("fkOperationId", true),
-                PhsDb.PhsDbColumn.CreateString("StartTime", 5, string.Empty),
-                PhsDb.PhsDbColumn.CreateString("EndTime", 5, string.Empty),
-                PhsDb.PhsDbColumn.CreateString("GrowthStage", 10, string.Empty),
-                PhsDb.PhsDbColumn.CreateDecimal("WaterVolume", 24, 6, 0M),
-                PhsDb.PhsDbColumn.CreateString("TreatmentReason", 50, string.Empty),
-                PhsDb.PhsDbColumn.CreateString("Weather", 20, string.Empty),
-                PhsDb.PhsDbColumn.CreateInt32("WindSpeed"),
-                PhsDb.PhsDbColumn.CreateInt32("WindDirection", 0),
-                PhsDb.PhsDbColumn.CreateInt32("Temperature"),
-                PhsDb.PhsDbColumn.CreateInt32("Rainfall"),
-                PhsDb.PhsDbColumn.CreateBoolean("Coshh", false),
-                PhsDb.PhsDbColumn.CreateString("EquipmentUsed", 255, string.Empty),
-                PhsDb.PhsDbColumn.CreateString("ProtectiveEquipment", 255, string.Empty),
-                PhsDb.PhsDbColumn.CreateString("Precautions", 255, string.Empty),
-                PhsDb.PhsDbColumn.CreateString("Sola", 30, string.Empty),
-                PhsDb.PhsDbColumn.CreateString("AerialCertificate", 30, string.Empty),
-                PhsDb.PhsDbColumn.CreateString("Effectiveness", 255, string.Empty),
-                PhsDb.PhsDbColumn.CreateString("TreatmentBatchNumber", 100, string.Empty)
+                CyvirenDb.CyvirenDbColumn.CreateInt32("fkOperationId", true),
+                CyvirenDb.CyvirenDbColumn.CreateString("StartTime", 5, string.Empty),
+                CyvirenDb.CyvirenDbColumn.CreateString("EndTime", 5, string.Empty),
+                CyvirenDb.CyvirenDbColumn.CreateString("GrowthStage", 10, string.Empty),
+                CyvirenDb.CyvirenDbColumn.CreateDecimal("WaterVolume", 24, 6, 0M),
+                CyvirenDb.CyvirenDbColumn.CreateString("TreatmentReason", 50, string.Empty),
+                CyvirenDb.CyvirenDbColumn.CreateString("Weather", 20, string.Empty),
+                CyvirenDb.CyvirenDbColumn.CreateInt32("WindSpeed"),
+                CyvirenDb.CyvirenDbColumn.CreateInt32("WindDirection", 0),
+                CyvirenDb.CyvirenDbColumn.CreateInt32("Temperature"),
+                CyvirenDb.CyvirenDbColumn.CreateInt32("Rainfall"),
+                CyvirenDb.CyvirenDbColumn.CreateBoolean("Coshh", false),
+                CyvirenDb.CyvirenDbColumn.CreateString("EquipmentUsed", 255, string.Empty),
+                CyvirenDb.CyvirenDbColumn.CreateString("ProtectiveEquipment", 255, string.Empty),
+                CyvirenDb.CyvirenDbColumn.CreateString("Precautions", 255, string.Empty),
+                CyvirenDb.CyvirenDbColumn.CreateString("Sola", 30, string.Empty),
+                CyvirenDb.CyvirenDbColumn.CreateString("AerialCertificate", 30, string.Empty),
+                CyvirenDb.CyvirenDbColumn.CreateString("Effectiveness", 255, string.Empty),
+                CyvirenDb.CyvirenDbColumn.CreateString("TreatmentBatchNumber", 100, string.Empty)
             });
 
             //record v1.1.0 - add concurrency id column
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
 
             // These columns are removed from existing tables. Nothing here reads or writes them
             // any longer.
@@ -187,7 +187,7 @@ namespace RalveLia.Data.Land
             builder.DropColumn(factory.DbTableName, "Dose");
         }
 
-        public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // Every treatment row must have a matching LandOperation row, which is why DbInsert
             // writes the base row first.

@@ -565,32 +565,32 @@ namespace RalveLia.Data.Land
 
         #endregion
 
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // TreatmentPlanArea is stored as a decimal with precision 24 and scale 6, so values
             // are kept to six decimal places.
-            builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn>
+            builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn>
             {
-                PhsDb.PhsDbColumn.CreateAutoIncrement(nameof(TreatmentPlanCrop.TreatmentPlanCropId), true),
-                PhsDb.PhsDbColumn.CreateInt32("fkTreatmentPlanId", -1),
-                PhsDb.PhsDbColumn.CreateInt32("fkCropId", -1),
+                CyvirenDb.CyvirenDbColumn.CreateAutoIncrement(nameof(TreatmentPlanCrop.TreatmentPlanCropId), true),
+                CyvirenDb.CyvirenDbColumn.CreateInt32("fkTreatmentPlanId", -1),
+                CyvirenDb.CyvirenDbColumn.CreateInt32("fkCropId", -1),
 
-                PhsDb.PhsDbColumn.CreateDecimal(nameof(TreatmentPlanCrop.TreatmentPlanArea), 24, 6, decimal.Zero),
+                CyvirenDb.CyvirenDbColumn.CreateDecimal(nameof(TreatmentPlanCrop.TreatmentPlanArea), 24, 6, decimal.Zero),
 
             });
             // The growth stage column holds 10 characters. The TreatmentPlanGrowthStage setter
             // does not truncate longer values.
             builder.AddColumn(factory.DbTableName,
-                PhsDb.PhsDbColumn.CreateString(nameof(TreatmentPlanCrop.TreatmentPlanGrowthStage), 10, ""));
+                CyvirenDb.CyvirenDbColumn.CreateString(nameof(TreatmentPlanCrop.TreatmentPlanGrowthStage), 10, ""));
             builder.AddColumn(factory.DbTableName,
-                PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
+                CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, ""));
         }
 
         /// <summary>
         /// This must run after both LandTreatmentPlan and LandCrop exist, because these foreign
         /// keys reference their key columns.
         /// </summary>
-        public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             builder.AddForeignKey("LandTreatmentPlanCrop_LandTreatmentPlan_FK", "LandTreatmentPlan", "TreatmentPlanId",
                 "LandTreatmentPlanCrop", "fkTreatmentPlanId");

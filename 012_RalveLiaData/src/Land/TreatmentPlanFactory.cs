@@ -72,25 +72,25 @@ namespace RalveLia.Data.Land
     public string WhereActive => "WHERE [" + factory.DbTableName + "].[Complete] = @Complete";
 
     #region Database Setup
-    public static void DbTableSetup( PhsDb.PhsDbBuilder builder )
+    public static void DbTableSetup( CyvirenDb.CyvirenDbBuilder builder )
     {
-      builder.AddTable( factory.DbTableName, new List<PhsDb.PhsDbColumn>
+      builder.AddTable( factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn>
       {
-        PhsDb.PhsDbColumn.CreateAutoIncrement("TreatmentPlanId",true),
-        PhsDb.PhsDbColumn.CreateString("PlanReference",50),
-        PhsDb.PhsDbColumn.CreateDateTime("PlanDate"),
-        PhsDb.PhsDbColumn.CreateInt32("PerformedBy",-1),
-        PhsDb.PhsDbColumn.CreateDecimal("ApplicationRate",24,6,0),
-        PhsDb.PhsDbColumn.CreateDecimal("TankCapacity",24,6,0),
-        PhsDb.PhsDbColumn.CreateBoolean("Complete",false),
-        PhsDb.PhsDbColumn.CreateText("PlanNotes"),
-        PhsDb.PhsDbColumn.CreateDecimal("PlanArea",24,6,0),
-        PhsDb.PhsDbColumn.CreateString("PlanProducts",255),
+        CyvirenDb.CyvirenDbColumn.CreateAutoIncrement("TreatmentPlanId",true),
+        CyvirenDb.CyvirenDbColumn.CreateString("PlanReference",50),
+        CyvirenDb.CyvirenDbColumn.CreateDateTime("PlanDate"),
+        CyvirenDb.CyvirenDbColumn.CreateInt32("PerformedBy",-1),
+        CyvirenDb.CyvirenDbColumn.CreateDecimal("ApplicationRate",24,6,0),
+        CyvirenDb.CyvirenDbColumn.CreateDecimal("TankCapacity",24,6,0),
+        CyvirenDb.CyvirenDbColumn.CreateBoolean("Complete",false),
+        CyvirenDb.CyvirenDbColumn.CreateText("PlanNotes"),
+        CyvirenDb.CyvirenDbColumn.CreateDecimal("PlanArea",24,6,0),
+        CyvirenDb.CyvirenDbColumn.CreateString("PlanProducts",255),
       } );
 
       // ConcurrencyId is added after the table rather than listed in DbModifyColumns, so the
       // entity never writes it directly.
-      builder.AddColumn( factory.DbTableName, PhsDb.PhsDbColumn.CreateString( "ConcurrencyId", 32 ) );
+      builder.AddColumn( factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString( "ConcurrencyId", 32 ) );
     }
 
     #endregion

@@ -56,21 +56,21 @@ namespace RalveLia.Data.Land
     public string WherePlan => "WHERE [" + factory.DbTableName + "].[fkTreatmentPlanId] = @fkTreatmentPlanId";
 
     #region Database Setup
-    public static void DbTableSetup( PhsDb.PhsDbBuilder builder )
+    public static void DbTableSetup( CyvirenDb.CyvirenDbBuilder builder )
     {
-      builder.AddTable( factory.DbTableName, new List<PhsDb.PhsDbColumn>
+      builder.AddTable( factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn>
       {
-        PhsDb.PhsDbColumn.CreateAutoIncrement("TreatmentPlanProductId",true),
-        PhsDb.PhsDbColumn.CreateInt32("fkTreatmentPlanId",-1),
-        PhsDb.PhsDbColumn.CreateString("ProductName",50),
-        PhsDb.PhsDbColumn.CreateDecimal("ProductUsed",24,6,0),
-        PhsDb.PhsDbColumn.CreateInt32("ProductUsedUnit",201),
-        PhsDb.PhsDbColumn.CreateBoolean("ShowAsRate",false),
+        CyvirenDb.CyvirenDbColumn.CreateAutoIncrement("TreatmentPlanProductId",true),
+        CyvirenDb.CyvirenDbColumn.CreateInt32("fkTreatmentPlanId",-1),
+        CyvirenDb.CyvirenDbColumn.CreateString("ProductName",50),
+        CyvirenDb.CyvirenDbColumn.CreateDecimal("ProductUsed",24,6,0),
+        CyvirenDb.CyvirenDbColumn.CreateInt32("ProductUsedUnit",201),
+        CyvirenDb.CyvirenDbColumn.CreateBoolean("ShowAsRate",false),
       });
 
       // ConcurrencyId is added after the table rather than listed in DbModifyColumns, so the
       // entity never writes it directly.
-      builder.AddColumn( factory.DbTableName, PhsDb.PhsDbColumn.CreateString( "ConcurrencyId", 32 ) );
+      builder.AddColumn( factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString( "ConcurrencyId", 32 ) );
     }
 
     #endregion
@@ -79,7 +79,7 @@ namespace RalveLia.Data.Land
     /// <summary>
     /// Run after both plan tables exist, since the key refers to LandTreatmentPlan.TreatmentPlanId.
     /// </summary>
-    public static void DbRelationshipSetup( PhsDb.PhsDbBuilder builder )
+    public static void DbRelationshipSetup( CyvirenDb.CyvirenDbBuilder builder )
     {
       builder.AddForeignKey( "LandTreatmentPlanProduct_LandTreatmentPlan_FK", "LandTreatmentPlan", "TreatmentPlanId", "LandTreatmentPlanProduct", "fkTreatmentPlanId" );
 

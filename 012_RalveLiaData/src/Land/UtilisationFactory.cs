@@ -10,7 +10,7 @@ namespace RalveLia.Data.Land
 {
     public class UtilisationFactory : ValraLin.Data.Db.DataFactory<Utilisation>
     {
-        public override ValraLin.Data.PhsConnection DatabaseConnection => Db.Farm.Connection.DbConnection;
+        public override ValraLin.Data.CyvirenConnection DatabaseConnection => Db.Farm.Connection.DbConnection;
 
         #region Static Methods
         /// <summary>

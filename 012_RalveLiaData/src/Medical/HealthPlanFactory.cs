@@ -12,7 +12,7 @@ namespace RalveLia.Data.Medical
         static private HealthPlanFactory _factory;
         static private HealthPlanFactory factory { get { return _factory ?? (_factory = new HealthPlanFactory()); } }
 
-        public override ValraLin.Data.PhsConnection DatabaseConnection { get { return Farm.Connection.DbConnection; } }
+        public override ValraLin.Data.CyvirenConnection DatabaseConnection { get { return Farm.Connection.DbConnection; } }
 
         #region "Loading Methods"
         /// <summary>

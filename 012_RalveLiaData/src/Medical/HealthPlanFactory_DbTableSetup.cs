@@ -10,22 +10,22 @@ namespace RalveLia.Data.Medical
         /// PlanMonth and PlanYear are created without a default value, unlike the other numeric
         /// columns in this module.
         /// </summary>
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
-            builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn>() {
-				PhsDb.PhsDbColumn.CreateInt32("PlanMonth"),
-				PhsDb.PhsDbColumn.CreateInt32("PlanYear"),
-                PhsDb.PhsDbColumn.CreateText("Vaccinations", ""),
-                PhsDb.PhsDbColumn.CreateText("Wormers", ""),
-                PhsDb.PhsDbColumn.CreateText("Others", ""),
-                PhsDb.PhsDbColumn.CreateText("Comments", "")
+            builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn>() {
+				CyvirenDb.CyvirenDbColumn.CreateInt32("PlanMonth"),
+				CyvirenDb.CyvirenDbColumn.CreateInt32("PlanYear"),
+                CyvirenDb.CyvirenDbColumn.CreateText("Vaccinations", ""),
+                CyvirenDb.CyvirenDbColumn.CreateText("Wormers", ""),
+                CyvirenDb.CyvirenDbColumn.CreateText("Others", ""),
+                CyvirenDb.CyvirenDbColumn.CreateText("Comments", "")
                 });
 
             // The HealthPlanId key is added after the table is created, through AddColumn.
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateAutoIncrement("HealthPlanId", true));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateAutoIncrement("HealthPlanId", true));
 
             // concurrency
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, ""));
         }
     }
 }

@@ -13,7 +13,7 @@ namespace RalveLia.Data.Medical
         static private PrescriptionFactory _factory;
         static private PrescriptionFactory factory { get { return _factory ?? (_factory = new PrescriptionFactory()); } }
 
-        public override ValraLin.Data.PhsConnection DatabaseConnection { get { return Farm.Connection.DbConnection; } }
+        public override ValraLin.Data.CyvirenConnection DatabaseConnection { get { return Farm.Connection.DbConnection; } }
 
         #region "Loading Methods"
         public static Prescription Load(int identifer)

@@ -9,17 +9,17 @@ namespace RalveLia.Data.Medical
         /// The defaults here, such as species 2 and empty strings, match the Prescription
         /// constructor.
         /// </summary>
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
-            builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn>() {
-				PhsDb.PhsDbColumn.CreateAutoIncrement("PrescriptionId", true),
-				PhsDb.PhsDbColumn.CreateString("PrescriptionName", 200, ""),
-				PhsDb.PhsDbColumn.CreateInt32("PrescriptionSpecies", 2),
-                PhsDb.PhsDbColumn.CreateText("PrescriptionNotes", "")
+            builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn>() {
+				CyvirenDb.CyvirenDbColumn.CreateAutoIncrement("PrescriptionId", true),
+				CyvirenDb.CyvirenDbColumn.CreateString("PrescriptionName", 200, ""),
+				CyvirenDb.CyvirenDbColumn.CreateInt32("PrescriptionSpecies", 2),
+                CyvirenDb.CyvirenDbColumn.CreateText("PrescriptionNotes", "")
             });
 
             // concurrency
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, ""));
         }
     }
 }

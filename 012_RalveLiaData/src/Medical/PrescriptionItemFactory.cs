@@ -15,7 +15,7 @@ namespace RalveLia.Data.Medical
         static private PrescriptionItemFactory _factory;
         static private PrescriptionItemFactory factory { get { return _factory ?? (_factory = new PrescriptionItemFactory()); } }
 
-        public override ValraLin.Data.PhsConnection DatabaseConnection { get { return Farm.Connection.DbConnection; } }
+        public override ValraLin.Data.CyvirenConnection DatabaseConnection { get { return Farm.Connection.DbConnection; } }
 
         #region "Loading Methods"
         public static PrescriptionItem Load(int identifer)

@@ -9,31 +9,31 @@ namespace RalveLia.Data.Medical
         /// <summary>
         /// Column defaults here match the PrescriptionItem constructor: -1, 200 and 0.
         /// </summary>
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
-            builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn>() {
-				PhsDb.PhsDbColumn.CreateAutoIncrement("PrescriptionItemId", true),
-				PhsDb.PhsDbColumn.CreateInt32("fkPrescriptionId", -1),
-				PhsDb.PhsDbColumn.CreateString("MedicineName", 200, ""),
-				PhsDb.PhsDbColumn.CreateDecimal("Dose", 24, 6, 0),
-				PhsDb.PhsDbColumn.CreateInt32("DoseUnit", 200),
-				PhsDb.PhsDbColumn.CreateInt32("TreatmentType", 0),
-				PhsDb.PhsDbColumn.CreateString("TreatmentReason", 50, ""),
-				PhsDb.PhsDbColumn.CreateInt32("CattleTreatmentReason", 0)
+            builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn>() {
+				CyvirenDb.CyvirenDbColumn.CreateAutoIncrement("PrescriptionItemId", true),
+				CyvirenDb.CyvirenDbColumn.CreateInt32("fkPrescriptionId", -1),
+				CyvirenDb.CyvirenDbColumn.CreateString("MedicineName", 200, ""),
+				CyvirenDb.CyvirenDbColumn.CreateDecimal("Dose", 24, 6, 0),
+				CyvirenDb.CyvirenDbColumn.CreateInt32("DoseUnit", 200),
+				CyvirenDb.CyvirenDbColumn.CreateInt32("TreatmentType", 0),
+				CyvirenDb.CyvirenDbColumn.CreateString("TreatmentReason", 50, ""),
+				CyvirenDb.CyvirenDbColumn.CreateInt32("CattleTreatmentReason", 0)
             });
 
             // PrescriptionItemType is added on its own after the table is created, apart from the
             // main column list.
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateInt32("PrescriptionItemType", 0));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateInt32("PrescriptionItemType", 0));
 
             // concurrency
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, ""));
         }
 
         /// <summary>
         /// Requires MedicalPrescription to exist. Run after both table setups.
         /// </summary>
-        public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             builder.AddForeignKey("MedicalPrescriptionItem_MedicalPrescription_FK", "MedicalPrescription", "PrescriptionId", "MedicalPrescriptionItem", "fkPrescriptionId");
         }

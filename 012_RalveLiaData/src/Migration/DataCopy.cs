@@ -8,7 +8,7 @@ using System.Linq;
 using System.IO;
 using ValraLin.Data.EventHandlers;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using Settings = Globals.Settings;
 
 namespace RalveLia.Data.Migration

@@ -8,7 +8,7 @@ using RalveLia.Data.Db;
 using RalveLia.Data.Portal.Interfaces;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using ValraLin.Data.Utilities;
 using FarmConnection = RalveLia.Data.Db.Farm;

@@ -5,7 +5,7 @@ using System.Data;
 using System.Data.Common;
 using System.Linq;
 using ValraLin.Data;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Db;
@@ -127,7 +127,7 @@ namespace RalveLia.Data.Portal
 			{
 				using (var cmd = global::RalveLia.Data.Db.Farm.Connection.DbConnection.CreateCommand())
 				{
-					cmd.CommandText = ValraLin.Data.Db.PhsDb.PhsDbQuery.DeleteStatement(global::Globals.Profile.DatabaseType, factory.DbTableName);
+					cmd.CommandText = ValraLin.Data.Db.CyvirenDb.CyvirenDbQuery.DeleteStatement(global::Globals.Profile.DatabaseType, factory.DbTableName);
 					return cmd.ExecuteNonQuery();
 				}
 			}, global::RalveLia.Data.Db.Farm.Connection.DbConnection);

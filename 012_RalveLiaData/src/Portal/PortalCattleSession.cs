@@ -6,7 +6,7 @@ using System.Data.Common;
 using System.Linq;
 
 using ValraLin.Data;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using RalveLia.Data.Db;
 using RalveLia.Data.Portal.Enums;
@@ -143,7 +143,7 @@ namespace RalveLia.Data.Portal
 			{
 				using (var cmd = RalveLia.Data.Db.Farm.Connection.DbConnection.CreateCommand())
 				{
-					cmd.CommandText = ValraLin.Data.Db.PhsDb.PhsDbQuery.DeleteStatement(global::Globals.Profile.DatabaseType, factory.DbTableName);
+					cmd.CommandText = ValraLin.Data.Db.CyvirenDb.CyvirenDbQuery.DeleteStatement(global::Globals.Profile.DatabaseType, factory.DbTableName);
 					return cmd.ExecuteNonQuery();
 				}
 			}, RalveLia.Data.Db.Farm.Connection.DbConnection);

@@ -2,7 +2,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Db;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using System;
 using System.Collections.Generic;
@@ -52,7 +52,7 @@ namespace RalveLia.Data.Portal
 			{
 				using (var cmd = global::RalveLia.Data.Db.Farm.Connection.DbConnection.CreateCommand())
 				{
-					cmd.CommandText = ValraLin.Data.Db.PhsDb.PhsDbQuery.DeleteStatement(global::Globals.Profile.DatabaseType, factory.DbTableName);
+					cmd.CommandText = ValraLin.Data.Db.CyvirenDb.CyvirenDbQuery.DeleteStatement(global::Globals.Profile.DatabaseType, factory.DbTableName);
 					return cmd.ExecuteNonQuery();
 				}
 			}, global::RalveLia.Data.Db.Farm.Connection.DbConnection);
@@ -67,7 +67,7 @@ namespace RalveLia.Data.Portal
 					// Appends the session filter to the generic delete, so only rows whose
 					// DataSessionReference equals the given value are removed; a reference that
 					// matches nothing deletes zero rows.
-					cmd.CommandText = $"{ValraLin.Data.Db.PhsDb.PhsDbQuery.DeleteStatement(global::Globals.Profile.DatabaseType, factory.DbTableName)} WHERE [{factory.DbTableName}].[{nameof(PortalCattleSessionItem.DataSessionReference)}] = @DataSessionReference";
+					cmd.CommandText = $"{ValraLin.Data.Db.CyvirenDb.CyvirenDbQuery.DeleteStatement(global::Globals.Profile.DatabaseType, factory.DbTableName)} WHERE [{factory.DbTableName}].[{nameof(PortalCattleSessionItem.DataSessionReference)}] = @DataSessionReference";
 					cmd.AddParameter("@DataSessionReference", System.Data.DbType.String).Value = sessionReference;
 					return cmd.ExecuteNonQuery();
 				}

@@ -1,7 +1,7 @@
 using RalveLia.Data.Portal.Interfaces;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using System;
 using System.Data;
 using System.Data.Common;

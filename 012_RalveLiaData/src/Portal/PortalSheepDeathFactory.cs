@@ -1,6 +1,6 @@
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using System;
 using System.Collections.Generic;
@@ -81,23 +81,23 @@ namespace RalveLia.Data.Portal
         /// Column lengths cap the stored text: ear tag and haulier reg no at 20 characters, reason
         /// at 50, note at 255. ActionCount is created without an explicit default.
         /// </summary>
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
-            builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn>()
+            builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn>()
             {
-                PhsDb.PhsDbColumn.CreateAutoIncrement("DeathId", true),
-                PhsDb.PhsDbColumn.CreateString("AnimalEartag", 20, ""),
-                PhsDb.PhsDbColumn.CreateDateTime("PortalDeathDate"),
-                PhsDb.PhsDbColumn.CreateString("PortalDeathReason", 50, ""),
-                PhsDb.PhsDbColumn.CreateInt32("MovedFrom", -1),
-                PhsDb.PhsDbColumn.CreateInt32("MovedTo", -1),
-                PhsDb.PhsDbColumn.CreateInt32("Haulier", -1),
-                PhsDb.PhsDbColumn.CreateString("HaulierRegNo", 20, ""),
-                PhsDb.PhsDbColumn.CreateInt32("ActionCount"),
-                PhsDb.PhsDbColumn.CreateString("DeathNote", 255, "")
+                CyvirenDb.CyvirenDbColumn.CreateAutoIncrement("DeathId", true),
+                CyvirenDb.CyvirenDbColumn.CreateString("AnimalEartag", 20, ""),
+                CyvirenDb.CyvirenDbColumn.CreateDateTime("PortalDeathDate"),
+                CyvirenDb.CyvirenDbColumn.CreateString("PortalDeathReason", 50, ""),
+                CyvirenDb.CyvirenDbColumn.CreateInt32("MovedFrom", -1),
+                CyvirenDb.CyvirenDbColumn.CreateInt32("MovedTo", -1),
+                CyvirenDb.CyvirenDbColumn.CreateInt32("Haulier", -1),
+                CyvirenDb.CyvirenDbColumn.CreateString("HaulierRegNo", 20, ""),
+                CyvirenDb.CyvirenDbColumn.CreateInt32("ActionCount"),
+                CyvirenDb.CyvirenDbColumn.CreateString("DeathNote", 255, "")
             });
             // ConcurrencyId is added to the table but is not read or written by PortalSheepDeath.
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, ""));
         }
     }
 }

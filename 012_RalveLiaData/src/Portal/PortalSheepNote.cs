@@ -9,7 +9,7 @@ using RalveLia.Data.Portal.Interfaces;
 
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 
 

@@ -8,7 +8,7 @@ using ValraLin.Data;
 using ValraLin.Data.Db;
 using ValraLin.Data.EntityList;
 using ValraLin.Data.Sqlite;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 
 using RalveLia.Data.Db;
 

@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.Common;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using RalveLia.Data.Db;
 
@@ -190,7 +190,7 @@ namespace RalveLia.Data.Sheep
 
         #region Database Structure
 
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
 
             // LocationFound holds up to 50 characters and defaults to an empty string.
@@ -202,7 +202,7 @@ namespace RalveLia.Data.Sheep
             builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("ConcurrencyId", length:32, defaultValue:""));
         }
 
-        public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             builder.AddForeignKey("SheepFound_SheepTransport_FK", "SheepTransport", "fkEventId", "SheepFound", "fkEventId");
 

@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.Common;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Db;
 using ValraLin.Data.EntityList;
@@ -206,7 +206,7 @@ namespace RalveLia.Data.Sheep
 
         #region Database Structure
 
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
 
             builder.AddTable(factory.DbTableName, new List<PhsDbColumn>

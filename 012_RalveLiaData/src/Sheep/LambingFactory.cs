@@ -4,7 +4,7 @@ namespace RalveLia.Data.Sheep
     using RalveLia.Data.Db;
     using ValraLin.Data;
     using ValraLin.Data.Db;
-    using ValraLin.Data.Db.PhsDb;
+    using ValraLin.Data.Db.CyvirenDb;
     using ValraLin.Data.EntityList;
     using System;
     using System.Collections.Generic;
@@ -33,7 +33,7 @@ namespace RalveLia.Data.Sheep
         }
 
         /// <summary>
-        /// (ValraLin.Data.PhsConnection) The connection
+        /// (ValraLin.Data.CyvirenConnection) The connection
         /// </summary>
         public override PhsConnection DatabaseConnection
         {
@@ -227,37 +227,37 @@ namespace RalveLia.Data.Sheep
         /// <summary>
         /// (void) Defines the tables
         /// </summary>
-        /// <param name="builder">(ValraLin.Data.Db.PhsDb.PhsDbBuilder) The build</param>
-        public static void DbTableSetup(ValraLin.Data.Db.PhsDb.PhsDbBuilder builder)
+        /// <param name="builder">(ValraLin.Data.Db.CyvirenDb.CyvirenDbBuilder) The build</param>
+        public static void DbTableSetup(ValraLin.Data.Db.CyvirenDb.CyvirenDbBuilder builder)
         {
             // The table is first created with TotalLambs. QtyLive appears only through the rename
             // that follows.
-            builder.AddTable(factory.DbTableName, new List<ValraLin.Data.Db.PhsDb.PhsDbColumn>
+            builder.AddTable(factory.DbTableName, new List<ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn>
             {
-                ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("fkIndividualTagId", true),
-                ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("fkEventId"),
-                ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("TotalLambs"),
-                ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("QtyDied"),
-                ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("QtyMale"),
-                ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("QtyFemale"),
-                ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("LambingGrade"),
-                ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateString("Ram", 20, string.Empty),
-                ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateDecimal("AvgWeight", 24, 6, 0M)
+                ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("fkIndividualTagId", true),
+                ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("fkEventId"),
+                ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("TotalLambs"),
+                ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("QtyDied"),
+                ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("QtyMale"),
+                ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("QtyFemale"),
+                ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("LambingGrade"),
+                ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateString("Ram", 20, string.Empty),
+                ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateDecimal("AvgWeight", 24, 6, 0M)
             });
             // LambingDate and ConcurrencyId are added after creation, so existing tables get them
             // as well.
-            builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateDateTime("LambingDate"));
-            builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
+            builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateDateTime("LambingDate"));
+            builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
             // The rename runs last so that TotalLambs exists, both on new tables and on older
             // ones, before it becomes QtyLive with a default of 0.
-            builder.RenameColumn(factory.DbTableName, "TotalLambs", ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("QtyLive", 0));
+            builder.RenameColumn(factory.DbTableName, "TotalLambs", ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("QtyLive", 0));
         }
 
         /// <summary>
         /// (void) Sets the db relationships
         /// </summary>
-        /// <param name="builder">(ValraLin.Data.Db.PhsDb.PhsDbBuilder) The build</param>
-        public static void DbRelationshipSetup(ValraLin.Data.Db.PhsDb.PhsDbBuilder builder)
+        /// <param name="builder">(ValraLin.Data.Db.CyvirenDb.CyvirenDbBuilder) The build</param>
+        public static void DbRelationshipSetup(ValraLin.Data.Db.CyvirenDb.CyvirenDbBuilder builder)
         {
             // Only the tag link gets a foreign key here. fkEventId has no constraint declared in
             // this method.

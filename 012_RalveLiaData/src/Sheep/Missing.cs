@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.Common;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using RalveLia.Data.Db;
 
@@ -160,7 +160,7 @@ namespace RalveLia.Data.Sheep
 
         #region Database Structure
 
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
 
             builder.AddTable(factory.DbTableName, new List<PhsDbColumn>
@@ -170,7 +170,7 @@ namespace RalveLia.Data.Sheep
             builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("ConcurrencyId", length:32, defaultValue:""));
         }
 
-        public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // Links each SheepMissing row to its SheepTransport row. It must run after both tables
             // have been set up.

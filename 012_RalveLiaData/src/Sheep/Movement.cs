@@ -33,7 +33,7 @@ namespace RalveLia.Data.Sheep
         }
 
         /// <summary>
-        /// (ValraLin.Data.PhsConnection) The connection
+        /// (ValraLin.Data.CyvirenConnection) The connection
         /// </summary>
         public override PhsConnection DatabaseConnection
         {

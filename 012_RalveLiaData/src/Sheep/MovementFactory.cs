@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.Common;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using RalveLia.Data.Db;
 using ValraLin.Data.EntityList;
 
@@ -145,7 +145,7 @@ namespace RalveLia.Data.Sheep
         /// Creates the table with only the shared key column. ConcurrencyId is added as a separate
         /// step after the table exists.
         /// </summary>
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
 
             builder.AddTable(factory.DbTableName, new List<PhsDbColumn>
@@ -159,7 +159,7 @@ namespace RalveLia.Data.Sheep
             builder.DropColumn("SheepMovement", "HoldingParnter");
         }
 
-        public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // Links each SheepMovement row to its SheepTransport row. It must run after both
             // tables have been set up.

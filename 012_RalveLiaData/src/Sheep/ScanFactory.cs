@@ -33,7 +33,7 @@ namespace RalveLia.Data.Sheep
         }
 
         /// <summary>
-        /// (ValraLin.Data.PhsConnection) The connection
+        /// (ValraLin.Data.CyvirenConnection) The connection
         /// </summary>
         public override PhsConnection DatabaseConnection
         {
@@ -234,29 +234,29 @@ namespace RalveLia.Data.Sheep
         /// <summary>
         /// (void) Defines the tables
         /// </summary>
-        /// <param name="builder">(ValraLin.Data.Db.PhsDb.PhsDbBuilder) The build</param>
-        public static void DbTableSetup(ValraLin.Data.Db.PhsDb.PhsDbBuilder builder)
+        /// <param name="builder">(ValraLin.Data.Db.CyvirenDb.CyvirenDbBuilder) The build</param>
+        public static void DbTableSetup(ValraLin.Data.Db.CyvirenDb.CyvirenDbBuilder builder)
         {
             // AddTable lists the first columns. ScanNotes and ConcurrencyId are added afterwards
             // with AddColumn so that existing tables gain them too. Keep that order when adding
             // columns.
-            builder.AddTable(factory.DbTableName, new List<ValraLin.Data.Db.PhsDb.PhsDbColumn>()
+            builder.AddTable(factory.DbTableName, new List<ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn>()
             {
-                ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("fkIndividualTagId", true),
-                ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateDateTime("ScanDate"),
-                ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("QtyScanned"),
-                ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateString("Reference", 255, string.Empty),
-                ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateString("Ram", 20, string.Empty)
+                ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("fkIndividualTagId", true),
+                ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateDateTime("ScanDate"),
+                ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("QtyScanned"),
+                ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateString("Reference", 255, string.Empty),
+                ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateString("Ram", 20, string.Empty)
             });
-            builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateText("ScanNotes", ""));
-            builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
+            builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateText("ScanNotes", ""));
+            builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
         }
 
         /// <summary>
         /// (void) Sets the db relationships
         /// </summary>
-        /// <param name="builder">(ValraLin.Data.Db.PhsDb.PhsDbBuilder) The build</param>
-        public static void DbRelationshipSetup(ValraLin.Data.Db.PhsDb.PhsDbBuilder builder)
+        /// <param name="builder">(ValraLin.Data.Db.CyvirenDb.CyvirenDbBuilder) The build</param>
+        public static void DbRelationshipSetup(ValraLin.Data.Db.CyvirenDb.CyvirenDbBuilder builder)
         {
             // This must run after both SheepScan and SheepIndividualTag exist, so relationship
             // setup comes after table setup.

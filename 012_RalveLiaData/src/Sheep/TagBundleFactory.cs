@@ -80,7 +80,7 @@ namespace RalveLia.Data.Sheep
         {
             using (DbCommand cmd = factory.DatabaseConnection.CreateCommand())
             {
-                cmd.CommandText = PhsDb.PhsDbQuery.DeleteStatement(Globals.Profile.DatabaseType, "SheepIndividualTag")
+                cmd.CommandText = CyvirenDb.CyvirenDbQuery.DeleteStatement(Globals.Profile.DatabaseType, "SheepIndividualTag")
                                           + " WHERE [fkGroupId] = @GroupId";
                 cmd.AddParameter("GroupId", DbType.String).Value = groupId;
                 cmd.ExecuteNonQuery();
@@ -88,7 +88,7 @@ namespace RalveLia.Data.Sheep
 
             using (DbCommand cmd = factory.DatabaseConnection.CreateCommand())
             {
-                cmd.CommandText = PhsDb.PhsDbQuery.DeleteStatement(Globals.Profile.DatabaseType, "SheepSlaughterTag")
+                cmd.CommandText = CyvirenDb.CyvirenDbQuery.DeleteStatement(Globals.Profile.DatabaseType, "SheepSlaughterTag")
                                           + " WHERE [fkGroupId] = @GroupId";
                 cmd.AddParameter("GroupId", DbType.String).Value = groupId;
                 cmd.ExecuteNonQuery();
@@ -96,7 +96,7 @@ namespace RalveLia.Data.Sheep
 
             using (DbCommand cmd = factory.DatabaseConnection.CreateCommand())
             {
-                cmd.CommandText = PhsDb.PhsDbQuery.DeleteStatement(Globals.Profile.DatabaseType, "SheepTagComment")
+                cmd.CommandText = CyvirenDb.CyvirenDbQuery.DeleteStatement(Globals.Profile.DatabaseType, "SheepTagComment")
                                           + " WHERE [fkGroupId] = @GroupId";
                 cmd.AddParameter("GroupId", DbType.String).Value = groupId;
                 cmd.ExecuteNonQuery();

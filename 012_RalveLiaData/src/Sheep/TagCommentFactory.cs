@@ -41,20 +41,20 @@ namespace RalveLia.Data.Sheep
         public string WhereGroup { get { return "WHERE [" + DbTableName + "].[fkGroupId] = @GroupId"; } }
 
         #region Table Management
-        new public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        new public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // Schema for comments: auto-increment key, group id up to 32 characters and unbounded
             // text.
-            builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn>
+            builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn>
                 {
-                    PhsDb.PhsDbColumn.CreateAutoIncrement(factory.DbKeyColumn, true),
-                    PhsDb.PhsDbColumn.CreateString("fkGroupId", 32, string.Empty),
-                    PhsDb.PhsDbColumn.CreateText("Comments", string.Empty)
+                    CyvirenDb.CyvirenDbColumn.CreateAutoIncrement(factory.DbKeyColumn, true),
+                    CyvirenDb.CyvirenDbColumn.CreateString("fkGroupId", 32, string.Empty),
+                    CyvirenDb.CyvirenDbColumn.CreateText("Comments", string.Empty)
                 });
             // ConcurrencyId is added as a separate column so existing tables gain it too.
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
         }
-        new public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder)
+        new public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // Indexed because every lookup and delete filters on fkGroupId.
             builder.AddIndex(factory.DbTableName + "_fkGroupId_Index", factory.DbTableName, "fkGroupId");

@@ -68,20 +68,20 @@ namespace RalveLia.Data.Sheep
 
 
         #region Table Management
-        new public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        new public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
-            builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn>
+            builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn>
                                                   {
-                                                      PhsDb.PhsDbColumn.CreateInt32("fkEventId", true),
-                                                      PhsDb.PhsDbColumn.CreateInt32("PartnerId")
+                                                      CyvirenDb.CyvirenDbColumn.CreateInt32("fkEventId", true),
+                                                      CyvirenDb.CyvirenDbColumn.CreateInt32("PartnerId")
                                                   }
             );
             // Orphan is added as a separate column defaulting to false, so existing tables gain it
             // as well.
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateBoolean("Orphan", false));
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateBoolean("Orphan", false));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
         }
-        new public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder)
+        new public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             builder.AddForeignKey(factory.DbTableName + "_SheepEvent_FK",
                                   "SheepEvent", "EventId", factory.DbTableName, "fkEventId");

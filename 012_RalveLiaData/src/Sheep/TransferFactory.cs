@@ -77,20 +77,20 @@ namespace RalveLia.Data.Sheep
 
 
         #region Table Management
-        new public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        new public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
-            builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn>
+            builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn>
                                                   {
-                                                      PhsDb.PhsDbColumn.CreateInt32("fkEventId", true),
-                                                      PhsDb.PhsDbColumn.CreateInt32("OriginalFlock")
+                                                      CyvirenDb.CyvirenDbColumn.CreateInt32("fkEventId", true),
+                                                      CyvirenDb.CyvirenDbColumn.CreateInt32("OriginalFlock")
                                                   }
             );
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
         }
         /// <summary>
         /// Each transfer row needs an existing SheepEvent row with the same id.
         /// </summary>
-        new public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder)
+        new public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             builder.AddForeignKey(factory.DbTableName + "_SheepEvent_FK",
                                   "SheepEvent", "EventId", factory.DbTableName, "fkEventId");

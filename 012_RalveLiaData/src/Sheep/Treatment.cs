@@ -809,42 +809,42 @@ namespace RalveLia.Data.Sheep
         /// Their defaults must match the constructor so that existing rows read back the same as
         /// new objects.
         /// </summary>
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
-            builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn>
+            builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn>
             {
-                PhsDb.PhsDbColumn.CreateInt32("fkEventId", true),
-                PhsDb.PhsDbColumn.CreateDateTime("EndTreatmentDate"),
-                PhsDb.PhsDbColumn.CreateString("TreatmentReason", 50, ""),
-                PhsDb.PhsDbColumn.CreateInt32("AdministeredBy", -1),
-                PhsDb.PhsDbColumn.CreateDecimal("Dose", 24, 6, 0.0M),
-                PhsDb.PhsDbColumn.CreateInt32("DoseUnit", 0),
-                PhsDb.PhsDbColumn.CreateInt32("MeatWithdrawal", -1),
-                PhsDb.PhsDbColumn.CreateInt32("DairyWithdrawal", -1),
-                PhsDb.PhsDbColumn.CreateBoolean("IsDairy", false),
-                PhsDb.PhsDbColumn.CreateDecimal("TreatmentCost", 24, 6, 0.0M),
-                PhsDb.PhsDbColumn.CreateString("TreatmentBatchNumber", 50, ""),
-                PhsDb.PhsDbColumn.CreateString("TreatmentMedicineName", 200, "")
+                CyvirenDb.CyvirenDbColumn.CreateInt32("fkEventId", true),
+                CyvirenDb.CyvirenDbColumn.CreateDateTime("EndTreatmentDate"),
+                CyvirenDb.CyvirenDbColumn.CreateString("TreatmentReason", 50, ""),
+                CyvirenDb.CyvirenDbColumn.CreateInt32("AdministeredBy", -1),
+                CyvirenDb.CyvirenDbColumn.CreateDecimal("Dose", 24, 6, 0.0M),
+                CyvirenDb.CyvirenDbColumn.CreateInt32("DoseUnit", 0),
+                CyvirenDb.CyvirenDbColumn.CreateInt32("MeatWithdrawal", -1),
+                CyvirenDb.CyvirenDbColumn.CreateInt32("DairyWithdrawal", -1),
+                CyvirenDb.CyvirenDbColumn.CreateBoolean("IsDairy", false),
+                CyvirenDb.CyvirenDbColumn.CreateDecimal("TreatmentCost", 24, 6, 0.0M),
+                CyvirenDb.CyvirenDbColumn.CreateString("TreatmentBatchNumber", 50, ""),
+                CyvirenDb.CyvirenDbColumn.CreateString("TreatmentMedicineName", 200, "")
             });
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateInt32("DaysApart", 1));
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateInt32("OrganicWithdrawal", -1));
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateDecimal("TreatmentAntibioticAmount", 24, 6, 0.0M));
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("TreatmentAntibioticIngredient", 200, ""));
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateInt32("OrganicMilkWithdrawal", -1));
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateBoolean("IsOrganic", false));
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateText("BatchDifference", ""));
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateDateTime("MilkStartTime"));
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateDateTime("MilkEndTime"));
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("TreatmentMedicineExpiry", 60, ""));
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateInt32("TreatmentType", 1));
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateInt32("DaysApart", 1));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateInt32("OrganicWithdrawal", -1));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateDecimal("TreatmentAntibioticAmount", 24, 6, 0.0M));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("TreatmentAntibioticIngredient", 200, ""));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateInt32("OrganicMilkWithdrawal", -1));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateBoolean("IsOrganic", false));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateText("BatchDifference", ""));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateDateTime("MilkStartTime"));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateDateTime("MilkEndTime"));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("TreatmentMedicineExpiry", 60, ""));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateInt32("TreatmentType", 1));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, ""));
 
             // Limits are widened here for databases that were created with a smaller length.
             builder.ChangeMaxTextLength(factory.DbTableName, "TreatmentAntibioticIngredient", 200);
             builder.ChangeMaxTextLength(factory.DbTableName, "TreatmentMedicineName", 200);
         }
 
-        public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             builder.AddForeignKey("SheepTreatment_SheepEvent_FK", "SheepEvent", "EventId", "SheepTreatment", "fkEventId");
         }

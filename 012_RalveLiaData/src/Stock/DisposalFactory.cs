@@ -3,7 +3,7 @@ using ValraLin.Data.Db;
 using ValraLin.Data.EntityList;
 using System.Collections.Generic;
 using System.Linq;
-using DbColumn = ValraLin.Data.Db.PhsDb.PhsDbColumn;
+using DbColumn = ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn;
 
 namespace RalveLia.Data.Stock
 {
@@ -16,7 +16,7 @@ namespace RalveLia.Data.Stock
         static DisposalFactory _factory;
         static DisposalFactory factory => _factory ?? (_factory = new DisposalFactory());
 
-        public override ValraLin.Data.PhsConnection DatabaseConnection => Farm.Connection.DbConnection;
+        public override ValraLin.Data.CyvirenConnection DatabaseConnection => Farm.Connection.DbConnection;
 
 
         public static Disposal Load(int identifer)
@@ -73,7 +73,7 @@ namespace RalveLia.Data.Stock
         /// <summary>
         /// Method to setup/upgrade database on startup.
         /// </summary>
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // This is the table's first layout, with the old Qty and QtyUnit names. The renames
             // below bring it up to date, so this list must not be changed to the new names, or
@@ -104,7 +104,7 @@ namespace RalveLia.Data.Stock
         /// <summary>
         /// Method to setup/upgrade database on startup.
         /// </summary>
-        public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // Keeps every disposal tied to an existing StockProduct row. This runs separately from
             // table setup, so both tables exist before the key is added.

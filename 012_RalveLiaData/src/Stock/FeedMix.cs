@@ -6,7 +6,7 @@ using System.Data.Common;
 
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using RalveLia.Data.Db;
 using RalveLia.Data.Contacts;

@@ -256,30 +256,30 @@ namespace RalveLia.Data.Stock
 		/// <summary>
 		/// The table, column additions and fix-up below all run as part of database setup.
 		/// </summary>
-		public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+		public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
 		{
 			builder.AddTable(factory.DbTableName,
-				new List<PhsDb.PhsDbColumn>()
+				new List<CyvirenDb.CyvirenDbColumn>()
 				{
-					PhsDb.PhsDbColumn.CreateAutoIncrement("ProductId", true),
-					PhsDb.PhsDbColumn.CreateInt32("ProductType", -1),
-					PhsDb.PhsDbColumn.CreateString("ProductName", 200, ""),
-					PhsDb.PhsDbColumn.CreateDateTime("PurchaseDate"),
-					PhsDb.PhsDbColumn.CreateInt32("Supplier", -1),
-					PhsDb.PhsDbColumn.CreateString("BatchNumber", 30, ""),
-					PhsDb.PhsDbColumn.CreateDecimal("PurchaseQty", 24, 6, 0),
-					PhsDb.PhsDbColumn.CreateDecimal("Qty", 24, 6, 0),
-					PhsDb.PhsDbColumn.CreateInt32("PurchaseUnit", 0),
-					PhsDb.PhsDbColumn.CreateInt32("UsageUnit", 0),
-					PhsDb.PhsDbColumn.CreateDecimal("Price", 24, 6, 0),
-					PhsDb.PhsDbColumn.CreateDateTime("Expiry", ValraLin.Data.Constants.BLANK_FUTURE_DATE),
-					PhsDb.PhsDbColumn.CreateText("Notes", ""),
+					CyvirenDb.CyvirenDbColumn.CreateAutoIncrement("ProductId", true),
+					CyvirenDb.CyvirenDbColumn.CreateInt32("ProductType", -1),
+					CyvirenDb.CyvirenDbColumn.CreateString("ProductName", 200, ""),
+					CyvirenDb.CyvirenDbColumn.CreateDateTime("PurchaseDate"),
+					CyvirenDb.CyvirenDbColumn.CreateInt32("Supplier", -1),
+					CyvirenDb.CyvirenDbColumn.CreateString("BatchNumber", 30, ""),
+					CyvirenDb.CyvirenDbColumn.CreateDecimal("PurchaseQty", 24, 6, 0),
+					CyvirenDb.CyvirenDbColumn.CreateDecimal("Qty", 24, 6, 0),
+					CyvirenDb.CyvirenDbColumn.CreateInt32("PurchaseUnit", 0),
+					CyvirenDb.CyvirenDbColumn.CreateInt32("UsageUnit", 0),
+					CyvirenDb.CyvirenDbColumn.CreateDecimal("Price", 24, 6, 0),
+					CyvirenDb.CyvirenDbColumn.CreateDateTime("Expiry", ValraLin.Data.Constants.BLANK_FUTURE_DATE),
+					CyvirenDb.CyvirenDbColumn.CreateText("Notes", ""),
 				}
 			);
 
 			// Added separately from the table definition, so databases created before this column
 			// existed also get it.
-			builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
+			builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, ""));
 
 			builder.ChangeMaxTextLength(factory.DbTableName, "ProductName", 200);
 

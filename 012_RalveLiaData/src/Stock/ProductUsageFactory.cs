@@ -6,7 +6,7 @@ using System.Data.Common;
 using System.Collections.Generic;
 using System.Linq;
 using ValraLin.Data.EntityList;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using RalveLia.Data.Db;
 
 namespace RalveLia.Data.Stock

@@ -1,7 +1,7 @@
 using RalveLia.Data.Db;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using RalveLia.Data.Db;
 using ValraLin.Data;
 using ValraLin.Data.Db;

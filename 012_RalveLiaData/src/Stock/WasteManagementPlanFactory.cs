@@ -15,7 +15,7 @@ namespace RalveLia.Data.Stock
         static WasteManagementPlanFactory _factory;
         static WasteManagementPlanFactory factory => _factory ?? (_factory = new WasteManagementPlanFactory());
 
-        public override ValraLin.Data.PhsConnection DatabaseConnection => Farm.Connection.DbConnection;
+        public override ValraLin.Data.CyvirenConnection DatabaseConnection => Farm.Connection.DbConnection;
 
 
         public static BatchableList<WasteManagementPlan> LoadAll()
@@ -56,20 +56,20 @@ namespace RalveLia.Data.Stock
         /// Runs at startup to create or upgrade the table. A column that is added later goes in an
         /// AddColumn call, so existing databases gain it too.
         /// </summary>
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
-            var properties = new List<PhsDb.PhsDbColumn>()
+            var properties = new List<CyvirenDb.CyvirenDbColumn>()
             {
-                PhsDb.PhsDbColumn.CreateAutoIncrement(nameof(WasteManagementPlan.WasteManagementPlanId).Replace("@", ""), true),
-                PhsDb.PhsDbColumn.CreateInt32(nameof(WasteManagementPlan.Holding), -1),
-                PhsDb.PhsDbColumn.CreateInt32(nameof(WasteManagementPlan.Steps), -1),
-                PhsDb.PhsDbColumn.CreateText(nameof(WasteManagementPlan.Description), "")
+                CyvirenDb.CyvirenDbColumn.CreateAutoIncrement(nameof(WasteManagementPlan.WasteManagementPlanId).Replace("@", ""), true),
+                CyvirenDb.CyvirenDbColumn.CreateInt32(nameof(WasteManagementPlan.Holding), -1),
+                CyvirenDb.CyvirenDbColumn.CreateInt32(nameof(WasteManagementPlan.Steps), -1),
+                CyvirenDb.CyvirenDbColumn.CreateText(nameof(WasteManagementPlan.Description), "")
             };
             builder.AddTable(factory.DbTableName, properties);
 
             // ConcurrencyId is added after the table exists, so tables created earlier also get
             // it.
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, ""));
         }
     }
 }

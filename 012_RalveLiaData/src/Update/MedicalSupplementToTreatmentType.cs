@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using ValraLin.Data;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 
 namespace RalveLia.Data.Update
 {

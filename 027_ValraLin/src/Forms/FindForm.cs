@@ -13,7 +13,7 @@ using Infragistics.Win.FormattedLinkLabel;
 using System.ComponentModel;
 using ValraLin.Grid;
 using ValraLin.Controls.Buttons;
-using BaseDialog = ValraLin.Controls.BaseDialog;
+using BaseDialog = ValraLin.Forms.BaseDialog;
 
 namespace ValraLin.Forms {
 	/// <summary>

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolTip;
+using Appearance = Infragistics.Win.Appearance;
 
 namespace ValraLin.Grid
 {

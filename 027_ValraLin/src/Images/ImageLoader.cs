@@ -25,17 +25,26 @@ namespace ValraLin.Images
             // The stream is not disposed because a Bitmap needs its source stream for its whole
             // lifetime.
             var stream = assembly.GetManifestResourceStream(string.Join(".", name));
-            // An unknown name, including one that differs only in case, returns null instead of
-            // throwing.
+            // An unknown name, including one that differs only in case, gives a blank placeholder
+            // of the size in its name instead of throwing.
             if (stream == null)
-                return null;
+                return Blank(name);
             return new Bitmap(stream);
         }
 
         public static Icon GetIcon(Assembly assembly, params string[] name)
         {
             using (var stream = assembly.GetManifestResourceStream(string.Join(".", name)))
-                return stream == null ? null : new Icon(stream);
+                return stream == null ? Icon.FromHandle(Blank(name).GetHicon()) : new Icon(stream);
+        }
+
+        /// <summary>
+        /// Blank image sized by the last "WxH" in the name ("Size24x24" gives 24 by 24), else 16 by 16.
+        /// </summary>
+        private static Bitmap Blank(string[] name)
+        {
+            var size = System.Text.RegularExpressions.Regex.Match(string.Join(".", name), @"(\d+)x(\d+)", System.Text.RegularExpressions.RegexOptions.RightToLeft);
+            return size.Success ? new Bitmap(int.Parse(size.Groups[1].Value), int.Parse(size.Groups[2].Value)) : new Bitmap(16, 16);
         }
     }
 }

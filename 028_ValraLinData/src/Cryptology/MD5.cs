@@ -11,7 +11,7 @@ namespace ValraLin.Data.Cryptology
             var method = new MD5CryptoServiceProvider();
             var uTF8Encoding = new UTF8Encoding();
             var input = method.ComputeHash(uTF8Encoding.GetBytes(data));
-            return Encoding.Unicode.GetString(input);
+            return System.Text.Encoding.Unicode.GetString(input);
         }
 
         public static string Encrypt64(string password)

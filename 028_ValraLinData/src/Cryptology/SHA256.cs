@@ -9,7 +9,7 @@ namespace ValraLin.Data.Cryptology
         public static string Encrypt64(string pasword)
         {
             var method = new SHA256CryptoServiceProvider();
-            return Convert.ToBase64String(method.ComputeHash(Encoding.UTF8.GetBytes(pasword)));
+            return Convert.ToBase64String(method.ComputeHash(System.Text.Encoding.UTF8.GetBytes(pasword)));
         }
     }
 }

@@ -1,4 +1,4 @@
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.Enums;
 using System.Collections.Generic;
 using System.Data;
@@ -77,7 +77,7 @@ namespace ValraLin.Data.Db
         /// Queues every non-zero-typed column from the AddTable, AddColumn and RenameColumn
         /// commands, then runs them all on one connection.
         /// </summary>
-        public static void ReplaceAll(PhsDb.PhsDbBuilder builder, PhsConnection connection)
+        public static void ReplaceAll(CyvirenDb.CyvirenDbBuilder builder, PhsConnection connection)
         {
             var replacer = new PhsNullReplacer();
             // Find all AddTable commands

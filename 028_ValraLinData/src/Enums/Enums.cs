@@ -1,8 +1,8 @@
 using ValraLin.Data.Db;
-using ValraLin.Data.Encryption;
+using ValraLin.Data.Cryptology;
 using System;
 using System.Data;
-using static ValraLin.Data.Db.CyvirenDb;
+using ValraLin.Data.Db.CyvirenDb;
 
 namespace ValraLin.Data.Enums
 {
@@ -20,6 +20,15 @@ namespace ValraLin.Data.Enums
         public const int Text = 5;
         public const int DateTime = 6;
         public const int Boolean = 7;
+
+        /// <summary>
+        /// SQL Server names for the same codes, as the SQL Server queries call them.
+        /// </summary>
+        public const int Identity = AutoIncrement;
+        public const int Int = Int32;
+        public const int NVarChar = String;
+        public const int NVarCharMax = Text;
+        public const int Bit = Boolean;
 
         /// <summary>
         /// Both ToDbType overloads hold the same mapping and must be changed together. String and
@@ -337,7 +346,7 @@ namespace ValraLin.Data.Enums
         {
             if (holdingNumber == null)
             {
-                return Country.Other;
+                return (int)Country.Other;
             }
 
             int county = UkCounties.FromHoldingNumber(HoldingNumber.Parse(holdingNumber, ""));
@@ -393,7 +402,7 @@ namespace ValraLin.Data.Enums
                 case WestYorkshire:
                 case CentralYorkshire:
                 case Humberside:
-                    return Country.England;
+                    return (int)Country.England;
 
                 case Powys:
                 case Gwynedd:
@@ -403,7 +412,7 @@ namespace ValraLin.Data.Enums
                 case MidGlamorgan:
                 case WestGlamorgan:
                 case Gwent:
-                    return Country.Wales;
+                    return (int)Country.Wales;
 
                 case Aberdeenshire:
                 case Angus:
@@ -438,9 +447,9 @@ namespace ValraLin.Data.Enums
                 case Sutherland:
                 case WestLothian:
                 case Wigtown:
-                    return Country.Scotland;
+                    return (int)Country.Scotland;
 
-                default: return Country.Other;
+                default: return (int)Country.Other;
             }
         }
 

@@ -1,6 +1,6 @@
 using System;
 using ValraLin.Data;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using RalveLia.Data.Sheep.Interfaces;
 
 namespace RalveLia.Data.Hardware.Allflex

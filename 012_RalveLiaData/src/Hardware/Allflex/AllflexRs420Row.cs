@@ -2,7 +2,7 @@ using System;
 using System.Data.Common;
 using RalveLia.Data.Cattle;
 using ValraLin.Data;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.Hardware;
 
 namespace RalveLia.Data.Hardware.Allflex

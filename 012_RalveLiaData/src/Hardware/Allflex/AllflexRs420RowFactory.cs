@@ -6,7 +6,7 @@ using System.Linq;
 using RalveLia.Data.Db;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using Execute = ValraLin.Data.Db.Execute;
 using Connection = RalveLia.Data.Db.Farm.Connection;

@@ -130,32 +130,32 @@ namespace RalveLia.Data.Land.Assurance
         }
 
         /// <summary>
-        /// Set up the database table in the supplied <see cref="T:ValraLin.Data.Db.PhsDb.PhsDbBuilder"/> object.
+        /// Set up the database table in the supplied <see cref="T:ValraLin.Data.Db.CyvirenDb.CyvirenDbBuilder"/> object.
         /// </summary>
-        /// <param name="builder"><see cref="T:ValraLin.Data.Db.PhsDb.PhsDbBuilder"/> object used to build the database.</param>
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        /// <param name="builder"><see cref="T:ValraLin.Data.Db.CyvirenDb.CyvirenDbBuilder"/> object used to build the database.</param>
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // The table's columns are declared in the AddTable list below.
-            builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn>
+            builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn>
             {
-				PhsDb.PhsDbColumn.CreateAutoIncrement("ApplicationEquipmentId", true),
-				PhsDb.PhsDbColumn.CreateString("EquipmentType", 50, string.Empty),
-				PhsDb.PhsDbColumn.CreateString("EquipmentMake", 50, string.Empty),
-				PhsDb.PhsDbColumn.CreateDateTime("DateCalibrated"),
-				PhsDb.PhsDbColumn.CreateInt32("CalibratedBy", -1),
-				PhsDb.PhsDbColumn.CreateText("CalibratedComments", string.Empty),
-				PhsDb.PhsDbColumn.CreateDateTime("DateMaintained"),
-				PhsDb.PhsDbColumn.CreateInt32("MaintainedBy", -1),
-				PhsDb.PhsDbColumn.CreateText("MaintainedComments", string.Empty)
+				CyvirenDb.CyvirenDbColumn.CreateAutoIncrement("ApplicationEquipmentId", true),
+				CyvirenDb.CyvirenDbColumn.CreateString("EquipmentType", 50, string.Empty),
+				CyvirenDb.CyvirenDbColumn.CreateString("EquipmentMake", 50, string.Empty),
+				CyvirenDb.CyvirenDbColumn.CreateDateTime("DateCalibrated"),
+				CyvirenDb.CyvirenDbColumn.CreateInt32("CalibratedBy", -1),
+				CyvirenDb.CyvirenDbColumn.CreateText("CalibratedComments", string.Empty),
+				CyvirenDb.CyvirenDbColumn.CreateDateTime("DateMaintained"),
+				CyvirenDb.CyvirenDbColumn.CreateInt32("MaintainedBy", -1),
+				CyvirenDb.CyvirenDbColumn.CreateText("MaintainedComments", string.Empty)
             });
 
             // RegistrationNumber is added separately from the AddTable list.
             builder.AddColumn(factory.DbTableName,
-                PhsDb.PhsDbColumn.CreateString("RegistrationNumber", 20, string.Empty));
+                CyvirenDb.CyvirenDbColumn.CreateString("RegistrationNumber", 20, string.Empty));
 
 			// ConcurrencyId is a table column but is not listed in DbModifyColumns, so the
 			// Parameters method does not write it.
-			builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
+			builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
         }
 	}
 }

@@ -141,24 +141,24 @@ namespace RalveLia.Data.Land.Assurance
         }
 
         /// <summary>
-        /// Set up the database table in the supplied <see cref="T:ValraLin.Data.Db.PhsDb.PhsDbBuilder"/> object.
+        /// Set up the database table in the supplied <see cref="T:ValraLin.Data.Db.CyvirenDb.CyvirenDbBuilder"/> object.
         /// </summary>
-        /// <param name="builder"><see cref="T:ValraLin.Data.Db.PhsDb.PhsDbBuilder"/> object used to build the database.</param>
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        /// <param name="builder"><see cref="T:ValraLin.Data.Db.CyvirenDb.CyvirenDbBuilder"/> object used to build the database.</param>
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
-            builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn>
+            builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn>
             {
-				PhsDb.PhsDbColumn.CreateAutoIncrement("GrainEquipmentId", true),
-				PhsDb.PhsDbColumn.CreateString("EquipmentType", 50, string.Empty),
-				PhsDb.PhsDbColumn.CreateString("EquipmentMake", 50, string.Empty),
-				PhsDb.PhsDbColumn.CreateDateTime("DateCleaned"),
-				PhsDb.PhsDbColumn.CreateDateTime("DateMaintained"),
-				PhsDb.PhsDbColumn.CreateInt32("CleanedBy", -1),
-				PhsDb.PhsDbColumn.CreateText("Notes", string.Empty)
+				CyvirenDb.CyvirenDbColumn.CreateAutoIncrement("GrainEquipmentId", true),
+				CyvirenDb.CyvirenDbColumn.CreateString("EquipmentType", 50, string.Empty),
+				CyvirenDb.CyvirenDbColumn.CreateString("EquipmentMake", 50, string.Empty),
+				CyvirenDb.CyvirenDbColumn.CreateDateTime("DateCleaned"),
+				CyvirenDb.CyvirenDbColumn.CreateDateTime("DateMaintained"),
+				CyvirenDb.CyvirenDbColumn.CreateInt32("CleanedBy", -1),
+				CyvirenDb.CyvirenDbColumn.CreateText("Notes", string.Empty)
             });
 				// ConcurrencyId is not in DbModifyColumns, so the Parameters method never writes
 				// it.
-				builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
+				builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
         }
 	}
 }

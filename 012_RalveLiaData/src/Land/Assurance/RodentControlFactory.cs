@@ -11,7 +11,7 @@ namespace RalveLia.Data.Land.Assurance
 
     using ValraLin.Data;
     using ValraLin.Data.Db;
-    using ValraLin.Data.Db.PhsDb;
+    using ValraLin.Data.Db.CyvirenDb;
     using ValraLin.Data.EntityList;
 
     /// <summary>

@@ -1,6 +1,6 @@
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using System;
 using System.Collections.Generic;
 using ValraLin.Data.EntityList;

@@ -7,7 +7,7 @@ using RalveLia.Data.Nvz.Core;
 using RalveLia.Data.Nvz.Processor;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 
 // ReSharper disable once CheckNamespace - Part of NVZ.

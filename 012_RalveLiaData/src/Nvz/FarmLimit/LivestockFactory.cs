@@ -5,7 +5,7 @@ using System.Linq;
 using ValraLin.Data.Db;
 using RalveLia.Data.Db;
 using ValraLin.Data;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 
 // ReSharper disable once CheckNamespace - Part of NVZ.
@@ -329,7 +329,7 @@ namespace RalveLia.Data.Nvz.FarmLimit
         /// Describes the database table setup.
         /// </summary>
         /// <param name="builder">The database builder.</param>
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // The column defaults mirror the parameterless constructor: -1 identifiers, occupancy
             // 100, and zero nitrogen and quantity. The decimal columns use precision 24 and scale
@@ -353,7 +353,7 @@ namespace RalveLia.Data.Nvz.FarmLimit
         /// Describes the database table relationships.
         /// </summary>
         /// <param name="builder">The database builder.</param>
-        public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // Every livestock row must refer to an existing calculation row, so a record with the
             // default fkFarmLimitId of -1 cannot be saved while this key is enforced.

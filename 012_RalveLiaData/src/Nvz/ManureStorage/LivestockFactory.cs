@@ -5,7 +5,7 @@ using System.Data.Common;
 using System.Linq;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using ValraLin.Data.Extensions;
 using ValraLin.Extensions;
@@ -433,7 +433,7 @@ namespace RalveLia.Data.Nvz.ManureStorage
         public string WhereCalculation => $"WHERE [{DbTableName}].[fkStorageId] = @fkStorageId";
         
         //Create Database
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // The decimal columns take precision 24 and scale 6. ProportionSlurry defaults to 1.0,
             // so a row with no stated proportion counts as all slurry. Qty and Excreta default to
@@ -460,7 +460,7 @@ namespace RalveLia.Data.Nvz.ManureStorage
         /// Each livestock row must point at an existing NvzStorageCalculation. Run this after both
         /// tables exist.
         /// </summary>
-        public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             builder.AddForeignKey(
                 "NvzStorageLivestock_NvzStorageCalculation_FK",

@@ -5,7 +5,7 @@ using System.Data.Common;
 using System.Linq;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using ValraLin.Data.Extensions;
 using ValraLin.Extensions;
@@ -212,7 +212,7 @@ namespace RalveLia.Data.Nvz.ManureStorage
         public string WhereCalculation => $"WHERE [{DbTableName}].[fkStorageId] = @fkStorageId";
 
         //Create Database
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // Qty uses the default decimal settings here, not the 24,6 used for livestock, so its
             // precision depends on the framework default.
@@ -231,7 +231,7 @@ namespace RalveLia.Data.Nvz.ManureStorage
                 PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
         }
 
-        public static void DbRelationshipSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
             // Reduction rows require an existing parent calculation. Run this after both tables
             // are created.

@@ -31,7 +31,7 @@ namespace RalveLia.Data.Nvz.ManureStorage
             }
         }
 
-        public override ValraLin.Data.PhsConnection DatabaseConnection
+        public override ValraLin.Data.CyvirenConnection DatabaseConnection
         {
             get { return Farm.Connection.DbConnection; }
         }
@@ -87,31 +87,31 @@ namespace RalveLia.Data.Nvz.ManureStorage
             get { return "WHERE [" + DbTableName + "].[fkStorageId] = @fkStorageId"; }
         }
 
-        public static void DbTableSetup(ValraLin.Data.Db.PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(ValraLin.Data.Db.CyvirenDb.CyvirenDbBuilder builder)
         {
             builder.AddTable(factory.DbTableName,
-                new System.Collections.Generic.List<ValraLin.Data.Db.PhsDb.PhsDbColumn>(new ValraLin.Data.Db.PhsDb.PhsDbColumn[] 
+                new System.Collections.Generic.List<ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn>(new ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn[] 
                 { 
-                    ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateAutoIncrement("SlurryId", true), 
-                    ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("fkStorageId", -1), 
-                    ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateDecimal("PigRainArea", 24, 6, 0), 
-                    ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateDecimal("TotalPigWashWater", 24, 6, 0), 
-                    ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateDecimal("OtherRainArea", 24, 6, 0), 
-                    ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateDecimal("TotalOtherWashWater", 24, 6, 0), 
-                    ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("RainOctober"), 
-                    ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("RainNovember"), 
-                    ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("RainDecember"), 
-                    ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("RainJanuary"), 
-                    ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("RainFebraury"), 
-                    ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("RainMarch")
+                    ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateAutoIncrement("SlurryId", true), 
+                    ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("fkStorageId", -1), 
+                    ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateDecimal("PigRainArea", 24, 6, 0), 
+                    ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateDecimal("TotalPigWashWater", 24, 6, 0), 
+                    ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateDecimal("OtherRainArea", 24, 6, 0), 
+                    ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateDecimal("TotalOtherWashWater", 24, 6, 0), 
+                    ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("RainOctober"), 
+                    ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("RainNovember"), 
+                    ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("RainDecember"), 
+                    ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("RainJanuary"), 
+                    ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("RainFebraury"), 
+                    ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("RainMarch")
                 }));
 
             // Adding ConcurrencyId as a separate column lets it be added to a table that already
             // exists.
-            builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
+            builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, ""));
         }
 
-        public static void DbRelationshipSetup(ValraLin.Data.Db.PhsDb.PhsDbBuilder builder)
+        public static void DbRelationshipSetup(ValraLin.Data.Db.CyvirenDb.CyvirenDbBuilder builder)
         {
             // Each slurry row points at NvzStorageCalculation.StorageId through fkStorageId.
             builder.AddForeignKey("NvzStorageSlurry_NvzStorageCalculation_FK", "NvzStorageCalculation", "StorageId",

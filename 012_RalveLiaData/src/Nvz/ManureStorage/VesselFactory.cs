@@ -7,7 +7,7 @@ using Sys = System.Data;
 using DbClient = System.Data.Common;
 using System.Linq;
 using RalveLia.Data.Db.Farm;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 
 namespace RalveLia.Data.Nvz.ManureStorage
 {

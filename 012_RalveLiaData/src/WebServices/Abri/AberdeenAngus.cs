@@ -253,61 +253,61 @@ namespace RalveLia.Data.WebServices.Abri
         /// Unlike the other society, there is no colour or horned/polled check and no cross-dam
         /// rule.
         /// </summary>
-        public override List<ValraLin.Data.Validation.PhsError> ValidateApplication(AbriApplication app)
+        public override List<ValraLin.Data.Validation.CyvirenError> ValidateApplication(AbriApplication app)
         {
-            List<ValraLin.Data.Validation.PhsError> errors = new List<ValraLin.Data.Validation.PhsError>();
+            List<ValraLin.Data.Validation.CyvirenError> errors = new List<ValraLin.Data.Validation.CyvirenError>();
 
             if (app.Breed != this.PureBreed)
             {
-                errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Only Aberdeen Angus (AA) cattle can be submitted" });
+                errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Only Aberdeen Angus (AA) cattle can be submitted" });
             }
 
             if (app.PedigreePrefix.Length > 20)
             {
-                errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "The calf prefix cannot exceed 20 characters" });
+                errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "The calf prefix cannot exceed 20 characters" });
             }
 
             if (app.Sire.Empty())
             {
-                errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Please enter a sire" });
+                errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Please enter a sire" });
             }
 
             if (app.GeneticDam.Empty())
             {
-                errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Please enter a genetic dam" });
+                errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Please enter a genetic dam" });
             }
 
             if (app.RegistrationType == 1)
             {
                 if (app.PedigreeName.Empty())
                 {
-                    errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Please enter a calf name" });
+                    errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Please enter a calf name" });
                 }
                 else if (app.PedigreeName.Length > 20)
                 {
-                    errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "The calf name cannot exceed 20 characters" });
+                    errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "The calf name cannot exceed 20 characters" });
                 }
             }
 
             if (app.TwinStatus == 0)
             {
-                errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Please select the twin status" });
+                errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Please select the twin status" });
             }
 
             if (app.Ai && app.AiDate == ValraLin.Data.Constants.BLANK_DATE)
             {
-                errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Please enter the AI date" });
+                errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Please enter the AI date" });
             }
 
             if (app.Et && app.EtSurrogateDam.Empty())
             {
-                errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Please enter surrogate dam" });
+                errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Please enter surrogate dam" });
             }
 
             // Rounded to two decimals before comparing, so 99.995 kg is rejected.
             if (Math.Round(app.BirthWeight, 2, MidpointRounding.AwayFromZero) >= 100)
             {
-                errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Birth weight cannot exceed 99kg" });
+                errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Birth weight cannot exceed 99kg" });
             }
 
             // Eartag format problems are warnings and are skipped when warnings are ignored;
@@ -318,22 +318,22 @@ namespace RalveLia.Data.WebServices.Abri
 
                 if (!this.FormatEartag(app.Eartag, out formatted))
                 {
-                    errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Eartag isn't a recognised format", Severity = 1 });
+                    errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Eartag isn't a recognised format", Severity = 1 });
                 }
 
                 if (!app.Sire.Empty() && !this.FormatEartag(app.Sire, out formatted))
                 {
-                    errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Sire eartag '" + app.Sire + "' isn't a recognised format", Severity = 1 });
+                    errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Sire eartag '" + app.Sire + "' isn't a recognised format", Severity = 1 });
                 }
 
                 if (!app.GeneticDam.Empty() && !this.FormatEartag(app.GeneticDam, out formatted))
                 {
-                    errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Dam eartag '" + app.GeneticDam + "' isn't a recognised format", Severity = 1 });
+                    errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Dam eartag '" + app.GeneticDam + "' isn't a recognised format", Severity = 1 });
                 }
 
                 if (app.Et && !app.EtSurrogateDam.Empty() && !this.FormatEartag(app.EtSurrogateDam, out formatted))
                 {
-                    errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Surrogate dam eartag '" + app.EtSurrogateDam + "' isn't a recognised format", Severity = 1 });
+                    errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Surrogate dam eartag '" + app.EtSurrogateDam + "' isn't a recognised format", Severity = 1 });
                 }
             }
 

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 
 using ValraLin.Data;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.Db;
 using ValraLin.Data.EntityList;
 

@@ -7,7 +7,7 @@ using RalveLia.Data.Cattle.Interfaces;
 using RalveLia.Data.WebServices.Interfaces;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 
 namespace RalveLia.Data.WebServices.Abri

@@ -6,7 +6,7 @@ using System.Linq;
 using ValraLin.Data;
 using ValraLin.Data.Cryptology;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 
 

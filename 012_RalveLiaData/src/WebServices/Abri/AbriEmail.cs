@@ -5,7 +5,7 @@ using RalveLia.Data.Db;
 using RalveLia.Data.Cattle;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 
 namespace RalveLia.Data.WebServices.Abri

@@ -277,19 +277,19 @@ namespace RalveLia.Data.WebServices.Abri
         /// Per-application checks. Errors have severity 0; format and dam-breed problems have
         /// severity 1 and are treated as warnings.
         /// </summary>
-        public override List<ValraLin.Data.Validation.PhsError> ValidateApplication(AbriApplication app)
+        public override List<ValraLin.Data.Validation.CyvirenError> ValidateApplication(AbriApplication app)
         {
-            List<ValraLin.Data.Validation.PhsError> errors = new List<ValraLin.Data.Validation.PhsError>();
+            List<ValraLin.Data.Validation.CyvirenError> errors = new List<ValraLin.Data.Validation.CyvirenError>();
 
             if (app.Breed != this.PureBreed && app.Breed != this.CrossBreed)
             {
-                errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Only Beef Shorthorn (BSH & BSHX) cattle can be submitted" });
+                errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Only Beef Shorthorn (BSH & BSHX) cattle can be submitted" });
             }
 
             // Cross-bred calves may only use registration type 3.
             if (app.Breed == this.CrossBreed && app.RegistrationType != 3)
             {
-                errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Breed code 'BSHX' calves can only be notified" });
+                errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Breed code 'BSHX' calves can only be notified" });
             }
 
             RalveLia.Data.Cattle.Animal dam = RalveLia.Data.Cattle.AnimalFactory.Load(app.GeneticDam);
@@ -298,23 +298,23 @@ namespace RalveLia.Data.WebServices.Abri
             // the warning is still raised.
             if (app.Breed == this.CrossBreed && dam?.Breed != this.PureBreed)
             {
-                errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Breed code 'BSHX' calves require a 'BSH' dam", Severity = 1 });
+                errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Breed code 'BSHX' calves require a 'BSH' dam", Severity = 1 });
             }
 
             // Prefix is limited to 20 characters to match the truncation used in the file.
             if (app.PedigreePrefix.Length > 20)
             {
-                errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "The calf prefix cannot exceed 20 characters" });
+                errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "The calf prefix cannot exceed 20 characters" });
             }
 
             if (app.Sire.Empty())
             {
-                errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Please enter a sire" });
+                errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Please enter a sire" });
             }
 
             if (app.GeneticDam.Empty())
             {
-                errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Please enter a genetic dam" });
+                errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Please enter a genetic dam" });
             }
 
             // Only registration type 1 needs a name, checked against 20 characters, although
@@ -323,46 +323,46 @@ namespace RalveLia.Data.WebServices.Abri
             {
                 if (app.PedigreeName.Empty())
                 {
-                    errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Please enter a calf name" });
+                    errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Please enter a calf name" });
                 }
                 else if (app.PedigreeName.Length > 20)
                 {
-                    errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "The calf name cannot exceed 20 characters" });
+                    errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "The calf name cannot exceed 20 characters" });
                 }
             }
 
             if (app.TwinStatus == 0)
             {
-                errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Please select the twin status" });
+                errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Please select the twin status" });
             }
 
             if (app.Ai && app.AiDate == ValraLin.Data.Constants.BLANK_DATE)
             {
-                errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Please enter the AI date" });
+                errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Please enter the AI date" });
             }
 
             if (app.Et && app.EtSurrogateDam.Empty())
             {
-                errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Please enter surrogate dam" });
+                errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Please enter surrogate dam" });
             }
 
             // Rounding to two decimals first means 99.995 counts as 100 and is rejected, while
             // 99.994 passes.
             if (Math.Round(app.BirthWeight, 2, MidpointRounding.AwayFromZero) >= 100)
             {
-                errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Birth weight cannot exceed 99kg" });
+                errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Birth weight cannot exceed 99kg" });
             }
 
             // Horned or polled status is required unless the registration type is 3; status 4 is
             // accepted as well as any polled value.
             if (app.RegistrationType != 3 && app.Polled != 4 && !RalveLia.Data.Cattle.Enums.Polled.IsPolled(app.Polled))
             {
-                errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Please select whether the calf is horned or polled" });
+                errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Please select whether the calf is horned or polled" });
             }
 
             if (BeefShorthorn.ColourCode(app.Colour).Empty())
             {
-                errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Please enter a valid Beef Shorthorn colour" });
+                errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Please enter a valid Beef Shorthorn colour" });
             }
 
             // Eartag format checks give warnings only and are skipped when the user chose to
@@ -373,22 +373,22 @@ namespace RalveLia.Data.WebServices.Abri
 
                 if (!this.FormatEartag(app.Eartag, out formatted))
                 {
-                    errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Eartag isn't a recognised format", Severity = 1 });
+                    errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Eartag isn't a recognised format", Severity = 1 });
                 }
 
                 if (!app.Sire.Empty() && !this.FormatEartag(app.Sire, out formatted))
                 {
-                    errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Sire eartag '" + app.Sire + "' isn't a recognised format", Severity = 1 });
+                    errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Sire eartag '" + app.Sire + "' isn't a recognised format", Severity = 1 });
                 }
 
                 if (!app.GeneticDam.Empty() && !this.FormatEartag(app.GeneticDam, out formatted))
                 {
-                    errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Dam eartag '" + app.GeneticDam + "' isn't a recognised format", Severity = 1 });
+                    errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Dam eartag '" + app.GeneticDam + "' isn't a recognised format", Severity = 1 });
                 }
 
                 if (app.Et && !app.EtSurrogateDam.Empty() && !this.FormatEartag(app.EtSurrogateDam, out formatted))
                 {
-                    errors.Add(new ValraLin.Data.Validation.PhsError { ErrorMessage = "Surrogate dam eartag '" + app.EtSurrogateDam + "' isn't a recognised format", Severity = 1 });
+                    errors.Add(new ValraLin.Data.Validation.CyvirenError { ErrorMessage = "Surrogate dam eartag '" + app.EtSurrogateDam + "' isn't a recognised format", Severity = 1 });
                 }
             }
 

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using ValraLin.Data;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 
 namespace RalveLia.Data.WebServices.Cts
 {

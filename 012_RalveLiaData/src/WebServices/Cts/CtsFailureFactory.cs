@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 
 namespace RalveLia.Data.WebServices.Cts

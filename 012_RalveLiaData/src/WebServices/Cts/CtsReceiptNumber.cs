@@ -175,18 +175,18 @@ namespace RalveLia.Data.WebServices.Cts
         /// <summary>
         /// File name columns hold at most 50 characters.
         /// </summary>
-        public static void DbTableSetup(ValraLin.Data.Db.PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(ValraLin.Data.Db.CyvirenDb.CyvirenDbBuilder builder)
         {
-            builder.AddTable(factory.DbTableName, new List<ValraLin.Data.Db.PhsDb.PhsDbColumn>
+            builder.AddTable(factory.DbTableName, new List<ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn>
             {
-                ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateAutoIncrement("ReceiptId", true),
-                ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateString("ReceiptNumber", 50, string.Empty),
-                ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateString("SenderFilename", 50, string.Empty),
-                ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateString("ResultFilename", 50, string.Empty),
-                ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("ApplicationType", 0),
+                ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateAutoIncrement("ReceiptId", true),
+                ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateString("ReceiptNumber", 50, string.Empty),
+                ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateString("SenderFilename", 50, string.Empty),
+                ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateString("ResultFilename", 50, string.Empty),
+                ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("ApplicationType", 0),
             });
             // ConcurrencyId is added separately and is not part of DbModifyColumns.
-            builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
+            builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
         }
     }
 }

@@ -2,7 +2,7 @@ using System;
 using RalveLia.Data.Db;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using System.Data.Common;
 using RalveLia.Data.Cattle.Bases;

@@ -245,35 +245,35 @@ namespace RalveLia.Data.WebServices.Grassroots
     /// The original columns are created with the table; later columns are added one by one with
     /// defaults, so existing rows pick up those defaults.
     /// </summary>
-    public static void DbTableSetup(ValraLin.Data.Db.PhsDb.PhsDbBuilder builder)
+    public static void DbTableSetup(ValraLin.Data.Db.CyvirenDb.CyvirenDbBuilder builder)
     {
-      builder.AddTable(factory.DbTableName, new System.Collections.Generic.List<ValraLin.Data.Db.PhsDb.PhsDbColumn>
+      builder.AddTable(factory.DbTableName, new System.Collections.Generic.List<ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn>
       {
-        ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateAutoIncrement("GrassrootsId", true),
-        ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("fkAnimalId", -1),
-        ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("MessageId", -1),
-        ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("Society", 0),
-        ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("RegistrationType", 3),
-        ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("ApplicationStatus", 0),
-        ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateDateTime("SubmissionDate"),
-        ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateBoolean("IgnoreWarnings", false)
+        ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateAutoIncrement("GrassrootsId", true),
+        ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("fkAnimalId", -1),
+        ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("MessageId", -1),
+        ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("Society", 0),
+        ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("RegistrationType", 3),
+        ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("ApplicationStatus", 0),
+        ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateDateTime("SubmissionDate"),
+        ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateBoolean("IgnoreWarnings", false)
       });
 
       // Each AddColumn supplies a default, so rows that already exist get a value for the new
       // column.
-      builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateBoolean("AcceptableWhite", false));
-      builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateString("ColourCodes", 255, string.Empty));
-      builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateString("ApplicationNotes", 100, string.Empty));
-      builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateBoolean("ApplyForDnaTest", false));
-      builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateInt32("CaesareanType", 0));
-      builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateBoolean("BeefCertificate", false));
-      builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
+      builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateBoolean("AcceptableWhite", false));
+      builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateString("ColourCodes", 255, string.Empty));
+      builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateString("ApplicationNotes", 100, string.Empty));
+      builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateBoolean("ApplyForDnaTest", false));
+      builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateInt32("CaesareanType", 0));
+      builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateBoolean("BeefCertificate", false));
+      builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
     }
 
     /// <summary>
     /// This key refers to WsCattleAbriApplication, not to DbTableName.
     /// </summary>
-    public static void DbRelationshipSetup(ValraLin.Data.Db.PhsDb.PhsDbBuilder builder)
+    public static void DbRelationshipSetup(ValraLin.Data.Db.CyvirenDb.CyvirenDbBuilder builder)
     {
       builder.AddForeignKey("WsCattleAbriApplication_CattleAnimal_FK", "CattleAnimal", "AnimalId", "WsCattleAbriApplication", "fkAnimalId");
     }

@@ -4,7 +4,7 @@ using ValraLin.Data.Db;
 using ValraLin.Data.EntityList;
 using System.Collections.Generic;
 using System.Linq;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using System.Data.Common;
 using System.Data;
 using RalveLia.Data.Db;

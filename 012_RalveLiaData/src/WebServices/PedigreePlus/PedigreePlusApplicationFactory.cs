@@ -219,24 +219,24 @@ namespace RalveLia.Data.WebServices.PedigreePlus
 		#endregion
 
 		/// <summary>Populate database with required table, columns and keys if it's missing</summary>
-		public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+		public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
 		{
-			builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn>
+			builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn>
 			{
-				PhsDb.PhsDbColumn.CreateAutoIncrement("PedigreePlusApplicationId", true),
-				PhsDb.PhsDbColumn.CreateInt32("fkAnimalId", -1),
-				PhsDb.PhsDbColumn.CreateInt32("Society", 0),
-				PhsDb.PhsDbColumn.CreateInt32("ApplicationStatus", 0),
-				PhsDb.PhsDbColumn.CreateInt32("RegistrationType", 3),
-				PhsDb.PhsDbColumn.CreateInt32("OfficialId", -1),
-				PhsDb.PhsDbColumn.CreateDateTime("DateSent"),
-				PhsDb.PhsDbColumn.CreateString("RequestFileId", 50, string.Empty),
-				PhsDb.PhsDbColumn.CreateString("ReplyFileId", 50, string.Empty),
-				PhsDb.PhsDbColumn.CreateBoolean("IgnoreWarnings", false),
+				CyvirenDb.CyvirenDbColumn.CreateAutoIncrement("PedigreePlusApplicationId", true),
+				CyvirenDb.CyvirenDbColumn.CreateInt32("fkAnimalId", -1),
+				CyvirenDb.CyvirenDbColumn.CreateInt32("Society", 0),
+				CyvirenDb.CyvirenDbColumn.CreateInt32("ApplicationStatus", 0),
+				CyvirenDb.CyvirenDbColumn.CreateInt32("RegistrationType", 3),
+				CyvirenDb.CyvirenDbColumn.CreateInt32("OfficialId", -1),
+				CyvirenDb.CyvirenDbColumn.CreateDateTime("DateSent"),
+				CyvirenDb.CyvirenDbColumn.CreateString("RequestFileId", 50, string.Empty),
+				CyvirenDb.CyvirenDbColumn.CreateString("ReplyFileId", 50, string.Empty),
+				CyvirenDb.CyvirenDbColumn.CreateBoolean("IgnoreWarnings", false),
 			});
 
 			// Added as its own step so a table created before this column existed still gets it.
-			builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
+			builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
 		}
 
 	}

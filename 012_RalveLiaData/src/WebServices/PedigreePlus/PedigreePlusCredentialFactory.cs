@@ -63,21 +63,21 @@ namespace RalveLia.Data.WebServices.PedigreePlus
 		#endregion
 
 		/// <summary>Populate database with required table, columns and keys if it's missing</summary>
-		public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+		public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
 		{
-			builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn>
+			builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn>
 			{
-				PhsDb.PhsDbColumn.CreateAutoIncrement("CredentialId", true),
-				PhsDb.PhsDbColumn.CreateInt32("Society", 0),
-				PhsDb.PhsDbColumn.CreateString("Username", 255, string.Empty),
-				PhsDb.PhsDbColumn.CreateString("Password", 255, string.Empty),
-				PhsDb.PhsDbColumn.CreateBoolean("Active", true),
+				CyvirenDb.CyvirenDbColumn.CreateAutoIncrement("CredentialId", true),
+				CyvirenDb.CyvirenDbColumn.CreateInt32("Society", 0),
+				CyvirenDb.CyvirenDbColumn.CreateString("Username", 255, string.Empty),
+				CyvirenDb.CyvirenDbColumn.CreateString("Password", 255, string.Empty),
+				CyvirenDb.CyvirenDbColumn.CreateBoolean("Active", true),
 			});
 			// Added after the table rather than inside it, so a table created before these columns
 			// existed gets them too.
-			builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateInt32("PureDefault", -1));
-			builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateInt32("CrossDefault", -1));
-			builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
+			builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateInt32("PureDefault", -1));
+			builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateInt32("CrossDefault", -1));
+			builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
 		}
 
 	}

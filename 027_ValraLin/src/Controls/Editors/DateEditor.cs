@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinSchedule;
 
-using ValraLin.Data.Dates.DateTool;
+using static ValraLin.Data.Dates.DateTool;
 using ValraLin.Data;
 
 namespace ValraLin.Controls.Editors {

@@ -4,7 +4,7 @@ using FarmConnection = RalveLia.Data.Db.Farm;
 using ValraLin;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using ValraLin.Data.Hardware.Agrident.Awr300;
 
@@ -21,7 +21,7 @@ namespace RalveLia.Data.Hardware.Agrident.Awr300
 		[System.ThreadStatic]
 		private static Awr300DbDefinitionFactory _factory = null;
 		private static Awr300DbDefinitionFactory factory { get { return _factory ?? (_factory = new Awr300DbDefinitionFactory()); } }
-		public override ValraLin.Data.PhsConnection DatabaseConnection { get { return FarmConnection.Connection.DbConnection; } }
+		public override ValraLin.Data.CyvirenConnection DatabaseConnection { get { return FarmConnection.Connection.DbConnection; } }
 
 		/// <summary>
 		/// Returns only the definitions whose DataSetId equals the given set; an unknown set yields

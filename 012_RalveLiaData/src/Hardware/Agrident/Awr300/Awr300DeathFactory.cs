@@ -4,7 +4,7 @@ using System.Linq;
 using ValraLin;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using FarmConnection = RalveLia.Data.Db.Farm;
 
@@ -18,7 +18,7 @@ namespace RalveLia.Data.Hardware.Agrident.Awr300
 		[System.ThreadStatic]
 		private static Awr300DeathFactory _factory = null;
 		private static Awr300DeathFactory factory { get { return _factory ?? (_factory = new Awr300DeathFactory()); } }
-		public override ValraLin.Data.PhsConnection DatabaseConnection { get { return FarmConnection.Connection.DbConnection; } }
+		public override ValraLin.Data.CyvirenConnection DatabaseConnection { get { return FarmConnection.Connection.DbConnection; } }
 
 		public static BatchableList<Awr300Death> LoadAll() { return factory.LoadAllItems(); }
 		/// <summary>

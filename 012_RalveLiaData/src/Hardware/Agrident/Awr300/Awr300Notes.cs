@@ -3,7 +3,7 @@ using RalveLia.Data.Hardware.Agrident.Awr300.Interfaces;
 using RalveLia.Data.Sheep.Enums;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using ValraLin.Data.Interfaces;
 using ValraLin.Data.Suds;

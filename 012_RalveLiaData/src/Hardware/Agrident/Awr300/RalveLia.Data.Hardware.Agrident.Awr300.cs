@@ -8,7 +8,7 @@ using ValraLin.Data.EntityList;
 using ValraLin.Data.Hardware.Agrident.Awr300;
 using RalveLia.Data.Hardware.Agrident.Awr300.Interfaces;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using RalveLia.Data.Db;
 namespace RalveLia.Data.Hardware.Agrident.Awr300 {
     /// <summary>

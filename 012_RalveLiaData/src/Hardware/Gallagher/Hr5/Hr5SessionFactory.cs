@@ -18,7 +18,7 @@ namespace RalveLia.Data.Hardware.Gallagher.Hr5
     using ValraLin.Data;
     using ValraLin.Data.Db;
     using ValraLin.Data.EntityList;
-    using ValraLin.Data.Db.PhsDb;
+    using ValraLin.Data.Db.CyvirenDb;
 
     using RalveLia.Data.Db;
     using RalveLia.Data.Db.Farm;
@@ -70,7 +70,7 @@ namespace RalveLia.Data.Hardware.Gallagher.Hr5
                 {
                     // Removes every row in the session table without a WHERE clause and returns
                     // the number of rows affected.
-                    command.CommandText = PhsDb.PhsDbQuery.DeleteStatement(Globals.Profile.DatabaseType, factory.DbTableName);
+                    command.CommandText = CyvirenDb.CyvirenDbQuery.DeleteStatement(Globals.Profile.DatabaseType, factory.DbTableName);
                     return command.ExecuteNonQuery();
                 }
             }
@@ -149,21 +149,21 @@ namespace RalveLia.Data.Hardware.Gallagher.Hr5
             }
         }
 
-        public static void DbTableSetup(PhsDb.PhsDbBuilder builder)
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
         {
-            builder.AddTable(factory.DbTableName, new List<PhsDb.PhsDbColumn> {
-                    PhsDb.PhsDbColumn.CreateAutoIncrement("SessionId", true),
-                    PhsDb.PhsDbColumn.CreateString("SessionName", 255),
-                    PhsDb.PhsDbColumn.CreateInt32("SessionType", 1),
-                    PhsDb.PhsDbColumn.CreateDateTime("StartDate"),
-                    PhsDb.PhsDbColumn.CreateString("HardwareId", 32),
-                    PhsDb.PhsDbColumn.CreateString("Hashcode", 40),
-                    PhsDb.PhsDbColumn.CreateInt32("SessionCount"),
-                    PhsDb.PhsDbColumn.CreateInt32("ActionCount") });
+            builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn> {
+                    CyvirenDb.CyvirenDbColumn.CreateAutoIncrement("SessionId", true),
+                    CyvirenDb.CyvirenDbColumn.CreateString("SessionName", 255),
+                    CyvirenDb.CyvirenDbColumn.CreateInt32("SessionType", 1),
+                    CyvirenDb.CyvirenDbColumn.CreateDateTime("StartDate"),
+                    CyvirenDb.CyvirenDbColumn.CreateString("HardwareId", 32),
+                    CyvirenDb.CyvirenDbColumn.CreateString("Hashcode", 40),
+                    CyvirenDb.CyvirenDbColumn.CreateInt32("SessionCount"),
+                    CyvirenDb.CyvirenDbColumn.CreateInt32("ActionCount") });
 
             // ConcurrencyId is added separately with an empty default, so the builder can add it
             // to tables that already exist.
-            builder.AddColumn(factory.DbTableName, PhsDb.PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, ""));
         }
 
         #endregion

@@ -7,7 +7,7 @@ using RalveLia.Data.Db;
 using RalveLia.Data.Db.Farm;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using Execute = ValraLin.Data.Db.Execute;
 using Connection = RalveLia.Data.Db.Farm.Connection;

@@ -6,7 +6,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Db.Farm;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using ValraLin.Data.Hardware.TruTest.Xrs2;
 
@@ -55,7 +55,7 @@ namespace RalveLia.Data.Hardware.TruTest.Xrs2
 				using (var cmd = conn.CreateCommand())
 				{
 					// Deletes every row of every session.
-					cmd.CommandText = PhsDb.PhsDbQuery.DeleteStatement(Globals.Profile.DatabaseType, factory.DbTableName);
+					cmd.CommandText = CyvirenDb.CyvirenDbQuery.DeleteStatement(Globals.Profile.DatabaseType, factory.DbTableName);
 					return cmd.ExecuteNonQuery();
 				}
 			}

@@ -5,7 +5,7 @@ using System.Data.Common;
 using System.Linq;
 using RalveLia.Data.Db.Farm;
 using ValraLin.Data;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using ValraLin.Data.Db;
 
@@ -69,7 +69,7 @@ namespace RalveLia.Data.Hardware.TruTest.Xrs2
 				using (var cmd = conn.CreateCommand())
 				{
 					// Deletes every session in the table without touching the rows table.
-					cmd.CommandText = PhsDb.PhsDbQuery.DeleteStatement(Globals.Profile.DatabaseType, factory.DbTableName);
+					cmd.CommandText = CyvirenDb.CyvirenDbQuery.DeleteStatement(Globals.Profile.DatabaseType, factory.DbTableName);
 					return cmd.ExecuteNonQuery();
 				}
 			}

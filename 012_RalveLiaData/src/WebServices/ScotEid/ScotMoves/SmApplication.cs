@@ -3,7 +3,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Interfaces;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using System.Collections.Generic;
 using System.Data;

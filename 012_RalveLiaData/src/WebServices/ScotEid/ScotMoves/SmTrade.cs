@@ -9,7 +9,7 @@ using RalveLia.Data.Db;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Interfaces;
 using ValraLin.Data;
 using ValraLin.Data.Db;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 
 namespace RalveLia.Data.WebServices.ScotEid.ScotMoves
@@ -448,7 +448,7 @@ namespace RalveLia.Data.WebServices.ScotEid.ScotMoves
         public string WhereApplicationStatus =>
             $"WHERE [{DbTableName}].[ApplicationStatus] = @ApplicationStatus";
         
-        public static void DbTableSetup( PhsDb.PhsDbBuilder builder )
+        public static void DbTableSetup( CyvirenDb.CyvirenDbBuilder builder )
         {
             // Column defaults mirror the constructor's starting values; InternalId holds at most
             // 50 characters.
@@ -468,7 +468,7 @@ namespace RalveLia.Data.WebServices.ScotEid.ScotMoves
             builder.AddColumn( factory.DbTableName, PhsDbColumn.CreateString      ( "ConcurrencyId", 32, "" ) );
         }
 
-        public static void DbRelationshipSetup( PhsDb.PhsDbBuilder builder )
+        public static void DbRelationshipSetup( CyvirenDb.CyvirenDbBuilder builder )
         {
             // Indexes the trade link that the select joins use.
             builder.AddIndex( "WsCattleSmTrade_fkTradeId_Index", "WsCattleSmTrade", "fkTradeId" );

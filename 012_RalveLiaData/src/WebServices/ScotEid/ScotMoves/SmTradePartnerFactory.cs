@@ -2,7 +2,7 @@ using RalveLia.Data.Contacts;
 using ValraLin.Data;
 using ValraLin.Data.Db;
 using ValraLin.Data.EntityList;
-using ValraLin.Data.Db.PhsDb;
+using ValraLin.Data.Db.CyvirenDb;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;

@@ -12,7 +12,7 @@ using ValraLin.Validation;
 
 namespace ValraLin.Cattle.EartagItems.EditorPanels {
     /// <inheritdoc />
-    public class BritishPanel : FormatPanel {
+    public partial class BritishPanel : FormatPanel {
         private bool autoCheckDigit;
 
         /// <inheritdoc />

@@ -1,0 +1,19 @@
+using System;
+
+namespace RalveLia.Data.Sheep
+{
+    /// <summary>
+    /// This attribute can be placed only on properties, and its flag is stored unchanged in a
+    /// public field.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property)]
+    public class IsSheepFlock : Attribute
+    {
+        public bool val;
+
+        public IsSheepFlock(bool val)
+        {
+            this.val = val;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace ValraLin.Data.Binding
+{
+    /// <summary>
+    /// A filtered list that can still tell how many items its source holds.
+    /// </summary>
+    public interface ICyvirenBindingList
+    {
+        int CountAll();
+    }
+}

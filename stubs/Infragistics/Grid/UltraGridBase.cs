@@ -1,0 +1,216 @@
+// Stand-in for Infragistics.Win.UltraWinGrid.UltraGridBase: what the grid and the combo share. It binds to its
+// DataSource (lists, binding lists, DataSet/DataTable), makes a column per item property and a row per item,
+// raises InitializeLayout and InitializeRow, and follows the list's changes.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public abstract class UltraGridBase : UltraControlBase
+    {
+        private object dataSource;
+        private string dataMember = string.Empty;
+        private IList boundList;
+        private IBindingList notifyingList;
+        private int initializing;
+
+        protected UltraGridBase()
+        {
+            DisplayLayout = new UltraGridLayout(this);
+            Rows = new RowsCollection(this);
+            Selected = new Selected(this);
+        }
+
+        public UltraGridLayout DisplayLayout { get; }
+        public RowsCollection Rows { get; }
+        public Selected Selected { get; }
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public bool SyncWithCurrencyManager { get; set; }
+        public UpdateMode UpdateMode { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        /// <summary>Set to work out the columns' formulas.</summary>
+        public UltraWinCalcManager.UltraCalcManager CalcManager { get; set; }
+
+        public event InitializeLayoutEventHandler InitializeLayout;
+        public event InitializeRowEventHandler InitializeRow;
+        public event UIElementEventHandler MouseEnterElement;
+        public event UIElementEventHandler MouseLeaveElement;
+
+        [DefaultValue(null)]
+        public object DataSource
+        {
+            get { return dataSource; }
+            set { dataSource = value; Bind(); }
+        }
+
+        [DefaultValue("")]
+        public string DataMember
+        {
+            get { return dataMember; }
+            set { dataMember = value ?? string.Empty; if (dataSource != null) Bind(); }
+        }
+
+        public void SetDataBinding(object dataSource, string dataMember)
+        {
+            this.dataSource = dataSource;
+            this.dataMember = dataMember ?? string.Empty;
+            Bind();
+        }
+
+        public void DataBind() => Bind();
+
+        public virtual UltraGridRow ActiveRow { get; set; }
+        public virtual UltraGridCell ActiveCell { get; set; }
+
+        public override void BeginInit() => initializing++;
+        public override void EndInit() { if (--initializing == 0 && dataSource != null) Bind(); }
+        public void BeginUpdate() => initializing++;
+        public void EndUpdate() { if (initializing > 0) initializing--; OnRowsChanged(); }
+        public void ResetDisplayLayout() { }
+        public UltraGridRow GetRow(ChildRow row) => Rows.Count == 0 ? null : row == ChildRow.First ? Rows[0] : Rows[Rows.Count - 1];
+
+        /// <summary>Makes the columns of the bound list's item properties and a row per item.</summary>
+        private void Bind()
+        {
+            if (initializing > 0) return;
+            if (notifyingList != null) notifyingList.ListChanged -= OnListChanged;
+            notifyingList = null;
+            boundList = null;
+
+            var band = DisplayLayout.Bands[0];
+            band.Columns.ClearAll();
+            band.SortedColumns.Clear();
+            band.Summaries.Clear();
+            Selected.Rows.SetFrom(Enumerable.Empty<UltraGridRow>());
+
+            if (dataSource != null)
+            {
+                boundList = GridBinding.GetList(dataSource, dataMember);
+                foreach (PropertyDescriptor property in GridBinding.GetItemProperties(boundList))
+                {
+                    if (property.PropertyType != typeof(string) && property.PropertyType != typeof(byte[]) && typeof(IEnumerable).IsAssignableFrom(property.PropertyType))
+                        continue;
+                    if (band.Columns.Exists(property.Name)) continue;
+                    band.Columns.Insert(new UltraGridColumn(property.Name, property) { Header = { Caption = property.DisplayName } });
+                }
+                notifyingList = boundList as IBindingList;
+                if (notifyingList != null) notifyingList.ListChanged += OnListChanged;
+            }
+
+            Rows.Load(boundList, band);
+            ActiveRow = null;
+            InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
+            Rows.ApplySortAndFilter();
+            foreach (var row in Rows) FireInitializeRow(row, false);
+            OnBound();
+            OnLayoutChanged();
+        }
+
+        private void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            switch (e.ListChangedType)
+            {
+                case ListChangedType.ItemChanged:
+                    var row = Rows.GetRowWithListIndex(e.NewIndex);
+                    if (row != null)
+                    {
+                        row.ListObject = boundList[e.NewIndex];
+                        FireInitializeRow(row, true);
+                    }
+                    OnRowsChanged();
+                    break;
+                case ListChangedType.PropertyDescriptorAdded:
+                case ListChangedType.PropertyDescriptorDeleted:
+                case ListChangedType.PropertyDescriptorChanged:
+                    Bind();
+                    break;
+                default:
+                    ReloadRows();
+                    break;
+            }
+        }
+
+        /// <summary>Follows the list after items come and go; new rows get InitializeRow.</summary>
+        internal void ReloadRows()
+        {
+            var band = DisplayLayout.Bands[0];
+            var added = Rows.Load(boundList, band);
+            Selected.Rows.Prune(Rows);
+            if (ActiveRow != null && !Rows.Contains(ActiveRow)) ActiveRow = null;
+            foreach (var row in added) FireInitializeRow(row, false);
+            OnRowsChanged();
+        }
+
+        internal void FireInitializeRow(UltraGridRow row, bool reInitialize)
+        {
+            if (!row.IsFilteredOut || reInitialize)
+                InitializeRow?.Invoke(this, new InitializeRowEventArgs(row, reInitialize));
+        }
+
+        protected virtual void OnMouseEnterElement(UIElementEventArgs e) => MouseEnterElement?.Invoke(this, e);
+        protected virtual void OnMouseLeaveElement(UIElementEventArgs e) => MouseLeaveElement?.Invoke(this, e);
+        internal void RaiseMouseEnterElement(UIElement element) { DisplayLayout.UIElement.LastElementEntered = element; OnMouseEnterElement(new UIElementEventArgs(element)); }
+        internal void RaiseMouseLeaveElement(UIElement element) { OnMouseLeaveElement(new UIElementEventArgs(element)); DisplayLayout.UIElement.LastElementEntered = null; }
+
+        internal bool IsUpdating => initializing > 0;
+        protected virtual void OnBound() { }
+        internal virtual void OnLayoutChanged() { }
+        internal virtual void OnRowsChanged() { }
+        internal virtual void OnSelectionChangedInCode(Type type) { }
+        internal virtual void ScrollRows(RowScrollAction action) { }
+        internal virtual void ScrollRowIntoView(UltraGridRow row) { }
+        internal virtual bool SortsRows(UltraGridBand band) => true;
+        internal virtual void CommitEdit() { }
+        internal virtual void CancelEdit() { }
+        internal virtual bool IsInEditMode(UltraGridCell cell) => false;
+        internal virtual string GetEditText(UltraGridCell cell) => null;
+        internal virtual void FireAfterRowUpdate(UltraGridRow row) { }
+        internal virtual bool DeleteRows(UltraGridRow[] rows, bool displayPrompt) => false;
+        /// <summary>The grid's element under a point of the control, for GetContext.</summary>
+        internal virtual UIElement ElementAt(System.Drawing.Point point) => null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && notifyingList != null) notifyingList.ListChanged -= OnListChanged;
+            base.Dispose(disposing);
+        }
+    }
+
+    public enum ChildRow { First, Last }
+    public enum UpdateMode { OnRowChange, OnCellChange, OnUpdate, OnRowChangeOrLostFocus, OnCellChangeOrLostFocus }
+
+    /// <summary>The element for the whole grid; ElementFromPoint finds the cell, row or header under a point.</summary>
+    public class UltraGridUIElement : ControlUIElementBase
+    {
+        private readonly UltraGridLayout layout;
+
+        internal UltraGridUIElement(UltraGridLayout layout) : base(null, layout) { this.layout = layout; }
+
+        public override Control Control => layout.Grid;
+        public override UIElement ElementFromPoint(System.Drawing.Point point) => layout.Grid.ElementAt(point) ?? this;
+    }
+
+    public class RowUIElement : UIElement
+    {
+        public RowUIElement(UIElement parent, UltraGridRow row) : base(parent, row) { Row = row; }
+        public UltraGridRow Row { get; }
+    }
+
+    public class CellUIElement : UIElement
+    {
+        public CellUIElement(UIElement parent, UltraGridCell cell) : base(parent, cell) { Cell = cell; }
+        public UltraGridCell Cell { get; }
+        public UltraGridColumn Column => Cell.Column;
+        public UltraGridRow Row => Cell.Row;
+    }
+
+    public class HeaderUIElement : UIElement
+    {
+        public HeaderUIElement(UIElement parent, ColumnHeader header) : base(parent, header) { Header = header; }
+        public ColumnHeader Header { get; }
+    }
+}

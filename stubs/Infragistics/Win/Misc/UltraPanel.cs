@@ -1,0 +1,76 @@
+// Stand-in for Infragistics.Win.Misc.UltraPanel: a panel whose children sit in its ClientArea.
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinScrollBar;
+
+namespace Infragistics.Win.Misc
+{
+    /// <summary>The inner panel of an UltraPanel, which holds its child controls.</summary>
+    public class UltraPanelClientArea : Panel
+    {
+        public UltraPanelClientArea()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            BackColor = Color.Transparent;
+            Dock = DockStyle.Fill;
+        }
+    }
+
+    public class UltraPanel : UltraControlBase
+    {
+        public UltraPanel()
+        {
+            SetStyle(ControlStyles.ContainerControl, true);
+            ClientArea = new UltraPanelClientArea();
+            Controls.Add(ClientArea);
+        }
+
+        public UltraPanelClientArea ClientArea { get; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public ScrollBarLook ScrollBarLook { get; set; }
+        public bool AutoScroll { get { return ClientArea.AutoScroll; } set { ClientArea.AutoScroll = value; } }
+
+        private bool HasBorder { get { return BorderStyle != UIElementBorderStyle.Default && BorderStyle != UIElementBorderStyle.None; } }
+
+        public override Rectangle DisplayRectangle
+        {
+            get
+            {
+                var r = base.DisplayRectangle;
+                if (HasBorder) r.Inflate(-1, -1);
+                return r;
+            }
+        }
+
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            base.OnPaintBackground(e);
+            var a = Appearance;
+            if (a == null || a.BackColor.IsEmpty) return;
+            var r = ClientRectangle;
+            if (r.Width <= 0 || r.Height <= 0) return;
+            if (!a.BackColor2.IsEmpty && (a.BackGradientStyle == GradientStyle.Vertical || a.BackGradientStyle == GradientStyle.Horizontal))
+            {
+                var mode = a.BackGradientStyle == GradientStyle.Vertical ? LinearGradientMode.Vertical : LinearGradientMode.Horizontal;
+                using (var b = new LinearGradientBrush(r, a.BackColor, a.BackColor2, mode)) e.Graphics.FillRectangle(b, r);
+            }
+            else
+                using (var b = new SolidBrush(a.BackColor)) e.Graphics.FillRectangle(b, r);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            AppearanceDraw.DrawBorder(e.Graphics, new Rectangle(0, 0, Width - 1, Height - 1), BorderStyle, Appearance?.BorderColor ?? Color.Empty);
+            base.OnPaint(e);
+        }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            Invalidate();
+        }
+    }
+}
