@@ -143,7 +143,6 @@ sealed class Engine : IDisposable
 
     void Run(Stmt s)
     {
-        if (Log) Console.WriteLine("  run " + s.GetType().Name + (s is IfStmt ii ? " " + TSql.Text(ii.Cond) + " then " + ii.Then?.GetType().Name : ""));
         switch (s)
         {
             case Block b: foreach (var x in b.Body) Run(x); break;
@@ -157,7 +156,6 @@ sealed class Engine : IDisposable
 
     void Statement(List<Tok> t)
     {
-        if (Log) Console.WriteLine("  > " + TSql.Text(t));
         aliases = Aliases(t);
         var first = t[0].U;
         var second = t.Count > 1 ? t[1].U : "";
@@ -293,6 +291,7 @@ sealed class Engine : IDisposable
                         ?? (inferred != null && i < inferred.Count ? inferred[i] : null)
                         ?? ByValues(raw, i);
                 c.Name = r.GetName(i);
+                if (bc == null && c.Name.IndexOfAny(new[] { ' ', '(', ')' }) >= 0) c.Name = "";
                 rs.Cols.Add(c);
             }
             foreach (var row in raw)
@@ -485,6 +484,12 @@ sealed class Engine : IDisposable
             }
             if (raw != null) { t.RemoveRange(i, close - i + 1); t.Insert(i, new Tok(K.Raw, raw)); }
         }
+        for (var i = 0; i < t.Count - 2; i++)
+            if (t[i].K == K.Word && t[i].U is "UNION" or "ALL" or "EXCEPT" or "INTERSECT" && t[i + 1].V == "(" && t[i + 2].Is("SELECT"))
+            {
+                t.RemoveAt(TSql.Match(t, i + 1));
+                t.RemoveAt(i + 1);
+            }
         for (var i = 1; i < t.Count - 1; i++)
             if (t[i].V == "+" && t[i].K == K.Op && (TextEnd(t, i - 1) || TextStart(t, i + 1))) t[i] = new Tok(K.Op, "||");
         return TSql.Text(t);
@@ -618,11 +623,11 @@ sealed class Engine : IDisposable
         }
         // Binary operators at depth 0.
         var ops = new List<int>();
-        for (int i = 1, d = 0; i < e.Count; i++)
+        for (int i = 0, d = 0; i < e.Count; i++)
         {
             if (e[i].V == "(") d++;
             else if (e[i].V == ")") d--;
-            else if (d == 0 && e[i].K == K.Op && e[i].V is "+" or "-" or "*" or "/" or "%" && e[i - 1].V is not ("+" or "-" or "*" or "/" or "%" or "(" or ",")) ops.Add(i);
+            else if (d == 0 && i > 0 && e[i].K == K.Op && e[i].V is "+" or "-" or "*" or "/" or "%" && e[i - 1].V is not ("+" or "-" or "*" or "/" or "%" or "(" or ",")) ops.Add(i);
         }
         if (ops.Count > 0)
         {

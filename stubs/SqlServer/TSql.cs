@@ -119,6 +119,7 @@ static class TSql
             var b = new Block();
             while (p < t.Count && !t[p].Is("END"))
             {
+                if (t[p].V == ";") { p++; continue; }
                 var s = ParseStmt(t, ref p);
                 if (s != null) b.Body.Add(s);
             }

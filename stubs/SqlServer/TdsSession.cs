@@ -46,7 +46,7 @@ sealed class TdsSession
     {
         this.client = client;
         stream = client.GetStream();
-        engine = new Engine(dataDir) { Interrupted = () => client.Available > 0 };
+        engine = new Engine(dataDir) { Interrupted = () => client.Client.Poll(0, SelectMode.SelectRead) };
     }
 
     public void Run()
@@ -273,7 +273,7 @@ sealed class TdsSession
             Done(0, 0, 0);
         }
         catch (SqlError e) { Error(e); Done(0x02, 0, 0); }
-        catch (Exception e) { Console.Error.WriteLine(e); Error(new SqlError(50000, e.Message)); Done(0x02, 0, 0); }
+        catch (Exception e) { Error(new SqlError(50000, e.Message)); Done(0x02, 0, 0); }
     }
 
     void Transaction(byte[] d)
