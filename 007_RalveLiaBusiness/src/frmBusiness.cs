@@ -23,7 +23,7 @@ using RalveLia.Data.Business.Enums;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.FarmServices;
 using RalveLia.Data.Portal;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Data.Update;
 using ValraLin;
 using ValraLin.Controls.DrawFilters;
@@ -36,7 +36,8 @@ using ValraLin.Forms;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
 using static RalveLia.Data.Db.Farm.Connection;
-using Application = RalveLia.Data.Settings.Application;
+using Application = RalveLia.Data.SettingsProvider.Common.Application;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Business
 {
@@ -306,7 +307,7 @@ namespace RalveLia.Business
             // Files load in parallel, so the finished order of businesses is not fixed. A file
             // that fails to load still gets a row, flagged Error and named "Error Connecting", so
             // the user can see it.
-            Parallel.ForEach(Directory.GetFiles(Application.DataDirectory, "*.mdb"), file =>
+            Parallel.ForEach(Directory.GetFiles(Settings.Application.DataDirectory, "*.mdb"), file =>
             {
                 Identity item;
                 var filename = Path.GetFileNameWithoutExtension(file);
@@ -332,7 +333,7 @@ namespace RalveLia.Business
 
             // The online databases share the same lock and list as the local files. One that fails
             // is logged through Error.Add and listed as an error row, like a failed local file.
-            Parallel.ForEach(Application.OnlineDatabases, database =>
+            Parallel.ForEach(Settings.Application.OnlineDatabases, database =>
             {
                 Identity item;
                 try

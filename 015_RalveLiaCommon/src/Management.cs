@@ -15,7 +15,7 @@ namespace RalveLia.Common
         /// The flags are set before the main form closes, so anything run while it closes already
         /// sees them.
         /// </summary>
-        public static void Restart(bool allowReminderCheck)
+        public static void Restart(bool allowReminderCheck = true)
         {
             AllowReminderCheck = allowReminderCheck;
             ForceRestart = true;

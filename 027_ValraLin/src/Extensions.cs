@@ -165,7 +165,7 @@ namespace ValraLin
         source.Columns[key].Header.VisiblePosition = ++count;
     }
 
-    public static void ColumnsHidden(this UltraGridBand source, bool hidden)
+    public static void ColumnsHidden(this UltraGridBand source, bool hidden = true)
     {
       foreach (UltraGridColumn column in source.Columns)
         column.Hidden = hidden;

@@ -1,6 +1,5 @@
 // Namespaces that files of the program name in using directives, whose types are elsewhere.
 namespace ValraLin.Generic { }
-namespace ValraLin.Sheep { }
 namespace ValraLin.Logging { }
 namespace ValraLin.Utilities { }
 namespace ValraLin.UtilityForms { }

@@ -25,6 +25,11 @@ namespace ValraLin.Data
                 SoftwareId.FolderName(UserProfile.Instance.SoftwareId)); }
         }
 
+        public static string SoftwareUserDataFolder()
+        {
+            return SoftwareUserDataFolder(UserProfile.Instance.SoftwareId);
+        }
+
         public static string SoftwareUserDataFolder(int softwareId)
         {
             return Path.Combine(

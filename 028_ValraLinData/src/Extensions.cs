@@ -435,6 +435,11 @@ namespace ValraLin.Data
       }
     }
 
+    public static Duration Difference(this DateTime from, DateTime to, Enums.DateInterval resultType)
+    {
+      return from.Difference(to, (int) resultType);
+    }
+
     private static Duration DifferenceTotalDays(DateTime from, DateTime to)
     {
       return new Duration()

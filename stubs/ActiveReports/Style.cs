@@ -1,5 +1,5 @@
 // Stand-in for ActiveReports: the CSS-like style text of text controls and the report's style sheet
-// (DDCssLib.StyleSheetRule), read into font, colours, alignment and wrapping.
+// (DDCssLib.StyleSheetRule, stubs/DDCssLib), read into font, colours, alignment and wrapping.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -135,23 +135,5 @@ namespace GrapeCity.ActiveReports.SectionReportModel
             try { return ColorTranslator.FromHtml(value.Trim()); }
             catch (Exception) { return null; }
         }
-    }
-}
-
-namespace DDCssLib
-{
-    /// <summary>A named style of the report's style sheet; "Normal" holds the defaults of every control.</summary>
-    public class StyleSheetRule
-    {
-        public StyleSheetRule(string style, string name, string parent = null)
-        {
-            this.Style = style;
-            this.Name = name;
-            this.Parent = parent;
-        }
-
-        public string Style { get; }
-        public string Name { get; }
-        public string Parent { get; }
     }
 }

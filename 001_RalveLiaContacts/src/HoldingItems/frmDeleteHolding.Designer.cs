@@ -56,7 +56,7 @@ namespace RalveLia.Contacts.HoldingItems
                 if (list.Count > 5)
                     list[5] = "et al.";
 
-                lblConfirmation.Value = Resources.DeleteHoldingWarning.Replace("[HOLDINGS]", WebUtility.HtmlEncode(string.Join("<br/>", list)));
+                lblConfirmation.Value = Resources.DeleteHoldingWarning.Replace("[HOLDINGS]", string.Join("<br/>", list.Select(WebUtility.HtmlEncode)));
                 lblConfirmation.Appearance.BackColor = Color.FromArgb(255, 255, 160);
                 hdrConfirmation.Title = "Delete";
                 SaveText = string.Empty;

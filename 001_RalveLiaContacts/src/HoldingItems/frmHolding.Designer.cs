@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using ValraLin.Data.Binding;
 using ValraLin.Forms;
-using ValraLin.Forms.BaseForm;
 using ValraLin.Grid;
 
 using Infragistics.Win;

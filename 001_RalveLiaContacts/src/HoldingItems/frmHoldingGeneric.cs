@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinToolbars;
 using ValraLin.Data;
 using ValraLin.Forms;
 using ValraLin.Controls;
-using ValraLin.Forms.BaseForm;
 using ValraLin.Grid;
 using ValraLin.Validation;
 
@@ -26,5 +25,5 @@ namespace RalveLia.Contacts.HoldingItems {
 	/// This closes the generic Listing over Holding and HoldingFactory as a named class, which
 	/// frmHolding's designer gives as the toolbars' dock base type.
 	/// </summary>
-	public class frmHoldingGeneric : Listing<Holding, HoldingFactory> { }
+	public class frmHoldingGeneric : RalveLia.Common.Forms.Listing<Holding, HoldingFactory> { }
 }

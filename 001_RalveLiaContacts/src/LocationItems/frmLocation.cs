@@ -337,7 +337,7 @@ namespace RalveLia.Contacts.LocationItems
 	/// Closes the generic Listing base, because the Windows Forms designer cannot open a form that
 	/// derives directly from a generic type. The toolbar's dock base type refers to this class.
 	/// </summary>
-	public class frmLocationGeneric : Listing<Location, LocationFactory>
+	public class frmLocationGeneric : RalveLia.Common.Forms.Listing<Location, LocationFactory>
 	{
 	}
 

@@ -16,7 +16,7 @@ namespace RalveLia.Contacts.PersonItems
     /// Gives the form a non-generic base type. The toolbar's DockWithinContainerBaseType names this
     /// type.
     /// </summary>
-    public class frmPersonGeneric : Listing<Person, PersonFactory> { }
+    public class frmPersonGeneric : RalveLia.Common.Forms.Listing<Person, PersonFactory> { }
 
     public partial class frmPerson : frmPersonGeneric
     {

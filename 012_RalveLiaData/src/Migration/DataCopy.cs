@@ -9,7 +9,7 @@ using System.IO;
 using ValraLin.Data.EventHandlers;
 using ValraLin.Data.Db;
 using ValraLin.Data.Db.CyvirenDb;
-using Settings = Globals.Settings;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Data.Migration
 {

@@ -8,7 +8,7 @@ using ValraLin.Controls;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using RalveLia.Data.Globals;
+using static RalveLia.Data.Globals;
 
 namespace RalveLia.Common.Controls
 {

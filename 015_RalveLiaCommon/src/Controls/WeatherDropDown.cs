@@ -3,6 +3,7 @@ using System.ComponentModel;
 using ValraLin;
 using RalveLia.Common.Images;
 using RalveLia.Common.Images.Size24x24;
+using Weather = RalveLia.Common.Images.Size24x24.Weather;
 using RalveLia.Data;
 
 namespace RalveLia.Common.Controls

@@ -12,7 +12,7 @@ using ValraLin.Data.Db;
 using ValraLin.Data.Enumerations;
 using RalveLia.Common.DataSecurity;
 using RalveLia.Data;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 
 namespace RalveLia.Common.Database
 {

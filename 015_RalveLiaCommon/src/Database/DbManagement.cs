@@ -2,7 +2,7 @@ using System.IO;
 using System.Windows.Forms;
 using RalveLia.Common.Dialogs;
 using RalveLia.Data;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Data.Update;
 
 namespace RalveLia.Common.Database

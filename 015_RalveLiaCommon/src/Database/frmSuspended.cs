@@ -3,6 +3,7 @@ namespace RalveLia.Common.Database
     using ValraLin;
     using ValraLin.Forms;
     using ValraLin.Images;
+    using Size32x32 = ValraLin.Images.Size32x32;
 
     /// <summary>
     /// The suspended message that can be opened while the databases are suspended.

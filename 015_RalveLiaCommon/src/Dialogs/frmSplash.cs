@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using RalveLia.Common.Images.Software;
+using static RalveLia.Common.Images.Software;
 using Infragistics.Win.Misc;
 
 namespace RalveLia.Common.Dialogs

@@ -1,4 +1,4 @@
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using System.ComponentModel;
 using RalveLia.Data.Common.Enums;
 
@@ -7,7 +7,7 @@ namespace RalveLia.Common.Forms
     /// <summary>
     /// Listing screen whose batch panel height is stored per screen type.
     /// </summary>
-    public class Listing<T, TF> : ValraLin.Forms.Listing<T, TF> where T : ValraLin.Data.IDataItem where TF : ValraLin.Data.Db.DataFactory<T>
+    public class Listing<T, TF> : ValraLin.Forms.Listing<T, TF> where T : ValraLin.Data.IDataItem where TF : ValraLin.Data.Db.DataFactory<T>, new()
     {
         private IContainer components = null;
 

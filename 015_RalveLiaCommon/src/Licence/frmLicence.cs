@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using ValraLin.Data.Enums;
 using ValraLin.Forms;
 

@@ -1,4 +1,4 @@
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using ValraLin.Data.Enums;
 using ValraLin.Forms;
 

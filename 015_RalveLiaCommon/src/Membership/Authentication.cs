@@ -3,7 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using ValraLin.Data;
 using ValraLin.Data.Logs;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.ManagedDB;
 
 using RalveLia.Data;

@@ -18,7 +18,7 @@ using ValraLin.Data.Db;
 using System.Collections.Generic;
 using RalveLia.Common.DataSecurity;
 using ValraLin.Backup;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using ValraLin.Data.Binding;
 
 namespace RalveLia.Common.Membership

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using ValraLin.Forms;
 using RalveLia.Data;
-using RalveLia.Common.Images.Software;
+using static RalveLia.Common.Images.Software;
 using ValraLin.Data;
 using RalveLia.Data.FarmServices;
 using ValraLin.Data.Cryptology;

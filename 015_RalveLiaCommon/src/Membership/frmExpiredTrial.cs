@@ -8,7 +8,7 @@ using RalveLia.Data;
 using System.Windows.Forms;
 using RalveLia.Common.Properties;
 using ValraLin.Data;
-using RalveLia.Common.Images.Software;
+using static RalveLia.Common.Images.Software;
 using Infragistics.Win.FormattedLinkLabel;
 
 namespace RalveLia.Common.Membership

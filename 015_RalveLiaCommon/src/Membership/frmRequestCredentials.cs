@@ -7,7 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using CyvirenData = ValraLin.Data;
 using SotwareData = RalveLia.Data;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using SW = RalveLia.Data.FarmServices;
 
 namespace RalveLia.Common.Membership

@@ -1,7 +1,7 @@
 using RalveLia.Data.Business;
 using RalveLia.Data.Business.Enums;
 using RalveLia.Data.Migration;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Data;
 using RalveLia.Reports;
 using RalveLia.Reports.Migration;
@@ -11,6 +11,7 @@ using Infragistics.Win.Misc;
 using ValraLin.Forms.Wizard;
 using ValraLin.Validation;
 using ValraLin.Images;
+using Size24x24 = ValraLin.Images.Size24x24;
 using ValraLin.Controls.Buttons;
 using ValraLin.Controls.DropDowns;
 using ValraLin.Controls.Labels;
@@ -306,14 +307,14 @@ namespace RalveLia.Common.Migration
             Globals.ChangeBusiness(source.Profile);
 
             // Build
-            Database.Build();
+            Data.Database.Build();
 
             Globals.ChangeBusiness(destination.Profile);
 
             // Build
             Status = "Updating Database";
 
-            Database.Build();
+            Data.Database.Build();
 
             // Copy directly
             Status = "Transferring";

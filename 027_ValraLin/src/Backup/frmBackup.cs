@@ -9,6 +9,7 @@ using ValraLin.Data;
 using ValraLin.Data.Net;
 using ValraLin.Forms;
 using ValraLin.Images;
+using Size48x48 = ValraLin.Images.Size48x48;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -47,7 +48,7 @@ namespace ValraLin.Backup
             string systemDrive = Path.GetPathRoot(Environment.GetFolderPath(Environment.SpecialFolder.System));
 
             // Populate the usb drive ddl.
-            foreach (var item in DriveInfo.GetDrives().Reverse().Where(item => item.IsReady && item.DriveType != DriveType.CDRom))
+            foreach (var item in DriveInfo.GetDrives().AsEnumerable().Reverse().Where(item => item.IsReady && item.DriveType != DriveType.CDRom))
             {
                 if (item.RootDirectory.ToString() != systemDrive)
                 {

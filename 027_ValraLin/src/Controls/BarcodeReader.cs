@@ -1,5 +1,6 @@
 using Infragistics.Win.Misc;
 using ValraLin.Images;
+using Size24x24 = ValraLin.Images.Size24x24;
 using System;
 using System.ComponentModel;
 using System.Drawing;

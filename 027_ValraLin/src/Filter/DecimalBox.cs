@@ -161,7 +161,7 @@ namespace ValraLin.Filter
         {
             // The dialog is disposed whatever the result. Cancel leaves the current mode and
             // values unchanged.
-            using (NumberRange rangeFinder = new NumberRange( FilterControlType.Decimal ))
+            using (NumberRange rangeFinder = new NumberRange( 2 ))
             {
                 if (rangeFinder.ShowDialog() == DialogResult.OK)
                 {

@@ -105,7 +105,7 @@ namespace ValraLin.Filter
         {
             if (disabled.Contains(column.Key)) return new SpacerBox();
             if (column.ValueList is ValueList list) return new DropDownBox(column.Key, list);
-            var type = Nullable.GetUnderlyingType(column.DataType) ?? column.DataType;
+            var type = System.Nullable.GetUnderlyingType(column.DataType) ?? column.DataType;
             if (type == typeof(string)) return new TextBox(column.Key);
             if (type == typeof(DateTime)) return new DateBox(column.Key);
             if (type == typeof(decimal)) return new DecimalBox(column.Key);

@@ -54,7 +54,7 @@ namespace ValraLin.Forms
             components = new Container();
             ToolTipController = new UltraToolTipManager(components);
             InfoToolTipManager = new UltraToolTipManager(components);
-            lblHeader = new UltraLabel { Dock = DockStyle.Top, Height = 47, Name = "lblHeader", Padding = new Padding(12, 0, 0, 0) };
+            lblHeader = new UltraLabel { Dock = DockStyle.Top, Height = 47, Name = "lblHeader", Padding = new Size(12, 0) };
             lblHeader.Appearance.FontData.SizeInPoints = 12;
             lblHeader.Appearance.TextVAlign = Infragistics.Win.VAlign.Middle;
             pnlButtons = new UltraPanel { Dock = DockStyle.Bottom, Height = 48, Name = "pnlButtons", StyleSetName = "DialogFooter" };
@@ -231,7 +231,7 @@ namespace ValraLin.Forms
         #endregion
 
         #region Validation
-        protected void AddError(int page, ValidationItem item)
+        public void AddError(int page, ValidationItem item)
         {
             validation.Add(new KeyValuePair<int, ValidationItem>(page, item));
             if (item.Editor == null) return;
@@ -241,19 +241,21 @@ namespace ValraLin.Forms
             if (item.Prompt != null) ToolTipController.SetUltraToolTip(item.Prompt, new UltraToolTipInfo(item.Tooltip, Infragistics.Win.ToolTipImage.Error, null, Infragistics.Win.DefaultableBoolean.True));
         }
 
-        protected void AddError(int page, ValidationItem item, Control editor, UltraLabel prompt)
+        public void AddError(int page, ValidationItem item, Control editor, UltraLabel prompt)
         {
             item.Editor = editor;
             item.Prompt = prompt;
             AddError(page, item);
         }
 
+        public void AddError(int page, ValidationItem item, Control editor) => AddError(page, item, editor, null);
+
         protected void AddErrorRange(int page, List<ValidationItem> items) => items.ForEach(item => AddError(page, item));
 
         protected void AddErrorRange(int page, List<ValidationItem> items, Control editor, UltraLabel prompt) => items.ForEach(item => AddError(page, item, editor, prompt));
 
         /// <summary>Removes the page's errors on the editor and its style.</summary>
-        protected void ClearError(int page, Control editor)
+        public void ClearError(int page, Control editor)
         {
             foreach (var entry in validation.Where(v => v.Key == page && v.Value.Editor == editor).ToList())
                 Remove(entry);

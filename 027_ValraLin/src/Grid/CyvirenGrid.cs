@@ -3,6 +3,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.DocumentExport;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
+using Infragistics.Win.UltraWinEditors;
 using ValraLin.Controls;
 using ValraLin.Controls.DrawFilters;
 using ValraLin.Controls.NumberEditors;
@@ -50,10 +51,12 @@ namespace ValraLin.Grid
         /// Must run after the grid's columns exist, because only columns already in band 0 receive
         /// layout settings.
         /// </summary>
-        public void LoadLayout(bool isMini, Func<GridLayoutTable> defaultLayout)
+        public bool LoadLayout(bool isMini, Func<GridLayoutTable> defaultLayout)
         {
             CyvirenLayout = GridLayoutSet.Load(LayoutName, defaultLayout);
             ChangeLayout(CyvirenLayout.CurrentName, isMini, saveFirst: false);
+            // False when the set has no layout of its current name, so nothing was applied.
+            return CyvirenLayout.CurrentLayout != null;
         }
 
         public void ChangeLayout(string layoutKey, bool isMini)
@@ -194,7 +197,7 @@ namespace ValraLin.Grid
 
         /// <summary>
         /// On entering edit mode, all existing text is selected so that typing replaces the value.
-        /// Editors without selectable text fall back to the number editor's text box, and the null
+        /// Editors without selectable text fall back to selecting the number editor's text, and the null
         /// checks make that step do nothing for any other editor.
         /// </summary>
         protected override void OnAfterEnterEditMode()
@@ -211,7 +214,7 @@ namespace ValraLin.Grid
             }
             else
             {
-                (((cell.Column.EditorComponent as UltraControlContainerEditor)?.EditingControl as NumberEditor)?.NumberTextBox)?.SelectAll();
+                ((cell.Column.EditorComponent as UltraControlContainerEditor)?.EditingControl as NumberEditor)?.SelectAll();
             }
         }
 
@@ -353,7 +356,7 @@ namespace ValraLin.Grid
             // The settings object is taken from the setup form before it is shown, so it reflects
             // any changes the user makes in the dialog. The report is built only when the dialog
             // returns OK.
-            using (var frm = new frmSetup())
+            using (var frm = new Print.frmSetup())
             {
                 settings = frm.Setup;
                 frm.Title = title;

@@ -9,12 +9,13 @@ using ValraLin.Forms;
 using ValraLin.Validation;
 using ComponentModel = System.ComponentModel;
 using Design = System.ComponentModel.Design;
-using Drawing = System.Drawing;
 using SESystem = System;
 using SW = System.Windows;
 
 namespace ValraLin.Search
 {
+	using Drawing = System.Drawing;
+
 	public partial class frmSaveSearch : EditForm
 	{
 		private readonly SearchCriteria search;

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ValraLin.Data;
+using Logs = ValraLin.Data.Logs;
 using ValraLin.Data.Db;
 using ValraLin.Data.Enums;
 using ValraLin.Data.Net;

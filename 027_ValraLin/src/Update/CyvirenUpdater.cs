@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using ValraLin.Data;
+using Logs = ValraLin.Data.Logs;
 
 namespace ValraLin.Update
 {

@@ -19,6 +19,11 @@ namespace ValraLin.Validation
             Prompt = null;
         }
 
+        /// <summary>An error with the message.</summary>
+        public ValidationItem(string message) : this(message, Data.Validation.Severity.Error)
+        {
+        }
+
         public ValidationItem(string message, int severity)
         {
             Message = message;
@@ -44,6 +49,13 @@ namespace ValraLin.Validation
         public int Severity { get; set; }
         public Control Editor { get; set; }
         public UltraLabel Prompt { get; set; }
+
+        /// <summary>The severities of Data.Validation.Severity, as ErrorDialog names them.</summary>
+        public static class Severities
+        {
+            public const int Error = Data.Validation.Severity.Error;
+            public const int Warning = Data.Validation.Severity.Warning;
+        }
 
         /// <summary>
         /// The message is HTML-encoded, so markup characters such as "&lt;" in it show as text and

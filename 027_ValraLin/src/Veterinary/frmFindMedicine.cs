@@ -17,6 +17,7 @@ using ValraLin.Filter;
 using ValraLin.Forms;
 using ValraLin.Grid;
 using ValraLin.Images;
+using Size16x16 = ValraLin.Images.Size16x16;
 using TextBox = System.Windows.Forms.TextBox;
 
 namespace ValraLin.Veterinary

@@ -6,7 +6,7 @@ namespace ValraLin.Data.Enums
     /// </summary>
     public enum Theme
     {
-        NotSet, Accent2, ActiveReports, Add, Advanced, Agri, Agrident, Animal, Background, Backup, Basic, Bcms, Beef,
+        NotSet, Accent2, ActiveReports, Add, Admin, Advanced, Agri, Agrident, Animal, Aqua, Background, Backup, Basic, Bcms, Beef,
         Beige, BlackAndWhite, Blue, Bovine, Bright, Bronze, BuySelect, CI, CTS, Carbon, CarbonBlack, Cattle,
         CattleMarket, CattleRed, Chae, Champagne, Circular, Classic, ClientPurple, Colour1, ColourMdi, Colourful,
         Config, Configuration, Construct, Contacts, ControlBased, Controls, Corporate, Cow, CrushCage, Custom,

@@ -19,7 +19,7 @@ namespace ValraLin.Hardware.DeviceReader
 
         public virtual ReadResults Erase()
         {
-            return new ReadResults(ReadResultError.NotSupported);
+            return new ReadResults(Data.Hardware.Enums.ResultType.NotSupported);
         }
 
         public virtual bool PreConnectionReady(out string message)

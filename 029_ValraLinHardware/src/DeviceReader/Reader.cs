@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 
 using ValraLin.Data.Hardware;
+using Enums = ValraLin.Data.Hardware.Enums;
 
 namespace ValraLin.Hardware.DeviceReader
 {

@@ -5,6 +5,7 @@ using Infragistics.Win;
 using Infragistics.Win.FormattedLinkLabel;
 using ValraLin.Data;
 using ValraLin.Data.Hardware;
+using Enums = ValraLin.Data.Hardware.Enums;
 using ValraLin.Forms;
 using ValraLin.Hardware.Properties;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ValraLin.Data.Hardware;
+using Enums = ValraLin.Data.Hardware.Enums;
 using ValraLin.Forms;
 using ValraLin.Hardware.Logos;
 using ValraLin.Validation;

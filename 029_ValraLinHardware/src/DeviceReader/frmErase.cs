@@ -4,6 +4,7 @@ using System.Windows.Forms;
 
 using ValraLin.Controls;
 using ValraLin.Data.Hardware;
+using Enums = ValraLin.Data.Hardware.Enums;
 using ValraLin.Forms;
 using ValraLin.Hardware.Logos;
 using ValraLin.Hardware.Properties;
@@ -126,7 +127,7 @@ namespace ValraLin.Hardware.DeviceReader
                 var result = (ReadResults)e.Result;
                 switch (result.ResultType)
                 {
-                    case ResultTypes.TechnicalError:
+                    case Data.Hardware.Enums.ResultType.Exception:
                         NotifyError
                         (
                             Resources.Error_DeviceConnection.Replace("[DEVICE]", Text), 
@@ -134,7 +135,7 @@ namespace ValraLin.Hardware.DeviceReader
                             "Retry"
                         );
                         break;
-                    case ResultTypes.Timeout:
+                    case Data.Hardware.Enums.ResultType.Timeout:
                         NotifyError
                         (
                             Resources.Error_DeviceConnection.Replace("[DEVICE]", Text), 
@@ -142,10 +143,10 @@ namespace ValraLin.Hardware.DeviceReader
                             "Retry"
                         );
                         break;
-                    case ResultTypes.Erased:
+                    case Data.Hardware.Enums.ResultType.Erased:
                     // A cancelled erase ends the same way as a finished one: the dialog shows
                     // completion and offers Close.
-                    case ResultTypes.Cancelled:
+                    case Data.Hardware.Enums.ResultType.Cancelled:
                         ProgressComplete("Erase Complete", "Close");
                         break;
                 }

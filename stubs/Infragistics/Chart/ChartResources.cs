@@ -90,7 +90,10 @@ namespace Infragistics.UltraChart.Resources.Appearance
 
     public class ChartCollectionObjectConverter : ExpandableObjectConverter { }
 
-    public class GradientEffect
+    /// <summary>A drawing effect the chart keeps in its effects list.</summary>
+    public interface IEffect { }
+
+    public class GradientEffect : IEffect
     {
         public GradientStyle Style { get; set; }
         public Color Coloring { get; set; }
@@ -98,7 +101,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 
     public class EffectsCollection : CollectionBase
     {
-        public int Add(object effect) => List.Add(effect);
+        public int Add(IEffect effect) => List.Add(effect);
     }
 
     public class EffectsAppearance

@@ -160,8 +160,8 @@ namespace Infragistics.Win.UltraWinChart
 
             var valueAxis = horizontal ? Axis.X : Axis.Y;
             var itemAxis = horizontal ? Axis.Y : Axis.X;
-            int valueExtent = valueAxis.Visible ? Math.Max(valueAxis.Extent, 20) : 0;
-            int itemExtent = itemAxis.Visible && itemAxis.Labels.Visible ? Math.Max(itemAxis.Extent, 20) : 0;
+            int valueExtent = valueAxis.Visible ? Math.Max(valueAxis.Extent, horizontal ? 20 : 40) : 0;
+            int itemExtent = itemAxis.Visible && itemAxis.Labels.Visible ? Math.Max(itemAxis.Extent, horizontal ? 60 : 20) : 0;
             Rectangle area = horizontal
                 ? new Rectangle(plot.X + itemExtent, plot.Y, plot.Width - itemExtent, plot.Height - valueExtent)
                 : new Rectangle(plot.X + valueExtent, plot.Y, plot.Width - valueExtent, plot.Height - itemExtent);

@@ -139,6 +139,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); box.Enabled = Enabled; }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); box.Focus(); }
     }
 
     public class RowSelectedEventArgs : EventArgs

@@ -221,6 +221,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             refreshPending = false;
             if (IsDisposed) return;
+            if (view.IsCurrentCellInEditMode) view.EndEdit();
             var band = DisplayLayout.Bands[0];
             Sync(() =>
             {
@@ -284,8 +285,10 @@ namespace Infragistics.Win.UltraWinGrid
             view.ColumnHeadersVisible = band.ColHeadersVisible;
             view.RowHeadersVisible = over.RowSelectors == DefaultableBoolean.True;
             var clickAction = over.CellClickAction;
-            view.SelectionMode = clickAction == CellClickAction.CellSelect || clickAction == CellClickAction.Edit || clickAction == CellClickAction.EditAndSelectText
-                ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
+            bool cellSelect = clickAction == CellClickAction.CellSelect || clickAction == CellClickAction.Edit || clickAction == CellClickAction.EditAndSelectText;
+            view.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+            view.SelectionMode = cellSelect ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
+            if (cellSelect) view.EditMode = DataGridViewEditMode.EditOnEnter;
             view.MultiSelect = over.SelectTypeRow != SelectType.Single && over.SelectTypeRow != SelectType.SingleAutoDrag && over.SelectTypeRow != SelectType.None;
             view.AllowUserToOrderColumns = over.AllowColMoving != AllowColMoving.NotAllowed;
             view.AllowUserToResizeColumns = over.AllowColSizing != AllowColSizing.None;
@@ -498,6 +501,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (columnIndex < 0 || columnIndex >= shownColumns.Count) return;
             var over = DisplayLayout.Override;
             if (over.HeaderClickAction == HeaderClickAction.Select) return;
+            view.EndEdit();
             var column = shownColumns[columnIndex];
             var band = column.Band;
             bool multi = (over.HeaderClickAction == HeaderClickAction.SortMulti || over.HeaderClickAction == HeaderClickAction.ExternalSortMulti) && (ModifierKeys & Keys.Control) != 0;
@@ -524,7 +528,6 @@ namespace Infragistics.Win.UltraWinGrid
                 AllowUserToResizeRows = false;
                 RowHeadersWidth = 24;
                 BorderStyle = BorderStyle.None;
-                EditMode = DataGridViewEditMode.EditOnEnter;
                 ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
                 ColumnHeadersHeight = 22;
                 RowTemplate.Height = 20;
@@ -547,7 +550,12 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 base.OnCellValuePushed(e);
                 var cell = grid.CellAt(e.RowIndex, e.ColumnIndex);
-                if (cell != null) grid.PushValue(cell, e.Value);
+                if (cell == null) return;
+                object current = cell.Value;
+                bool same = Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn
+                    ? Equals(e.Value, current is bool b ? b : current != null && current != DBNull.Value && Convert.ToBoolean(current))
+                    : Equals(Convert.ToString(e.Value), cell.Column.GetText(current));
+                if (!same) grid.PushValue(cell, e.Value);
             }
 
             protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
@@ -696,7 +704,7 @@ namespace Infragistics.Win.UltraWinGrid
             protected override void OnKeyDown(KeyEventArgs e)
             {
                 grid.OnKeyDown(e);
-                if (e.KeyCode == Keys.Delete && !IsCurrentCellInEditMode && grid.DisplayLayout.Override.AllowDelete == DefaultableBoolean.True)
+                if (e.KeyCode == Keys.Delete && !IsCurrentCellInEditMode && grid.DisplayLayout.Override.AllowDelete != DefaultableBoolean.False)
                 {
                     grid.DeleteRows(grid.Selected.Rows.ToArray(), true);
                     e.Handled = true;
@@ -726,6 +734,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); view.Enabled = Enabled; }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); view.Focus(); }
         public override bool AllowDrop { get { return base.AllowDrop; } set { base.AllowDrop = value; view.AllowDrop = value; } }
         public override ContextMenuStrip ContextMenuStrip { get { return base.ContextMenuStrip; } set { base.ContextMenuStrip = value; view.ContextMenuStrip = value; } }
         public override Color BackColor { get { return base.BackColor; } set { base.BackColor = value; view.BackgroundColor = value; } }

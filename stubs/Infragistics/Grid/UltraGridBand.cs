@@ -338,6 +338,8 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        internal void Reset() => filters.Clear();
+
         public void ClearAllFilters()
         {
             foreach (var filter in filters.Values) filter.FilterConditions.ClearQuietly();

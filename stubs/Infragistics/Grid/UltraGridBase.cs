@@ -82,8 +82,9 @@ namespace Infragistics.Win.UltraWinGrid
             boundList = null;
 
             var band = DisplayLayout.Bands[0];
-            band.Columns.ClearAll();
             band.SortedColumns.Clear();
+            band.ColumnFilters.Reset();
+            band.Columns.ClearAll();
             band.Summaries.Clear();
             Selected.Rows.SetFrom(Enumerable.Empty<UltraGridRow>());
 
@@ -129,19 +130,19 @@ namespace Infragistics.Win.UltraWinGrid
                     Bind();
                     break;
                 default:
-                    ReloadRows();
+                    ReloadRows(e.ListChangedType == ListChangedType.Reset);
                     break;
             }
         }
 
-        /// <summary>Follows the list after items come and go; new rows get InitializeRow.</summary>
-        internal void ReloadRows()
+        /// <summary>Follows the list after items come and go; new rows (after a reset, all rows) get InitializeRow.</summary>
+        internal void ReloadRows(bool all = false)
         {
             var band = DisplayLayout.Bands[0];
             var added = Rows.Load(boundList, band);
             Selected.Rows.Prune(Rows);
             if (ActiveRow != null && !Rows.Contains(ActiveRow)) ActiveRow = null;
-            foreach (var row in added) FireInitializeRow(row, false);
+            foreach (var row in all ? Rows.ToList() : added) FireInitializeRow(row, false);
             OnRowsChanged();
         }
 

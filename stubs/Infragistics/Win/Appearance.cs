@@ -36,6 +36,14 @@ namespace Infragistics.Win
             set { TextVAlign = (VAlign)Enum.Parse(typeof(VAlign), value, true); }
         }
 
+        /// <summary>Whether any of the flagged settings has been given a value.</summary>
+        public bool HasPropertyBeenSet(AppearancePropFlags flags)
+        {
+            return ((flags & AppearancePropFlags.BackColor) != 0 && !BackColor.IsEmpty) || ((flags & AppearancePropFlags.ForeColor) != 0 && !ForeColor.IsEmpty)
+                || ((flags & AppearancePropFlags.BorderColor) != 0 && !BorderColor.IsEmpty) || ((flags & AppearancePropFlags.Image) != 0 && Image != null)
+                || ((flags & AppearancePropFlags.FontData) != 0 && (FontData.Name != null || FontData.SizeInPoints > 0 || FontData.Bold != DefaultableBoolean.Default));
+        }
+
         public void Reset()
         {
             BackColor = BackColor2 = ForeColor = BorderColor = Color.Empty;

@@ -19,5 +19,9 @@ namespace Infragistics.Win
     public enum ToolTipImage { Default, None, Info, Warning, Error, Custom }
     public enum TextRenderingMode { Default, GDI, GDIPlus }
     public enum AutoCompleteMode { Default, None, Append, Suggest, SuggestAppend }
-    public enum DrawPhase { None = 0, BeforeDrawElement = 1, AfterDrawElement = 2 }
+    [System.Flags]
+    public enum DrawPhase { None = 0, BeforeDrawElement = 1, AfterDrawElement = 2, BeforeDrawBackColor = 4, BeforeDrawFocus = 8 }
+    public enum DropDownListAlignment { Default, Left, Center, Right }
+    [System.Flags]
+    public enum AppearancePropFlags { BackColor = 1, ForeColor = 2, BorderColor = 4, Image = 8, FontData = 16 }
 }

@@ -89,11 +89,21 @@ namespace Infragistics.Win
     public delegate void UIElementEventHandler(object sender, UIElementEventArgs e);
 
     /// <summary>What a draw filter is given: the element, and the tools to draw it with.</summary>
+    /// <summary>The colours an element is drawn with; a draw filter may change them before drawing.</summary>
+    public struct AppearanceData
+    {
+        public Color BackColor { get; set; }
+        public Color ForeColor { get; set; }
+    }
+
     public struct UIElementDrawParams
     {
+        /// <summary>The element's colours, which a draw filter may change.</summary>
+        public AppearanceData AppearanceData;
+
         public UIElementDrawParams(UIElement element, Graphics graphics, Font font, Brush textBrush)
         {
-            Element = element; Graphics = graphics; Font = font; TextBrush = textBrush;
+            Element = element; Graphics = graphics; Font = font; TextBrush = textBrush; AppearanceData = default(AppearanceData);
         }
         public UIElement Element { get; }
         public Graphics Graphics { get; }

@@ -45,7 +45,7 @@ namespace Infragistics.Win
         public ValueListItem[] All { get { return ToArray(); } }
     }
 
-    public class ValueList
+    public class ValueList : IDisposable
     {
         public ValueList() { }
         public ValueList(string key) { Key = key; }
@@ -74,6 +74,8 @@ namespace Infragistics.Win
                 }
             }
         }
+
+        public void Dispose() { ValueListItems.Clear(); }
 
         /// <summary>The shown text for a value, or null when no item has it.</summary>
         public string GetText(object dataValue) { return ValueListItems.ValueListItemFromValue(dataValue)?.DisplayText; }

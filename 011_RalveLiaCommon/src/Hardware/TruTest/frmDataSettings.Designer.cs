@@ -5,7 +5,7 @@ using ValraLin.Data;
 using ValraLin.Data.Binding;
 using ValraLin.Data.Enums;
 using ValraLin.Forms;
-using ValraLin.Forms.BaseDialog;
+using static ValraLin.Forms.BaseDialog;
 using ValraLin.Grid;
 
 namespace RalveLia.Common.Hardware.TruTest {

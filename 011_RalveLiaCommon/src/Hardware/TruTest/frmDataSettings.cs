@@ -15,7 +15,7 @@ using ValraLin.Grid;
 using ValraLin.Layout;
 using RalveLia.Common.Images.Size16x16;
 using RalveLia.Data;
-using RalveLia.Data.SettingsProvider.Common.EidLocal;
+using static RalveLia.Data.SettingsProvider.Common.EidLocal;
 
 namespace RalveLia.Common.Hardware.TruTest {
     public partial class frmDataSettings : EditForm {

@@ -9,6 +9,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 using ValraLin.Data.Eartag.Sheep;
 using ValraLin.Validation;
+using ValraLin.Cattle.EartagItems;
 
 namespace RalveLia.Common.Sheep.EartagItems
 {

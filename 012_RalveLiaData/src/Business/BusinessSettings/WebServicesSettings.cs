@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 using ValraLin.Data;
-using ValraLin.Data.Dates.DateTool;
+using static ValraLin.Data.Dates.DateTool;
 using System;
 using System.ComponentModel;
 

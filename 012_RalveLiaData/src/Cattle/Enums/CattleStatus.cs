@@ -3,7 +3,7 @@ using System;
 using ValraLin.Data;
 
 using Business = RalveLia.Data.Business;
-using Settings = RalveLia.Settings;
+using Settings = RalveLia.Data.Settings;
 
 
 namespace RalveLia.Data.Cattle.Enums

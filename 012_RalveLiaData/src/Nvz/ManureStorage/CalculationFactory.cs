@@ -2,7 +2,7 @@ using ValraLin.Data;
 using ValraLin.Data.Db;
 using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
-using ValraLin.Data.Extensions;
+using static ValraLin.Data.Extensions;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using ValraLin.Data;
-using ValraLin.Data.Extensions;
+using static ValraLin.Data.Extensions;
 
 namespace RalveLia.Data.Nvz.ManureStorage
 {

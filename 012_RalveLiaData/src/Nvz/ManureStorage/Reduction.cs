@@ -7,8 +7,8 @@ using ValraLin.Data;
 using ValraLin.Data.Db;
 using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
-using ValraLin.Data.Extensions;
-using ValraLin.Extensions;
+using static ValraLin.Data.Extensions;
+using static ValraLin.Extensions;
 
 namespace RalveLia.Data.Nvz.ManureStorage
 {

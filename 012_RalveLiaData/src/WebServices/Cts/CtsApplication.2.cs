@@ -11,6 +11,7 @@ using System.Linq;
 
 namespace RalveLia.Data.WebServices.Cts
 {
+#if CTS_VERSION_ENTITY // A second copy of CtsApplication; the one in CtsApplication.cs is built.
     /// <summary>
     /// One record per tracing application (passport, movement or death) raised from a single
     /// transport event, with its submission and receipt details.
@@ -37,6 +38,7 @@ namespace RalveLia.Data.WebServices.Cts
         /// </summary>
         public int ReceiptType { get; set; }
     }
+#endif
 
     /// <summary>
     /// Loads, counts and creates CtsApplication rows in the WsCattleCts table, joined through

@@ -180,11 +180,11 @@ namespace RalveLia.Common.Cattle.AnimalItems
             // 
             // tagGeneticDam
             // 
-            this.tagGeneticDam.BlankSeverity = ValraLin.Cattle.EartagItems.EartagEditor.BlankSeverityLevel.High;
+            this.tagGeneticDam.BlankSeverity = RalveLia.Common.Cattle.EartagItems.EartagEditor.BlankSeverityLevel.High;
             this.tagGeneticDam.EartagName = "Genetic dam eartag";
             this.tagGeneticDam.Location = new System.Drawing.Point(128, 8);
             this.tagGeneticDam.Name = "tagGeneticDam";
-            this.tagGeneticDam.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+            this.tagGeneticDam.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
             this.tagGeneticDam.Size = new System.Drawing.Size(234, 23);
             this.tagGeneticDam.TabIndex = 1;
             this.tagGeneticDam.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);
@@ -266,7 +266,7 @@ namespace RalveLia.Common.Cattle.AnimalItems
             this.tagSire.EartagName = "Sire eartag";
             this.tagSire.Location = new System.Drawing.Point(128, 152);
             this.tagSire.Name = "tagSire";
-            this.tagSire.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Male;
+            this.tagSire.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Male;
             this.tagSire.Size = new System.Drawing.Size(234, 23);
             this.tagSire.TabIndex = 7;
             this.tagSire.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);
@@ -287,7 +287,7 @@ namespace RalveLia.Common.Cattle.AnimalItems
             this.tagDam.EartagName = "Dam eartag";
             this.tagDam.Location = new System.Drawing.Point(128, 128);
             this.tagDam.Name = "tagDam";
-            this.tagDam.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+            this.tagDam.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
             this.tagDam.Size = new System.Drawing.Size(234, 23);
             this.tagDam.TabIndex = 6;
             this.tagDam.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);
@@ -391,7 +391,7 @@ namespace RalveLia.Common.Cattle.AnimalItems
             // 
             // tagEartag
             // 
-            this.tagEartag.BlankSeverity = ValraLin.Cattle.EartagItems.EartagEditor.BlankSeverityLevel.High;
+            this.tagEartag.BlankSeverity = RalveLia.Common.Cattle.EartagItems.EartagEditor.BlankSeverityLevel.High;
             this.tagEartag.EartagName = "Calf eartag";
             this.tagEartag.Location = new System.Drawing.Point(128, 8);
             this.tagEartag.Name = "tagEartag";

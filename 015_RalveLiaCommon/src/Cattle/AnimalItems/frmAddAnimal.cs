@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using RalveLia.Data.Globals;
+using static RalveLia.Data.Globals;
 using RalveLia.Data.Cattle;
 using ValraLin;
 using ValraLin.Data;

@@ -12,7 +12,7 @@ using ValraLin.Data.Binding;
 using ValraLin.Forms;
 using ValraLin.Grid;
 using ValraLin.Grid.Binding;
-using Application = RalveLia.Data.Settings.Application;
+using Application = RalveLia.Data.SettingsProvider.Common.Application;
 
 namespace RalveLia.Common.Cattle.Cts
 {
@@ -154,7 +154,7 @@ namespace RalveLia.Common.Cattle.Cts
             // accepts values that are in the list.
             band.Columns["Credentials"].ValueList = valueList;
             band.Columns["Credentials"].Style = ColumnStyle.DropDownValidate;
-            band.Columns["Credentials"].CellAppearance.BackColor = Application.EditColour;
+            band.Columns["Credentials"].CellAppearance.BackColor = Data.Settings.Application.EditColour;
 
             band.ViewOnly("HoldingNumber", "HoldingName");
             

@@ -8,5 +8,6 @@ namespace RalveLia.Common.Images.Icons
 		public const string domain = "RalveLia.Common.Images.Icons";
 
 		public static System.Drawing.Icon PhRalveLia { get { return ImageLoader.GetIcon(domain, "PhRalveLia.ico"); } }
+		public static System.Drawing.Icon VelreLin { get { return ImageLoader.GetIcon(domain, "VelreLin.ico"); } }
 	}
 }

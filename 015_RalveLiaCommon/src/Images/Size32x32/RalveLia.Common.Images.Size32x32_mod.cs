@@ -41,6 +41,7 @@ namespace RalveLia.Common.Images.Size32x32
 		public static System.Drawing.Bitmap PoundRemove => ImageLoader.GetImage(domain, "PoundRemove.png");
 		public static System.Drawing.Bitmap PlayBlue => ImageLoader.GetImage(domain, "PlayBlue.png");
 		public static System.Drawing.Bitmap EidReader => ImageLoader.GetImage(domain, "EidReader.png");
+		public static System.Drawing.Bitmap Calendar => ImageLoader.GetImage(domain, "Calendar.png");
 	}
 
 	/// <summary>

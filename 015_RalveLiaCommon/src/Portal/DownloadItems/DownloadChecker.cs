@@ -25,7 +25,7 @@ namespace RalveLia.Common.Portal.DownloadItems
 
             if (LicenseManager.UsageMode == LicenseUsageMode.Designtime) return;
 
-            picLogo.Image = Logos.Normal.Portal80x80;
+            picLogo.Image = Images.Logos.Normal.Portal80x80;
         }
 
         #endregion
@@ -108,7 +108,7 @@ namespace RalveLia.Common.Portal.DownloadItems
             if (result.Success && result.Count > 0)
             {
                 // Our image set
-                if (picDownload.Image == null) picDownload.Image = Size48x48.Normal.Download;
+                if (picDownload.Image == null) picDownload.Image = Images.Size48x48.Normal.Download;
 
                 // Set the visibility
                 pnlDownload.Visible = true;

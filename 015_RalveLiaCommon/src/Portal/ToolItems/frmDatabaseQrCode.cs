@@ -5,11 +5,11 @@ using System.Windows.Forms;
 using ValraLin;
 using ValraLin.Controls.Buttons;
 
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 
 using ValraLin.Forms;
 
-using Application = RalveLia.Data.Settings.Application;
+using Application = RalveLia.Data.SettingsProvider.Common.Application;
 
 namespace RalveLia.Common.Portal.ToolItems
 {
@@ -30,7 +30,7 @@ namespace RalveLia.Common.Portal.ToolItems
             SetHeader("QR Code");
 
             // Get our zoom scale
-            zoomScale = Application.DatabaseQrCodeScale;
+            zoomScale = Data.Settings.Application.DatabaseQrCodeScale;
 
             //// Load our images
             btnZoomIn.LoadImages(Images.Size24x24.Normal.ZoomIn, Images.Size24x24.Hot.ZoomIn);
@@ -60,8 +60,8 @@ namespace RalveLia.Common.Portal.ToolItems
             base.OnFormClosing(e);
 
             // Save any changes to our settings
-            Application.DatabaseQrCodeScale = zoomScale;
-            Application.Save();
+            Data.Settings.Application.DatabaseQrCodeScale = zoomScale;
+            Data.Settings.Application.Save();
         }
 
         #endregion

@@ -49,7 +49,7 @@ namespace RalveLia.Common.Portal.WebUserItems
             this.txtUsername = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.hdrPedigree = new ValraLin.Controls.DialogSectionHeader();
             this.serviceWorker = new System.ComponentModel.BackgroundWorker();
-            this.passwordStrength = new RalveLia.Common.PasswordStrength();
+            this.passwordStrength = new RalveLia.Common.Portal.WebUserItems.PasswordStrength();
             this.pnlButtons.ClientArea.SuspendLayout();
             this.pnlButtons.SuspendLayout();
             this.ultraPanel1.ClientArea.SuspendLayout();

@@ -24,6 +24,20 @@ namespace ValraLin.Controls.DropDowns
         [Browsable(false)]
         public bool Empty => SelectedIndex < 0;
 
+        /// <summary>Whether the Delete key clears the choice.</summary>
+        [DefaultValue(true)]
+        public bool AllowDeleteKey { get; set; } = true;
+
+        protected override void OnKeyDown(System.Windows.Forms.KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (AllowDeleteKey && e.KeyCode == System.Windows.Forms.Keys.Delete)
+            {
+                base.Value = null;
+                e.Handled = true;
+            }
+        }
+
         /// <summary>Replaces the items with the given pairs.</summary>
         public void Populate(DisplayPairList<int> pairs)
         {

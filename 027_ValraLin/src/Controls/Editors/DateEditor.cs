@@ -5,6 +5,7 @@ using System.Windows.Forms;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinSchedule;
+using CalendarCombo = Infragistics.Win.UltraWinSchedule.CalendarCombo;
 
 using static ValraLin.Data.Dates.DateTool;
 using ValraLin.Data;

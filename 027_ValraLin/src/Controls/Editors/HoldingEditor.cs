@@ -273,9 +273,9 @@ namespace ValraLin.Controls.Editors
             // back colour.
             switch (flagCountry)
             {
-                case UkCounties.ENG:
-                case UkCounties.SCO:
-                case UkCounties.WLS:
+                case CountryCode.England:
+                case CountryCode.Scotland:
+                case CountryCode.Wales:
                     flagLabel.BackColor = Color.Silver;
                     break;
                 default:
@@ -324,19 +324,19 @@ namespace ValraLin.Controls.Editors
 
             switch (country)
             {
-                case UkCounties.ENG:
+                case CountryCode.England:
                     flagCountry = country;
                     flagLabel.Image = Normal.England;
                     flagLabel.BackColor = Color.Silver;
                     flagLabel.Cursor = Manager.InfoCursor.Value;
                     break;
-                case UkCounties.SCO:
+                case CountryCode.Scotland:
                     flagCountry = country;
                     flagLabel.Image = Normal.Scotland;
                     flagLabel.BackColor = Color.Silver;
                     flagLabel.Cursor = Manager.InfoCursor.Value;
                     break;
-                case UkCounties.WLS:
+                case CountryCode.Wales:
                     flagCountry = country;
                     flagLabel.Image = Normal.Wales;
                     flagLabel.BackColor = Color.Silver;

@@ -107,5 +107,8 @@ namespace ValraLin.Controls.Labels {
             // resize starts again from the stored full size.
             Appearance.FontData.SizeInPoints = fs;
         }
+
+        /// <summary>The width left for the text: the given width less the padding on both sides.</summary>
+        private float CalculateWidthAvailable(int width) => width - Padding.Width * 2;
     }
 }

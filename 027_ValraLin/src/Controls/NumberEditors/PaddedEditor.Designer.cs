@@ -96,7 +96,7 @@ namespace ValraLin.Controls.NumberEditors
             this.numValue.Dock = System.Windows.Forms.DockStyle.Fill;
             this.numValue.Location = new System.Drawing.Point(0, 0);
             this.numValue.Name = "numValue";
-            this.numValue.Nullable = false;
+            this.numValue.AllowNull = false;
             this.numValue.Size = new System.Drawing.Size(168, 24);
             this.numValue.TabIndex = 24;
             this.numValue.TextChanged += new System.EventHandler(this.numValue_TextChanged);

@@ -284,7 +284,7 @@ namespace ValraLin.Controls.NumberEditors
             this.numValue.Dock = System.Windows.Forms.DockStyle.Fill;
             this.numValue.Location = new System.Drawing.Point(0, 0);
             this.numValue.Name = "numValue";
-            this.numValue.Nullable = false;
+            this.numValue.AllowNull = false;
             this.numValue.Size = new System.Drawing.Size(166, 24);
             this.numValue.TabIndex = 33;
             this.numValue.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDIPlus;

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using ValraLin.Data;
 using ValraLin.Data.Db;
 using ValraLin.Images;
+using Size32x32 = ValraLin.Images.Size32x32;
 
 namespace ValraLin.Forms.DialogError
 {

@@ -11,6 +11,7 @@ using GrapeCity.ActiveReports.Data;
 using ValraLin;
 using ValraLin.Data;
 using ValraLin.Drawing;
+using SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType;
 
 namespace ValraLin.Grid.Print
 {
@@ -55,7 +56,7 @@ namespace ValraLin.Grid.Print
 
             // Paper width minus the side margins. Portrait A4 with 0.5 in margins leaves 7.27 in.
             // Landscape swaps in the 11.69 in side.
-            if (settings.Orientation == PrintOrientation.Portrait)
+            if (settings.Orientation == PrintSettings.PORTRAIT)
             {
                 // A4 paper width (8.27 inches)
                 PrintWidth = 8.27f - PageSettings.Margins.Left - PageSettings.Margins.Right;

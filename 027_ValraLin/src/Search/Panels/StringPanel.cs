@@ -33,7 +33,7 @@ namespace ValraLin.Search.Panels
             // contains match so a comparator is always selected.
             if (ddCondition.Empty)
             {
-                ddCondition.Value = ValraLin.Data.Search.Enums.StringComparator.Partial;
+                ddCondition.Value = ValraLin.Data.Search.Enums.StringComparator.Like;
             }
         }
 
@@ -54,13 +54,13 @@ namespace ValraLin.Search.Panels
                 // parameter value, not in the SQL. Any other comparator yields an empty clause.
                 switch (ddCondition.Value)
                 {
-                    case ValraLin.Data.Search.Enums.StringComparator.Is:
+                    case ValraLin.Data.Search.Enums.StringComparator.Exact:
                         return string.Format("[{0}].[{1}] = @{1}{2}", Column.TableName, Column.ColumnName, uniqueCode);
-                    case ValraLin.Data.Search.Enums.StringComparator.Partial:
+                    case ValraLin.Data.Search.Enums.StringComparator.Like:
                         return string.Format("[{0}].[{1}] LIKE @{1}{2}", Column.TableName, Column.ColumnName, uniqueCode);
-                    case ValraLin.Data.Search.Enums.StringComparator.StartsWith:
+                    case ValraLin.Data.Search.Enums.StringComparator.Start:
                         return string.Format("[{0}].[{1}] LIKE @{1}{2}", Column.TableName, Column.ColumnName, uniqueCode);
-                    case ValraLin.Data.Search.Enums.StringComparator.EndsWith:
+                    case ValraLin.Data.Search.Enums.StringComparator.End:
                         return string.Format("[{0}].[{1}] LIKE @{1}{2}", Column.TableName, Column.ColumnName, uniqueCode);
                     default:
                         return string.Empty;
@@ -82,16 +82,16 @@ namespace ValraLin.Search.Panels
                 // sends "ab%" and ends-with sends "%ab". Any other comparator adds no parameter.
                 switch (ddCondition.Value)
                 {
-                    case ValraLin.Data.Search.Enums.StringComparator.Is:
+                    case ValraLin.Data.Search.Enums.StringComparator.Exact:
                         parameters.Add(new DbParameterItem("@" + Column.ColumnName + uniqueCode, System.Data.DbType.String, txtParameter.Text));
                         break;
-                    case ValraLin.Data.Search.Enums.StringComparator.Partial:
+                    case ValraLin.Data.Search.Enums.StringComparator.Like:
                         parameters.Add(new DbParameterItem("@" + Column.ColumnName + uniqueCode, System.Data.DbType.String, "%" + txtParameter.Text + "%"));
                         break;
-                    case ValraLin.Data.Search.Enums.StringComparator.StartsWith:
+                    case ValraLin.Data.Search.Enums.StringComparator.Start:
                         parameters.Add(new DbParameterItem("@" + Column.ColumnName + uniqueCode, System.Data.DbType.String, txtParameter.Text + "%"));
                         break;
-                    case ValraLin.Data.Search.Enums.StringComparator.EndsWith:
+                    case ValraLin.Data.Search.Enums.StringComparator.End:
                         parameters.Add(new DbParameterItem("@" + Column.ColumnName + uniqueCode, System.Data.DbType.String, "%" + txtParameter.Text));
                         break;
                 }

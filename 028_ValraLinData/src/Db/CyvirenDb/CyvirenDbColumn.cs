@@ -43,6 +43,8 @@ namespace ValraLin.Data.Db.CyvirenDb
 		public static CyvirenDbColumn CreateInt32(string columnName, int defaultValue) => 
 			new CyvirenDbColumn { ColumnName = columnName, ColumnType = 1, DefaultValue = defaultValue };
 
+		public static CyvirenDbColumn CreateDecimal(string columnName) => CreateDecimal(columnName, 24, 6);
+
 		public static CyvirenDbColumn CreateDecimal(string columnName, int precision, int scale, decimal defaultValue = 0M) => 
 			new CyvirenDbColumn { 
 				ColumnName = columnName, ColumnType = 3, 

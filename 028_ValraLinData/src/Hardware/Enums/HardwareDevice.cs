@@ -27,6 +27,21 @@ namespace ValraLin.Data.Hardware.Enums
         public const int PharmweighSenior = 200;
 
         /// <summary>
+        /// Short names for the readers, as the reader list calls them.
+        /// </summary>
+        public const int Renvalia = RenvaliaSdl400s;
+        public const int SysScanId = SyscanIdLiveTrackWand;
+        public const int Agrident = AgridentAwr210;
+        public const int TagieReader1 = Tagie1;
+        public const int RealTrace = RealTraceRt100;
+        public const int Allflex = AllflexRs420;
+        public const int TagieReader2 = Tagie2;
+        public const int Gallagher = GallagherHr5;
+        public const int Awr300 = AgridentAwr300;
+        public const int Fofia = FofiaPt280;
+        public const int TruTest = TruTestXrs2;
+
+        /// <summary>
         /// Any id without a case, including the unused gaps, shows as "No Reader". One id can stand
         /// for several models; for example, Tagie2 covers Tag-ie 2, 3 and 4.
         /// </summary>

@@ -10,6 +10,9 @@ namespace ValraLin.Data.Hardware.Enums
         public const int Exception = 1;
         public const int Timeout = 2;
         public const int None = 3;
+        public const int Erased = 4;
+        public const int Cancelled = 5;
+        public const int NotSupported = 6;
 
         public static string ToString(int val)
         {

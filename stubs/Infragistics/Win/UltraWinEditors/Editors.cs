@@ -59,6 +59,7 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         public ValueListItemsCollection Items { get; } = new ValueListItemsCollection();
+        public UIElementBorderStyle BorderStyle { get; set; }
         public Point ItemOrigin { get; set; }
         public int ItemSpacingHorizontal { get; set; }
         public int ItemSpacingVertical { get; set; }
@@ -240,6 +241,8 @@ namespace Infragistics.Win.UltraWinEditors
         public UltraControlContainerEditor() { }
         public UltraControlContainerEditor(IContainer container) { container?.Add(this); }
 
+        public string Name { get; set; }
+        public Control ContainingControl { get; set; }
         public Control EditingControl { get; set; }
         public string EditingControlPropertyName { get; set; }
         public Control RenderingControl { get; set; }

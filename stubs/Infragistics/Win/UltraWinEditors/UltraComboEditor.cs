@@ -22,6 +22,7 @@ namespace Infragistics.Win.UltraWinEditors
         public ValueList ValueList { get; }
         public new ValueListItemsCollection Items { get { return ValueList.ValueListItems; } }
         public ValueListSortStyle SortStyle { get { return ValueList.SortStyle; } set { ValueList.SortStyle = value; SyncItems(); } }
+        public DropDownListAlignment DropDownListAlignment { get; set; }
         public int DropDownListWidth { get { return DropDownWidth; } set { if (value > 0) DropDownWidth = value; } }
         public new AutoCompleteMode AutoCompleteMode { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
@@ -125,6 +126,17 @@ namespace Infragistics.Win.UltraWinEditors
             if (base.SelectedItem is ValueListItem item && item.DisplayText == Text) return;
             var match = Items.FirstOrDefault(i => string.Equals(i.DisplayText, Text, StringComparison.CurrentCultureIgnoreCase));
             SetValue(match != null ? match.DataValue : (Text.Length == 0 ? null : Text));
+        }
+
+        /// <summary>Called before the list drops down; cancelling keeps it closed.</summary>
+        protected virtual void OnBeforeDropDown(CancelEventArgs e) { }
+
+        protected override void OnDropDown(EventArgs e)
+        {
+            var args = new CancelEventArgs();
+            OnBeforeDropDown(args);
+            if (args.Cancel) { BeginInvoke((Action)(() => DroppedDown = false)); return; }
+            base.OnDropDown(e);
         }
 
         public void BeginInit() { }

@@ -16,6 +16,7 @@ namespace Infragistics.Win.UltraWinEditors
         /// <summary>Shown greyed while the editor is empty.</summary>
         public string NullText { get; set; } = string.Empty;
         public bool AlwaysInEditMode { get; set; }
+        public TextRenderingMode TextRenderingMode { get; set; }
         public string StyleSetName { get; set; }
         public bool UseAppStyling { get; set; } = true;
         public DefaultableBoolean UseOsThemes { get; set; }

@@ -81,16 +81,23 @@ namespace Infragistics.Win.UltraWinToolbars
         /// <summary>Builds the menu or toolbar item that shows this tool.</summary>
         internal virtual ToolStripItem CreateItem(UltraToolbarsManager manager, bool inMenu)
         {
-            var p = SharedProps;
             ToolStripItem item = inMenu ? (ToolStripItem)new ToolStripMenuItem() : new ToolStripButton();
-            item.Text = p.Caption ?? Key;
-            item.Enabled = p.Enabled;
-            item.ToolTipText = p.ToolTipText;
-            item.Image = p.AppearancesSmall.Appearance?.Image as System.Drawing.Image;
-            if (!inMenu) item.DisplayStyle = item.Image == null || p.DisplayStyle == ToolDisplayStyle.TextOnlyAlways ? ToolStripItemDisplayStyle.Text : ToolStripItemDisplayStyle.ImageAndText;
-            if (item is ToolStripMenuItem mi && p.Shortcut != Shortcut.None) mi.ShortcutKeys = (Keys)p.Shortcut;
+            UpdateItem(item);
             item.Click += (s, e) => manager.OnToolClick(this);
             return item;
+        }
+
+        /// <summary>Shows the tool's current settings on its item.</summary>
+        internal virtual void UpdateItem(ToolStripItem item)
+        {
+            var p = SharedProps;
+            item.Text = p.Caption ?? Key;
+            item.Enabled = p.Enabled;
+            item.Visible = p.Visible;
+            item.ToolTipText = p.ToolTipText;
+            item.Image = p.AppearancesSmall.Appearance?.Image as System.Drawing.Image;
+            if (item is ToolStripButton) item.DisplayStyle = item.Image == null || p.DisplayStyle == ToolDisplayStyle.TextOnlyAlways ? ToolStripItemDisplayStyle.Text : ToolStripItemDisplayStyle.ImageAndText;
+            if (item is ToolStripMenuItem mi && p.Shortcut != Shortcut.None) mi.ShortcutKeys = (Keys)p.Shortcut;
         }
     }
 
@@ -129,12 +136,11 @@ namespace Infragistics.Win.UltraWinToolbars
 
         internal override ToolBase CreateInstance() { return new StateButtonTool(Key, OptionSetKey) { MenuDisplayStyle = MenuDisplayStyle }; }
 
-        internal override ToolStripItem CreateItem(UltraToolbarsManager manager, bool inMenu)
+        internal override void UpdateItem(ToolStripItem item)
         {
-            var item = base.CreateItem(manager, inMenu);
+            base.UpdateItem(item);
             if (item is ToolStripMenuItem mi) mi.Checked = Checked;
             else ((ToolStripButton)item).Checked = Checked;
-            return item;
         }
 
         /// <summary>A click turns the tool on, or off unless its option set keeps one tool on.</summary>
@@ -159,11 +165,8 @@ namespace Infragistics.Win.UltraWinToolbars
 
         internal override ToolStripItem CreateItem(UltraToolbarsManager manager, bool inMenu)
         {
-            var p = SharedProps;
-            ToolStripDropDownItem item = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripMenuItem();
-            item.Text = p.Caption ?? Key;
-            item.Enabled = p.Enabled;
-            item.Image = p.AppearancesSmall.Appearance?.Image as System.Drawing.Image;
+            var item = new ToolStripMenuItem();
+            UpdateItem(item);
             manager.FillItems(item.DropDownItems, this);
             item.DropDownOpening += (s, e) =>
             {
@@ -236,6 +239,8 @@ namespace Infragistics.Win.UltraWinToolbars
         public ToolbarSettings Settings { get; } = new ToolbarSettings();
         internal UltraToolbarsManager Manager { get; set; }
         internal ToolStrip Strip { get; set; }
+        /// <summary>The tools the strip's items were made from, and each tool's item.</summary>
+        internal List<KeyValuePair<ToolBase, ToolStripItem>> Built { get; } = new List<KeyValuePair<ToolBase, ToolStripItem>>();
 
         /// <summary>Whether one of the toolbar's menus is open; set false to close it.</summary>
         public bool IsDroppedDown

@@ -54,14 +54,21 @@ namespace Infragistics.Win.UltraWinToolbars
         internal void FillItems(ToolStripItemCollection items, PopupMenuTool menu)
         {
             items.Clear();
-            if (menu == null) return;
-            foreach (var tool in menu.Tools)
+            // A menu found inside itself is left empty there.
+            if (menu == null || !filling.Add(menu.Key)) return;
+            try
             {
-                if (!tool.SharedProps.Visible) continue;
-                if (tool.InstanceProps.IsFirstInGroup && items.Count > 0) items.Add(new ToolStripSeparator());
-                items.Add(tool.CreateItem(this, true));
+                foreach (var tool in menu.Tools)
+                {
+                    if (!tool.SharedProps.Visible) continue;
+                    if (tool.InstanceProps.IsFirstInGroup && items.Count > 0) items.Add(new ToolStripSeparator());
+                    items.Add(tool.CreateItem(this, true));
+                }
             }
+            finally { filling.Remove(menu.Key); }
         }
+
+        private readonly HashSet<string> filling = new HashSet<string>();
 
         /// <summary>Fills the open menu again, so that its items show the tools' current settings.</summary>
         public void RefreshOpenLeafMenu()
@@ -130,12 +137,21 @@ namespace Infragistics.Win.UltraWinToolbars
                 }
                 var strip = toolbar.Strip;
                 strip.SuspendLayout();
-                strip.Items.Clear();
-                foreach (var tool in toolbar.NonInheritedTools)
+                if (toolbar.NonInheritedTools.SequenceEqual(toolbar.Built.Select(b => b.Key)))
+                    // The same tools: their items are brought up to date in place, so that a menu
+                    // being opened is not taken away.
+                    foreach (var b in toolbar.Built) b.Key.UpdateItem(b.Value);
+                else
                 {
-                    if (!tool.SharedProps.Visible) continue;
-                    if (tool.InstanceProps.IsFirstInGroup && strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
-                    strip.Items.Add(tool.CreateItem(this, toolbar.IsMainMenuBar));
+                    strip.Items.Clear();
+                    toolbar.Built.Clear();
+                    foreach (var tool in toolbar.NonInheritedTools)
+                    {
+                        if (tool.InstanceProps.IsFirstInGroup && strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
+                        var item = tool.CreateItem(this, toolbar.IsMainMenuBar);
+                        strip.Items.Add(item);
+                        toolbar.Built.Add(new KeyValuePair<ToolBase, ToolStripItem>(tool, item));
+                    }
                 }
                 bool shown = toolbar.Visible && !hideToolbars;
                 strip.Visible = shown;

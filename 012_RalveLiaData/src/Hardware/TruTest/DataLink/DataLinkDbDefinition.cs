@@ -5,7 +5,6 @@ using System.Data.Common;
 using System.Linq;
 using Extensions = ValraLin.Data.Extensions;
 using Execute = ValraLin.Data.Db.Execute;
-using PhsConnection = ValraLin.Data.CyvirenConnection;
 using BatchableList = ValraLin.Data.EntityList.BatchableList<RalveLia.Data.Hardware.TruTest.DataLink.DataLinkDbDefinition>;
 using DataFactory = ValraLin.Data.Db.DataFactory<RalveLia.Data.Hardware.TruTest.DataLink.DataLinkDbDefinition>;
 using Farm = RalveLia.Data.Db.Farm.Connection;

@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.Common;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Hardware.Interfaces;
-using RalveLia.Data.SettingsProvider.Common.EidLocal;
+using static RalveLia.Data.SettingsProvider.Common.EidLocal;
 using ValraLin.Data;
 using ValraLin.Data.Enums;
 using ValraLin.Data.Hardware;

@@ -9,6 +9,7 @@ namespace RalveLia.Common.Console.DraftPoints.DraftRange
     using ValraLin.Data.Enums;
     using ValraLin.Forms;
     using ValraLin.Images;
+    using Size24x24 = ValraLin.Images.Size24x24;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

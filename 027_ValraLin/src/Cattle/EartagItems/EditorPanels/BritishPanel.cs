@@ -5,6 +5,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using ValraLin.Data;
 using ValraLin.Data.Eartag.Cattle;
+using ValraLin.Data.Validation;
 using ValraLin.Validation;
 
 // ReSharper disable RedundantArgumentDefaultValue
@@ -85,9 +86,9 @@ namespace ValraLin.Cattle.EartagItems.EditorPanels {
             if (blankSeverity == (int)Severity.Warning && txtBritishHerd.TextLength + txtBritishCheckDigit.TextLength + txtBritishTag.TextLength == 0)
                 response.Add(new ValidationItem($"Please enter {fieldName.DecapitalizeFirstLetter()}", (int)Severity.Warning));
 
-            // With Information severity, a fully blank entry is allowed and gets no further
+            // With None severity, a fully blank entry is allowed and gets no further
             // checks.
-            if (blankSeverity == (int)Severity.Information && txtBritishHerd.TextLength + txtBritishCheckDigit.TextLength + txtBritishTag.TextLength == 0)
+            if (blankSeverity == (int)Severity.None && txtBritishHerd.TextLength + txtBritishCheckDigit.TextLength + txtBritishTag.TextLength == 0)
                 return response;
 
             // Incomplete

@@ -433,7 +433,7 @@ namespace ValraLin.Hardware.Agrident.Awr200.Reader
                 // text and not the device.
                 CloseConnection();
                 results.Items = Parse(readData.ToString());
-                results.ResultType = ReadResultType.Success;
+                results.ResultType = Data.Hardware.Enums.ResultType.Success;
                 return results;
             }
             catch (Exception ex)
@@ -462,7 +462,7 @@ namespace ValraLin.Hardware.Agrident.Awr200.Reader
 
                 CloseConnection();
 
-                return new ReadResults(ReadResultType.Success);
+                return new ReadResults(Data.Hardware.Enums.ResultType.Success);
             }
             catch (Exception ex)
             {
@@ -499,7 +499,7 @@ namespace ValraLin.Hardware.Agrident.Awr200.Reader
                         readItems.Add(new ReadItem
                         {
                             Eid = items[1].PadLeft(4, '0') + items[0].PadLeft(12, '0'),
-                            Reader = DeviceModels.AGRIDENT_AWR200,
+                            Reader = Data.Hardware.Enums.HardwareDevice.AgridentAwr210,
                             Group = group.ToString()
                         });
                     }

@@ -118,7 +118,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Reader
                     }
                 }
 
-                result.ResultType = ResultTypes.Success;
+                result.ResultType = Data.Hardware.Enums.ResultType.Success;
                 return result;
             }
             catch (Exception ex)
@@ -143,7 +143,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Reader
 
                     sport.Open();
                     SendCommand(sport, "XEMEM", "XEMEMOK");
-                    return new ReadResults(ResultTypes.Erase);
+                    return new ReadResults(Data.Hardware.Enums.ResultType.Erased);
                 }
             }
             catch (Exception ex)

@@ -7,7 +7,7 @@ using Infragistics.Win.Misc;
 using System.Windows.Forms;
 using System.Drawing;
 using ValraLin.Hardware.Agrident.Awr300.Reader;
-using static ValraLin.Hardware.Agrident.Awr300.Enums;
+using ValraLin.Hardware.Agrident.Awr300.Enums;
 using ValraLin.Reporting;
 using ValraLin.Hardware;
 

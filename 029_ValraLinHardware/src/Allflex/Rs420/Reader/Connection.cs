@@ -87,7 +87,7 @@ namespace ValraLin.Hardware.Allflex.Rs420.Reader
                         }
                     }
 
-                    res.ResultType = ReadResults.ResultTypes.Success;
+                    res.ResultType = Data.Hardware.Enums.ResultType.Success;
                     return res;
                 }
             }

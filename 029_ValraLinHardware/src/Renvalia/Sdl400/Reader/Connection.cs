@@ -66,7 +66,7 @@ namespace ValraLin.Hardware.Renvalia.Sdl400.Reader
                 // Parsing runs after the port is closed. A parse exception is caught below and
                 // returned as a failed result.
                 retVal.Items = this.Parse(allData);
-                retVal.ResultType = ReadResults.ResultTypes.Success;
+                retVal.ResultType = Data.Hardware.Enums.ResultType.Success;
                 return retVal;
             }
             catch (Exception ex)
@@ -99,7 +99,7 @@ namespace ValraLin.Hardware.Renvalia.Sdl400.Reader
                     // success.
                     port.ReadLine();
 
-                    return new ReadResults (ReadResults.ResultTypes.Cleared);
+                    return new ReadResults (Data.Hardware.Enums.ResultType.Erased);
                 }
             }
             catch (Exception ex)
@@ -201,7 +201,7 @@ namespace ValraLin.Hardware.Renvalia.Sdl400.Reader
                     string[] subpieces = s.Split('|');
                     ValraLin.Data.Hardware.ReadItem mbs = new ValraLin.Data.Hardware.ReadItem();
                     mbs.Eid = subpieces[0];
-                    mbs.Reader = ReadItem.ReaderTypes.Antenna;
+                    mbs.Reader = Data.Hardware.Enums.HardwareDevice.RenvaliaSdl400s;
                     mbs.Group = subpieces[1];
                     mbs.TimeStamp = ParseDateTime(subpieces[2]);
 

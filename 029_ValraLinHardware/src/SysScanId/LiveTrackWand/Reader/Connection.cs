@@ -74,14 +74,14 @@ namespace ValraLin.Hardware.SysScanId.LiveTrackWand.Reader
                         {
                             // Returning from inside the using block still closes the port;
                             // whatever was received before this point is discarded.
-                            return new ReadResults(ReadResultState.Incomplete);
+                            return new ReadResults(Data.Hardware.Enums.ResultType.Timeout);
                         }
                     }
                 }
 
                 // Parsing happens after the port is disposed, so no more data can be appended to
                 // the output.
-                return new ReadResults(ReadResultState.Success) { Items = Parse(output.ToString()) };
+                return new ReadResults(Data.Hardware.Enums.ResultType.Success) { Items = Parse(output.ToString()) };
             }
             catch (Exception ex)
             {
@@ -112,7 +112,7 @@ namespace ValraLin.Hardware.SysScanId.LiveTrackWand.Reader
 
                     // Returns as soon as the command is written; it does not wait for the wand to
                     // confirm the erase.
-                    return new ReadResults(ReadResultState.None);
+                    return new ReadResults(Data.Hardware.Enums.ResultType.None);
                 }
             }
             catch (Exception ex)

@@ -74,7 +74,7 @@ namespace ValraLin.Hardware.Tagie.Tagie1.Reader
                             break;
 
                         if (length == input.Length)
-                            return new Data.Hardware.ReadResults(ReadResultType.NoResponse);
+                            return new Data.Hardware.ReadResults(Data.Hardware.Enums.ResultType.Timeout);
 
                         length = input.Length;                                                
                         Thread.Sleep(pollDelay);
@@ -84,7 +84,7 @@ namespace ValraLin.Hardware.Tagie.Tagie1.Reader
                 // Parsing happens after the port is disposed, so a malformed record raises an
                 // error that the catch turns into a failed result.
                 results.Items = Parse(input.ToString());
-                results.ResultType = ReadResultType.Success;
+                results.ResultType = Data.Hardware.Enums.ResultType.Success;
 
                 return results;
             }
@@ -120,7 +120,7 @@ namespace ValraLin.Hardware.Tagie.Tagie1.Reader
                                                                                                                                 
                     // Success is reported as soon as the command has been written; no reply from
                     // the device is awaited.
-                    return new Data.Hardware.ReadResults(ReadResultType.EraceSuccess);
+                    return new Data.Hardware.ReadResults(Data.Hardware.Enums.ResultType.Erased);
                 }
             }
             catch (Exception ex)

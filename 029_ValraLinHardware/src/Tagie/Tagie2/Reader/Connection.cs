@@ -456,7 +456,7 @@ namespace ValraLin.Hardware.Tagie.Tagie2.Reader
 
                 // The raw weight is an integer scaled by 10^WeightDecimalPlaces. With 1 place,
                 // "455" becomes 45.5.
-                item.Weight = Convert.ToDecimal(parts[43]) / (decimal)Extensions.Exponent(10, Settings.Instance.Tagie2.WeightDecimalPlaces);
+                item.Weight = Convert.ToDecimal(parts[43]) / (decimal)Data.Extensions.Exponent(10, Settings.Instance.Tagie2.WeightDecimalPlaces);
 
                 item.Sire = string.IsNullOrEmpty(parts[38]) ? string.Empty : country + parts[38];
                 int a; item.Score = int.TryParse(parts[45], out a) ? a : 0;
@@ -554,7 +554,7 @@ namespace ValraLin.Hardware.Tagie.Tagie2.Reader
                     Dictionary<string, decimal> weights = item.MultiWeight ?? (item.MultiWeight = new Dictionary<string, decimal>());
 
                     if (!weights.ContainsKey(batch))
-                        weights.Add(batch, weight / (decimal)Extensions.Exponent(10, Settings.Instance.Tagie2.WeightDecimalPlaces));
+                        weights.Add(batch, weight / (decimal)Data.Extensions.Exponent(10, Settings.Instance.Tagie2.WeightDecimalPlaces));
                 }
 
                 // The pregnancy field is read only when the line has at least 33 fields.

@@ -243,7 +243,7 @@ namespace ValraLin.Hardware.TruTest.Xrs2.Reader
 
                         var readItem = new ReadItem();
                         readItem.RecordNumber = Int32.TryParse(rowItems[0], out int number) ? number : -1;
-                        readItem.Reader = DeviceReader.Identifier.TruTest_XRS2;
+                        readItem.Reader = Data.Hardware.Enums.HardwareDevice.TruTestXrs2;
                         // Row fields are shifted by one against the header positions because field
                         // 0 holds the record number. A column at header position 2 is read from
                         // rowItems[3].
@@ -272,7 +272,7 @@ namespace ValraLin.Hardware.TruTest.Xrs2.Reader
                     }
                 }
 
-                result.ResultType = ReadResults.DataType.Advanced;
+                result.ResultType = Data.Hardware.Enums.ResultType.Success;
                 return result;
             }
             catch (Exception ex)
@@ -739,7 +739,7 @@ namespace ValraLin.Hardware.TruTest.Xrs2.Reader
         /// </summary>
         internal static int ParseGender(string value, ColumnData column, Dictionary<string, Dictionary<int, string>> lists)
         {
-            if (column.ColumnType == XrsTokenType.Custom)
+            if (column.ColumnType == Data.Hardware.Enums.ColumnType.Custom)
             {
                 int lookup = int.TryParse(value, out int myResult) ? myResult : -1;
                 
@@ -761,7 +761,7 @@ namespace ValraLin.Hardware.TruTest.Xrs2.Reader
         /// </summary>
         internal static string ParseString(string value, ColumnData column, Dictionary<string, Dictionary<int, string>> lists)
         {
-            if (column.ColumnType == XrsTokenType.Custom)
+            if (column.ColumnType == Data.Hardware.Enums.ColumnType.Custom)
             {
                 int lookup = int.TryParse(value, out int myResult) ? myResult : -1;
 

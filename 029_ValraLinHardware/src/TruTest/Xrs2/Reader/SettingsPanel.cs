@@ -6,7 +6,7 @@ using ValraLin.Validation;
 
 namespace ValraLin.Hardware.TruTest.Xrs2.Reader
 {
-	public class SettingsPanel : ValidatableUserControl, ISettings
+	public partial class SettingsPanel : ValidatableUserControl, ISettings
 	{
 		public SettingsPanel()
 		{

@@ -8,7 +8,7 @@ using ValraLin;
 using ValraLin.Data.Binding;
 using ValraLin.Data.Enums;
 using ValraLin.Data.Hardware.Agrident.Awr300;
-using ValraLin.Forms.BaseDialog;
+using static ValraLin.Forms.BaseDialog;
 using ValraLin.Hardware.Agrident.Awr300.Reader;
 using ValraLin.Hardware.Properties;
 using ValraLin.Images.Size24x24;

@@ -95,7 +95,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Upload
             // connect dialog is cancelled.
             upload.SaveDefinitionsMethod(upload.Definitions);
 
-            using (var frm = new frmConnect(DeviceReaderType.Wand))
+            using (var frm = new frmConnect(Data.Hardware.Enums.HardwareDevice.AgridentAwr300))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using ValraLin.Data.EventHandlers;
-using ValraLin.Data.Extensions;
+using static ValraLin.Data.Extensions;
 using ValraLin.Data.Hardware.TruTest.DataLink;
 using ValraLin.Data.Hardware.TruTest.DataLink.Interfaces;
 using ValraLin.Forms;

@@ -1,0 +1,157 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using RalveLia.Data.Db;
+using ValraLin.Data;
+using ValraLin.Data.Db;
+using ValraLin.Data.EntityList;
+
+namespace RalveLia.Data.Sheep
+{
+    /// <summary>
+    /// Data access for SheepAnimal rows, one per individually tagged sheep.
+    /// </summary>
+    public class AnimalFactory : DataFactory<Animal>
+    {
+        [ThreadStatic]
+        private static AnimalFactory _factory = null;
+        private static AnimalFactory factory { get { return _factory ?? (_factory = new AnimalFactory()); } }
+        public override PhsConnection DatabaseConnection { get { return Farm.Connection.DbConnection; } }
+
+        public static Animal Load(int identifier) { return factory.LoadItem(identifier); }
+        public static Animal Load(string eartag)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@Eartag", DbType.String, eartag);
+            return factory.LoadFirst(parameters, CreateQuery(factory.SelectAll, factory.WhereEartag));
+        }
+        public static BatchableList<Animal> LoadAll() { return factory.LoadAllItems(); }
+
+        /// <summary>
+        /// An animal whose last tag record has gone is deleted; one still tagged in other events is
+        /// resynced from them.
+        /// </summary>
+        public static void DeleteOrResync(string eartag)
+        {
+            Animal animal = Load(eartag);
+            if (animal == null) { return; }
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@fkAnimalId", DbType.Int32, animal.AnimalId);
+            if (factory.LoadScalar<int>(parameters, CreateQuery("SELECT COUNT(*) FROM [SheepIndividualTag] WHERE [fkAnimalId] = @fkAnimalId"), 0) == 0)
+            {
+                animal.DeleteAndUpdate();
+            }
+            else
+            {
+                animal.ReSync();
+            }
+        }
+
+        public override string[] DbSelectColumns { get { return new string[] { DbKeyColumn }.Union(DbModifyColumns).ToArray(); } }
+        public override string[] DbModifyColumns { get { return new string[] { "Eartag", "DateOfBirth", "AnimalBreed", "Sire", "GeneticDam", "EtSurrogateDam", "SetOnDam", "ManagementTag", "ManagementGroup", "EtRef", "PedigreePrefix", "PedigreeName", "PedigreeRegister", "PedigreeGrade", "PedigreeNumber", "PedigreePercentage", "Ai", "AiDate", "AiRef", "Colour", "Polled", "AnimalNotes", "AssuranceScheme", "DailyRate", "CountryOfOrigin", "ProductionType", "SheepType", "RetagA", "RetagB", "RetagC", "PurchasePrice", "SalePrice", "AnimalSex", "SprayNumber", "LitterSize", "DeadWeight", "CarcassGrade", "CarcassValue", "ArrivalDate", "DepartureDate", "Location", "OnFarm", "Flock", "LocationPurchasedFrom", "PurchaseDate", "LocationSaleTo", "SaleDate", "LastWeight", "SireName", "GeneticDamName", "FirstWeight", "FirstWeightDate", "LastWeightDate", "PreviousWeight", "PreviousWeightDate", "LastEventDate", "DateTagged", "DateRelocate", "DateMeatWithdrawal", "BodyConditionScore", "DateBodyConditionScore", "LastScanQty", "LastScanDate", "DeathDate", "Eartag", "Eartag", "AnimalId", "AnimalId", "MovementDirection", "AnimalId", "MovementDirection", "AnimalId", "AnimalId", "AnimalId", "EventType", "AnimalId", "AnimalId", "AnimalId", "SireName", "Sire", "GeneticDamName", "GeneticDam", "BlankDate", "AnimalId", "AnimalId", "AnimalId" }; } }
+        public override string DbTableName { get { return "SheepAnimal"; } }
+        public override string DbKeyColumn { get { return "AnimalId"; } }
+        public string WhereEartag { get { return "WHERE [SheepAnimal].[Eartag] = @Eartag"; } }
+
+        public static void DbTableSetup(PhsDbBuilder builder)
+        {
+            builder.AddTable(factory.DbTableName, new List<PhsDbColumn>
+            {
+                PhsDbColumn.CreateAutoIncrement("AnimalId", true),
+                PhsDbColumn.CreateString("Eartag", 20, ""),
+                PhsDbColumn.CreateDateTime("DateOfBirth"),
+                PhsDbColumn.CreateString("AnimalBreed", 50, ""),
+                PhsDbColumn.CreateString("Sire", 20, ""),
+                PhsDbColumn.CreateString("GeneticDam", 20, ""),
+                PhsDbColumn.CreateString("EtSurrogateDam", 20, ""),
+                PhsDbColumn.CreateString("SetOnDam", 20, ""),
+                PhsDbColumn.CreateString("ManagementTag", 20, ""),
+                PhsDbColumn.CreateInt32("ManagementGroup", -1),
+                PhsDbColumn.CreateString("EtRef", 50, ""),
+                PhsDbColumn.CreateString("PedigreePrefix", 50, ""),
+                PhsDbColumn.CreateString("PedigreeName", 50, ""),
+                PhsDbColumn.CreateString("PedigreeRegister", 50, ""),
+                PhsDbColumn.CreateString("PedigreeGrade", 50, ""),
+                PhsDbColumn.CreateString("PedigreeNumber", 50, ""),
+                PhsDbColumn.CreateDecimal("PedigreePercentage", 24, 6, 0),
+                PhsDbColumn.CreateBoolean("Ai", false),
+                PhsDbColumn.CreateDateTime("AiDate"),
+                PhsDbColumn.CreateString("AiRef", 50, ""),
+                PhsDbColumn.CreateString("Colour", 50, ""),
+                PhsDbColumn.CreateInt32("Polled", 0),
+                PhsDbColumn.CreateText("AnimalNotes", ""),
+                PhsDbColumn.CreateInt32("AssuranceScheme", 0),
+                PhsDbColumn.CreateDecimal("DailyRate", 24, 6, 0),
+                PhsDbColumn.CreateInt32("CountryOfOrigin", 0),
+                PhsDbColumn.CreateInt32("ProductionType", 0),
+                PhsDbColumn.CreateInt32("SheepType", 0),
+                PhsDbColumn.CreateString("RetagA", 20, ""),
+                PhsDbColumn.CreateString("RetagB", 20, ""),
+                PhsDbColumn.CreateString("RetagC", 20, ""),
+                PhsDbColumn.CreateDecimal("PurchasePrice", 24, 6, 0),
+                PhsDbColumn.CreateDecimal("SalePrice", 24, 6, 0),
+                PhsDbColumn.CreateInt32("AnimalSex", 0),
+                PhsDbColumn.CreateString("SprayNumber", 20, ""),
+                PhsDbColumn.CreateInt32("LitterSize", 0),
+                PhsDbColumn.CreateDecimal("DeadWeight", 24, 6, 0),
+                PhsDbColumn.CreateString("CarcassGrade", 50, ""),
+                PhsDbColumn.CreateDecimal("CarcassValue", 24, 6, 0),
+                PhsDbColumn.CreateDateTime("ArrivalDate"),
+                PhsDbColumn.CreateDateTime("DepartureDate"),
+                PhsDbColumn.CreateInt32("Location", -1),
+                PhsDbColumn.CreateInt32("OnFarm", 0),
+                PhsDbColumn.CreateInt32("Flock", -1),
+                PhsDbColumn.CreateInt32("LocationPurchasedFrom", -1),
+                PhsDbColumn.CreateDateTime("PurchaseDate"),
+                PhsDbColumn.CreateInt32("LocationSaleTo", -1),
+                PhsDbColumn.CreateDateTime("SaleDate"),
+                PhsDbColumn.CreateDecimal("LastWeight", 24, 6, 0),
+                PhsDbColumn.CreateString("SireName", 50, ""),
+                PhsDbColumn.CreateString("GeneticDamName", 50, ""),
+                PhsDbColumn.CreateDecimal("FirstWeight", 24, 6, 0),
+                PhsDbColumn.CreateDateTime("FirstWeightDate"),
+                PhsDbColumn.CreateDateTime("LastWeightDate"),
+                PhsDbColumn.CreateDecimal("PreviousWeight", 24, 6, 0),
+                PhsDbColumn.CreateDateTime("PreviousWeightDate"),
+                PhsDbColumn.CreateDateTime("LastEventDate"),
+                PhsDbColumn.CreateDateTime("DateTagged"),
+                PhsDbColumn.CreateDateTime("DateRelocate"),
+                PhsDbColumn.CreateDateTime("DateMeatWithdrawal"),
+                PhsDbColumn.CreateDecimal("BodyConditionScore", 24, 6, 0),
+                PhsDbColumn.CreateDateTime("DateBodyConditionScore"),
+                PhsDbColumn.CreateInt32("LastScanQty", 0),
+                PhsDbColumn.CreateDateTime("LastScanDate"),
+                PhsDbColumn.CreateDateTime("DeathDate"),
+                PhsDbColumn.CreateString("Eartag", 20, ""),
+                PhsDbColumn.CreateString("Eartag", 20, ""),
+                PhsDbColumn.CreateInt32("AnimalId", 0),
+                PhsDbColumn.CreateInt32("AnimalId", 0),
+                PhsDbColumn.CreateInt32("MovementDirection", 0),
+                PhsDbColumn.CreateInt32("AnimalId", 0),
+                PhsDbColumn.CreateInt32("MovementDirection", 0),
+                PhsDbColumn.CreateInt32("AnimalId", 0),
+                PhsDbColumn.CreateInt32("AnimalId", 0),
+                PhsDbColumn.CreateInt32("AnimalId", 0),
+                PhsDbColumn.CreateInt32("EventType", 0),
+                PhsDbColumn.CreateInt32("AnimalId", 0),
+                PhsDbColumn.CreateInt32("AnimalId", 0),
+                PhsDbColumn.CreateInt32("AnimalId", 0),
+                PhsDbColumn.CreateString("SireName", 50, ""),
+                PhsDbColumn.CreateString("Sire", 20, ""),
+                PhsDbColumn.CreateString("GeneticDamName", 50, ""),
+                PhsDbColumn.CreateString("GeneticDam", 20, ""),
+                PhsDbColumn.CreateDateTime("BlankDate"),
+                PhsDbColumn.CreateInt32("AnimalId", 0),
+                PhsDbColumn.CreateInt32("AnimalId", 0),
+                PhsDbColumn.CreateInt32("AnimalId", 0)
+            });
+            builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
+        }
+
+        public static void DbRelationshipSetup(PhsDbBuilder builder)
+        {
+            builder.AddIndex("SheepAnimal_Eartag_Index", "SheepAnimal", "Eartag");
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using RalveLia.Data.Db;
+using ValraLin.Data;
+using ValraLin.Data.Db;
+using ValraLin.Data.EntityList;
+
+namespace RalveLia.Data.Sheep
+{
+    /// <summary>
+    /// Data access for the SheepEvent rows that every sheep event shares; the flock join brings
+    /// FlockName back with each row.
+    /// </summary>
+    public class EventFactory : DataFactory<Event>
+    {
+        [System.ThreadStatic]
+        private static EventFactory _factory = null;
+        private static EventFactory factory { get { return _factory ?? (_factory = new EventFactory()); } }
+        public override PhsConnection DatabaseConnection { get { return Farm.Connection.DbConnection; } }
+
+        public static Event Load(int identifier) { return factory.LoadItem(identifier); }
+        public static BatchableList<Event> LoadAll() { return factory.LoadAllItems(); }
+        public static BatchableList<Event> LoadGroup(string groupId)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@GroupId", DbType.String, groupId);
+            return factory.Load(parameters, CreateQuery(factory.SelectAll, factory.WhereGroup));
+        }
+
+        public override string[] DbSelectColumns { get { return new string[] { DbKeyColumn }.Union(DbModifyColumns).ToArray(); } }
+        public override string[] DbModifyColumns { get { return new string[] { "FlockId", "GroupId", "EventType", "EventDate", "SheepTypeId", "Qty", "Multiplier", "Holding", "Notes", "Breed", "RegisterNote", "TagStorage", "EventLocation" }; } }
+        public override string DbTableName { get { return "SheepEvent"; } }
+        public override string DbKeyColumn { get { return "EventId"; } }
+        public override string SelectAll
+        {
+            get
+            {
+                var flockFactory = new FlockFactory();
+                var select = new List<DataFactorySelectArgs>
+                {
+                    new DataFactorySelectArgs(DbTableName, DbSelectColumns),
+                    new DataFactorySelectArgs(flockFactory.DbTableName, new[] { "FlockName" })
+                };
+                var joins = new List<DataFactoryJoinArgs> { new DataFactoryJoinArgs(flockFactory.DbTableName, "FlockId", flockFactory.DbKeyColumn) };
+                return "SELECT " + SelectStatement(select) + " FROM " + FromStatement(DbTableName, joins);
+            }
+        }
+        public string WhereGroup { get { return "WHERE [SheepEvent].[GroupId] = @GroupId"; } }
+
+        #region Table Management
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
+        {
+            builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn>
+                {
+                    CyvirenDb.CyvirenDbColumn.CreateAutoIncrement(factory.DbKeyColumn, true),
+                    CyvirenDb.CyvirenDbColumn.CreateString("GroupId", 32, string.Empty),
+                    CyvirenDb.CyvirenDbColumn.CreateInt32("FlockId", -1),
+                    CyvirenDb.CyvirenDbColumn.CreateInt32("EventType", -1),
+                    CyvirenDb.CyvirenDbColumn.CreateDateTime("EventDate"),
+                    CyvirenDb.CyvirenDbColumn.CreateInt32("SheepTypeId", -1),
+                    CyvirenDb.CyvirenDbColumn.CreateInt32("Qty", 0),
+                    CyvirenDb.CyvirenDbColumn.CreateInt32("Multiplier", 0),
+                    CyvirenDb.CyvirenDbColumn.CreateInt32("Holding", -1),
+                    CyvirenDb.CyvirenDbColumn.CreateText("Notes", string.Empty),
+                    CyvirenDb.CyvirenDbColumn.CreateString("Breed", 50, string.Empty),
+                    CyvirenDb.CyvirenDbColumn.CreateText("RegisterNote", string.Empty),
+                    CyvirenDb.CyvirenDbColumn.CreateInt32("TagStorage", 1),
+                    CyvirenDb.CyvirenDbColumn.CreateInt32("EventLocation", -1)
+                });
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
+        }
+        public static void DbRelationshipSetup(CyvirenDb.CyvirenDbBuilder builder)
+        {
+            builder.AddIndex(factory.DbTableName + "_GroupId_Index", factory.DbTableName, "GroupId");
+            builder.AddIndex(factory.DbTableName + "_EventDate_Index", factory.DbTableName, "EventDate");
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Linq;
+using RalveLia.Data.Db;
+using ValraLin.Data;
+using ValraLin.Data.Db;
+using ValraLin.Data.EntityList;
+
+namespace RalveLia.Data.Sheep
+{
+    /// <summary>
+    /// A kind of sheep (ewes, rams, lambs and so on) that event quantities are counted by.
+    /// </summary>
+    public class SheepType : DataItem
+    {
+        protected int typeId;
+        protected string typeName;
+        protected string notes;
+
+        public SheepType()
+        {
+            typeId = -1;
+            typeName = string.Empty;
+            notes = string.Empty;
+        }
+
+        public override int PrimaryKey { get { return typeId; } set { typeId = value; } }
+        public int TypeId { get { return typeId; } }
+        public string TypeName { get { return typeName; } set { if (typeName == value) { return; } typeName = value; dirty = true; } }
+        public string Notes { get { return notes; } set { if (notes == value) { return; } notes = value; dirty = true; } }
+
+
+        #region DbMethods
+        protected override void DbInsert()
+        {
+            new SheepTypeFactory().DbInsert(this, Parameters, true);
+        }
+        protected override void DbUpdate()
+        {
+            new SheepTypeFactory().DbUpdate(this, Parameters);
+        }
+        protected override void DbDelete()
+        {
+            new SheepTypeFactory().DbDelete(this);
+        }
+        #endregion
+
+        public override void DataReader(DbDataReader reader)
+        {
+            typeId = (int)reader["TypeId"];
+            typeName = (string)reader["TypeName"];
+            notes = (string)reader["Notes"];
+            AcceptChanges();
+        }
+
+        private void Parameters(DbCommand cmd)
+        {
+            cmd.AddParameter("@TypeName", DbType.String).Value = typeName;
+            cmd.AddParameter("@Notes", DbType.String).Value = notes;
+        }
+    }
+
+    /// <summary>
+    /// Data access for SheepType rows.
+    /// </summary>
+    public class SheepTypeFactory : DataFactory<SheepType>
+    {
+        [ThreadStatic]
+        private static SheepTypeFactory _factory = null;
+        private static SheepTypeFactory factory { get { return _factory ?? (_factory = new SheepTypeFactory()); } }
+        public override PhsConnection DatabaseConnection { get { return Farm.Connection.DbConnection; } }
+
+        public static SheepType Load(int identifier) { return factory.LoadItem(identifier); }
+        public static BatchableList<SheepType> LoadAll() { return factory.LoadAllItems(); }
+
+        public override string[] DbSelectColumns { get { return new string[] { DbKeyColumn }.Union(DbModifyColumns).ToArray(); } }
+        public override string[] DbModifyColumns { get { return new string[] { "TypeName", "Notes" }; } }
+        public override string DbTableName { get { return "SheepType"; } }
+        public override string DbKeyColumn { get { return "TypeId"; } }
+
+        #region Table Management
+        public static void DbTableSetup(CyvirenDb.CyvirenDbBuilder builder)
+        {
+            builder.AddTable(factory.DbTableName, new List<CyvirenDb.CyvirenDbColumn>
+                {
+                    CyvirenDb.CyvirenDbColumn.CreateAutoIncrement(factory.DbKeyColumn, true),
+                    CyvirenDb.CyvirenDbColumn.CreateString("TypeName", 50, string.Empty),
+                    CyvirenDb.CyvirenDbColumn.CreateText("Notes", string.Empty)
+                });
+            builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
+        }
+        #endregion
+    }
+}
