@@ -1,5 +1,5 @@
 // Namespaces that files of this part name in using directives, whose types are elsewhere.
-namespace RalveLia.Data.DataTools { }
+namespace RalveLia.Data.DataTools.Defaults { }
 namespace RalveLia.Data.Forms { }
 namespace RalveLia.Data.OrganicCert { }
 namespace RalveLia.Data.ProgressObserver { }

@@ -19,3 +19,4 @@ namespace ValraLin.Data.Utilities { }
 namespace ValraLin.Logging { }
 namespace ValraLin.Data.Db.DataFactory { }
 namespace ValraLin.Data.Db.DataFactorySelect { }
+namespace ValraLin.Data.Csv { }

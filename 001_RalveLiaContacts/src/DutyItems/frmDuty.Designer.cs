@@ -102,7 +102,7 @@ namespace RalveLia.Contacts.DutyItems
             base.OnLoad(e);
 
             batchtype = 201;
-            ValraLin.Forms.LoadType args = loadArgs.LoadType;            
+            int args = loadArgs.LoadType;            
             heading = "All Duties " ;
 
             mSource = Data.Contacts.DutyFactory.LoadAll();

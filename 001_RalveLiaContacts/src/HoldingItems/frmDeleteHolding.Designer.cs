@@ -1,3 +1,4 @@
+using Db = RalveLia.Data.Db;
 using RalveLia.Common;
 using RalveLia.Contacts.Properties;
 using RalveLia.Data;

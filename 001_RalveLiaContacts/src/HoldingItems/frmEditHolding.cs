@@ -5,7 +5,7 @@ using RalveLia.Data.Contacts;
 using ValraLin.Controls;
 using ValraLin.Data;
 using ValraLin.Data.Eartag;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Forms;
 using ValraLin.Panels;
 using ValraLin.Validation;

@@ -131,8 +131,8 @@ namespace RalveLia.Contacts.HoldingItems {
 		protected override void OnLoad(EventArgs e) {
 			base.OnLoad(e);
 
-			batchtype = (int)RalveLia.Data.Contacts.Help.ScreenId.Holding;
-			FormLoadType t = loadArgs.LoadType;
+			batchtype = RalveLia.Data.Common.Enums.BatchType.ContactsHolding;
+			int t = loadArgs.LoadType;
 			heading = "My Holdings ";
 			mSource = Globals.Holdings;
 			MainList = new BindingListView<Holding>(mSource);

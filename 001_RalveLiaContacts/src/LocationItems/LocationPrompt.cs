@@ -36,7 +36,7 @@ namespace RalveLia.Contacts.LocationItems {
             base.OnLayout(e);
             // The info cursor is only set at run time, so the designer never reads
             // Cursors.Manager.
-            if (DesignMode == false) { Cursor = Cursors.Manager.InfoCursor.Value; }
+            if (DesignMode == false) { Cursor = Manager.InfoCursor.Value; }
         }
 
         /// <summary> Raises the System.Windows.Forms.Control.MouseDown event.</summary>

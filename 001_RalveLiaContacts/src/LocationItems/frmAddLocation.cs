@@ -1,3 +1,4 @@
+using Db = RalveLia.Data.Db;
 using RalveLia.Data;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Contacts.Enums;
@@ -510,14 +511,14 @@ namespace RalveLia.Contacts.LocationItems
 
 			if (ddCountry.Empty)
 			{
-				AddError(Page.BasicDetails, ValidationMessage.MissingSelect("Country", ValidationCategory.Error), ddCountry, lblCountry);
+				AddError(Page.BasicDetails, ValidationMessage.MissingSelect("Country", ValraLin.Data.Validation.Severity.Error), ddCountry, lblCountry);
 				return;
 			}
 
 			// A selected holding fixes the country; a different dropdown country is an error.
 			if (!ddHolding.Empty && ddHolding.SelectedHolding().Country != ddCountry.Country)
 			{
-				AddError(Page.BasicDetails, new ValidationItem("Country does not match the holding", ValidationCategory.Error), ddCountry, lblCountry);
+				AddError(Page.BasicDetails, new ValidationItem("Country does not match the holding", ValraLin.Data.Validation.Severity.Error), ddCountry, lblCountry);
 			}
 		}
 
@@ -527,7 +528,7 @@ namespace RalveLia.Contacts.LocationItems
 
 			if (ddPremisesActivity.Empty)
 			{
-				AddError(Page.BasicDetails, ValidationMessage.MissingSelect("Premises type", ValidationCategory.Error), ddPremisesActivity, lblPremisesActivity);
+				AddError(Page.BasicDetails, ValidationMessage.MissingSelect("Premises type", ValraLin.Data.Validation.Severity.Error), ddPremisesActivity, lblPremisesActivity);
 			}
 		}
 
@@ -537,7 +538,7 @@ namespace RalveLia.Contacts.LocationItems
 
 			if (txtLocationName.Empty())
 			{
-				AddError(Page.BasicDetails, ValidationMessage.MissingEnter("Location name", ValidationCategory.Error), txtLocationName, lblContactName);
+				AddError(Page.BasicDetails, ValidationMessage.MissingEnter("Location name", ValraLin.Data.Validation.Severity.Error), txtLocationName, lblContactName);
 			}
 		}
 
@@ -569,7 +570,7 @@ namespace RalveLia.Contacts.LocationItems
 				if (PremisesActivity.IsSlaughterhouse(ddPremisesActivity.ActivityCode) && !HoldingNumber.IsAbbatoirMartShow(txtHoldingNumber.Clean))
 				{
 					// Caution category only, unlike the Error entries elsewhere.
-					AddError(Page.BasicDetails, new ValidationItem("Slaughterhouse holding number should end with 8NNN", ValidationCategory.Caution), txtHoldingNumber, lblHoldingNumber);
+					AddError(Page.BasicDetails, new ValidationItem("Slaughterhouse holding number should end with 8NNN", ValraLin.Data.Validation.Severity.Warning), txtHoldingNumber, lblHoldingNumber);
 				}
 			}
 			// Normal
@@ -597,17 +598,17 @@ namespace RalveLia.Contacts.LocationItems
 				// Note: Slaughterhouse, market, showground holding numbers all end in 8NNN
 				if (PremisesActivity.IsMarket(ddPremisesActivity.ActivityCode) && !HoldingNumber.IsAbbatoirMartShow(txtHoldingNumber.Clean))
 				{
-					AddError(Page.BasicDetails, new ValidationItem("Market holding number should end with 8NNN ", ValidationCategory.Caution), txtHoldingNumber, lblHoldingNumber);
+					AddError(Page.BasicDetails, new ValidationItem("Market holding number should end with 8NNN ", ValraLin.Data.Validation.Severity.Warning), txtHoldingNumber, lblHoldingNumber);
 					return;
 				}
 				else if (PremisesActivity.IsShowground(ddPremisesActivity.ActivityCode) && !HoldingNumber.IsAbbatoirMartShow(txtHoldingNumber.Clean))
 				{
-					AddError(Page.BasicDetails, new ValidationItem("Showground holding number should end with 8NNN ", ValidationCategory.Caution), txtHoldingNumber, lblHoldingNumber);
+					AddError(Page.BasicDetails, new ValidationItem("Showground holding number should end with 8NNN ", ValraLin.Data.Validation.Severity.Warning), txtHoldingNumber, lblHoldingNumber);
 					return;
 				}
 				else if (HoldingNumber.IsAbbatoirMartShow(txtHoldingNumber.Clean) && !PremisesActivity.IsMarketSlauhgterhouseShowground(ddPremisesActivity.ActivityCode))
 				{
-					AddError(Page.BasicDetails, new ValidationItem("Holding number ending 8NNN should be a market, slaughterhouse or showground", ValidationCategory.Caution), txtHoldingNumber, lblHoldingNumber);
+					AddError(Page.BasicDetails, new ValidationItem("Holding number ending 8NNN should be a market, slaughterhouse or showground", ValraLin.Data.Validation.Severity.Warning), txtHoldingNumber, lblHoldingNumber);
 				}
 			}
 		}
@@ -618,7 +619,7 @@ namespace RalveLia.Contacts.LocationItems
 
 			if (ddHaulierType.Empty)
 			{
-				AddError(Page.Haulier, ValidationMessage.MissingSelect("Haulier type", ValidationCategory.Error), ddHaulierType, lblHaulierType);
+				AddError(Page.Haulier, ValidationMessage.MissingSelect("Haulier type", ValraLin.Data.Validation.Severity.Error), ddHaulierType, lblHaulierType);
 			}
 		}
 		

@@ -270,7 +270,7 @@ namespace RalveLia.Contacts.LocationItems
                 if (!txtHoldingNumber.Empty())
                 {
                     if (PremisesActivity.IsSlaughterhouse(ddPremisesActivity.ActivityCode) && !ValraLin.Data.HoldingNumber.IsAbbatoirMartShow(txtHoldingNumber.Clean))
-                        AddError(-1, new ValraLin.Validation.ValidationItem("Slaughterhouse holding number should end with 8NNN", ValraLin.Validation.ValidationItemType.Warning), txtHoldingNumber, lblHoldingNumber);
+                        AddError(-1, new ValraLin.Validation.ValidationItem("Slaughterhouse holding number should end with 8NNN", ValraLin.Data.Validation.Severity.Warning), txtHoldingNumber, lblHoldingNumber);
                 }
             }
             else
@@ -284,11 +284,11 @@ namespace RalveLia.Contacts.LocationItems
                 else if (txtHoldingNumber.Country != ddCountry.Country)
                     AddError(-1, new ValraLin.Validation.ValidationItem("Holding number does not match country"), txtHoldingNumber, lblHoldingNumber);
                 else if (PremisesActivity.IsMarket(ddPremisesActivity.ActivityCode) && !ValraLin.Data.HoldingNumber.IsAbbatoirMartShow(txtHoldingNumber.Clean))
-                    AddError(-1, new ValraLin.Validation.ValidationItem("Market holding number should end with 8NNN ", ValraLin.Validation.ValidationItemType.Warning), txtHoldingNumber, lblHoldingNumber);
+                    AddError(-1, new ValraLin.Validation.ValidationItem("Market holding number should end with 8NNN ", ValraLin.Data.Validation.Severity.Warning), txtHoldingNumber, lblHoldingNumber);
                 else if (PremisesActivity.IsShowground(ddPremisesActivity.ActivityCode) && !ValraLin.Data.HoldingNumber.IsAbbatoirMartShow(txtHoldingNumber.Clean))
-                    AddError(-1, new ValraLin.Validation.ValidationItem("Showground holding number should end with 8NNN ", ValraLin.Validation.ValidationItemType.Warning), txtHoldingNumber, lblHoldingNumber);
+                    AddError(-1, new ValraLin.Validation.ValidationItem("Showground holding number should end with 8NNN ", ValraLin.Data.Validation.Severity.Warning), txtHoldingNumber, lblHoldingNumber);
                 else if (ValraLin.Data.HoldingNumber.IsAbbatoirMartShow(txtHoldingNumber.Clean) && !PremisesActivity.IsMarketSlauhgterhouseShowground(ddPremisesActivity.ActivityCode))
-                    AddError(-1, new ValraLin.Validation.ValidationItem("Holding number ending 8NNN should be a market, slaughterhouse or showground", ValraLin.Validation.ValidationItemType.Warning), txtHoldingNumber, lblHoldingNumber);
+                    AddError(-1, new ValraLin.Validation.ValidationItem("Holding number ending 8NNN should be a market, slaughterhouse or showground", ValraLin.Data.Validation.Severity.Warning), txtHoldingNumber, lblHoldingNumber);
             }
         }
 

@@ -154,7 +154,7 @@ namespace RalveLia.Contacts.LocationItems
 		{
 			base.OnLoad(e);
 
-			this.batchtype = (int)Data.Enums.BatchType.Locations;
+			this.batchtype = Data.Common.Enums.BatchType.ContactsLocation;
 
 			this.heading = "Locations ";
 

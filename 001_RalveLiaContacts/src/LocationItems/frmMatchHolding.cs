@@ -1,3 +1,4 @@
+using Db = RalveLia.Data.Db;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -174,7 +175,7 @@ namespace RalveLia.Contacts.LocationItems
                 band.Columns["HoldingLink"].ValueList = holdingList;
             }
             Settings.Application.HoldingUserFormat = oldValue;
-            band.Columns["HoldingLink"].Style = ColumnStyle.DropDownList;
+            band.Columns["HoldingLink"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
 
             band.Columns["LocationName"].Header.Caption = "Location Name";
             band.Columns["LocationNumber"].Header.Caption = "Holding Number";

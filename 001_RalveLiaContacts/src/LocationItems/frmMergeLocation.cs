@@ -1,3 +1,4 @@
+using Db = RalveLia.Data.Db;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -235,14 +236,14 @@ namespace RalveLia.Contacts.LocationItems
             if (ddCountry.Empty == true)
             {
                 this.AddError(-1,
-                    ValidationMessage.MissingSelect("Country", (int)ValidationResult.EntryWarning),
+                    ValidationMessage.MissingSelect("Country", ValraLin.Data.Validation.Severity.Error),
                     ddCountry, lblCountry);
             }
             else if (ddHolding.Empty == false && ddHolding.SelectedHolding().Country != ddCountry.Country)
             {
                 this.AddError(-1,
                     new ValidationItem("Country does not match the holding",
-                    (int)ValidationResult.EntryWarning),
+                    ValraLin.Data.Validation.Severity.Error),
                     ddCountry, lblCountry);
             }
         }
@@ -254,7 +255,7 @@ namespace RalveLia.Contacts.LocationItems
 
             if (ddPremisesActivity.Empty == true)
             {
-                this.AddError(-1, ValidationMessage.MissingSelect("Premises type", (int)ValidationResult.EntryWarning), ddPremisesActivity, lblPremisesActivity);
+                this.AddError(-1, ValidationMessage.MissingSelect("Premises type", ValraLin.Data.Validation.Severity.Error), ddPremisesActivity, lblPremisesActivity);
             }
         }
 
@@ -265,7 +266,7 @@ namespace RalveLia.Contacts.LocationItems
             if (txtLocationName.Empty() == true)
             {
                 this.AddError(-1,
-                    ValidationMessage.MissingEnter("Holding name", (int)ValidationResult.EntryWarning),
+                    ValidationMessage.MissingEnter("Holding name", ValraLin.Data.Validation.Severity.Error),
                     txtLocationName,
                     lblContactName);
             }
@@ -296,7 +297,7 @@ namespace RalveLia.Contacts.LocationItems
                 if (PremisesActivity.IsSlaughterhouse(ddPremisesActivity.ActivityCode) && ValraLin.Data.HoldingNumber.IsAbbatoirMartShow(txtHoldingNumber.Clean) == false)
                 {
                     AddError(-1, new ValidationItem("Slaughterhouse holding number should end with 8NNN",
-                        (int)ValidationResult.Warning),
+                        ValraLin.Data.Validation.Severity.Warning),
                         txtHoldingNumber,
                         lblHoldingNumber);
                 }
@@ -308,7 +309,7 @@ namespace RalveLia.Contacts.LocationItems
                 if (txtHoldingNumber.Empty())
                 {
                     this.AddError(-1,
-                        ValidationMessage.MissingEnter("Holding number", (int)ValidationResult.EntryWarning),
+                        ValidationMessage.MissingEnter("Holding number", ValraLin.Data.Validation.Severity.Error),
                         txtHoldingNumber,
                         lblHoldingNumber);
                 }
@@ -316,7 +317,7 @@ namespace RalveLia.Contacts.LocationItems
                 {
                     this.AddError(-1,
                         new ValidationItem("Please enter a valid holding number",
-                        (int)ValidationResult.EntryWarning),
+                        ValraLin.Data.Validation.Severity.Error),
                         txtHoldingNumber,
                         lblHoldingNumber);
                 }
@@ -324,7 +325,7 @@ namespace RalveLia.Contacts.LocationItems
                 {
                     this.AddError(-1,
                         new ValidationItem("Holding number does not match country",
-                        (int)ValidationResult.EntryWarning),
+                        ValraLin.Data.Validation.Severity.Error),
                         txtHoldingNumber,
                         lblHoldingNumber);
                 }
@@ -332,7 +333,7 @@ namespace RalveLia.Contacts.LocationItems
                 {
                     this.AddError(-1,
                         new ValidationItem("Market holding number should end with 8NNN ",
-                        (int)ValidationResult.Warning),
+                        ValraLin.Data.Validation.Severity.Warning),
                        txtHoldingNumber,
                        lblHoldingNumber);
                 }
@@ -340,7 +341,7 @@ namespace RalveLia.Contacts.LocationItems
                 {
                     this.AddError(-1,
                         new ValidationItem("Showground holding number should end with 8NNN ",
-                        (int)ValidationResult.Warning),
+                        ValraLin.Data.Validation.Severity.Warning),
                        txtHoldingNumber,
                        lblHoldingNumber);
                 }
@@ -348,7 +349,7 @@ namespace RalveLia.Contacts.LocationItems
                 {
                     this.AddError(-1,
                         new ValidationItem("Holding number ending 8NNN should be a market, slaughterhouse or showground",
-                        (int)ValidationResult.Warning),
+                        ValraLin.Data.Validation.Severity.Warning),
                        txtHoldingNumber,
                        lblHoldingNumber);
                 }

@@ -51,7 +51,7 @@ namespace RalveLia.Contacts.PersonItems
 
             this.SetHeader("Add Contact");
 
-            ValraLin.Extensions.LoadImages(btnEmail, Images.Size20x20.Normal.Email, Images.Size20x20.Hot.Email);
+            ValraLin.Extensions.LoadImages(btnEmail, ValraLin.Images.Size20x20.Normal.Email, ValraLin.Images.Size20x20.Hot.Email);
 
             // One draw filter instance is shared by all the role check boxes.
             var _noFocusRect = new ValraLin.Controls.DrawFilters.NoFocusRect();

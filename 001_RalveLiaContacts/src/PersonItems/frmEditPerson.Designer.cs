@@ -86,9 +86,9 @@ namespace RalveLia.Contacts.PersonItems
             ddHaulierType.Value = person.HaulierType;
 
             numHaulageCostCattle.RawValue = person.HaulageCostCattle;
-            numHaulageCostCattle.Mode = (person.HaulageCostCattleEach ? PriceEditor.PriceMode.Each : PriceEditor.PriceMode.Kg);
+            numHaulageCostCattle.Mode = (person.HaulageCostCattleEach ? PriceEditor.PriceMode.Each : PriceEditor.PriceMode.Total);
             numHaulageCostSheep.RawValue = person.HaulageCostSheep;
-            numHaulageCostSheep.Mode = (person.HaulageCostSheepEach ? PriceEditor.PriceMode.Each : PriceEditor.PriceMode.Kg);
+            numHaulageCostSheep.Mode = (person.HaulageCostSheepEach ? PriceEditor.PriceMode.Each : PriceEditor.PriceMode.Total);
 
             pnlNotes.Notes = person.ContactNotes;
 

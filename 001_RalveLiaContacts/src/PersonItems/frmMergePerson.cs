@@ -1,3 +1,4 @@
+using Farm = RalveLia.Data.Db.Farm;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -82,9 +83,9 @@ namespace RalveLia.Contacts.PersonItems
             ddHaulierType.Value = master.HaulierType;
             numHaulageCostCattle.RawValue = master.HaulageCostCattle;
             // Each mode is chosen from the stored flag, and Save reads it back through IsEachMode.
-            numHaulageCostCattle.Mode = master.HaulageCostCattleEach ? ValraLin.Controls.NumberEditors.PriceEditor.PriceMode.Each : ValraLin.Controls.NumberEditors.PriceEditor.PriceMode.Header;
+            numHaulageCostCattle.Mode = master.HaulageCostCattleEach ? ValraLin.Controls.NumberEditors.PriceEditor.PriceMode.Each : ValraLin.Controls.NumberEditors.PriceEditor.PriceMode.Total;
             numHaulageCostSheep.RawValue = master.HaulageCostSheep;
-            numHaulageCostSheep.Mode = master.HaulageCostSheepEach ? ValraLin.Controls.NumberEditors.PriceEditor.PriceMode.Each : ValraLin.Controls.NumberEditors.PriceEditor.PriceMode.Header;
+            numHaulageCostSheep.Mode = master.HaulageCostSheepEach ? ValraLin.Controls.NumberEditors.PriceEditor.PriceMode.Each : ValraLin.Controls.NumberEditors.PriceEditor.PriceMode.Total;
 
             // A contact-type tick from any duplicate is kept, and this loop never clears a tick,
             // so the merged contact keeps every role any of them had. Haulier type and haulage

@@ -165,7 +165,7 @@ namespace RalveLia.Contacts.PersonItems
         {
             base.OnLoad(e);
 
-            batchtype = ValraLin.Common.Constants.BatchType.Mail;
+            batchtype = RalveLia.Data.Common.Enums.BatchType.ContactsPerson;
 
             // We've already preloaded!
             var loadType = loadArgs.LoadType;

@@ -1,3 +1,4 @@
+using Farm = RalveLia.Data.Db.Farm;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -113,7 +114,7 @@ namespace RalveLia.Contacts.TrainingItems
         protected override void OnLoad(System.EventArgs e)
         {
             base.OnLoad(e);
-            this.batchtype = ConstBatchType.CTRN_BATCHES;
+            this.batchtype = RalveLia.Data.Common.Enums.BatchType.ContactsTraining;
 
             this.heading = "All Training ";
 

@@ -17,7 +17,7 @@ using RalveLia.Contacts.LocationItems;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Contacts.Enums;
 using RalveLia.Data.Db;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Data.WebServices.Cts;
 
 #endregion

@@ -20,7 +20,7 @@ using RalveLia.Contacts.HoldingItems;
 using RalveLia.Contacts.LocationItems;
 using RalveLia.Data.Contacts.Enums;
 using RalveLia.Data.WebServices.Cts;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using Application = RalveLia.Data.Settings.Application;
 
 namespace RalveLia.Cattle.AnimalItems {

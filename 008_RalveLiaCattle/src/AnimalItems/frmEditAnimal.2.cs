@@ -4,7 +4,7 @@ using System.Linq;
 using Infragistics.Win.UltraWinTabControl;
 using RalveLia.Data.Cattle;
 using System.Windows.Forms;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using RalveLia.Cattle.AnimalItems.EditAnimalPanels;
 using RalveLia.Cattle.AnimalItems.EditAnimalPanels.Handlers;
 using RalveLia.Data.Db;

@@ -1,7 +1,7 @@
 #region +	Using	.
 using System.ComponentModel;
 using System.Windows.Forms;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 #endregion
 
 namespace RalveLia.Cattle.AnimalItems

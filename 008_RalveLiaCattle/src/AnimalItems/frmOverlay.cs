@@ -7,7 +7,7 @@ using ValraLin.Grid;
 using ValraLin.Drawing;
 using Infragistics.Win.UltraWinGrid;
 using RalveLia.Data;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using ValraLin.Controls;
 using ValraLin.Data;
 using ValraLin.Data.Filter;

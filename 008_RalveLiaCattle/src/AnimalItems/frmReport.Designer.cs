@@ -11,7 +11,7 @@ namespace RalveLia.Cattle.AnimalItems
     using RalveLia.Cattle.Reports;
     using RalveLia.Cattle.ReportsItems;
     using RalveLia.Data.Cattle;
-    using RalveLia.Data.Settings;
+    using static RalveLia.Data.Settings;
 
     using ValraLin;
 

@@ -29,7 +29,7 @@ using ValraLin.Data.Eartag;
 using ValraLin.Data.Hardware;
 using ValraLin.Data.Query.Operands;
 using ValraLin.Dialogs.Batching;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Filter;
 using ValraLin.Forms;
 using ValraLin.Forms.Wizard;

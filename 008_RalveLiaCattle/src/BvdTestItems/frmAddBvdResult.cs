@@ -27,7 +27,7 @@ using ValraLin.Dialogs.Batching;
 using ValraLin.Data.Hardware;
 using RalveLia.Cattle.CsvItems;
 using RalveLia.Cattle.EidItems;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using ValraLin.Images;
 
 #endregion

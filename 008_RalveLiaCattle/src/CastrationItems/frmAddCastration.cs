@@ -1,5 +1,5 @@
 using RalveLia.Data.Cattle;
-using RalveLia.Data.Globals;
+using static RalveLia.Data.Globals;
 using RalveLia.Data.Hardware;
 using ValraLin.Controls;
 using ValraLin.Data;
@@ -11,7 +11,7 @@ using ValraLin.Validation;
 using System.Windows.Forms;
 using RalveLia.Data.Db;
 using RalveLia.Data.Portal;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using Barcode = RalveLia.Cattle.AnimalItems.Barcode;
 
 namespace RalveLia.Cattle.CastrationItems

@@ -16,7 +16,7 @@ using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Listeners;
 using RalveLia.Data.Db;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.CastrationItems {
     #region Listings

@@ -12,7 +12,7 @@ using RalveLia.Data.WebServices.Msbass;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Forms;
 using ValraLin.Grid.Layout;
 

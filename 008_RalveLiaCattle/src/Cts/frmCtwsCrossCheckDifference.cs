@@ -5,10 +5,10 @@ using RalveLia.Data.Db;
 using ValraLin.Cattle.BreedItems;
 using ValraLin.Data;
 using RalveLia.Data.Cattle;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Validation;
 using RalveLia.Data.Cattle.Enums;
-using RalveLia.Data.WebServices.Cts.CtsCrossCheck;
+using static RalveLia.Data.WebServices.Cts.CtsCrossCheck;
 
 namespace RalveLia.Cattle.Cts {
     /// <summary>Edit form</summary>

@@ -13,7 +13,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin.Controls;
 using ValraLin.Data.Binding;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Filter;
 using ValraLin.Forms;
 using ValraLin.Grid.DataFilters;

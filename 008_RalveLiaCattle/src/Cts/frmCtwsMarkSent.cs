@@ -1,7 +1,7 @@
 using Infragistics.Win;
 using ValraLin;
 using ValraLin.Data;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Forms;
 using System;
 using System.Collections.Generic;

@@ -7,7 +7,7 @@ using RalveLia.Data.WebServices.Cts;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin.Data;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Forms;
 using ValraLin.Images;
 

@@ -23,7 +23,7 @@ namespace RalveLia.Cattle.DamCalfItems {
     using ValraLin.Grid.Layout;
     using RalveLia.Cattle;
     using RalveLia.Data.Cattle;
-    using RalveLia.Data.Settings;
+    using static RalveLia.Data.Settings;
     using RalveLia.Data.Cattle.Listeners;
     using RalveLia.Cattle.AnimalItems;
     using RalveLia.Cattle.DiagnosisItems;

@@ -7,7 +7,7 @@ using Infragistics.Win;
 using ValraLin;
 using ValraLin.Data.Enums;
 using ValraLin.Dialogs;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Formatters;
 using ValraLin.Forms;
 using ValraLin.Services;

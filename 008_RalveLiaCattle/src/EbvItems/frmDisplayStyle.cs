@@ -1,5 +1,5 @@
 using Infragistics.Win;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using RalveLia.Common.Images;
 using System;
 

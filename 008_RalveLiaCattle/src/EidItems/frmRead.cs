@@ -10,7 +10,7 @@ using ValraLin.Data.Enums;
 using ValraLin.Data.Hardware;
 using ValraLin.Data.Hardware.Enums;
 using ValraLin.Forms;
-using ValraLin.Forms.BaseDialog;
+using static ValraLin.Forms.BaseDialog;
 using ValraLin.Forms.Wizard;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;

@@ -44,7 +44,7 @@ namespace RalveLia.Cattle.EventItems {
     using RalveLia.Data.Cattle.Interfaces;
     using RalveLia.Data.Cattle.Listeners;
     using RalveLia.Data.Db;
-    using RalveLia.Data.Settings;
+    using static RalveLia.Data.Settings;
     using RalveLia.Data.WebServices.Cts;
     using RalveLia.Data.WebServices.ScotEid.ScotMoves;
     using Infragistics.Win.UltraWinGrid;

@@ -5,7 +5,7 @@ using RalveLia.Common.Controls.SortComparers;
 using RalveLia.Common.ValueLists;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Common;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;

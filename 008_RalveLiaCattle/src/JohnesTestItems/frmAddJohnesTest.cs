@@ -15,7 +15,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Db;
 using RalveLia.Data.Db.Farm;
-using RalveLia.Data.Globals;
+using static RalveLia.Data.Globals;
 using ValraLin;
 using ValraLin.Data.Binding;
 using ValraLin.Dialogs.Batching;

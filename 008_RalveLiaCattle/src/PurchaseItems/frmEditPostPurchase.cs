@@ -11,7 +11,7 @@ using RalveLia.Data.Cattle.Bases;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Reports;
 using RalveLia.Data.Common.Enums;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Common;
 using RalveLia.Common.ValueLists;
 

@@ -7,7 +7,7 @@ using RalveLia.Cattle.Properties;
 using ValraLin;
 using ValraLin.Controls;
 using ValraLin.Data.Enums;
-using ValraLin.Forms.BaseDialog;
+using static ValraLin.Forms.BaseDialog;
 using ValraLin.Validation;
 
 namespace RalveLia.Cattle.PurchaseItems

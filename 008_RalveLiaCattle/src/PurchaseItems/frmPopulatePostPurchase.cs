@@ -12,9 +12,9 @@ using ValraLin;
 using ValraLin.Controls.NumberEditors;
 using ValraLin.Controls.PadLock;
 using ValraLin.Dialogs;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Forms;
-using ValraLin.Forms.BaseDialog;
+using static ValraLin.Forms.BaseDialog;
 using ValraLin.Validation;
 using Images = RalveLia.Common.Images.Size20x20;
 

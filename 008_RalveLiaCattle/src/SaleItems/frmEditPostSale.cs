@@ -17,7 +17,7 @@ using ValraLin.Filter;
 using ValraLin.Forms;
 using ValraLin.Grid.Layout;
 using RalveLia.Data;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Nullable = Infragistics.Win.UltraWinGrid.Nullable;
 

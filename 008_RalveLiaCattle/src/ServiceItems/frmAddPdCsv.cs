@@ -12,7 +12,7 @@ using RalveLia.Common;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Db;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using Infragistics.Win.UltraWinEditors;
 using ValraLin;
 using ValraLin.Controls.DropDowns;

@@ -5,7 +5,7 @@ using System.Linq;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin;
 using ValraLin.Data.Binding;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Filter;
 using RalveLia.Data;
 using RalveLia.Data.Cattle.Enums;

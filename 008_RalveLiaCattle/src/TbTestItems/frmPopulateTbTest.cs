@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using RalveLia.Data.Cattle;
 
 namespace RalveLia.Cattle.TbTestItems

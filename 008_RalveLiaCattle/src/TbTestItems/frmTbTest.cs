@@ -2,7 +2,7 @@ using RalveLia.Cattle.EventItems;
 using RalveLia.Cattle.GridFormat;
 using RalveLia.Cattle.Reports;
 using RalveLia.Data.Cattle;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using Infragistics.Win.UltraWinToolbars;
 using ValraLin;
 using ValraLin.Dialogs;

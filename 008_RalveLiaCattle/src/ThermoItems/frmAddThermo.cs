@@ -43,7 +43,7 @@ using RalveLia.Data.Db.Farm;
 using RalveLia.Data.Hardware;
 using Medical.Controls.VaccinationItems;
 using ValraLin.Forms;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using ValraLin.Controls.Buttons;
 using RalveLia.Data.Portal;
 using RalveLia.Common.Cattle.AnimalItems;

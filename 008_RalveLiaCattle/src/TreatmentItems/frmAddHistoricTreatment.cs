@@ -1,7 +1,7 @@
 using RalveLia.Contacts.LocationItems;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Db;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.UltraWinToolTip;
 using ValraLin;

@@ -9,7 +9,7 @@ using RalveLia.Data.RalveLiaHub;
 using RalveLia.Data.Hardware;
 using RalveLia.Data.Medical;
 using RalveLia.Data.Portal;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin;
 using ValraLin.Data;

@@ -39,7 +39,7 @@ using System.Windows.Forms;
 using ValraLin.Panels;
 using RalveLia.Cattle.CsvItems;
 using RalveLia.Cattle.EidItems;
-using RalveLia.Data.Globals;
+using static RalveLia.Data.Globals;
 
 namespace RalveLia.Cattle.WeaningItems
 {

@@ -14,7 +14,7 @@ using ValraLin.Data.Enums;
 using ValraLin.Data.Hardware;
 using ValraLin.Data.Legend;
 using ValraLin.Forms;
-using ValraLin.Forms.BaseDialog;
+using static ValraLin.Forms.BaseDialog;
 using ValraLin.Grid;
 using ValraLin.Images;
 using ValraLin.Validation;

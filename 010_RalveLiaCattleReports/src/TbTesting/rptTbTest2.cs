@@ -5,7 +5,7 @@ using System.Linq;
 using RalveLia.Common;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
-using RalveLia.Data.Globals;
+using static RalveLia.Data.Globals;
 
 using ValraLin.Data.Dates;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using RalveLia.Data.Cattle.Enums.Reports;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using ValraLin;
 using ValraLin.Data;
 

@@ -6,7 +6,7 @@ namespace RalveLia.Cattle.Reports.WeightCard
     using RalveLia.Common;
     using RalveLia.Data;
     using RalveLia.Data.Cattle;
-    using RalveLia.Data.Settings;
+    using static RalveLia.Data.Settings;
     using RalveLia.Data.SettingsProvider.Reports;
 
     using GrapeCity.ActiveReports;

@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.Common;
 using ValraLin;
 using ValraLin.Data;
-using static RalveLia.Data.Cattle.Client;
+using RalveLia.Data.Cattle.Enums;
 
 namespace RalveLia.Data.Cattle
 {
@@ -22,7 +22,7 @@ namespace RalveLia.Data.Cattle
 		{
 			// The event type is fixed here so that the base event row records this as an SBCS
 			// event.
-			eventType = (int) EventType.EtSbcs;
+			eventType = Enums.EventType.Sbcs;
 			claimedEartag = string.Empty;
 		}
 

@@ -15,7 +15,7 @@ namespace RalveLia.Sheep.BcsItems
     /// <summary>
     /// Binds the listing to BcsEvent and BcsEventFactory for frmBcsEvent to derive from.
     /// </summary>
-    public class frmBcsEventGeneric : Listing<BcsEvent, BcsEventFactory>
+    public class frmBcsEventGeneric : RalveLia.Common.Forms.Listing<BcsEvent, BcsEventFactory>
     {
         public frmBcsEventGeneric()
         {

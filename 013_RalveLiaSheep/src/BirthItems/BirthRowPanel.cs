@@ -717,7 +717,7 @@ namespace RalveLia.Sheep.BirthItems
 
             band.Columns["LambingDate"].MinValue = new DateTime(1900, 1, 1);
             band.Columns["LambingDate"].MaxValue = new DateTime(3000, 1, 1);
-            band.Columns["LambingDate"].Style = ColumnStyle.Date;
+            band.Columns["LambingDate"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.Date;
             // A cleared date is stored as null, which Save replaces with the event date.
             band.Columns["LambingDate"].Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
 

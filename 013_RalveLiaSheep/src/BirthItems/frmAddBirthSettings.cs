@@ -6,7 +6,7 @@ using Infragistics.Win.FormattedLinkLabel;
 
 using ValraLin;
 using ValraLin.Controls.DropDowns;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 
 using RalveLia.Common.Hardware.TruTest;
 using RalveLia.Data.Contacts.Enums;

@@ -1,5 +1,5 @@
 using System;
-using ValraLin.Forms.BaseDialog;
+using static ValraLin.Forms.BaseDialog;
 using Infragistics.Win.UltraWinEditors;
 using System.Windows.Forms;
 using RalveLia.Data.Enums;

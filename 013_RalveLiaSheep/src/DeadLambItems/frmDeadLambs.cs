@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinToolbars;
 using ValraLin;
 using ValraLin.Data.Binding;
 using ValraLin.Dialogs;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Forms;
 using System;
 using System.Collections.Generic;
@@ -322,7 +322,7 @@ namespace RalveLia.Sheep.DeadLambItems
     /// Toolbars.DockWithinContainerBaseType in InitializeComponent names this type, so renaming it
     /// means updating that line too.
     /// </summary>
-    public class frmDeadLambGeneric : Listing<DeadLamb, DeadLambFactory>
+    public class frmDeadLambGeneric : RalveLia.Common.Forms.Listing<DeadLamb, DeadLambFactory>
     {
         #region ==========  Constructors ==========
         public frmDeadLambGeneric()

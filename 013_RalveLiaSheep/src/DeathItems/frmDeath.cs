@@ -17,7 +17,7 @@ namespace RalveLia.Sheep.DeathItems
     /// Closes the generic Listing type so that Toolbars.DockWithinContainerBaseType in the designer
     /// file can name a non-generic base.
     /// </summary>
-    public class frmDeathGeneric : Listing<Death, DeathFactory>
+    public class frmDeathGeneric : RalveLia.Common.Forms.Listing<Death, DeathFactory>
     {   }
 
     public partial class frmDeath : frmDeathGeneric

@@ -547,7 +547,7 @@ namespace RalveLia.Sheep.DummyOnItems
             // Upper-casing stops tags that differ only in case from passing the case-sensitive
             // duplicate checks.
             band.Columns["Eartag"].CharacterCasing = CharacterCasing.Upper;
-            band.Columns["DateOfBirth"].Style = ColumnStyle.DateWithSpin;
+            band.Columns["DateOfBirth"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DateWithSpin;
             band.Columns["Eartag"].Nullable = Infragistics.Win.UltraWinGrid.Nullable.EmptyString;
             band.Columns["ManagementTag"].Nullable = Infragistics.Win.UltraWinGrid.Nullable.EmptyString;
             // A blank birth date stays null in the row and is saved as BLANK_DATE.

@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinGrid;
 using ValraLin.Controls;
 using ValraLin.Grid.Layout;
 using RalveLia.Data;
-using RalveLia.Data.Database;
+using static RalveLia.Data.Database;
 using ValraLin;
 using RalveLia.Common;
 using ValraLin.Data;

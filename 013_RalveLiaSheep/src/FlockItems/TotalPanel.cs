@@ -33,7 +33,7 @@ namespace RalveLia.Sheep.FlockItems
     {
         #region Fields
 
-        private readonly Appearance negative;
+        private readonly Infragistics.Win.Appearance negative;
 
         #endregion Fields
 
@@ -43,7 +43,7 @@ namespace RalveLia.Sheep.FlockItems
         {
             InitializeComponent();
 
-            this.negative = new Appearance
+            this.negative = new Infragistics.Win.Appearance
             {
                 BackColor = Color.Red,
                 ForeColor = Color.White

@@ -30,7 +30,7 @@ namespace RalveLia.Sheep.FlockItems
             Help();
         }
 
-        private void lnkDontShow_LinkClicked(object sender, LinkClickedEventArgs e)
+        private void lnkDontShow_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
         {
             RalveLia.Data.Settings.Sheep.ShowTrialVideo = false;
             // Saving persists the cleared flag so the dialog stops appearing.

@@ -579,7 +579,7 @@ namespace RalveLia.Sheep.FlockItems
 
             // The trial video is shown only once the form has loaded, so the listing is already
             // built behind it.
-            if (Globals.IsTrial && Settings.Sheep.ShowTrialVideo)
+            if (Globals.IsTrial && RalveLia.Data.Settings.Sheep.ShowTrialVideo)
             {
                 using var form = new frmHelpVideo();
                 form.ShowDialog();

@@ -7,7 +7,7 @@ using ValraLin.Controls;
 using ValraLin.Controls.Buttons;
 using ValraLin.Data;
 using ValraLin.Data.Enums;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

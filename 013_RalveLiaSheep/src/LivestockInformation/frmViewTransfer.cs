@@ -16,7 +16,7 @@ using ValraLin.Controls.DrawFilters;
 using ValraLin.Data.Enums;
 using ValraLin.Filter;
 using ValraLin.Forms;
-using ValraLin.Forms.BaseDialog;
+using static ValraLin.Forms.BaseDialog;
 using ValraLin.Grid;
 
 namespace RalveLia.Sheep.LivestockInformation

@@ -233,8 +233,8 @@ namespace RalveLia.Sheep.MovementItems
         /// <param name="grd"></param>
         protected override void FormatGrid(ValraLin.Grid.PhsGrid grd)
         {
-            Event.Load(grd);
-            Transport.Load(grd);
+            GridFormat.Event.Load(grd);
+            GridFormat.Transport.Load(grd);
         }
         #endregion
 

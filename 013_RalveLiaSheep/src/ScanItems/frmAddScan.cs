@@ -8,7 +8,7 @@ using RalveLia.Data.Hardware.Agrident.Awr300;
 using RalveLia.Data.Hardware.TruTest.Xrs2;
 using RalveLia.Data.Sheep;
 using RalveLia.Data.Sheep.Interfaces;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Sheep.Controls.Buttons;
 using RalveLia.Sheep.TagBatchItems;
 using Infragistics.Win;

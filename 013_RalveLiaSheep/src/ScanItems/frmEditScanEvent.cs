@@ -15,7 +15,7 @@ using ValraLin.Validation;
 using RalveLia.Data.Sheep;
 using ValraLin.Data.Xpo;
 using RalveLia.Data.Db;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Sheep.TagBatchItems;
 
 namespace RalveLia.Sheep.ScanItems

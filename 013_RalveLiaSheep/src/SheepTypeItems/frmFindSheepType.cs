@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Forms;
 using RalveLia.Data;
 using RalveLia.Data.Sheep;

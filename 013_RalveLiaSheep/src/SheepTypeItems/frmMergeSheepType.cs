@@ -8,7 +8,7 @@ using ValraLin.Validation;
 using RalveLia.Data;
 using RalveLia.Data.Db;
 using RalveLia.Data.Sheep;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 
 namespace RalveLia.Sheep.SheepTypeItems {
 	public partial class frmMergeSheepType : EditForm {

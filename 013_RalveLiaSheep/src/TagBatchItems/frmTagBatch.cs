@@ -98,8 +98,8 @@ namespace RalveLia.Sheep.TagBatchItems
 
             // This restores the tab saved in OnFormClosing. The Exists check skips a stored key
             // that matches no tab.
-            if (tbcTabs.Tabs.Exists(Settings.Sheep.TagBatchTab))
-                tbcTabs.SelectedTab = tbcTabs.Tabs[Settings.Sheep.TagBatchTab];
+            if (tbcTabs.Tabs.Exists(RalveLia.Data.Settings.Sheep.TagBatchTab))
+                tbcTabs.SelectedTab = tbcTabs.Tabs[RalveLia.Data.Settings.Sheep.TagBatchTab];
 
             btnEid.LoadImages(
                 Common.Images.Size32x32.Normal.EidReader,
@@ -654,7 +654,7 @@ namespace RalveLia.Sheep.TagBatchItems
             // The key is saved even if a FormClosing handler cancels the close, since e.Cancel is
             // not checked.
             if (tbcTabs.SelectedTab != null)
-                Settings.Sheep.TagBatchTab = tbcTabs.SelectedTab.Key;
+                RalveLia.Data.Settings.Sheep.TagBatchTab = tbcTabs.SelectedTab.Key;
         }
 
         protected override void OnDispose(bool disposing)

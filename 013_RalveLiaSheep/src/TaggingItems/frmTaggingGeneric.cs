@@ -7,7 +7,7 @@ namespace RalveLia.Sheep.TaggingItems
     /// <summary>
     /// The toolbar manager's DockWithinContainerBaseType refers to this non-generic type.
     /// </summary>
-    public class frmTaggingGeneric : Listing<Tagging, TaggingFactory>
+    public class frmTaggingGeneric : RalveLia.Common.Forms.Listing<Tagging, TaggingFactory>
     {
         public frmTaggingGeneric() : base()
         {

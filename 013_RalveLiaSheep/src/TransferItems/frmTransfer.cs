@@ -10,7 +10,7 @@ using RalveLia.Sheep.Reports;
 using ValraLin.Data;
 using ValraLin.Data.Binding;
 using ValraLin.Data.EntityList;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Forms;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;

@@ -11,6 +11,7 @@ using RalveLia.Data;
 using RalveLia.Data.Contacts.Enums;
 using RalveLia.Data.Medical;
 using RalveLia.Data.Sheep;
+using Treatment = RalveLia.Data.Sheep.Treatment;
 using RalveLia.Data.Stock;
 using RalveLia.Medical;
 using RalveLia.Sheep.SheepTypeItems;

@@ -12,6 +12,7 @@ namespace RalveLia.Sheep.TreatmentItems
     using RalveLia.Data;
     using RalveLia.Data.Medical;
     using RalveLia.Data.Sheep;
+    using Treatment = RalveLia.Data.Sheep.Treatment;
     using RalveLia.Data.Stock;
     using RalveLia.Stock;
     using RalveLia.Stock.Controls;

@@ -25,7 +25,7 @@ namespace RalveLia.Sheep.WeightItems {
             validating = false;
 
             // Load Images
-            Extensions.LoadImages(btnSaveAs, Images.Size24x24.Normal.Save, Images.Size24x24.Hot.Save);
+            ValraLin.Extensions.LoadImages(btnSaveAs, Images.Size24x24.Normal.Save, Images.Size24x24.Hot.Save);
 
             // Setup Date Edit
             dtpSessionDate.Value = WeightEvent.EventDate;

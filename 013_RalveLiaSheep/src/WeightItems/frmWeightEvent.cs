@@ -20,7 +20,7 @@ namespace RalveLia.Sheep.WeightItems
     /// <summary>
     /// Closes the generic listing over WeightEvent, so this form derives from a non-generic class.
     /// </summary>
-    public class frmWeightEventGeneric : Listing<WeightEvent, WeightEventFactory> { }
+    public class frmWeightEventGeneric : RalveLia.Common.Forms.Listing<WeightEvent, WeightEventFactory> { }
 
     public class frmWeightEvent : frmWeightEventGeneric
     {
@@ -113,7 +113,7 @@ namespace RalveLia.Sheep.WeightItems
         protected override void FormatGrid(PhsGrid grd)
         {
             UltraGridBand ugb = grd.DisplayLayout.Bands[0];
-            Event.Load(grd);
+            GridFormat.Event.Load(grd);
 
             // "#0.00" always shows two decimals and at least one whole digit, so 0.5 shows as
             // "0.50".

@@ -21,7 +21,7 @@ namespace ValraLin.Data.Eartag
 		/// </summary>
 		/// <param name="raw"></param>
 		/// <returns></returns>
-		public static TagData ParseTag(string raw)
+		public static TagData ParseTag(this string raw)
 		{
 			if (raw == null)
 			{

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using RalveLia.Data;
 using Infragistics.Win;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Data.WebServices.LivestockInformation.Sheep.Entities;
 using ValraLin.Support;
 using ValraLin.Controls.Editors;

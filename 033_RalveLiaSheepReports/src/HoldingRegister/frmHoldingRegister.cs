@@ -19,7 +19,7 @@ using ValraLin.Forms;
 using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win;
 using RalveLia.Data;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Contacts.HoldingItems;
 
 namespace RalveLia.Sheep.Reports.HoldingRegister

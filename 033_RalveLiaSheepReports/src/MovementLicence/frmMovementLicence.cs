@@ -1,10 +1,10 @@
 using RalveLia.Data.Enums;
 using RalveLia.Data.Sheep.Enums;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using ValraLin;
 using ValraLin.Data;
 using ValraLin.Data.Enums;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Validation;
 using System;
 using System.ComponentModel;

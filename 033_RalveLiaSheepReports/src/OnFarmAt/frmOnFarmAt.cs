@@ -6,7 +6,7 @@ using Infragistics.Win.Misc;
 using ValraLin;
 using ValraLin.Data;
 using ValraLin.Data.Enums;
-using ValraLin.Data.Extensions;
+using static ValraLin.Data.Extensions;
 
 using RalveLia.Data;
 

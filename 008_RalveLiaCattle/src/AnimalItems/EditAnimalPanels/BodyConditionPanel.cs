@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinGrid;
 using ValraLin;
 using ValraLin.Data;
 using ValraLin.Data.EventHandlers;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -22,7 +22,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Common;
 using RalveLia.Data.Db;
-using RalveLia.Data.Globals;
+using static RalveLia.Data.Globals;
 using RalveLia.Data.Globals.BusinessDetails.Cattle;
 using RalveLia.Data.WebServices.Abri.Enums;
 using RalveLia.Common.Cattle.BreedItems;

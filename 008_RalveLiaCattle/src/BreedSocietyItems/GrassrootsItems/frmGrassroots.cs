@@ -15,7 +15,7 @@ using RalveLia.Data.Cattle.Bases;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Cattle.Listeners;
 using RalveLia.Data.Db;
-using RalveLia.Data.Globals;
+using static RalveLia.Data.Globals;
 using RalveLia.Data.WebServices.Grassroots;
 using RalveLia.Utilities;
 using Infragistics.Win;

@@ -7,7 +7,7 @@ using RalveLia.Common.Membership;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Bases;
 using RalveLia.Data.Cattle.Listeners;
-using RalveLia.Data.Globals;
+using static RalveLia.Data.Globals;
 using RalveLia.Data.WebServices.PedigreePlus;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;

@@ -14,7 +14,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.RalleTo
     using ValraLin.Forms;
     using ValraLin.Images;
     using System.Drawing;
-    using ValraLin.Extensions;
+    using static ValraLin.Extensions;
 
     using Animal = Data.Animal;
     using PedigreePlusApplication = Data.WebServices.PedigreePlus.PedigreePlusApplication;

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinGrid;
 using ValraLin.Data.Enums;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Forms;
 
 using PedigreePlusError = ValraLin.Data.PedigreePlus.PedigreePlusError;

@@ -4,11 +4,11 @@ using System.Windows.Forms;
 using RalveLia.Common.Images;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
-using RalveLia.Data.Globals;
+using static RalveLia.Data.Globals;
 using RalveLia.Data.WebServices.PedigreePlus;
 using ValraLin.Data;
 using ValraLin.Data.Enums;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Forms;
 
 namespace RalveLia.Cattle.BreedSocietyItems.RalleTo

@@ -5,7 +5,7 @@ using System;
 using Infragistics.Win.Misc;
 
 using ValraLin.Data.Dates;
-using ValraLin.Data.Extensions;
+using static ValraLin.Data.Extensions;
 
 using RalveLia.Common.Console;
 using RalveLia.Data;

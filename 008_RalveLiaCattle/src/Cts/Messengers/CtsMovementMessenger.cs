@@ -11,7 +11,7 @@ using RalveLia.Data.Contacts;
 using RalveLia.Data.Cattle;
 using RalveLia.Data;
 using RalveLia.Data.Db;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Cts.Messengers
 {

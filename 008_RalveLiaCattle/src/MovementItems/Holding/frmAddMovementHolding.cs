@@ -25,7 +25,7 @@ using ValraLin.Controls.Buttons;
 using ValraLin.Controls.NumberEditors;
 using ValraLin.Data;
 using ValraLin.Dialogs.Batching;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Filter;
 using ValraLin.Forms;
 using ValraLin.Grid;

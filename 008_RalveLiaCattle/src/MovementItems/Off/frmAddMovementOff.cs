@@ -13,7 +13,7 @@ using RalveLia.Data.Db;
 using RalveLia.Data.RalveLiaHub;
 using RalveLia.Data.Hardware;
 using RalveLia.Data.Portal;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

@@ -28,7 +28,7 @@ namespace RalveLia.Cattle.MovementItems.On {
     using ValraLin.Data.Cattle;
     using ValraLin.Data.Eartag;
     using ValraLin.Data.Eartag.Cattle;
-    using ValraLin.Data.Extensions;
+    using static ValraLin.Data.Extensions;
     using ValraLin.Data.Hardware;
     using static ValraLin.Data.Json.Serialization;
     using ValraLin.Dialogs.Batching;

@@ -2,7 +2,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin.Data;
 using ValraLin.Data.Logs;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Forms;
 using ValraLin.Hardware;
 using ValraLin.Print;

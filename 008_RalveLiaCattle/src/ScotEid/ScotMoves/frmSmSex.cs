@@ -8,8 +8,8 @@ using RalveLia.Data.Db;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves;
 using ValraLin.Data;
 using ValraLin.Data.Enums;
-using ValraLin.Extensions;
-using ValraLin.Forms.BaseDialog;
+using static ValraLin.Extensions;
+using static ValraLin.Forms.BaseDialog;
 using ValraLin.Validation;
 
 namespace RalveLia.Cattle.ScotEid.ScotMoves

@@ -12,7 +12,7 @@ using ValraLin.Data.Binding;
 using ValraLin.Data.Db;
 using ValraLin.Data.Enums;
 using ValraLin.Forms;
-using ValraLin.Forms.BaseDialog;
+using static ValraLin.Forms.BaseDialog;
 using ValraLin.Grid;
 using RalveLia.Contacts.LocationItems;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using RalveLia.Data;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Contacts;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using ValraLin.Data.Cattle.Enums;
 using ValraLin.Data.Search;
 using ValraLin.Search.Panels;

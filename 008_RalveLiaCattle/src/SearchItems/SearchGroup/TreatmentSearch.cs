@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Medical.Enums;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using ValraLin.Search;
 using ValraLin.Search.Panels;
 using ValraLin.Data.Search;

@@ -10,7 +10,7 @@ namespace RalveLia.Sheep.LivestockInformation.MovementReviews
     using RalveLia.Data.Contacts;
     using RalveLia.Data.Db.Farm;
     using RalveLia.Data.Sheep;
-    using RalveLia.Data.Settings;
+    using static RalveLia.Data.Settings;
     using RalveLia.Data.WebServices.LivestockInformation;
     using RalveLia.Sheep.LivestockInformation.EventCreator;
     using RalveLia.Sheep.Properties;

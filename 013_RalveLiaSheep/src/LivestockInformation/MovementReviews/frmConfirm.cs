@@ -12,7 +12,7 @@ namespace RalveLia.Sheep.LivestockInformation.MovementReviews
     using RalveLia.Data.Contacts;
     using RalveLia.Data.Db.Farm;
     using RalveLia.Data.Sheep;
-    using RalveLia.Data.Settings;
+    using static RalveLia.Data.Settings;
     using RalveLia.Data.WebServices.LivestockInformation;
     using RalveLia.Data.WebServices.LivestockInformation.Sheep;
     using RalveLia.Data.WebServices.LivestockInformation.Sheep.Entities;

@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using Infragistics.Win;
 using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.UltraWinEditors;

@@ -141,8 +141,8 @@ namespace ValraLin.Cattle.EartagItems
         }
 
         /// <summary>
-        /// Types 12 and 13 share the Irish panel; a type without a panel of its own (11) gets free
-        /// text.
+        /// Types 12 and 13 share the Irish panel, with IE or 372 as its country code; a type without a
+        /// panel of its own (11) gets free text.
         /// </summary>
         private FormatPanel CreatePanel(int eartagType)
         {
@@ -150,8 +150,8 @@ namespace ValraLin.Cattle.EartagItems
             switch (eartagType)
             {
                 case EartagType.British: panel = new BritishPanel(); break;
-                case EartagType.EireIe:
-                case EartagType.Eire372: panel = new EirePanel(); break;
+                case EartagType.EireIe: panel = new EirePanel("IE"); break;
+                case EartagType.Eire372: panel = new EirePanel("372"); break;
                 case EartagType.NorthernIrishXi: panel = new NorthernIrishXiPanel(); break;
                 default: panel = new FreeTextPanel(); break;
             }

@@ -6,7 +6,7 @@ using RalveLia.Data;
 using System.Data.Common;
 using RalveLia.Data.Db.Farm;
 using RalveLia.Data.Contacts;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Data.Sheep;
 using ValraLin.Data;
 

@@ -17,6 +17,8 @@ namespace Infragistics.Win.Misc
         public bool ShowFocusRect { get; set; } = true;
         public bool ShowOutline { get; set; } = true;
         public bool WrapText { get; set; } = true;
+        /// <summary>The space kept free inside each edge: Width on the left and right, Height above and below.</summary>
+        public new Size Padding { get; set; }
         public string StyleSetName { get; set; }
         public bool UseAppStyling { get; set; } = true;
         public DefaultableBoolean UseFlatMode { get; set; }
@@ -45,7 +47,7 @@ namespace Infragistics.Win.Misc
             }
             else if (!Borderless || hot)
                 ControlPaint.DrawBorder(g, r, Appearance?.BorderColor.IsEmpty == false ? Appearance.BorderColor : SystemColors.ControlDark, ButtonBorderStyle.Solid);
-            var inner = Rectangle.Inflate(r, -3, -3);
+            var inner = Rectangle.Inflate(r, -3 - Padding.Width, -3 - Padding.Height);
             var imgApp = hotApp != null && AppearanceDraw.Image(hotApp) != null ? hotApp : Appearance;
             if (AppearanceDraw.Image(imgApp) != null && imgApp.ImageHAlign == HAlign.Default && string.IsNullOrEmpty(Text))
                 imgApp.ImageHAlign = HAlign.Center;

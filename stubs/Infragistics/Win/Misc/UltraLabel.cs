@@ -25,6 +25,8 @@ namespace Infragistics.Win.Misc
         public Size ImageSize { get; set; }
         public UIElementBorderStyle BorderStyleInner { get; set; }
         public UIElementBorderStyle BorderStyleOuter { get; set; }
+        /// <summary>The space kept free inside each edge: Width on the left and right, Height above and below.</summary>
+        public new Size Padding { get; set; }
 
         private AppearanceBase Shown { get { return hot && UseHotTracking == DefaultableBoolean.True && HotTrackAppearance != null ? HotTrackAppearance : null; } }
 
@@ -39,11 +41,12 @@ namespace Infragistics.Win.Misc
                 var isz = ImageSize.IsEmpty ? img.Size : ImageSize;
                 size = new Size(size.Width + isz.Width + 2, Math.Max(size.Height, isz.Height));
             }
-            return new Size(size.Width + Padding.Horizontal + 2, size.Height + Padding.Vertical + 2);
+            return new Size(size.Width + 2 * Padding.Width + 2, size.Height + 2 * Padding.Height + 2);
         }
 
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitSize(); Invalidate(); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitSize(); }
+        protected override void OnAutoSizeChanged(EventArgs e) { base.OnAutoSizeChanged(e); FitSize(); }
 
         private void FitSize()
         {
@@ -76,7 +79,7 @@ namespace Infragistics.Win.Misc
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            var r = new Rectangle(Padding.Left, Padding.Top, Width - Padding.Horizontal, Height - Padding.Vertical);
+            var r = new Rectangle(Padding.Width, Padding.Height, Width - 2 * Padding.Width, Height - 2 * Padding.Height);
             var shown = Shown;
             var imgApp = AppearanceDraw.Image(shown) != null ? shown : Appearance;
             var img = AppearanceDraw.DrawImage(e.Graphics, imgApp, r, ImageSize, Enabled);

@@ -198,20 +198,46 @@ namespace Infragistics.Win.UltraWinEditors
         public void EndInit() { }
     }
 
-    /// <summary>A date and time picker; MaskInput picks what it shows (a time mask shows hours and minutes only).</summary>
+    /// <summary>A date and time picker; MaskInput picks what it shows (a time mask shows hours and minutes only).
+    /// Value takes a date or its text; an empty or unreadable value leaves the editor blank (Value null, Text empty).</summary>
     public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize, IProvidesEmbeddableEditor
     {
         private string maskInput;
+        private bool blank;
+        private DateTimePickerFormat format = DateTimePickerFormat.Short;
+        private string customFormat;
 
         public UltraDateTimeEditor() { Format = DateTimePickerFormat.Short; }
 
-        public DateTime DateTime { get { return base.Value; } set { base.Value = value; } }
+        public DateTime DateTime { get { return base.Value; } set { Value = value; } }
         public string FormatString { get; set; }
         public char PromptChar { get; set; }
         public MaskMode MaskClipMode { get; set; }
         public MaskMode MaskDisplayMode { get; set; }
         public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
         public EmbeddableEditorBase Editor { get; } = new EmbeddableEditorBase();
+
+        [Browsable(false)]
+        public new object Value
+        {
+            get { return blank ? null : (object)base.Value; }
+            set
+            {
+                DateTime d;
+                bool has;
+                if (value is DateTime) { d = (DateTime)value; has = true; }
+                else has = DateTime.TryParse(value as string ?? string.Empty, out d);
+                bool wasBlank = blank;
+                blank = !has;
+                ShowFormat();
+                if (!has) { if (!wasBlank) OnValueChanged(EventArgs.Empty); return; }
+                d = d < MinDate ? MinDate : d > MaxDate ? MaxDate : d;
+                if (base.Value != d) base.Value = d;
+                else if (wasBlank) OnValueChanged(EventArgs.Empty);
+            }
+        }
+
+        public override string Text { get { return blank ? string.Empty : base.Text; } set { Value = value; } }
 
         public string MaskInput
         {
@@ -222,10 +248,30 @@ namespace Infragistics.Win.UltraWinEditors
                 string m = (value ?? string.Empty).Replace("{LOC}", string.Empty);
                 bool date = m.IndexOf("mm/", StringComparison.OrdinalIgnoreCase) >= 0 || m.IndexOf("dd", StringComparison.OrdinalIgnoreCase) >= 0 || m.Contains("yy");
                 bool time = m.Contains("hh") || m.Contains("HH");
-                if (time && !date) { Format = DateTimePickerFormat.Custom; CustomFormat = m.Replace("hh", "HH"); ShowUpDown = true; }
-                else if (time) { Format = DateTimePickerFormat.Custom; CustomFormat = m.Replace("hh", "HH").Replace("mm/", "MM/"); }
-                else Format = DateTimePickerFormat.Short;
+                ShowUpDown = time && !date;
+                format = time ? DateTimePickerFormat.Custom : DateTimePickerFormat.Short;
+                customFormat = time ? (date ? m.Replace("hh", "HH").Replace("mm/", "MM/") : m.Replace("hh", "HH")) : null;
+                ShowFormat();
             }
+        }
+
+        private void ShowFormat()
+        {
+            if (blank) { Format = DateTimePickerFormat.Custom; CustomFormat = " "; return; }
+            if (format == DateTimePickerFormat.Custom) CustomFormat = customFormat;
+            Format = format;
+        }
+
+        /// <summary>Typing into a blank editor starts from the time shown.</summary>
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (blank && ((e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9) || (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9) || e.KeyCode == Keys.Up || e.KeyCode == Keys.Down))
+            {
+                blank = false;
+                ShowFormat();
+                OnValueChanged(EventArgs.Empty);
+            }
+            base.OnKeyDown(e);
         }
 
         public void BeginInit() { }

@@ -38,6 +38,7 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public UltraTab() { }
         public UltraTab(string key) { Key = key; }
+        public UltraTab(bool isInitializing) { }
 
         public string Key { get; set; }
         public string Text { get { return text; } set { text = value; Owner?.Invalidate(); } }

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 using ValraLin.Forms;
 using ValraLin.Data.Dates;
-using ValraLin.Data.Extensions;
+using static ValraLin.Data.Extensions;
 using ValraLin.Data.Exceptions;
 using ValraLin.Data.Formatters;
 using ValraLin.Data;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Infragistics.Win.FormattedLinkLabel;
 using ValraLin;
 using ValraLin.Data.Enums;
-using ValraLin.Forms.BaseDialog;
+using static ValraLin.Forms.BaseDialog;
 using RalveLia.Data.Common.Enums;
 using RalveLia.Common.Console.ConsoleSettings;
 using RalveLia.Data.Common;

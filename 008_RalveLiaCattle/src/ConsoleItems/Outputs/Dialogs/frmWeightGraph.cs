@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using Infragistics.Win.FormattedLinkLabel;
 using ValraLin.Data.Enums;
-using ValraLin.Forms.BaseDialog;
+using static ValraLin.Forms.BaseDialog;
 using RalveLia.Data.Common.Enums;
 using RalveLia.Common.Console.ConsoleSettings;
 using RalveLia.Cattle.Charts.WeightCharts;

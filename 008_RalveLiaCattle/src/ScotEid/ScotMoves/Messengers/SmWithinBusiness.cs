@@ -5,7 +5,7 @@ using System.ServiceModel.Description;
 using RalveLia.Data;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.ScotEid.Api;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Data.WebServices.ScotEid;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Interfaces;

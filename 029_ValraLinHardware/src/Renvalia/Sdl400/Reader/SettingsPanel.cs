@@ -4,6 +4,7 @@ namespace ValraLin.Hardware.Renvalia.Sdl400.Reader
     using System.Windows.Forms;
     using ValraLin.Controls.DropDowns;
     using ValraLin.Data.Hardware;
+    using Enums = ValraLin.Data.Hardware.Enums;
     using ValraLin.Hardware.DeviceReader;
     using ValraLin.Validation;
 

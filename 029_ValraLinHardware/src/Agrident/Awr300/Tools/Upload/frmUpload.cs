@@ -43,8 +43,8 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Upload
 
             picLogo.Image = Logos.Normal.Agrident89x24;
 
-            btnAddColumn.LoadImages(Size24x24.Normal.Add, Size24x24.Hot.Add);
-            btnClear.LoadImages(Size24x24.Normal.Clear, Size24x24.Hot.Clear);
+            btnAddColumn.LoadImages(Images.Size24x24.Normal.Add, Images.Size24x24.Hot.Add);
+            btnClear.LoadImages(Images.Size24x24.Normal.Clear, Images.Size24x24.Hot.Clear);
             
             addColumn = new frmAddColumn(dbUpload);
             addColumn.ColumnExists += AddColumnOnColumnExsits;
