@@ -79,7 +79,7 @@ namespace RalveLia.Contacts.ComplaintItems
             layout.Add("ActionTaken", false, layout.Count, 280, "Action Taken");
             return layout;
         }
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             UltraGridBand band = grd.DisplayLayout.Bands[0];
             UltraTextEditor DateEditor = new UltraTextEditor();

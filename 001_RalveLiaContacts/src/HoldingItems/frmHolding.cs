@@ -85,7 +85,7 @@ namespace RalveLia.Contacts.HoldingItems {
 			layout.Add("Telephone", false, layout.Count, 110, "Telephone");
 			return layout;
 		}
-		protected override void FormatGrid(PhsGrid grd) {
+		protected override void FormatGrid(CyvirenGrid grd) {
 			RalveLia.GridFormat.Contacts.Holding.Load(grd);
 		}
 		private void MergeItems() {

@@ -108,7 +108,7 @@ namespace RalveLia.Contacts.LocationItems
 			return layout;
 		}
 
-		protected override void FormatGrid(PhsGrid grd)
+		protected override void FormatGrid(CyvirenGrid grd)
 		{
 			GridFormat.Contacts.Location.Load(grd);
 		}

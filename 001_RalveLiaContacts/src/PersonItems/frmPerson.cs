@@ -114,7 +114,7 @@ namespace RalveLia.Contacts.PersonItems
             return LayoutTable;
         }
 
-        protected override void FormatGrid(ValraLin.Grid.PhsGrid grd)
+        protected override void FormatGrid(ValraLin.Grid.CyvirenGrid grd)
         {
             GridFormat.Contacts.Person.Load(grd);
         }

@@ -100,7 +100,7 @@ namespace RalveLia.Contacts.TrainingItems
             return layout;
         }
 
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             UltraGridBand band = grd.DisplayLayout.Bands[0];
 

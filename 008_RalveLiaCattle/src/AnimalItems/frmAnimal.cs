@@ -401,7 +401,7 @@ namespace RalveLia.Cattle.AnimalItems
             return ListingDefaultLayout();
         }
 
-        protected override void FormatGrid(ValraLin.Grid.PhsGrid grd)
+        protected override void FormatGrid(ValraLin.Grid.CyvirenGrid grd)
         {
             GridFormat.Animal.Load(grd, "");
         }

@@ -98,7 +98,7 @@ namespace RalveLia.Cattle.BirthItems
 			return table;
 		}
 
-		protected override void FormatGrid(PhsGrid grd)
+		protected override void FormatGrid(CyvirenGrid grd)
 		{
 			GridFormat.Birth.Load(grd);
 			GridFormat.Animal.Load(grd);

@@ -96,7 +96,7 @@ namespace RalveLia.Cattle.BodyConditionItems
 		/// <summary>
 		/// Format the animal grid to standards
 		/// </summary>
-		protected override void FormatGrid(ValraLin.Grid.PhsGrid grd)
+		protected override void FormatGrid(ValraLin.Grid.CyvirenGrid grd)
 		{
 
 			// Score is set after the shared animal and event formats so those loads cannot replace

@@ -114,7 +114,7 @@ namespace RalveLia.Cattle.BvdTestItems
             return defaultLayout;
         }
 
-        protected override void FormatGrid(ValraLin.Grid.PhsGrid grd)
+        protected override void FormatGrid(ValraLin.Grid.CyvirenGrid grd)
         {
             GridFormat.Animal.Load(grd);
             GridFormat.Event.Load(grd);

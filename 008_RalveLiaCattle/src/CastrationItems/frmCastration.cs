@@ -62,7 +62,7 @@ namespace RalveLia.Cattle.CastrationItems {
             table.Add("Eartag", false, table.Count, 170, "Eartag");
             return table;
         }
-        protected override void FormatGrid(PhsGrid grd) {
+        protected override void FormatGrid(CyvirenGrid grd) {
             GridFormat.Animal.Load(grd, "");
             GridFormat.Event.Load(grd);
         }

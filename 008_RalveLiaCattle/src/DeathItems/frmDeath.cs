@@ -60,7 +60,7 @@ namespace RalveLia.Cattle.DeathItems
       defaultColumns.Add("MovedTo", false, defaultColumns.Count, 150, "Moved To");
       return defaultColumns;
     }
-    protected override void FormatGrid(PhsGrid grd)
+    protected override void FormatGrid(CyvirenGrid grd)
     {
       GridFormat.Animal.Load(grd);
       GridFormat.Transport.Load(grd);

@@ -162,7 +162,7 @@ namespace RalveLia.Cattle.EbvItems
             return ret;
         }
 
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             GridFormat.Animal.Load(grd, "");
             GridFormat.Ebv.Load(grd);

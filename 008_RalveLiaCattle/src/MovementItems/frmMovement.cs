@@ -417,7 +417,7 @@ namespace RalveLia.Cattle.MovementItems
         /// Formats the grid.
         /// </summary>
         /// <param name="grd">The GRD.</param>
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             UltraGridBand band = grd.DisplayLayout.Bands[0];
 

@@ -151,7 +151,7 @@ namespace RalveLia.Cattle.PurchaseItems
 			return ListingDefaultLayout();
 		}
 
-		protected override void FormatGrid(PhsGrid grd)
+		protected override void FormatGrid(CyvirenGrid grd)
 		{
 			UltraGridBand band = grd.DisplayLayout.Bands[0];
 

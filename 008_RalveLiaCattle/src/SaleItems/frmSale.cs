@@ -489,7 +489,7 @@ namespace RalveLia.Cattle.SaleItems
 		/// Format the grid
 		/// </summary>
 		/// <param name="grd"></param>
-		protected override void FormatGrid(PhsGrid grd)
+		protected override void FormatGrid(CyvirenGrid grd)
 		{
 			GridFormat.Animal.Load(grd, "");
 			GridFormat.Transport.Load(grd);

@@ -103,7 +103,7 @@ namespace RalveLia.Cattle.SbcsItems
                 return def;
             }
 
-            protected override void FormatGrid(PhsGrid grd)
+            protected override void FormatGrid(CyvirenGrid grd)
             {
                 GridFormat.Animal.Load(grd, "");
             }

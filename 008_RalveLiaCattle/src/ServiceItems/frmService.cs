@@ -276,7 +276,7 @@ namespace RalveLia.Cattle.ServiceItems
         /// Formats the list grid
         /// </summary>
         /// <param name="grd"></param>
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             GridFormat.Animal.Load(grd, "");
 

@@ -180,7 +180,7 @@ namespace RalveLia.Cattle.TbTestItems
             return layout;
         }
 
-        protected override void FormatGrid(ValraLin.Grid.PhsGrid grd)
+        protected override void FormatGrid(ValraLin.Grid.CyvirenGrid grd)
         {
             GridFormat.Animal.Load(grd, "");
             GridFormat.Event.Load(grd);

@@ -122,7 +122,7 @@ namespace RalveLia.Cattle.ThermoItems
       return lt;
     }
 
-    protected override void FormatGrid(PhsGrid grd)
+    protected override void FormatGrid(CyvirenGrid grd)
     {
       GridFormat.Animal.Load(grd, "");
       GridFormat.Event.Load(grd);

@@ -210,7 +210,7 @@ namespace RalveLia.Cattle.TradeItems
             return layout;
         }
 
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             GridFormat.Animal.Load(grd, "");
             GridFormat.Trade.Load(grd);

@@ -137,7 +137,7 @@ namespace RalveLia.Cattle.TreatmentItems
             return grdlay;
         }
 
-        protected override void FormatGrid(ValraLin.Grid.PhsGrid grd)
+        protected override void FormatGrid(ValraLin.Grid.CyvirenGrid grd)
         {
             GridFormat.Animal.Load(grd,"");
             GridFormat.Event.Load(grd);

@@ -45,7 +45,7 @@ namespace RalveLia.Cattle.WeaningItems
          return layout;
       }
 
-      protected override void FormatGrid(ValraLin.Grid.PhsGrid grd)
+      protected override void FormatGrid(ValraLin.Grid.CyvirenGrid grd)
       {
          RalveLia.Cattle.GridFormat.Animal.Load(grd, "");
          RalveLia.Cattle.GridFormat.Event.Load(grd);

@@ -202,7 +202,7 @@ namespace RalveLia.Cattle.WeightItems
             return d;
         }
 
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             RalveLia.Cattle.GridFormat.Animal.Load(grd, "");
             RalveLia.Cattle.GridFormat.Event.Load(grd);

@@ -133,7 +133,7 @@ namespace RalveLia.Sheep.AnimalItems{
             return glt;
         }
 
-        protected override void FormatGrid(PhsGrid grd) {
+        protected override void FormatGrid(CyvirenGrid grd) {
             GridFormat.Animal.Load(grd);
         }
 

@@ -80,7 +80,7 @@ namespace RalveLia.Sheep.BcsItems
             return layout;
         }
 
-        protected override void FormatGrid(ValraLin.Grid.PhsGrid grd)
+        protected override void FormatGrid(ValraLin.Grid.CyvirenGrid grd)
         {
 			RalveLia.Sheep.GridFormat.Animal.Load(grd);
 			// Bcs formatting runs after Animal formatting, so it is applied last.

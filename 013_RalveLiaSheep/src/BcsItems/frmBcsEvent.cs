@@ -95,7 +95,7 @@ namespace RalveLia.Sheep.BcsItems
             return LayoutTable;
         }
 
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             UltraGridBand Band = grd.DisplayLayout.Bands[0];
             Sheep.GridFormat.Event.Load(grd);

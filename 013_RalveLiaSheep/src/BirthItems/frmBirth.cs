@@ -102,7 +102,7 @@ namespace RalveLia.Sheep.BirthItems
             return layout;
         }
 
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             // Event formatting is loaded first and Birth formatting after it on the same grid.
             GridFormat.Event.Load(grd);

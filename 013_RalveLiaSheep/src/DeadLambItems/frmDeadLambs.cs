@@ -95,7 +95,7 @@ namespace RalveLia.Sheep.DeadLambItems
             return table;
         }
 
-        protected override void FormatGrid(ValraLin.Grid.PhsGrid grd)
+        protected override void FormatGrid(ValraLin.Grid.CyvirenGrid grd)
         {
             var band = grd.DisplayLayout.Bands[0];
 

@@ -68,7 +68,7 @@ namespace RalveLia.Sheep.DeathItems
             return l;
         }
 
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             GridFormat.Event.Load(grd);
             GridFormat.Transport.Load(grd);

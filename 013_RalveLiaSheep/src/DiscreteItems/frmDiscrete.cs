@@ -78,7 +78,7 @@ namespace RalveLia.Sheep.DiscreteItems
 			return defaultLayout;
 		}
 
-		protected override void FormatGrid(PhsGrid grd)
+		protected override void FormatGrid(CyvirenGrid grd)
 		{
 			GridFormat.Animal.Load(grd);
 		}

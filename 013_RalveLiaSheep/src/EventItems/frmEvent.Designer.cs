@@ -158,7 +158,7 @@ namespace RalveLia.Sheep.EventItems
             return layout;       
 
         }
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             GridFormat.Event.Load(grd);
         }

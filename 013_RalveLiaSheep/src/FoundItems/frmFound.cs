@@ -69,7 +69,7 @@ namespace RalveLia.Sheep.FoundItems
             return gridDefN;
         }
 
-        protected override void FormatGrid(ValraLin.Grid.PhsGrid grd)
+        protected override void FormatGrid(ValraLin.Grid.CyvirenGrid grd)
         {
             GridFormat.Event.Load(grd);
             GridFormat.Transport.Load(grd);

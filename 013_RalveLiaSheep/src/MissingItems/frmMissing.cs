@@ -84,7 +84,7 @@ namespace RalveLia.Sheep.MissingItems
         /// <summary>
         ///     The on format grid.
         /// </summary>
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             GridFormat.Event.Load(grd);
             GridFormat.Transport.Load(grd);

@@ -231,7 +231,7 @@ namespace RalveLia.Sheep.MovementItems
         /// For example specific Grids might have specific Columns shown, various totals added
         /// </summary>
         /// <param name="grd"></param>
-        protected override void FormatGrid(ValraLin.Grid.PhsGrid grd)
+        protected override void FormatGrid(ValraLin.Grid.CyvirenGrid grd)
         {
             GridFormat.Event.Load(grd);
             GridFormat.Transport.Load(grd);

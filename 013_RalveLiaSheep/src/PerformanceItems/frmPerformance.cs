@@ -126,7 +126,7 @@ namespace RalveLia.Sheep.PerformanceItems
             return lt;
         }
 
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             GridFormat.Animal.Load(grd);
             GridFormat.Event.Load(grd);

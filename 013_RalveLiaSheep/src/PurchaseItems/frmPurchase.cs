@@ -91,7 +91,7 @@ namespace RalveLia.Sheep.PurchaseItems
             return table;
 
         }
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             UltraGridBand band = grd.DisplayLayout.Bands[0];
             GridFormat.Event.Load(grd);

@@ -73,7 +73,7 @@ namespace RalveLia.Sheep.RetagItems
             return layout;
         }
 
-        protected override void FormatGrid(ValraLin.Grid.PhsGrid grd)
+        protected override void FormatGrid(ValraLin.Grid.CyvirenGrid grd)
         {
             GridFormat.Event.Load(grd);
             GridFormat.Retag.Load(grd);

@@ -59,7 +59,7 @@ namespace RalveLia.Sheep.RetainItems
             return dl;
         }
 
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             var band = grd.DisplayLayout.Bands[0];
             GridFormat.Event.Load(grd);

@@ -25,7 +25,7 @@ namespace RalveLia.Sheep.SaleItems
             return defaultLayout;
         }
 
-        protected override void FormatGrid(ValraLin.Grid.PhsGrid grd)
+        protected override void FormatGrid(ValraLin.Grid.CyvirenGrid grd)
         {
             UltraGridBand band = grd.DisplayLayout.Bands[0];
             // Event and Transport set up the shared columns first. The lines below assume Price

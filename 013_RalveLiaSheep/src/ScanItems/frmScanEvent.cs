@@ -85,7 +85,7 @@ namespace RalveLia.Sheep.ScanItems
             layout.Add("Notes", true, layout.Count, 150, "Notes");
             return layout;
         }
-        protected override void FormatGrid(ValraLin.Grid.PhsGrid grd)
+        protected override void FormatGrid(ValraLin.Grid.CyvirenGrid grd)
         {
             var b = grd.DisplayLayout.Bands[0];
 

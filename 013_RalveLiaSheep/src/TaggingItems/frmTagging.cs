@@ -76,7 +76,7 @@ namespace RalveLia.Sheep.TaggingItems
             return table;
         }
 
-        protected override void FormatGrid(ValraLin.Grid.PhsGrid grd)
+        protected override void FormatGrid(ValraLin.Grid.CyvirenGrid grd)
         {
             RalveLia.Sheep.GridFormat.Event.Load(grd);
         }

@@ -71,7 +71,7 @@ namespace RalveLia.Sheep.TransferItems
         }
 
         /// <inheritdoc />
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             var band = grd.DisplayLayout.Bands[0];
             GridFormat.Event.Load(grd);

@@ -155,7 +155,7 @@ namespace RalveLia.Sheep.TreatmentItems
 			return layoutTable;
 		}
 		
-		protected override void FormatGrid(Phs.Grid.PhsGrid grd)
+		protected override void FormatGrid(Phs.Grid.CyvirenGrid grd)
 		{
 			GridFormat.Event.Load(grd);
 			GridFormat.Treatment.Load(grd);

@@ -72,7 +72,7 @@ namespace RalveLia.Sheep.WeightItems
             return table;
         }
 
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             GridFormat.Animal.Load(grd);
             GridFormat.Weight.Load(grd);

@@ -110,7 +110,7 @@ namespace RalveLia.Sheep.WeightItems
 
             return Layout;
         }
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             UltraGridBand ugb = grd.DisplayLayout.Bands[0];
             GridFormat.Event.Load(grd);

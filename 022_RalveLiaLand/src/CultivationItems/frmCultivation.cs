@@ -82,7 +82,7 @@ namespace RalveLia.Land.CultivationItems
 			return layout;
 		}
 
-		protected override void FormatGrid(PhsGrid grd)
+		protected override void FormatGrid(CyvirenGrid grd)
 		{
 			RalveLia.Land.GridFormat.Field.Load(grd);
 			RalveLia.Land.GridFormat.Crop.Load(grd);

@@ -65,7 +65,7 @@ namespace RalveLia.Land.FertItems
 		    return layout;
 		}
 
-		protected override void FormatGrid(PhsGrid grd)
+		protected override void FormatGrid(CyvirenGrid grd)
 		{
 			GridFormat.Field.Load(grd);
 			GridFormat.Crop.Load(grd);

@@ -88,7 +88,7 @@ namespace RalveLia.Land.HarvestItems
         }
 
 
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             GridFormat.Field.Load(grd);
             GridFormat.Crop.Load(grd);

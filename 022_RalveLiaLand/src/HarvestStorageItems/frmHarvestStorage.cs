@@ -122,7 +122,7 @@ namespace RalveLia.Land.HarvestStorageItems
             return layout;
         }
 
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             GridFormat.HarvestStorage.Load(grd);
         }

@@ -117,7 +117,7 @@ namespace RalveLia.Land.OperationItems
             return layout;
         }
 
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             GridFormat.Field.Load(grd);
             GridFormat.Crop.Load(grd);

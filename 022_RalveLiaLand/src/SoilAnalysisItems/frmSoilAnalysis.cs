@@ -86,7 +86,7 @@ namespace RalveLia.Land.SoilAnalysisItems
             return res;
         }
 
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             RalveLia.Land.GridFormat.Field.Load(grd);
             RalveLia.Land.GridFormat.SoilAnalysis.Load(grd);

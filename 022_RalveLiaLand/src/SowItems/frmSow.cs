@@ -103,7 +103,7 @@ namespace RalveLia.Land.SowItems
         /// Override to format the grid.
         /// </summary>
         /// <param name="grd">The PhsGrid to format.</param>
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             GridFormat.Field.Load(grd);
             GridFormat.Crop.Load(grd);

@@ -125,7 +125,7 @@ namespace RalveLia.Land.TreatmentItems
         }
 
 
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             GridFormat.Field.Load(grd);
             GridFormat.Crop.Load(grd);

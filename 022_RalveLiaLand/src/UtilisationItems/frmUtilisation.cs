@@ -488,7 +488,7 @@ namespace RalveLia.Land.UtilisationItems
 			return table;
 		}
 
-		protected override void FormatGrid(PhsGrid grd)
+		protected override void FormatGrid(CyvirenGrid grd)
 		{
 			GridFormat.Field.Load(grd);
 

@@ -156,7 +156,7 @@ namespace RalveLia.Nvz.FarmLimitItems
             return layout;
         }
 
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             var band = grd.DisplayLayout.Bands[0];
             // MaxLimit shows whole numbers; the other figures show two decimals, e.g. 12345.678

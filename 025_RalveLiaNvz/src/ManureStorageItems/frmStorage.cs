@@ -143,7 +143,7 @@ namespace RalveLia.Nvz.ManureStorageItems
 
             return layout;
         }
-        protected override void FormatGrid(ValraLin.Grid.PhsGrid grd)
+        protected override void FormatGrid(ValraLin.Grid.CyvirenGrid grd)
         {
              var ultraGridBand = grd.DisplayLayout.Bands[0];
              // StorageType holds a number, and the value list shows its ManureStorageType name.

@@ -10,7 +10,7 @@ namespace RalveLia.Stock.DisposalItems
 
     public partial class frmDisposal : frmDisposalGeneric
     {
-        protected override void FormatGrid(ValraLin.Grid.PhsGrid grd)
+        protected override void FormatGrid(ValraLin.Grid.CyvirenGrid grd)
         {
             GridFormat.Product.Load(grd);
             GridFormat.Disposal.Load(grd);

@@ -184,7 +184,7 @@ namespace RalveLia.Stock.FeedItems
 			return layout;
 		}
 
-		protected override void FormatGrid(PhsGrid grd)
+		protected override void FormatGrid(CyvirenGrid grd)
 		{
 			UltraGridBand band = grd.DisplayLayout.Bands[0];
 

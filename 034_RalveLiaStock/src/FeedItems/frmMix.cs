@@ -173,7 +173,7 @@ namespace RalveLia.Stock.FeedItems
             return layout;
         }
 
-        protected override void FormatGrid(ValraLin.Grid.PhsGrid grd)
+        protected override void FormatGrid(ValraLin.Grid.CyvirenGrid grd)
         {
             var band = grd.DisplayLayout.Bands[0];
             // setup the units

@@ -215,7 +215,7 @@ namespace RalveLia.Stock.MedicineItems
             return layout;
         }
 
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             var band = grd.DisplayLayout.Bands[0];
 

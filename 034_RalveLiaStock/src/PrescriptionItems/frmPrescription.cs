@@ -102,7 +102,7 @@ namespace RalveLia.Stock.PrescriptionItems
             return ret;
         }
 
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             UltraGridBand ultraGridBand = grd.DisplayLayout.Bands[0];
             // This value list shows species names from Species.ValuePairs instead of the stored

@@ -128,7 +128,7 @@ namespace RalveLia.Stock.SeedItems
 			return layout;
         }
 
-		protected override void FormatGrid(PhsGrid grd)
+		protected override void FormatGrid(CyvirenGrid grd)
         {
 			var band = grd.DisplayLayout.Bands[0];
 			//Confirm all needed columns are created in the grid

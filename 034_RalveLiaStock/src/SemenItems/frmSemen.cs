@@ -147,7 +147,7 @@ namespace RalveLia.Stock.SemenItems {
 			return grid;
 		}
 
-		protected override void FormatGrid(PhsGrid grd)
+		protected override void FormatGrid(CyvirenGrid grd)
 		{
 			var band = grd.DisplayLayout.Bands[0];
 			RalveLia.Stock.GridFormat.Product.Load(grd);

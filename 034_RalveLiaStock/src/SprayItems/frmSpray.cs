@@ -103,7 +103,7 @@ namespace RalveLia.Stock.SprayItems
             tb.Add("BatchNumber", false, tb.Count, 130, "Batch Number");
             return tb;
         }
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             UltraGridBand bd = grd.DisplayLayout.Bands[0];
             GridFormat.Product.Load(grd);

@@ -100,7 +100,7 @@ namespace RalveLia.Stock.WasteManagementItems
             layout.Add("How", false, layout.Count, 300, "How");
             return layout;
         }
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             var band = grd.DisplayLayout.Bands[0];
             var editor = new UltraTextEditor();

@@ -91,7 +91,7 @@ namespace RalveLia.Land.Assurance.ApplicationEquipmentItems
             return layout;
         }
 
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             UltraGridBand band;
             band = grd.DisplayLayout.Bands[0];

@@ -90,7 +90,7 @@ namespace RalveLia.Land.Assurance.GrainEquipmentItems {
             return layout;
         }
 
-        protected override void FormatGrid(PhsGrid grd) {
+        protected override void FormatGrid(CyvirenGrid grd) {
             UltraGridBand band = grd.DisplayLayout.Bands[0];
             band.Columns["CleanedBy"].ValueList = Common.ValueLists.PersonsValueList.Populate();
             // Both date columns share this one editor component. The date data filter is assigned

@@ -119,7 +119,7 @@ namespace RalveLia.Land.Assurance.RodentControlItems
             return gridLayoutTable;
         }
 
-        protected override void FormatGrid(PhsGrid grd)
+        protected override void FormatGrid(CyvirenGrid grd)
         {
             Infragistics.Win.UltraWinGrid.UltraGridBand band = grd.DisplayLayout.Bands[0];
 

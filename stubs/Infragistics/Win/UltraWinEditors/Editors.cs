@@ -60,6 +60,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public ValueListItemsCollection Items { get; } = new ValueListItemsCollection();
         public UIElementBorderStyle BorderStyle { get; set; }
+        public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
         public Point ItemOrigin { get; set; }
         public int ItemSpacingHorizontal { get; set; }
         public int ItemSpacingVertical { get; set; }

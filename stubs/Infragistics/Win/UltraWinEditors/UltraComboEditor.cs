@@ -128,6 +128,12 @@ namespace Infragistics.Win.UltraWinEditors
             SetValue(match != null ? match.DataValue : (Text.Length == 0 ? null : Text));
         }
 
+        /// <summary>Empties the editor: no item chosen and no text.</summary>
+        public void Clear() { Value = null; }
+
+        /// <summary>Closes the list if it is open.</summary>
+        public void CloseUp() { if (DroppedDown) DroppedDown = false; }
+
         /// <summary>Called before the list drops down; cancelling keeps it closed.</summary>
         protected virtual void OnBeforeDropDown(CancelEventArgs e) { }
 
