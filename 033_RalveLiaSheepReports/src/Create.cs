@@ -15,7 +15,6 @@ using RalveLia.Sheep.Reports.MovementLicence.LivestockInformation;
 using RalveLia.Sheep.Reports.OnFarmAt;
 using RalveLia.Sheep.Reports.ProfitReport;
 using RalveLia.Sheep.Reports.SheepSummary;
-using RalveLia.Sheep.Reports.Tags;
 using RalveLia.Sheep.Reports.HoldingRegister.Version2;
 using GrapeCity.ActiveReports;
 using ValraLin.Data;

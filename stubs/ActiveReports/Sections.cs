@@ -102,6 +102,8 @@ namespace GrapeCity.ActiveReports.Data
 
         public Field this[string name] => this.fields.FirstOrDefault(item => string.Equals(item.Name, name, StringComparison.OrdinalIgnoreCase));
 
+        public Field this[int index] => this.fields[index];
+
         /// <summary>A name added twice keeps its one field, so a report can be run again.</summary>
         public Field Add(string name)
         {

@@ -10,7 +10,6 @@ namespace RalveLia.Cattle.AnimalItems
 {
     public partial class frmAnimal : frmAnimalGeneric, Data.Cattle.IAnimalListing
     {
-        private frmOverlay overlay;
 
         /// <summary>
         /// Each add method follows one pattern: return early for read-only users, show the dialog

@@ -9,7 +9,7 @@ namespace RalveLia.Cattle.ConsoleItems
     /// writes them back on Save and raises DraftPointsChanged so the console can refresh
     /// highlighting.
     /// </summary>
-    public class frmConsoleSettings : ValraLin.Forms.EditForm
+    public partial class frmConsoleSettings : ValraLin.Forms.EditForm
     {
         #region Constructors
 

@@ -116,43 +116,6 @@ namespace RalveLia.Cattle.Cts
 
         #region [ Grid Events ]
 
-        private void grid_MouseUp(object sender, MouseEventArgs e)
-        {
-            PhsGrid grid = (PhsGrid)sender;
-
-            if (e.Button != MouseButtons.Right) { return; }
-
-            // The right-click hit test returns null over empty grid space, so the menu then works
-            // on the existing selection. Clicking an unselected row replaces the selection, while
-            // clicking one inside it keeps a multi-row selection for the context menu.
-            UltraGridRow row = (UltraGridRow)grid.DisplayLayout.UIElement.ElementFromPoint(new System.Drawing.Point(e.X, e.Y))?.GetContext(typeof(UltraGridRow));
-            if (row != null)
-            {
-                if (!row.Selected)
-                {
-                    grid.Selected.Rows.Clear();
-                }
-                row.Selected = true;
-                grid.ActiveRow = row;
-            }
-        }
-
-        private void grid_AfterSortChange(object sender, BandEventArgs e)
-        {
-            UltraGrid grid = (UltraGrid)sender;
-            if (grid.Rows.Count == 0) { return; }
-            grid.Selected.Rows.Clear();
-            // After a sort, selection is cleared and the first visible row is made active, so the
-            // active row is never left mid-list. An empty grid is skipped because Rows[0] would
-            // throw.
-            grid.Rows[0].Activate();
-        }
-
-        private void grid_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
-        {
-            EditAnimal();
-        }
-
         #region [ Passport ]
 
         private void gridBcmsPassports_InitializeLayout(object sender, InitializeLayoutEventArgs e)
@@ -470,28 +433,6 @@ namespace RalveLia.Cattle.Cts
 
         #region [ Toolbar Events ]
 
-        private void ToolbarsManager_ToolClick(object sender, ToolClickEventArgs e)
-        {
-            switch (e.Tool.Key)
-            {
-                case "EditAnimal":           EditAnimal(); break;
-                case "BcmsSendSelected":     SendSelected(); break;
-                // The number passed to MarkSent records the submission method: 2 for online, 3 for
-                // self-service and 4 for paper.
-                case "BcmsSentCtsOnline":    MarkSent(2); break;
-                case "BcmsSentCtsSelfService":MarkSent(3); break;
-                case "BcmsSentPaperApplication": MarkSent(4); break;
-                case "BcmsReceivedPassport": ReceivedHardCopy(); break;
-                case "BcmsPassportReturned": PassportReturned(); break;
-                case "BcmsRemoveApplication": RemoveApplication(); break;
-                case "BcmsResetApplication": ResetApplication(); break;
-                case "BcmsIgnoreWarnings":   IgnoreWarnings(); break;
-                case "SendPending":          SendPending(); break;
-                case "CancelPending":        CancelPending(); break;
-                case "GridSetup":            ChangeLayout(); break;
-            }
-        }
-
         #endregion
 
         #region [ Click Events ]
@@ -553,21 +494,6 @@ namespace RalveLia.Cattle.Cts
         private void pnlMovement_MouseClick(object sender, MouseEventArgs e)
         {
             tbcTabs.SelectedTab = tbcTabs.Tabs["CtsMovements"];
-        }
-
-        private void pnlDeaths_MouseClick(object sender, MouseEventArgs e)
-        {
-            tbcTabs.SelectedTab = tbcTabs.Tabs["CtsDeaths"];
-        }
-
-        private void pnlPending_MouseClick(object sender, MouseEventArgs e)
-        {
-            tbcTabs.SelectedTab = tbcTabs.Tabs["CtsPending"];
-        }
-
-        private void pnlCrossCheckLast_MouseClick(object sender, MouseEventArgs e)
-        {
-            CtsCrossCheck();
         }
 
         #endregion

@@ -24,22 +24,6 @@ namespace RalveLia.Cattle.Cts
 	/// </summary>
 	public partial class frmCtwsCrossCheck : EditForm
 	{
-		CtsCrossCheck crossCheck;
-		BindingListView<CtsCrossCheck.Parent> viewGeneticDams;
-		BindingListView<CtsCrossCheck.Parent> viewEtSurrogateDams;
-		BindingListView<CtsAnimal> viewAnimals;
-		BindingListView<CtsMovement> viewMovements;
-		private System.ComponentModel.IContainer components;
-		protected PhsGrid	gridAnimals;
-		protected Strip filterAnimals;
-		protected PhsGrid	gridMovements;
-		protected Strip filterMovements;
-		private QtyPanel pnlEtSurrogateDams;
-		private QtyPanel pnlGeneticDams;
-		protected PhsGrid	gridGeneticDam;
-		protected Strip ftrGeneticDam;
-		protected PhsGrid	gridEtSurrogate;
-		protected Strip ftrEtSurrogate;
 
 		//**********************************************************************
 		// Genetic Dams Tab

@@ -3,7 +3,6 @@ using RalveLia.Common;
 using RalveLia.Common.Membership;
 using RalveLia.Data;
 using RalveLia.Data.Db.Farm;
-using RalveLia.Data.Eid;
 using RalveLia.Data.Hardware.Agrident.Awr300.Enums;
 using RalveLia.Data.Sheep;
 using RalveLia.Data.Sheep.EventHandlers;

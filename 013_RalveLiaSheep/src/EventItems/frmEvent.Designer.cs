@@ -6,7 +6,6 @@ using ValraLin.Forms;
 using ValraLin.DateTimePicker;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
-using RalveLia.Grid;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using RalveLia.Data.Sheep;

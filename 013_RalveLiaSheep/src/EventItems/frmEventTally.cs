@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Contacts;
 using RalveLia.Common;
 using RalveLia.Data.Db;
 using RalveLia.Data.Sheep;

@@ -9,10 +9,6 @@ namespace RalveLia.Sheep.FlockItems
     using System.Windows.Forms;
     using Data;
     using Data.Sheep;
-    using Helper;
-    using Holdings;
-    using Holdings.Flock;
-    using Holdings.Flock.Forms;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinGrid;
     using ValraLin.Grid;

@@ -5,12 +5,10 @@ using Infragistics.Win.UltraWinGrid;
 using ValraLin;
 using ValraLin.Forms;
 using ValraLin.Validation;
-using RalveLia.Forms;
 using RalveLia.Data;
 using RalveLia.Data.Db;
 using RalveLia.Contacts.HoldingItems;
 using RalveLia.Data.Sheep;
-using RalveLia.Data.Reference;
 using RalveLia.Data.Sheep.Data;
 
 

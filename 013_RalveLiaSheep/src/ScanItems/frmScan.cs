@@ -9,7 +9,6 @@ using ValraLin.Data.Binding;
 using ValraLin.Forms;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
-using ValraLin.Grid.UltraGrid;
 using Animal = RalveLia.Sheep.GridFormat.Animal;
 using Scan = RalveLia.Data.Sheep.Scan;
 

@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using Infragistics.Win.UltraWinToolbars;
 using RalveLia.Sheep.TaggingItems;
 using RalveLia.Sheep.EventItems;
-using RalveLia.Common.Grid;
 using RalveLia.Data.Sheep;
 using ValraLin.Data.EntityList;
 using ValraLin.Forms;

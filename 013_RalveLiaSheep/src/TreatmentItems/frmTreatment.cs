@@ -15,7 +15,6 @@ using System.ComponentModel;
 using ValraLin.Data;
 using ValraLin.Data.Binding;
 using RalveLia.Data.Sheep;
-using RalveLia.Common.Grid;
 using RalveLia.Common.Forms;
 
 namespace RalveLia.Sheep.TreatmentItems

@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinToolbars;
 using Fmr = RalveLia;
 using RalveLia;
 using RalveLia.Data.Sheep;
-using RalveLia.Common.Grid;
 using RalveLia.Common.Forms;
 
 namespace RalveLia.Sheep.TreatmentItems

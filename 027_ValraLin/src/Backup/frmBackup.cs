@@ -48,7 +48,7 @@ namespace ValraLin.Backup
             string systemDrive = Path.GetPathRoot(Environment.GetFolderPath(Environment.SpecialFolder.System));
 
             // Populate the usb drive ddl.
-            foreach (var item in DriveInfo.GetDrives().AsEnumerable().Reverse().Where(item => item.IsReady && item.DriveType != DriveType.CDRom))
+            foreach (var item in DriveInfo.GetDrives().Reverse().Where(item => item.IsReady && item.DriveType != DriveType.CDRom))
             {
                 if (item.RootDirectory.ToString() != systemDrive)
                 {

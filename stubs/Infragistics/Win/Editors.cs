@@ -26,6 +26,15 @@ namespace Infragistics.Win
         /// <summary>The type of value the editor takes; null for any.</summary>
         public Type DataType { get; set; }
 
+        /// <summary>The text box the editor is editing in now (set by the owner, a grid, while a cell is in edit mode).</summary>
+        internal System.Windows.Forms.TextBoxBase TextBox { get; set; }
+
+        /// <summary>Whether the editor is editing text that can be selected.</summary>
+        public bool SupportsSelectableText { get { return TextBox != null; } }
+        public int SelectionStart { get { return TextBox?.SelectionStart ?? 0; } set { if (TextBox != null) TextBox.SelectionStart = value; } }
+        public int SelectionLength { get { return TextBox?.SelectionLength ?? 0; } set { if (TextBox != null) TextBox.SelectionLength = value; } }
+        public int TextLength { get { return TextBox?.TextLength ?? 0; } }
+
         /// <summary>The value passed through the data filter in the given direction (unchanged without one).</summary>
         public object Convert(object value, ConversionDirection direction)
         {

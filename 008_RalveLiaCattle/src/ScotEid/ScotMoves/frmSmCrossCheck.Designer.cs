@@ -23,10 +23,6 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves
 
     public partial class frmSmCrossCheck
     {
-        /// <summary>Required designer variable.</summary>
-        private System.ComponentModel.IContainer components;
-        private RalveLia.Common.Controls.ColourPanels.QtyPanel pnlEtSurrogateDam;
-        private ValraLin.Controls.DialogSectionHeader hdrEtSurrogateDam;
 
         private void gridEtSurrogateDam_ClickCell(object sender, ClickCellEventArgs e)
         {

@@ -14,7 +14,6 @@ using RalveLia.Sheep.SheepTypeItems;
 using ValraLin.Controls;
 using ValraLin.Controls.DrawFilters;
 using ValraLin.Data;
-using ValraLin.Export;
 using ValraLin.Forms;
 using ValraLin.Validation;
 using Contact = RalveLia.Data.Contacts.Person;
