@@ -46,19 +46,19 @@ namespace RalveLia
                 //
                 //Cattle
                 //
-                case MenuSections.CattleCt:
+                case MenuSections.Cattle_WebServices_Index:
                     // The cattle movement entry opens a different form for a Scottish holding
                     // number. The choice is made from the current business each time the menu is
                     // clicked.
                     if (ValraLin.Data.HoldingNumber.IsScottish(Globals.BusinessDetails.HoldingNumber))
-                        LoadForm(MenuSections.LoadArgs(MenuSections.CattleScotMoves));
+                        LoadForm(MenuSections.LoadArgs(MenuSections.CattleWebServicesScotMovesIndex));
                     else
-                        LoadForm(MenuSections.LoadArgs(MenuSections.CattleCts));
+                        LoadForm(MenuSections.LoadArgs(MenuSections.CattleWebServicesBcms_Index));
 
                     break;
                 // Cattle on farm at a date asks for the date first, defaulting to today.
                 // Cancelling loads nothing. The chosen date becomes the only form argument.
-                case MenuSections.CattleOnFarmAt:
+                case MenuSections.Cattle_Animals_OnFarmAt_Index:
                     using (ValraLin.Dialogs.InputValue.DateInput input = new ValraLin.Dialogs.InputValue.DateInput("Cattle On Farm At", DateTime.Today))
                     {
                         if (input.ShowDialog() == DialogResult.OK)
@@ -67,7 +67,7 @@ namespace RalveLia
                         }
                     }
                     break;
-                case MenuSections.CattleOnFarmAged:
+                case MenuSections.Cattle_Animals_AgedBetween_Index:
                     // The age range dialog opens with the last saved bounds. On OK the bounds are
                     // saved before loading, so the next use starts from them. The form gets From
                     // then To as integers.
@@ -84,7 +84,7 @@ namespace RalveLia
                     }
                     break;
 
-                case MenuSections.CattleBreedSociety:
+                case MenuSections.CattleBreedSocietyIndex:
                     // The breed society setting picks which breed society form code is loaded.
                     // LoadForm then sends each code to one of three loaders. For example, setting
                     // 102 gives 22007, which goes to the PedigreePlus loader, and setting 1 gives
@@ -151,12 +151,12 @@ namespace RalveLia
                             society = 22020;
                             break;
                         default:
-                            society = MenuSections.CattleBreedSociety;
+                            society = MenuSections.CattleBreedSocietyIndex;
                             break;
                     }
                     LoadForm(MenuSections.LoadArgs(society));
                     break;
-                case MenuSections.CattleDamCalfBornIn:
+                case MenuSections.Cattle_Animals_CalvesAtFoot_Index:
                     // The born-between dialog passes no arguments on. Loading goes ahead only on
                     // OK, and no arguments are added to the load.
                     using (frmDamCalfBornBetween births = new frmDamCalfBornBetween())
@@ -168,7 +168,7 @@ namespace RalveLia
                     }
                     break;
                 //Land
-                case MenuSections.LandSummaryCrops:
+                case MenuSections.Land_Utilisation_Year_Index:
                 case 60603:
                 case 60604:
                     // These land summaries need a crop year, which defaults to the current year.
@@ -182,9 +182,9 @@ namespace RalveLia
                     }
                     break;
                 //Nvz
-                case MenuSections.NvzLocationGroup:
-                case MenuSections.NvzFertApplicationLimit:
-                case MenuSections.NvzFertLive:
+                case MenuSections.Nvz_Fields_Year_Index:
+                case MenuSections.Nvz_Ferts_Year_Index:
+                case MenuSections.Nvz_Ferts_Plans_Year_Index:
                     // The NVZ screens ask for a crop year in the same way as the land summaries
                     // and pass it as the only argument.
                     using (ValraLin.Dialogs.InputValue.NumberInput input = new ValraLin.Dialogs.InputValue.NumberInput("Crop Year", true, DateTime.Today.Year))
@@ -214,7 +214,7 @@ namespace RalveLia
                 //
                 //Section roots
                 //
-                case MenuSections.Home:
+                case MenuSections.HomeHomeIndex:
                 // The section root codes all open the home form, which receives the section
                 // through its form arguments.
                 case 20000:
@@ -230,107 +230,107 @@ namespace RalveLia
                 //
                 //Home              10000
                 //
-                case MenuSections.HomeTrial:
+                case MenuSections.HomeTrialIndex:
                     LoadHomeTrial(item);
                     break;
-                case MenuSections.HomeInspections:
+                case MenuSections.HomeInspectionIndex:
                     LoadHomeInspection(item);
                     break;
-                case MenuSections.HomeWorkLog:
+                case MenuSections.HomeWorkLogIndex:
                     LoadHomeWorkLog(item);
                     break;
-                case MenuSections.HomeDiary:
+                case MenuSections.HomeDiaryIndex:
                     LoadHomeDiary(item);
                     break;
 
                 //
                 //Cattle            20000
                 //
-                case MenuSections.CattleAnimal:
-                case MenuSections.CattleAnimalFemaleAlpha:
-                case MenuSections.CattleAnimalFemaleCard:
-                case MenuSections.CattleAnimalMaleAlpha:
-                case MenuSections.CattleAnimalMaleCard:
-                case MenuSections.CattleOnFarmAt:
-                case MenuSections.CattleOnFarmAged:
+                case MenuSections.Cattle_Animals_Index:
+                case MenuSections.Cattle_Animals_All_Index:
+                case MenuSections.Cattle_Animals_OnFarm_Index:
+                case MenuSections.Cattle_Animals_OffFarm_Index:
+                case MenuSections.Cattle_Animals_CowsNotCalved_Index:
+                case MenuSections.Cattle_Animals_OnFarmAt_Index:
+                case MenuSections.Cattle_Animals_AgedBetween_Index:
                     LoadCattleAnimals(item);
                     break;
-                case MenuSections.CattleSbcs:
+                case MenuSections.Cattle_Animals_Sbcs_Index:
                     LoadCattleSbcs(item);
                     break;
-                case MenuSections.CattleTagBucket:
+                case MenuSections.Cattle_Animals_TagBucket_Index:
                     LoadCattleTagBucket(item);
                     break;
-                case MenuSections.CattleEbvs:
+                case MenuSections.Cattle_Animals_Ebv_Index:
                     LoadCattleEbv(item);
                     break;
-                case MenuSections.CattleBirth:
+                case MenuSections.Cattle_Births_Index:
                     LoadCattleBirths(item);
                     break;
-                case MenuSections.CattlePurchase:
+                case MenuSections.Cattle_Purchases_Index:
                     LoadCattlePurchases(item);
                     break;
-                case MenuSections.CattleMovement:
+                case MenuSections.Cattle_Movements_Index:
                     LoadCattleMovements(item);
                     break;
-                case MenuSections.CattleSale:
+                case MenuSections.Cattle_Sales_Index:
                     LoadCattleSales(item);
                     break;
-                case MenuSections.CattleDeath:
+                case MenuSections.Cattle_Deaths_Index:
                     LoadCattleDeaths(item);
                     break;
-                case MenuSections.CattleService:
-                case MenuSections.CattleDryCowTherapy:
-                case MenuSections.CattlePrimiparous:
+                case MenuSections.Cattle_Services_Index:
+                case MenuSections.Cattle_Services_All_Index:
+                case MenuSections.Cattle_Services_ToCalf_Index:
                     LoadCattleServices(item);
                     break;
-                case MenuSections.CattleTreatment:
+                case MenuSections.Cattle_Treatments_Index:
                     LoadCattleTreatments(item);
                     break;
-                case MenuSections.CattleWeight:
+                case MenuSections.Cattle_Weights_Index:
                     LoadCattleWeights(item);
                     break;
-                case MenuSections.CattleCt:
+                case MenuSections.Cattle_WebServices_Index:
                     LoadCattleCts(item);
                     break;
-                case MenuSections.CattleEvent:
-                case MenuSections.CattleLiceTreatment:
-                case MenuSections.CattleDairy:
+                case MenuSections.Cattle_Events_Index:
+                case MenuSections.Cattle_History_Index:
+                case MenuSections.CattleEditUndoIndex:
                     LoadCattleEvents(item);
                     break;
-                case MenuSections.CattleNourish:
+                case MenuSections.Cattle_Nourishs_Index:
                     LoadCattleNourishs(item);
                     break;
-                case MenuSections.CattleWeaning:
+                case MenuSections.Cattle_Weaning_Index:
                     LoadCattleWeaning(item);
                     break;
-                case MenuSections.CattleTbTest:
-                case MenuSections.CattleProTbTest:
-                case MenuSections.CattleSicTbTest:
+                case MenuSections.CattleTbTestIndex:
+                case MenuSections.CattleTbTestAllIndex:
+                case MenuSections.CattleTbTestPendingIndex:
                     LoadCattleTbTest(item);
                     break;
-                case MenuSections.CattleBvdTest:
+                case MenuSections.CattleBvdTestIndex:
                     LoadCattleBvdTest(item);
                     break;
-                case MenuSections.CattleThermo:
+                case MenuSections.CattleThermoIndex:
                     LoadCattleThermo(item);
                     break;
-                case MenuSections.CattleCastration:
+                case MenuSections.CattleCastrationIndex:
                     LoadCattleCastration(item);
                     break;
-                case MenuSections.CattleBodyCondition:
+                case MenuSections.CattleBodyConditionIndex:
                     LoadCattleBodyCondition(item);
                     break;
-                case MenuSections.CattleCts:
+                case MenuSections.CattleWebServicesBcms_Index:
                     LoadCattleCts(item);
                     break;
-                case MenuSections.CattleScottishBes:
+                case MenuSections.CattleWebServicesScottishBesIndex:
                     LoadCattleScottishBes(item);
                     break;
-                case MenuSections.CattleScotMoves:
+                case MenuSections.CattleWebServicesScotMovesIndex:
                     LoadCattleScotMoves(item);
                     break;
-                case MenuSections.CattleBreedSociety:
+                case MenuSections.CattleBreedSocietyIndex:
                     LoadCattleBreedSociety(item);
                     break;
                 // These breed society codes are the values produced by the mapping in
@@ -361,32 +361,30 @@ namespace RalveLia
                 case 22019:
                     LoadCattleBreedSocietyPedigreePlus(item);
                     break;
-                case MenuSections.CattleBreedSocietyList:
+                case MenuSections.CattleBreedSocietyAllIndex:
                     LoadCattleBreedSociety(item);
                     break;
 
-                case MenuSections.CattlePortal:
+                case MenuSections.CattlePortalIndex:
                     LoadCattlePortal(item);
                     break;
-                case MenuSections.CattleLactations:
+                case MenuSections.CattleLactationIndex:
                     LoadCattleLactations(item);
                     break;
-                case MenuSections.CattleTrades:
+                case MenuSections.CattleTradeIndex:
                     LoadCattleTrade(item);
                     break;
-                case MenuSections.CattleJohnesTest:
+                case MenuSections.CattleJohnesTestIndex:
                     LoadCattleJohnesTest(item);
                     break;
-                case MenuSections.CattleDamCalfAndExtra:
-                case MenuSections.CattleDamCalf:
-                case MenuSections.CattleDamCalfBornIn:
+                case MenuSections.Cattle_Animals_CalvesAtFoot_Index:
                     LoadCattleDamCalf(item);
                     break;
 
                 //
                 //Sheep             30000
                 //
-                case MenuSections.SheepFlock:
+                case MenuSections.Sheep_Flocks_Index:
                     LoadSheepFlocks(item);
                     break;
                 case 31700:
@@ -395,118 +393,118 @@ namespace RalveLia
                 case 31703:
                     LoadSheepAnimals(item);
                     break;
-                case MenuSections.SheepBirths:
+                case MenuSections.Sheep_Births_Index:
                     LoadSheepBirths(item);
                     break;
-                case MenuSections.SheepLambing:
-                case MenuSections.SheepLambingCard:
-                case MenuSections.SheepLambingCount:
-                case MenuSections.SheepLambingAlpha:
+                case MenuSections.Sheep_Lambing_Index:
+                case MenuSections.Sheep_Lambing_Births_Index:
+                case MenuSections.SheepLambingBirthsCurrentIndex:
+                case MenuSections.SheepLambingBirthsLastIndex:
                     LoadSheepLambing(item);
                     break;
-                case MenuSections.SheepIndividualScan:
+                case MenuSections.Sheep_Lambing_Scans_Index:
                     LoadSheepIndividualScans(item);
                     break;
-                case MenuSections.SheepPurchases:
+                case MenuSections.Sheep_Purchases_Index:
                     LoadSheepPurchases(item);
                     break;
-                case MenuSections.SheepMovements:
+                case MenuSections.Sheep_Movements_Index:
                     LoadSheepMovements(item);
                     break;
-                case MenuSections.SheepSales:
+                case MenuSections.Sheep_Sales_Index:
                     LoadSheepSales(item);
                     break;
-                case MenuSections.SheepDeaths:
+                case MenuSections.Sheep_Deaths_Index:
                     LoadSheepDeaths(item);
                     break;
-                case MenuSections.SheepMissings:
+                case MenuSections.Sheep_Missing_Index:
                     LoadSheepMissings(item);
                     break;
-                case MenuSections.SheepFounds:
+                case MenuSections.Sheep_Found_Index:
                     LoadSheepFounds(item);
                     break;
-                case MenuSections.SheepRetainment:
+                case MenuSections.Sheep_Retainments_Index:
                     LoadSheepRetainments(item);
                     break;
-                case MenuSections.SheepTreatment:
+                case MenuSections.Sheep_Treatments_Index:
                     LoadSheepTreatments(item);
                     break;
-                case MenuSections.SheepTaggings:
+                case MenuSections.Sheep_Tagging_Index:
                     LoadSheepTaggings(item);
                     break;
-                case MenuSections.SheepTagReplacements:
+                case MenuSections.Sheep_TagReplacements_Index:
                     LoadSheepTagReplacements(item);
                     break;
-                case MenuSections.SheepTransfers:
+                case MenuSections.Sheep_Transfers_Index:
                     LoadSheepTransfers(item);
                     break;
-                case MenuSections.SheepCombinedMovements:
+                case MenuSections.Sheep_CombinedMoves_Index:
                     LoadSheepCombinedMovements(item);
                     break;
 
-                case MenuSections.SheepEvents:
-                case MenuSections.SheepDips:
-                case MenuSections.SheepWoolWeight:
+                case MenuSections.Sheep_Events_Index:
+                case MenuSections.SheepEventHistoryIndex:
+                case MenuSections.SheepEditUndoIndex:
                     LoadSheepEvents(item);
                     break;
-                case MenuSections.SheepWeights:
+                case MenuSections.Sheep_Weights_Index:
                     LoadSheepWeights(item);
                     break;
-                case MenuSections.SheepScan:
+                case MenuSections.SheepScansIndex:
                     LoadSheepScans(item);
                     break;
-                case MenuSections.SheepBodyCondition:
+                case MenuSections.SheepBodyConditionIndex:
                     LoadSheepBodyCondition(item);
                     break;
-                case MenuSections.SheepDeadLamb:
+                case MenuSections.SheepDeadLambIndex:
                     LoadSheepDeadLamb(item);
                     break;
-                case MenuSections.SheepIndividualWeightGain:
-                case MenuSections.SheepIndividualWeightGainCard:
+                case MenuSections.SheepIndividualHistoryIndex:
+                case MenuSections.SheepIndividualWeightsIndex:
                     LoadSheepIndividualWeights(item);
                     break;
-                case MenuSections.SheepIndividualScanCard:
+                case MenuSections.SheepIndividualScansIndex:
                     LoadSheepIndividualScans(item);
                     break;
-                case MenuSections.SheepIndividualBodyConditionCard:
+                case MenuSections.SheepIndividualBcsIndex:
                     LoadSheepIndividualBodyCondition(item);
                     break;
                 case 32600:
                     LoadSheepIndividualDiscrete(item);
                     break;
-                case MenuSections.SheepPortal:
+                case MenuSections.SheepPortalIndex:
                     LoadSheepPortal(item);
                     break;
-                case MenuSections.SheepXml:
+                case MenuSections.SheepLivestockInformationIndex:
                     LoadSheepLivestockInformation(item);
                     break;
-                case MenuSections.SheepXmlFarm:
+                case MenuSections.SheepLivestockInformationFarmIndex:
                     LoadSheepLivestockInformationFarm(item);
                     break;
-                case MenuSections.SheepXmlCollection:
+                case MenuSections.SheepLivestockInformationCollectionIndex:
                     LoadSheepLivestockInformationCollection(item);
                     break;
                 //
                 //Land              60000
                 //
-                case MenuSections.LandLandUse:
-                case MenuSections.LandLandHoldings:
-                case MenuSections.LandSummaryCrops:
+                case MenuSections.Land_Utilisation_Index:
+                case MenuSections.Land_Utilisation_Active_Index:
+                case MenuSections.Land_Utilisation_Year_Index:
                     LoadLandLandUse(item);
                     break;
-                case MenuSections.LandFields:
+                case MenuSections.Land_Fields_Index:
                     LoadLandFields(item);
                     break;
-                case MenuSections.LandCrops:
+                case MenuSections.Land_Crops_Index:
                     LoadLandCrops(item);
                     break;
-                case MenuSections.LandCultivations:
+                case MenuSections.Land_Cultivations_Index:
                     LoadLandCultivations(item);
                     break;
-                case MenuSections.LandSows:
+                case MenuSections.Land_Sows_Index:
                     LoadLandSows(item);
                     break;
-                case MenuSections.LandTreatments:
+                case MenuSections.Land_Treatments_Index:
                     LoadLandTreatments(item);
                     break;
                 case 60600:
@@ -516,79 +514,77 @@ namespace RalveLia
                 case 60604:
                     LoadLandFerts(item);
                     break;
-                case MenuSections.LandSoilAnalysis:
+                case MenuSections.Land_SoilAnalysis_Index:
                     LoadLandSoilAnalysis(item);
                     break;
-                case MenuSections.LandLeraps:
+                case MenuSections.Land_Leraps_Index:
                     LoadLandLeraps(item);
                     break;
-                case MenuSections.LandHarvests:
+                case MenuSections.Land_Harvests_Index:
                     LoadLandHarvests(item);
                     break;
-                case MenuSections.LandBiodiversities:
+                case MenuSections.Land_Organic_Index:
                     LoadLandBiodiversity(item);
                     break;
-                case MenuSections.LandBiodiversitiesCard:
+                case MenuSections.Land_Organic_Biodiversity_Index:
                     LoadLandBiodiversity(item);
                     break;
-                case MenuSections.LandOperations:
+                case MenuSections.Land_History_Index:
                     LoadLandOperations(item);
                     break;
-                case MenuSections.LandTreatmentPlan:
+                case MenuSections.LandTreatmentPlanIndex:
                     LoadLandTreatmentPlans(item);
                     break;
-                case MenuSections.LandTreatmentPlanBioticOutcome:
+                case MenuSections.LandTreatmentPlanAllIndex:
                     LoadLandTreatmentPlans(item);
                     break;
-                case MenuSections.LandTreatmentPlanAbioticOutcome:
+                case MenuSections.LandTreatmentPlanActiveIndex:
                     LoadLandTreatmentPlans(item);
                     break;
-                case MenuSections.LandAssuranceRodentControl:
+                case MenuSections.Land_Assurance_RodentControl_Index:
                     LoadLandAssuranceRodentControl(item);
                     break;
-                case MenuSections.LandAssuranceMoistureMeter:
+                case MenuSections.Land_Assurance_MoistureMeters_Index:
                     LoadLandAssuranceMoistureMeter(item);
                     break;
-                case MenuSections.LandAssuranceGrainStoreEquipment:
+                case MenuSections.Land_Assurance_GrainEquipment_Index:
                     LoadLandAssuranceGrainEquipment(item);
                     break;
-                case MenuSections.LandAssuranceHarvestStorage:
+                case MenuSections.Land_Assurance_HarvestStorage_Index:
                     LoadLandAssuranceHarvestStorage(item);
                     break;
-                case MenuSections.LandAssuranceFertiliser:
-                case MenuSections.LandAssuranceSpray:
+                case MenuSections.Land_Assurance_ApplicationEquipment_Index:
+                case MenuSections.Land_Assurance_Index:
                     LoadLandAssuranceApplicationEquipment(item);
                     break;
                 //
                 //Medical           50000
                 //
-                case MenuSections.MedicalAntibiotic:
-                case MenuSections.MedicalAntiInflammatory:
-                case MenuSections.MedicalVacc:
-                case MenuSections.MedicalLiceFly:
-                case MenuSections.MedicalGeneral:
-                case MenuSections.MedicalAllAntiMicrobial:
-                case MenuSections.StockVtnAntibiotic:
-                case MenuSections.StockVtnAntiInflammatory:
-                case MenuSections.StockVtnVacc:
-                case MenuSections.StockVtnLiceFly:
-                case MenuSections.StockVtnGeneral:
-                case MenuSections.StockVtnAllAntiMicrobial:
+                case MenuSections.Medical_Medicines_Index:
+                case MenuSections.Medical_Medicines_All_Index:
+                case MenuSections.Medical_Medicines_Available_Index:
+                case MenuSections.Medical_Medicines_Empty_Index:
+                case MenuSections.Medical_Medicines_Expired_Index:
+                case MenuSections.Stock_Medicines_Index:
+                case MenuSections.Stock_Medicines_All_Index:
+                case MenuSections.Stock_Medicines_Available_Index:
+                case MenuSections.Stock_Medicines_Empty_Index:
+                case MenuSections.Stock_Medicines_Expired_Index:
                     LoadMedicalMedicines(item);
                     break;
-                case MenuSections.MedicalMiscTreatments:
+                case MenuSections.Medical_MiscTreatments_Index:
                     LoadMedicalMiscTreatments(item);
                     break;
-                case MenuSections.MedicalCombinedTreatments:
+                case MenuSections.Medical_CombinedTreatments_Index:
                     LoadMedicalCombinedTreatments(item);
                     break;
-                case MenuSections.MedicalHealthPlan:
+                case MenuSections.Medical_HealthPlan_Index:
                     LoadMedicalHealthPlan(item);
                     break;
-                case MenuSections.MedicalBiosecurityPolicy:
+                case MenuSections.Medical_HealthPlan_Biosecurity_Index:
                     LoadMedicalBiosecurityPolicy(item);
                     break;
-                case MenuSections.MedicalPrescription:
+                case MenuSections.MedicalPrescriptionsIndex:
                     LoadMedicalPrescriptions(item);
                     break;
 
@@ -604,14 +600,14 @@ namespace RalveLia
                 case 70104:
                     LoadStockProducts(item);
                     break;
-                case MenuSections.StockFeeds:
-                case MenuSections.StockFeedLots:
+                case MenuSections.Stock_Feed_Index:
+                case MenuSections.Stock_Feed_All_Index:
                     LoadStockFeeds(item);
                     break;
-                case MenuSections.StockFeedRecipes:
+                case MenuSections.StockFeedMixRecipesIndex:
                     LoadStockFeedRecipes(item);
                     break;
-                case MenuSections.StockFeedMixes:
+                case MenuSections.Stock_Feed_Mixes_Index:
                     LoadStockFeedMixes(item);
                     break;
                 case 61701:
@@ -632,7 +628,7 @@ namespace RalveLia
                 case 70304:
                     LoadStockFertilisers(item);
                     break;
-                case MenuSections.StockFertiliserSelfAssessment:
+                case MenuSections.Stock_Fertilisers_Self_Assessment_Index:
                     LoadStockFertiliserSelfAssessment(item);
                     break;
                 case 61705:
@@ -644,110 +640,110 @@ namespace RalveLia
                 case 70404:
                     LoadStockSprays(item);
                     break;
-                case MenuSections.StockSemens:
-                case MenuSections.StockSemenStraws:
-                case MenuSections.StockSemenUsage:
-                case MenuSections.StockSemenVirtualStock:
+                case MenuSections.Stock_Semen_Index:
+                case MenuSections.Stock_Semen_All_Index:
+                case MenuSections.Stock_Semen_Available_Index:
+                case MenuSections.Stock_Semen_Empty_Index:
                     LoadStockSemen(item);
                     break;
-                case MenuSections.StockWasteManagement:
+                case MenuSections.Stock_Waste_Management_Index:
                     LoadStockWasteManagements(item);
                     break;
-                case MenuSections.StockWasteManagementPlan:
+                case MenuSections.StockWasteManagementPlanIndex:
                     LoadStockWasteManagementPlan(item);
                     break;
-                case MenuSections.StockDisposal:
+                case MenuSections.Stock_Disposals_Index:
                     LoadStockDisposals(item);
                     break;
-                case MenuSections.StockMisc:
+                case MenuSections.StockMiscIndex:
                     LoadStockMisc(item);
                     break;
-                case MenuSections.StockEmbryos:
-                case MenuSections.StockEmbryoUsage:
-                case MenuSections.StockEmbryoTransplant:
-                case MenuSections.StockEmbryoVirtualStock:
+                case MenuSections.StockEmbryoIndex:
+                case MenuSections.StockEmbryoAllIndex:
+                case MenuSections.StockEmbryoAvailableIndex:
+                case MenuSections.StockEmbryoEmptyIndex:
                     LoadStockEmbryo(item);
                     break;
 
                 //
                 //Nvz               80000
                 //
-                case MenuSections.NvzFieldLandHolding:
-                case MenuSections.NvzFieldLandLocation:
-                case MenuSections.NvzLocationGroup:
+                case MenuSections.Nvz_Fields_Index:
+                case MenuSections.Nvz_Fields_Active_Index:
+                case MenuSections.Nvz_Fields_Year_Index:
                     LoadLandLandUse(item);
                     break;
-                case MenuSections.NvzField:
+                case MenuSections.Nvz_Fields_Only_Index:
                     LoadLandFields(item);
                     break;
-                case MenuSections.NvzCheckup:
+                case MenuSections.Nvz_Checkup_Index:
                     LoadNvzCheckup(item);
                     break;
-                case MenuSections.NvzFertFarmLimit:
-                case MenuSections.NvzFertFarmLimitAbiotic:
-                case MenuSections.NvzFertFarmLimitBiotic:
-                case MenuSections.NvzFertApplicationLimit:
-                case MenuSections.NvzFertLive:
+                case MenuSections.Nvz_Ferts_Index:
+                case MenuSections.Nvz_Ferts_All_Index:
+                case MenuSections.Nvz_Ferts_Plans_Index:
+                case MenuSections.Nvz_Ferts_Year_Index:
+                case MenuSections.Nvz_Ferts_Plans_Year_Index:
                     LoadLandFerts(item);
                     break;
-                case MenuSections.NvzFarmLimit:
+                case MenuSections.Nvz_Nfl_Index:
                     LoadNvzFarmLimit(item);
                     break;
-                case MenuSections.NvzManureStorage:
+                case MenuSections.Nvz_ManureStorage_Index:
                     LoadNvzManureStorage(item);
                     break;
 
                 //
                 //Contacts          40000
                 //
-                case MenuSections.ContactsHoldings:
+                case MenuSections.Contacts_Holdings_Index:
                     LoadContactsHoldings(item);
                     break;
-                case MenuSections.ContactsLocations:
+                case MenuSections.Contacts_Locations_Index:
                     LoadContactsLocations(item);
                     break;
-                case MenuSections.ContactsPersons:
+                case MenuSections.Contacts_Persons_Index:
                     LoadContactsPersons(item);
                     break;
-                case MenuSections.ContactsComplaints:
+                case MenuSections.Contacts_Complaints_Index:
                     LoadContactsComplaints(item);
                     break;
                 case 40400:
                     LoadContactsTrainings(item);
                     break;
-                case MenuSections.ContactsDuties:
+                case MenuSections.Contacts_Duties_Index:
                     LoadContactsDuties(item);
                     break;
 
                 //
                 //Hardware          90000
                 //
-                case MenuSections.HardwareAgrident:
+                case MenuSections.HardwareAgridentAwr300Index:
                     LoadHardwareAgridentAwr300(item);
                     break;
-                case MenuSections.HardwareRenvalia:
+                case MenuSections.HardwareRenvaliaSdl400Index:
                     LoadHardwareRenvaliaSdl400(item);
                     break;
-                case MenuSections.HardwareTruTest:
+                case MenuSections.HardwareTruTestXrs2Index:
                     LoadHardwareTruTestXrs2(item);
                     break;
-                case MenuSections.HardwareGallagher:
+                case MenuSections.HardwareGallagherIndex:
                     LoadHardwareGallagher(item);
                     break;
-                case MenuSections.HardwareAllflex:
+                case MenuSections.HardwareAllflexIndex:
                     LoadHardwareAllflex(item);
                     break;
                 //
                 //Application       100000
                 //
-                case MenuSections.ApplicationOptions:
+                case MenuSections.AppHomeIndex:
                     LoadApp(item);
                     break;
                 // These application entries reuse the cattle and sheep portal loaders.
-                case MenuSections.ApplicationBusinessPortal:
+                case MenuSections.AppCattleIndex:
                     LoadCattlePortal(item);
                     break;
-                case MenuSections.ApplicationLatestClub:
+                case MenuSections.AppSheepIndex:
                     LoadSheepPortal(item);
                     break;
             }
@@ -1057,7 +1053,7 @@ namespace RalveLia
                     }
                     else
                     {
-                        LoadHome(Common.MenuSections.LoadArgs(Common.MenuSections.Home));
+                        LoadHome(Common.MenuSections.LoadArgs(Common.MenuSections.HomeHomeIndex));
                     }
                 }
                 BusinessChanged();

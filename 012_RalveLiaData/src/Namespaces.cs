@@ -1,5 +1,4 @@
 // Namespaces that files of this part name in using directives, whose types are elsewhere.
-namespace RalveLia.Constants { }
 namespace RalveLia.Data.Cattle.Constants { }
 namespace RalveLia.Data.Cattlemate { }
 namespace RalveLia.Data.Communication.Enums { }

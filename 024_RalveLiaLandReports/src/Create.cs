@@ -14,7 +14,7 @@ using RalveLia.Land.Reports.CropReport;
 using RalveLia.Land.Reports.FieldHistory;
 using RalveLia.Land.Reports.GrossMarginReport;
 using ValraLin.Dialogs.RangeFinder;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Land.Reports.RodentControlReport;
 using RalveLia.Land.Reports.ApplicationEquipmentReport;
 using RalveLia.Land.Reports.GrainEquipmentReport;

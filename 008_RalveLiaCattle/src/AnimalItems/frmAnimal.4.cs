@@ -36,7 +36,6 @@ using RalveLia.Data.Filter;
 using static RalveLia.Data.Globals;
 using RalveLia.Data.Layout;
 using static RalveLia.Data.Settings;
-using RalveLia.Enums;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Shared;

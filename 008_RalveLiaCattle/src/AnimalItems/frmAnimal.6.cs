@@ -12,8 +12,6 @@ using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Cattle.Extensions;
-using RalveLia.Data.Cattle.Settings.GlobalSettings;
-using RalveLia.Data.Cattle.Settings.User;
 using ValraLin.Data;
 using Contact = RalveLia.Data.Contacts.EntityClasses.Contact;
 

@@ -8,8 +8,6 @@ using RalveLia.Common.Forms.FilterSort;
 using RalveLia.Data;
 using RalveLia.Data.Base;
 using RalveLia.Data.Cattle;
-using RalveLia.Data.Cattle.Settings.GlobalSettings;
-using RalveLia.Data.Cattle.Settings.User;
 using RalveLia.Data.Users.EntityClasses;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;

@@ -14,7 +14,6 @@ using ValraLin.Forms.Wizard;
 using ValraLin.Validation;
 using RalveLia.Cattle.Cts;
 using RalveLia.Common.Cattle.Cts;
-using RalveLia.Common.Cattle.Holding;
 using RalveLia.Common.Helpers;
 using RalveLia.Contacts.HoldingItems;
 using RalveLia.Contacts.LocationItems;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using RalveLia.Cattle.Classes;
-using RalveLia.Common.Data;
 using RalveLia.Common.Reference;
 using Infragistics.Shared;
 using Infragistics.Win;

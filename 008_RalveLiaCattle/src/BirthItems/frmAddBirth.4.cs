@@ -1,5 +1,4 @@
 using RalveLia.AussieFarm;
-using RalveLia.Cattle.Common;
 using ValraLin;
 using RalveLia.Contacts.LocationItems;
 using RalveLia.Contacts.PersonItems;
@@ -7,7 +6,6 @@ using RalveLia.Cattle.DeathReasonItems;
 using ValraLin.Forms;
 using RalveLia.Data.BeefQas;
 using RalveLia.Data.Cattle;
-using RalveLia.Cattle.Common.FarmMovements;
 using ValraLin.Validation;
 using RalveLia.Data.Contacts;
 using RalveLia.Contacts;

@@ -38,7 +38,6 @@ using ValraLin.Grid.Layout;
 using ValraLin.Hardware.Events;
 using ValraLin.Validation;
 using ValraLin.Controls.Editors;
-using RalveLia.Cattle.Extensions;
 using ValraLin.Utilities;
 
 #endregion

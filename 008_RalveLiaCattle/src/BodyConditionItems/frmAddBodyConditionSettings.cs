@@ -7,7 +7,6 @@ using ValraLin.Data.Binding;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
 
-using RalveLia.Cattle.Forms;
 using ValraLin;
 using RalveLia.Cattle.EventItems;
 using RalveLia.Common;

@@ -17,7 +17,6 @@ using ValraLin.Grid.Layout;
 
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
-using RalveLia.Cattle.Forms;
 using RalveLia.Cattle.EventItems;
 
 namespace RalveLia.Cattle.BodyConditionItems

@@ -1,14 +1,7 @@
 using System;
-using Phs;
-using Phs.Hardware;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using Medical;
-using Medical.Data;
-using Stock;
-using Stock.UI;
 using System.Windows.Forms;
-using Phs.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Cattle.EventItems;
 

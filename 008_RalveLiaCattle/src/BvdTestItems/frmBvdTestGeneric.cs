@@ -1,21 +1,14 @@
 using System.Windows.Forms;
 
 
-using Phs;
-using Phs.Collections;
 
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 
-using Medical;
-using Medical.UI;
-using Medical.Data;
 
-using Phs.Hardware;
 
 using Infragistics.Win;
 
-using Phs.Reporting;
 using RalveLia.Cattle.EventItems;
 using RalveLia.Data.Cattle;
 

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using RalveLia.Cattle.ConsoleItems.Inputs;
-using RalveLia.Cattle.ConsoleItems.Notes;
 using RalveLia.Cattle.ConsoleItems.Outputs;
 using RalveLia.Cattle.TreatmentItems;
 using RalveLia.Common;

@@ -1,12 +1,10 @@
 #region Directives
 
 using RalveLia.Cattle.AnimalItems;
-using RalveLia.Cattle.Common;
 using RalveLia.Cattle.Herd.So;
 using RalveLia.Cattle.MaintainEvents;
 using RalveLia.Cattle.Movements;
 using RalveLia.Cattle.Reports;
-using RalveLia.Cattle.Common.Printables;
 using RalveLia.Common.Models.Cattle;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;

@@ -5,7 +5,6 @@ namespace RalveLia.Cattle.DeathItems
   using System.ComponentModel;
   using System.Linq;
   using System.Windows.Forms;
-  using Common.Business;
   using Contacts.LocationItems;
   using Contacts.PersonItems;
   using Infragistics.Win;
@@ -26,7 +25,6 @@ namespace RalveLia.Cattle.DeathItems
   using ValraLin.Panels;
   using ValraLin.Validation;
   using Common.Cattle.AnimalItems;
-  using Common.Contacts.LocationItems;
   using ValraLin.Controls;
   using ValraLin.Controls.Editors;
   using ValraLin.Controls.NumberEditors;

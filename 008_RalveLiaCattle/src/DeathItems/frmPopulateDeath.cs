@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using RalveLia.Common;
-using RalveLia.Common.Constants;
 using Infragistics.Win;
 using ValraLin;
 using ValraLin.Data.Enums;

@@ -10,7 +10,6 @@ using ValraLin.Data.Enums;
 using ValraLin.Grid.DataFilters;
 
 using RalveLia.Data.Cattle.Enums;
-using RalveLia.Data.Medical.Enums;
 using ValraLin.Grid;
 
 namespace RalveLia.Cattle.GridFormat

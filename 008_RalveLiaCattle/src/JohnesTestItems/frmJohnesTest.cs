@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolbars;
-using RalveLia.Cattle.Data;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Db;

@@ -13,7 +13,6 @@ using RalveLia.Data.Cattle.Enums;
 using RalveLia.UI.Databases;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Medical;
 using ValraLin;
 using ValraLin.Controls.Labels;
 using ValraLin.Data;

@@ -14,7 +14,6 @@ using ValraLin.Data.Eartag;
 using ValraLin.Data.Eartag.Cattle;
 using ValraLin.Data.Enums;
 using ValraLin.Data.Hardware;
-using ValraLin.Data.Json;
 using ValraLin.Data.Validation;
 using ValraLin.Dialogs.Batching;
 using ValraLin.Forms;

@@ -18,7 +18,6 @@ using RalveLia.Common.ValueLists;
 using ValraLin;
 using ValraLin.Data;
 using ValraLin.Data.Eartag.Cattle;
-using ValraLin.Data.Service;
 using ValraLin.Data.Binding;
 using ValraLin.Data.Eartag;
 using ValraLin.Forms;

@@ -28,7 +28,6 @@ using ValraLin.Controls.NumberEditors;
 using ValraLin.Data;
 using ValraLin.Data.Binding;
 using ValraLin.Data.Eartag;
-using ValraLin.Data.Json;
 using ValraLin.Dialogs.Batching;
 using ValraLin.Forms;
 using ValraLin.Forms.Wizard;

@@ -25,7 +25,6 @@ using ValraLin.Data.Binding;
 using ValraLin.Data.Eartag;
 using ValraLin.Data.Enums;
 using ValraLin.Data.Hardware;
-using ValraLin.Data.Json;
 using ValraLin.Forms;
 using ValraLin.Forms.Wizard;
 using ValraLin.Grid;

@@ -24,7 +24,6 @@ using ValraLin.Controls.Enums;
 using ValraLin.Controls.Interfaces;
 using ValraLin.Data;
 using ValraLin.Data.Binding;
-using ValraLin.Enums;
 using ValraLin.Forms;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;

@@ -4,7 +4,6 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Enums;
 using RalveLia.Data.Enums.Cattle;
 using RalveLia.Data.Types;
-using RalveLia.Medical.Chemical;
 using ValraLin;
 using ValraLin.Forms;
 using System;

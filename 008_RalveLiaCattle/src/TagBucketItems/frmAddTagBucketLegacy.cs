@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using RalveLia.Cattle.Forms;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using ValraLin;

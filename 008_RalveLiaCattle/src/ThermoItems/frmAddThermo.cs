@@ -41,7 +41,6 @@ using RalveLia.Common.Controls;
 using ValraLin.Data.Db;
 using RalveLia.Data.Db.Farm;
 using RalveLia.Data.Hardware;
-using Medical.Controls.VaccinationItems;
 using ValraLin.Forms;
 using static RalveLia.Data.Settings;
 using ValraLin.Controls.Buttons;

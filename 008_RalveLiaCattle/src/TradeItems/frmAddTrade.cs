@@ -35,8 +35,6 @@ using ValraLin.Grid.Layout;
 using ValraLin.HelpSystem;
 using ValraLin.Panels;
 using ValraLin.Validation;
-using Stock;
-using Stock.StockItems;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -3,8 +3,6 @@ namespace RalveLia.Cattle.TradeItems
   using System.ComponentModel;
   using Data.Enums;
   using Dialogs;
-  using Extensions;
-  using Images;
   using Infragistics.Win;
   using Infragistics.Win.Misc;
   using Infragistics.Win.UltraWinEditors;

@@ -23,7 +23,7 @@ namespace RalveLia.Cattle.TransportItems
     /// Movement screen base that queues the chosen movements' applications again for BCMS or
     /// ScotMoves; nothing is sent from here.
     /// </summary>
-    public class frmTransportBase<T, TF> : frmEventBase<T, TF> where T : Transport where TF : DataFactory<T>
+    public class frmTransportBase<T, TF> : frmEventBase<T, TF> where T : Transport where TF : DataFactory<T>, new()
     {
         private IContainer components = null;
 

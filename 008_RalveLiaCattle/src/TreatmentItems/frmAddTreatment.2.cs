@@ -11,7 +11,6 @@ using RalveLia.Data.HorizonSettings;
 using RalveLia.Data.Medical;
 using RalveLia.Data.MessageBuilder;
 using RalveLia.Data.Portal;
-using RalveLia.Data.Shared;
 using RalveLia.Data.Stock;
 using RalveLia.RecentAnimals;
 using RalveLia.Report.Dialogs;

@@ -15,7 +15,6 @@ using ValraLin;
 using ValraLin.Data;
 using ValraLin.Data.Binding;
 using ValraLin.Data.Hardware;
-using ValraLin.Data.Json;
 using ValraLin.Validation;
 
 namespace RalveLia.Cattle.TreatmentItems {

@@ -22,7 +22,6 @@ using ValraLin.Data.EntityList;
 using ValraLin.Forms;
 using RalveLia.Cattle.Reports;
 using RalveLia.Cattle.TreatmentItems;
-using RalveLia.Medical.Reports;
 
 namespace RalveLia.Cattle.TreatmentItems
 {

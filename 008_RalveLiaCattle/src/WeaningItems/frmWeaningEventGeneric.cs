@@ -1,5 +1,4 @@
 using RalveLia.Cattle.EventItems;
-using RalveLia.Cattle.Forms;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Bases;
 using RalveLia.Data.Cattle.Interfaces;

@@ -4,8 +4,6 @@ namespace RalveLia.Cattle.WeightItems
     using Charts;
     using Common.Cattle;
     using Common.Cattle.AnimalItems;
-    using Common.Cattle.EventItems;
-    using Common.Cattle.WeightItems;
     using Controls;
     using Controls.Buttons;
     using Controls.Container;
@@ -31,7 +29,6 @@ namespace RalveLia.Cattle.WeightItems
     using Editors = Controls.Editors;
     using Filter;
     using Hardware;
-    using Images;
     using Infragistics.Win;
     using Panels;
     using ValraLin;

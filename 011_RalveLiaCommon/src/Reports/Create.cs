@@ -9,8 +9,8 @@ namespace RalveLia.Common.Reports
     public static class Create
     {
         /// <summary>Show a Invoice for the given invoice</summary>
-        /// <param name="invoice">The FmInvoice2 object to use to produce the invoice</param>
-        public static void Invoice(FmInvoice2 invoice)
+        /// <param name="invoice">The FmInvoice object to use to produce the invoice</param>
+        public static void Invoice(FmInvoice invoice)
         {
             // The report is built inside the delegate, so construction and RunReport happen when
             // Preview.PreviewReport calls it.
@@ -18,10 +18,10 @@ namespace RalveLia.Common.Reports
         }
 
         /// <summary>Show a Credit Note for the given invoice</summary>
-        /// <param name="invoice">The FmInvoice2 object to use to produce the invoice</param>
-        public static void CreditNote(FmInvoice2 invoice)
+        /// <param name="invoice">The FmInvoice object to use to produce the invoice</param>
+        public static void CreditNote(FmInvoice invoice)
         {
-            // This takes the same FmInvoice2 as Invoice; only the report class differs.
+            // This takes the same FmInvoice as Invoice; only the report class differs.
             Preview.PreviewReport(() => new rptCreditNote(invoice).RunReport());
         }
     }

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Collections.Generic;
 
-using RalveLia.Constants;
 
 using ValraLin.Data;
 

@@ -8,6 +8,9 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using Size20x20 = RalveLia.Common.Images.Size20x20;
+using Size16x16 = RalveLia.Common.Images.Size16x16;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Sheep.AnimalItems
 {

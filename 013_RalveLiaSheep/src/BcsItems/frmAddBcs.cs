@@ -23,7 +23,7 @@ using ValraLin.Grid;
 using ValraLin.Grid.Layout;
 using ValraLin.Panels;
 using ValraLin.Validation;
-using Application = RalveLia.Data.Settings.Application;
+using Application = RalveLia.Data.SettingsProvider.Common.Application;
 using Constants = ValraLin.Data.Constants;
 
 namespace RalveLia.Sheep.BcsItems
@@ -491,8 +491,8 @@ namespace RalveLia.Sheep.BcsItems
 			// A cleared tag cell is stored as "" rather than null. The `== string.Empty` checks
 			// elsewhere depend on this.
 			band0.Columns[nameof(Bcs.VisualTag)].Nullable = Infragistics.Win.UltraWinGrid.Nullable.EmptyString;
-			band0.CellAppearance(Application.EditColour, Infragistics.Win.HAlign.Left, nameof(Bcs.VisualTag));
-			band0.CellAppearance(Application.EditColour, Infragistics.Win.HAlign.Right, nameof(Bcs.Score));
+			band0.CellAppearance(RalveLia.Data.Settings.Application.EditColour, Infragistics.Win.HAlign.Left, nameof(Bcs.VisualTag));
+			band0.CellAppearance(RalveLia.Data.Settings.Application.EditColour, Infragistics.Win.HAlign.Right, nameof(Bcs.Score));
 
 			e.Layout.Override.HeaderClickAction = HeaderClickAction.Select;
 			e.Layout.Override.SelectTypeCol = SelectType.None;

@@ -16,6 +16,7 @@ using RalveLia.Data.Sheep;
 using Infragistics.Win;
 using RalveLia.Data;
 using RalveLia.Sheep.TagBatchItems;
+using Size24x24 = RalveLia.Common.Images.Size24x24;
 
 namespace RalveLia.Sheep.BcsItems
 {

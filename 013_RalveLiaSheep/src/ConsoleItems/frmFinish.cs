@@ -8,6 +8,7 @@ using ValraLin.Controls;
 using ValraLin.Forms;
 using RalveLia.Data.Db;
 using RalveLia.Data.Sheep;
+using Enums = RalveLia.Data.Sheep.Enums;
 
 namespace RalveLia.Sheep.ConsoleItems
 {

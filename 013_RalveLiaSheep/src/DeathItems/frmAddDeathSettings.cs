@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using RalveLia.Data.Sheep;
 using ValraLin;
 using ValraLin.Data;
+using Enums = RalveLia.Data.Sheep.Enums;
 
 // ReSharper disable NonLocalizedString
 namespace RalveLia.Sheep.DeathItems

@@ -27,6 +27,7 @@ using Infragistics.Win.UltraWinGrid;
 
 using ValraLin.Data.Binding;
 using ValraLin.Forms;
+using Enums = RalveLia.Data.Sheep.Enums;
 
 using static RalveLia.Data.Db.Farm.Connection;
 using static ValraLin.Data.Db.Execute;

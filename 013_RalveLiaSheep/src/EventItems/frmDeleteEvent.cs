@@ -7,6 +7,7 @@ namespace RalveLia.Sheep.EventItems {
   using System.Collections.Generic;
   using System.Linq;
   using System.Windows.Forms;
+  using Enums = RalveLia.Data.Sheep.Enums;
 
   public partial class frmDeleteEvent : ValraLin.Forms.EditForm {
     private readonly List<Event> deleteList;

@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using RalveLia.Data.Sheep;
 using RalveLia.Sheep.Panels;
+using Enums = RalveLia.Data.Sheep.Enums;
 using Event = RalveLia.Data.Sheep.Event;
 
 namespace RalveLia.Sheep.EventItems

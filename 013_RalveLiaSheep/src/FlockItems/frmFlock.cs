@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinGrid;
 using ValraLin;
 using ValraLin.Data.Binding;
 using ValraLin.Grid;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Sheep.FlockItems
 {

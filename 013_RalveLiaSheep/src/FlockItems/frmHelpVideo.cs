@@ -5,6 +5,7 @@ using Infragistics.Win.FormattedLinkLabel;
 using ValraLin.Forms;
 using System;
 using System.Windows.Forms;
+using Size64x64 = RalveLia.Common.Images.Size64x64;
 
 namespace RalveLia.Sheep.FlockItems
 {

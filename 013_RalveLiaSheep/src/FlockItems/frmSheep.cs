@@ -44,6 +44,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Size24x24 = RalveLia.Common.Images.Size24x24;
 
 namespace RalveLia.Sheep.FlockItems
 {

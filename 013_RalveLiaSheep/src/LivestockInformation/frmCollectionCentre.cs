@@ -26,6 +26,8 @@ using Infragistics.Win.UltraWinGrid;
 
 using RalveLia.Common;
 using RalveLia.Common.Images;
+using Size24x24 = RalveLia.Common.Images.Size24x24;
+using Logos = RalveLia.Common.Images.Logos;
 
 namespace RalveLia.Sheep.LivestockInformation
 {

@@ -18,6 +18,8 @@ using ValraLin.Print;
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Size24x24 = RalveLia.Common.Images.Size24x24;
+using Logos = RalveLia.Common.Images.Logos;
 
 namespace RalveLia.Sheep.LivestockInformation
 {

@@ -6,6 +6,7 @@ using RalveLia.Common.Images;
 using RalveLia.Data.WebServices.LivestockInformation;
 using RalveLia.Data.WebServices.LivestockInformation.Sheep;
 using RalveLia.Data.WebServices.LivestockInformation.Sheep.Responses;
+using Logos = RalveLia.Common.Images.Logos;
 
 
 namespace RalveLia.Sheep.LivestockInformation

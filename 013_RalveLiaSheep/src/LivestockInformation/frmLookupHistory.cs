@@ -14,6 +14,7 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
+using Logos = RalveLia.Common.Images.Logos;
 //
 namespace RalveLia.Sheep.LivestockInformation
 {

@@ -14,6 +14,7 @@ using ValraLin.Grid.Layout;
 using System;
 using System.ComponentModel;
 using System.Linq;
+using Logos = RalveLia.Common.Images.Logos;
 using static RalveLia.Data.Globals;
 using static ValraLin.Forms.BaseDialog;
 

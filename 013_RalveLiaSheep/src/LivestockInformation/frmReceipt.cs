@@ -17,6 +17,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Size32x32 = RalveLia.Common.Images.Size32x32;
+using Size16x16 = RalveLia.Common.Images.Size16x16;
+using Logos = RalveLia.Common.Images.Logos;
 
 namespace RalveLia.Sheep.LivestockInformation
 {

@@ -8,6 +8,7 @@ using RalveLia.Data.WebServices.LivestockInformation;
 using RalveLia.Data.WebServices.LivestockInformation.Sheep;
 using ValraLin;
 using ValraLin.Forms;
+using Logos = RalveLia.Common.Images.Logos;
 
 namespace RalveLia.Sheep.LivestockInformation
 {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using RalveLia.Data.WebServices.LivestockInformation;
 using RalveLia.Data.WebServices.LivestockInformation.Sheep;
 using RalveLia.Common;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Sheep.LivestockInformation {
 	public partial class frmUndoPending : ValraLin.Forms.EditForm {

@@ -18,6 +18,7 @@ using ValraLin.Filter;
 using ValraLin.Forms;
 using static ValraLin.Forms.BaseDialog;
 using ValraLin.Grid;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Sheep.LivestockInformation
 {

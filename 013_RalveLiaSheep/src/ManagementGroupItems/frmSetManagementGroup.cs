@@ -9,6 +9,7 @@ using ValraLin.Forms;
 using ValraLin.Grid;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Sheep.ManagementGroupItems
 {

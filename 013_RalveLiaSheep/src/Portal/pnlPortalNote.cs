@@ -35,7 +35,7 @@ namespace RalveLia.Sheep.Portal
         private readonly BindingListView<PortalSheepNote> view;
 
         private System.ComponentModel.IContainer components;
-        private CyvirenGrid grid;
+        private PhsGrid grid;
         protected Strip ftrNote;
         protected UltraFormattedLinkLabel ultraFormattedLinkLabel3;
         private UltraToolbarsManager ToolbarsManager;
@@ -64,7 +64,7 @@ namespace RalveLia.Sheep.Portal
 
         public List<PortalSheepNote> Notes { get; set; }
 
-        public override CyvirenGrid Grid => grid;
+        public override PhsGrid Grid => grid;
 
         #endregion
 
@@ -377,7 +377,7 @@ namespace RalveLia.Sheep.Portal
             var buttonTool30 = new ButtonTool("AddPurchase");
             var buttonTool31 = new ButtonTool("AppendToNotes");
             var buttonTool32 = new ButtonTool("EditAnimal");
-            grid = new CyvirenGrid();
+            grid = new PhsGrid();
             ftrNote = new Strip();
             ultraFormattedLinkLabel3 = new UltraFormattedLinkLabel();
             ToolbarsManager = new UltraToolbarsManager(components);

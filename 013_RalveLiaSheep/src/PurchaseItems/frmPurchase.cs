@@ -11,7 +11,6 @@ using ValraLin.Data;
 using ValraLin.Forms;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
-using ValraLin.Keyboard.Navigation;
 using RalveLia.Data;
 using RalveLia.Data.Sheep;
 using ValraLin.Data.EntityList;

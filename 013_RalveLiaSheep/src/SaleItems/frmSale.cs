@@ -5,7 +5,7 @@ using DataSale = RalveLia.Data.Sheep.Sale;
 
 namespace RalveLia.Sheep.SaleItems
 {
-    public partial class frmSale
+    public partial class frmSale : frmSaleGeneric
     {
         public frmSale(FormLoadArgs args)
         {

@@ -23,7 +23,7 @@ using ValraLin.Forms.Wizard;
 using ValraLin.Grid;
 using ValraLin.Validation;
 using TagBatch = RalveLia.Data.Sheep.TagBatch;
-using Application = RalveLia.Data.Settings.Application;
+using Application = RalveLia.Data.SettingsProvider.Common.Application;
 using Nullable = Infragistics.Win.UltraWinGrid.Nullable;
 
 namespace RalveLia.Sheep.ScanItems
@@ -602,8 +602,8 @@ namespace RalveLia.Sheep.ScanItems
             band.Columns["Ram"].Nullable = Nullable.EmptyString;
 #pragma warning restore 618
 
-            band.CellAppearance(Application.EditColour, HAlign.Left, "VisualTag", "Ram");
-            band.CellAppearance(Application.EditColour, HAlign.Right, "QtyScanned");
+            band.CellAppearance(RalveLia.Data.Settings.Application.EditColour, HAlign.Left, "VisualTag", "Ram");
+            band.CellAppearance(RalveLia.Data.Settings.Application.EditColour, HAlign.Right, "QtyScanned");
 
             e.Layout.Override.HeaderClickAction = HeaderClickAction.Select;
             e.Layout.Override.SelectTypeCol = SelectType.None;

@@ -17,6 +17,7 @@ using ValraLin.Data.Xpo;
 using RalveLia.Data.Db;
 using static RalveLia.Data.Settings;
 using RalveLia.Sheep.TagBatchItems;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Sheep.ScanItems
 {

@@ -6,7 +6,7 @@ using RalveLia.Data.Contacts.Enums;
 using RalveLia.Data.Sheep;
 using RalveLia.Data.Sheep.Enums;
 using ValraLin;
-using static RalveLia.Data.Settings.Sheep;
+using static RalveLia.Data.Settings;
 
 namespace RalveLia.Sheep.TransferItems
 {
@@ -20,10 +20,10 @@ namespace RalveLia.Sheep.TransferItems
 
             ddIdentification.Populate(RecordEntryType.ValuePairs());
 
-            ddFarm.LocationId = OriginalFarm = Farm;
-            ddIdentification.Value = OriginalIdentification = Identification;
-            ddBreed.Text = OriginalBreed = Breed;
-            chkPageNotes.Checked = WizardPage.TransferNotes;
+            ddFarm.LocationId = OriginalFarm = RalveLia.Data.Settings.Sheep.Farm;
+            ddIdentification.Value = OriginalIdentification = RalveLia.Data.Settings.Sheep.Identification;
+            ddBreed.Text = OriginalBreed = RalveLia.Data.Settings.Sheep.Breed;
+            chkPageNotes.Checked = RalveLia.Data.Settings.Sheep.WizardPage.TransferNotes;
         }
 
         /// <summary>
@@ -38,10 +38,10 @@ namespace RalveLia.Sheep.TransferItems
         {
             Status = "Saving Settings";
 
-            Farm = ddFarm.LocationId;
-            Identification = ddIdentification.Value;
-            Breed = ddBreed.Text;
-            WizardPage.TransferNotes = chkPageNotes.Checked;
+            RalveLia.Data.Settings.Sheep.Farm = ddFarm.LocationId;
+            RalveLia.Data.Settings.Sheep.Identification = ddIdentification.Value;
+            RalveLia.Data.Settings.Sheep.Breed = ddBreed.Text;
+            RalveLia.Data.Settings.Sheep.WizardPage.TransferNotes = chkPageNotes.Checked;
             // Qualified so it calls the settings class's Save; an unqualified call would bind to
             // this override and recurse forever.
             RalveLia.Data.Settings.Sheep.Save();

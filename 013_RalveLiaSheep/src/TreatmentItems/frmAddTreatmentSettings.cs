@@ -8,6 +8,7 @@ using RalveLia.Data;
 using RalveLia.Data.Sheep;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
+using Enums = RalveLia.Data.Sheep.Enums;
 
 namespace RalveLia.Sheep.TreatmentItems
 {

@@ -27,6 +27,7 @@ namespace RalveLia.Sheep.TreatmentItems
     using ValraLin.Data;
     using ValraLin.Forms;
     using ValraLin.Validation;
+    using Images = RalveLia.Common.Images;
 
     public class frmEditDose : EditForm
     {

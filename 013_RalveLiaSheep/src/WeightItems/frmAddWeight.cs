@@ -24,6 +24,7 @@ using RalveLia.Data.Hardware.Agrident.Awr300;
 using RalveLia.Data.Sheep;
 using RalveLia.Data.Sheep.Interfaces;
 using RalveLia.Sheep.Controls.Buttons;
+using Size24x24 = RalveLia.Common.Images.Size24x24;
 using Application = RalveLia.Data.Settings.Application;
 
 namespace RalveLia.Sheep.WeightItems

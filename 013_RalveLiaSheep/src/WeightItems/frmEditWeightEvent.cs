@@ -11,6 +11,7 @@ using ValraLin.Grid;
 using RalveLia.Data;
 using RalveLia.Data.Db;
 using RalveLia.Data.Sheep;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Sheep.WeightItems {
     /// <summary>Dialog to view/edit a weight event.</summary>

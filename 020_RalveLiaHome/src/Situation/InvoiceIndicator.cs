@@ -15,7 +15,7 @@ namespace RalveLia.Home.Situation
 {
     public partial class InvoiceIndicator : SituationPanel
     {
-        private List<RalveLia.Data.FarmServices.FmInvoice2> invoices;
+        private List<RalveLia.Data.FarmServices.FmInvoice> invoices;
 
         /// <summary>
         /// The label shows Checking until the background load finishes; the designer never starts

@@ -9,6 +9,7 @@ using RalveLia.Data.Land;
 using RalveLia.Data.Land.Enums;
 using RalveLia.Land.Reports;
 using ValraLin.Forms;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Land.BiodiversityItems
 {

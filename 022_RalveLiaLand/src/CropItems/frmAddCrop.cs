@@ -27,6 +27,8 @@ using RalveLia.Contacts.PersonItems;
 using RalveLia.Data;
 using RalveLia.Land.FieldItems;
 using RalveLia.Stock.SeedItems;
+using Db = RalveLia.Data.Db;
+using Size24x24 = RalveLia.Common.Images.Size24x24;
 
 namespace RalveLia.Land.CropItems
 {    

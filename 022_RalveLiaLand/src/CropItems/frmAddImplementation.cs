@@ -27,6 +27,9 @@ using ValraLin.Forms.Wizard;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
 using ValraLin.Validation;
+using Enums = RalveLia.Data.Land.Enums;
+using Size16x16 = RalveLia.Common.Images.Size16x16;
+using Size24x24 = RalveLia.Common.Images.Size24x24;
 
 namespace RalveLia.Land.CropItems;
 public partial class frmAddImplementation : WizardForm {

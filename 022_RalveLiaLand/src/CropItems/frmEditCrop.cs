@@ -18,6 +18,8 @@ using ValraLin.Data;
 using ValraLin.Forms;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
+using Db = RalveLia.Data.Db;
+using Enums = RalveLia.Data.Land.Enums;
 
 #endregion
 

@@ -14,6 +14,7 @@ using ValraLin.Data;
 using ValraLin.Forms;
 using ValraLin.Grid.Layout;
 using ValraLin.Validation;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Land.CropItems
 {

@@ -23,6 +23,7 @@ using RalveLia.Data;
 using RalveLia.Data.Land;
 using RalveLia.Data.Nvz;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 
 namespace RalveLia.Land.CropItems

@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using RalveLia.Data.Land;
 using RalveLia.Common.Land.CropTypeItems;
 using RalveLia.Common.Dialogs;
+using Enums = RalveLia.Data.Nvz.Enums;
 
 namespace RalveLia.Land.CropItems
 {

@@ -16,6 +16,7 @@ using ValraLin.Validation;
 using RalveLia.Common.Controls;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Land.CultivationItems {
     /// <summary>Add cultivation form</summary>

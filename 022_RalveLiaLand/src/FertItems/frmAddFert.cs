@@ -24,12 +24,14 @@ using ValraLin;
 using ValraLin.Controls;
 using ValraLin.Data;
 using ValraLin.Data.Binding;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Filter;
 using ValraLin.Forms;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
 using ValraLin.Validation;
+using Farm = RalveLia.Data.Db.Farm;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Land.FertItems
 {

@@ -11,6 +11,7 @@ using ValraLin.Data;
 using ValraLin.Forms.Wizard;
 using ValraLin.Validation;
 using RalveLia.Data;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Land.FieldItems
 {

@@ -8,6 +8,7 @@ using ValraLin;
 using ValraLin.Data;
 using ValraLin.Forms;
 using ValraLin.Validation;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Land.FieldItems
 {

@@ -24,6 +24,8 @@ using RalveLia.Data.Land.Enums;
 
 
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Land.FieldItems
 {

@@ -5,6 +5,7 @@ using ValraLin.Data;
 using ValraLin.Drawing;
 using System.Collections.Generic;
 using System.Data.OleDb;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Land.FieldItems
 {

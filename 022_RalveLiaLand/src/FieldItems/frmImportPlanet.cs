@@ -5,6 +5,7 @@ using RalveLia.Data.Db;
 using RalveLia.Data.Land;
 using ValraLin.Data;
 using ValraLin.Forms;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Land.FieldItems
 {

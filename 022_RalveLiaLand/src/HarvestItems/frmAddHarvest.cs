@@ -17,6 +17,8 @@ using ValraLin.Grid.Layout;
 using ValraLin.Validation;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using Db = RalveLia.Data.Db;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Land.HarvestItems
 {

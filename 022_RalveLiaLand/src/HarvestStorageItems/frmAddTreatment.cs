@@ -4,7 +4,7 @@ using RalveLia.Data.Db;
 using RalveLia.Data.Land.Enums;
 using RalveLia.Data.Land.HarvestStorage;
 using RalveLia.Data.Land.Validation;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Data.Stock;
 using RalveLia.Stock.SprayItems;
 using Infragistics.Win.Misc;
@@ -14,7 +14,7 @@ using ValraLin.Controls;
 using ValraLin.Controls.DropDowns;
 using ValraLin.Controls.Editors;
 using ValraLin.Data;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Forms;
 using ValraLin.Forms.Wizard;
 using ValraLin.Panels;
@@ -22,6 +22,7 @@ using ValraLin.Validation;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Land.HarvestStorageItems
 {

@@ -5,6 +5,7 @@ using ValraLin.Validation;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Land.HarvestStorageItems
 {

@@ -13,6 +13,7 @@ using Infragistics.Win.UltraWinToolTip;
 using RalveLia.Data;
 using RalveLia.Data.Db;
 using RalveLia.Data.Land;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Land.InfoTips
 {

@@ -14,6 +14,7 @@ using RalveLia.Data.Db;
 using RalveLia.Data.Dictionary;
 
 using RalveLia.Land;
+using Size24x24 = ValraLin.Images.Size24x24;
 
 namespace RalveLia.Land.LerapItems {
   public partial class frmAddLerap : WizardForm {

@@ -8,6 +8,7 @@ using ValraLin.Data;
 using ValraLin;
 
 using post=RalveLia.Data.Land;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Land.LerapItems
 {

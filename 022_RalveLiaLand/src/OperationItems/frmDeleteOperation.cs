@@ -7,6 +7,7 @@ using RalveLia.Data.Land;
 using ValraLin.Data;
 using ValraLin.Forms;
 using static ValraLin.Extensions;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Land.OperationItems
 {

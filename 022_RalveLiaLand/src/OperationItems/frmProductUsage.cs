@@ -7,12 +7,14 @@ using RalveLia.Data.Stock.Enums;
 using ValraLin;
 using ValraLin.Data;
 using ValraLin.Data.Enums;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Forms;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Enums = RalveLia.Data.Land.Enums;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Land.OperationItems
 {

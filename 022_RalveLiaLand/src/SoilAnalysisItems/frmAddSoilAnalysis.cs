@@ -7,6 +7,8 @@ using ValraLin;
 using ValraLin.Data;
 using ValraLin.Forms.Wizard;
 using ValraLin.Validation;
+using Db = RalveLia.Data.Db;
+using Enums = RalveLia.Data.Land.Enums;
 
 namespace RalveLia.Land.SoilAnalysisItems
 {

@@ -11,6 +11,7 @@ using ValraLin.Forms;
 using ValraLin.Data.Binding;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin.Grid;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Land.SoilAnalysisItems
 {

@@ -7,13 +7,13 @@ using System.Windows.Forms;
 using RalveLia.Contacts.PersonItems;
 using RalveLia.Data;
 using RalveLia.Data.Land;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Data.Stock;
 using RalveLia.Land.CropItems;
 using ValraLin;
 using ValraLin.Data;
 using ValraLin.Data.Binding;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Forms;
 using ValraLin.Forms.Wizard;
 using ValraLin.Validation;
@@ -21,6 +21,7 @@ using ValraLin.Grid.Layout;
 using RalveLia.Stock.SeedItems;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Land.SowItems
 {

@@ -12,6 +12,7 @@ using RalveLia.Data.Land;
 using RalveLia.Contacts.ContactItems;
 using RalveLia.Contacts.PersonItems;
 using RalveLia.Land;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Land.SowItems
 {

@@ -16,7 +16,7 @@ using ValraLin;
 using ValraLin.Controls.Buttons;
 using ValraLin.Data;
 using ValraLin.Data.Binding;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
 using ValraLin.Forms.Wizard;
@@ -29,6 +29,8 @@ using RalveLia.Data.CommandEntities;
 using RalveLia.Land.Reports;
 using RalveLia.Land.CropItems;
 using RalveLia.Stock.SprayItems;
+using Db = RalveLia.Data.Db;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Land.TreatmentItems
 {

@@ -17,6 +17,7 @@ using RalveLia.Data.Stock;
 using RalveLia.Data.Land;
 using RalveLia.Land;
 using RalveLia.Land.CropItems;
+using Enums = RalveLia.Data.Land.Enums;
 
 namespace RalveLia.Land.TreatmentItems
 {

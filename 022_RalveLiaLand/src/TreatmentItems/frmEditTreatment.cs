@@ -6,6 +6,7 @@ using RalveLia.Data;
 using RalveLia.Data.Land;
 using ValraLin.Forms;
 using ValraLin.Validation;
+using Db = RalveLia.Data.Db;
 
 // ReSharper disable NonLocalizedString
 

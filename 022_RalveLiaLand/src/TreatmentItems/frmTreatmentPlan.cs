@@ -19,6 +19,7 @@ using RalveLia.Data.Land;
 using System.Linq;
 
 using RalveLia.Land.Reports;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Land.TreatmentItems
 {

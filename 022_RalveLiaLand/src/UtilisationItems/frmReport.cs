@@ -3,10 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using ValraLin.Controls.Buttons;
 using ValraLin.Controls.DrawFilters;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Land.Reports;
 using RalveLia.Data.Land;
 using RalveLia.Common;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Land.UtilisationItems
 {

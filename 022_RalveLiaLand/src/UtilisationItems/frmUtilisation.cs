@@ -28,6 +28,8 @@ using ValraLin.Data.Binding;
 using ValraLin.Forms;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
+using Farm = RalveLia.Data.Db.Farm;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Land.UtilisationItems
 {

@@ -10,6 +10,7 @@ using RalveLia.Data;
 using GrapeCity.ActiveReports;
 using Infragistics.Win;
 using RalveLia.Land.Charts.CropCharts;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Land.Reports.CropDistributionChart
 {

@@ -7,9 +7,10 @@ using System.Collections.Generic;
 using System.Linq;
 using RalveLia.Data;
 using ValraLin.Data;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Data.Land;
 using RalveLia.Common;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Land.Reports.CropReport
 {

@@ -11,6 +11,7 @@ using RalveLia.Data;
 using RalveLia.Data.Land;
 
 using ValraLin.Data;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Land.Reports.FieldHistory
 {

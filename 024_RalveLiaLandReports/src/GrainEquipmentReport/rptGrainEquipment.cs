@@ -5,7 +5,7 @@ using DDCssLib;
 using RalveLia.Data;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Land.Assurance;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;

@@ -8,7 +8,7 @@ using RalveLia.Common;
 using RalveLia.Common.Land.CropTypeItems;
 using RalveLia.Data;
 using RalveLia.Data.Land;
-using RalveLia.Data.SettingsProvider.Reports.LandProvider.CropReport;
+using static RalveLia.Data.SettingsProvider.Reports.LandProvider.CropReport;
 
 using ValraLin;
 using ValraLin.Data;

@@ -1,7 +1,7 @@
 using RalveLia.Common;
 using RalveLia.Data;
 using RalveLia.Data.Land;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Data.Settings.LandReports;
 using RalveLia.Data.Stock;
 using GrapeCity.ActiveReports;
@@ -11,6 +11,7 @@ using ValraLin.Data;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Land.Reports.GrossMarginReport
 {

@@ -14,6 +14,7 @@ using GrapeCity.ActiveReports.Controls;
 using GrapeCity.ActiveReports.Document.Section;
 using Globals = RalveLia.Data.Globals;
 using Settings = RalveLia.Data.Settings;
+using Images = RalveLia.Common.Images;
 
 #endregion
 

@@ -6,6 +6,7 @@ using RalveLia.Data.Nvz.Enums;
 using RalveLia.Data.Nvz.ManureStorage;
 using Infragistics.Win.FormattedLinkLabel;
 using ValraLin;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Nvz.CheckupItems
 {

@@ -7,6 +7,7 @@ using RalveLia.Data.Nvz.Enums;
 using RalveLia.Data.Nvz.Tools;
 using Infragistics.Win.FormattedLinkLabel;
 using ValraLin;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Nvz.CheckupItems
 {

@@ -15,6 +15,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Nvz.FarmLimitItems
 {

@@ -14,6 +14,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid;
 using System.Windows.Forms;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Nvz.FarmLimitItems
 {

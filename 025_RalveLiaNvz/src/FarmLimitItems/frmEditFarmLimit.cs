@@ -9,6 +9,8 @@ using ValraLin.Data;
 using ValraLin.Data.Binding;
 using ValraLin.Forms;
 using ValraLin.Validation;
+using Farm = RalveLia.Data.Db.Farm;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Nvz.FarmLimitItems
 {

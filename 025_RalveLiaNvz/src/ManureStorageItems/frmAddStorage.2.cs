@@ -2,7 +2,7 @@ namespace RalveLia.Nvz.ManureStorageItems
 {
     using Data.Nvz.ManureStorage;
     using Data.Nvz.Enums;
-    using Data.Settings;
+    using static Data.Settings;
     using ValraLin;
     using ValraLin.Forms;
     using ValraLin.Forms.Wizard;
@@ -12,6 +12,7 @@ namespace RalveLia.Nvz.ManureStorageItems
     using Data;
     using System.Drawing;
     using Infragistics.Win;
+    using Db = RalveLia.Data.Db;
 
     public partial class frmAddStorage : WizardForm
     {

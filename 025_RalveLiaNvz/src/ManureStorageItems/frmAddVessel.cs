@@ -6,6 +6,7 @@ using RalveLia.Data.Nvz.ManureStorage;
 using ValraLin;
 using ValraLin.Validation;
 using ValidationMessage = ValraLin.Validation.ValidationMessage;
+using Enums = RalveLia.Data.Nvz.Enums;
 
 namespace RalveLia.Nvz.ManureStorageItems
 {

@@ -18,6 +18,7 @@ using ValraLin.Data;
 using ValraLin.Data.Binding;
 using ValraLin.Forms;
 using Images = ValraLin.Images;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Nvz.ManureStorageItems
 {

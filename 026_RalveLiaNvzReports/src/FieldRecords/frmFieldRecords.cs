@@ -2,10 +2,10 @@
 
 using System;
 using System.Collections.Generic;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Forms;
 using ValraLin.Validation;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using PM = RalveLia.Data.Nvz.Enums.Reports;
 using RalveLia.Data.Land;
 

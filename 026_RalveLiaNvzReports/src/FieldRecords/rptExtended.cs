@@ -1,6 +1,6 @@
 using RalveLia.Data;
 using RalveLia.Data.Land;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 using ValraLin.Data;
@@ -11,6 +11,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
+using Enums = RalveLia.Data.Land.Enums;
 namespace RalveLia.Nvz.Reports.FieldRecords
 {
 	/// <summary>

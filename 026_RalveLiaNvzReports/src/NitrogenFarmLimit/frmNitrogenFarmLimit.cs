@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using RalveLia.Data.Nvz.FarmLimit;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using ValraLin.Forms;
 
 namespace RalveLia.Nvz.Reports.NitrogenFarmLimit

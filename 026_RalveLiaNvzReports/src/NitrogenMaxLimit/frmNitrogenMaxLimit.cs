@@ -4,7 +4,7 @@ namespace RalveLia.Nvz.Reports.NitrogenMaxLimit
     using System.Windows.Forms;
     using Data.Nvz.Enums;
     using Data.Nvz.Enums.Reports;
-    using Data.Settings;
+    using static Data.Settings;
     using Infragistics.Win.UltraWinEditors;
     using ValraLin.Data.Enums;
     using ValraLin.Forms;

@@ -197,6 +197,14 @@ namespace ValraLin.Data.Db
 
         #region Insert, Update, Delete
 
+        /// <summary>
+        /// The database numbers the key when the key column is not among the columns written.
+        /// </summary>
+        public void DbInsert(IDataIdentity dataItem, Action<System.Data.Common.DbCommand> parameters)
+        {
+            DbInsert(dataItem, parameters, !DbModifyColumns.Contains(DbKeyColumn));
+        }
+
         public void DbInsert(IDataIdentity dataItem, Action<System.Data.Common.DbCommand> parameters, bool autoNumber)
         {
             DbExecute(delegate

@@ -16,6 +16,7 @@ using GrapeCity.ActiveReports.Data;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using ValraLin.Data;
+using Images = RalveLia.Common.Images;
 using Label = GrapeCity.ActiveReports.SectionReportModel.Label;
 using Line = GrapeCity.ActiveReports.SectionReportModel.Line;
 

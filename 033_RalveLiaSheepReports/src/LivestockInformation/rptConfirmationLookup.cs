@@ -9,6 +9,7 @@ using ValraLin.Data;
 using System;
 using System.Linq;
 using RalveLia.Data.WebServices.LivestockInformation.Sheep.Enums;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Sheep.Reports.LivestockInformation
 {

@@ -10,7 +10,6 @@ using static ValraLin.Data.Extensions;
 
 using RalveLia.Data;
 
-using Contacts.Data.Seeds;
 
 namespace RalveLia.Sheep.Reports.OnFarmAt
 {

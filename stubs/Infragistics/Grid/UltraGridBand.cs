@@ -216,13 +216,16 @@ namespace Infragistics.Win.UltraWinGrid
             return Convert.ToString(value, FormatInfo ?? System.Globalization.CultureInfo.CurrentCulture);
         }
 
-        public void PerformAutoResize(PerformAutoSizeType autoSizeType)
+        public void PerformAutoResize(PerformAutoSizeType autoSizeType) => PerformAutoResize(autoSizeType, true);
+
+        /// <summary>Widens the column to its widest cell, and to its header's caption where includeHeader.</summary>
+        public void PerformAutoResize(PerformAutoSizeType autoSizeType, bool includeHeader)
         {
             var grid = Band?.Layout?.Grid;
             if (grid == null) return;
             using (var graphics = grid.CreateGraphics())
             {
-                float widest = graphics.MeasureString(Header.Caption ?? Key, grid.Font).Width;
+                float widest = includeHeader ? graphics.MeasureString(Header.Caption ?? Key, grid.Font).Width : 0;
                 foreach (UltraGridRow row in grid.Rows)
                     widest = Math.Max(widest, graphics.MeasureString(row.Cells[this].Text, grid.Font).Width);
                 Width = Math.Max(MinWidth, (int)widest + 12);

@@ -26,7 +26,7 @@ namespace Infragistics.Win
     }
 
     /// <summary>Drawing from an appearance, shared by the stand-in controls.</summary>
-    public static class AppearanceDraw
+    internal static class AppearanceDraw
     {
         public static Color Back(AppearanceBase a, Color own) { return a != null && !a.BackColor.IsEmpty ? a.BackColor : own; }
         public static Color Fore(AppearanceBase a, Color own) { return a != null && !a.ForeColor.IsEmpty ? a.ForeColor : own; }

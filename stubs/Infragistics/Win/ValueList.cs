@@ -38,11 +38,8 @@ namespace Infragistics.Win
         public new void RemoveAt(int index) { base.RemoveAt(index); OnChanged(); }
         public new void Insert(int index, ValueListItem item) { base.Insert(index, item); OnChanged(); }
         public ValueListItem Insert(int index, object dataValue, string displayText) { var i = new ValueListItem(dataValue, displayText); Insert(index, i); return i; }
-        public ValueListItem this[string displayText] { get { return Find(i => i.DisplayText == displayText); } }
         public new ValueListItem this[int index] { get { return base[index]; } set { base[index] = value; OnChanged(); } }
         public ValueListItem ValueListItemFromValue(object value) { return Find(i => Equals(i.DataValue, value)); }
-        public bool Contains(object dataValue) { return ValueListItemFromValue(dataValue) != null; }
-        public ValueListItem[] All { get { return ToArray(); } }
     }
 
     public class ValueList : IDisposable

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using RalveLia.Cattle.Charts.BirthCharts.Gender;
-using RalveLia.Cattle.Charts.BirthCharts.Mortality;
 using RalveLia.Common;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using RalveLia.Cattle.AnimalItems;
-using RalveLia.Cattle.Controls.Other;
 using RalveLia.Common;
 using RalveLia.Common.Controls.ColourPanels;
 using RalveLia.Common.Images;

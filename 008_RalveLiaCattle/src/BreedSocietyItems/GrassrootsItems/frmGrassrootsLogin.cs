@@ -13,7 +13,6 @@ using ValraLin.Data.Cryptology;
 using ValraLin.Data.Net;
 using ValraLin.Forms;
 using ValraLin.Validation;
-using ValraLin.Windows;
 
 namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems
 {

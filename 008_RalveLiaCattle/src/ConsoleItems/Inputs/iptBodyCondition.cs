@@ -12,7 +12,6 @@ using ValraLin.Grid;
 using Infragistics.Shared;
 using System.Collections.Generic;
 using ValraLin;
-using Common;
 using RalveLia.Data;
 using RalveLia.Cattle.Reports.Management;
 

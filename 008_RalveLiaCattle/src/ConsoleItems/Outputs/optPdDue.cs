@@ -12,7 +12,6 @@ using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Bases;
 using RalveLia.Data.Cattle.Enums;
-using RalveLia.Data.Cattle.Settings;
 using RalveLia.Data.Common.Extensions;
 using RalveLia.Data.Store;
 

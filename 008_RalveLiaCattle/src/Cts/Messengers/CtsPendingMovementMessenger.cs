@@ -6,7 +6,6 @@ using RalveLia.Data.Communication;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.WebServices.Cts;
 using RalveLia.Data.Bcms.ProductionService;
-using RalveLia.Cattle.Forms;
 using RalveLia.Data;
 using RalveLia.Data.Db;
 using RalveLia.Data.Cattle;

@@ -1,6 +1,5 @@
 using ValraLin;
 using ValraLin.Forms;
-using RalveLia.Cattle.Service.Business.Stock;
 using RalveLia.Common.Forms;
 using Infragistics.Win.Misc;
 using ValraLin.Controls;

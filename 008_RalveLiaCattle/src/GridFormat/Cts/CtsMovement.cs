@@ -8,7 +8,6 @@ using ValraLin;
 using ValraLin.Data.Enums;
 using ValraLin.Grid.DataFilters;
 
-using RalveLia.Data.Cattle.WebServices.CTS.Enums;
 using ValraLin.Grid;
 
 namespace RalveLia.Cattle.GridFormat.Cts

@@ -28,7 +28,6 @@ using ValraLin.Data.Binding;
 using ValraLin.Data.Eartag;
 using ValraLin.Data.Enums;
 using ValraLin.Data.Hardware;
-using ValraLin.Data.Json;
 using ValraLin.Dialogs.Batching;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;

@@ -1,6 +1,5 @@
 using Infragistics.Win.UltraWinEditors;
 using ValraLin.Data;
-using ValraLin.FormNavigator;
 using ValraLin.Validation;
 using RalveLia.Data.Portal;
 using RalveLia.Data.Db;

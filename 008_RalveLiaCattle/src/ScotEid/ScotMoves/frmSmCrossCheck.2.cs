@@ -13,7 +13,6 @@ using RalveLia.Data.ScotEid.Api;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinGrid;
-using Medical.Entities;
 using ValraLin;
 using ValraLin.Data;
 using ValraLin.Data.Eartag;

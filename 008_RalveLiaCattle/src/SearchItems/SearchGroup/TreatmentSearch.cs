@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Contacts;
-using RalveLia.Data.Medical.Enums;
 using static RalveLia.Data.Settings;
 using ValraLin.Search;
 using ValraLin.Search.Panels;

@@ -8,7 +8,7 @@ using Infragistics.Win.Misc;
 
 namespace RalveLia.Sheep.ConsoleItems.Outputs
 {
-    public partial class optWeightGain : Sheep.ConsoleItems.OutputPanel
+    public partial class optWeightGain : OutputPanel
     {
         public class Settings
         {

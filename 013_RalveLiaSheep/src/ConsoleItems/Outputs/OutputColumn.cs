@@ -8,6 +8,7 @@ using ValraLin;
 using ValraLin.Data;
 using ValraLin.Data.Layout;
 using ValraLin.Stack;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Sheep.ConsoleItems.Outputs
 {

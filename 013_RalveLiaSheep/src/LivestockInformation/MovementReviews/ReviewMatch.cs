@@ -2,6 +2,7 @@ using RalveLia.Common;
 
 using System;
 using System.Windows.Forms;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Sheep.LivestockInformation.MovementReviews
 {

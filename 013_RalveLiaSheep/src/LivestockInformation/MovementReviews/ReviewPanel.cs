@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win;
 using ValraLin;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Sheep.LivestockInformation.MovementReviews
 {

@@ -8,6 +8,7 @@ using RalveLia.Data.WebServices.LivestockInformation.Sheep.Enums;
 using ValraLin.Data;
 using System.Linq;
 using RalveLia.Common;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Sheep.LivestockInformation.MovementReviews
 {

@@ -13,6 +13,8 @@ using ValraLin.Validation;
 
 using RalveLia.Sheep.Controls;
 using RalveLia.Data.Sheep;
+using Enums = RalveLia.Data.Sheep.Enums;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Sheep.MovementItems.Holdings
 {

@@ -18,6 +18,7 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using RalveLia.Common.Forms;
+using Db = RalveLia.Data.Db;
 
 
 namespace RalveLia.Land.Assurance.MoistureMeterItems

@@ -16,6 +16,8 @@ using RalveLia.Land.Reports;
 using RalveLia.Data.References;
 using Infragistics.Win.UltraWinToolbars;
 using RalveLia.Common.Forms;
+using Db = RalveLia.Data.Db;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Land.Assurance.RodentControlItems
 {

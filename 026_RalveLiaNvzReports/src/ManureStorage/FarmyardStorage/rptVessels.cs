@@ -1,5 +1,5 @@
 using RalveLia.Data.Nvz.ManureStorage;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 using ValraLin.Data;

@@ -15,7 +15,7 @@ namespace RalveLia.Nvz.Reports.ManureStorage.SlurryStorage
   using GrapeCity.ActiveReports.SectionReportModel;
 
   using RalveLia.Data.Nvz.ManureStorage;
-  using RalveLia.Data.Settings;
+  using static RalveLia.Data.Settings;
 
   using ValraLin.Data;
 

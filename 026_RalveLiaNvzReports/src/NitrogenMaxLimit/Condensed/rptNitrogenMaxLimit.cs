@@ -13,6 +13,7 @@ using RalveLia.Data.Stock.Enums;
 namespace RalveLia.Nvz.Reports.NitrogenMaxLimit.Condensed
 {
     using NitrogenMaxLimit = RalveLia.Data.Settings.NvzReports.NitrogenMaxLimit;
+    using Images = RalveLia.Common.Images;
 
     /// <summary>
     /// One-page N max report for the crop group and year held in NitrogenMaxLimit settings. It

@@ -5,6 +5,7 @@ using RalveLia.Data;
 using RalveLia.Data.Nvz.Tools;
 
 using RalveLia.Common;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Nvz.Reports.NitrogenMaxLimit.Guidance2013
 {

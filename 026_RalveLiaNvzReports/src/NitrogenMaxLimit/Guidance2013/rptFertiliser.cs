@@ -7,7 +7,8 @@ using RalveLia.Data.Nvz.Tools;
 using RalveLia.Common;
 using RalveLia.Data;
 using RalveLia.Data.Nvz.Enums;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Nvz.Reports.NitrogenMaxLimit.Guidance2013
 {

@@ -133,6 +133,8 @@ namespace Infragistics.Win.UltraWinEditors
 
         /// <summary>Closes the list if it is open.</summary>
         public void CloseUp() { if (DroppedDown) DroppedDown = false; }
+        /// <summary>Opens the list; hides the ComboBox event of that name, to which no caller subscribes.</summary>
+        public new void DropDown() { DroppedDown = true; }
 
         /// <summary>Called before the list drops down; cancelling keeps it closed.</summary>
         protected virtual void OnBeforeDropDown(CancelEventArgs e) { }

@@ -15,6 +15,9 @@ namespace Infragistics.Win.UltraWinEditors
         public AppearanceBase NullTextAppearance { get; set; } = new Appearance();
         /// <summary>Shown greyed while the editor is empty.</summary>
         public string NullText { get; set; } = string.Empty;
+        /// <summary>The text as typed, for editors derived from this one.</summary>
+        protected string textValue { get { return Text; } set { Text = value; } }
+        protected string nullTextValue { get { return NullText; } set { NullText = value; } }
         public bool AlwaysInEditMode { get; set; }
         public TextRenderingMode TextRenderingMode { get; set; }
         public string StyleSetName { get; set; }

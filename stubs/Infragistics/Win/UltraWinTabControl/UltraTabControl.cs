@@ -21,9 +21,8 @@ namespace Infragistics.Win
     /// <summary>An integer setting that may be left at its default.</summary>
     public struct DefaultableInteger
     {
-        public DefaultableInteger(int value) { Value = value; IsDefault = false; }
+        public DefaultableInteger(int value) { Value = value; }
         public int Value { get; }
-        public bool IsDefault { get; }
     }
 }
 
@@ -73,7 +72,6 @@ namespace Infragistics.Win.UltraWinTabControl
         public new UltraTab Add(UltraTab tab) { tab.Owner = owner; base.Add(tab); owner.TabsChanged(); return tab; }
         public UltraTab Add(string key, string text) { return Add(new UltraTab(key) { Text = text }); }
         public void AddRange(UltraTab[] tabs) { foreach (var t in tabs) { t.Owner = owner; base.Add(t); } owner.TabsChanged(); }
-        public new bool Remove(UltraTab tab) { bool r = base.Remove(tab); owner.TabsChanged(); return r; }
     }
 
     public class SelectedTabChangedEventArgs : EventArgs

@@ -79,12 +79,6 @@ namespace Infragistics.Win.UltraWinToolTip
         /// <summary>Whether the control's tool tip has popped up and the mouse has not left the control since.</summary>
         public bool IsToolTipVisible(Control control) { return control != null && shown.Contains(control); }
 
-        public void HideToolTip()
-        {
-            foreach (var pair in tips) pair.Value.Hide(pair.Key);
-            shown.Clear();
-        }
-
         private void Apply(Control control)
         {
             ToolTip tip;

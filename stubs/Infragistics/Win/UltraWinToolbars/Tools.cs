@@ -273,7 +273,6 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         public OptionSet this[string key] { get { return Find(o => o.Key == key); } }
         public new OptionSet Add(OptionSet set) { base.Add(set); return set; }
-        public OptionSet Add(string key) { return Add(new OptionSet(key)); }
         public void AddRange(OptionSet[] sets) { base.AddRange(sets); }
     }
 

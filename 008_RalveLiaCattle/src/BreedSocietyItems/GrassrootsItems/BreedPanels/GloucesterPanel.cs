@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using RalveLia.Cattle.Data;
 using RalveLia.Data.Cattle.Bases;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.WebServices.Grassroots;

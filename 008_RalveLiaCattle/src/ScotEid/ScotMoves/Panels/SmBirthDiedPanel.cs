@@ -27,11 +27,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinToolbars;
 
-using RalveLia.Common.Enums;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Interfaces;
 using RalveLia.Data.Schema.LookUpTables.PassPorts;
 using Manage1Entity = RalveLia.Data.Schema.Movement.Manage1;
-using RalveLia.Data.Schema.Movement;
 
 #endregion
 

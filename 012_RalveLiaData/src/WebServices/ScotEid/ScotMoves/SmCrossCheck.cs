@@ -59,6 +59,28 @@ namespace RalveLia.Data.WebServices.ScotEid.ScotMoves
         public DateTime SmBirthDate => ScotMovesAnimal.DOB;
     }
 
+    public class SmCrossCheckParent
+    {
+        public SmCrossCheckParent(Animal ralveLia, SMAnimal_Structure scotMoves)
+        {
+            RalveLiaAnimal = ralveLia;
+            ScotMovesAnimal = scotMoves;
+        }
+
+        public Animal RalveLiaAnimal { get; set; }
+        public SMAnimal_Structure ScotMovesAnimal { get; set; }
+
+        public string Eartag => RalveLiaAnimal.Eartag;
+
+        public string FmSire => RalveLiaAnimal.Sire;
+        public string FmGeneticDam => RalveLiaAnimal.GeneticDam;
+        public string FmEtSurrogateDam => RalveLiaAnimal.EtSurrogateDam;
+
+        public string SmSire => ScotMovesAnimal.SireID;
+        public string SmGeneticDam => ScotMovesAnimal.GeneticDamID;
+        public string SmEtSurrogateDam => ScotMovesAnimal.DamID;
+    }
+
     public class SmCrossCheck
     {
         public List<Animal> RalveLiaOnly { get; set; }

@@ -11,6 +11,7 @@ using ValraLin;
 using ValraLin.Controls;
 using ValraLin.Controls.DropDowns;
 using ValraLin.Forms;
+using Enums = RalveLia.Data.Common.Enums;
 
 #endregion
 

@@ -5,6 +5,7 @@ using ValraLin;
 using ValraLin.Controls;
 using ValraLin.Controls.DropDowns;
 using ValraLin.Forms;
+using Enums = RalveLia.Data.Sheep.Enums;
 
 namespace RalveLia.Sheep.ConsoleItems.Outputs.Dialogs
 {

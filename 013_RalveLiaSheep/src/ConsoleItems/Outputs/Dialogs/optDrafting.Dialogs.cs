@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using RalveLia.Data.Common.Enums;
-using Console = RalveLia.Data.Settings.Sheep.Console;
+using Console = RalveLia.Data.SettingsProvider.User.Sheep.ConsoleSettings;
 using Infragistics.Win.FormattedLinkLabel;
 using ValraLin;
 using ValraLin.Controls.DropDowns;
@@ -43,9 +43,9 @@ namespace RalveLia.Sheep.ConsoleItems.Outputs.Dialogs {
         /// </summary>
         private System.Collections.Generic.List<Data.Common.DraftPoint> GetDraftPoints() {
             switch(this.ddDataType.Value) {
-                case 1: return Console.DlwgDraftPoints;
-                case 2: return Console.ScanDraftPoints;
-                default: return Console.WeightDraftPoints;
+                case 1: return RalveLia.Data.Settings.Sheep.Console.DlwgDraftPoints;
+                case 2: return RalveLia.Data.Settings.Sheep.Console.ScanDraftPoints;
+                default: return RalveLia.Data.Settings.Sheep.Console.WeightDraftPoints;
             }
         }
 
@@ -60,9 +60,9 @@ namespace RalveLia.Sheep.ConsoleItems.Outputs.Dialogs {
                     // The edited list is written straight back to the console settings here,
                     // whether or not this form is later saved.
                     switch(this.ddDataType.Value) {
-                        case 1: Console.DlwgDraftPoints = frm.DraftPoints; break;
-                        case 2: Console.ScanDraftPoints = frm.DraftPoints; break;
-                        default: Console.WeightDraftPoints = frm.DraftPoints; break;
+                        case 1: RalveLia.Data.Settings.Sheep.Console.DlwgDraftPoints = frm.DraftPoints; break;
+                        case 2: RalveLia.Data.Settings.Sheep.Console.ScanDraftPoints = frm.DraftPoints; break;
+                        default: RalveLia.Data.Settings.Sheep.Console.WeightDraftPoints = frm.DraftPoints; break;
                     }
                 }
             }

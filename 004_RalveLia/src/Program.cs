@@ -1,0 +1,63 @@
+using System;
+using System.Windows.Forms;
+using RalveLia.Common.Database;
+using RalveLia.Common.Dialogs;
+using RalveLia.Data;
+using ValraLin.Data;
+using ValraLin.Data.Db;
+
+namespace RalveLia
+{
+    /// <summary>
+    /// Starts the program: terms, subscription, business and its database, then the main window.
+    /// </summary>
+    public static class Program
+    {
+        [STAThread]
+        public static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            UserProfile.Instance.Version = Settings.Software.Version;
+
+            using (var splash = new frmSplash())
+            {
+                splash.Show();
+
+                splash.Status = "Checking terms of service";
+                if (!Common.Licence.Version.CheckLicence())
+                    return;
+
+                splash.Status = "Checking subscription";
+                if (Common.Membership.Authentication.CheckSubscription(splash) == null)
+                    return;
+
+                // The last business opened is opened again; without one the user picks or adds one.
+                splash.Status = "Opening business";
+                if (string.IsNullOrEmpty(Settings.Application.CurrentUserId))
+                {
+                    splash.Hide();
+                    using (var select = new Business.frmBusiness())
+                    {
+                        if (select.ShowDialog() != DialogResult.OK)
+                            return;
+                    }
+                    splash.Show();
+                }
+                else
+                {
+                    Globals.ChangeBusiness(new DbProfile(Settings.Application.CurrentUserId, Settings.Application.CurrentServer, Settings.Application.CurrentDatabaseType));
+                }
+
+                if (!DbManagement.Startup() || !DbManagement.Update(splash))
+                    return;
+
+                UserProfile.Instance.Name = Globals.BusinessDetails.BusinessName;
+                splash.Close();
+            }
+
+            Application.Run(new frmRalveLia());
+        }
+    }
+}

@@ -1,0 +1,14 @@
+// Namespaces that files of this part name in using directives, whose types are elsewhere.
+namespace RalveLia.Common.Delegates { }
+namespace RalveLia.Nvz.Reports { }
+namespace RalveLia.Controls { }
+namespace RalveLia.Data.Crops.Enums { }
+namespace RalveLia.Data.Farm.Constants { }
+namespace RalveLia.Nvz.Manure { }
+namespace RalveLia.Nvz.Reporting { }
+namespace RalveLia.Types { }
+namespace Shared { }
+namespace ValraLin.Reporting.ReportItems.Summary { }
+namespace ValraLin.SqlBuilder { }
+namespace ValraLin.Structures { }
+namespace ValraLin.Exceptions { }

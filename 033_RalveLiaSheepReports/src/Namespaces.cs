@@ -1,0 +1,9 @@
+// Namespaces that files of this part name in using directives, whose types are elsewhere.
+namespace RalveLia.Data.Farm.Sheep { }
+namespace RalveLia.Data.Interfaces { }
+namespace RalveLia.Data.Sheep.Enums.Reports { }
+namespace RalveLia.Data.WebServices.LivestockInformation.Sheep.Entities { }
+namespace RalveLia.Data.WebServices.LivestockInformation.Sheep.Responses { }
+namespace RalveLia.Sheep.Reports.DeadLambs { }
+namespace RalveLia.Sheep.Reports.Genealogy { }
+namespace RalveLia.Sheep.Reports.MovementLicence.EidCymru { }
