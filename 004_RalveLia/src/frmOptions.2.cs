@@ -13,7 +13,7 @@ using RalveLia.Common.Images.Brand;
 using RalveLia.Common.Membership;
 using RalveLia.Data;
 using RalveLia.Data.Contacts.Enums;
-using RalveLia.Data.Globals;
+using static RalveLia.Data.Globals;
 using Infragistics.Shared;
 using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.UltraWinEditors;

@@ -22,7 +22,7 @@ using Medical.Reports;
 using ValraLin;
 using ValraLin.Data;
 using ValraLin.Enums.UserInterface;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Forms;
 using ValraLin.Reports;
 using System.Drawing;

@@ -522,7 +522,7 @@ namespace RalveLia
         {
             Cursor = Cursors.WaitCursor;
             StatusMessage = "Loading Medicines...";
-            LoadSubForm(() => new frmMedicine(item.FormArgs), item);
+            LoadSubForm(() => new Stock.MedicineItems.frmMedicine(item.FormArgs), item);
             StatusMessage = string.Empty;
             Cursor = Cursors.Default;
         }

@@ -849,19 +849,19 @@ namespace RalveLia
             // Step adds one to the progress bar but never passes Maximum. For example, with
             // Maximum 10, an eleventh Step leaves Value at 10. Initialise only sets Maximum and
             // shows the bar and does not reset Value.
-            if (e.ProgressBarOperation == ProgressBarOperations.Step)
+            if (e.ProgressBarOperation == ValraLin.Data.EventHandlers.StatusBarChangeEventArgs.STEP_PROGRESS_BAR)
             {
                 if (statusBar.Panels["Pb"].ProgressBarInfo.Value < statusBar.Panels["Pb"].ProgressBarInfo.Maximum)
                 {
                     statusBar.Panels["Pb"].ProgressBarInfo.Value++;
                 }
             }
-            else if (e.ProgressBarOperation == ProgressBarOperations.Initialise)
+            else if (e.ProgressBarOperation == ValraLin.Data.EventHandlers.StatusBarChangeEventArgs.SHOW_PROGRESS_BAR)
             {
                 statusBar.Panels["Pb"].Visible = true;
                 statusBar.Panels["Pb"].ProgressBarInfo.Maximum = e.ProgressBarValue;
             }
-            else if (e.ProgressBarOperation == ProgressBarOperations.Clear)
+            else if (e.ProgressBarOperation == ValraLin.Data.EventHandlers.StatusBarChangeEventArgs.HIDE_PROGRESS_BAR)
             {
                 statusBar.Panels["Pb"].Visible = false;
             }

@@ -5,7 +5,7 @@ using System.IO;
 using System.Management;
 using System.Windows.Forms;
 using RalveLia.Data;
-using RalveLia.Data.Db.Farm.Connection;
+using static RalveLia.Data.Db.Farm.Connection;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -135,7 +135,7 @@ namespace RalveLia
         /// Maps major.minor to a name. An unmatched version falls through to the full version
         /// string, e.g. 6.4.9841.0 gives "6.4.9841.0".
         /// </summary>
-        private string GetOperatingSystem(Version os)
+        private string GetOperatingSystem(System.Version os)
         {
             if (os.Major == 4 && os.Minor == 10)
             {

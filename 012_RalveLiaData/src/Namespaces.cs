@@ -1,12 +1,9 @@
 // Namespaces that files of this part name in using directives, whose types are elsewhere.
-namespace RalveLia.Data.Cattle.Constants { }
 namespace RalveLia.Data.Cattlemate { }
 namespace RalveLia.Data.Communication.Enums { }
 namespace RalveLia.Data.Costing { }
 namespace RalveLia.Data.Enums { }
 namespace RalveLia.Data.Excel { }
-namespace RalveLia.Data.Farm.Enums { }
-namespace RalveLia.Data.Farm.Resource { }
 namespace RalveLia.Data.Hardware.Interfaces { }
 namespace RalveLia.Data.Hardware.Renvalia { }
 namespace RalveLia.Data.Medical.Alnorthumbria { }

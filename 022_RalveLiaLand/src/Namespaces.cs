@@ -28,3 +28,4 @@ namespace ValraLin.Encryption { }
 namespace ValraLin.Business { }
 namespace ValraLin.Attributes { }
 namespace RalveLia.Forms { }
+namespace RalveLia.Common.Extensions { }

@@ -1,6 +1,6 @@
 // Namespaces that files of this part name in using directives, whose types are elsewhere.
-namespace RalveLia.Common.Delegates { }
-namespace RalveLia.Nvz.Reports { }
+namespace Common.Delegates { }
+namespace Nvz.Reports { }
 namespace RalveLia.Controls { }
 namespace RalveLia.Data.Crops.Enums { }
 namespace RalveLia.Data.Farm.Constants { }

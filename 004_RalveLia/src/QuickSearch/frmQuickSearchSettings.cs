@@ -3,7 +3,7 @@ using RalveLia.Data.Common.Enums;
 using ValraLin.Controls.DropDowns;
 using ValraLin.Data.Enums;
 using Infragistics.Win.UltraWinEditors;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Forms;
 
 namespace RalveLia.QuickSearch

@@ -14,7 +14,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using ValraLin.Cattle.BreedItems;
-using ValraLin.Cattle.EartagItems;
+using RalveLia.Common.Cattle.EartagItems;
 using ValraLin.Controls;
 using ValraLin.Controls.DropDowns;
 using ValraLin.Controls.Editors;
@@ -1129,7 +1129,7 @@ namespace RalveLia.Cattle.AnimalItems {
             this.tagSetOnDam.EartagName = "Dam eartag";
             this.tagSetOnDam.Location = new System.Drawing.Point(128, 8);
             this.tagSetOnDam.Name = "tagSetOnDam";
-            this.tagSetOnDam.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+            this.tagSetOnDam.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
             this.tagSetOnDam.Size = new System.Drawing.Size(234, 23);
             this.tagSetOnDam.TabIndex = 1;
             this.tagSetOnDam.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);
@@ -1222,7 +1222,7 @@ namespace RalveLia.Cattle.AnimalItems {
             this.tagDam.EartagName = "Dam eartag";
             this.tagDam.Location = new System.Drawing.Point(128, 176);
             this.tagDam.Name = "tagDam";
-            this.tagDam.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+            this.tagDam.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
             this.tagDam.Size = new System.Drawing.Size(234, 23);
             this.tagDam.TabIndex = 7;
             this.tagDam.ValueChanged += new System.EventHandler(this.tagParent_ValueChanged);
@@ -1244,7 +1244,7 @@ namespace RalveLia.Cattle.AnimalItems {
             this.tagSire.EartagName = "Sire eartag";
             this.tagSire.Location = new System.Drawing.Point(128, 200);
             this.tagSire.Name = "tagSire";
-            this.tagSire.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Male;
+            this.tagSire.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Male;
             this.tagSire.Size = new System.Drawing.Size(234, 23);
             this.tagSire.TabIndex = 8;
             this.tagSire.ValueChanged += new System.EventHandler(this.tagParent_ValueChanged);
@@ -1578,11 +1578,11 @@ namespace RalveLia.Cattle.AnimalItems {
             // 
             // tagGeneticDam
             // 
-            this.tagGeneticDam.BlankSeverity = ValraLin.Cattle.EartagItems.EartagEditor.BlankSeverityLevel.None;
+            this.tagGeneticDam.BlankSeverity = RalveLia.Common.Cattle.EartagItems.EartagEditor.BlankSeverityLevel.None;
             this.tagGeneticDam.EartagName = "Genetic dam eartag";
             this.tagGeneticDam.Location = new System.Drawing.Point(128, 8);
             this.tagGeneticDam.Name = "tagGeneticDam";
-            this.tagGeneticDam.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+            this.tagGeneticDam.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
             this.tagGeneticDam.Size = new System.Drawing.Size(234, 23);
             this.tagGeneticDam.TabIndex = 1;
             this.tagGeneticDam.ValueChanged += new System.EventHandler(this.tagParent_ValueChanged);

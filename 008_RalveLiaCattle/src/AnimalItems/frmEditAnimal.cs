@@ -13,7 +13,7 @@ using ReplacementModelData = RalveLia.Data.Cattle.ReplacementModel;
 using ValraLin.HelpFiles;
 using static RalveLia.Cattle.ManagementGroupItems.frmManagementGroup;
 using RalveLia.Cattle.Reports.ServicesReports;
-using ValraLin.Cattle.EartagItems;
+using RalveLia.Common.Cattle.EartagItems;
 using RalveLia.Data.Cattle.AlertMessage;
 using RalveLia.Data.Common;
 using RalveLia.Data.Contacts;

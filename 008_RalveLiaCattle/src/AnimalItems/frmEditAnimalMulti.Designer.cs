@@ -904,7 +904,7 @@ namespace RalveLia.Cattle.AnimalItems {
       this.tagSire.EartagName = "Sire eartag";
       this.tagSire.Location = new System.Drawing.Point(152, 152);
       this.tagSire.Name = "tagSire";
-      this.tagSire.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Male;
+      this.tagSire.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Male;
       this.tagSire.Size = new System.Drawing.Size(234, 23);
       this.tagSire.TabIndex = 14;
       this.tagSire.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);
@@ -927,7 +927,7 @@ namespace RalveLia.Cattle.AnimalItems {
       this.tagDam.EartagName = "Dam eartag";
       this.tagDam.Location = new System.Drawing.Point(152, 128);
       this.tagDam.Name = "tagDam";
-      this.tagDam.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+      this.tagDam.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
       this.tagDam.Size = new System.Drawing.Size(234, 23);
       this.tagDam.TabIndex = 12;
       this.tagDam.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

@@ -30,7 +30,7 @@ using Infragistics.Win.UltraWinSchedule;
 using ValraLin;
 using ValraLin.Cattle;
 using ValraLin.Cattle.BreedItems;
-using ValraLin.Cattle.EartagItems;
+using RalveLia.Common.Cattle.EartagItems;
 using ValraLin.Cattle.Reference;
 using ValraLin.Cattle.RegistrationItems;
 using ValraLin.Contacts;

@@ -45,7 +45,7 @@ namespace RalveLia.Cattle.BirthItems
             this.tagSetOnDam.EartagName = "Set-On dam eartag";
             this.tagSetOnDam.Location = new System.Drawing.Point(128, 48);
             this.tagSetOnDam.Name = "tagSetOnDam";
-            this.tagSetOnDam.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+            this.tagSetOnDam.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
             this.tagSetOnDam.Size = new System.Drawing.Size(234, 23);
             this.tagSetOnDam.TabIndex = 6;
             this.tagSetOnDam.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);
@@ -192,11 +192,11 @@ namespace RalveLia.Cattle.BirthItems
             // 
             // tagGeneticDam
             // 
-            this.tagGeneticDam.BlankSeverity = ValraLin.Cattle.EartagItems.EartagEditor.BlankSeverityLevel.None;
+            this.tagGeneticDam.BlankSeverity = RalveLia.Common.Cattle.EartagItems.EartagEditor.BlankSeverityLevel.None;
             this.tagGeneticDam.EartagName = "Genetic dam eartag";
             this.tagGeneticDam.Location = new System.Drawing.Point(128, 0);
             this.tagGeneticDam.Name = "tagGeneticDam";
-            this.tagGeneticDam.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+            this.tagGeneticDam.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
             this.tagGeneticDam.Size = new System.Drawing.Size(234, 23);
             this.tagGeneticDam.TabIndex = 1;
             this.tagGeneticDam.ValueChanged += new System.EventHandler(this.tagGeneticDam_ValueChanged);
@@ -266,7 +266,7 @@ namespace RalveLia.Cattle.BirthItems
             this.tagSire.EartagName = "Sire eartag";
             this.tagSire.Location = new System.Drawing.Point(128, 144);
             this.tagSire.Name = "tagSire";
-            this.tagSire.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Male;
+            this.tagSire.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Male;
             this.tagSire.Size = new System.Drawing.Size(234, 23);
             this.tagSire.TabIndex = 7;
             this.tagSire.ValueChanged += new System.EventHandler(this.tagSire_ValueChanged);
@@ -476,7 +476,7 @@ namespace RalveLia.Cattle.BirthItems
             // 
             // tagCalf
             // 
-            this.tagCalf.BlankSeverity = ValraLin.Cattle.EartagItems.EartagEditor.BlankSeverityLevel.None;
+            this.tagCalf.BlankSeverity = RalveLia.Common.Cattle.EartagItems.EartagEditor.BlankSeverityLevel.None;
             this.tagCalf.EartagName = "Calf eartag";
             this.tagCalf.Location = new System.Drawing.Point(128, 0);
             this.tagCalf.Name = "tagCalf";

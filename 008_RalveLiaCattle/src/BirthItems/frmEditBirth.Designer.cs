@@ -1422,7 +1422,7 @@ namespace RalveLia.Cattle.BirthItems
             this.tagDam.EartagName = "Dam eartag";
             this.tagDam.Location = new System.Drawing.Point(128, 72);
             this.tagDam.Name = "tagDam";
-            this.tagDam.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+            this.tagDam.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
             this.tagDam.Size = new System.Drawing.Size(234, 23);
             this.tagDam.TabIndex = 4;
             this.tagDam.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);
@@ -1443,7 +1443,7 @@ namespace RalveLia.Cattle.BirthItems
             this.tagSire.EartagName = "Sire eartag";
             this.tagSire.Location = new System.Drawing.Point(128, 96);
             this.tagSire.Name = "tagSire";
-            this.tagSire.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Male;
+            this.tagSire.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Male;
             this.tagSire.Size = new System.Drawing.Size(234, 23);
             this.tagSire.TabIndex = 5;
             this.tagSire.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);
@@ -1616,7 +1616,7 @@ namespace RalveLia.Cattle.BirthItems
             // 
             // tagCalf
             // 
-            this.tagCalf.BlankSeverity = ValraLin.Cattle.EartagItems.EartagEditor.BlankSeverityLevel.Error;
+            this.tagCalf.BlankSeverity = RalveLia.Common.Cattle.EartagItems.EartagEditor.BlankSeverityLevel.Error;
             this.tagCalf.EartagName = "Calf eartag";
             this.tagCalf.Location = new System.Drawing.Point(128, 0);
             this.tagCalf.Name = "tagCalf";
@@ -1741,11 +1741,11 @@ namespace RalveLia.Cattle.BirthItems
             // 
             // tagGeneticDam
             // 
-            this.tagGeneticDam.BlankSeverity = ValraLin.Cattle.EartagItems.EartagEditor.BlankSeverityLevel.Error;
+            this.tagGeneticDam.BlankSeverity = RalveLia.Common.Cattle.EartagItems.EartagEditor.BlankSeverityLevel.Error;
             this.tagGeneticDam.EartagName = "Genetic dam eartag";
             this.tagGeneticDam.Location = new System.Drawing.Point(128, 8);
             this.tagGeneticDam.Name = "tagGeneticDam";
-            this.tagGeneticDam.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+            this.tagGeneticDam.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
             this.tagGeneticDam.Size = new System.Drawing.Size(234, 23);
             this.tagGeneticDam.TabIndex = 1;
             this.tagGeneticDam.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

@@ -171,7 +171,7 @@ namespace RalveLia.Cattle.BreedSocietyItems
 			this.tagSire.EartagName = "Sire eartag";
 			this.tagSire.Location = new System.Drawing.Point(128, 8);
 			this.tagSire.Name = "tagSire";
-			this.tagSire.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Male;
+			this.tagSire.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Male;
 			this.tagSire.Size = new System.Drawing.Size(234, 23);
 			this.tagSire.TabIndex = 1;
 			this.tagSire.ValueChanged += new System.EventHandler(this.tagSire_ValueChanged);
@@ -223,7 +223,7 @@ namespace RalveLia.Cattle.BreedSocietyItems
 			this.tagGeneticDam.EartagName = "Genetic dam eartag";
 			this.tagGeneticDam.Location = new System.Drawing.Point(128, 8);
 			this.tagGeneticDam.Name = "tagGeneticDam";
-			this.tagGeneticDam.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+			this.tagGeneticDam.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
 			this.tagGeneticDam.Size = new System.Drawing.Size(234, 23);
 			this.tagGeneticDam.TabIndex = 1;
 			this.tagGeneticDam.ValueChanged += new System.EventHandler(this.tagGeneticDam_ValueChanged);

@@ -26,13 +26,13 @@ namespace RalveLia.Cattle.BreedSocietyItems
             this.lblSire = new RalveLia.Common.Cattle.EartagItems.EartagPrompt();
             this.tagSire = new RalveLia.Common.Cattle.EartagItems.EartagEditor();
             this.ultraLabel8 = new Infragistics.Win.Misc.UltraLabel();
-            this.pedSire = new RalveLia.Cattle.AnimalItems.PedigreeNumberEditor();
+            this.pedSire = new RalveLia.Cattle.BreedSocietyItems.PedigreeNumberEditor();
             this.dialogSectionHeader1 = new ValraLin.Controls.DialogSectionHeader();
             this.ultraPanel7 = new Infragistics.Win.Misc.UltraPanel();
             this.lblGeneticDam = new RalveLia.Common.Cattle.EartagItems.EartagPrompt();
             this.tagGeneticDam = new RalveLia.Common.Cattle.EartagItems.EartagEditor();
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
-            this.pedGeneticDam = new RalveLia.Cattle.AnimalItems.PedigreeNumberEditor();
+            this.pedGeneticDam = new RalveLia.Cattle.BreedSocietyItems.PedigreeNumberEditor();
             this.dialogSectionHeader3 = new ValraLin.Controls.DialogSectionHeader();
             this.ultraPanel5 = new Infragistics.Win.Misc.UltraPanel();
             this.pnlBirthWeight = new Infragistics.Win.Misc.UltraPanel();
@@ -166,7 +166,7 @@ namespace RalveLia.Cattle.BreedSocietyItems
             this.tagSire.EartagName = "Sire eartag";
             this.tagSire.Location = new System.Drawing.Point(128, 8);
             this.tagSire.Name = "tagSire";
-            this.tagSire.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Male;
+            this.tagSire.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Male;
             this.tagSire.Size = new System.Drawing.Size(234, 23);
             this.tagSire.TabIndex = 3;
             this.tagSire.ValueChanged += new System.EventHandler(this.tagSire_ValueChanged);
@@ -227,7 +227,7 @@ namespace RalveLia.Cattle.BreedSocietyItems
             this.tagGeneticDam.EartagName = "Genetic dam eartag";
             this.tagGeneticDam.Location = new System.Drawing.Point(128, 8);
             this.tagGeneticDam.Name = "tagGeneticDam";
-            this.tagGeneticDam.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+            this.tagGeneticDam.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
             this.tagGeneticDam.Size = new System.Drawing.Size(234, 23);
             this.tagGeneticDam.TabIndex = 1;
             this.tagGeneticDam.ValueChanged += new System.EventHandler(this.tagGeneticDam_ValueChanged);
@@ -586,13 +586,13 @@ namespace RalveLia.Cattle.BreedSocietyItems
         private RalveLia.Common.Cattle.EartagItems.EartagPrompt lblSire;
         private Infragistics.Win.Misc.UltraPanel ultraPanel6;
         private Infragistics.Win.Misc.UltraLabel ultraLabel8;
-        private RalveLia.Cattle.AnimalItems.PedigreeNumberEditor pedSire;
+        private RalveLia.Cattle.BreedSocietyItems.PedigreeNumberEditor pedSire;
         private ValraLin.Controls.DialogSectionHeader dialogSectionHeader1;
         private Infragistics.Win.Misc.UltraPanel ultraPanel7;
         private RalveLia.Common.Cattle.EartagItems.EartagPrompt lblGeneticDam;
         private RalveLia.Common.Cattle.EartagItems.EartagEditor tagGeneticDam;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
-        private RalveLia.Cattle.AnimalItems.PedigreeNumberEditor pedGeneticDam;
+        private RalveLia.Cattle.BreedSocietyItems.PedigreeNumberEditor pedGeneticDam;
         private ValraLin.Controls.DialogSectionHeader dialogSectionHeader3;
         private Infragistics.Win.Misc.UltraPanel ultraPanel5;
     }

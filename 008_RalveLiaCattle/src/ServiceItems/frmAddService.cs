@@ -1696,7 +1696,7 @@ namespace RalveLia.Cattle.ServiceItems
 			this.tagGeneticDam.EartagName = "Genetic dam";
 			this.tagGeneticDam.Location = new System.Drawing.Point(112, 0);
 			this.tagGeneticDam.Name = "tagGeneticDam";
-			this.tagGeneticDam.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+			this.tagGeneticDam.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
 			this.tagGeneticDam.ShowFindButton = false;
 			this.tagGeneticDam.Size = new System.Drawing.Size(232, 23);
 			this.tagGeneticDam.TabIndex = 1;
@@ -1799,7 +1799,7 @@ namespace RalveLia.Cattle.ServiceItems
 			this.tagBull.EartagName = "Bull eartag";
 			this.tagBull.Location = new System.Drawing.Point(128, 32);
 			this.tagBull.Name = "tagBull";
-			this.tagBull.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+			this.tagBull.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
 			this.tagBull.ShowFindButton = false;
 			this.tagBull.Size = new System.Drawing.Size(232, 23);
 			this.tagBull.TabIndex = 2;

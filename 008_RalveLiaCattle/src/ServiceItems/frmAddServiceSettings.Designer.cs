@@ -176,7 +176,7 @@ namespace RalveLia.Cattle.ServiceItems
 			this.tagBull.EartagName = "Bull eartag";
 			this.tagBull.Location = new System.Drawing.Point(112, 32);
 			this.tagBull.Name = "tagBull";
-			this.tagBull.Sex = (ValraLin.Cattle.EartagItems.EartagEditor.Gender)1;
+			this.tagBull.Sex = (RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender)1;
 			this.tagBull.ShowFindButton = false;
 			this.tagBull.Size = new System.Drawing.Size(232, 23);
 			this.tagBull.TabIndex = 2;

@@ -651,7 +651,7 @@ partial class frmEditService
 		this.tagGeneticDam.EartagName = "Genetic dam";
 		this.tagGeneticDam.Location = new System.Drawing.Point(128, 8);
 		this.tagGeneticDam.Name = "tagGeneticDam";
-		this.tagGeneticDam.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+		this.tagGeneticDam.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
 		this.tagGeneticDam.ShowFindButton = false;
 		this.tagGeneticDam.Size = new System.Drawing.Size(232, 23);
 		this.tagGeneticDam.TabIndex = 1;

@@ -14,7 +14,7 @@ using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Db;
 using Infragistics.Win.UltraWinToolbars;
 using ValraLin;
-using ValraLin.Cattle.EartagItems;
+using RalveLia.Common.Cattle.EartagItems;
 using ValraLin.Data;
 using ValraLin.Data.Cattle;
 using ValraLin.Data.Cattle.Enums;
@@ -802,7 +802,7 @@ namespace RalveLia.Cattle.ServiceItems
             this.tagBull.EartagName = "Bull eartag";
             this.tagBull.Location = new System.Drawing.Point(152, 56);
             this.tagBull.Name = "tagBull";
-            this.tagBull.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Male;
+            this.tagBull.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Male;
             this.tagBull.ShowFindButton = false;
             this.tagBull.Size = new System.Drawing.Size(208, 23);
             this.tagBull.TabIndex = 6;

@@ -14,10 +14,10 @@ namespace RalveLia.Cattle.WeightItems
     using Data.Cattle.Enums;
     using Data.Db;
     using Data.Enums;
-    using Data.Globals;
+    using static Data.Globals;
     using Data.Hardware;
     using Data.Portal;
-    using Data.Settings;
+    using static Data.Settings;
     using EidItems;
     using Grid;
     using Grid.DataFilters;

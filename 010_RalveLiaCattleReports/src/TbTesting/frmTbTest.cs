@@ -2,7 +2,7 @@ namespace RalveLia.Cattle.Reports.TbTesting
 {
     using System.ComponentModel;
     using System.Windows.Forms;
-    using Data.Settings;
+    using static Data.Settings;
     using Infragistics.Win.Misc;
     using ValraLin;
     using ValraLin.Controls.DropDowns;

@@ -10,6 +10,7 @@ namespace RalveLia.Cattle.Reports.WeightCard
     using RalveLia.Data.SettingsProvider.Reports;
 
     using GrapeCity.ActiveReports;
+    using GrapeCity.ActiveReports.SectionReportModel;
 
     using ValraLin;
 

@@ -18,7 +18,7 @@ namespace RalveLia.Data.Cattle
         public Birth() {
             // Event type 130 identifies a birth. The calf moves on to the farm.
             eventType = 130;
-            movementDirection = (int)MovementDirections.ToOnFarm;
+            movementDirection = (int)Enums.MovementDirection.On;
             calvingResult = 0;
             colostrum = 0;
             // Both scores start at -1, which keeps them apart from any score actually set.

@@ -15,7 +15,7 @@ public class BvdTestFactory : DataFactory<BvdTest> {
 
 	private static BvdTestFactory factory => _factory ?? (_factory = new BvdTestFactory());
 
-	public override ValraLin.Data.CyvirenConnection DatabaseConnection => Farm.Connection.DbConnection;
+	public override ValraLin.Data.CyvirenConnection DatabaseConnection => Db.Farm.Connection.DbConnection;
 
 	public static BvdTest Load(int identifier) {
 		return factory.LoadItem(identifier);

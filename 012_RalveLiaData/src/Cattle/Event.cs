@@ -233,7 +233,7 @@ namespace RalveLia.Data.Cattle
 
         protected override void DbInsert()
         {
-            new EventFactory().DbInsert(this, Parameters, insert: true);
+            new EventFactory().DbInsert(this, Parameters, true);
         }
 
         protected override void DbUpdate()

@@ -13,6 +13,7 @@ using ValraLin.Data.Db.DataFactorySelect;
 using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using ValraLin.Data.Enums;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Cattle
 {
@@ -127,7 +128,7 @@ namespace RalveLia.Data.Cattle
 
         public static BatchableList<StatusAlteration> LoadAnimalStatusHistory(int animalId)
         {
-            return Execute.DbExecute(() =>
+            return ValraLin.Data.Db.Execute.DbExecute(() =>
             {
                 var list = new BatchableList<StatusAlteration>();
 
@@ -193,7 +194,7 @@ namespace RalveLia.Data.Cattle
 
         public static StatusAlteration LoadAnimalCattleStatusBefore(int animalId, DateTime before)
         {
-            return Execute.DbExecute(() =>
+            return ValraLin.Data.Db.Execute.DbExecute(() =>
             {
                 using (var cmd = (Farm.Connection.DbConnection.CreateCommand()))
                 {
@@ -411,7 +412,7 @@ namespace RalveLia.Data.Cattle
 	
         public static int NextGroupId()
         {
-            return Execute.DbExecute(() =>
+            return ValraLin.Data.Db.Execute.DbExecute(() =>
             {
                 using (var cmd = (Farm.Connection.DbConnection.CreateCommand()))
                 {

@@ -5,6 +5,7 @@ using ValraLin.Data.EntityList;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Cattle
 {
@@ -160,7 +161,7 @@ namespace RalveLia.Data.Cattle
 				PhsDbColumn.CreateInt32("SomaticCellCount")
 			});
 			// ConcurrencyId is added apart from the column list and is never in DbModifyColumns.
-			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("ConcurrencyId"));
+			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
 		}
 
 		public static void DbRelationshipSetup(PhsDbBuilder builder)

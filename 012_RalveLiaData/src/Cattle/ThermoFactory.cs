@@ -15,7 +15,7 @@ public class ThermoFactory : DataFactory<Thermo> {
 
 	private static ThermoFactory factory => _factory ?? (_factory = new ThermoFactory());
 
-	public override ValraLin.Data.CyvirenConnection DatabaseConnection => Farm.Connection.DbConnection;
+	public override ValraLin.Data.CyvirenConnection DatabaseConnection => Db.Farm.Connection.DbConnection;
 
 	public static Thermo Load(int identifier) {
 		return factory.LoadItem(identifier);

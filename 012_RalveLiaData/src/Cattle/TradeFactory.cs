@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Cattle
 {
@@ -149,7 +150,7 @@ namespace RalveLia.Data.Cattle
 				PhsDbColumn.CreateString("TradeReference", 30),
 				PhsDbColumn.CreateDecimal("TradePrice")
 			});
-			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("ConcurrencyId"));
+			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
 		}
 
 		public static void DbRelationshipSetup(PhsDbBuilder builder)

@@ -11,7 +11,7 @@ namespace RalveLia.Data.Cattle
     /// A movement event; its transport fields are saved to the transport table alongside the base
     /// event row.
     /// </summary>
-    public class Transport : Event, IMovementBook
+    public class Transport : Event, IMovementBook, IMovement
     {
         protected int movedFrom;
         protected int movedTo;

@@ -502,7 +502,7 @@ namespace RalveLia.Data.Cattle
         /// <param name="animalId">The identifier of the animal</param>
         public static decimal SumMedicineCostsAnimal(int animalId)
         {
-            return Execute.DbExecute(() =>
+            return ValraLin.Data.Db.Execute.DbExecute(() =>
             {
                 const string selectStatement = @"SELECT [StockProduct].[PurchaseQty], 
                             [StockProduct].[PurchaseUnit], [StockProduct].[Price], 
@@ -562,7 +562,7 @@ namespace RalveLia.Data.Cattle
             // Filled inside the delegate and read after it returns; it stays empty when no rows
             // match.
             var counter = new Dictionary<int, decimal>();
-            Execute.DbExecute(() =>
+            ValraLin.Data.Db.Execute.DbExecute(() =>
             {
                 using (var command = Db.Farm.Connection.DbConnection.CreateCommand())
                 {
@@ -642,7 +642,7 @@ namespace RalveLia.Data.Cattle
         /// <param name="animalIds">The list of animals to be checked</param>
         public static HashSet<int> IsUnderMeatWithdrawal(DateTime date, params int[] animalIds)
         {
-            return Execute.DbExecute(() =>
+            return ValraLin.Data.Db.Execute.DbExecute(() =>
             {
                 var results = new HashSet<int>();
                 using (var command = Db.Farm.Connection.DbConnection.CreateCommand())

@@ -226,6 +226,8 @@ namespace RalveLia.Data.FarmServices
 
     public class BeldaVioClient : ClientBase<IBeldaVio>
     {
+        public FmSubscription2 GetSubscription4(FmUser user) => Channel.GetSubscription4(user);
+        public FmInvoices GetInvoices(FmUser user) => Channel.GetInvoices(user);
         public FmResult RequestCredentials(string emailAddress) => Channel.RequestCredentials(emailAddress);
         public FmResult AddWebUser(FmUser user, FmWebUser webUser) => Channel.AddWebUser(user, webUser);
         public FmResult UpdateWebUser(FmUser user, FmWebUser webUser) => Channel.UpdateWebUser(user, webUser);

@@ -12,6 +12,7 @@ using ValraLin.Data.Microsoft.Excel;
 using RalveLia.Data.Db;
 using ValraLin.Data.EntityList;
 using Excel;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Land
 {

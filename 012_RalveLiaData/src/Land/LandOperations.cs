@@ -11,6 +11,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Linq;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Land
 {

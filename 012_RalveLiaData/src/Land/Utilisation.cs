@@ -5,7 +5,6 @@ using FieldNative = RalveLia.Data.Land.Field;
 
 namespace RalveLia.Data.Land
 {
-    using RalveLia.Data.Farm.Resource;
     using ValraLin.Data;
     using Phs_Date = ValraLin.Data.Constants;
 

@@ -4,6 +4,7 @@ using ValraLin.Data;
 using ValraLin.Data.Db;
 using ValraLin.Data.EntityList;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Medical
 {
@@ -32,7 +33,7 @@ namespace RalveLia.Data.Medical
         /// </summary>
         public static DisplayPairList<int> ValuePairs(int species)
         {
-            return Execute.DbExecute(() =>
+            return ValraLin.Data.Db.Execute.DbExecute(() =>
             {
                 DisplayPairList<int> items = new DisplayPairList<int>();
 

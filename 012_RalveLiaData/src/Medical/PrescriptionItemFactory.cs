@@ -3,6 +3,7 @@ using System.Linq;
 using ValraLin.Data.Db;
 using ValraLin.Data.EntityList;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Medical
 {

@@ -337,7 +337,7 @@ namespace RalveLia.Data.Medical
 
                 // Each species is added only when its report setting is on. With every setting
                 // off, the result is an empty list, never null.
-                if (Medical.Settings.MedicalReports.AntibioticUsage.IncludeCattle)
+                if (Data.Settings.MedicalReports.AntibioticUsage.IncludeCattle)
                 {
                     using (DbCommand command = Db.Farm.Connection.DbConnection.CreateCommand())
                     {
@@ -385,7 +385,7 @@ namespace RalveLia.Data.Medical
                     }
                 }
 
-                if (Medical.Settings.MedicalReports.AntibioticUsage.IncludeSheep)
+                if (Data.Settings.MedicalReports.AntibioticUsage.IncludeSheep)
                 {
                     // The type list is read once, before the loop, rather than once per treatment.
                     List<SheepType> sheepTypes = Globals.SheepTypes;
@@ -426,7 +426,7 @@ namespace RalveLia.Data.Medical
                     }
                 }
 
-                if (Medical.Settings.MedicalReports.AntibioticUsage.IncludeOther)
+                if (Data.Settings.MedicalReports.AntibioticUsage.IncludeOther)
                 {
                     using (DbCommand command = Db.Farm.Connection.DbConnection.CreateCommand())
                     {
@@ -481,7 +481,7 @@ namespace RalveLia.Data.Medical
             {
                 connection.Open();
 
-                if (Medical.Settings.MedicalReports.MedicineBook.IncludeCattle)
+                if (Data.Settings.MedicalReports.MedicineBook.IncludeCattle)
                 {
                     using (DbCommand command = Db.Farm.Connection.DbConnection.CreateCommand())
                     {
@@ -533,7 +533,7 @@ namespace RalveLia.Data.Medical
                     }
                 }
 
-                if (Medical.Settings.MedicalReports.MedicineBook.IncludeSheep)
+                if (Data.Settings.MedicalReports.MedicineBook.IncludeSheep)
                 {
                     List<Sheep.Treatment> treatments = Sheep.TreatmentFactory.LoadBetween(from, to);
 
@@ -579,7 +579,7 @@ namespace RalveLia.Data.Medical
                     }
                 }
 
-                if (Medical.Settings.MedicalReports.MedicineBook.IncludeOther)
+                if (Data.Settings.MedicalReports.MedicineBook.IncludeOther)
                 {
                     using (DbCommand command = Db.Farm.Connection.DbConnection.CreateCommand())
                     {
@@ -620,7 +620,7 @@ namespace RalveLia.Data.Medical
                 // TB tests have no dose, withdrawal or antibiotic data. Dose is set to -1 and the
                 // other numbers to 0, so they can be told apart from real treatments, whose dose
                 // is never negative in this code.
-                if (Medical.Settings.MedicalReports.MedicineBook.IncludeTbTests)
+                if (Data.Settings.MedicalReports.MedicineBook.IncludeTbTests)
                 {
                     using (DbCommand command = connection.CreateCommand())
                     {
@@ -686,7 +686,7 @@ namespace RalveLia.Data.Medical
             {
                 connection.Open();
 
-                if (Medical.Settings.MedicalReports.MedicineBook.IncludeCattle)
+                if (Data.Settings.MedicalReports.MedicineBook.IncludeCattle)
                 {
                     using (DbCommand command = connection.CreateCommand())
                     {
@@ -768,7 +768,7 @@ namespace RalveLia.Data.Medical
                     }
                 }
 
-                if (Medical.Settings.MedicalReports.MedicineBook.IncludeSheep)
+                if (Data.Settings.MedicalReports.MedicineBook.IncludeSheep)
                 {
                     List<Sheep.Treatment> treatments = Sheep.TreatmentFactory.LoadBetween(from, to);
 
@@ -809,7 +809,7 @@ namespace RalveLia.Data.Medical
                     }
                 }
 
-                if (Medical.Settings.MedicalReports.MedicineBook.IncludeOther)
+                if (Data.Settings.MedicalReports.MedicineBook.IncludeOther)
                 {
                     using (DbCommand command = connection.CreateCommand())
                     {
@@ -846,7 +846,7 @@ namespace RalveLia.Data.Medical
                     }
                 }
 
-                if (Medical.Settings.MedicalReports.MedicineBook.IncludeTbTests)
+                if (Data.Settings.MedicalReports.MedicineBook.IncludeTbTests)
                 {
                     using (DbCommand command = connection.CreateCommand())
                     {

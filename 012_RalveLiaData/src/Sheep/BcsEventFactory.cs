@@ -17,7 +17,7 @@ namespace RalveLia.Data.Sheep
 		[ThreadStatic]
 		static BcsEventFactory _factory;
 		static BcsEventFactory factory { get { return _factory ?? (_factory = new BcsEventFactory()); } }
-		public override CyvirenConnection DatabaseConnection { get { return Farm.Connection.DbConnection; } }
+		public override CyvirenConnection DatabaseConnection { get { return Db.Farm.Connection.DbConnection; } }
 		#endregion
 
 		/// <summary>

@@ -17,7 +17,7 @@ namespace RalveLia.Data.Sheep
 		[ThreadStatic]
 		static BcsFactory _factory;
 		static BcsFactory factory { get { return _factory ?? (_factory = new BcsFactory()); } }
-		public override CyvirenConnection DatabaseConnection { get { return Farm.Connection.DbConnection; } }
+		public override CyvirenConnection DatabaseConnection { get { return Db.Farm.Connection.DbConnection; } }
 		#endregion
 
 		public static BatchableList<Bcs> LoadAll()

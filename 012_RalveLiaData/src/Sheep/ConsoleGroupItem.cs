@@ -11,6 +11,7 @@ using ValraLin.Data.Sqlite;
 using ValraLin.Data.Db.CyvirenDb;
 
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Sheep
 {
@@ -77,7 +78,7 @@ namespace RalveLia.Data.Sheep
         {
             // setIdentity asks the factory to write the generated auto-increment key back onto
             // this item after the insert.
-            new ConsoleGroupItemFactory().DbInsert(this, Parameters, setIdentity: true);
+            new ConsoleGroupItemFactory().DbInsert(this, Parameters, true);
         }
 
         protected override void DbUpdate()

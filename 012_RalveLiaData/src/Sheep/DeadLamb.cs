@@ -11,6 +11,7 @@ using ValraLin.Data.Sqlite;
 using ValraLin.Data.Db.CyvirenDb;
 
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Sheep
 {
@@ -196,7 +197,7 @@ namespace RalveLia.Data.Sheep
 
         protected override void DbInsert()
         {
-            new DeadLambFactory().DbInsert(this, Parameters, setIdentity: true);
+            new DeadLambFactory().DbInsert(this, Parameters, true);
         }
 
         protected override void DbUpdate()

@@ -8,6 +8,7 @@ using RalveLia.Data.Contacts;
 using RalveLia.Data.Db;
 using ValraLin.Data.EntityList;
 using System.Linq;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Sheep
 {

@@ -11,6 +11,7 @@ using ValraLin.Data.Attribute;
 using ValraLin.Data.Db.CyvirenDb;
 
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Sheep
 {

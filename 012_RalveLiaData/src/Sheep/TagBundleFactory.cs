@@ -3,6 +3,7 @@ using ValraLin.Data;
 using ValraLin.Data.Db;
 using System.Data;
 using System.Data.Common;
+using Farm = RalveLia.Data.Db.Farm;
 
 
 namespace RalveLia.Data.Sheep

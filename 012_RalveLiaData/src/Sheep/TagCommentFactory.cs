@@ -4,6 +4,7 @@ using ValraLin.Data.Db;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
+using Farm = RalveLia.Data.Db.Farm;
 
 
 namespace RalveLia.Data.Sheep

@@ -4,6 +4,7 @@ using ValraLin.Data.Db;
 using ValraLin.Data.EntityList;
 using System.Collections.Generic;
 using System.Data;
+using Farm = RalveLia.Data.Db.Farm;
 
 
 namespace RalveLia.Data.Sheep

@@ -11,6 +11,7 @@ using RalveLia.Data.Contacts;
 using RalveLia.Data.Db;
 using RalveLia.Data.Medical;
 using RalveLia.Data.Stock;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Sheep
 {

@@ -4,6 +4,7 @@ using ValraLin.Data.EntityList;
 using System.Collections.Generic;
 using System.Linq;
 using DbColumn = ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Stock
 {

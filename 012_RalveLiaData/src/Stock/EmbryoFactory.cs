@@ -6,6 +6,7 @@ using ValraLin.Data.EntityList;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Stock
 {

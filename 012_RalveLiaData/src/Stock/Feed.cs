@@ -10,6 +10,7 @@ using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Stock {
 

@@ -5,6 +5,7 @@ using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using System;
 using System.Collections.Generic;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Stock
 {

@@ -8,6 +8,7 @@ using System.Linq;
 using ValraLin.Data.EntityList;
 using ValraLin.Data.Db.CyvirenDb;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Stock
 {

@@ -3,6 +3,7 @@ using ValraLin.Data.Db;
 using ValraLin.Data.EntityList;
 using System.Collections.Generic;
 using System.Linq;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Stock
 {

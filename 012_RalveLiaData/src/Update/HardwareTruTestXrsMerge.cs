@@ -4,6 +4,7 @@ using System.Linq;
 using ValraLin.Data;
 using ValraLin.Data.Db.CyvirenDb;
 using RalveLia.Data.Hardware.TruTest.Xrs2;
+using Logs = ValraLin.Data.Logs;
 
 namespace RalveLia.Data.Update
 {

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using ValraLin.Data;
+using Logs = ValraLin.Data.Logs;
 
 namespace RalveLia.Data.Update
 {

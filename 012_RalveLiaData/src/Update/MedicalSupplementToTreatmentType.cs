@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.Common;
 using ValraLin.Data;
 using ValraLin.Data.Db.CyvirenDb;
+using Logs = ValraLin.Data.Logs;
 
 namespace RalveLia.Data.Update
 {

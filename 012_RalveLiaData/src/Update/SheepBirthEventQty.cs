@@ -3,6 +3,7 @@ using System.Data.Common;
 using System.Linq;
 using ValraLin.Data;
 using RalveLia.Data.Sheep;
+using Logs = ValraLin.Data.Logs;
 
 namespace RalveLia.Data.Update
 {

@@ -8,6 +8,7 @@ using RalveLia.Data.Db;
 using RalveLia.Data.Sheep;
 
 using RalveLia.Data.Excel;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Update
 {

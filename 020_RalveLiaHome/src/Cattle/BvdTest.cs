@@ -11,7 +11,7 @@ using ValraLin.Tiler;
 
 using RalveLia.Common;
 using RalveLia.Data.Cattle;
-using RalveLia.Data.Globals;
+using static RalveLia.Data.Globals;
 
 namespace RalveLia.Home.Cattle
 {

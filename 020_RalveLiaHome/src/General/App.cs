@@ -14,7 +14,7 @@ using RalveLia.Common.Portal.WebUserItems;
 using RalveLia.Common.Images.Logos;
 
 using RalveLia.Data;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 
 using RalveLia.Cattle;
 

@@ -7,7 +7,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 
 using ValraLin;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Grid;
 using ValraLin.Tiler;
 

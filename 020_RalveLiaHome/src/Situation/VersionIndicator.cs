@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Infragistics.Win;
+using Appearance = Infragistics.Win.Appearance;
 using Infragistics.Win.Misc;
 
 using ValraLin.Tiler;

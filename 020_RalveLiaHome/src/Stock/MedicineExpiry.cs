@@ -1,6 +1,6 @@
 using RalveLia.Home.Stock.Dialogs;
 using RalveLia.Data.Medical;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Data;
 using System.ComponentModel;
 using System.Collections.Generic;

@@ -11,6 +11,7 @@ using RalveLia.Common.Images;
 using RalveLia.Contacts;
 using RalveLia.Data;
 using RalveLia.Data.Land;
+using RalveLia.Data.Land.Enums;
 using RalveLia.Data.Stock;
 
 using Infragistics.Win.UltraWinGrid;

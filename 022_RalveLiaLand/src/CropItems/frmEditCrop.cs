@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using RalveLia.Common.Land.CropTypeItems;
 using RalveLia.Data;
 using RalveLia.Data.Land;
+using RalveLia.Data.Land.Enums;
 using RalveLia.Data.Stock;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
@@ -732,7 +733,7 @@ namespace RalveLia.Land.CropItems {
             this.gridFert.LayoutName = null;
             this.gridFert.Location = new System.Drawing.Point(0, 24);
             this.gridFert.Name = "gridFert";
-            this.gridFert.PhsLayout = null;
+            this.gridFert.CyvirenLayout = null;
             this.gridFert.Size = new System.Drawing.Size(734, 167);
             this.gridFert.TabIndex = 627;
             this.gridFert.Text = "grid1";

@@ -1185,7 +1185,7 @@ namespace RalveLia.Land.CropItems
             this.gridFert.LayoutName = null;
             this.gridFert.Location = new System.Drawing.Point(0, 24);
             this.gridFert.Name = "gridFert";
-            this.gridFert.PhsLayout = null;
+            this.gridFert.CyvirenLayout = null;
             this.gridFert.Size = new System.Drawing.Size(734, 167);
             this.gridFert.TabIndex = 631;
             this.gridFert.Text = "grid1";

@@ -21,6 +21,7 @@ using ValraLin.Panels;
 using RalveLia.Common.Land.CropTypeItems;
 using RalveLia.Data;
 using RalveLia.Data.Land;
+using RalveLia.Data.Land.Enums;
 using RalveLia.Data.Nvz;
 using RalveLia.Data.Db;
 using Farm = RalveLia.Data.Db.Farm;

@@ -16,7 +16,7 @@ using ValraLin.Validation;
 using RalveLia.Common.Controls;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Images = RalveLia.Common.Images;
+using Images = ValraLin.Images;
 
 namespace RalveLia.Land.CultivationItems {
     /// <summary>Add cultivation form</summary>

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using RalveLia.Common.Forms;
 using RalveLia.Data.Land;
 using RalveLia.Land.Actor;
-using RalveLia.Land.Crop;
 using RalveLia.Land.EnvironmentalImpacts;
 using ValraLin.Forms;
 using ValraLin.Grid;
@@ -273,7 +272,7 @@ namespace RalveLia.Land.CultivationItems
 	/// Toolbars.DockWithinContainerBaseType names this type, so renaming it means updating
 	/// InitializeComponent too.
 	/// </summary>
-	public class frmCultivationGeneric : Listing<Cultivation, CultivationFactory>
+	public class frmCultivationGeneric : RalveLia.Common.Forms.Listing<Cultivation, CultivationFactory>
 	{
 		public frmCultivationGeneric()
 		{

@@ -30,8 +30,9 @@ using ValraLin.Forms;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
 using ValraLin.Validation;
+using ValraLin.Forms.Wizard;
 using Farm = RalveLia.Data.Db.Farm;
-using Images = RalveLia.Common.Images;
+using Images = ValraLin.Images;
 
 namespace RalveLia.Land.FertItems
 {

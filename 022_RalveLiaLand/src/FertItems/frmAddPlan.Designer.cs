@@ -501,7 +501,7 @@ namespace RalveLia.Land.FertItems
             this.gridArea.LayoutName = null;
             this.gridArea.Location = new System.Drawing.Point(0, 78);
             this.gridArea.Name = "gridArea";
-            this.gridArea.PhsLayout = null;
+            this.gridArea.CyvirenLayout = null;
             this.gridArea.Size = new System.Drawing.Size(368, 276);
             this.gridArea.TabIndex = 14;
             this.gridArea.Text = "grid1";

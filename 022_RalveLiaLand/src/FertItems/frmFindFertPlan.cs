@@ -13,6 +13,7 @@ using ValraLin.Forms;
 using ValraLin.Controls;
 using RalveLia.Land.GridFormat;
 using ValraLin.Filter;
+using Fert = RalveLia.Data.Land.Fert;
 
 namespace RalveLia.Land.FertItems
 {
@@ -53,7 +54,7 @@ namespace RalveLia.Land.FertItems
 
             e.Layout.AutoFitStyle = AutoFitStyle.ResizeAllColumns;
             e.Layout.Override.SelectedAppearancesEnabled = DefaultableBoolean.False;
-            Crop.Load(grid);
+            GridFormat.Crop.Load(grid);
 
             // The filter is attached after the columns are set up, before its field control is
             // looked up.

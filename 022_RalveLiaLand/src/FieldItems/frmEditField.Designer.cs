@@ -409,7 +409,7 @@ namespace RalveLia.Land.FieldItems
             this.gridCrops.LayoutName = null;
             this.gridCrops.Location = new System.Drawing.Point(0, 24);
             this.gridCrops.Name = "gridCrops";
-            this.gridCrops.PhsLayout = null;
+            this.gridCrops.CyvirenLayout = null;
             this.gridCrops.Size = new System.Drawing.Size(734, 363);
             this.gridCrops.TabIndex = 650;
             this.gridCrops.Text = "grid1";
@@ -489,7 +489,7 @@ namespace RalveLia.Land.FieldItems
             this.gridFerts.LayoutName = null;
             this.gridFerts.Location = new System.Drawing.Point(0, 24);
             this.gridFerts.Name = "gridFerts";
-            this.gridFerts.PhsLayout = null;
+            this.gridFerts.CyvirenLayout = null;
             this.gridFerts.Size = new System.Drawing.Size(734, 363);
             this.gridFerts.TabIndex = 650;
             this.gridFerts.Text = "grid1";
@@ -560,7 +560,7 @@ namespace RalveLia.Land.FieldItems
             this.gridTreatments.LayoutName = null;
             this.gridTreatments.Location = new System.Drawing.Point(0, 24);
             this.gridTreatments.Name = "gridTreatments";
-            this.gridTreatments.PhsLayout = null;
+            this.gridTreatments.CyvirenLayout = null;
             this.gridTreatments.Size = new System.Drawing.Size(734, 363);
             this.gridTreatments.TabIndex = 650;
             this.gridTreatments.Text = "grid1";
@@ -611,7 +611,7 @@ namespace RalveLia.Land.FieldItems
             this.gridHistory.LayoutName = null;
             this.gridHistory.Location = new System.Drawing.Point(0, 24);
             this.gridHistory.Name = "gridHistory";
-            this.gridHistory.PhsLayout = null;
+            this.gridHistory.CyvirenLayout = null;
             this.gridHistory.Size = new System.Drawing.Size(734, 363);
             this.gridHistory.TabIndex = 648;
             this.gridHistory.Text = "grid1";

@@ -18,7 +18,7 @@ namespace RalveLia.Land.GridFormat
         /// <summary>
         /// Formats only the top-level band, so any child bands keep their default layout.
         /// </summary>
-        public static void Load(ValraLin.Grid.PhsGrid grid)
+        public static void Load(ValraLin.Grid.CyvirenGrid grid)
         {
             var band = grid.DisplayLayout.Bands[0];
             // Shared must run first so the crop status and crop type lists below are added after

@@ -18,7 +18,7 @@ namespace RalveLia.Land.GridFormat
         /// Only band 0 is configured; every column named here must exist in the bound data or the
         /// indexer lookup fails.
         /// </summary>
-        public static void Load(PhsGrid grid)
+        public static void Load(CyvirenGrid grid)
         {
             var displayLayout = grid.DisplayLayout;
             var main = displayLayout.Bands[0];

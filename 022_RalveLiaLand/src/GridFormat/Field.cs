@@ -15,7 +15,7 @@ namespace RalveLia.Land.GridFormat
         /// Holding gets a populated value list with "N/A" passed in, while the enum-backed columns
         /// build their lists from value pairs.
         /// </summary>
-        public static void Load(PhsGrid grid)
+        public static void Load(CyvirenGrid grid)
         {
             var displayLayout = grid.DisplayLayout;
             var main = displayLayout.Bands[0];

@@ -10,7 +10,7 @@ namespace RalveLia.Land.GridFormat
     /// </summary>
     public static class HarvestStorage
     {
-        public static void Load(PhsGrid grid)
+        public static void Load(CyvirenGrid grid)
         {
             var displayLayout = grid.DisplayLayout;
             var main = displayLayout.Bands[0];

@@ -11,7 +11,7 @@ namespace RalveLia.Land.GridFormat
     /// </summary>
     public static class Treatment
     {
-        public static void Load(PhsGrid grid)
+        public static void Load(CyvirenGrid grid)
         {
             var displayLayout = grid.DisplayLayout;
             var main = displayLayout.Bands[0];

@@ -18,7 +18,7 @@ using ValraLin.Validation;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Db = RalveLia.Data.Db;
-using Images = RalveLia.Common.Images;
+using Images = ValraLin.Images;
 
 namespace RalveLia.Land.HarvestItems
 {

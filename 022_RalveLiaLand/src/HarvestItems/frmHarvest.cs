@@ -21,6 +21,7 @@ using RalveLia.Land.GridFormat;
 
 
 using RalveLia.Land.OperationItems;
+using Harvest = RalveLia.Data.Land.Harvest;
 
 namespace RalveLia.Land.HarvestItems
 {

@@ -16,6 +16,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using Treatment = RalveLia.Data.Land.HarvestStorage.Treatment;
+using TreatmentFactory = RalveLia.Data.Land.HarvestStorage.TreatmentFactory;
 
 namespace RalveLia.Land.HarvestStorageItems
 {

@@ -72,7 +72,7 @@ namespace RalveLia.Land.OperationItems
             this.gridProducts.LayoutName = null;
             this.gridProducts.Location = new System.Drawing.Point(0, 24);
             this.gridProducts.Name = "gridProducts";
-            this.gridProducts.PhsLayout = null;
+            this.gridProducts.CyvirenLayout = null;
             this.gridProducts.Size = new System.Drawing.Size(584, 216);
             this.gridProducts.StyleSetName = "PrintScreen";
             this.gridProducts.TabIndex = 653;

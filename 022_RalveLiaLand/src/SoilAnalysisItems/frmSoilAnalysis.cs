@@ -12,6 +12,7 @@ using ValraLin.Data.Binding;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin.Grid;
 using Farm = RalveLia.Data.Db.Farm;
+using SoilAnalysis = RalveLia.Data.Land.SoilAnalysis;
 
 namespace RalveLia.Land.SoilAnalysisItems
 {

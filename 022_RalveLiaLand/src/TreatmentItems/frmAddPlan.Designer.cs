@@ -277,7 +277,7 @@ namespace RalveLia.Land.TreatmentItems
             this.gridArea.LayoutName = null;
             this.gridArea.Location = new System.Drawing.Point(0, 78);
             this.gridArea.Name = "gridArea";
-            this.gridArea.PhsLayout = null;
+            this.gridArea.CyvirenLayout = null;
             this.gridArea.Size = new System.Drawing.Size(368, 314);
             this.gridArea.TabIndex = 14;
             this.gridArea.Text = "grid1";

@@ -30,7 +30,7 @@ using RalveLia.Land.Reports;
 using RalveLia.Land.CropItems;
 using RalveLia.Stock.SprayItems;
 using Db = RalveLia.Data.Db;
-using Images = RalveLia.Common.Images;
+using Images = ValraLin.Images;
 
 namespace RalveLia.Land.TreatmentItems
 {

@@ -27,7 +27,7 @@ namespace RalveLia.Land.TreatmentItems
 	/// Non-generic step between Listing and the form, so the designer has a concrete type to name
 	/// as DockWithinContainerBaseType.
 	/// </summary>
-	public class frmTreatmentPlanGeneric : Listing<TreatmentPlan, TreatmentPlanFactory>
+	public class frmTreatmentPlanGeneric : RalveLia.Common.Forms.Listing<TreatmentPlan, TreatmentPlanFactory>
 	{
 		public frmTreatmentPlanGeneric()
 		{
@@ -173,7 +173,7 @@ namespace RalveLia.Land.TreatmentItems
 		/// Format the grid
 		/// </summary>
 		/// <param name="grd"></param>
-		protected override void FormatGrid( PhsGrid grd )
+		protected override void FormatGrid( CyvirenGrid grd )
 		{
 			GridFormat.TreatmentPlan.Load( grd );
 		}

@@ -7,10 +7,6 @@ using RalveLia.Data.Land;
 using RalveLia.Data.Stock;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Market;
-using Con = RalveLia.Common.Constants;
-using Con2 = RalveLia.Data.StockConstants;
-using Err = RalveLia.Common.Error;
-using Misc = RalveLia.Common.Misc;
 
 namespace RalveLia.Land.Reports.CropReport
 {

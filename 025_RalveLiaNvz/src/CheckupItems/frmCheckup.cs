@@ -45,8 +45,8 @@ namespace RalveLia.Nvz.CheckupItems
 		private Infragistics.Win.Misc.UltraLabel ultraLabel20;
 		private Infragistics.Win.Misc.UltraPanel ultraPanel90;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel31;
-		private RalveLia.Common.Controls.ColourPanels.QtyPanel pnlNvzCropsImplement;
-		private RalveLia.Common.Controls.ColourPanels.QtyPanel pnlNvzFields;
+		private RalveLia.Common.Controls.ColourPanels.MiniQtyPanel pnlNvzCropsImplement;
+		private RalveLia.Common.Controls.ColourPanels.MiniQtyPanel pnlNvzFields;
 		protected Infragistics.Win.UltraWinToolTip.UltraToolTipManager ToolTipController;
 		private Infragistics.Win.Misc.UltraPanel pnlNvzBooklet;
 		private Infragistics.Win.Misc.UltraPanel ultraPanel6;
@@ -138,7 +138,7 @@ namespace RalveLia.Nvz.CheckupItems
 		private Infragistics.Win.Misc.UltraPanel ultraPanel22;
 		private Infragistics.Win.Misc.UltraPanel ultraPanel23;
 		private ValraLin.Drawing.Arrows.Right arwCereals;
-		private RalveLia.Common.Controls.ColourPanels.QtyPanel pnlNvzFertsImplement;
+		private RalveLia.Common.Controls.ColourPanels.MiniQtyPanel pnlNvzFertsImplement;
 		private Infragistics.Win.Misc.UltraPanel pnlNvzManureStorage;
 		private ManureStoragePoultryBox pnlStoragePoultry;
 		private ManureStorageSlurryBox pnlStorageSlurry;
@@ -797,12 +797,12 @@ namespace RalveLia.Nvz.CheckupItems
 			this.lblHeader = new Infragistics.Win.Misc.UltraLabel();
 			this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
 			this.pnlNvzCrops = new Infragistics.Win.Misc.UltraPanel();
-			this.pnlNvzFertsImplement = new RalveLia.Common.Controls.ColourPanels.QtyPanel();
+			this.pnlNvzFertsImplement = new RalveLia.Common.Controls.ColourPanels.MiniQtyPanel();
 			this.ultraPanel16 = new Infragistics.Win.Misc.UltraPanel();
 			this.ultraPanel17 = new Infragistics.Win.Misc.UltraPanel();
 			this.arwCrop = new ValraLin.Drawing.Arrows.Right();
-			this.pnlNvzCropsImplement = new RalveLia.Common.Controls.ColourPanels.QtyPanel();
-			this.pnlNvzFields = new RalveLia.Common.Controls.ColourPanels.QtyPanel();
+			this.pnlNvzCropsImplement = new RalveLia.Common.Controls.ColourPanels.MiniQtyPanel();
+			this.pnlNvzFields = new RalveLia.Common.Controls.ColourPanels.MiniQtyPanel();
 			this.ultraPanel90 = new Infragistics.Win.Misc.UltraPanel();
 			this.picCrops = new Infragistics.Win.UltraWinEditors.UltraPictureBox();
 			this.ultraLabel31 = new Infragistics.Win.Misc.UltraLabel();

@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using ValraLin.Controls.NumberEditors;
-using RalveLia.Nvz.Data;
 using ValraLin.Validation;
 using ValraLin;
 

@@ -606,7 +606,7 @@ namespace RalveLia.Nvz.FarmLimitItems
             this.gridAreaOutside.LayoutName = null;
             this.gridAreaOutside.Location = new System.Drawing.Point(0, 78);
             this.gridAreaOutside.Name = "gridAreaOutside";
-            this.gridAreaOutside.PhsLayout = null;
+            this.gridAreaOutside.CyvirenLayout = null;
             this.gridAreaOutside.Size = new System.Drawing.Size(0, 250);
             this.gridAreaOutside.TabIndex = 14;
             this.gridAreaOutside.Text = "grid1";
@@ -829,7 +829,7 @@ namespace RalveLia.Nvz.FarmLimitItems
             this.gridAreaInside.LayoutName = null;
             this.gridAreaInside.Location = new System.Drawing.Point(0, 78);
             this.gridAreaInside.Name = "gridAreaInside";
-            this.gridAreaInside.PhsLayout = null;
+            this.gridAreaInside.CyvirenLayout = null;
             this.gridAreaInside.Size = new System.Drawing.Size(368, 250);
             this.gridAreaInside.TabIndex = 14;
             this.gridAreaInside.Text = "grid1";
@@ -1038,7 +1038,7 @@ namespace RalveLia.Nvz.FarmLimitItems
             this.gridCattle.LayoutName = null;
             this.gridCattle.Location = new System.Drawing.Point(0, 56);
             this.gridCattle.Name = "gridCattle";
-            this.gridCattle.PhsLayout = null;
+            this.gridCattle.CyvirenLayout = null;
             this.gridCattle.Size = new System.Drawing.Size(738, 360);
             this.gridCattle.TabIndex = 650;
             this.gridCattle.Text = "grid1";
@@ -1156,7 +1156,7 @@ namespace RalveLia.Nvz.FarmLimitItems
             this.gridImport.LayoutName = null;
             this.gridImport.Location = new System.Drawing.Point(0, 56);
             this.gridImport.Name = "gridImport";
-            this.gridImport.PhsLayout = null;
+            this.gridImport.CyvirenLayout = null;
             this.gridImport.Size = new System.Drawing.Size(738, 360);
             this.gridImport.TabIndex = 650;
             this.gridImport.Text = "grid1";
@@ -1259,7 +1259,7 @@ namespace RalveLia.Nvz.FarmLimitItems
             this.gridExport.LayoutName = null;
             this.gridExport.Location = new System.Drawing.Point(0, 56);
             this.gridExport.Name = "gridExport";
-            this.gridExport.PhsLayout = null;
+            this.gridExport.CyvirenLayout = null;
             this.gridExport.Size = new System.Drawing.Size(359, 360);
             this.gridExport.TabIndex = 650;
             this.gridExport.Text = "grid1";
@@ -1633,7 +1633,7 @@ namespace RalveLia.Nvz.FarmLimitItems
             this.gridPig.LayoutName = null;
             this.gridPig.Location = new System.Drawing.Point(0, 56);
             this.gridPig.Name = "gridPig";
-            this.gridPig.PhsLayout = null;
+            this.gridPig.CyvirenLayout = null;
             this.gridPig.Size = new System.Drawing.Size(738, 360);
             this.gridPig.TabIndex = 650;
             this.gridPig.Text = "grid1";
@@ -1751,7 +1751,7 @@ namespace RalveLia.Nvz.FarmLimitItems
             this.gridPoultry.LayoutName = null;
             this.gridPoultry.Location = new System.Drawing.Point(0, 56);
             this.gridPoultry.Name = "gridPoultry";
-            this.gridPoultry.PhsLayout = null;
+            this.gridPoultry.CyvirenLayout = null;
             this.gridPoultry.Size = new System.Drawing.Size(738, 360);
             this.gridPoultry.TabIndex = 650;
             this.gridPoultry.Text = "grid1";
@@ -1869,7 +1869,7 @@ namespace RalveLia.Nvz.FarmLimitItems
             this.gridLivestockOther.LayoutName = null;
             this.gridLivestockOther.Location = new System.Drawing.Point(0, 56);
             this.gridLivestockOther.Name = "gridLivestockOther";
-            this.gridLivestockOther.PhsLayout = null;
+            this.gridLivestockOther.CyvirenLayout = null;
             this.gridLivestockOther.Size = new System.Drawing.Size(738, 360);
             this.gridLivestockOther.TabIndex = 650;
             this.gridLivestockOther.Text = "grid1";

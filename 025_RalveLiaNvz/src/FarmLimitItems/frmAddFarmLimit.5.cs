@@ -39,6 +39,20 @@ namespace RalveLia.Nvz.FarmLimitItems
             /// Summary is the last page.
             /// </summary>
             public const int Summary = 8;
+            /// <summary>
+            /// The year and the livestock, import and export choices stand on the first page.
+            /// </summary>
+            public const int Farm = BasicDetails;
+        }
+
+        /// <summary>
+        /// Passed as the second argument of the page checks' validation items, their severity, so
+        /// each stops the page as an error.
+        /// </summary>
+        private enum FieldNumbers
+        {
+            AreaNotSet = 0,
+            Cattle = 0
         }
     }
 }

@@ -13,7 +13,7 @@ using ValraLin;
 using ValraLin.Data;
 using ValraLin.Data.Binding;
 using ValraLin.Forms;
-using Application = RalveLia.Data.Settings.Application;
+using Application = RalveLia.Data.SettingsProvider.Common.Application;
 
 namespace RalveLia.Nvz.FarmLimitItems
 {

@@ -412,7 +412,7 @@ namespace RalveLia.Nvz.FarmLimitItems
       this.gridAreaOutside.LayoutName = null;
       this.gridAreaOutside.Location = new System.Drawing.Point(0, 78);
       this.gridAreaOutside.Name = "gridAreaOutside";
-      this.gridAreaOutside.PhsLayout = null;
+      this.gridAreaOutside.CyvirenLayout = null;
       this.gridAreaOutside.Size = new System.Drawing.Size(365, 221);
       this.gridAreaOutside.TabIndex = 14;
       this.gridAreaOutside.Text = "grid1";
@@ -638,7 +638,7 @@ namespace RalveLia.Nvz.FarmLimitItems
       this.gridAreaInside.LayoutName = null;
       this.gridAreaInside.Location = new System.Drawing.Point(0, 78);
       this.gridAreaInside.Name = "gridAreaInside";
-      this.gridAreaInside.PhsLayout = null;
+      this.gridAreaInside.CyvirenLayout = null;
       this.gridAreaInside.Size = new System.Drawing.Size(368, 221);
       this.gridAreaInside.TabIndex = 14;
       this.gridAreaInside.Text = "grid1";
@@ -844,7 +844,7 @@ namespace RalveLia.Nvz.FarmLimitItems
       this.gridCattle.LayoutName = null;
       this.gridCattle.Location = new System.Drawing.Point(0, 56);
       this.gridCattle.Name = "gridCattle";
-      this.gridCattle.PhsLayout = null;
+      this.gridCattle.CyvirenLayout = null;
       this.gridCattle.Size = new System.Drawing.Size(734, 331);
       this.gridCattle.TabIndex = 659;
       this.gridCattle.Text = "grid1";
@@ -940,7 +940,7 @@ namespace RalveLia.Nvz.FarmLimitItems
       this.gridPigs.LayoutName = null;
       this.gridPigs.Location = new System.Drawing.Point(0, 56);
       this.gridPigs.Name = "gridPigs";
-      this.gridPigs.PhsLayout = null;
+      this.gridPigs.CyvirenLayout = null;
       this.gridPigs.Size = new System.Drawing.Size(734, 331);
       this.gridPigs.TabIndex = 659;
       this.gridPigs.Text = "grid1";
@@ -1036,7 +1036,7 @@ namespace RalveLia.Nvz.FarmLimitItems
       this.gridPoultry.LayoutName = null;
       this.gridPoultry.Location = new System.Drawing.Point(0, 56);
       this.gridPoultry.Name = "gridPoultry";
-      this.gridPoultry.PhsLayout = null;
+      this.gridPoultry.CyvirenLayout = null;
       this.gridPoultry.Size = new System.Drawing.Size(734, 331);
       this.gridPoultry.TabIndex = 659;
       this.gridPoultry.Text = "grid1";
@@ -1145,7 +1145,7 @@ namespace RalveLia.Nvz.FarmLimitItems
       this.gridLivestock.LayoutName = null;
       this.gridLivestock.Location = new System.Drawing.Point(0, 56);
       this.gridLivestock.Name = "gridLivestock";
-      this.gridLivestock.PhsLayout = null;
+      this.gridLivestock.CyvirenLayout = null;
       this.gridLivestock.Size = new System.Drawing.Size(734, 331);
       this.gridLivestock.TabIndex = 650;
       this.gridLivestock.Text = "grid1";
@@ -1254,7 +1254,7 @@ namespace RalveLia.Nvz.FarmLimitItems
       this.gridImport.LayoutName = null;
       this.gridImport.Location = new System.Drawing.Point(0, 56);
       this.gridImport.Name = "gridImport";
-      this.gridImport.PhsLayout = null;
+      this.gridImport.CyvirenLayout = null;
       this.gridImport.Size = new System.Drawing.Size(734, 331);
       this.gridImport.TabIndex = 650;
       this.gridImport.Text = "grid1";
@@ -1359,7 +1359,7 @@ namespace RalveLia.Nvz.FarmLimitItems
       this.gridExport.LayoutName = null;
       this.gridExport.Location = new System.Drawing.Point(0, 56);
       this.gridExport.Name = "gridExport";
-      this.gridExport.PhsLayout = null;
+      this.gridExport.CyvirenLayout = null;
       this.gridExport.Size = new System.Drawing.Size(734, 331);
       this.gridExport.TabIndex = 653;
       this.gridExport.Text = "grid1";

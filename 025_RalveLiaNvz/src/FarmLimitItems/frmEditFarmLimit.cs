@@ -10,7 +10,7 @@ using ValraLin.Data.Binding;
 using ValraLin.Forms;
 using ValraLin.Validation;
 using Farm = RalveLia.Data.Db.Farm;
-using Images = RalveLia.Common.Images;
+using Images = ValraLin.Images;
 
 namespace RalveLia.Nvz.FarmLimitItems
 {

@@ -1041,7 +1041,7 @@ namespace RalveLia.Nvz.ManureStorageItems
             this.gridReductions.LayoutName = null;
             this.gridReductions.Location = new System.Drawing.Point(0, 56);
             this.gridReductions.Name = "gridReductions";
-            this.gridReductions.PhsLayout = null;
+            this.gridReductions.CyvirenLayout = null;
             this.gridReductions.Size = new System.Drawing.Size(368, 360);
             this.gridReductions.TabIndex = 650;
             this.gridReductions.Text = "grid1";
@@ -1165,7 +1165,7 @@ namespace RalveLia.Nvz.ManureStorageItems
             this.gridVessels.LayoutName = null;
             this.gridVessels.Location = new System.Drawing.Point(0, 56);
             this.gridVessels.Name = "gridVessels";
-            this.gridVessels.PhsLayout = null;
+            this.gridVessels.CyvirenLayout = null;
             this.gridVessels.Size = new System.Drawing.Size(368, 360);
             this.gridVessels.TabIndex = 650;
             this.gridVessels.Text = "grid2";
@@ -1274,7 +1274,7 @@ namespace RalveLia.Nvz.ManureStorageItems
             this.gridLivestock.LayoutName = null;
             this.gridLivestock.Location = new System.Drawing.Point(0, 56);
             this.gridLivestock.Name = "gridLivestock";
-            this.gridLivestock.PhsLayout = null;
+            this.gridLivestock.CyvirenLayout = null;
             this.gridLivestock.Size = new System.Drawing.Size(368, 360);
             this.gridLivestock.TabIndex = 650;
             this.gridLivestock.Text = "grid1";

@@ -202,6 +202,8 @@ namespace ValraLin.Forms
         #region Errors
         protected void NotifyError(Exception ex) => NotifyError(ex?.Message ?? string.Empty, ex, null);
 
+        protected void NotifyError(string message) => NotifyError(message, null, null);
+
         protected void NotifyError(string message, Exception ex) => NotifyError(message, ex, null);
 
         /// <summary>Shows the error over the dialog; with retryText a button offers OnErrorRetry.</summary>

@@ -97,7 +97,7 @@ namespace ValraLin.Hardware.DeviceReader
         {
             if (e.Error != null)
             {
-                NotifyError(Resources.Error_DeviceConnection.Replace("[DEVICE]", Text), e.Error, "Retry");
+                NotifyError(Properties.Resources.Error_DeviceConnection.Replace("[DEVICE]", Text), e.Error, "Retry");
             }
             else
             {
@@ -134,7 +134,7 @@ namespace ValraLin.Hardware.DeviceReader
         {
             if (e.Error != null)
             {
-                NotifyError(Resources.Error_DeviceConnection.Replace("[DEVICE]", Text), e.Error, "Retry");
+                NotifyError(Properties.Resources.Error_DeviceConnection.Replace("[DEVICE]", Text), e.Error, "Retry");
             }
             else
             {

@@ -116,7 +116,7 @@ namespace ValraLin.Hardware.DeviceReader
             {
                 NotifyError
                 (
-                    Resources.Error_DeviceConnection.Replace("[DEVICE]", Text), 
+                    Properties.Resources.Error_DeviceConnection.Replace("[DEVICE]", Text), 
                     e.Error, 
                     "Retry"
                 );
@@ -130,7 +130,7 @@ namespace ValraLin.Hardware.DeviceReader
                     case Data.Hardware.Enums.ResultType.Exception:
                         NotifyError
                         (
-                            Resources.Error_DeviceConnection.Replace("[DEVICE]", Text), 
+                            Properties.Resources.Error_DeviceConnection.Replace("[DEVICE]", Text), 
                             result.Exception, 
                             "Retry"
                         );
@@ -138,7 +138,7 @@ namespace ValraLin.Hardware.DeviceReader
                     case Data.Hardware.Enums.ResultType.Timeout:
                         NotifyError
                         (
-                            Resources.Error_DeviceConnection.Replace("[DEVICE]", Text), 
+                            Properties.Resources.Error_DeviceConnection.Replace("[DEVICE]", Text), 
                             new TimeoutException(), 
                             "Retry"
                         );

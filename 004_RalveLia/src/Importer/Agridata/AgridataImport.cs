@@ -7,6 +7,7 @@ using ValraLin.Data.Eartag;
 using ValraLin.Drawing;
 using RalveLia.Common;
 using RalveLia.Data.Cattle;
+using Animal = RalveLia.Data.Cattle.Animal;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Db.Farm;

@@ -6,7 +6,7 @@ using RalveLia.Data.Db;
 using RalveLia.Data.WebServices.Cts;
 using RalveLia.Data.WebServices.ScotEid;
 using RalveLia.Importer;
-using RalveLia.Importer.Common;
+using RalveLia.Importer;
 using ValraLin;
 using ValraLin.Data;
 using ValraLin.Data.Eartag;

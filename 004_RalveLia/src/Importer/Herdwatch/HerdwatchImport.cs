@@ -11,6 +11,7 @@ using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Db.Farm;
 using RalveLia.Data.Medical;
+using Treatment = RalveLia.Data.Cattle.Treatment;
 using RalveLia.Data.Stock;
 using ValraLin;
 using ValraLin.Data;

@@ -11,7 +11,7 @@ using RalveLia.Data.Common;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Db;
 using RalveLia.Data.Medical;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Data.WebServices.Cts;
 using RalveLia.Importer.JalleVo.ReadEntity;
 using ValraLin.Data;

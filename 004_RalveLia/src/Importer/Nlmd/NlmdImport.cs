@@ -11,6 +11,7 @@ using RalveLia.Data.Cattle.Bases;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Db;
 using RalveLia.Data.Medical;
+using Treatment = RalveLia.Data.Cattle.Treatment;
 using RalveLia.Data.Stock;
 using ValraLin.Data;
 using ValraLin.Data.Cattle;

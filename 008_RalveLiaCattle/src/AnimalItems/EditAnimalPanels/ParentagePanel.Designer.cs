@@ -72,12 +72,12 @@ namespace RalveLia.Cattle.AnimalItems.EditAnimalPanels
             this.ultraLabel26 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel25 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel22 = new Infragistics.Win.Misc.UltraLabel();
-            this.genSire = new RalveLia.Cattle.AnimalItems.EditAnimalPanels.GenealogyPanel();
-            this.genDam = new RalveLia.Cattle.AnimalItems.EditAnimalPanels.GenealogyPanel();
-            this.genSireDam = new RalveLia.Cattle.AnimalItems.EditAnimalPanels.GenealogyPanel();
-            this.genDamSire = new RalveLia.Cattle.AnimalItems.EditAnimalPanels.GenealogyPanel();
-            this.genSireSire = new RalveLia.Cattle.AnimalItems.EditAnimalPanels.GenealogyPanel();
-            this.genDamDam = new RalveLia.Cattle.AnimalItems.EditAnimalPanels.GenealogyPanel();
+            this.genSire = new RalveLia.Cattle.AnimalItems.GenealogyPanel();
+            this.genDam = new RalveLia.Cattle.AnimalItems.GenealogyPanel();
+            this.genSireDam = new RalveLia.Cattle.AnimalItems.GenealogyPanel();
+            this.genDamSire = new RalveLia.Cattle.AnimalItems.GenealogyPanel();
+            this.genSireSire = new RalveLia.Cattle.AnimalItems.GenealogyPanel();
+            this.genDamDam = new RalveLia.Cattle.AnimalItems.GenealogyPanel();
             this.dialogSectionHeader6 = new ValraLin.Controls.DialogSectionHeader();
             this.btnExpand = new ValraLin.Controls.Buttons.ImageButton();
             this.btnListing = new ValraLin.Controls.Buttons.ImageButton();
@@ -222,7 +222,7 @@ namespace RalveLia.Cattle.AnimalItems.EditAnimalPanels
             this.genSire.Generation = 0;
             this.genSire.Index = 0;
             this.genSire.Location = new System.Drawing.Point(72, 136);
-            this.genSire.MenuMode = RalveLia.Cattle.AnimalItems.EditAnimalPanels.GenealogyPanel.MenuModeEnum.None;
+            this.genSire.MenuMode = RalveLia.Cattle.AnimalItems.GenealogyPanel.MenuModeEnum.None;
             this.genSire.Name = "genSire";
             this.genSire.Size = new System.Drawing.Size(256, 96);
             this.genSire.TabIndex = 652;
@@ -235,7 +235,7 @@ namespace RalveLia.Cattle.AnimalItems.EditAnimalPanels
             this.genDam.Generation = 0;
             this.genDam.Index = 0;
             this.genDam.Location = new System.Drawing.Point(72, 240);
-            this.genDam.MenuMode = RalveLia.Cattle.AnimalItems.EditAnimalPanels.GenealogyPanel.MenuModeEnum.None;
+            this.genDam.MenuMode = RalveLia.Cattle.AnimalItems.GenealogyPanel.MenuModeEnum.None;
             this.genDam.Name = "genDam";
             this.genDam.Size = new System.Drawing.Size(256, 96);
             this.genDam.TabIndex = 651;
@@ -248,7 +248,7 @@ namespace RalveLia.Cattle.AnimalItems.EditAnimalPanels
             this.genSireDam.Generation = 0;
             this.genSireDam.Index = 0;
             this.genSireDam.Location = new System.Drawing.Point(424, 136);
-            this.genSireDam.MenuMode = RalveLia.Cattle.AnimalItems.EditAnimalPanels.GenealogyPanel.MenuModeEnum.None;
+            this.genSireDam.MenuMode = RalveLia.Cattle.AnimalItems.GenealogyPanel.MenuModeEnum.None;
             this.genSireDam.Name = "genSireDam";
             this.genSireDam.Size = new System.Drawing.Size(256, 96);
             this.genSireDam.TabIndex = 650;
@@ -261,7 +261,7 @@ namespace RalveLia.Cattle.AnimalItems.EditAnimalPanels
             this.genDamSire.Generation = 0;
             this.genDamSire.Index = 0;
             this.genDamSire.Location = new System.Drawing.Point(424, 241);
-            this.genDamSire.MenuMode = RalveLia.Cattle.AnimalItems.EditAnimalPanels.GenealogyPanel.MenuModeEnum.None;
+            this.genDamSire.MenuMode = RalveLia.Cattle.AnimalItems.GenealogyPanel.MenuModeEnum.None;
             this.genDamSire.Name = "genDamSire";
             this.genDamSire.Size = new System.Drawing.Size(256, 96);
             this.genDamSire.TabIndex = 649;
@@ -274,7 +274,7 @@ namespace RalveLia.Cattle.AnimalItems.EditAnimalPanels
             this.genSireSire.Generation = 0;
             this.genSireSire.Index = 0;
             this.genSireSire.Location = new System.Drawing.Point(424, 41);
-            this.genSireSire.MenuMode = RalveLia.Cattle.AnimalItems.EditAnimalPanels.GenealogyPanel.MenuModeEnum.None;
+            this.genSireSire.MenuMode = RalveLia.Cattle.AnimalItems.GenealogyPanel.MenuModeEnum.None;
             this.genSireSire.Name = "genSireSire";
             this.genSireSire.Size = new System.Drawing.Size(256, 96);
             this.genSireSire.TabIndex = 648;
@@ -287,7 +287,7 @@ namespace RalveLia.Cattle.AnimalItems.EditAnimalPanels
             this.genDamDam.Generation = 0;
             this.genDamDam.Index = 0;
             this.genDamDam.Location = new System.Drawing.Point(424, 336);
-            this.genDamDam.MenuMode = RalveLia.Cattle.AnimalItems.EditAnimalPanels.GenealogyPanel.MenuModeEnum.None;
+            this.genDamDam.MenuMode = RalveLia.Cattle.AnimalItems.GenealogyPanel.MenuModeEnum.None;
             this.genDamDam.Name = "genDamDam";
             this.genDamDam.Size = new System.Drawing.Size(256, 96);
             this.genDamDam.TabIndex = 647;

@@ -592,11 +592,11 @@ namespace RalveLia.Cattle.MovementItems.On
             // 
             // tagGeneticDam
             // 
-            this.tagGeneticDam.BlankSeverity = ValraLin.Cattle.EartagItems.EartagEditor.BlankSeverityLevel.Error;
+            this.tagGeneticDam.BlankSeverity = RalveLia.Common.Cattle.EartagItems.EartagEditor.BlankSeverityLevel.Error;
             this.tagGeneticDam.EartagName = "Genetic dam eartag";
             this.tagGeneticDam.Location = new System.Drawing.Point(128, 8);
             this.tagGeneticDam.Name = "tagGeneticDam";
-            this.tagGeneticDam.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+            this.tagGeneticDam.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
             this.tagGeneticDam.Size = new System.Drawing.Size(234, 23);
             this.tagGeneticDam.TabIndex = 1;
             this.tagGeneticDam.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);
@@ -700,7 +700,7 @@ namespace RalveLia.Cattle.MovementItems.On
             this.tagDam.EartagName = "Dam eartag";
             this.tagDam.Location = new System.Drawing.Point(128, 176);
             this.tagDam.Name = "tagDam";
-            this.tagDam.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+            this.tagDam.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
             this.tagDam.Size = new System.Drawing.Size(234, 23);
             this.tagDam.TabIndex = 8;
             this.tagDam.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);
@@ -721,7 +721,7 @@ namespace RalveLia.Cattle.MovementItems.On
             this.tagSire.EartagName = "Sire eartag";
             this.tagSire.Location = new System.Drawing.Point(128, 200);
             this.tagSire.Name = "tagSire";
-            this.tagSire.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Male;
+            this.tagSire.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Male;
             this.tagSire.Size = new System.Drawing.Size(234, 23);
             this.tagSire.TabIndex = 9;
             this.tagSire.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);
@@ -982,7 +982,7 @@ namespace RalveLia.Cattle.MovementItems.On
             // 
             // tagEartag
             // 
-            this.tagEartag.BlankSeverity = ValraLin.Cattle.EartagItems.EartagEditor.BlankSeverityLevel.Error;
+            this.tagEartag.BlankSeverity = RalveLia.Common.Cattle.EartagItems.EartagEditor.BlankSeverityLevel.Error;
             this.tagEartag.Location = new System.Drawing.Point(128, 8);
             this.tagEartag.Name = "tagEartag";
             this.tagEartag.ShowFindButton = false;

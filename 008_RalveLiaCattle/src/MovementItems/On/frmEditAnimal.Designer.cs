@@ -438,11 +438,11 @@ namespace RalveLia.Cattle.MovementItems.On
 			lblGeneticDam.TabIndex = 699;
 			lblGeneticDam.Text = "Genetic Dam:";
 
-			tagGeneticDam.BlankSeverity = ValraLin.Cattle.EartagItems.EartagEditor.BlankSeverityLevel.Error;
+			tagGeneticDam.BlankSeverity = RalveLia.Common.Cattle.EartagItems.EartagEditor.BlankSeverityLevel.Error;
 			tagGeneticDam.EartagName = "Genetic dam eartag";
 			tagGeneticDam.Location = new System.Drawing.Point(128, 8);
 			tagGeneticDam.Name = "tagGeneticDam";
-			tagGeneticDam.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+			tagGeneticDam.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
 			tagGeneticDam.Size = new System.Drawing.Size(234, 23);
 			tagGeneticDam.TabIndex = 1;
 			tagGeneticDam.KeyUp += new System.Windows.Forms.KeyEventHandler(OnNavigateControl);
@@ -562,7 +562,7 @@ namespace RalveLia.Cattle.MovementItems.On
 			tagSire.EartagName = "Sire eartag";
 			tagSire.Location = new System.Drawing.Point(128, 200);
 			tagSire.Name = "tagSire";
-			tagSire.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Male;
+			tagSire.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Male;
 			tagSire.Size = new System.Drawing.Size(234, 23);
 			tagSire.TabIndex = 9;
 			tagSire.KeyUp += new System.Windows.Forms.KeyEventHandler(OnNavigateControl);
@@ -579,7 +579,7 @@ namespace RalveLia.Cattle.MovementItems.On
 			tagDam.EartagName = "Dam eartag";
 			tagDam.Location = new System.Drawing.Point(128, 176);
 			tagDam.Name = "tagDam";
-			tagDam.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+			tagDam.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
 			tagDam.Size = new System.Drawing.Size(234, 23);
 			tagDam.TabIndex = 8;
 			tagDam.KeyUp += new System.Windows.Forms.KeyEventHandler(OnNavigateControl);

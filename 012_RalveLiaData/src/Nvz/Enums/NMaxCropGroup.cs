@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ValraLin.Data;
 
 using RalveLia.Data;
-using RalveLia.Data.Farm.Enums;
 using RalveLia.Data.Land;
 
 namespace RalveLia.Data.Nvz.Enums

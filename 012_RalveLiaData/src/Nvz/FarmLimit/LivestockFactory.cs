@@ -7,6 +7,7 @@ using RalveLia.Data.Db;
 using ValraLin.Data;
 using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
+using Farm = RalveLia.Data.Db.Farm;
 
 // ReSharper disable once CheckNamespace - Part of NVZ.
 namespace RalveLia.Data.Nvz.FarmLimit

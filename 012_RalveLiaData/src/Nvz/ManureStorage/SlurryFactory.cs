@@ -5,6 +5,7 @@ using RalveLia.Data.Db;
 using ValraLin.Data;
 using ValraLin.Data.Db;
 using ValraLin.Data.EntityList;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Nvz.ManureStorage
 {

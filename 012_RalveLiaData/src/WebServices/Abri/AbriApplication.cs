@@ -2,7 +2,6 @@ using System;
 using RalveLia.Data.Db;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Bases;
-using RalveLia.Data.Cattle.Constants;
 using RalveLia.Data.Cattle.Interfaces;
 using RalveLia.Data.WebServices.Interfaces;
 using ValraLin.Data;
@@ -43,7 +42,7 @@ namespace RalveLia.Data.WebServices.Abri
             messageId = -1;
             society = 0;
             // New applications start as not registered.
-            registrationType = (int)Cattle.Constants.AnimalRegistrationStatus.NotRegistered; // 3
+            registrationType = (int)Cattle.Enums.AnimalRegistrationStatus.NotRegistered; // 3
             applicationStatus = 0;
             submissionDate = Constants.BLANK_DATE;
             ignoreWarnings = false;

@@ -12,6 +12,7 @@ using ValraLin.Data.EntityList;
 
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.WebServices.Abri
 {

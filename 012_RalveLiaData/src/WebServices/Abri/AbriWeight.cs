@@ -5,7 +5,6 @@ using RalveLia.Data.Db;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Bases;
 using RalveLia.Data.Cattle.Interfaces;
-using RalveLia.Data.Cattle.Constants;
 using ValraLin.Data;
 using ValraLin.Data.Db;
 using ValraLin.Data.Db.CyvirenDb;

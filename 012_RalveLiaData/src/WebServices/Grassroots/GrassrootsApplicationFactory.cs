@@ -6,6 +6,7 @@ using ValraLin.Data.EntityList;
 using System;
 using System.Data;
 using System.Linq;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.WebServices.Grassroots
 {

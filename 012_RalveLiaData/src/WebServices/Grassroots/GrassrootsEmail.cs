@@ -7,6 +7,7 @@ using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using System.Collections.Generic;
 using System.Linq;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.WebServices.Grassroots {
 

@@ -8,6 +8,7 @@ using ValraLin.Data.Db.CyvirenDb;
 using System.Data.Common;
 using System.Data;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.WebServices.Grassroots {
 

@@ -8,6 +8,7 @@ using ValraLin.Data.Db;
 using ValraLin.Data.EntityList;
 
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.WebServices.PedigreePlus
 {

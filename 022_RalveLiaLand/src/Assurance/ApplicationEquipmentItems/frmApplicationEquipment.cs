@@ -318,7 +318,7 @@ namespace RalveLia.Land.Assurance.ApplicationEquipmentItems
     /// The designer code names this type as the toolbars' DockWithinContainerBaseType, so a rename
     /// must be mirrored there.
     /// </summary>
-    public class frmApplicationEquipmentGeneric : Listing<ApplicationEquipment, ApplicationEquipmentFactory>
+    public class frmApplicationEquipmentGeneric : RalveLia.Common.Forms.Listing<ApplicationEquipment, ApplicationEquipmentFactory>
     {
         public frmApplicationEquipmentGeneric()
         {

@@ -191,7 +191,7 @@ namespace RalveLia.Land.Assurance.RodentControlItems
         }
     }
 
-    public class frmRodentControlGeneric : Listing<RodentControl, RodentControlFactory>
+    public class frmRodentControlGeneric : RalveLia.Common.Forms.Listing<RodentControl, RodentControlFactory>
     {
     }
 }

@@ -31,6 +31,9 @@ namespace ValraLin.Data.Db.CyvirenDb
 		/// <summary>
 		/// No DefaultValue is set, since the database supplies the value.
 		/// </summary>
+		/// <summary>An auto-numbered column is the table's key.</summary>
+		public static CyvirenDbColumn CreateAutoIncrement(string columnName) => CreateAutoIncrement(columnName, true);
+
 		public static CyvirenDbColumn CreateAutoIncrement(string columnName, bool primaryKey) => 
 			new CyvirenDbColumn { ColumnName = columnName, ColumnType = 0, PrimaryKey = primaryKey };
 

@@ -108,7 +108,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.AbriItems.BreedPanels
             this.tagSecondSire.EartagName = "Sire eartag";
             this.tagSecondSire.Location = new System.Drawing.Point(128, 0);
             this.tagSecondSire.Name = "tagSecondSire";
-            this.tagSecondSire.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Male;
+            this.tagSecondSire.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Male;
             this.tagSecondSire.Size = new System.Drawing.Size(234, 23);
             this.tagSecondSire.TabIndex = 3;
             this.tagSecondSire.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

@@ -10,6 +10,7 @@ using RalveLia.Data.Hardware.Agrident.Awr300.Interfaces;
 using ValraLin.Data.Db;
 using ValraLin.Data.Db.CyvirenDb;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 namespace RalveLia.Data.Hardware.Agrident.Awr300 {
     /// <summary>
     /// Reader contract for [Hardware.Agrident.Awr300.Retag].

@@ -6,6 +6,7 @@ using ValraLin.Data;
 using ValraLin.Data.Db;
 using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Hardware.Gallagher.Hr5
 {

@@ -9,6 +9,7 @@ using ValraLin.Data.Db;
 using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using ValraLin.Data.Hardware.TruTest.Xrs2;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Hardware.TruTest.Xrs2
 {

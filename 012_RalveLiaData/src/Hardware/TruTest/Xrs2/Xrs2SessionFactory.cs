@@ -8,6 +8,7 @@ using ValraLin.Data;
 using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.EntityList;
 using ValraLin.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Hardware.TruTest.Xrs2
 {

@@ -1,3 +1,4 @@
+using Farm = RalveLia.Data.Db.Farm;
 namespace RalveLia.Data.WebServices.LivestockInformation.Sheep
 {
     using System;

@@ -75,7 +75,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools
             // On failure, show the error with a Retry choice and skip the success message.
             if (e.Error != null)
             {
-                NotifyError(Resources.Error_Awr300Connection, e.Error, "Retry");
+                NotifyError(Properties.Resources.Error_Awr300Connection, e.Error, "Retry");
                 return;
             }
 

@@ -80,7 +80,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools
             // A failure ends with a Retry offer, not with the success message.
             if (e.Error != null)
             {
-                NotifyError(Resources.Error_Awr300Connection, e.Error, "Retry");
+                NotifyError(Properties.Resources.Error_Awr300Connection, e.Error, "Retry");
                 return;
             }
             ProgressComplete("EID Display Format Set");

@@ -85,7 +85,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools
             // again.
             if (e.Error != null)
             {
-                NotifyError(Resources.Error_Awr300Connection, e.Error, "Retry");
+                NotifyError(Properties.Resources.Error_Awr300Connection, e.Error, "Retry");
                 return;
             }
             ProgressComplete("Vibration Set");

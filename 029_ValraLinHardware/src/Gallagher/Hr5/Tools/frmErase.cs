@@ -116,7 +116,7 @@ namespace ValraLin.Hardware.Gallagher.Hr5.Tools
             if (e.Error != null)
             {
                 // Error Handling
-                NotifyError(Resources.Error_Hr5Connection, e.Error, "Retry");
+                NotifyError(Properties.Resources.Error_Hr5Connection, e.Error, "Retry");
                 return;
             }
 

@@ -111,7 +111,7 @@ namespace ValraLin.Hardware.Gallagher.Hr5.Tools
             // "Erase Complete" message from appearing and leaves Retry to run the worker again.
             if (e.Error != null)
             {
-                NotifyError(Resources.Error_Hr5Connection, e.Error, "Retry");
+                NotifyError(Properties.Resources.Error_Hr5Connection, e.Error, "Retry");
                 return;
             }
             ProgressComplete("Erase Complete");

@@ -67,7 +67,7 @@ namespace ValraLin.Hardware.TruTest.Xrs2.Tools
             // Check Error first, because reading e.Result after a failed run throws.
             if (e.Error != null)
             {
-                NotifyError(Resources.Error_XrsConnection, e.Error, "Retry");
+                NotifyError(Properties.Resources.Error_XrsConnection, e.Error, "Retry");
             }
             else
             {

@@ -139,7 +139,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Alerts {
 			if (e.Error != null) {
 				// Any exception is reported as a reader connection error, with "Retry" leading to
 				// OnErrorRetry.
-				NotifyError(Resources.Error_Awr300Connection, e.Error, "Retry");
+				NotifyError(Properties.Resources.Error_Awr300Connection, e.Error, "Retry");
 				return;
 			}
 			CancelText = "Close";

@@ -469,7 +469,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Alerts
             this.btnAddAlert.StyleSetName = "Toolbar";
             this.btnAddAlert.TabIndex = 0;
             ultraToolTipInfo2.ToolTipText = "Add Alert";
-            ValraLin.ToolTipController.SetUltraToolTip(this.btnAddAlert, ultraToolTipInfo2);
+            this.ToolTipController.SetUltraToolTip(this.btnAddAlert, ultraToolTipInfo2);
             this.btnAddAlert.Click += new System.EventHandler(this.btnAddAlert_Click);
             // 
             // btnErase
@@ -487,7 +487,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Alerts
             this.btnErase.TabIndex = 2;
             this.btnErase.TabStop = false;
             ultraToolTipInfo1.ToolTipText = "Erase All Alerts from Reader";
-            ValraLin.ToolTipController.SetUltraToolTip(this.btnErase, ultraToolTipInfo1);
+            this.ToolTipController.SetUltraToolTip(this.btnErase, ultraToolTipInfo1);
             this.btnErase.Click += new System.EventHandler(this.btnErase_Click);
             // 
             // dialogSectionHeader3

@@ -118,7 +118,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Alerts
 			// On error the grid is left unbound, and AlertPackage and view stay null.
 			if (e.Error != null)
 			{
-				NotifyError(Resources.Error_Awr300Connection, e.Error);
+				NotifyError(Properties.Resources.Error_Awr300Connection, e.Error);
 				return;
 			}
             // AlertPackage and view are both set only here, after a successful download. Until
@@ -141,7 +141,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Alerts
 		{
 			if (e.Error != null)
 			{
-				NotifyError(Resources.Error_Awr300Connection, e.Error);
+				NotifyError(Properties.Resources.Error_Awr300Connection, e.Error);
 				return;
 			}
 			var delete = (Alert)e.Result;
@@ -167,7 +167,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Alerts
 		{
 			if (e.Error != null)
 			{
-				NotifyError(Resources.Error_Awr300Connection, e.Error);
+				NotifyError(Properties.Resources.Error_Awr300Connection, e.Error);
 				return;
 			}
             AlertPackage.Alerts.Clear();

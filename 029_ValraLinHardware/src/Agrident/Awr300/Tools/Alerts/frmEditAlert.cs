@@ -202,7 +202,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Alerts
 
             this.Status = string.Empty;
 
-            CyvirenMessageDialog.Show("Erase Tag Alert", $"Alert '{this.alert.AlertString}' removed<br/>for '{tag.Alias}' on the reader", MessageBoxButtons.OK, CyvirenMessageBoxIcon.Success);
+            CyvirenMessageDialog.Show("Erase Tag Alert", $"Alert '{this.alert.AlertString}' removed<br/>for '{tag.Alias}' on the reader", MessageBoxButtons.OK, CyvirenMessageBoxIcon.Complete);
         }
 
         #endregion

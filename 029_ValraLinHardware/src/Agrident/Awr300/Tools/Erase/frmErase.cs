@@ -146,7 +146,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Erase
         {
             if (e.Error != null)
             {
-                NotifyError(Resources.Error_Awr300Connection, e.Error, "Retry");
+                NotifyError(Properties.Resources.Error_Awr300Connection, e.Error, "Retry");
             }
             else
             {
@@ -201,7 +201,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Erase
         {
             if (e.Error != null)
             {
-                NotifyError(Resources.Error_Awr300Connection, e.Error, "Retry");
+                NotifyError(Properties.Resources.Error_Awr300Connection, e.Error, "Retry");
             }
             else
                 ProgressComplete("Data Erased Successfully");

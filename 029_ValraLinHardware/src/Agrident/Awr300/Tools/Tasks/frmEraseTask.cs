@@ -156,7 +156,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Tasks
             // If worker returned an error, notify user and prompt for retry
             if (e.Error != null)
             {
-                NotifyError(Resources.Error_Awr300Connection, e.Error, "Retry");
+                NotifyError(Properties.Resources.Error_Awr300Connection, e.Error, "Retry");
                 return;
             }
 
@@ -193,7 +193,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Tasks
             // If worker returned an error, notify user and prompt for retry
             if (e.Error != null)
             {
-                NotifyError(Resources.Error_Awr300Connection, e.Error, "Retry");
+                NotifyError(Properties.Resources.Error_Awr300Connection, e.Error, "Retry");
                 return;
             }
 

@@ -67,7 +67,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Tasks
             // On failure the slot and task panels keep their previous contents.
             if (e.Error != null)
             {
-                this.NotifyError(Resources.Error_Awr300Connection, e.Error);
+                this.NotifyError(Properties.Resources.Error_Awr300Connection, e.Error);
                 return;
             }
 

@@ -52,7 +52,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Tasks
         {
             if (e.Error != null)
             {
-                this.NotifyError(Resources.Error_Awr300Connection, e.Error, "Retry");
+                this.NotifyError(Properties.Resources.Error_Awr300Connection, e.Error, "Retry");
                 return;
             }
 

@@ -247,7 +247,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Upload
 
             if (e.Error != null)
             {
-                NotifyError(Resources.Error_Awr300Connection, e.Error);
+                NotifyError(Properties.Resources.Error_Awr300Connection, e.Error);
                 return;
             }
 

@@ -103,7 +103,7 @@ namespace ValraLin.Hardware.TruTest.Xrs.Tools.Alerts
             // On failure Successful stays false and the captions stay blank.
             if (e.Error != null)
             {
-                NotifyError(Resources.Error_Awr300Connection, e.Error);
+                NotifyError(Properties.Resources.Error_Awr300Connection, e.Error);
                 return;
             }
 

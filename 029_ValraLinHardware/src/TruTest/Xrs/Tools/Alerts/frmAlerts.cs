@@ -166,7 +166,7 @@ namespace ValraLin.Hardware.TruTest.Xrs.Tools.Alerts
 			// CHECK
 			if(e.Error != null)
 			{
-				NotifyError(Resources.Error_XrsConnection, e.Error);
+				NotifyError(Properties.Resources.Error_XrsConnection, e.Error);
 				// On failure the grid, AlertsList and Status keep their previous values.
 				return;
 			}

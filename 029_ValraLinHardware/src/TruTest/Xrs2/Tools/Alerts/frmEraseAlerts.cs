@@ -111,7 +111,7 @@ public class frmEraseAlerts : EditForm
     {
         if (e.Error != null)
         {
-            this.NotifyError(Resources.Error_XrsConnection, e.Error, "Retry");
+            this.NotifyError(Properties.Resources.Error_XrsConnection, e.Error, "Retry");
         }
         else
         {

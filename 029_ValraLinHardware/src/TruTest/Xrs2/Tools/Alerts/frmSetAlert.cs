@@ -98,7 +98,7 @@ public class frmSetAlert : EditForm
     {
         if (e.Error != null)
         {
-            this.NotifyError(Resources.Error_XrsConnection, e.Error);
+            this.NotifyError(Properties.Resources.Error_XrsConnection, e.Error);
         }
         else
         {
