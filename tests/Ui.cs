@@ -1,0 +1,39 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace RalveLia.Tests
+{
+    /// <summary>Drives the program's windows as a user would, under Xvfb.</summary>
+    internal static class Ui
+    {
+        /// <summary>Runs the action while answering each modal dialog of type T that it opens;
+        /// returns how many were answered.</summary>
+        public static int Answering<T>(DialogResult answer, Action action) where T : Form
+        {
+            int answered = 0;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (o, e) =>
+                {
+                    foreach (var dialog in Application.OpenForms.OfType<T>().Where(item => item.Modal).ToList())
+                    {
+                        answered++;
+                        dialog.DialogResult = answer;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return answered;
+        }
+
+        /// <summary>Clicks the named button and lets the window work until it closes (at most 5 s).</summary>
+        public static void Click(Form form, string button)
+        {
+            ((Button)form.Controls.Find(button, true)[0]).PerformClick();
+            for (var until = DateTime.Now.AddSeconds(5); form.Visible && DateTime.Now < until;)
+                Application.DoEvents();
+        }
+    }
+}
