@@ -12,6 +12,7 @@ using ValraLin.Controls.Buttons;
 using ValraLin.Forms;
 using ValraLin.Hardware.Agrident.Awr300.Tools;
 using ValraLin.Hardware.Agrident.Awr300.Tools.Erase;
+using frmErase = ValraLin.Hardware.Agrident.Awr300.Tools.Erase.frmErase;
 using ValraLin.Hardware.Agrident.Awr300.Tools.Tasks;
 using ValraLin.Hardware.DeviceReader;
 using ValraLin.Hardware.Logos;

@@ -38,6 +38,7 @@ using ValraLin.Forms;
 using ValraLin.Grid;
 using ValraLin.Hardware.Agrident.Awr300.Tools.Alerts;
 using ValraLin.Hardware.DeviceReader;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Agrident.Awr300Items
 {
@@ -52,7 +53,7 @@ namespace RalveLia.Agrident.Awr300Items
             
             this.group = group;
             this.SetHeader(group.GroupName);
-            this.btnPrint.LoadImages(Images.Size24x24.Normal.Print, Images.Size24x24.Hot.Print);
+            this.btnPrint.LoadImages(ValraLin.Images.Size24x24.Normal.Print, ValraLin.Images.Size24x24.Hot.Print);
 
             // The saved grid layout is keyed by the form's type name plus ".Animals", so renaming
             // the class drops the saved layout.

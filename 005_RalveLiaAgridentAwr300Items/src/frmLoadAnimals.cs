@@ -9,6 +9,7 @@ using RalveLia.Data.Hardware.Agrident.Awr300;
 using RalveLia.Data.Sheep;
 using Infragistics.Win.UltraWinEditors;
 using ValraLin.Forms;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Agrident.Awr300Items
 {

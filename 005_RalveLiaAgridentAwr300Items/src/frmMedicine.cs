@@ -54,7 +54,7 @@ namespace RalveLia.Agrident.Awr300Items
             // The link text holds a [MEDICINE] placeholder, and this call fills it with the name
             // passed in.
             lnkMedicine.Replace("[MEDICINE]", medicineName);
-            this.picLogo.Image = Logos.Normal.AgridentLight198x82;
+            this.picLogo.Image = ValraLin.Hardware.Logos.Normal.AgridentLight198x82;
             btnStandard.LoadImages(Common.Images.Size48x48.Normal.Syringe, Common.Images.Size48x48.Hot.Syringe);
             btnVet.LoadImages(Common.Images.Size48x48.Normal.Doctor, Common.Images.Size48x48.Hot.Doctor);
             btnOperation.LoadImages(Common.Images.Size48x48.Normal.Surgeon, Common.Images.Size48x48.Hot.Surgeon);

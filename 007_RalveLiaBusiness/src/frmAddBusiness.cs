@@ -15,6 +15,7 @@ namespace RalveLia.Business
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;
+    using Db = RalveLia.Data.Db;
 
     /// <summary>
     /// This wizard has two pages: business details, then defaults. Save creates a new local

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
+using Society = RalveLia.Data.Cattle.Enums.BreedSociety;
 using RalveLia.Data.WebServices.Abri;
 using RalveLia.Data.WebServices.Grassroots;
 using RalveLia.Data.WebServices.PedigreePlus;

@@ -1,7 +1,6 @@
 // Namespaces that files of this part name in using directives, whose types are elsewhere.
 namespace RalveLia.Common.ColorControlled { }
 namespace RalveLia.Common.Preferences { }
-namespace RalveLia.Common.Update { }
 namespace RalveLia.Data.Basic { }
 namespace RalveLia.Data.Constraint { }
 namespace RalveLia.Data.Enumerations { }
@@ -13,8 +12,6 @@ namespace RalveLia.Statics { }
 namespace ValraLin.Controls.Grid.Columns { }
 namespace ValraLin.Controls.Helpers { }
 namespace ValraLin.Controls.Toggle.Renderers { }
-namespace ValraLin.Data.Enumerations { }
-namespace ValraLin.Data.HuskForms { }
 namespace ValraLin.Data.Types { }
 namespace ValraLin.Data.WelvovioCattle { }
 namespace ValraLin.Grid.Binding { }

@@ -13,6 +13,13 @@ namespace ValraLin
         Information,
         Question,
         Warning,
-        Complete
+        Complete,
+        // Other names the screens use for the same icons.
+        Info = Information,
+        WhatIf = Question,
+        OK = Complete,
+        Tick = Complete,
+        Accept = Complete,
+        Approve = Complete
     }
 }

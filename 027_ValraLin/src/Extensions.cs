@@ -1135,5 +1135,7 @@ namespace ValraLin
       source.MinWidth = source.MaxWidth = width;
       source.Width = width;
     }
+
+    public static void StaticWidth(this UltraGridBand source, UltraGridColumn column, int width) => column.StaticWidth(width);
   }
 }

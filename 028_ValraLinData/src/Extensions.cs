@@ -583,6 +583,11 @@ namespace ValraLin.Data
       return false;
     }
 
+    /// <summary>Inclusive at both ends, e.g. month.Between(2, 4) is Feb-Apr.</summary>
+    public static bool Between(this int num, int lower, int upper) => num.Between(lower, upper, true);
+
+    public static bool IsBetween(this int num, int lower, int upper) => num.Between(lower, upper, true);
+
     public static int Exponent(this int num, int exponent)
     {
       if (exponent == 0)

@@ -282,6 +282,15 @@ namespace ValraLin.Data
             }
         }
 
+        /// <summary>The base unit of each kind, as cast to an int unit: (int)UnitType.AreaHa is Hectare.</summary>
+        public enum UnitType
+        {
+            MassKg = Kilogram,
+            VolumeL = Litre,
+            AreaHa = Hectare,
+            AreaAc = Acre
+        }
+
         public static int GetType(int unit)
         {
             switch (unit)

@@ -6,6 +6,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using ValraLin.Forms;
 using ValraLin.Hardware.DeviceReader;
+using ReaderTypes = ValraLin.Data.Hardware.Enums.HardwareDevice;
 using RalveLia.Common;
 using RalveLia.Common.Controls.ColourPanels;
 using RalveLia.Common.Membership;

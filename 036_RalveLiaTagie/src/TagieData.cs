@@ -8,6 +8,7 @@ using ValraLin.Grid.Layout;
 using System;
 using System.Collections.Generic;
 using System.IO;
+using ProductCode = ValraLin.Data.SoftwareId;
 
 namespace RalveLia.Tagie
 {

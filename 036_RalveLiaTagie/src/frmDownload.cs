@@ -27,7 +27,7 @@ namespace RalveLia.Tagie
             InitializeComponent();
             SetHeader("Download Data");
 
-            picLogo.Image = Logos.Normal.Tagie130x35;
+            picLogo.Image = ValraLin.Hardware.Logos.Normal.Tagie130x35;
             numWeightDecimalPlaces.Value = Settings.Eid.Tagie2.WeightDecimalPlaces;
         }
 
@@ -135,16 +135,16 @@ namespace RalveLia.Tagie
 
                 switch (read.ResultType)
                 {
-                    case ValraLin.Data.Enums.Result.Timeout:
+                    case ValraLin.Data.Hardware.Enums.ResultType.Timeout:
                         e.Result = TimeOut;
                         break;
 
-                    case ValraLin.Data.Enums.Result.Error:
+                    case ValraLin.Data.Hardware.Enums.ResultType.Exception:
                         ValraLin.Data.Logs.Error.Add(read.Exception);
                         e.Result = read.Exception.Message;
                         break;
 
-                    case ValraLin.Data.Enums.Result.Success:
+                    case ValraLin.Data.Hardware.Enums.ResultType.Success:
                         Status = "Parsing download";
 
                         Data = new TagieData()

@@ -18,7 +18,7 @@ namespace RalveLia.Tagie
         {
             InitializeComponent();
             SetHeader("Firmware");
-            picLogo.Image = Logos.Normal.Tagie130x35;
+            picLogo.Image = ValraLin.Hardware.Logos.Normal.Tagie130x35;
 
             filename = DateTime.Now.Ticks.ToString();
             var folder = Path.Combine(Constants.UserDataFolder, "Temp");

@@ -17,6 +17,7 @@ using ValraLin.Data.Eartag;
 using ValraLin.Data.Logs;
 using ValraLin.Validation;
 using RalveLia.Sheep;
+using ReadType = ValraLin.Data.Hardware.Enums.ResultType;
 
 namespace RalveLia.Tagie
 {
@@ -191,7 +192,7 @@ namespace RalveLia.Tagie
 				{
 					// The exception is logged and rethrown. It reaches RunWorkerCompleted as
 					// e.Error and is shown there.
-					case ReadType.Error:
+					case ReadType.Exception:
 						Error.Add(results.Exception);
 						throw results.Exception;
 					case ReadType.Timeout:
@@ -240,7 +241,7 @@ namespace RalveLia.Tagie
 				ReadResults results = c.ReadRaw();
 				switch (results.ResultType)
 				{
-					case ReadType.Error:
+					case ReadType.Exception:
 						Error.Add(results.Exception);
 						throw results.Exception;
 					case ReadType.Timeout:

@@ -118,7 +118,7 @@ namespace RalveLia.Tagie
                 return;
             }
 
-            if (data.Handset == TagieHandset.T4)
+            if (data.Handset == TagieHandset.Tagie4)
             {
                 // The selection is copied to a list before removing, because removing rows changes
                 // the selected collection while it is being walked.
@@ -315,7 +315,7 @@ namespace RalveLia.Tagie
 
             // Only T4 sessions get batch conditions. For other handsets, and for a T4 session with
             // no active batch, the cleared filters leave every row shown.
-            if (data.Handset == TagieHandset.T4)
+            if (data.Handset == TagieHandset.Tagie4)
             {
                 foreach (TagieBatch batch in (BindingListView<TagieBatch>)gridBatch.DataSource)
                 {
@@ -806,7 +806,7 @@ namespace RalveLia.Tagie
             int handset = TagieHandset.Parse(arg[0]);
 
             // T4 don't need the base to be specified
-            if (arg.Length < 2 && handset != TagieHandset.T4)
+            if (arg.Length < 2 && handset != TagieHandset.Tagie4)
             {
                 // A non-T4 reading with no second part never shows the alert, and the service is
                 // not contacted.
@@ -827,7 +827,7 @@ namespace RalveLia.Tagie
             // The service value is compared as a string, so it must use the same zero-padded
             // format built below. If the service returns null, CompareTo gives a positive result
             // and the alert stays hidden.
-            string latest = handset == TagieHandset.T4 ? fs.TagieFirmwareT4() : fs.TagieFirmwareT2();
+            string latest = handset == TagieHandset.Tagie4 ? fs.TagieFirmwareT4() : fs.TagieFirmwareT2();
             List<char> ver = new List<char>();
             List<char> pro = new List<char>();
 

@@ -15,7 +15,7 @@ namespace RalveLia.Tagie {
 
             this.SetHeader("Update Sheep");
 
-            this.picLogo.Image = Logos.Normal.Tagie130x35;
+            this.picLogo.Image = ValraLin.Hardware.Logos.Normal.Tagie130x35;
 
             this.chkManagementTag.Checked = Settings.Eid.Tagie2.ImportSheepManagementTag;
             this.chkBreed.Checked = Settings.Eid.Tagie2.ImportSheepBreed;

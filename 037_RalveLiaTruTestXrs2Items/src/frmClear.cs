@@ -1,4 +1,4 @@
-using ValraLin.Forms.BaseDialog;
+using static ValraLin.Forms.BaseDialog;
 using System;
 using System.Windows.Forms;
 using ValraLin;
@@ -18,11 +18,11 @@ namespace RalveLia.TruTest.Xrs2Items
             // Set the caption           
             SetHeader("Clear Data");
 
-            this.picLogo.Image = Logos.Normal.TruTest160x67;
+            this.picLogo.Image = ValraLin.Hardware.Logos.Normal.TruTest160x67;
             
             // Load images            
-            this.btnXrs.LoadImages(Logos.Normal.TruTest160x67, Logos.Normal.TruTest160x67);
-            this.btnRalveLia.LoadImages(Images.Logos.Normal.PhRalveLia48x48, Images.Logos.Hot.PhRalveLia48x48);
+            this.btnXrs.LoadImages(ValraLin.Hardware.Logos.Normal.TruTest160x67, ValraLin.Hardware.Logos.Normal.TruTest160x67);
+            this.btnRalveLia.LoadImages(RalveLia.Common.Images.Logos.Normal.PhRalveLia48x48, RalveLia.Common.Images.Logos.Hot.PhRalveLia48x48);
         }
         
         private void btnXrs_Click(object sender, EventArgs e)

@@ -1,7 +1,7 @@
 using ValraLin.Data;
 using ValraLin.Data.Eartag;
 using ValraLin.Data.Hardware.TruTest.Xrs2;
-using ValraLin.Forms.BaseDialog;
+using static ValraLin.Forms.BaseDialog;
 using ValraLin.Hardware.DeviceReader;
 using Infragistics.Win.UltraWinEditors;
 using System;
@@ -20,6 +20,7 @@ using RalveLia.TruTest.Properties;
 using ValraLin.Forms;
 using ValraLin.Hardware;
 using ValraLin.Hardware.TruTest.Xrs2.Reader;
+using Farm = RalveLia.Data.Db.Farm;
 
 
 
@@ -40,7 +41,7 @@ namespace RalveLia.TruTest.Xrs2Items
 
             // Captions            
             SetHeader("Download Data");
-            this.picLogo.Image = Logos.Normal.TruTest160x67;
+            this.picLogo.Image = ValraLin.Hardware.Logos.Normal.TruTest160x67;
             lnkWarning.Appearance.BackColor = ColourCache.C1Background;
 
             this.localSettings = RalveLia.Data.Settings.EidLocal.TruTestXrs2;

@@ -27,7 +27,7 @@ namespace RalveLia.TruTest.Xrs2Items
 
             SetHeader("Remove Data");
 
-            picLogo.Image = Logos.Normal.TruTest160x67;
+            picLogo.Image = ValraLin.Hardware.Logos.Normal.TruTest160x67;
 
             // Runs after InitializeComponent, which loads the label text from resources. The
             // "1234" in that text is swapped for txtPinCode's code, so the code shown matches the

@@ -14,6 +14,7 @@ using ValraLin.Hardware.TruTest.Xrs2.Tools;
 using RalveLia.Data.Hardware.TruTest.Xrs2;
 using RalveLia.Common.Membership;
 using ValraLin.Hardware;
+using HardwareDevice = ValraLin.Data.Hardware.Enums.HardwareDevice;
 
 namespace RalveLia.TruTest.Xrs2Items {
 
@@ -36,7 +37,7 @@ namespace RalveLia.TruTest.Xrs2Items {
         public frmXrs2(FormLoadArgs loadArgs) {
             InitializeComponent();
 
-            picLogo.Image = Logos.Normal.TruTestBlue160x67;
+            picLogo.Image = ValraLin.Hardware.Logos.Normal.TruTestBlue160x67;
 
             btnSettings.LoadImages(ValraLin.Images.Size24x24.Normal.Options, ValraLin.Images.Size24x24.Hot.Options);
             btnDownload.LoadImages(RalveLia.Common.Images.Size24x24.Normal.Download, RalveLia.Common.Images.Size24x24.Hot.Download);
@@ -165,7 +166,7 @@ namespace RalveLia.TruTest.Xrs2Items {
             }
 
             // Require connection to reader
-            using (var f = new frmConnect(HardwareSystems.TruTest_Xrs2)) {
+            using (var f = new frmConnect(HardwareDevice.TruTestXrs2)) {
                 // If connecting is cancelled, the download dialog never opens.
                 if (f.ShowDialog() != System.Windows.Forms.DialogResult.OK) { return; }
             }
@@ -191,7 +192,7 @@ namespace RalveLia.TruTest.Xrs2Items {
             if (Authentication.IsReadOnly()) { return; }
 
             // Require connection to reader
-            using (var f = new frmConnect(HardwareSystems.TruTest_Xrs2)) {
+            using (var f = new frmConnect(HardwareDevice.TruTestXrs2)) {
                 if (f.ShowDialog() != System.Windows.Forms.DialogResult.OK) { return; }
             }
 
@@ -215,12 +216,12 @@ namespace RalveLia.TruTest.Xrs2Items {
                 if (dr == System.Windows.Forms.DialogResult.Yes) {
 
                     // Require connection to reader
-                    using (var connectF = new frmConnect(HardwareSystems.TruTest_Xrs2)) {
+                    using (var connectF = new frmConnect(HardwareDevice.TruTestXrs2)) {
                         // This return leaves the whole handler, skipping the erase.
                         if (connectF.ShowDialog() != System.Windows.Forms.DialogResult.OK) { return; }
                     }
 
-                    using (var eraseF = new frmErase(HardwareSystems.TruTest_Xrs2)) {
+                    using (var eraseF = new frmErase(HardwareDevice.TruTestXrs2)) {
                         eraseF.ShowDialog();
                     }
                 }

@@ -119,7 +119,7 @@ namespace GrapeCity.ActiveReports.SectionReportModel
         {
             if (value == null || value is DBNull) return string.Empty;
             if (!string.IsNullOrEmpty(this.OutputFormat) && value is IFormattable formattable)
-                return formattable.ToString(this.OutputFormat, CultureInfo.CurrentCulture);
+                return formattable.ToString(this.OutputFormat, this.Section?.Report?.Culture ?? CultureInfo.CurrentCulture);
             return value.ToString();
         }
     }

@@ -37,6 +37,8 @@ namespace GrapeCity.ActiveReports
         public StyleSheet StyleSheet { get; } = new StyleSheet();
         public bool MasterReport { get; set; }
         public CompatibilityModes CompatibilityMode { get; set; }
+        /// <summary>The culture OutputFormat writes values in; the thread's culture when none is set.</summary>
+        public System.Globalization.CultureInfo Culture { get; set; }
 
         public event EventHandler ReportStart;
         public event EventHandler DataInitialize;

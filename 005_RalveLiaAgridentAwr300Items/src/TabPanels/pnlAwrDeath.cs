@@ -12,6 +12,7 @@ using ValraLin.Grid;
 using RalveLia.Common.Membership;
 using RalveLia.Data.Db;
 using RalveLia.Data.Hardware.Agrident.Awr300;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Agrident.Awr300Items.TabPanels
 {
@@ -146,7 +147,7 @@ namespace RalveLia.Agrident.Awr300Items.TabPanels
 
             if (ValraLin.PhsMessageDialog.Show("Remove Death",
                     string.Format("Are you sure you want to remove the {0} selected death{1}?<br/><br/>Note: This will <b>NOT</b> remove any data from the reader", deaths.Count, deaths.Count.PluralSuffix()),
-                    MessageBoxButtons.YesNo, ValraLin.PhsMessageBoxIcon.Question) == DialogResult.Yes)
+                    MessageBoxButtons.YesNo, PhsMessageBoxIcon.Question) == DialogResult.Yes)
             {
                 // All deletions share one opened connection and are committed together after the
                 // loop; if a DeleteAndUpdate call throws, Commit is skipped and Deaths may already
@@ -169,7 +170,7 @@ namespace RalveLia.Agrident.Awr300Items.TabPanels
                 UpdateView();
                 ValraLin.PhsMessageDialog.Show("Remove Death",
                     string.Format("Removed {0} death{1}", deaths.Count, deaths.Count.PluralSuffix()),
-                    MessageBoxButtons.OK, ValraLin.PhsMessageBoxIcon.Information);
+                    MessageBoxButtons.OK, PhsMessageBoxIcon.Information);
             }
         }
 

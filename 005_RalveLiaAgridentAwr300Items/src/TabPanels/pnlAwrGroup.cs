@@ -58,7 +58,7 @@ namespace RalveLia.Agrident.Awr300Items.TabPanels
 
             // The reader connection dialog has to return OK before the erase dialog opens for the
             // chosen session name.
-            using (var connection = new ValraLin.Hardware.DeviceReader.frmConnect(ValraLin.Hardware.DeviceReader.Device.AWR300))
+            using (var connection = new ValraLin.Hardware.DeviceReader.frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.Awr300))
             {
                 if (connection.ShowDialog() != DialogResult.OK) { return; }
             }

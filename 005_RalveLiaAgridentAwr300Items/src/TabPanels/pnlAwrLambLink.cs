@@ -25,6 +25,7 @@ using ValraLin.Data.Hardware;
 using ValraLin.Data.EntityList;
 using ValraLin.Data.Binding;
 using RalveLia.Data.Hardware;
+using Farm = RalveLia.Data.Db.Farm;
 
 
 namespace RalveLia.Agrident.Awr300Items.TabPanels
@@ -135,7 +136,7 @@ namespace RalveLia.Agrident.Awr300Items.TabPanels
 
 
                     var col = band.Columns.Add(string.Format("EditLamb{0}", i), "");
-                    col.CellAppearance.Image = Images.Size16x16.Normal.Edit;
+                    col.CellAppearance.Image = ValraLin.Images.Size16x16.Normal.Edit;
                     col.CellAppearance.ImageHAlign = Infragistics.Win.HAlign.Center;
                     col.CellAppearance.Cursor = Cursors.Hand;
                     col.CellAppearance.BackColor = colors[i % 2];

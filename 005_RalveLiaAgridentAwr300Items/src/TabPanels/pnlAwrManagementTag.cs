@@ -13,6 +13,7 @@ using ValraLin.Data.Binding;
 using ValraLin.Filter;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Agrident.Awr300Items.TabPanels
 {

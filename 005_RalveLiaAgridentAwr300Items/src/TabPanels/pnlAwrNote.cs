@@ -16,6 +16,7 @@ using ValraLin.Grid;
 using RalveLia.Data;
 using RalveLia.Data.Db;
 using RalveLia.Data.Hardware.Agrident.Awr300;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Agrident.Awr300Items.TabPanels
 {
@@ -228,7 +229,7 @@ namespace RalveLia.Agrident.Awr300Items.TabPanels
                     break;
 
                 case "EraseTask":
-                    EraseTask(AppModule.Agrident);
+                    EraseTask(ValraLin.Data.Hardware.Agrident.Awr300.Enums.Awr300TaskCategory.Note);
                     break;
             }
         }

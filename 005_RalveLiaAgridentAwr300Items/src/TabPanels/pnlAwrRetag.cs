@@ -18,10 +18,11 @@ using RalveLia.Sheep;
 using RalveLia.Sheep.RetagItems;
 using RalveLia.Data.Sheep;
 using RalveLia.Common.Membership;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Agrident.Awr300Items.TabPanels
 {
-	public partial class pnlAwrRetag : PanelHelper.Awr.pnlAwr
+	public partial class pnlAwrRetag : pnlAwr
 	{
 		private readonly BindingListView<Awr300Retag> view;
 

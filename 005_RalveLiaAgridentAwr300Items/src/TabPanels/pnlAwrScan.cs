@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using RalveLia.Agrident.Agrident;
-using RalveLia.Agrident.Awr300Items.Dialogs;
 using RalveLia.Common.Membership;
 using RalveLia.Data.Db;
 using RalveLia.Data.Hardware.Agrident.Awr300;
-using RalveLia.Data.System;
-using RalveLia.Sheep.BatchItems;
 using RalveLia.Sheep.ScanItems;
 using Infragistics.Shared;
 using Infragistics.Win;
@@ -22,6 +18,7 @@ using ValraLin.Data.Binding;
 using ValraLin.Data.EntityList;
 using ValraLin.Filter;
 using ValraLin.Grid;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Agrident.Awr300Items.TabPanels
 {
@@ -213,7 +210,7 @@ namespace RalveLia.Agrident.Awr300Items.TabPanels
             // EraseTask is passed the scan task type, so only that task's data on the reader is
             // erased.
             case "EraseTask":
-               EraseTask(ReaderTaskTypes.Scan);
+               EraseTask(ValraLin.Data.Hardware.Agrident.Awr300.Enums.Awr300TaskCategory.Scanning);
                break;
          }
       }

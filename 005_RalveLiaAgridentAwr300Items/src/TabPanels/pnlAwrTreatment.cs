@@ -210,7 +210,7 @@ namespace RalveLia.Agrident.Awr300Items.TabPanels
 
             // All deletions share one connection opened with true and committed once after the
             // loop, so they are grouped as a unit. If a delete throws, Commit is never reached.
-            using (var conn = Db.Farm.Connection.DbConnection)
+            using (var conn = RalveLia.Data.Db.Farm.Connection.DbConnection)
             {
                 conn.Open(true);
                 foreach (var treatment in selected)

@@ -18,6 +18,7 @@ using ValraLin.Data.Binding;
 using ValraLin.Filter;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Agrident.Awr300Items.TabPanels
 {
@@ -235,7 +236,7 @@ namespace RalveLia.Agrident.Awr300Items.TabPanels
                 case "RemoveSelected": RemoveSelected(); break;
                 case "PrintTags": PrintTags(); break;
                 // Erasing is scoped to the weight function only.
-                case "EraseTask": EraseTask(FunctionId.AgWeight); break;
+                case "EraseTask": EraseTask(ValraLin.Data.Hardware.Agrident.Awr300.Enums.Awr300TaskCategory.Weight); break;
             }
         }
 

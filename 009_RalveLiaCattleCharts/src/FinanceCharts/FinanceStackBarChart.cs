@@ -5,7 +5,7 @@ using System;
 using ValraLin;
 using Infragistics.UltraChart.Shared.Events;
 using System.Data;
-using RalveLia.Data.Settings.Cattle.Charts;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.Charts.FinanceCharts
 {

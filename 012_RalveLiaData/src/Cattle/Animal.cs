@@ -2216,7 +2216,7 @@ namespace RalveLia.Data.Cattle
                 // A flag for being on the farm takes priority. Otherwise a real death date wins
                 // over a real sale date. A date counts as real only if it is neither the blank
                 // date nor the far-future date.
-                if (Extra.OnFarm == (int)Booleans.True)
+                if (Extra.OnFarm == OnFarmStatus.On)
                 {
                     return "On Farm";
                 }
@@ -3179,14 +3179,14 @@ namespace RalveLia.Data.Cattle
         {
             var parts = TagParser.ToParts(eartag, 0);
 
-            countryCode = parts[0];
-            herdNumber = parts[1];
+            countryCode = parts.CountryCode;
+            herdNumber = parts.HerdNumber;
 
-            eartagNumber = parts[2];
+            eartagNumber = parts.EartagNumber;
             // A six-character animal number has its first character dropped to give the number
             // without its check digit, so "123456" becomes "23456". Any other length is used
             // unchanged.
-            eartagNoCheckDigit = (parts[2].Length == 6) ? parts[2].Substring(1) : parts[2];
+            eartagNoCheckDigit = (eartagNumber.Length == 6) ? eartagNumber.Substring(1) : eartagNumber;
         }
 
         #endregion

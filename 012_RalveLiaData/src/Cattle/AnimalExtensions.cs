@@ -76,7 +76,7 @@ namespace RalveLia.Data.Cattle
 
             var sum = 0;
             for (var index = 1; index < lastVCalvingDates.Count; index++)
-                sum += lastVCalvingDates[index - 1].Difference(lastVCalvingDates[index]).Days;
+                sum += lastVCalvingDates[index - 1].Difference(lastVCalvingDates[index], ValraLin.Data.Dates.Duration.TotalDays).Days;
 
             // Integer division drops any fractional day.
             interval = sum / (lastVCalvingDates.Count - 1);

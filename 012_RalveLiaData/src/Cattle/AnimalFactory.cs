@@ -1,4 +1,5 @@
 using RalveLia.Data.Cattle.Enums;
+using AssuranceType = RalveLia.Data.Common.Enums.LivestockAssurance;
 using RalveLia.Data.Contacts;
 using ValraLin.Data;
 using ValraLin.Data.Db;
@@ -174,7 +175,7 @@ namespace RalveLia.Data.Cattle
 		public static BatchableList<Animal> LoadCalvesBornOnFarmBetween(DateTime from, DateTime to)
 		{
 			DbParameterList pa = new DbParameterList();
-			pa.Add("@EventType", DbType.Int32, EventType.Born);
+			pa.Add("@EventType", DbType.Int32, EventType.Birth);
 			pa.Add("@From", DbType.DateTime, from);
 			pa.Add("@To", DbType.DateTime, to);
 			// Joining on Born events limits the result to calves with a recorded birth event. Both
@@ -298,7 +299,7 @@ INNER JOIN (CattleAnimal INNER JOIN [CattleAnimalExtra] ON [CattleAnimal].[Anima
 							}
 							else
 							{
-								if ((int)dr["MovementDirection"] == (int)MovementDirection.In)
+								if ((int)dr["MovementDirection"] == (int)ValraLin.Data.Enums.MovementDirection.In)
 								{
 									// HashSet.Add returns false for an id already seen. This keeps
 									// one Animal per id when several inward rows share the latest
@@ -352,7 +353,7 @@ INNER JOIN (CattleAnimal INNER JOIN [CattleAnimalExtra] ON [CattleAnimal].[Anima
 
 		public static BatchableList<Animal> LoadSbcsCandidates()
 		{
-			return factory.Load(null, CreateQuery(factory.SelectAll, $" WHERE [CattleAnimal].[ScottishCalfScheme] IN ({(int)SbcsStatus.BritishFriesian},{(int)SbcsStatus.NotCalved},{(int)SbcsStatus.NotSbcs})"));
+			return factory.Load(null, CreateQuery(factory.SelectAll, $" WHERE [CattleAnimal].[ScottishCalfScheme] IN ({ScottishBeefCalfScheme.Ineligible},{ScottishBeefCalfScheme.Unknown},{ScottishBeefCalfScheme.TooYoung})"));
 		}
 
 		public static BatchableList<Animal> LoadAssuranceEligible()
@@ -981,7 +982,7 @@ INNER JOIN (CattleAnimal INNER JOIN [CattleAnimalExtra] ON [CattleAnimal].[Anima
 			// Averages the days between previous and last calving for cows whose last calving fell
 			// in the given year. Cows without a previous calving are excluded because a blank date
 			// would distort the difference.
-			return factory.LoadScalar<int>(pa, CreateQuery($"SELECT AVG({Globals.Profile.DatabaseType.DateDifference(DateInterval.Day, "[CattleAnimalExtra].[PreviousCalved]", "[CattleAnimalExtra].[LastCalved]")}) FROM [CattleAnimal] INNER JOIN [CattleAnimalExtra] ON [CattleAnimal].[AnimalId] = [CattleAnimalExtra].[fkAnimalId_Extra] ", factory.WhereCowOnFarmLastCalvingYearWithPrevious(onFarm)), 0);
+			return factory.LoadScalar<int>(pa, CreateQuery($"SELECT AVG({CyvirenDbQuery.DateDifference(Globals.Profile.DatabaseType, DateInterval.Day, "[CattleAnimalExtra].[PreviousCalved]", "[CattleAnimalExtra].[LastCalved]")}) FROM [CattleAnimal] INNER JOIN [CattleAnimalExtra] ON [CattleAnimal].[AnimalId] = [CattleAnimalExtra].[fkAnimalId_Extra] ", factory.WhereCowOnFarmLastCalvingYearWithPrevious(onFarm)), 0);
 		}
 
 		#region Load Dictionaries
@@ -1146,7 +1147,7 @@ WHERE CattleAnimal.AnimalId IN (" +
 					// True means the animal's chosen last event maps to an inward movement.
 					// Animals with no movement before the bound are absent from the dictionary
 					// rather than false.
-					oafAnimalsFinal.Add(oafAnimal.Key, oafAnimal.Value.ToMovementDirection() == MovementDirection.In);
+					oafAnimalsFinal.Add(oafAnimal.Key, EventType.ToMovementDirection(oafAnimal.Value) == (int)ValraLin.Data.Enums.MovementDirection.In);
 				}
 				return oafAnimalsFinal;
 			}, Db.Farm.Connection.DbConnection);
@@ -1192,7 +1193,7 @@ INNER JOIN (CattleAnimal INNER JOIN [CattleAnimalExtra] ON [CattleAnimal].[Anima
 							}
 							else
 							{
-								if ((int)dr["MovementDirection"] == (int)MovementDirection.In)
+								if ((int)dr["MovementDirection"] == (int)ValraLin.Data.Enums.MovementDirection.In)
 								{
 									if (doneAnimals.Add(animalId))
 									{
@@ -1333,9 +1334,9 @@ WHERE CattleAnimal.AnimalId IN (" +
 			// only the OffFarm status.
 			if (onfarm)
 			{
-				return $"({CattleStatus.HeldElsewhere},{CattleStatus.OnFarm})";
+				return $"({OnFarmStatus.OffOwned},{OnFarmStatus.On})";
 			}
-			return $"({CattleStatus.OffFarm})";
+			return $"({OnFarmStatus.Off})";
 		}
 		#endregion
 		#endregion
@@ -1692,7 +1693,7 @@ WHERE CattleAnimal.AnimalId IN (" +
 					PhsDbColumn.CreateAutoIncrement("AnimalId", true),
 					PhsDbColumn.CreateString("Eartag", 20),                                                     // Animal eartag
 					PhsDbColumn.CreateDateTime("DateOfBirth"),                                                  // Animal date of birth
-					PhsDbColumn.CreateInt32("CattleStatus", (int)CattleStatus.Unknown),                          // The animal's cattle status
+					PhsDbColumn.CreateInt32("CattleStatus", CattleStatus.HeiferCalf),                          // The animal's cattle status
 					PhsDbColumn.CreateString("Breed", 5),                                                       // The animal's breed
 					PhsDbColumn.CreateString("Sire", 20),                                                       // Sire stored as string referring to the Eartag of the sire
 					PhsDbColumn.CreateString("GeneticDam", 20),                                                 // Genetic dam stored as string referring to the Eartag of the dam
@@ -1701,7 +1702,7 @@ WHERE CattleAnimal.AnimalId IN (" +
 					PhsDbColumn.CreateString("ManagementTag", 20),                                              // Animal Management Tag
 					PhsDbColumn.CreateInt32("ManagementGroup", RalveLia.Data.Db.Management.Pen.BLANK_PEN),   // The animal's management group
 					PhsDbColumn.CreateString("EtRef", 30),                                                      // The animal's ET Reference
-					PhsDbColumn.CreateInt32("CalvingEase", (int)CalvingEase.None),								// Calving Ease - DEPRECATED
+					PhsDbColumn.CreateInt32("CalvingEase", CalvingEase.NA),								// Calving Ease - DEPRECATED
                     PhsDbColumn.CreateString("PedigreePrefix", 50),                                             // The animal's pedigree prefix
 					PhsDbColumn.CreateString("PedigreeName", 50),                                               // The animal's pedigree name
 					PhsDbColumn.CreateString("PedigreeRegister", 20),                                           // The animal's pedigree register
@@ -1712,11 +1713,11 @@ WHERE CattleAnimal.AnimalId IN (" +
 					PhsDbColumn.CreateDateTime("AiDate"),                                                       // The date the animal was last Ai'd
 					PhsDbColumn.CreateString("AiRef", 30),                                                      // The animal's AI Reference - references the semen straw in the semen stock
 					PhsDbColumn.CreateString("Colour", 20),                                                     // Colour stored as text
-					PhsDbColumn.CreateInt32("Polled", (int)Polled.No),                                           // Animal polled status
+					PhsDbColumn.CreateInt32("Polled", Polled.NA),                                           // Animal polled status
 					PhsDbColumn.CreateString("Herd", 20),                                                       // Herd stored as text (deprecated)
 					PhsDbColumn.CreateText("AnimalNotes"),                                                      // Animal Notes
-					PhsDbColumn.CreateInt32("ScottishCalfScheme", (int)SbcsStatus.NotCalved),                    // Animal Scottish Beef Calf Scheme eligibility status
-					PhsDbColumn.CreateInt32("AssuranceScheme", (int)AssuranceType.None),                          // Animal Assurance Scheme status
+					PhsDbColumn.CreateInt32("ScottishCalfScheme", ScottishBeefCalfScheme.Unknown),                    // Animal Scottish Beef Calf Scheme eligibility status
+					PhsDbColumn.CreateInt32("AssuranceScheme", AssuranceType.None),                          // Animal Assurance Scheme status
 					PhsDbColumn.CreateDecimal("DailyRate"),														// Animal daily rate for lactating animals
 				}
 			);
@@ -1724,7 +1725,7 @@ WHERE CattleAnimal.AnimalId IN (" +
 			// Columns added after the initial table are added one by one so existing databases
 			// gain them during setup.
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("BreedingStatus", 0));
-			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("CountryOfOrigin", (int)CountryOfOrigin.Unknown));
+			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("CountryOfOrigin", -1));
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("ProductionType", 0));
 
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateBoolean("ToCull", false));
@@ -1745,16 +1746,16 @@ WHERE CattleAnimal.AnimalId IN (" +
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("BirthSize"));
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("BirthCowTemperament"));
 
-			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("SbesStatus", (int)SbesStatus.NotTested));
+			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("SbesStatus", SbesCalvingStatus.None));
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateBoolean("CropEar", false));
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("TwinStatus", 0));
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("TwinGender", 0));
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("ManagementPen", RalveLia.Data.Db.Management.Pen.BLANK_PEN));
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateDecimal("TotalMilkPowderConsumption"));
 
-			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("AbriStatus", (int)AbriStatus.NotTested));
-			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("AbriSociety", (int)AbriSociety.Unknown));
-			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("DataOrigin", (int)DataOrigin.Unknown));
+			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("AbriStatus", 0));
+			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("AbriSociety", BreedSociety.None));
+			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("DataOrigin", RalveLia.Data.Common.Enums.DataOrigin.RalveLia));
 			// The default tag colour is stored as an ARGB int.
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("ManagementTagColour", Color.White.ToArgb()));
 

@@ -52,7 +52,7 @@ namespace RalveLia.Data.Cattle
                     }
 
                     // Calves are left out when their dam cannot be loaded or is buried.
-                    if (item.Dam != null && item.Dam.OnFarm != Animal.CattleLocations.Buried) items.Add(item);
+                    if (item.Dam != null && item.Dam.OnFarm != Enums.OnFarmStatus.Off) items.Add(item);
                 }
 
                 return items;

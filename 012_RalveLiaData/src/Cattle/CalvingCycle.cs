@@ -32,7 +32,7 @@ namespace RalveLia.Data.Cattle
 			var endDate = startDate.AddDays(cycleLength * cycleCount);
 			
 			var cycles = new List<CalvingCycle>();
-			var calfBirths = BirthFactory.LoadBetween(startDate, endDate);
+			List<Birth> calfBirths = BirthFactory.LoadBetween(startDate, endDate);
 			if (!bull.Empty())
 			{
 				// An empty bull keeps every birth; otherwise only exact sire matches are kept.

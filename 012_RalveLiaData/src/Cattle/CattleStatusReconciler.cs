@@ -59,7 +59,7 @@ namespace RalveLia.Data.Cattle
                 {
                     AnimalId = animal.AnimalId,
                     ChangeDate = newBecomes,
-                    ChangeReason = ReconciliationReason.CattleStatusIndicator,
+                    ChangeReason = StatusAlterationReason.ImportAdjustment,
                     NewCattleStatus = animal.CattleStatus,
                 };
                 // Writes the change as it is built, so every call that returns true has already
@@ -73,7 +73,7 @@ namespace RalveLia.Data.Cattle
             {
                 AnimalId = animal.AnimalId,
                 ChangeDate = animal.DateOfBirth.AddDays(1),
-                ChangeReason = ReconciliationReason.CattleStatusIndicator,
+                ChangeReason = StatusAlterationReason.ImportAdjustment,
                 NewCattleStatus = animal.CattleStatus,
             };
             newStatusAlt.Update();

@@ -179,7 +179,7 @@ namespace RalveLia.Data.Cattle
                 }
 
                 // Whole months only; for example, 40 days old gives 1.
-                var age = DateOfBirth.Difference(eventDate, Interval.Months);
+                var age = DateOfBirth.Difference(eventDate, Duration.TotalMonths);
                 return age.Months;
             }
         }
@@ -193,7 +193,7 @@ namespace RalveLia.Data.Cattle
                     return string.Empty;
                 }
 
-                var age = DateOfBirth.Difference(eventDate);
+                var age = DateOfBirth.Difference(eventDate, Duration.YearMonthDay);
 
                 // Years are folded into months: 1y 2m 5d reads "14m 5d".
                 return ((age.Years * 12) + age.Months) + "m " + age.Days + "d";
@@ -209,7 +209,7 @@ namespace RalveLia.Data.Cattle
                     return string.Empty;
                 }
 
-                var age = DateOfBirth.Difference(eventDate);
+                var age = DateOfBirth.Difference(eventDate, Duration.YearMonthDay);
 
                 return $"{age.Years}y {age.Months}m {age.Days}d";
             }

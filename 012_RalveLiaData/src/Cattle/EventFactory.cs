@@ -143,7 +143,7 @@ namespace RalveLia.Data.Cattle
                         {
                             // Each row is reported as an automatic status change; rows come back
                             // unsorted.
-                            list.Add(new StatusAlteration() { PrimaryKey = (int)reader["EventId"], AnimalId = animalId, ChangeDate = (DateTime)reader["EventDate"], NewCattleStatus = (int)reader["CattleStatusAtEvent"], ChangeReason = AtEvent.AutoUpdate, EventType = (int)reader["EventType"] });
+                            list.Add(new StatusAlteration() { PrimaryKey = (int)reader["EventId"], AnimalId = animalId, ChangeDate = (DateTime)reader["EventDate"], NewCattleStatus = (int)reader["CattleStatusAtEvent"], ChangeReason = Enums.StatusAlterationReason.Event, EventType = (int)reader["EventType"] });
                         }
                     }
                 }

@@ -94,7 +94,7 @@ namespace RalveLia.Data.Cattle
             Event PrevWeight = events.Skip(1).First();
 
             // Check that there was an increment of time between the weights
-            int numberOfDays = PrevWeight.EventDate.Difference(LastWeight.EventDate, DateDifferenceBy.Days).Days;
+            int numberOfDays = PrevWeight.EventDate.Difference(LastWeight.EventDate, ValraLin.Data.Dates.Duration.TotalDays).Days;
             // Two weighings on the same day would divide by zero.
             if (numberOfDays == 0)
             {
@@ -131,7 +131,7 @@ namespace RalveLia.Data.Cattle
             Event FirstWeight = events.First();
 
             // Check that there was an increment of time between the weights
-            int numberOfDays = LastWeight.EventDate.Difference(FirstWeight.EventDate, DateDifferenceBy.Days).Days;
+            int numberOfDays = LastWeight.EventDate.Difference(FirstWeight.EventDate, ValraLin.Data.Dates.Duration.TotalDays).Days;
             // Guards against dividing by zero when every weighing shares one day.
             if (numberOfDays == 0)
             {
@@ -373,7 +373,7 @@ namespace RalveLia.Data.Cattle
         {
             // The LEFT JOIN keeps groups that have no animals, and COUNT([AnimalId]) skips the
             // null rows the join produces, so such groups come back with 0 instead of 1.
-            return factory.LoadCountCollection(null, CreateQuery("SELECT [CattleManagementGroup].[ManagementGroupId], COUNT([AnimalId]) AS Qty FROM [CattleManagementGroup] LEFT JOIN [CattleAnimal] ON [CattleManagementGroup].[ManagementGroupId] = [CattleAnimal].[ManagementGroup] GROUP BY [CattleManagementGroup].[ManagementGroupId]"), "ManagementGroupId");
+            return factory.LoadCountCollection<int>(null, CreateQuery("SELECT [CattleManagementGroup].[ManagementGroupId], COUNT([AnimalId]) AS Qty FROM [CattleManagementGroup] LEFT JOIN [CattleAnimal] ON [CattleManagementGroup].[ManagementGroupId] = [CattleAnimal].[ManagementGroup] GROUP BY [CattleManagementGroup].[ManagementGroupId]"), "ManagementGroupId");
         }
         #endregion
 
@@ -509,7 +509,7 @@ namespace RalveLia.Data.Cattle
             : base()
         {
             // Set the type of the event
-            this.eventType = RalveLia.Logic.Cattle.EventType.MiscCost;
+            this.eventType = Enums.EventType.MiscCost;
 
             // Set this classes variables to default values
             this.amount = 0.00M;
@@ -957,7 +957,7 @@ namespace RalveLia.Data.Cattle
             : base()
         {
             // Set the type of the event
-            this.eventType = RalveLia.Logic.Cattle.EventType.Movement;
+            this.eventType = Enums.EventType.MovementOn;
 
             // Set this classes variables to default values
             this.withinBusiness = false;
@@ -1379,10 +1379,10 @@ namespace RalveLia.Data.Cattle
             : base()
         {
             // Set the type of the event
-            this.eventType = RalveLia.Logic.Cattle.EventType.Purchase;
+            this.eventType = Enums.EventType.Purchase;
             // A purchase always brings animals on, so the direction is set here rather than left
             // to the caller.
-            this.movementDirection = Logic.Cattle.MovementDirection.ON;
+            this.movementDirection = (int)Enums.MovementDirection.On;
 
             // Set this classes variables to default values
             this.price = 0.00M;

@@ -84,7 +84,7 @@ namespace RalveLia.Data.Cattle
 
         public static Dictionary<int, int> LoadAnimalCounts()
         {
-            return factory.LoadCountCollection(null, CreateQuery("SELECT [CattleManagementPen].[ManagementPenId], COUNT([AnimalId]) AS Qty FROM [CattleManagementPen] LEFT JOIN [CattleAnimal] ON [CattleManagementPen].[ManagementPenId] = [CattleAnimal].[ManagementPen] GROUP BY [CattleManagementPen].[ManagementPenId]"), "ManagementPenId");
+            return factory.LoadCountCollection<int>(null, CreateQuery("SELECT [CattleManagementPen].[ManagementPenId], COUNT([AnimalId]) AS Qty FROM [CattleManagementPen] LEFT JOIN [CattleAnimal] ON [CattleManagementPen].[ManagementPenId] = [CattleAnimal].[ManagementPen] GROUP BY [CattleManagementPen].[ManagementPenId]"), "ManagementPenId");
         }
 
         public override string[] DbSelectColumns { get { return new string[] { DbKeyColumn }.Union(DbModifyColumns).ToArray(); } }

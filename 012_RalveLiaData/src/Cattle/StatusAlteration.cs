@@ -62,11 +62,19 @@ namespace RalveLia.Data.Cattle
 
 
         /// <summary>
+        /// Reasons for changes the program makes itself from another system's records.
+        /// </summary>
+        public static class SourceSystem
+        {
+            public const int System = Enums.StatusAlterationReason.CtsCrossCheck;
+        }
+
+        /// <summary>
         /// Builds and saves the record in one step. Setters mark a field dirty only on a change, so
         /// an argument equal to its default (animal -1, blank date, status 102, reason 0) leaves
         /// that field unmarked.
         /// </summary>
-        public static StatusAlteration RecordStatusChange(int animalId, DateTime changeDate, int newStatus, int reason)
+        public static StatusAlteration RecordStatusChange(int animalId, DateTime changeDate, int newStatus, int reason = Enums.StatusAlterationReason.ManualEdit)
         {
             var _alteration = new StatusAlteration
             {

@@ -530,7 +530,7 @@ namespace RalveLia.Data.Cattle
                     command.AddParameter("@AnimalId", System.Data.DbType.Int32).Value = animalId;
                     // Limits usage rows to medicine events so other stock used on the same
                     // operation id is not priced in.
-                    command.AddParameter("@OperationType", System.Data.DbType.Int32).Value = (int)EventType.MedicineGiven;
+                    command.AddParameter("@OperationType", System.Data.DbType.Int32).Value = Stock.Enums.UsageOperation.CattleTreatment;
 
                     using (var reader = command.ExecuteReader())
                     {
@@ -586,7 +586,7 @@ namespace RalveLia.Data.Cattle
                     command.AddParameter("@To", System.Data.DbType.DateTime).Value = to;
                     command.AddParameter("@FromEnd", System.Data.DbType.DateTime).Value = from;
                     command.AddParameter("@ToEnd", System.Data.DbType.DateTime).Value = to;
-                    command.AddParameter("@OperationType", System.Data.DbType.Int32).Value = (int)EventType.MedicineGiven;
+                    command.AddParameter("@OperationType", System.Data.DbType.Int32).Value = Stock.Enums.UsageOperation.CattleTreatment;
 
                     using (var reader = command.ExecuteReader())
                     {
@@ -656,15 +656,15 @@ namespace RalveLia.Data.Cattle
                      WHERE [CattleEvent].[fkAnimalId] IN ({string.Join(",", animalIds)}) 
                      AND [CattleEvent].[EventDate] <= @EventDateA 
                      AND (([CattleTreatment].[MeatWithdrawal] > 0 
-                            AND ({PhsDbQuery.DateAdd(Globals.Profile.DatabaseType, Enums.DateInterval.Day, "[CattleTreatment].[MeatWithdrawal]", "[CattleTreatment].[EndTreatmentDate]")} 
-                                        > {PhsDbQuery.DateAdd(Globals.Profile.DatabaseType, Enums.DateInterval.Day, "0", "@EventdateB")}) 
-                            OR ({PhsDbQuery.DateAdd(Globals.Profile.DatabaseType, Enums.DateInterval.Day, "[CattleTreatment].[MeatWithdrawal]", "[CattleEvent].[EventDate]")} 
-                                        > {PhsDbQuery.DateAdd(Globals.Profile.DatabaseType, Enums.DateInterval.Day, "0", "@EventdateC")})) 
+                            AND ({PhsDbQuery.DateAdd(Globals.Profile.DatabaseType, ValraLin.Data.Enums.DateInterval.Day, "[CattleTreatment].[MeatWithdrawal]", "[CattleTreatment].[EndTreatmentDate]")} 
+                                        > {PhsDbQuery.DateAdd(Globals.Profile.DatabaseType, ValraLin.Data.Enums.DateInterval.Day, "0", "@EventdateB")}) 
+                            OR ({PhsDbQuery.DateAdd(Globals.Profile.DatabaseType, ValraLin.Data.Enums.DateInterval.Day, "[CattleTreatment].[MeatWithdrawal]", "[CattleEvent].[EventDate]")} 
+                                        > {PhsDbQuery.DateAdd(Globals.Profile.DatabaseType, ValraLin.Data.Enums.DateInterval.Day, "0", "@EventdateC")})) 
                        OR ([CattleTreatment].[OrganicWithdrawal] > 0 
-                            AND ({PhsDbQuery.DateAdd(Globals.Profile.DatabaseType, Enums.DateInterval.Day, "[CattleTreatment].[OrganicWithdrawal]", "[CattleTreatment].[EndTreatmentDate]")} 
-                                        > {PhsDbQuery.DateAdd(Globals.Profile.DatabaseType, Enums.DateInterval.Day, "0", "@EventdateD")}) 
-                            OR ({PhsDbQuery.DateAdd(Globals.Profile.DatabaseType, Enums.DateInterval.Day, "[CattleTreatment].[OrganicWithdrawal]", "[CattleEvent].[EventDate]")} 
-                                        > {PhsDbQuery.DateAdd(Globals.Profile.DatabaseType, Enums.DateInterval.Day, "0", "@EventdateE")}))
+                            AND ({PhsDbQuery.DateAdd(Globals.Profile.DatabaseType, ValraLin.Data.Enums.DateInterval.Day, "[CattleTreatment].[OrganicWithdrawal]", "[CattleTreatment].[EndTreatmentDate]")} 
+                                        > {PhsDbQuery.DateAdd(Globals.Profile.DatabaseType, ValraLin.Data.Enums.DateInterval.Day, "0", "@EventdateD")}) 
+                            OR ({PhsDbQuery.DateAdd(Globals.Profile.DatabaseType, ValraLin.Data.Enums.DateInterval.Day, "[CattleTreatment].[OrganicWithdrawal]", "[CattleEvent].[EventDate]")} 
+                                        > {PhsDbQuery.DateAdd(Globals.Profile.DatabaseType, ValraLin.Data.Enums.DateInterval.Day, "0", "@EventdateE")}))
                        )";
 
                     // The same date is bound five times because each placeholder in the text has
@@ -734,7 +734,7 @@ namespace RalveLia.Data.Cattle
             builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("TreatmentMedicineExpiry", 60, ""));
             builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("TreatmentLocation", -1));
             builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("TreatmentReasonId", 0));
-            builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("TreatmentType", (int)TreatmentType.Normal));
+            builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("TreatmentType", 1));
 
             // Exists in the table but is not in DbModifyColumns, so inserts and updates through
             // this factory leave it at its default.

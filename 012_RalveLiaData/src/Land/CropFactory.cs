@@ -187,7 +187,7 @@ namespace RalveLia.Data.Land
             DbParameterList parameters = new DbParameterList();
             // Unlike WhereActive, this query takes the Completed cutoff as a parameter instead of
             // a literal, so @Complete must always be supplied.
-            parameters.Add("@Complete", DbType.Int32, (int)CropStatus.Completed);
+            parameters.Add("@Complete", DbType.Int32, (int)PlanStatus.Completed);
             // Wrapping in % turns the text into a contains match. For example "oak" becomes
             // "%oak%" and matches "Big Oak Meadow" where the collation ignores case. An empty find
             // string gives "%", which matches every non-null value, so all active crops on fields
@@ -358,7 +358,7 @@ namespace RalveLia.Data.Land
         {
             // Active means any status whose value is below Completed, so this filter depends on
             // the enum placing every unfinished status before Completed.
-            get { return $"WHERE [{DbTableName}].[CropStatus] < {(int)CropStatus.Completed}"; }
+            get { return $"WHERE [{DbTableName}].[CropStatus] < {(int)PlanStatus.Completed}"; }
         }
 
         /// <summary>
@@ -390,7 +390,7 @@ namespace RalveLia.Data.Land
         /// </summary>
         public string WhereFieldActive
         {
-            get { return $"WHERE [{DbTableName}].[fkFieldId] = @FieldId AND [{DbTableName}].[CropStatus] < {(int)CropStatus.Completed}"; }
+            get { return $"WHERE [{DbTableName}].[fkFieldId] = @FieldId AND [{DbTableName}].[CropStatus] < {(int)PlanStatus.Completed}"; }
         }
 
         /// <summary>
@@ -439,7 +439,7 @@ namespace RalveLia.Data.Land
         /// </summary>
         public string WhereCropTypeActive
         {
-            get { return $"WHERE [{DbTableName}].[CropStatus] < {(int)CropStatus.Completed} AND {EqualsCropType}"; }
+            get { return $"WHERE [{DbTableName}].[CropStatus] < {(int)PlanStatus.Completed} AND {EqualsCropType}"; }
         }
         #endregion
 
@@ -482,7 +482,7 @@ namespace RalveLia.Data.Land
                 PhsDbColumn.CreateInt32("CroppingYear", -1),
                 PhsDbColumn.CreateInt32("GrassManagement", 0),
                 PhsDbColumn.CreateDecimal("FinalYield", 24,6, decimal.Zero),
-                PhsDbColumn.CreateInt32("CropStatus", (int)CropStatus.Standing),
+                PhsDbColumn.CreateInt32("CropStatus", (int)PlanStatus.Current),
                 PhsDbColumn.CreateText("CropNotes", string.Empty),
                 PhsDbColumn.CreateBoolean("CropNvz", false),
                 PhsDbColumn.CreateInt32("PreviousCrop", -1),

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 
 
 using ValraLin.Data;
+using eCropCategory = RalveLia.Data.Nvz.Enums.Sns.CropCategory;
+using eCropDiversification = RalveLia.Data.Land.Enums.CropDiversification;
 
 namespace RalveLia.Data.Land
 {
@@ -11,6 +13,9 @@ namespace RalveLia.Data.Land
     /// </summary>
     public class CropType
     {
+        /// <summary>TypeId of no crop type.</summary>
+        public const int Unknown = -1;
+
         #region Attributes
         protected int cropTypeId;
         protected string cropName;
@@ -47,7 +52,7 @@ namespace RalveLia.Data.Land
         }
         public virtual int CropDiversification
         {
-            get { return (int)eCropDiversification.NoneFieldsAnimalCrops; }
+            get { return (int)eCropDiversification.Ineligible; }
         }
         /// <summary>
         /// -1 means no N limit for any year.

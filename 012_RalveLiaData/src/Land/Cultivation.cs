@@ -12,7 +12,7 @@ namespace RalveLia.Data.Land
         public Cultivation() : base()
         {
             // Fixes the operation type so the base operation row is stored as a cultivation.
-            operationType = (int)OperationTypes.Cultivation;
+            operationType = (int)Enums.OperationType.Cultivation;
         }
 
         #region Database

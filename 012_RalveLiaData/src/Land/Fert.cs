@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using ValraLin.Data;
+using RalveLia.Data.Land.Enums;
 
 namespace RalveLia.Data.Land
 {
@@ -72,7 +73,7 @@ namespace RalveLia.Data.Land
         public Fert() : base()
         {
             // Tags the row as a fertiliser operation before any of the base persistence runs.
-            this.operationType = (int)Operation.OperationType.Fert;
+            this.operationType = (int)Enums.OperationType.Fert;
         }
 
         /// <summary>
@@ -96,7 +97,7 @@ namespace RalveLia.Data.Land
                     // Auto is never stored in activeDataMode. It is resolved here, once, from the
                     // status at the time of setting. The getter still returns the requested value,
                     // so it can report Auto while the properties act on plan or actual fields.
-                    this.activeDataMode = this.operationStatus == (int)OperationStatus.Plan ? (int)ApplyMode.Plan : (int)ApplyMode.Action;
+                    this.activeDataMode = this.operationStatus == (int)PlanStatus.Plan ? (int)ApplyMode.Plan : (int)ApplyMode.Action;
                 }
             }
         }
@@ -121,7 +122,7 @@ namespace RalveLia.Data.Land
                 // changing the status afterwards leaves the active mode as it was.
                 if (this.activeDataMode == (int)ApplyMode.Auto)
                 {
-                    this.activeDataMode = this.operationStatus == (int)OperationStatus.Plan ? (int)ApplyMode.Plan : (int)ApplyMode.Action;
+                    this.activeDataMode = this.operationStatus == (int)PlanStatus.Plan ? (int)ApplyMode.Plan : (int)ApplyMode.Action;
                 }
             }
         }
@@ -777,12 +778,12 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
                     // Capacity units are converted to litres and every other unit to kilograms.
                     // The content is then applied to that number, so a quantity given in litres
                     // produces its figure per litre, not per kilogram.
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     // A zero quantity returns 0 before Percentage is called, so an empty record
                     // reports no nutrient.
@@ -796,7 +797,7 @@ namespace RalveLia.Data.Land
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -811,9 +812,9 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     // A zero area returns 0 instead of letting the division throw
                     // DivideByZeroException. The same happens when the converted quantity is zero.
@@ -827,7 +828,7 @@ namespace RalveLia.Data.Land
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (this.areaApplied == 0.0m || qty == 0.0m)
                     {
@@ -842,9 +843,9 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (this.planAreaApplied == 0.0m || qty == 0.0m)
                     {
@@ -853,17 +854,17 @@ namespace RalveLia.Data.Land
                     // The hectare area is converted to acres before dividing, so the per-acre
                     // figure is smaller than the per-hectare one for the same record. The guard
                     // above tests the hectare value, not the converted one.
-                    return Math.Round(qty.Percentage(this.planNitrogenContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.UnitType.AreaHa, this.planAreaApplied, (int)ValraLin.Data.Units.UnitType.AreaAc), 2);
+                    return Math.Round(qty.Percentage(this.planNitrogenContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.Hectare, this.planAreaApplied, (int)ValraLin.Data.Units.Acre), 2);
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (this.areaApplied == 0.0m || qty == 0.0m)
                     {
                         return 0.0m;
                     }
-                    return Math.Round(qty.Percentage(this.nitrogenContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.UnitType.AreaHa, this.areaApplied, (int)ValraLin.Data.Units.UnitType.AreaAc), 2);
+                    return Math.Round(qty.Percentage(this.nitrogenContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.Hectare, this.areaApplied, (int)ValraLin.Data.Units.Acre), 2);
                 }
             }
         }
@@ -872,9 +873,9 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -886,7 +887,7 @@ namespace RalveLia.Data.Land
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -912,9 +913,9 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -924,7 +925,7 @@ namespace RalveLia.Data.Land
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -939,9 +940,9 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (this.planAreaApplied == 0.0m || qty == 0.0m)
                     {
@@ -953,7 +954,7 @@ namespace RalveLia.Data.Land
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (this.areaApplied == 0.0m || qty == 0.0m)
                     {
@@ -968,25 +969,25 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (this.planAreaApplied == 0.0m || qty == 0.0m)
                     {
                         return 0.0m;
                     }
-                    return Math.Round(qty.Percentage(this.planPhosphateContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.UnitType.AreaHa, this.planAreaApplied, (int)ValraLin.Data.Units.UnitType.AreaAc), 2);
+                    return Math.Round(qty.Percentage(this.planPhosphateContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.Hectare, this.planAreaApplied, (int)ValraLin.Data.Units.Acre), 2);
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (this.areaApplied == 0.0m || qty == 0.0m)
                     {
                         return 0.0m;
                     }
-                    return Math.Round(qty.Percentage(this.phosphateContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.UnitType.AreaHa, this.areaApplied, (int)ValraLin.Data.Units.UnitType.AreaAc), 2);
+                    return Math.Round(qty.Percentage(this.phosphateContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.Hectare, this.areaApplied, (int)ValraLin.Data.Units.Acre), 2);
                 }
             }
         }
@@ -995,9 +996,9 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -1009,7 +1010,7 @@ namespace RalveLia.Data.Land
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -1034,9 +1035,9 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -1046,7 +1047,7 @@ namespace RalveLia.Data.Land
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -1061,9 +1062,9 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (this.planAreaApplied == 0.0m || qty == 0.0m)
                     {
@@ -1073,7 +1074,7 @@ namespace RalveLia.Data.Land
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (this.areaApplied == 0.0m || qty == 0.0m)
                     {
@@ -1088,25 +1089,25 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (this.planAreaApplied == 0.0m || qty == 0.0m)
                     {
                         return 0.0m;
                     }
-                    return Math.Round(qty.Percentage(this.planPotashContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.UnitType.AreaHa, this.planAreaApplied, (int)ValraLin.Data.Units.UnitType.AreaAc), 2);
+                    return Math.Round(qty.Percentage(this.planPotashContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.Hectare, this.planAreaApplied, (int)ValraLin.Data.Units.Acre), 2);
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (this.areaApplied == 0.0m || qty == 0.0m)
                     {
                         return 0.0m;
                     }
-                    return Math.Round(qty.Percentage(this.potashContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.UnitType.AreaHa, this.areaApplied, (int)ValraLin.Data.Units.UnitType.AreaAc), 2);
+                    return Math.Round(qty.Percentage(this.potashContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.Hectare, this.areaApplied, (int)ValraLin.Data.Units.Acre), 2);
                 }
             }
         }
@@ -1115,9 +1116,9 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -1127,7 +1128,7 @@ namespace RalveLia.Data.Land
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -1152,9 +1153,9 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -1164,7 +1165,7 @@ namespace RalveLia.Data.Land
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -1179,9 +1180,9 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (this.planAreaApplied == 0.0m || qty == 0.0m)
                     {
@@ -1191,7 +1192,7 @@ namespace RalveLia.Data.Land
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (this.areaApplied == 0.0m || qty == 0.0m)
                     {
@@ -1206,25 +1207,25 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (this.planAreaApplied == 0.0m || qty == 0.0m)
                     {
                         return 0.0m;
                     }
-                    return Math.Round(qty.Percentage(this.planCalciumContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.UnitType.AreaHa, this.planAreaApplied, (int)ValraLin.Data.Units.UnitType.AreaAc), 2);
+                    return Math.Round(qty.Percentage(this.planCalciumContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.Hectare, this.planAreaApplied, (int)ValraLin.Data.Units.Acre), 2);
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (this.areaApplied == 0.0m || qty == 0.0m)
                     {
                         return 0.0m;
                     }
-                    return Math.Round(qty.Percentage(this.calciumContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.UnitType.AreaHa, this.areaApplied, (int)ValraLin.Data.Units.UnitType.AreaAc), 2);
+                    return Math.Round(qty.Percentage(this.calciumContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.Hectare, this.areaApplied, (int)ValraLin.Data.Units.Acre), 2);
                 }
             }
         }
@@ -1233,9 +1234,9 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -1245,7 +1246,7 @@ namespace RalveLia.Data.Land
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -1270,9 +1271,9 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -1282,7 +1283,7 @@ namespace RalveLia.Data.Land
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -1297,9 +1298,9 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (this.planAreaApplied == 0.0m || qty == 0.0m)
                     {
@@ -1309,7 +1310,7 @@ namespace RalveLia.Data.Land
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (this.areaApplied == 0.0m || qty == 0.0m)
                     {
@@ -1324,25 +1325,25 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (this.planAreaApplied == 0.0m || qty == 0.0m)
                     {
                         return 0.0m;
                     }
-                    return Math.Round(qty.Percentage(this.planMagnesiumContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.UnitType.AreaHa, this.planAreaApplied, (int)ValraLin.Data.Units.UnitType.AreaAc), 2);
+                    return Math.Round(qty.Percentage(this.planMagnesiumContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.Hectare, this.planAreaApplied, (int)ValraLin.Data.Units.Acre), 2);
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (this.areaApplied == 0.0m || qty == 0.0m)
                     {
                         return 0.0m;
                     }
-                    return Math.Round(qty.Percentage(this.magnesiumContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.UnitType.AreaHa, this.areaApplied, (int)ValraLin.Data.Units.UnitType.AreaAc), 2);
+                    return Math.Round(qty.Percentage(this.magnesiumContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.Hectare, this.areaApplied, (int)ValraLin.Data.Units.Acre), 2);
                 }
             }
         }
@@ -1351,9 +1352,9 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -1363,7 +1364,7 @@ namespace RalveLia.Data.Land
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -1388,9 +1389,9 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -1400,7 +1401,7 @@ namespace RalveLia.Data.Land
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -1415,9 +1416,9 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (this.planAreaApplied == 0.0m || qty == 0.0m)
                     {
@@ -1427,7 +1428,7 @@ namespace RalveLia.Data.Land
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (this.areaApplied == 0.0m || qty == 0.0m)
                     {
@@ -1442,25 +1443,25 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (this.planAreaApplied == 0.0m || qty == 0.0m)
                     {
                         return 0.0m;
                     }
-                    return Math.Round(qty.Percentage(this.planSulfurContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.UnitType.AreaHa, this.planAreaApplied, (int)ValraLin.Data.Units.UnitType.AreaAc), 2);
+                    return Math.Round(qty.Percentage(this.planSulfurContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.Hectare, this.planAreaApplied, (int)ValraLin.Data.Units.Acre), 2);
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (this.areaApplied == 0.0m || qty == 0.0m)
                     {
                         return 0.0m;
                     }
-                    return Math.Round(qty.Percentage(this.sulfurContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.UnitType.AreaHa, this.areaApplied, (int)ValraLin.Data.Units.UnitType.AreaAc), 2); 
+                    return Math.Round(qty.Percentage(this.sulfurContent) / ValraLin.Data.Units.Convert((int)ValraLin.Data.Units.Hectare, this.areaApplied, (int)ValraLin.Data.Units.Acre), 2); 
                 }
             }
         }
@@ -1469,9 +1470,9 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                if (this.operationStatus == (int)OperationStatus.Plan)
+                if (this.operationStatus == (int)PlanStatus.Plan)
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.planQtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.planQtyAppliedUnit, this.planQtyApplied, unit);
                     if (qty == 0.0m)
                     {
@@ -1481,7 +1482,7 @@ namespace RalveLia.Data.Land
                 }
                 else
                 {
-                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.UnitType.VolumeL : (int)ValraLin.Data.Units.UnitType.MassKg;
+                    int unit = ValraLin.Data.Units.IsCapacity(this.qtyAppliedUnit) ? (int)ValraLin.Data.Units.Litre : (int)ValraLin.Data.Units.Kilogram;
                     decimal qty = ValraLin.Data.Units.Convert(this.qtyAppliedUnit, this.qtyApplied, unit);
                     if (qty == 0.0m)
                     {

@@ -37,7 +37,7 @@ namespace RalveLia.Data.Land
 		{
 
 			// Fixes the operation type so the base record is always written as a harvest.
-			this.operationType = (int)Enums.OperationType.HARVEST;
+			this.operationType = (int)Enums.OperationType.Harvest;
 
 			this.wetWeight = 0M;
 			this.wetWeightUnit = (int)Enums.MeasureType.TONNES;

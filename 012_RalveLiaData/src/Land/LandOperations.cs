@@ -422,7 +422,7 @@ namespace RalveLia.Data.Land
         /// </summary>
         public static int NextGroupId()
         {
-            return Execute.DbExecute(() =>
+            return ValraLin.Data.Db.Execute.DbExecute(() =>
             {
                 using (DbCommand cmd = Farm.Connection.DbConnection.CreateCommand())
                 {

@@ -9,13 +9,13 @@ namespace RalveLia.Data.Land
     /// </summary>
     public class NitrogenRequirement
     {
-        public NitrogenRequirement(int nitrogen, params string[] comments)
+        public NitrogenRequirement(int nitrogen, params IEnumerable<string> comments)
         {
             Nitrogen = new Range(nitrogen);
             Comments = new List<string>(comments);
         }
 
-        public NitrogenRequirement(int min, int max, params string[] comments)
+        public NitrogenRequirement(int min, int max, params IEnumerable<string> comments)
         {
             Nitrogen = new Range(min, max);
             Comments = new List<string>(comments);

@@ -171,6 +171,7 @@ namespace RalveLia.Data.Land
 		public static string ColMicroUnit = "MicroUnit";
 		//----------------------------------------------------
 		public static string ColOrganicMatter = "OrganicMatter";
+		public static string ColConcurrencyId = "ConcurrencyId";
 
 		#endregion
 		#endregion

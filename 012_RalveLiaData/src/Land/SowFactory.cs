@@ -134,6 +134,7 @@ namespace RalveLia.Data.Land
 		public static string ColCropId = "fkCropId";
 		public static string ColFieldId = "fkFieldId";
 		public static string ColOperationDate = "OperationDate";
+		public static string ColConcurrencyId = "ConcurrencyId";
 		#endregion
 		#endregion
 

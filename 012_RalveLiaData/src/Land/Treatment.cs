@@ -39,7 +39,7 @@ namespace RalveLia.Data.Land
         {
             // Marks the shared Operation row as a treatment, so lists of operations can tell this
             // kind apart from the others.
-            operationType = (int)OperationType.Treatment;
+            operationType = (int)Enums.OperationType.Treatment;
             
             // Times are kept as five-character "HH:mm" strings to match the StartTime and EndTime
             // columns, which are five characters wide. "00:00" stands for no time recorded.

@@ -120,7 +120,7 @@ namespace RalveLia.Data.Land
         /// <summary>
         /// A field with no crop reports the Unknown genus.
         /// </summary>
-        public int Genus => LandUse?.Genus ?? (int)CropGenus.Unknown;
+        public int Genus => LandUse?.Genus ?? (int)Enums.Genus.Unknown;
 
         public int CropDiversification => LandUse?.CropDiversification ?? -1;
         #endregion

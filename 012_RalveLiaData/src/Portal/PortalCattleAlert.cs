@@ -172,7 +172,7 @@ namespace RalveLia.Data.Portal
 
         public static int DeleteAll()
         {
-            return Execute.DbExecute(() =>
+            return ValraLin.Data.Db.Execute.DbExecute(() =>
             {
                 using (var cmd = FarmConnection.Connection.DbConnection.CreateCommand())
                 {
@@ -188,7 +188,7 @@ namespace RalveLia.Data.Portal
         /// </summary>
         public static int DeleteExpired()
         {
-            return Execute.DbExecute(() =>
+            return ValraLin.Data.Db.Execute.DbExecute(() =>
             {
                 using (var cmd = FarmConnection.Connection.DbConnection.CreateCommand())
                 {
@@ -205,7 +205,7 @@ namespace RalveLia.Data.Portal
         /// </summary>
         public static int DeleteAlert(int alertId, int animalId)
         {
-            return Execute.DbExecute(() =>
+            return ValraLin.Data.Db.Execute.DbExecute(() =>
             {
                 using (var cmd = FarmConnection.Connection.DbConnection.CreateCommand())
                 {

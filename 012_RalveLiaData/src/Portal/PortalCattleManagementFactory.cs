@@ -57,7 +57,7 @@ namespace RalveLia.Data.Portal
         /// </summary>
         public static int DeleteAll()
         {
-            return Execute.DbExecute(() =>
+            return ValraLin.Data.Db.Execute.DbExecute(() =>
             {
                 using (var cmd = FarmConnection.Connection.DbConnection.CreateCommand())
                 {

@@ -127,7 +127,7 @@ namespace RalveLia.Data.Portal
 			{
 				using (var cmd = global::RalveLia.Data.Db.Farm.Connection.DbConnection.CreateCommand())
 				{
-					cmd.CommandText = ValraLin.Data.Db.CyvirenDb.CyvirenDbQuery.DeleteStatement(global::Globals.Profile.DatabaseType, factory.DbTableName);
+					cmd.CommandText = ValraLin.Data.Db.CyvirenDb.CyvirenDbQuery.DeleteStatement(global::RalveLia.Data.Globals.Profile.DatabaseType, factory.DbTableName);
 					return cmd.ExecuteNonQuery();
 				}
 			}, global::RalveLia.Data.Db.Farm.Connection.DbConnection);
@@ -186,7 +186,7 @@ namespace RalveLia.Data.Portal
 
 				// Same join shape as the session-item select; notes whose eartag matches no animal
 				// are still returned.
-				return $@"SELECT {SelectStatement(args)} FROM [{this.DbTableName}] LEFT JOIN ([CattleAnimal] LEFT JOIN [CattleAnimalExtra] ON [CattleAnimal].[AnimalId] = [CattleAnimalExtra].[{nameof(AnimalExtra.fkAnimalId_Extra)}]) ON [{this.DbTableName}].[AnimalEartag] = [CattleAnimal].[{nameof(Animal.Eartag)}]";
+				return $@"SELECT {SelectStatement(args)} FROM [{this.DbTableName}] LEFT JOIN ([CattleAnimal] LEFT JOIN [CattleAnimalExtra] ON [CattleAnimal].[AnimalId] = [CattleAnimalExtra].[fkAnimalId_Extra]) ON [{this.DbTableName}].[AnimalEartag] = [CattleAnimal].[{nameof(Animal.Eartag)}]";
 			}
 		}
 
@@ -206,7 +206,7 @@ namespace RalveLia.Data.Portal
 			// These columns are added after the table is created rather than in the table list, so
 			// they also reach tables built before these columns were introduced.
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32(nameof(PortalCattleNote.ActionCount)));
-			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString(nameof(PortalCattleNote.ConcurrencyId), 32, string.Empty));
+			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString(nameof(PortalCattleNote.AnimalEid), 255, string.Empty));
 			// Sets NoteMessage to 255 characters, the length used when the table is created.
 			builder.ChangeMaxTextLength(factory.DbTableName, nameof(PortalCattleNote.NoteMessage), 255);

@@ -295,7 +295,7 @@ namespace RalveLia.Data.Portal
         public static int DeleteAll()
         {
             // Returns the number of rows removed, as reported by ExecuteNonQuery.
-            return Execute.DbExecute(() =>
+            return ValraLin.Data.Db.Execute.DbExecute(() =>
             {
                 using (var cmd = Db.Farm.Connection.DbConnection.CreateCommand())
                 {

@@ -143,7 +143,7 @@ namespace RalveLia.Data.Portal
 			{
 				using (var cmd = RalveLia.Data.Db.Farm.Connection.DbConnection.CreateCommand())
 				{
-					cmd.CommandText = ValraLin.Data.Db.CyvirenDb.CyvirenDbQuery.DeleteStatement(global::Globals.Profile.DatabaseType, factory.DbTableName);
+					cmd.CommandText = ValraLin.Data.Db.CyvirenDb.CyvirenDbQuery.DeleteStatement(global::RalveLia.Data.Globals.Profile.DatabaseType, factory.DbTableName);
 					return cmd.ExecuteNonQuery();
 				}
 			}, RalveLia.Data.Db.Farm.Connection.DbConnection);
@@ -210,7 +210,7 @@ namespace RalveLia.Data.Portal
 			// they also reach tables built before these columns were introduced.
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32(nameof(PortalCattleSession.ActionCount)));
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString(nameof(PortalCattleSession.SessionReference), 32, string.Empty));
-			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString(nameof(PortalCattleSession.ConcurrencyId), 32, string.Empty));
+			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
 		}
 
 		public static void DbRelationshipSetup(PhsDbBuilder builder)

@@ -52,7 +52,7 @@ namespace RalveLia.Data.Portal
 			{
 				using (var cmd = global::RalveLia.Data.Db.Farm.Connection.DbConnection.CreateCommand())
 				{
-					cmd.CommandText = ValraLin.Data.Db.CyvirenDb.CyvirenDbQuery.DeleteStatement(global::Globals.Profile.DatabaseType, factory.DbTableName);
+					cmd.CommandText = ValraLin.Data.Db.CyvirenDb.CyvirenDbQuery.DeleteStatement(global::RalveLia.Data.Globals.Profile.DatabaseType, factory.DbTableName);
 					return cmd.ExecuteNonQuery();
 				}
 			}, global::RalveLia.Data.Db.Farm.Connection.DbConnection);
@@ -67,7 +67,7 @@ namespace RalveLia.Data.Portal
 					// Appends the session filter to the generic delete, so only rows whose
 					// DataSessionReference equals the given value are removed; a reference that
 					// matches nothing deletes zero rows.
-					cmd.CommandText = $"{ValraLin.Data.Db.CyvirenDb.CyvirenDbQuery.DeleteStatement(global::Globals.Profile.DatabaseType, factory.DbTableName)} WHERE [{factory.DbTableName}].[{nameof(PortalCattleSessionItem.DataSessionReference)}] = @DataSessionReference";
+					cmd.CommandText = $"{ValraLin.Data.Db.CyvirenDb.CyvirenDbQuery.DeleteStatement(global::RalveLia.Data.Globals.Profile.DatabaseType, factory.DbTableName)} WHERE [{factory.DbTableName}].[{nameof(PortalCattleSessionItem.DataSessionReference)}] = @DataSessionReference";
 					cmd.AddParameter("@DataSessionReference", System.Data.DbType.String).Value = sessionReference;
 					return cmd.ExecuteNonQuery();
 				}
@@ -142,7 +142,7 @@ namespace RalveLia.Data.Portal
 
 				// The animal join is a LEFT JOIN on eartag, so readings whose eartag has no
 				// matching animal are still returned, with null animal and extra columns.
-				return $@"SELECT {SelectStatement(args)} FROM [{this.DbTableName}] LEFT JOIN ([CattleAnimal] LEFT JOIN [CattleAnimalExtra] ON [CattleAnimal].[AnimalId] = [CattleAnimalExtra].[{nameof(AnimalExtra.fkAnimalId_Extra)}]) ON [{this.DbTableName}].[AnimalEartag] = [CattleAnimal].[{nameof(Animal.Eartag)}]";
+				return $@"SELECT {SelectStatement(args)} FROM [{this.DbTableName}] LEFT JOIN ([CattleAnimal] LEFT JOIN [CattleAnimalExtra] ON [CattleAnimal].[AnimalId] = [CattleAnimalExtra].[fkAnimalId_Extra]) ON [{this.DbTableName}].[AnimalEartag] = [CattleAnimal].[{nameof(Animal.Eartag)}]";
 			}
 		}
 
@@ -182,7 +182,7 @@ namespace RalveLia.Data.Portal
 			// they also reach tables built before these columns were introduced.
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString(nameof(PortalCattleSessionItem.DataSessionReference), 32, string.Empty));
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateDecimal(nameof(PortalCattleSessionItem.DataBodyConditionScore), 24, 6, decimal.Zero));
-			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString(nameof(PortalCattleSessionItem.ConcurrencyId), 32, string.Empty));
+			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString(nameof(PortalCattleSessionItem.AnimalEid), 255, string.Empty));
 		}
 

@@ -46,7 +46,7 @@ namespace RalveLia.Data.Portal
         /// </summary>
         public static int DeleteAll()
         {
-            return Execute.DbExecute<int>(() =>
+            return ValraLin.Data.Db.Execute.DbExecute<int>(() =>
             {
                 using (DbCommand cmd = Db.Farm.Connection.DbConnection.CreateCommand())
                 {

@@ -224,7 +224,7 @@ namespace RalveLia.Data.Portal
         public static int DeleteAll()
         {
             // Removes every note and returns the number of rows deleted.
-            return Execute.DbExecute(() =>
+            return ValraLin.Data.Db.Execute.DbExecute(() =>
             {
                 using (var cmd = Db.Farm.Connection.DbConnection.CreateCommand())
                 {

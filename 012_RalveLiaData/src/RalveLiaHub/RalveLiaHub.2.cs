@@ -565,6 +565,22 @@ namespace RalveLia.Data.RalveLiaHub {
             }
         }
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool CastratedField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Castrated {
+            get {
+                return this.CastratedField;
+            }
+            set {
+                if ((this.CastratedField.Equals(value) != true)) {
+                    this.CastratedField = value;
+                    this.RaisePropertyChanged("Castrated");
+                }
+            }
+        }
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int ServerId {
             get {

@@ -771,7 +771,7 @@ namespace RalveLia.Data.Sheep
         {
             get
             {
-                return eartag.ToSpaced( " ", 1 );
+                return TagParser.ToSpaced( eartag, " ", 1 );
             }
         }
 
@@ -1542,7 +1542,7 @@ namespace RalveLia.Data.Sheep
                         "WHERE [SheepIndividualTag].[fkAnimalId] = @AnimalId AND [SheepEvent].[EventType] = @EventType " +
                         "ORDER BY [SheepEvent].[EventDate] DESC";
                     cmd.AddParameter("@AnimalId", DbType.Int32).Value = animalId;
-                    cmd.AddParameter( "@EventType", DbType.Int32 ).Value = (int)SheepEventType.Die;
+                    cmd.AddParameter( "@EventType", DbType.Int32 ).Value = Enums.EventType.Death;
                     using( DbDataReader reader = cmd.ExecuteReader() )
                     {
                         if( reader.Read() )
@@ -1791,10 +1791,10 @@ namespace RalveLia.Data.Sheep
         /// </summary>
         private void ParseEartag()
         {
-            string[] eartagParts = eartag.ToParts( 1 );
-            countryCode = eartagParts.Length > 0 ? eartagParts[0] : string.Empty;
-            flockNumber = eartagParts.Length > 1 ? eartagParts[1] : string.Empty;
-            eartagNumber = eartagParts.Length > 2 ? eartagParts[2] : string.Empty;
+            TagParts eartagParts = TagParser.ToParts( eartag, 1 );
+            countryCode = eartagParts.CountryCode;
+            flockNumber = eartagParts.HerdNumber;
+            eartagNumber = eartagParts.EartagNumber;
         }
         #endregion
     }

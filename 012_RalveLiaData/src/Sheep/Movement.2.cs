@@ -12,7 +12,7 @@ namespace RalveLia.Data.Sheep
     {
         public Movement()
         {
-            eventType = EventTypeEnum.Movement.ToInt();
+            eventType = Enums.EventType.MovementOn;
         }
 
         #region DbMethods

@@ -23,8 +23,8 @@ namespace RalveLia.Data.Sheep
             : base()
         {
             // Type and direction are fixed here, and the base fields keep their own defaults.
-            eventType = (int)SheepEventType.Purchase;
-            movementDirection = (int)MovementDirection.MovementIn;
+            eventType = Enums.EventType.Purchase;
+            movementDirection = (int)Enums.MovementDirection.On;
 
             price = 0M;
             lotNumber = String.Empty;

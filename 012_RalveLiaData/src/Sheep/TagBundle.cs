@@ -13,14 +13,14 @@ namespace RalveLia.Data.Sheep
     {
         public TagBundle()
         {
-            Storage = StorageEnum.Individual.ToInt();
+            Storage = Enums.TagStorage.Tags;
             IndividualTags = new List<IndividualTag>();
             SlaughterTags = new List<SlaughterTag>();
             Comments = string.Empty;
         }
         public TagBundle(string comments)
         {
-            Storage = StorageEnum.Comments.ToInt();
+            Storage = Enums.TagStorage.FreeText;
             IndividualTags = new List<IndividualTag>();
             SlaughterTags = new List<SlaughterTag>();
             Comments = comments;
@@ -42,7 +42,7 @@ namespace RalveLia.Data.Sheep
         public string TagString()
         {
             // In comments mode the tag lists are ignored entirely.
-            if (Storage == StorageEnum.Comments.ToInt()) { return Comments; }
+            if (Storage == Enums.TagStorage.FreeText) { return Comments; }
 
             string tagString = string.Join(Environment.NewLine, IndividualTags.Where(item => item.VisualTag != string.Empty)
                                                                                 .Select(item => item.VisualTag));
@@ -70,7 +70,7 @@ namespace RalveLia.Data.Sheep
         public void Save(string groupId, ref List<DataItem> toDelete, Action<int> progress)
         {
             // Switching to comments discards every tag record of the group.
-            if (Storage == StorageEnum.Comments.ToInt())
+            if (Storage == Enums.TagStorage.FreeText)
             {
                 toDelete.AddRange(IndividualTags);
                 toDelete.AddRange(SlaughterTags);
@@ -81,7 +81,7 @@ namespace RalveLia.Data.Sheep
 
             // Individual tags must be saved before slaughter tags only in the sense that both
             // follow the deletions; comments are saved in either mode.
-            if (Storage == StorageEnum.Individual.ToInt())
+            if (Storage == Enums.TagStorage.Tags)
             {
                 SaveIndividuals(groupId, ref toDelete, progress);
                 SaveSlaughters(groupId, ref toDelete);

@@ -53,7 +53,7 @@ namespace RalveLia.Data.Sheep
             TagBundle bundle = new TagBundle();
             bundle.Storage = storage;
 
-            if (storage == StorageEnum.Comments.ToInt())
+            if (storage == Enums.TagStorage.FreeText)
             {
                 var records = TagCommentFactory.LoadGroup(groupId);
                 if (records != null) { bundle.Comments = records.Comments; }

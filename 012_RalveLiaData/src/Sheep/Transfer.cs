@@ -15,7 +15,7 @@ namespace RalveLia.Data.Sheep
         #region Constructor
         public Transfer()
         {
-            eventType = EventTypeEnum.Transfer.ToInt();
+            eventType = Enums.EventType.Transfer;
             originalFlock = -1;
         }
         #endregion

@@ -15,7 +15,7 @@ namespace RalveLia.Data.Sheep
         #region Constructor
         public TransferDummy()
         {
-            eventType = EventTypeEnum.TransferDummy.ToInt();
+            eventType = Enums.EventType.TransferDummy;
             partnerId = -1;
             orphan = false;
         }

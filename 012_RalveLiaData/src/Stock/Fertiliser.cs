@@ -38,7 +38,7 @@ namespace RalveLia.Data.Stock
         /// </summary>
         public Fertiliser()
         {
-            productType = (int)ProductTypes.Fertiliser;
+            productType = Enums.ProductType.Fertiliser;
             fertiliserType = 0;
             nitrogen = 0;
             phosphate = 0;

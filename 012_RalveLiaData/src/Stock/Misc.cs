@@ -13,7 +13,7 @@ namespace RalveLia.Data.Stock
     {
         public Misc()
         {
-            productType = (int)ProductTypes.Misc;
+            productType = Enums.ProductType.Misc;
         }
 
         #region Database

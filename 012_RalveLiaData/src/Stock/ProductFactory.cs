@@ -169,7 +169,7 @@ namespace RalveLia.Data.Stock
 		/// <returns>ProductName and whether the product is available or not</returns>
 		public static List<ProductGroup> LoadProductNames(int productType)
 		{
-			return Execute.DbExecute(() =>
+			return ValraLin.Data.Db.Execute.DbExecute(() =>
 			{
 				List<ProductGroup> result = new List<ProductGroup>();
 

@@ -71,7 +71,7 @@ namespace RalveLia.Data.Stock
         {
             // The query runs through Execute.DbExecute on the farm connection, and the rounded
             // total it returns is what the caller receives.
-            return Execute.DbExecute( () =>
+            return ValraLin.Data.Db.Execute.DbExecute( () =>
             {
                 string query = "SELECT [StockProduct].[PurchaseQty], " +
                     "[StockProduct].[PurchaseUnit], " +

@@ -53,6 +53,17 @@ namespace RalveLia.Data.Stock
         {
         }
 
+        /// <summary>
+        /// The <see cref="Enums.UsageOperation"/> codes, with the names the event tables go by.
+        /// </summary>
+        public class OperationTypes : Enums.UsageOperation
+        {
+            public const int Treatment = CattleTreatment, Nourish = CattleFeed, TreatmentSheep = SheepTreatment;
+            public const int LandSow = SowSeed, LandFert = FertiliserApplication, LandTreatment = SprayTreatment;
+            public const int FeedMixing = FeedMix, LandHarvestStorageTreatment = HarvestStorageTreatment, HarvestStorage = HarvestStorageTreatment;
+            public const int ServiceArtificial = ServiceSemen, ServiceNatural = ServiceEmbryo;
+        }
+
         public int OperationType
         {
             get { return Usage.OperationType; }

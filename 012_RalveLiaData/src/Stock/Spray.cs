@@ -20,7 +20,7 @@ namespace RalveLia.Data.Stock
 
 		public Spray()
 		{
-			productType = EProductType.Spray;
+			productType = Enums.ProductType.Spray;
 			lerapCategory = ' ';
 			sprayType = string.Empty;
 			mappNumber = string.Empty;

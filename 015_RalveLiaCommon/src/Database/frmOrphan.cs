@@ -12,6 +12,7 @@ using ValraLin.Forms;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
 using Farm = RalveLia.Data.Db.Farm;
+using Logs = ValraLin.Data.Logs;
 
 namespace RalveLia.Common.Database
 {

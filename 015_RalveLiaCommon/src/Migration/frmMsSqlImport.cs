@@ -32,6 +32,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Common.Migration
 {

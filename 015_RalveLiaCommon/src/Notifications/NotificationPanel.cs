@@ -15,6 +15,11 @@ using RalveLia.Data.WebServices.PedigreePlus;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves;
 using RalveLia.Common.Update;
 using RalveLia.Data.WebServices.Grassroots;
+using RalveLia.Data.WebServices.Abri.Enums;
+using RalveLia.Data.WebServices.Cts.Enums;
+using RalveLia.Data.WebServices.PedigreePlus.Enums;
+using RalveLia.Data.WebServices.Grassroots.Enums;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Common.Notifications
 {

@@ -11,6 +11,7 @@ using System;
 using System.Data.Common;
 using System.Windows.Forms;
 using LinkClickedEventArgs = Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs;
+using Db = RalveLia.Data.Db;
 
 #endregion
 

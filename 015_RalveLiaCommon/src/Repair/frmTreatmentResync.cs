@@ -7,10 +7,14 @@ using RalveLia.Data.Medical;
 using ValraLin.Data.Enums;
 using ValraLin.Forms;
 using ValraLin.Data;
-using Sheep = RalveLia.Data.Sheep;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Common.Repair
 {
+	using Sheep = RalveLia.Data.Sheep;
+	using Treatment = RalveLia.Data.Cattle.Treatment;
+	using TreatmentFactory = RalveLia.Data.Cattle.TreatmentFactory;
+
 	public class frmTreatmentResync : EditForm
 	{
 		#region Setup

@@ -5,7 +5,7 @@ using RalveLia.Data;
 using RalveLia.Data.Hardware.Gallagher.Hr5;
 using RalveLia.Gallagher.TabPanels;
 using ValraLin.Data;
-using ValraLin.Data.Enums.Progress;
+using ProgressWorkerType = ValraLin.Data.Hardware.Enums.HardwareDevice;
 using ValraLin.Forms;
 using ValraLin.Hardware;
 using ValraLin.Hardware.DeviceReader;
@@ -14,6 +14,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 using ValraLin.Hardware.Gallagher.Hr5.Tools;
+using frmErase = ValraLin.Hardware.Gallagher.Hr5.Tools.frmErase;
 
 namespace RalveLia.Gallagher
 {
@@ -45,7 +46,7 @@ namespace RalveLia.Gallagher
         {
             InitializeComponent();
 
-            picLogo.Image = Logos.Normal.Gallagher130x35;
+            picLogo.Image = ValraLin.Hardware.Logos.Normal.Gallagher130x35;
 
             panelList = new Dictionary<int, TabPanels.pnlGallagher>();
             // The panel is loaded before the counts, so the header shows the database state as the
@@ -131,7 +132,7 @@ namespace RalveLia.Gallagher
         {
             // The connection stays open for the whole count and is closed on exit even if CountAll
             // throws.
-            using (var c = Db.Farm.Connection.DbConnection)
+            using (var c = RalveLia.Data.Db.Farm.Connection.DbConnection)
             {
                 c.Open();
 

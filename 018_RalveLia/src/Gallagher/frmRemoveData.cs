@@ -37,7 +37,7 @@ namespace RalveLia.Gallagher
 
             SetHeader("Remove Data");
 
-            picLogo.Image = Logos.Normal.Gallagher130x35;
+            picLogo.Image = ValraLin.Hardware.Logos.Normal.Gallagher130x35;
 
             // Replaces the literal 1234 in the confirmation text with the editor's PinCode, so the
             // message shows that code.

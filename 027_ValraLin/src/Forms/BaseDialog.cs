@@ -114,6 +114,9 @@ namespace ValraLin.Forms
 
         protected void SetHeader(string text) => lblHeader.Text = text;
 
+        /// <summary>Header with a second line under the title, e.g. the animal being edited.</summary>
+        protected void SetHeader(string text, string subText) => lblHeader.Text = string.IsNullOrEmpty(subText) ? text : text + Environment.NewLine + subText;
+
         /// <summary>Widens the dialog to at least minWidth, keeping it centred unless told not to.</summary>
         protected void ReSizeForm(int minWidth, bool centre = true)
         {
@@ -252,6 +255,13 @@ namespace ValraLin.Forms
 
         public void AddError(int page, ValidationItem item, Control editor) => AddError(page, item, editor, null);
 
+        // A dialog without pages keeps its errors on page -1.
+        public void AddError(ValidationItem item) => AddError(-1, item);
+
+        public void AddError(ValidationItem item, Control editor, UltraLabel prompt = null) => AddError(-1, item, editor, prompt);
+
+        protected void AddErrorRange(List<ValidationItem> items, Control editor = null, UltraLabel prompt = null) => items.ForEach(item => AddError(-1, item, editor ?? item.Editor, prompt ?? item.Prompt));
+
         protected void AddErrorRange(int page, List<ValidationItem> items) => items.ForEach(item => AddError(page, item));
 
         protected void AddErrorRange(int page, List<ValidationItem> items, Control editor, UltraLabel prompt) => items.ForEach(item => AddError(page, item, editor, prompt));
@@ -262,6 +272,8 @@ namespace ValraLin.Forms
             foreach (var entry in validation.Where(v => v.Key == page && v.Value.Editor == editor).ToList())
                 Remove(entry);
         }
+
+        public void ClearError(Control editor) => ClearError(-1, editor);
 
         protected void ClearErrors(int page = -1)
         {

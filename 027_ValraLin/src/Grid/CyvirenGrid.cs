@@ -47,6 +47,14 @@ namespace ValraLin.Grid
         [DefaultValue(false)]
         public GridLayoutSet CyvirenLayout { get; set; }
 
+        /// <summary>The older name of CyvirenLayout, still set by the designers.</summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public GridLayoutSet PhsLayout
+        {
+            get { return CyvirenLayout; }
+            set { CyvirenLayout = value; }
+        }
+
         /// <summary>
         /// Must run after the grid's columns exist, because only columns already in band 0 receive
         /// layout settings.

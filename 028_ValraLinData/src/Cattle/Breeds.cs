@@ -50,6 +50,9 @@ namespace ValraLin.Data.Cattle
             new[] { "SM", "Simmental", "" }
         };
 
+        /// <summary>The dairy breeds, whose calves (and their crosses) the Scottish beef calf scheme leaves out.</summary>
+        private static readonly string[] dairy = { "BF", "BH", "BS", "GU", "HF", "MO", "RWFR" };
+
         private static readonly string[] crossed = { "AA", "BA", "BB", "CH", "DEV", "HE", "HF", "LIM", "SA", "SD", "SM" };
 
         public Breeds(string activeBreeds)
@@ -94,6 +97,8 @@ namespace ValraLin.Data.Cattle
         }
 
         /// <summary>True when both codes are the same breed, pure or cross.</summary>
+        public static bool IsSbcsDairy(string code) => dairy.Contains(Pure(code));
+
         public static bool IsMatch(string first, string second) => Pure(first) == Pure(second);
 
         /// <summary>True for a pure bred calf of a cross bred sire.</summary>

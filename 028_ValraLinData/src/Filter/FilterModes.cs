@@ -18,4 +18,18 @@ namespace ValraLin.Data.Filter
         /// <summary>A yes/no box that leaves out no rows.</summary>
         public const int DoesNotMatch = 9;
     }
+
+    /// <summary>The modes under the names the screens' preset filters use.</summary>
+    public static class FilterType
+    {
+        public const int IsEqual = FilterMode.Match;
+        public const int IsBetween = FilterMode.Range;
+        public const int DateRange = FilterMode.Range;
+    }
+
+    public static class FilterOperator
+    {
+        /// <summary>The drop-down box's value is the one given.</summary>
+        public const int In = FilterMode.Match;
+    }
 }

@@ -15,6 +15,7 @@ using ValraLin.Controls;
 using ValraLin.Controls.Editors;
 using ValraLin.Forms;
 using ValraLin.Validation;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Stock.DisposalItems
 {

@@ -12,6 +12,7 @@ using ValraLin;
 using ValraLin.Controls;
 using ValraLin.Data.Enums;
 using ValraLin.Forms;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Stock.DisposalItems
 {

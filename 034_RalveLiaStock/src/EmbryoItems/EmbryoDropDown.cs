@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using Images = ValraLin.Images;
 
 namespace RalveLia.Stock.EmbryoItems
 {

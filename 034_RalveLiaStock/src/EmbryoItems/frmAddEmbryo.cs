@@ -1,13 +1,13 @@
 using RalveLia.Data;
 using RalveLia.Data.Stock;
 using Infragistics.Shared;
-using Medical.Reports;
 using ValraLin.Controls;
 using ValraLin.Forms.Wizard;
 using ValraLin.Validation;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Stock.EmbryoItems
 {

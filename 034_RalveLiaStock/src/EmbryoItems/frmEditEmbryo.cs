@@ -6,6 +6,7 @@ using ValraLin.Data;
 using ValraLin.Validation;
 using RalveLia.Data.Db;
 using RalveLia.Data.Stock;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Stock.EmbryoItems
 {

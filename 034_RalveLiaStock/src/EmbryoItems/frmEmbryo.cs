@@ -27,6 +27,7 @@ using ValraLin.Data.Binding;
 using ValraLin.Forms;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
+using BatchType = RalveLia.Data.Common.Enums.BatchType;
 
 #endregion
 
@@ -135,7 +136,7 @@ namespace RalveLia.Stock.EmbryoItems {
 
         protected override void OnLoad(EventArgs e) {
             base.OnLoad(e);
-            this.batchtype = (int)BatchType.Embryo;
+            this.batchtype = (int)BatchType.StockEmbryo;
             switch (loadArgs.LoadType) {
                 case ShowAs.All:
                     this.heading = "All Embryos ";

@@ -20,7 +20,7 @@ using Infragistics.Win.UltraWinToolTip;
 using ValraLin.Controls;
 using ValraLin.Controls.NumberEditors;
 using Infragistics.Win;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 
 
 namespace RalveLia.Stock.FeedItems

@@ -8,6 +8,7 @@ using ValraLin;
 using ValraLin.Validation;
 
 using Infragistics.Win.Misc;
+using Images = ValraLin.Images;
 	
 
 namespace RalveLia.Stock.FeedItems

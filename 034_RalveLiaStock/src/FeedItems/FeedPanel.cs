@@ -6,6 +6,7 @@ using ValraLin.Validation;
 using Infragistics.Win.UltraWinGrid;
 
 using RalveLia.Data.Stock;
+using RalveLia.Stock.Controls;
 
 namespace RalveLia.Stock.FeedItems
 {

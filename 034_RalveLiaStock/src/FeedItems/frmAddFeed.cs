@@ -10,6 +10,7 @@ namespace RalveLia.Stock.FeedItems
     using RalveLia.Data.Db;
     using RalveLia.Data;
     using RalveLia.Common;
+using Farm = RalveLia.Data.Db.Farm;
 
     public partial class frmAddFeed : ValraLin.Forms.WizardForm
     {

@@ -14,8 +14,10 @@ using ValraLin.Forms;
 using ValraLin.Forms.Wizard;
 using ValraLin.Validation;
 using RalveLia.Data;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Data.Stock;
+using Db = RalveLia.Data.Db;
+using Images = ValraLin.Images;
 
 namespace RalveLia.Stock.FeedItems
 {

@@ -12,6 +12,8 @@ using ValraLin;
 using ValraLin.Data.Binding;
 using ValraLin.Forms;
 using ValraLin.Validation;
+using Farm = RalveLia.Data.Db.Farm;
+using Images = ValraLin.Images;
 
 namespace RalveLia.Stock.FeedItems
 {

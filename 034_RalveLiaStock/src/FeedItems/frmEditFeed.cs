@@ -6,6 +6,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Feed = RalveLia.Data.Stock.Feed;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Stock.FeedItems
 {

@@ -14,6 +14,8 @@ using ValraLin.Validation;
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Farm = RalveLia.Data.Db.Farm;
+using Size24x24 = ValraLin.Images.Size24x24;
 
 namespace RalveLia.Stock.FeedItems
 {

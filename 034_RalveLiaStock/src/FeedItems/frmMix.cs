@@ -19,11 +19,11 @@ using Infragistics.Win.UltraWinTabControl;
 using RalveLia.Data;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Stock;
-using RalveLia.Data.Stock.Reports;
 using RalveLia.Common.Security;
 using RalveLia.Common.Membership;
 using RalveLia.Common.Forms;
-using phsConstants = ValraLin.Constants;
+using phsConstants = ValraLin.Data.Constants;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Stock.FeedItems
 {
@@ -215,7 +215,7 @@ namespace RalveLia.Stock.FeedItems
     /// This is a non-generic base for the listing, which the toolbar manager names as
     /// DockWithinContainerBaseType.
     /// </summary>
-    public class frmMixGeneric : Listing<FeedMix, FeedMixFactory>
+    public class frmMixGeneric : RalveLia.Common.Forms.Listing<FeedMix, FeedMixFactory>
     {
         public frmMixGeneric()
         {

@@ -5,6 +5,8 @@ using ValraLin.Forms.Wizard;
 using ValraLin.Validation;
 using System;
 using System.Linq;
+using Db = RalveLia.Data.Db;
+using Enums = RalveLia.Data.Stock.Enums;
 
 
 namespace RalveLia.Stock.FertiliserItems

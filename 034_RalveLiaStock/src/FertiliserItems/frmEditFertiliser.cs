@@ -9,6 +9,8 @@ using Infragistics.Win.UltraWinTabControl;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Farm = RalveLia.Data.Db.Farm;
+using Images = ValraLin.Images;
 
 namespace RalveLia.Stock.FertiliserItems
 {

@@ -21,6 +21,7 @@ using RalveLia.Stock.ProductItems;
 using RalveLia.Stock.DisposalItems;
 using RalveLia.Stock.GridFormat;
 using ValraLin.Data.Binding;
+using BatchType = RalveLia.Data.Common.Enums.BatchType;
 
 namespace RalveLia.Stock.FertiliserItems
 {
@@ -219,7 +220,7 @@ namespace RalveLia.Stock.FertiliserItems
         {
             base.OnLoad(e);
 
-            this.batchtype = (int)BatchType.Fertiliser;
+            this.batchtype = (int)BatchType.StockFertiliser;
 
             // LoadType picks which stock is listed. Any value other than 0, 2 or 3 lists available
             // stock.

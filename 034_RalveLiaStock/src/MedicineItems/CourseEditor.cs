@@ -6,6 +6,7 @@ using Infragistics.Win;
 using ValraLin;
 using ValraLin.Images;
 using Keys = System.Windows.Forms.Keys;
+using Size24x24 = ValraLin.Images.Size24x24;
 
 namespace RalveLia.Stock.MedicineItems
 {

@@ -19,9 +19,11 @@ using ValraLin;
 using ValraLin.Controls;
 using ValraLin.Data;
 using ValraLin.Data.Veterinary;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Images;
 using ValraLin.Validation;
+using Level = ValraLin.Data.Validation.Severity;
+using SpeciesType = ValraLin.Data.Enums.Species;
 
 namespace RalveLia.Stock.MedicineItems
 {

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 
 using RalveLia.Data.Transaction;
-using RalveLia.Enums;
 using ValraLin;
 using ValraLin.Validation;
 

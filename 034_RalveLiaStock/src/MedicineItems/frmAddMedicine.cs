@@ -17,6 +17,7 @@ namespace RalveLia.Stock.MedicineItems
     using ValraLin.Forms;
     using ValraLin.Forms.Wizard;
     using ValraLin.Validation;
+using Farm = RalveLia.Data.Db.Farm;
 
     #endregion
 

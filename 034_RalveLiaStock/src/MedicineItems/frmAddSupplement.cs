@@ -16,7 +16,7 @@ using ValraLin.Forms.Wizard;
 using ValraLin.Validation;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using ValraLin.Globals;
+using Db = RalveLia.Data.Db;
 
 #endregion
 

@@ -6,12 +6,11 @@ using System.Linq;
 using ValraLin.Data.Binding;
 using ValraLin.Both;
 using ValraLin.Forms;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using RalveLia.Data.Stock;
 using RalveLia.Data.Medical;
 using RalveLia.Data.Medical.Enums;
-using RalveLia.Data.Settings;
-using RalveLia.Data.Extensions;
+using static RalveLia.Data.Settings;
 using RalveLia.Common.Membership;
 using RalveLia.Medical.Reports;
 using RalveLia.Stock.DisposalItems;
@@ -23,6 +22,7 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Shared;
 using ValraLin.Grid.Layout;
+using BatchType = RalveLia.Data.Common.Enums.BatchType;
 
 namespace RalveLia.Stock.MedicineItems
 {
@@ -265,7 +265,7 @@ namespace RalveLia.Stock.MedicineItems
         {
             base.OnLoad(e);
 
-            batchtype = BatchType.MedicinePurchase;
+            batchtype = BatchType.StockMedicine;
 
             // LoadType 1 and any value not listed fall to the default, so they show available
             // medicines. The heading set here must stay matched to the factory call in the same

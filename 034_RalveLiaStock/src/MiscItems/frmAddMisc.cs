@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using RalveLia.Data.Stock;
 using RalveLia.Data.Db;
 using ValraLin.Data;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Stock.MiscItems
 {

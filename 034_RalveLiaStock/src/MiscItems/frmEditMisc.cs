@@ -26,6 +26,7 @@ using RalveLia.Contacts;
 using RalveLia.Contacts.PersonItems;
 using RalveLia.Data.Db;
 using RalveLia.Data.Stock;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Stock.MiscItems
 {

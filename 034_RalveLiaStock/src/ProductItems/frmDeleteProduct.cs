@@ -2,7 +2,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using ValraLin;
 using ValraLin.Controls;
-using ValraLin.Convert;
 using ValraLin.Data;
 using ValraLin.Data.Enums;
 using ValraLin.Forms;
@@ -20,6 +19,8 @@ using RalveLia.Data;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Db;
 using RalveLia.Data.Stock;
+using Farm = RalveLia.Data.Db.Farm;
+using Enums = RalveLia.Data.Stock.Enums;
 
 namespace RalveLia.Stock.ProductItems
 {

@@ -1,9 +1,5 @@
-using RalveLia.Common.Helpers;
 using RalveLia.Data.Contacts;
-using RalveLia.Data.Helpers;
 using RalveLia.Data.Stock;
-using RalveLia.General.Helpers;
-using RalveLia.General.Users;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin;
 using RalveLia.Data.Core.ComboObjects;

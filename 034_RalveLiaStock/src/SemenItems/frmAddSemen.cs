@@ -18,6 +18,7 @@ using ValraLin.Forms;
 using ValraLin.Forms.Wizard;
 using ValraLin.Validation;
 using ValraLin.Controls.Buttons;
+using Db = RalveLia.Data.Db;
 
 
 namespace RalveLia.Stock.SemenItems

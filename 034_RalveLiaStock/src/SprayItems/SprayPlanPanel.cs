@@ -8,6 +8,7 @@ using RalveLia.Data.Land;
 
 using ValraLin;
 using ValraLin.Validation;
+using Images = ValraLin.Images;
 
 namespace RalveLia.Stock.SprayItems
 {

@@ -8,9 +8,10 @@ using RalveLia.Stock.DisposalItems;
 using System.Linq;
 using ValraLin.Forms;
 using ValraLin.Grid;
-using ValraLin.Extensions;
+using static ValraLin.Extensions;
 using ValraLin.Data.Binding;
 using ValraLin.Grid.Layout;
+using Enums = RalveLia.Data.Stock.Enums;
 
 namespace RalveLia.Stock.SprayItems
 {

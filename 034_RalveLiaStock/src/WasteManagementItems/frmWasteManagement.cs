@@ -16,6 +16,7 @@ using RalveLia.Data.Stock;
 using ValraLin.Grid;
 using ValraLin.Dialogs;
 using ValraLin.Data;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Stock.WasteManagementItems
 {

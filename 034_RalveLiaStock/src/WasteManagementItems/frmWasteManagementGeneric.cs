@@ -9,7 +9,7 @@ namespace RalveLia.Stock.WasteManagementItems
     /// <summary>
     /// Non-generic base that the toolbars manager names as its dock container type.
     /// </summary>
-    public class frmWasteManagementGeneric : Listing<WasteManagement, WasteManagementFactory>
+    public class frmWasteManagementGeneric : RalveLia.Common.Forms.Listing<WasteManagement, WasteManagementFactory>
     {
         public frmWasteManagementGeneric()
         {

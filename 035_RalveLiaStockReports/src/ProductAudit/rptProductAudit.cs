@@ -15,6 +15,7 @@ using RalveLia.Data.Stock;
 using GrapeCity.ActiveReports.Data;
 using ValraLin.Data;
 using Settings = RalveLia.Data.Settings;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Stock.Reports.ProductAudit
 {

@@ -9,7 +9,7 @@ using GrapeCity.ActiveReports.SectionReportModel;
 using RalveLia.Data;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Products;
-using RalveLia.Data.Settings;
+using static RalveLia.Data.Settings;
 using RalveLia.Data.Stock;
 using ValraLin.Data;
 

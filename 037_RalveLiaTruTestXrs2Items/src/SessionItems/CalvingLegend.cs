@@ -9,7 +9,7 @@ namespace RalveLia.TruTest.Xrs2Items.SessionItems {
 
             // The designer leaves this swatch blank white; the Add Birth icon comes only from
             // here.
-            lblAddBirth.Image = (System.Drawing.Image)Images.Size20x20.Normal.Add;
+            lblAddBirth.Image = (System.Drawing.Image)ValraLin.Images.Size20x20.Normal.Add;
 		}
 	}
 }

@@ -34,15 +34,15 @@ namespace RalveLia.TruTest.Xrs2Items.SessionItems
 
             SetHeader(session.SessionName);
 
-            btnPrint.LoadImages(Size24x24.Normal.Print, Size24x24.Hot.Print);
-            btnSpreadsheet.LoadImages(Size24x24.Normal.Spreadsheet, Size24x24.Hot.Spreadsheet);
+            btnPrint.LoadImages(ValraLin.Images.Size24x24.Normal.Print, ValraLin.Images.Size24x24.Hot.Print);
+            btnSpreadsheet.LoadImages(ValraLin.Images.Size24x24.Normal.Spreadsheet, ValraLin.Images.Size24x24.Hot.Spreadsheet);
 
-            btnLegend.Appearance.Image = Size32x32.Normal.Legend;
+            btnLegend.Appearance.Image = ValraLin.Images.Size32x32.Normal.Legend;
 
             // Named appearances used by InitializeRow to mark dams and calves.
             gridAnimals.CreateAppearance("UnknownDam", Color.FromArgb(255, 210, 210));
             gridAnimals.CreateAppearance("BirthExists", Color.FromArgb(210, 255, 210));
-            gridAnimals.CreateAppearance("AddBirth", Size20x20.Normal.Add, Cursors.Hand);
+            gridAnimals.CreateAppearance("AddBirth", ValraLin.Images.Size20x20.Normal.Add, Cursors.Hand);
 
             // The saved layout is keyed by the form's full type name plus ".Animals".
             gridAnimals.LayoutName = GetType()?.ToString() + ".Animals";

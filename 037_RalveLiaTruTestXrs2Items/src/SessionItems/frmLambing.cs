@@ -34,8 +34,8 @@ namespace RalveLia.TruTest.Xrs2Items.SessionItems
 
             SetHeader(session.SessionName);
 
-            btnPrint.LoadImages(Size24x24.Normal.Print, Size24x24.Hot.Print);
-            btnSpreadsheet.LoadImages(Size24x24.Normal.Spreadsheet, Size24x24.Hot.Spreadsheet);
+            btnPrint.LoadImages(ValraLin.Images.Size24x24.Normal.Print, ValraLin.Images.Size24x24.Hot.Print);
+            btnSpreadsheet.LoadImages(ValraLin.Images.Size24x24.Normal.Spreadsheet, ValraLin.Images.Size24x24.Hot.Spreadsheet);
             btnSelectAll.LoadImages(Images.Size24x24.Normal.SelectAll, Images.Size24x24.Hot.SelectAll);
 
             gridAnimals.LayoutName = (GetType().ToString() + ".Animals");
@@ -93,7 +93,7 @@ namespace RalveLia.TruTest.Xrs2Items.SessionItems
                 // These are unbound icon columns with no caption. Their keys must keep the
                 // "EditLamb" prefix that gridAnimals_ClickCell checks.
                 UltraGridColumn btnEdit = band.Columns.Add("EditLamb" + x, "");
-                btnEdit.CellAppearance.Image = Size16x16.Normal.Edit;
+                btnEdit.CellAppearance.Image = ValraLin.Images.Size16x16.Normal.Edit;
                 btnEdit.CellAppearance.ImageHAlign = HAlign.Center;
                 btnEdit.CellAppearance.Cursor = Cursors.Hand;
                 btnEdit.Width = 24;

@@ -350,6 +350,12 @@ namespace Infragistics.Win.UltraWinGrid
             view.FirstDisplayedScrollingRowIndex = Math.Max(0, Math.Min(view.RowCount - 1, first));
         }
 
+        internal override int RowScrollPosition
+        {
+            get { EnsureView(); return Math.Max(0, view.FirstDisplayedScrollingRowIndex); }
+            set { EnsureView(); if (view.RowCount > 0) view.FirstDisplayedScrollingRowIndex = Math.Max(0, Math.Min(view.RowCount - 1, value)); }
+        }
+
         internal override void ScrollRowIntoView(UltraGridRow row)
         {
             EnsureView();

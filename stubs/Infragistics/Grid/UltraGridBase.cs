@@ -26,6 +26,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public UltraGridLayout DisplayLayout { get; }
+        public RowScrollRegion ActiveRowScrollRegion => DisplayLayout.RowScrollRegions[0];
         public RowsCollection Rows { get; }
         public Selected Selected { get; }
         public UIElementBorderStyle BorderStyle { get; set; }
@@ -164,6 +165,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal virtual void OnSelectionChangedInCode(Type type) { }
         internal virtual void ScrollRows(RowScrollAction action) { }
         internal virtual void ScrollRowIntoView(UltraGridRow row) { }
+        internal virtual int RowScrollPosition { get => 0; set { } }
         internal virtual bool SortsRows(UltraGridBand band) => true;
         internal virtual void CommitEdit() { }
         internal virtual void CancelEdit() { }

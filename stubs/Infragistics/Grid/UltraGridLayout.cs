@@ -165,5 +165,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public void Scroll(RowScrollAction action) => layout.Grid.ScrollRows(action);
         public void ScrollRowIntoView(UltraGridRow row) => layout.Grid.ScrollRowIntoView(row);
+        /// <summary>Index of the first shown row.</summary>
+        public int ScrollPosition { get => layout.Grid.RowScrollPosition; set => layout.Grid.RowScrollPosition = value; }
     }
 }

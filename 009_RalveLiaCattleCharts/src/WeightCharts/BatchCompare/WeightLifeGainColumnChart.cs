@@ -46,18 +46,23 @@ namespace RalveLia.Cattle.Charts.WeightCharts.BatchCompare
             set => this.chart.Axis.X.Visible = value;
         }
 
+        /// <summary>
+        /// The value compared and plotted for each animal; the sibling charts plot other weights.
+        /// </summary>
+        protected virtual decimal Value(Animal item) => item.DailyLiveWeightGain;
+
         public void LoadGraph()
         {
             // Sign of group one's average gain against group two's: 1 if higher, -1 if lower, 0 if
             // equal. For example, 0.9 against 0.8 gives 1. Both lists must be set and non-empty,
             // because a zero count makes the decimal division throw.
-            this.compare = ((decimal)this.groupOne.Sum<Animal>((Func<Animal, decimal>)(item => item.DailyLiveWeightGain) / this.groupOne.Count)).CompareTo((decimal)this.groupTwo.Sum<Animal>((Func<Animal, decimal>)(item => item.DailyLiveWeightGain) / this.groupTwo.Count));
+            this.compare = (this.groupOne.Sum<Animal>(this.Value) / this.groupOne.Count).CompareTo(this.groupTwo.Sum<Animal>(this.Value) / this.groupTwo.Count);
             List<Tuple<Animal, int>> combined = new List<Tuple<Animal, int>>();
             combined.AddRange(this.groupOne.Select<Animal, Tuple<Animal, int>>((Func<Animal, Tuple<Animal, int>>)(item => new Tuple<Animal, int>(item, 1))));
             combined.AddRange(this.groupTwo.Select<Animal, Tuple<Animal, int>>((Func<Animal, Tuple<Animal, int>>)(item => new Tuple<Animal, int>(item, 2))));
             // OrderByDescending is stable, so on equal gains group one's animals come before group
             // two's.
-            List<Tuple<Animal, int>> sorted = combined.OrderByDescending<Tuple<Animal, int>, Decimal>((Func<Tuple<Animal, int>, Decimal>)(item => item.Item1.DailyLiveWeightGain)).ToList<Tuple<Animal, int>>();
+            List<Tuple<Animal, int>> sorted = combined.OrderByDescending<Tuple<Animal, int>, Decimal>((Func<Tuple<Animal, int>, Decimal>)(item => this.Value(item.Item1))).ToList<Tuple<Animal, int>>();
             this.dataTable = new DataTable();
             this.dataTable.Columns.Add("Id", typeof(string));
             this.dataTable.Columns.Add("WeightGain", typeof(Decimal));
@@ -83,7 +88,7 @@ namespace RalveLia.Cattle.Charts.WeightCharts.BatchCompare
                 this.dataTable.Rows.Add(new object[]
                 {
                     id,
-                    tuple.Item1.DailyLiveWeightGain,
+                    this.Value(tuple.Item1),
                     tuple.Item1.AnimalId,
                     tuple.Item2
                 });

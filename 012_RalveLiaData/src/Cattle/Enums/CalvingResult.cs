@@ -18,6 +18,8 @@ namespace RalveLia.Data.Cattle.Enums
         public const int DiedBeforeTag = 2;
         public const int Culled = 3;
         public const int Aborted = 4;
+        /// <summary>Other names the importers use for Live and Stillborn.</summary>
+        public const int Alive = Live, LiveCalf = Live, StillBorn = Stillborn;
 
         /// <summary>
         /// Any value outside 0 to 4 returns "Unknown".

@@ -24,6 +24,8 @@ namespace RalveLia.Data.Cattle.Enums
         public const int BullCalf = 2;
         public const int Steer = 3;
         public const int StockBull = 4;
+        /// <summary>The breeding bull, as the service screens and importers name it.</summary>
+        public const int Bull = StockBull;
         public const int SteerCalf = 5;
 
         public const int BullingHeifer = 101;

@@ -87,7 +87,7 @@ namespace RalveLia.Data.Cattle.Enums
             var birth = BirthFactory.LoadAnimal(a.AnimalId);
             if (birth != null)
             {
-                if (birth.CalvingResult != CalvingResult.Successful)
+                if (birth.CalvingResult != CalvingResult.Live)
                     return Ineligible;
 
                 var location = Globals.Locations.FindId(birth.Location);

@@ -42,7 +42,7 @@ namespace RalveLia.Data.Db.Farm
         public static string CreateConnectionString(DbProfile dbProfile)
         {
             if (dbProfile.DatabaseType == DbConnectionType.Sql)
-                return new SqlConnectionStringBuilder { DataSource = dbProfile.ServerAddress, InitialCatalog = dbProfile.Id, IntegratedSecurity = true }.ConnectionString;
+                return new SqlConnectionStringBuilder { DataSource = dbProfile.ServerAddress, InitialCatalog = dbProfile.Id }.ConnectionString;
             string databasePath = Path.Combine(Settings.Application.DataDirectory, dbProfile.Id + ".mdb");
             return "Provider=Microsoft.Jet.OLEDB.4.0;Password='';User ID=Admin;Data Source='" + databasePath.Replace("'", "''") + "';OLE DB Services=-4";
         }

@@ -27,7 +27,7 @@ namespace RalveLia.Data.Hardware.Allflex
         {
 	        // The keys are counters starting at 0, so they are only stable within one load.
 	        var groups = new BatchableList<AllflexRs420Group>();
-			Execute.DbExecute(() =>
+			ValraLin.Data.Db.Execute.DbExecute(() =>
 	        {
 		        var counter = 0;
 		        using (var cmd = Connection.DbConnection.CreateCommand())

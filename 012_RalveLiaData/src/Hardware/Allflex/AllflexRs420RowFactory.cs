@@ -70,7 +70,7 @@ namespace RalveLia.Data.Hardware.Allflex
         /// </summary>
         public static int DeleteGroup(string group)
         {
-	        return Execute.DbExecute(() =>
+	        return ValraLin.Data.Db.Execute.DbExecute(() =>
 	        {
 		        using (var deleteCommand = Connection.DbConnection.CreateCommand())
 		        {

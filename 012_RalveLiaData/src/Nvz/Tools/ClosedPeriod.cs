@@ -1,5 +1,6 @@
 using System;
 using RalveLia.Data.Land.Enums;
+using RalveLia.Data.Nvz.Enums.Sns;
 
 // ReSharper disable once CheckNamespace - Part of NVZ. 
 namespace RalveLia.Data.Nvz.Tools
@@ -17,7 +18,7 @@ namespace RalveLia.Data.Nvz.Tools
             // Counts as very early when sown from 1 August up to midnight starting 15 September; a
             // time later on 15 September is outside.
             bool sowVeryEarly = cropSown.Month >= 8 && cropSown <= new DateTime(cropSown.Year, 9, 15);
-            if (Land.CropTypeExtensions.FindOrLoad(RalveLia.Data.Nvz.Tools.Globals.CropTypes, cropType).CropCategory ==
+            if (Land.CropTypeExtensions.FindOrLoad(RalveLia.Data.Globals.CropTypes, cropType).CropCategory ==
                 CropCategory.Grass)
             {
                 if (shallow)
@@ -78,7 +79,7 @@ namespace RalveLia.Data.Nvz.Tools
         /// </summary>
         public static bool Manufactured(int cropType, DateTime applicationDate, int soilCategory)
         {
-            if (Land.CropTypeExtensions.FindOrLoad(RalveLia.Data.Nvz.Tools.Globals.CropTypes, cropType).CropCategory ==
+            if (Land.CropTypeExtensions.FindOrLoad(RalveLia.Data.Globals.CropTypes, cropType).CropCategory ==
                 CropCategory.Grass)
             {
                 // Dates before 15 January are closed for every crop; only the autumn start

@@ -22,12 +22,12 @@ namespace RalveLia.Data.Nvz.Tools
             {
                 // The shallow sandy autumn rule is tested first, so it wins over the fresh-manure
                 // rule. Those two month ranges do not overlap anyway.
-                if (month.Between(8, 10) && SoilCategory.IsShallowSandy(soilCategory))
+                if (month.Between(8, 10, true) && SoilCategory.IsShallowSandy(soilCategory))
                 {
                     // August to October (shallow, sandy soils)
                     return 5;
                 }
-                else if ((month.Between(2, 7) & isFresh))
+                else if ((month.Between(2, 7, true) & isFresh))
                 {
                     // February to July
                     return 15;
@@ -42,7 +42,7 @@ namespace RalveLia.Data.Nvz.Tools
             {
                 // Without prompt incorporation, freshness is ignored. The result is 5 for shallow
                 // sandy soils from August to October, and 10 otherwise.
-                if (month.Between(8, 10) && SoilCategory.IsShallowSandy(soilCategory))
+                if (month.Between(8, 10, true) && SoilCategory.IsShallowSandy(soilCategory))
                 {
                     // August to October (shallow, sandy soils)
                     return 5;
@@ -70,12 +70,12 @@ namespace RalveLia.Data.Nvz.Tools
                 {
                     // The February to July branch comes first and ignores both soil and crop. Any
                     // crop type gets the grass rate in these months.
-                    if (month.Between(2, 7))
+                    if (month.Between(2, 7, true))
                     {
                         // Grass (February to July)
                         return 50;
                     }
-                    else if (month.Between(8, 10) && SoilCategory.IsShallowSandy(soilCategory))
+                    else if (month.Between(8, 10, true) && SoilCategory.IsShallowSandy(soilCategory))
                     {
                         // August to October (shallow, sandy soils)
                         if (!IsGrassOrWinterOilseed(cropType))
@@ -83,7 +83,7 @@ namespace RalveLia.Data.Nvz.Tools
                         else
                             return 15;
                     }
-                    else if (month.Between(8, 10))
+                    else if (month.Between(8, 10, true))
                     {
                         // August to October (other than shallow sandy soils)
                         if (!IsGrassOrWinterOilseed(cropType))
@@ -103,12 +103,12 @@ namespace RalveLia.Data.Nvz.Tools
                 else
                 {
                     // Laying hen litter & non condemnation broiler litter (22 - 27 Dry Matter)
-                    if (month.Between(2, 7))
+                    if (month.Between(2, 7, true))
                     {
                         // Grass (February to July)
                         return 40;
                     }
-                    else if (month.Between(8, 10) && SoilCategory.IsShallowSandy(soilCategory))
+                    else if (month.Between(8, 10, true) && SoilCategory.IsShallowSandy(soilCategory))
                     {
                         // August to October (shallow, sandy soils)
                         if (!IsGrassOrWinterOilseed(cropType))
@@ -116,7 +116,7 @@ namespace RalveLia.Data.Nvz.Tools
                         else
                             return 15;
                     }
-                    else if (month.Between(8, 10))
+                    else if (month.Between(8, 10, true))
                     {
                         // August to October (other than shallow sandy soils)
                         if (!IsGrassOrWinterOilseed(cropType))
@@ -142,12 +142,12 @@ namespace RalveLia.Data.Nvz.Tools
                 {
                     // In this table, November to January gives 25 whatever the soil. The other
                     // poultry tables split this case by shallow sandy soil.
-                    if (month.Between(2, 7))
+                    if (month.Between(2, 7, true))
                     {
                         // Grass (February to July)
                         return 35;
                     }
-                    else if (month.Between(8, 10) && SoilCategory.IsShallowSandy(soilCategory))
+                    else if (month.Between(8, 10, true) && SoilCategory.IsShallowSandy(soilCategory))
                     {
                         // August to October (shallow, sandy soils)
                         if (!IsGrassOrWinterOilseed(cropType))
@@ -155,7 +155,7 @@ namespace RalveLia.Data.Nvz.Tools
                         else
                             return 15;
                     }
-                    else if (month.Between(8, 10))
+                    else if (month.Between(8, 10, true))
                     {
                         // August to October (other than shallow sandy soils)
                         if (!IsGrassOrWinterOilseed(cropType))
@@ -174,12 +174,12 @@ namespace RalveLia.Data.Nvz.Tools
                     // These are the laying hen and non-condemnation broiler litter rates without
                     // prompt incorporation. The values are lower than, or equal to, the
                     // incorporated ones at line 86.
-                    if (month.Between(2, 7))
+                    if (month.Between(2, 7, true))
                     {
                         // Grass (February to July)
                         return 30;
                     }
-                    else if (month.Between(8, 10) && SoilCategory.IsShallowSandy(soilCategory))
+                    else if (month.Between(8, 10, true) && SoilCategory.IsShallowSandy(soilCategory))
                     {
                         // August to October (shallow, sandy soils)
                         if (!IsGrassOrWinterOilseed(cropType))
@@ -187,7 +187,7 @@ namespace RalveLia.Data.Nvz.Tools
                         else
                             return 15;
                     }
-                    else if (month.Between(8, 10))
+                    else if (month.Between(8, 10, true))
                     {
                         // August to October (other than shallow sandy soils)
                         if (!IsGrassOrWinterOilseed(cropType))
@@ -226,7 +226,7 @@ namespace RalveLia.Data.Nvz.Tools
                 // Direct soil injection (5) OR Trailing Leg (6)
                 return CattleSlurryInjected(cropType, soilCategory, month, dryMatter);
             }
-            else if (Incorporation.IsSoilIncorporated(incorporation) && incorpDelay == 0 && (month.Between(2, 7)))
+            else if (Incorporation.IsSoilIncorporated(incorporation) && incorpDelay == 0 && (month.Between(2, 7, true)))
             {
                 // February - July & Incorporation 0 minutes - assume injected
                 return CattleSlurryInjected(cropType, soilCategory, month, dryMatter);
@@ -262,7 +262,7 @@ namespace RalveLia.Data.Nvz.Tools
                 // Direct soil injection (5) OR Trailing Leg (6)
                 return PigSlurryInjected(cropType, soilCategory, month, dryMatter);
             }
-            else if (Incorporation.IsSoilIncorporated(incorporation) && incorpDelay == 0 && (month.Between(2, 7)))
+            else if (Incorporation.IsSoilIncorporated(incorporation) && incorpDelay == 0 && (month.Between(2, 7, true)))
             {
                 // February - July & Incorporation 0 minutes - assume injected
                 return PigSlurryInjected(cropType, soilCategory, month, dryMatter);
@@ -289,8 +289,8 @@ namespace RalveLia.Data.Nvz.Tools
         private static Boolean IsGrassOrWinterOilseed(Int32 crop)
         {
             // If crop type is grass or "Winter oilseed rape" then return True.
-            if (crop == (int)Land.Enums.CropType.Grass) return true;
-            if (crop == (int)Land.Enums.CropType.WinterOilseedRape) return true;
+            if (crop == (int)Land.Enums.CropTypeStaticIndex.Grass) return true;
+            if (crop == (int)Land.Enums.CropTypeStaticIndex.OilseedRapeWinter) return true;
             return false;
         }
 
@@ -303,7 +303,7 @@ namespace RalveLia.Data.Nvz.Tools
         {
             // Every path inside this block returns. So the later "1 Sep - 31 Jan" table is never
             // reached for September or October, despite its label.
-            if (month.Between(8, 10)) // Aug-Oct
+            if (month.Between(8, 10, true)) // Aug-Oct
             {
                 if (SoilCategory.IsShallowSandy(soilCategory))
                 {
@@ -334,7 +334,7 @@ namespace RalveLia.Data.Nvz.Tools
             }
             // From here on, the crop type no longer matters, and the grass rates apply to any
             // crop.
-            if (month.Between(2, 4)) // Feb-Apr
+            if (month.Between(2, 4, true)) // Feb-Apr
             {
                 // Grass - Feb to Apr (Not April 1 - 14)
                 switch (dryMatter)
@@ -347,7 +347,7 @@ namespace RalveLia.Data.Nvz.Tools
                         return 35;
                 }
             }
-            if (month.Between(5, 7)) // May-Jul
+            if (month.Between(5, 7, true)) // May-Jul
             {
                 // grass - May to July
                 switch (dryMatter)
@@ -379,7 +379,7 @@ namespace RalveLia.Data.Nvz.Tools
         /// </summary>
         private static Decimal CattleSlurryIncorporated(int cropType, int soilCategory, int month, int dryMatter)
         {
-            if (month.Between(8, 10)) // Aug-Oct
+            if (month.Between(8, 10, true)) // Aug-Oct
             {
                 if (SoilCategory.IsShallowSandy(soilCategory))
                 {
@@ -406,7 +406,7 @@ namespace RalveLia.Data.Nvz.Tools
                     }
                 }
             }
-            if (month.Between(2, 4)) // Feb-Apr
+            if (month.Between(2, 4, true)) // Feb-Apr
             {
                 // Grass - Feb to Apr (Not April 1 - 14)
                 switch (dryMatter)
@@ -420,7 +420,7 @@ namespace RalveLia.Data.Nvz.Tools
                 }
             }
             // From May to July, incorporated slurry returns 100 whatever the dry matter and soil.
-            if (month.Between(5, 7)) // May-Jul
+            if (month.Between(5, 7, true)) // May-Jul
             {
                 // grass - May to July
                 return 100; // 100% Availability
@@ -461,7 +461,7 @@ namespace RalveLia.Data.Nvz.Tools
         /// </summary>
         private static Decimal CattleSlurryBandSpread(int cropType, int soilCategory, int month, int dryMatter)
         {
-            if (month.Between(8, 10)) // Aug-Oct
+            if (month.Between(8, 10, true)) // Aug-Oct
             {
                 if (SoilCategory.IsShallowSandy(soilCategory))
                 {
@@ -488,7 +488,7 @@ namespace RalveLia.Data.Nvz.Tools
                     }
                 }
             }
-            if (month.Between(2, 4)) // Feb-Apr
+            if (month.Between(2, 4, true)) // Feb-Apr
             {
                 // Grass - Feb to Apr (Not April 1 - 14)
                 switch (dryMatter)
@@ -501,7 +501,7 @@ namespace RalveLia.Data.Nvz.Tools
                         return 40;
                 }
             }
-            if (month.Between(5, 7)) // May-Jul
+            if (month.Between(5, 7, true)) // May-Jul
             {
                 // grass - May to July
                 switch (dryMatter)
@@ -532,7 +532,7 @@ namespace RalveLia.Data.Nvz.Tools
         /// </summary>
         private static Decimal CattleSlurryInjected(int cropType, int soilCategory, int month, int dryMatter)
         {
-            if (month.Between(8, 10)) // Aug-Oct
+            if (month.Between(8, 10, true)) // Aug-Oct
             {
                 if (SoilCategory.IsShallowSandy(soilCategory))
                 {
@@ -559,7 +559,7 @@ namespace RalveLia.Data.Nvz.Tools
                     }
                 }
             }
-            if (month.Between(2, 4)) // Feb-Apr
+            if (month.Between(2, 4, true)) // Feb-Apr
             {
                 // Grass - Feb to Apr (Not April 1 - 14)
                 switch (dryMatter)
@@ -572,7 +572,7 @@ namespace RalveLia.Data.Nvz.Tools
                         return 45;
                 }
             }
-            if (month.Between(5, 7)) // May-Jul
+            if (month.Between(5, 7, true)) // May-Jul
             {
                 // grass - May to July
                 switch (dryMatter)
@@ -603,7 +603,7 @@ namespace RalveLia.Data.Nvz.Tools
         /// </summary>
         private static Decimal PigSlurrySurface(int cropType, int soilCategory, int month, int dryMatter)
         {
-            if (month.Between(8, 10)) // Aug-Oct
+            if (month.Between(8, 10, true)) // Aug-Oct
             {
                 if (SoilCategory.IsShallowSandy(soilCategory))
                 {
@@ -630,7 +630,7 @@ namespace RalveLia.Data.Nvz.Tools
                     }
                 }
             }
-            if (month.Between(2, 4)) // Feb-Apr
+            if (month.Between(2, 4, true)) // Feb-Apr
             {
                 // Grass - Feb to Apr (Not April 1 - 14)
                 switch (dryMatter)
@@ -643,7 +643,7 @@ namespace RalveLia.Data.Nvz.Tools
                         return 50;
                 }
             }
-            if (month.Between(5, 7)) // May-Jul
+            if (month.Between(5, 7, true)) // May-Jul
             {
                 // grass - May to July
                 switch (dryMatter)
@@ -674,7 +674,7 @@ namespace RalveLia.Data.Nvz.Tools
         /// </summary>
         private static Decimal PigSlurryIncorporated(int cropType, int soilCategory, int month, int dryMatter)
         {
-            if (month.Between(8, 10)) // Aug-Oct
+            if (month.Between(8, 10, true)) // Aug-Oct
             {
                 if (SoilCategory.IsShallowSandy(soilCategory))
                 {
@@ -701,7 +701,7 @@ namespace RalveLia.Data.Nvz.Tools
                     }
                 }
             }
-            if (month.Between(2, 4)) // Feb-Apr
+            if (month.Between(2, 4, true)) // Feb-Apr
             {
                 // Grass - Feb to Apr (Not April 1 - 14)
                 switch (dryMatter)
@@ -714,7 +714,7 @@ namespace RalveLia.Data.Nvz.Tools
                         return 60;
                 }
             }
-            if (month.Between(5, 7)) // May-Jul
+            if (month.Between(5, 7, true)) // May-Jul
             {
                 // grass - May to July
                 return 100; // 100% Availability
@@ -755,7 +755,7 @@ namespace RalveLia.Data.Nvz.Tools
         /// </summary>
         private static Decimal PigSlurryBandSpread(int cropType, int soilCategory, int month, int dryMatter)
         {
-            if (month.Between(8, 10)) // Aug-Oct
+            if (month.Between(8, 10, true)) // Aug-Oct
             {
                 if (SoilCategory.IsShallowSandy(soilCategory))
                 {
@@ -784,7 +784,7 @@ namespace RalveLia.Data.Nvz.Tools
                     }
                 }
             }
-            if (month.Between(2, 4)) // Feb-Apr
+            if (month.Between(2, 4, true)) // Feb-Apr
             {
                 // Grass - Feb to Apr (Not April 1 - 14)
                 switch (dryMatter)
@@ -797,7 +797,7 @@ namespace RalveLia.Data.Nvz.Tools
                         return 55;
                 }
             }
-            if (month.Between(5, 7)) // May-Jul
+            if (month.Between(5, 7, true)) // May-Jul
             {
                 // grass - May to July
                 switch (dryMatter)
@@ -831,7 +831,7 @@ namespace RalveLia.Data.Nvz.Tools
         /// </summary>
         private static Decimal PigSlurryInjected(int cropType, int soilCategory, int month, int dryMatter)
         {
-            if (month.Between(8, 10)) // Aug-Oct
+            if (month.Between(8, 10, true)) // Aug-Oct
             {
                 if (SoilCategory.IsShallowSandy(soilCategory))
                 {
@@ -859,7 +859,7 @@ namespace RalveLia.Data.Nvz.Tools
                     }
                 }
             }
-            if (month.Between(2, 4)) // Feb-Apr
+            if (month.Between(2, 4, true)) // Feb-Apr
             {
                 // Grass - Feb to Apr (Not April 1 - 14)
                 switch (dryMatter)
@@ -872,7 +872,7 @@ namespace RalveLia.Data.Nvz.Tools
                         return 60;
                 }
             }
-            if (month.Between(5, 7)) // May-Jul
+            if (month.Between(5, 7, true)) // May-Jul
             {
                 // grass - May to July
                 switch (dryMatter)

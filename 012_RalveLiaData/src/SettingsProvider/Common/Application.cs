@@ -115,6 +115,12 @@ namespace RalveLia.Data.SettingsProvider.Common
         [DefaultValue(0)]
         public int ReportFooterReference { get; set; }
 
+        [DefaultValue(0)]
+        public RalveLia.Data.Common.Enums.QuickSearchType QuickSearchType { get; set; }
+
+        [DefaultValue(false)]
+        public bool QuickSearchAutoClear { get; set; }
+
         [DefaultValue(typeof(Color), "152, 251, 152")]
         public Color EditColour { get; set; }
 

@@ -20,5 +20,27 @@ namespace RalveLia.Data.Sheep.Enums
         /// </summary>
         FreeText = 3,
 
+        /// <summary>
+        /// Shows totals only, without tags
+        /// </summary>
+        TotalOnly = 4,
+
+        /// <summary>
+        /// A single eartag
+        /// </summary>
+        Single = 5,
+
+        /// <summary>
+        /// Every eartag of the animals chosen
+        /// </summary>
+        EartagAll = 6,
+
+        /// <summary>
+        /// Eartags of a whole flock
+        /// </summary>
+        Flock = 7,
+
+        Specific = SpecificType,
+
     }
 }

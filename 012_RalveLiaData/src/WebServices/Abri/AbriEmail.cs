@@ -183,23 +183,23 @@ namespace RalveLia.Data.WebServices.Abri
         {
             switch (society)
             {
-                case (int)Cattle.Constants.Society.Angus:
-                    return (messageType == (int)AbriResponseFactory.AbriMessageType.Recording) ? "recording1@breedsociety-a.example" : "performance@evaluation.example";
-                case (int)Cattle.Constants.Society.Beefshorthorn:
-                    return (messageType == (int)AbriResponseFactory.AbriMessageType.Recording) ? "recording2@breedsociety-b.example" : "performance2@breedsociety-d.example";
-                case (int)Cattle.Constants.Society.Hereford:
+                case (int)Cattle.Enums.BreedSociety.AberdeenAngus:
+                    return (messageType == (int)Enums.AbriMessageType.Application) ? "recording1@breedsociety-a.example" : "performance@evaluation.example";
+                case (int)Cattle.Enums.BreedSociety.BeefShorthorn:
+                    return (messageType == (int)Enums.AbriMessageType.Application) ? "recording2@breedsociety-b.example" : "performance2@breedsociety-d.example";
+                case (int)Cattle.Enums.BreedSociety.Hereford:
                     return "recording3@breedsociety-c.example";
-                case (int)Cattle.Constants.Society.Charolais:
-                    return (messageType == (int)AbriResponseFactory.AbriMessageType.Recording) ? "recording4@breedsociety-d.example" : "performance2@breedsociety-d.example";
-                case (int)Cattle.Constants.Society.BritishSimmental:
+                case (int)Cattle.Enums.BreedSociety.Charolais:
+                    return (messageType == (int)Enums.AbriMessageType.Application) ? "recording4@breedsociety-d.example" : "performance2@breedsociety-d.example";
+                case (int)Cattle.Enums.BreedSociety.Simmental:
                     return "recording5@breedsociety-e.example";
-                case (int)Cattle.Constants.Society.BritishBlue:
-                    return (messageType == (int)AbriResponseFactory.AbriMessageType.Recording) ? "recording6@breedsociety-f.example" : "performance@evaluation.example";
-                case (int)Cattle.Constants.Society.Salers:
-                    return (messageType == (int)AbriResponseFactory.AbriMessageType.Recording) ? "recording7@breedsociety-g.example" : "performance@evaluation.example";
-                case (int)Cattle.Constants.Society.Shorthorn:
-                    return (messageType == (int)AbriResponseFactory.AbriMessageType.Recording) ? "recording8@breedsociety-h.example" : "performance@evaluation.example";
-                case (int)Cattle.Constants.Society.Stabilisers:
+                case (int)Cattle.Enums.BreedSociety.BritishBlue:
+                    return (messageType == (int)Enums.AbriMessageType.Application) ? "recording6@breedsociety-f.example" : "performance@evaluation.example";
+                case (int)Cattle.Enums.BreedSociety.Salers:
+                    return (messageType == (int)Enums.AbriMessageType.Application) ? "recording7@breedsociety-g.example" : "performance@evaluation.example";
+                case (int)Cattle.Enums.BreedSociety.SouthDevon:
+                    return (messageType == (int)Enums.AbriMessageType.Application) ? "recording8@breedsociety-h.example" : "performance@evaluation.example";
+                case (int)Cattle.Enums.BreedSociety.Stabiliser:
                     return "recording9@breedsociety-i.example";
             }
 

@@ -163,7 +163,7 @@ namespace RalveLia.Data.WebServices.Abri
             cmd.AddParameter("@MessageSociety", DbType.Int32).Value = messageSociety;
             // The date is truncated before saving, so the value read back may differ in precision
             // from the value held in memory.
-            cmd.AddParameter("@MessageDate", DbType.DateTime).Value = messageDate.Truncate();
+            cmd.AddParameter("@MessageDate", DbType.DateTime).Value = messageDate.Truncate(TimeSpan.TicksPerSecond);
             cmd.AddParameter("@MessageType", DbType.Int32).Value = messageType;
             cmd.AddParameter("@EmailAddress", DbType.String).Value = emailAddress;
             cmd.AddParameter("@LogId", DbType.String).Value = logId;

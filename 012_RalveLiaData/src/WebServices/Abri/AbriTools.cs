@@ -46,13 +46,13 @@ namespace RalveLia.Data.WebServices.Abri
 
             switch (birthdetails.CalvingResult)
             {
-                case (int)Enums.CalvingResult.Live:
+                case (int)Cattle.Enums.CalvingResult.Live:
                     return "C";
-                case (int)Enums.CalvingResult.Fetus:
+                case (int)Cattle.Enums.CalvingResult.Aborted:
                     return "A";
-                case (int)Enums.CalvingResult.Stillborn:
+                case (int)Cattle.Enums.CalvingResult.Stillborn:
                 // Stillborn and mummified calves share the dead code.
-                case (int)Enums.CalvingResult.Mummy:
+                case (int)Cattle.Enums.CalvingResult.DiedBeforeTag:
                     return "D";
                 default:
                     return string.Empty;
@@ -63,15 +63,15 @@ namespace RalveLia.Data.WebServices.Abri
         {
             switch (polled)
             {
-                case (int)Enums.Polled.Horned:
+                case (int)Cattle.Enums.Polled.Horned:
                     return "H";
-                case (int)Enums.Polled.Polled:
+                case (int)Cattle.Enums.Polled.PolledHetro:
                 // Both polled values send the same code.
-                case (int)Enums.Polled.ActualPolled:
+                case (int)Cattle.Enums.Polled.PolledHomo:
                     return "P";
-                case (int)Enums.Polled.NotDisbudded:
+                case (int)Cattle.Enums.Polled.DeHorned:
                     return "D";
-                case (int)Enums.Polled.Scurred:
+                case (int)Cattle.Enums.Polled.Scurred:
                     return "S";
                 default:
                     return string.Empty;
@@ -82,15 +82,15 @@ namespace RalveLia.Data.WebServices.Abri
         {
             switch (calvingEase)
             {
-                case (int) Enums.CalvingEase.Unassisted:
+                case (int) Cattle.Enums.CalvingEase.L1:
                     return "1";
-                case (int)Enums.CalvingEase.EasyPull:
+                case (int)Cattle.Enums.CalvingEase.L2:
                     return "2";
-                case (int)Enums.CalvingEase.Difficult:
+                case (int)Cattle.Enums.CalvingEase.L3:
                     return "3";
-                case (int)Enums.CalvingEase.CaesareanSection:
+                case (int)Cattle.Enums.CalvingEase.L4:
                     return "4";
-                case (int)Enums.CalvingEase.Unseen:
+                case (int)Cattle.Enums.CalvingEase.L5:
                     return "5";
                 default:
                     return string.Empty;

@@ -237,11 +237,11 @@ namespace RalveLia.Data.WebServices.Abri
             var result = new List<CyvirenError>();
             // Pure registration needs breed BRB, commercial allows BRB or BRBX; other registration
             // types have no breed check here.
-            if (app.RegistrationType == RegistrationType.Pure && app.Breed != "BRB")
+            if (app.RegistrationType == BreedSocietyRegistrationType.Registration && app.Breed != "BRB")
             {
                 result.Add(new CyvirenError() { ErrorMessage = "Only British Blue (BRB) cattle can be registred" });
             }
-            else if (app.RegistrationType == RegistrationType.Commercial && app.Breed != "BRB" && app.Breed != "BRBX")
+            else if (app.RegistrationType == BreedSocietyRegistrationType.Commercial && app.Breed != "BRB" && app.Breed != "BRBX")
             {
                 result.Add(new CyvirenError() { ErrorMessage = "Only British Blue (BRB & BRBX) cattle can be submitted as commercial" });
             }
@@ -254,7 +254,7 @@ namespace RalveLia.Data.WebServices.Abri
                 result.Add(new CyvirenError() { ErrorMessage = "Please enter a genetic dam" });
             }
             // Prefix, name and birth weight are only required for pure registrations.
-            if (app.RegistrationType == RegistrationType.Pure)
+            if (app.RegistrationType == BreedSocietyRegistrationType.Registration)
             {
                 if (app.PedigreePrefix.Empty())
                 {
@@ -292,7 +292,7 @@ namespace RalveLia.Data.WebServices.Abri
                     result.Add(new CyvirenError() { ErrorMessage = "Birth weight cannot exceed 99kg" });
                 }
             }
-            if (app.TwinStatus == TwinStatus.Unset)
+            if (app.TwinStatus == TwinStatus.Unknown)
             {
                 result.Add(new CyvirenError() { ErrorMessage = "Please select the twin status" });
             }

@@ -8,7 +8,6 @@ using System.Text;
 using ValraLin.Data;
 using ValraLin.Data.Net;
 using ValraLin.Data.Validation;
-using Enums = RalveLia.Data.Cattle.Enums;
 
 namespace RalveLia.Data.WebServices.Abri
 {
@@ -33,9 +32,9 @@ namespace RalveLia.Data.WebServices.Abri
             foreach (var app in applications)
             {
                 sb.Append(memberId).Append("\t");
-                sb.Append(Enums.BreedSocietyRegistrationType.ToCode(app.RegistrationType)).Append("\t");
+                sb.Append(Cattle.Enums.BreedSocietyRegistrationType.ToCode(app.RegistrationType)).Append("\t");
                 sb.Append(FormatEartag(app.Eartag)).Append("\t");
-                sb.Append(Enums.CattleStatus.IsMale(app.CattleStatus) ? "M" : "F").Append("\t");
+                sb.Append(Cattle.Enums.CattleStatus.IsMale(app.CattleStatus) ? "M" : "F").Append("\t");
                 sb.Append(app.DateOfBirth.ToString("yyyyMMdd")).Append("\t");
                 sb.Append(app.Ai ? "Y" : "N").Append("\t");
                 // A blank AI date gives an empty field even when AI is set, so the column count
@@ -48,7 +47,7 @@ namespace RalveLia.Data.WebServices.Abri
                 
                 // Non-pedigree rows still emit two empty fields so later columns keep their
                 // positions.
-                if (app.RegistrationType == (int)Enums.BreedSocietyRegistrationType.Pedigree)
+                if (app.RegistrationType == (int)Cattle.Enums.BreedSocietyRegistrationType.Registration)
                 {
                     sb.Append(app.PedigreePrefix.Truncate(20).ToUpper()).Append("\t");
                     sb.Append(app.PedigreeName.Truncate(20).ToUpper()).Append("\t");
@@ -103,7 +102,7 @@ namespace RalveLia.Data.WebServices.Abri
                 sb.Append(AbriTools.HornedCode(app.Polled)).Append("\t");
                 
                 // 28	Twin gender Define the sex of twin to which this application refers. Required where twins reported.
-                sb.Append(Enums.TwinGender.ToCode(app.TwinGender)).Append("\t");
+                sb.Append(Cattle.Enums.TwinGender.ToCode(app.TwinGender)).Append("\t");
                 
                 // 29	Fate Code The birth of the calf, indicating a natural birth, abortion, dead when born, assisted birth
                 sb.Append(AbriTools.FateCode(app.AnimalId)).Append("\t");  
@@ -253,15 +252,15 @@ namespace RalveLia.Data.WebServices.Abri
             
             // Pedigree needs pure CH; unregistered also accepts CHX. Other registration types have
             // no breed check here.
-            if (app.Breed != "CH" && app.RegistrationType == (int)Enums.BreedSocietyRegistrationType.Pedigree)
+            if (app.Breed != "CH" && app.RegistrationType == (int)Cattle.Enums.BreedSocietyRegistrationType.Registration)
             {
                 retVal.Add(new PhsError { ErrorMessage = "Only Charolais (CH) cattle can be registered" });
             }
-            if (app.Breed != "CH" && app.Breed != "CHX" && app.RegistrationType == (int)Enums.BreedSocietyRegistrationType.Unregistered)
+            if (app.Breed != "CH" && app.Breed != "CHX" && app.RegistrationType == (int)Cattle.Enums.BreedSocietyRegistrationType.Unregistered)
             {
                 retVal.Add(new PhsError { ErrorMessage = "Only Charolais (CH & CHX) cattle can be submitted as unregistered calves" });
             }
-            if (app.RegistrationType == (int)Enums.BreedSocietyRegistrationType.Pedigree)
+            if (app.RegistrationType == (int)Cattle.Enums.BreedSocietyRegistrationType.Registration)
             {
                 if (app.PedigreePrefix.Empty())
                 {
@@ -307,7 +306,7 @@ namespace RalveLia.Data.WebServices.Abri
             }
             // Only unregistered calves may omit the sire, matching the placeholder written into
             // the file.
-            if (app.Sire.Empty() && app.RegistrationType != (int)Enums.BreedSocietyRegistrationType.Unregistered) 
+            if (app.Sire.Empty() && app.RegistrationType != (int)Cattle.Enums.BreedSocietyRegistrationType.Unregistered) 
             {
                 retVal.Add(new PhsError { ErrorMessage = "Please enter a sire" });
             }

@@ -8,7 +8,6 @@ using RalveLia.Data.SocietyApplication.Base;
 using ValraLin.Data;
 using ValraLin.Data.Net;
 using ValraLin.Data.Validation;
-using Enums = RalveLia.Data.Cattle.Enums;
 
 namespace RalveLia.Data.WebServices.Abri
 {
@@ -31,9 +30,9 @@ namespace RalveLia.Data.WebServices.Abri
             {
                 
                 sb.Append(memberId).Append("\t");
-                sb.Append(Enums.BreedSocietyRegistrationType.ToCode(app.RegistrationType)).Append("\t");
+                sb.Append(Cattle.Enums.BreedSocietyRegistrationType.ToCode(app.RegistrationType)).Append("\t");
                 sb.Append(FormatEartag(app.Eartag)).Append("\t");
-                sb.Append(Enums.CattleStatus.IsMale(app.CattleStatus) ? "M" : "F").Append("\t");
+                sb.Append(Cattle.Enums.CattleStatus.IsMale(app.CattleStatus) ? "M" : "F").Append("\t");
                 sb.Append(app.DateOfBirth.ToString("yyyyMMdd")).Append("\t");
                 sb.Append(app.Ai ? "Y" : "N").Append("\t");
                 sb.Append((app.Ai && app.AiDate != Constants.BLANK_DATE) ? app.AiDate.ToString("yyyyMMdd") : string.Empty).Append("\t");
@@ -45,7 +44,7 @@ namespace RalveLia.Data.WebServices.Abri
                 // pedigree only.
                 sb.Append(app.PedigreePrefix.Truncate(20).ToUpper()).Append("\t");
 
-                if (app.RegistrationType == (int)Enums.BreedSocietyRegistrationType.Pedigree)
+                if (app.RegistrationType == (int)Cattle.Enums.BreedSocietyRegistrationType.Registration)
                 {
                     sb.Append(app.PedigreeName.Truncate(20).ToUpper()).Append("\t");
                 }
@@ -68,7 +67,7 @@ namespace RalveLia.Data.WebServices.Abri
                 sb.Append("\t");
                 sb.Append("\t");
                 sb.Append(AbriTools.HornedCode(app.Polled)).Append("\t");
-                sb.Append(Enums.TwinGender.ToCode(app.TwinGender)).Append("\t");
+                sb.Append(Cattle.Enums.TwinGender.ToCode(app.TwinGender)).Append("\t");
                 sb.Append(AbriTools.FateCode(app.AnimalId)).Append("\t");
                 sb.Append("\t");
                 sb.AppendLine();
@@ -227,7 +226,7 @@ namespace RalveLia.Data.WebServices.Abri
             {
                 retVal.Add(new PhsError { ErrorMessage = "Please enter a genetic dam" });
             }
-            if (app.RegistrationType == (int)Enums.BreedSocietyRegistrationType.Pedigree)
+            if (app.RegistrationType == (int)Cattle.Enums.BreedSocietyRegistrationType.Registration)
             {
                 if (app.PedigreeName.Empty())
                 {
@@ -259,11 +258,11 @@ namespace RalveLia.Data.WebServices.Abri
 
             // Registerable calves must have one of the listed horn states; any other value,
             // including unset, is an error.
-            if ((app.RegistrationType != (int) Enums.BreedSocietyRegistrationType.NotRegisterable) &&
-                (app.Polled != (int) Enums.Polled.NotDisbudded) &&
-                (!Enums.Polled.IsPolled(app.Polled)) &&
-                (app.Polled != (int) Enums.Polled.Horned) &&
-                (app.Polled != (int) Enums.Polled.Scurred))
+            if ((app.RegistrationType != (int) Cattle.Enums.BreedSocietyRegistrationType.Notification) &&
+                (app.Polled != (int) Cattle.Enums.Polled.DeHorned) &&
+                (!Cattle.Enums.Polled.IsPolled(app.Polled)) &&
+                (app.Polled != (int) Cattle.Enums.Polled.Horned) &&
+                (app.Polled != (int) Cattle.Enums.Polled.Scurred))
             {
                 retVal.Add(new PhsError {ErrorMessage = "Please select whether the calf is unhorned, horned, polled or scurred"});
             }

@@ -169,7 +169,7 @@ namespace RalveLia.Data.WebServices.Abri
                 {
                     Eartag = app.Eartag,
                     Message = item.ErrorMessage,
-                    IsWarning = item.Severity == CyvirenError.ErrorSeverity.Warning
+                    IsWarning = item.Severity == ValidationSeverity.Warning
                 }));
             }
 
@@ -227,7 +227,7 @@ namespace RalveLia.Data.WebServices.Abri
             }
 
             // SAX calves are only accepted under the SocietyMonitored registration type.
-            if(app.Breed == CrossBreed && app.RegistrationType != BreedSocietyRegistrationType.SocietyMonitored)
+            if(app.Breed == CrossBreed && app.RegistrationType != BreedSocietyRegistrationType.Commercial)
             {
                 errors.Add(new CyvirenError() { ErrorMessage = "Cross bred Salers (SAX) can only be submitted as commercial" });
             }
@@ -240,7 +240,7 @@ namespace RalveLia.Data.WebServices.Abri
             if (app.GeneticDam.Empty())
                 errors.Add(new CyvirenError() { ErrorMessage = "Please enter a genetic dam" });
 
-            if (app.RegistrationType == BreedSocietyRegistrationType.ClipboardRegistration)
+            if (app.RegistrationType == BreedSocietyRegistrationType.Registration)
             {
                 if (app.PedigreeName.Empty())
                     errors.Add(new CyvirenError() { ErrorMessage = "Please enter a calf name" });
@@ -251,7 +251,7 @@ namespace RalveLia.Data.WebServices.Abri
             // The lookup is guarded to the years held in YearLetter. Calves born outside 2016–2036
             // skip the check instead of failing on a missing key.
             if (!app.PedigreeName.Empty() && app.Animal.IsMale() && app.DateOfBirth.Year >= 2016 && app.DateOfBirth.Year <= 2036 && !app.PedigreeName.StartsWith(YearLetter[app.DateOfBirth.Year]))
-                errors.Add(new CyvirenError() { ErrorMessage = $"Name should start with '{YearLetter[app.DateOfBirth.Year]}' for male calf's born in {app.DateOfBirth.Year}", Severity = CyvirenError.ErrorSeverity.Warning });
+                errors.Add(new CyvirenError() { ErrorMessage = $"Name should start with '{YearLetter[app.DateOfBirth.Year]}' for male calf's born in {app.DateOfBirth.Year}", Severity = ValidationSeverity.Warning });
 
             if (app.TwinStatus == 0)
                 errors.Add(new CyvirenError() { ErrorMessage = "Please select the twin status" });
@@ -276,13 +276,13 @@ namespace RalveLia.Data.WebServices.Abri
             if (!app.IgnoreWarnings)
             {
                 if (!FormatEartag(app.Eartag, out string formatted))
-                    errors.Add(new CyvirenError() { ErrorMessage = "Eartag isn't a recognised format", Severity = CyvirenError.ErrorSeverity.Warning });
+                    errors.Add(new CyvirenError() { ErrorMessage = "Eartag isn't a recognised format", Severity = ValidationSeverity.Warning });
                 if (!app.Sire.Empty() && !FormatEartag(app.Sire, out string sFormatted))
-                    errors.Add(new CyvirenError() { ErrorMessage = "Sire eartag '" + app.Sire + "' isn't a recognised format", Severity = CyvirenError.ErrorSeverity.Warning });
+                    errors.Add(new CyvirenError() { ErrorMessage = "Sire eartag '" + app.Sire + "' isn't a recognised format", Severity = ValidationSeverity.Warning });
                 if (!app.GeneticDam.Empty() && !FormatEartag(app.GeneticDam, out string dFormatted))
-                    errors.Add(new CyvirenError() { ErrorMessage = "Dam eartag '" + app.GeneticDam + "' isn't a recognised format", Severity = CyvirenError.ErrorSeverity.Warning });
+                    errors.Add(new CyvirenError() { ErrorMessage = "Dam eartag '" + app.GeneticDam + "' isn't a recognised format", Severity = ValidationSeverity.Warning });
                 if (app.Et && !app.EtSurrogateDam.Empty() && !FormatEartag(app.EtSurrogateDam, out string sdFormatted))
-                    errors.Add(new CyvirenError() { ErrorMessage = "Surrogate dam eartag '" + app.EtSurrogateDam + "' isn't a recognised format", Severity = CyvirenError.ErrorSeverity.Warning });
+                    errors.Add(new CyvirenError() { ErrorMessage = "Surrogate dam eartag '" + app.EtSurrogateDam + "' isn't a recognised format", Severity = ValidationSeverity.Warning });
             }
 
             return errors;

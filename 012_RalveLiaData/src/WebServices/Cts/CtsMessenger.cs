@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using ValraLin.Data;
 using ValraLin.Data.Enums;
+using RalveLia.Data.WebServices.Cts.Enums;
 
 namespace RalveLia.Data.WebServices.Cts
 {
@@ -72,16 +73,16 @@ namespace RalveLia.Data.WebServices.Cts
         {
             foreach (var item in Applications)
             {
-                item.Status = AnimalStatus.Transient;
+                item.Status = CtsApplicationStatus.Pending;
                 // Milliseconds are removed so the stored time matches the time read back from the
                 // database.
                 item.SubmissionDate = DateTime.Now.RemoveMilliseconds();
-                item.ApplicationMethod = ApplicationMethod.WebService;
+                item.ApplicationMethod = CtsApplicationMethod.Ctws;
                 item.ReceiptNumber = receipt.ReceiptNumber;
-                item.ReceiptType = WebServiceReceipt.TicketNumber;
+                item.ReceiptType = CtsReceiptType.Database;
                 item.Update();
             }
-            return Result = (int)WebServiceResult.Pending;
+            return Result = (int)CtsResultType.Pending;
         }
 
         /// <summary>
@@ -91,7 +92,7 @@ namespace RalveLia.Data.WebServices.Cts
         {
             Exception = new Exception(err);
             ValidationError = err;
-            return Result = (int)WebServiceResult.Failed;
+            return Result = (int)CtsResultType.Failed;
         }
     }
 }

@@ -77,18 +77,18 @@ namespace RalveLia.Data.WebServices.Cts
                         EventNotes = $"Created from CTS data import ({DateTime.Today:dd/MM/yyyy hh:mm})",
                         MovedTo = location,
                         MovementDate = animal.ArrivalDate,
-                        CattleStatusAtEvent = animal.IsMale() ? Cattle.Enums.CattleStatus.BullBorn : Cattle.Enums.CattleStatus.CowCalfedHeifer,
+                        CattleStatusAtEvent = animal.IsMale() ? Cattle.Enums.CattleStatus.BullCalf : Cattle.Enums.CattleStatus.HeiferCalf,
                     });
                 else
                     events.Add(new Transport
                     {
                         Animal = animal,
                         EventDate = animal.ArrivalDate,
-                        EventType = EventTypes.OnArrival.Id,
+                        EventType = Cattle.Enums.EventType.DummyOn,
                         EventNotes = $"Created from CTS data import ({DateTime.Today:dd/MM/yyyy hh:mm})",
                         MovedTo = location,
                         MovementDate = animal.ArrivalDate,
-                        MovementDirection = Cattle.Enums.MovementDirection.On,
+                        MovementDirection = (int)Cattle.Enums.MovementDirection.On,
                         CattleStatusAtEvent = animal.CattleStatus
                     });
             }
@@ -268,7 +268,7 @@ namespace RalveLia.Data.WebServices.Cts
                 }
                 catch (Exception e)
                 {
-                    Logs.Error.Add(e);
+                    ValraLin.Data.Logs.Error.Add(e);
                     error = e.Message;
                 }
             }

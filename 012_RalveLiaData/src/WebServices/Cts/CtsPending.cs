@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using ValraLin.Data;
 using ValraLin.Data.Enums;
+using RalveLia.Data.WebServices.Cts.Enums;
 
 namespace RalveLia.Data.WebServices.Cts
 {
@@ -36,7 +37,7 @@ namespace RalveLia.Data.WebServices.Cts
         {
             List<CtsPending> list = new List<CtsPending>();
 
-            var groups = applications.Where(item => (item.Status == AnimalStatus.Transient)).GroupBy(item => item.TransactionId);
+            var groups = applications.Where(item => (item.Status == CtsApplicationStatus.Pending)).GroupBy(item => item.TransactionId);
 
             foreach (var group in groups)
             {

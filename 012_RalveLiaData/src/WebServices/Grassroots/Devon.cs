@@ -153,7 +153,7 @@ namespace RalveLia.Data.WebServices.Grassroots
             {
                 // Each animal's errors are tagged with its eartag so the user can see which
                 // application failed.
-                errors.AddRange(ValidateApplication(app).Select(item => new GrassrootsError { Eartag = app.Eartag, Message = item.ErrorMessage, IsWarning = item.Severity == PhsError.ErrorSeverity.Warning }));
+                errors.AddRange(ValidateApplication(app).Select(item => new GrassrootsError { Eartag = app.Eartag, Message = item.ErrorMessage, IsWarning = item.Severity == ValidationSeverity.Warning }));
             }
 
             if (errors.Any())

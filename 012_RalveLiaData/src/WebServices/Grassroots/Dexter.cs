@@ -17,7 +17,7 @@ namespace RalveLia.Data.WebServices.Grassroots
   /// </summary>
   public class Dexter : GrassrootsOrganisation
   {
-    public override int Society => BreedSociety.BreedSocietyDexter;
+    public override int Society => BreedSociety.Dexter;
 
     public override bool AllowCrosses
     {
@@ -74,10 +74,10 @@ namespace RalveLia.Data.WebServices.Grassroots
         // TwinA is written as 2 and TwinB as 3; any other status leaves the field empty.
         switch (application.TwinStatus)
         {
-          case Data.Birth.BirthTwinStatus.TwinA:
+          case TwinStatus.Twin:
             builder.Append("2");
             break;
-          case Data.Birth.BirthTwinStatus.TwinB:
+          case TwinStatus.Triplet:
             builder.Append("3");
             break;
         }
@@ -89,16 +89,16 @@ namespace RalveLia.Data.WebServices.Grassroots
         // Polled and PolledHomo are both written as P; any unlisted value leaves the field blank.
         switch (application.Polled)
         {
-          case AnimalPolled.Horned:
+          case Polled.Horned:
             builder.Append("H");
             break;
-          case AnimalPolled.Polled:
+          case Polled.PolledHetro:
             builder.Append("P");
             break;
-          case AnimalPolled.PolledHomo:
+          case Polled.PolledHomo:
             builder.Append("P");
             break;
-          case AnimalPolled.PolledHet:
+          case Polled.DeHorned:
             builder.Append("D");
             break;
         }
@@ -144,7 +144,7 @@ namespace RalveLia.Data.WebServices.Grassroots
         {
           Eartag = app.Eartag,
           Message = item.ErrorMessage,
-          IsWarning = item.Severity == PhsError.SeverityWarn
+          IsWarning = item.Severity == ValidationSeverity.Warning
         }));
       }
 
@@ -174,11 +174,11 @@ namespace RalveLia.Data.WebServices.Grassroots
       {
         errors.Add(new PhsError { ErrorMessage = "Cross breeds (DEXX) can only be submitted as unregistered calves" });
       }
-      if (app.RegistrationType == BreedSocietyRegistrationType.Full && app.PedigreePrefix.Empty())
+      if (app.RegistrationType == BreedSocietyRegistrationType.Registration && app.PedigreePrefix.Empty())
       {
         errors.Add(new PhsError() { ErrorMessage = "Please enter a prefix" });
       }
-      if (app.RegistrationType == BreedSocietyRegistrationType.Full && app.PedigreeName.Empty())
+      if (app.RegistrationType == BreedSocietyRegistrationType.Registration && app.PedigreeName.Empty())
       {
         errors.Add(new PhsError() { ErrorMessage = "Please enter a name" });
       }

@@ -6,6 +6,7 @@ using System.Text;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Products;
+using ValraLin.Data;
 using ValraLin.Data.Net;
 using ValraLin.Data.Validation;
 
@@ -72,7 +73,7 @@ namespace RalveLia.Data.WebServices.Grassroots
                 }
 
                 file.Append(",");
-                file.Append((BirthFactory.LoadAnimal(app.AnimalId)?.CalvingResult ?? CalvingResult.Unknown) != CalvingResult.Unknown ? "Y" : "N").Append(",");
+                file.Append((BirthFactory.LoadAnimal(app.AnimalId)?.CalvingResult ?? 0) != 0 ? "Y" : "N").Append(",");
 
                 // Polled values 1 and 5 are both written as "P". Any value not listed leaves the
                 // Horns field empty.
@@ -141,7 +142,7 @@ namespace RalveLia.Data.WebServices.Grassroots
             // Validate applications
             foreach (var app in applications)
             {
-                errors.AddRange(ValidateApplication(app).Select(item => new GrassrootsError { Eartag = app.Eartag, Message = item.ErrorMessage, IsWarning = item.Severity == PhsError.SeverityMethod.Warning }));
+                errors.AddRange(ValidateApplication(app).Select(item => new GrassrootsError { Eartag = app.Eartag, Message = item.ErrorMessage, IsWarning = item.Severity == ValidationSeverity.Warning }));
             }
 
             if (!errors.Any())

@@ -77,7 +77,7 @@ namespace RalveLia.Data.WebServices.Grassroots {
 		/// already open connection is left open for its owner.
 		/// </summary>
 		public override void Update() {
-			if (Farm.Connection.DbConnectionIsOpen) base.Update();
+			if (Farm.Connection.DbConnection.IsOpen) base.Update();
 			else using (Farm.Connection.DbConnection) {
 					Farm.Connection.DbConnection.Open();
 					base.Update();

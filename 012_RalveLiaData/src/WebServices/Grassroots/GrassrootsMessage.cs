@@ -171,7 +171,7 @@ namespace RalveLia.Data.WebServices.Grassroots
         {
             cmd.AddParameter("@MessageSociety", DbType.Int32).Value = messageSociety;
             // The date is truncated before it is stored.
-            cmd.AddParameter("@MessageDate", DbType.DateTime).Value = messageDate.Truncate();
+            cmd.AddParameter("@MessageDate", DbType.DateTime).Value = messageDate.Truncate(TimeSpan.TicksPerSecond);
             cmd.AddParameter("@MessageType", DbType.Int32).Value = messageType;
             cmd.AddParameter("@EmailAddress", DbType.String).Value = emailAddress;
             cmd.AddParameter("@LogId", DbType.String).Value = logId;

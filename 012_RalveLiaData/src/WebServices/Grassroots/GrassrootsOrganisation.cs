@@ -144,7 +144,7 @@ namespace RalveLia.Data.WebServices.Grassroots
 
       // The file contents are logged under logId, which is saved on the message;
       // ResendApplicationEmail uses it to rebuild the attachment.
-      Log.Add(logId, ReportType.GrassrootsSendApplication, 0, File.ReadAllText(filename), Message.TextType);
+      Log.Add(logId, 102, 0, File.ReadAllText(filename), Message.TextType);
 
       return new GrassrootsSendResult
       {
@@ -163,7 +163,7 @@ namespace RalveLia.Data.WebServices.Grassroots
       var address = GrassrootsEmailFactory.Load(Society, 0).EmailAddress;
 
       string filename = Path.Combine(Path.GetTempPath(), DateTime.Now.Ticks.ToString() + ".txt");
-      var logs = Log.Get(ReportType.GrassrootsSendApplication, new Guid(message.LogId), message.MessageType);
+      var logs = Log.Get(102, new Guid(message.LogId), message.MessageType);
       if (!logs.Any())
       {
         throw new Exception("Original message missing from log file");
@@ -221,7 +221,7 @@ namespace RalveLia.Data.WebServices.Grassroots
         db.Commit();
       }
 
-      Log.Add(logId, ReportType.GrassrootsSendApplication, 0, File.ReadAllText(filename), Message.TextType);
+      Log.Add(logId, 102, 0, File.ReadAllText(filename), Message.TextType);
 
       return new GrassrootsSendResult
       {
@@ -240,17 +240,17 @@ namespace RalveLia.Data.WebServices.Grassroots
     {
       switch (breedSociety)
       {
-        case BreedSociety.BreedSocietyDexter:
+        case BreedSociety.Dexter:
           return new Dexter();
-        case BreedSociety.BreedSocietyGloucester:
+        case BreedSociety.Gloucester:
           return new Gloucester();
-        case BreedSociety.BreedSocietyLonghorn:
+        case BreedSociety.Longhorn:
           return new Longhorn();
-        case BreedSociety.BreedSocietyRed:
+        case BreedSociety.Devon:
           return new Devon();
-        case BreedSociety.BreedSocietyLuing:
+        case BreedSociety.Luing:
           return new Luing();
-        case BreedSociety.BreedSocietyLincolnRed:
+        case BreedSociety.LincolnRed:
           return new LincolnRed();
         default:
           return null;

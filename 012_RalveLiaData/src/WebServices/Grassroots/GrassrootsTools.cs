@@ -26,11 +26,11 @@ namespace RalveLia.Data.WebServices.Grassroots
         {
             switch (calvingEase)
             {
-                case CalvingEase.NoAssistance: return "1";
-                case CalvingEase.FarmerAssistedEasy: return "2";
-                case CalvingEase.FarmerAssisted: return "3";
-                case CalvingEase.HardPull: return "4";
-                case CalvingEase.Otherwise: return "5";
+                case CalvingEase.L1: return "1";
+                case CalvingEase.L2: return "2";
+                case CalvingEase.L3: return "3";
+                case CalvingEase.L4: return "4";
+                case CalvingEase.L5: return "5";
                 default: return string.Empty;
             }
         }

@@ -135,7 +135,7 @@ namespace RalveLia.Data.WebServices.Grassroots
             }
             foreach (var app in applications)
             {
-                errors.AddRange(ValidateApplication(app).Select(item => new GrassrootsError { Eartag = app.Eartag, Message = item.ErrorMessage, IsWarning = item.Severity == PhsError.ErrorSeverity.Warning }));
+                errors.AddRange(ValidateApplication(app).Select(item => new GrassrootsError { Eartag = app.Eartag, Message = item.ErrorMessage, IsWarning = item.Severity == ValidationSeverity.Warning }));
             }
 
             if (errors.Any())

@@ -6,6 +6,7 @@ using System.Text;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Products;
+using ValraLin.Data;
 using ValraLin.Data.Net;
 using ValraLin.Data.Validation;
 
@@ -81,7 +82,7 @@ namespace RalveLia.Data.WebServices.Grassroots
                 file.Append(",");
                 // BornDead is "Y" whenever a birth record exists with a calving result other than
                 // Unknown. A missing birth record counts as Unknown and gives "N".
-                file.Append((BirthFactory.LoadAnimal(app.AnimalId)?.CalvingResult ?? CalvingResult.Unknown) != CalvingResult.Unknown ? "Y" : "N").Append(",");
+                file.Append((BirthFactory.LoadAnimal(app.AnimalId)?.CalvingResult ?? 0) != 0 ? "Y" : "N").Append(",");
                 file.Append(","); // Tattoo
 
                 // ET is checked before AI, so an application flagged as both is sent as ET. Each
@@ -160,7 +161,7 @@ namespace RalveLia.Data.WebServices.Grassroots
             {
                 // Each error is tagged with the application's eartag so the user can see which
                 // calf it refers to.
-                errors.AddRange(ValidateApplication(app).Select(item => new GrassrootsError { Eartag = app.Eartag, Message = item.ErrorMessage, IsWarning = item.Severity == PhsError.SeverityMethod.Warning }));
+                errors.AddRange(ValidateApplication(app).Select(item => new GrassrootsError { Eartag = app.Eartag, Message = item.ErrorMessage, IsWarning = item.Severity == ValidationSeverity.Warning }));
             }
 
             if (!errors.Any())

@@ -12,6 +12,7 @@ using RalveLia.Data.Cattle.Listeners;
 using RalveLia.Common.ValueLists;
 using Infragistics.Win.UltraWinGrid;
 using FormClosingEventArgs = System.Windows.Forms.FormClosingEventArgs;
+using Enums = RalveLia.Data.Cattle.Enums;
 
 namespace RalveLia.Common.Cattle.AnimalItems
 {

@@ -1,9 +1,10 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Drawing = System.Drawing;
 
 namespace RalveLia.Common.Controls.ColourPanels
 {
+    using Drawing = System.Drawing;
+
     public partial class MiniQtyPanel : UserControl
     {
         /// <summary>

@@ -88,5 +88,13 @@ namespace RalveLia.Common.Images.Size24x24
         public static Bitmap UploadSymbol => ImageLoader.GetImage( domain, "UploadSymbol.png" );
         public static Bitmap Customers => ImageLoader.GetImage( domain, "Customers.png" );
         public static Bitmap QrCode => ImageLoader.GetImage( domain, "QrCode.png" );
+        /// <summary>
+        /// The framework's own icons of these names, for callers that ask for them here.
+        /// </summary>
+        public static Bitmap Add => ValraLin.Images.Size24x24.Hot.Add;
+        public static Bitmap Clear => ValraLin.Images.Size24x24.Hot.Clear;
+        public static Bitmap Print => ValraLin.Images.Size24x24.Hot.Print;
+        public static Bitmap Warning => ValraLin.Images.Size24x24.Hot.Warning;
+        public static Bitmap Refresh => ValraLin.Images.Size24x24.Hot.Refresh;
     }
 }

@@ -23,7 +23,7 @@ using ValraLin.Hardware.Gallagher.Hr5;
 using ValraLin.Hardware.Gallagher.Hr5.Reader;
 using ValraLin.Hardware.Gallagher.Hr5.Traits;
 
-using RalveLia.Gallagher.Properties;
+using Resources = RalveLia.Gallagher.Properties.Resources;
 
 
 namespace RalveLia.Gallagher.LifeDataItems

@@ -12,6 +12,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Farm = RalveLia.Data.Db.Farm;
 
 #endregion Using Directives
 

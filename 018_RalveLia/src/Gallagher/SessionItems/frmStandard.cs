@@ -37,6 +37,7 @@ using ValraLin.Data.Cattle;
 using ValraLin.Data.Cattle.Enums;
 using ValraLin.Grid.Layout;
 using ToolbarsDockArea = Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Gallagher.SessionItems
 {
@@ -84,10 +85,10 @@ namespace RalveLia.Gallagher.SessionItems
       Session = session;
       SetHeader(session.SessionName);
 
-      btnReloadEartags.LoadImages(Size24x24.Normal.TagRefresh, Size24x24.Hot.TagRefresh);
+      btnReloadEartags.LoadImages(RalveLia.Common.Images.Size24x24.Normal.TagRefresh, RalveLia.Common.Images.Size24x24.Hot.TagRefresh);
       btnPrint.LoadImages(ValraLin.Images.Size24x24.Normal.Print, ValraLin.Images.Size24x24.Hot.Print);
       btnSpreadsheet.LoadImages(ValraLin.Images.Size24x24.Normal.Spreadsheet, ValraLin.Images.Size24x24.Hot.Spreadsheet);
-      btnGridSetup.LoadImages(Size24x24.Normal.GridSetup, Size24x24.Hot.GridSetup);
+      btnGridSetup.LoadImages(RalveLia.Common.Images.Size24x24.Normal.GridSetup, RalveLia.Common.Images.Size24x24.Hot.GridSetup);
 
       // The saved layout is keyed by the runtime type name, so a derived form keeps its own column
       // setup. This must be set before DataSource, because binding raises InitializeLayout, which

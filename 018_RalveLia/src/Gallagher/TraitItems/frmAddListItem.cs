@@ -15,7 +15,7 @@ namespace RalveLia.Gallagher.TraitItems
         {
             InitializeComponent();
             SetHeader("Add List Item");
-            picGallagherLogo.Image = Logos.Normal.Gallagher89x24;
+            picGallagherLogo.Image = ValraLin.Hardware.Logos.Normal.Gallagher89x24;
             ActiveControl = txtTraitName;
         }
 

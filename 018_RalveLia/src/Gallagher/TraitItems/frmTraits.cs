@@ -80,7 +80,7 @@ namespace RalveLia.Gallagher.TraitItems {
             SetHeader("Traits");
             toDelete = new List<Trait>();
 
-            btnAdd.LoadImages(Size24x24.Normal.Add, Size24x24.Hot.Add);
+            btnAdd.LoadImages(ValraLin.Images.Size24x24.Normal.Add, ValraLin.Images.Size24x24.Hot.Add);
 
             picGallagherLogo.Image = ValraLin.Hardware.Logos.Normal.Gallagher89x24;
 
@@ -94,14 +94,14 @@ namespace RalveLia.Gallagher.TraitItems {
             // this is its only interaction.
             activeApperance = new Appearance {
                 Key        = "ActiveTrue"
-            ,   Image      = Size16x16.Normal.Tick
+            ,   Image      = ValraLin.Images.Size16x16.Normal.Tick
             ,   ImageHAlign = HAlign.Center
             ,   Cursor     = System.Windows.Forms.Cursors.Hand
             };
 
             inactiveApperance = new Appearance {
                 Key         = "ActiveFalse"
-            ,   Image       = Size16x16.Normal.Cross
+            ,   Image       = ValraLin.Images.Size16x16.Normal.Cross
             ,   ImageHAlign = HAlign.Center
             ,   Cursor      = System.Windows.Forms.Cursors.Hand
             };

@@ -1,12 +1,12 @@
 using System;
 
-namespace RalveLia.Zalmelin.TabPanels
+namespace RalveLia.Gallagher.TabPanels
 {
   /// <summary>
   /// Defines the numbers assigned to each panel
   /// and has the ability to initiate a panel
   /// </summary>
-  public static class ZalmelinPanelIndex
+  public static class GallagherPanelIndex
   {
     /// <summary>
     /// Index of the session panel; CreatePanel compares against this value.
@@ -18,12 +18,12 @@ namespace RalveLia.Zalmelin.TabPanels
     /// </summary>
     /// <param name="index">Index of the panel (see this class)</param>
     /// <returns>The requested instance</returns>
-    public static pnlZalmelin CreatePanel(int index)
+    public static pnlGallagher CreatePanel(int index)
     {
       switch (index)
       {
         case Sessions:
-          return new pnlZalmelinSession();
+          return new pnlGallagherSession();
       }
       // Any other index yields null, so callers must check the result.
       return null;

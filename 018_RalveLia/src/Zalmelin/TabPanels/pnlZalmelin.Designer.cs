@@ -1,6 +1,6 @@
-namespace RalveLia.Zalmelin.TabPanels
+namespace RalveLia.Gallagher.TabPanels
 {
-  partial class pnlZalmelin
+  partial class pnlGallagher
   {
     /// <summary> 
     /// Required designer variable.

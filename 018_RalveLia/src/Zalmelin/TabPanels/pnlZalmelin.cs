@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using RalveLia.Cattle.Crush;
 using RalveLia.Cattle.MovementItems;
 using RalveLia.Common.Membership;
-using RalveLia.Data.Hardware.Zalmelin.Hr5;
+using RalveLia.Data.Hardware.Gallagher.Hr5;
 using RalveLia.Sheep;
 using RalveLia.Sheep.Reports;
 using Infragistics.Win.UltraWinGrid;
@@ -19,13 +19,13 @@ using RalveLia.Cattle.TbTestItems;
 using RalveLia.Data.ProviderObjects.TestFeatureStatus;
 using ValraLin.Data.EntityList;
 
-namespace RalveLia.Zalmelin.TabPanels
+namespace RalveLia.Gallagher.TabPanels
 {
-  public partial class pnlZalmelin : UserControl
+  public partial class pnlGallagher : UserControl
   {
     #region Construction And Destruction
 
-    public pnlZalmelin()
+    public pnlGallagher()
     {
       InitializeComponent();
     }

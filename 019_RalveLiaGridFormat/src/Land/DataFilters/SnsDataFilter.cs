@@ -17,7 +17,7 @@ namespace RalveLia.GridFormat.Land.DataFilters
         {
             switch (conversionArgs.Direction)
             {
-                case ConversionDirection.ToEditor:
+                case ConversionDirection.OwnerToEditor:
                     // Text matching none of the code strings must parse as a decimal, or
                     // Convert.ToDecimal throws.
                     String stringValue = (String)conversionArgs.Value;
@@ -39,7 +39,7 @@ namespace RalveLia.GridFormat.Land.DataFilters
                         return -102;
                     }
                     return System.Convert.ToDecimal(stringValue);
-                case ConversionDirection.FromEditor:
+                case ConversionDirection.EditorToDisplay:
                     // Marking the conversion handled makes the grid use the string returned here.
                     conversionArgs.Handled = true;
 

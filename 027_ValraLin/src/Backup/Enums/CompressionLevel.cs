@@ -105,4 +105,10 @@ namespace ValraLin.Backup.Enums
             return Ionic.Zlib.CompressionLevel.Level6;
         }
     }
+
+    public static class CompressionLevelExtensions
+    {
+        /// <summary>The stored setting as its DotNetZip level, e.g. Settings.Backup.CompressionLevel.ToIonic().</summary>
+        public static Ionic.Zlib.CompressionLevel ToIonic(this int level) => CompressionLevel.ToIonic(level);
+    }
 }

@@ -25,10 +25,14 @@ namespace ValraLin.Grid.Layout
         {
             Columns.Add(column);
         }
-        public void Add(string key, bool hidden, int position, int width, string caption)
+        public GridLayoutColumn Add(string key, bool hidden, int position, int width, string caption)
         {
-            Columns.Add(new GridLayoutColumn(key, hidden, position, width, caption));
+            var column = new GridLayoutColumn(key, hidden, position, width, caption);
+            Columns.Add(column);
+            return column;
         }
+        /// <summary>A column without a caption, e.g. the Errors and Remove button columns.</summary>
+        public GridLayoutColumn Add(string key, bool hidden, int position, int width) => Add(key, hidden, position, width, string.Empty);
         public void Add(string key, bool hidden, int position, int width, string caption, SortIndicator sort)
         {
             Columns.Add(new GridLayoutColumn(key, hidden, position, width, caption, sort));

@@ -42,5 +42,6 @@ namespace ValraLin.Images.Size32x32
         public static Bitmap EmailAttachment => ImageLoader.GetImage(domain, "EmailAttachment.png");
         public static Bitmap DatabaseLock => ImageLoader.GetImage(domain, "DatabaseLock.png");
         public static Bitmap ClickCursor => ImageLoader.GetImage(domain, "ClickCursor.png");
+        public static Bitmap Bulb => ImageLoader.GetImage(domain, "Bulb.png");
     }
 }

@@ -64,7 +64,7 @@ namespace RalveLia.Data.Hardware.Agrident.Awr300
 		/// </summary>
 		public static int DeleteDataSet(int dataSetId)
 		{
-			return Execute.DbExecute(() =>
+			return ValraLin.Data.Db.Execute.DbExecute(() =>
 			{
 				using (var cmd = FarmConnection.Connection.DbConnection.CreateCommand())
 				{
@@ -103,13 +103,13 @@ namespace RalveLia.Data.Hardware.Agrident.Awr300
 				PhsDbColumn.CreateAutoIncrement("DefinitionId", true),
 				PhsDbColumn.CreateString("ColumnName", 20, string.Empty),
 				PhsDbColumn.CreateInt32("ColumnLength"),
-				PhsDbColumn.CreateInt32("ColumnType", (int)ColumnType.txt),
-				PhsDbColumn.CreateInt32("Editability", (int)Editability.NotEditable),
+				PhsDbColumn.CreateInt32("ColumnType", ValraLin.Data.Hardware.Enums.ColumnType.Alphanumeric),
+				PhsDbColumn.CreateInt32("Editability", 0),
 				PhsDbColumn.CreateInt32("Precision"),
-				PhsDbColumn.CreateInt32("DefaultValue", (int)DefaultValue.Value)
+				PhsDbColumn.CreateInt32("DefaultValue", 1)
 			});
-			// Existing rows take the Cull_Progressions data set as their default.
-			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("DataSetId", (int)DataSet.Cull_Progressions));
+			// Existing rows take the sheep data set as their default.
+			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("DataSetId", Enums.Awr300DataSet.Sheep));
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
 		}
 		#endregion

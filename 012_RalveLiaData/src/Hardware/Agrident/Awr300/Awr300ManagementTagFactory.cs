@@ -29,7 +29,7 @@ namespace RalveLia.Data.Hardware.Agrident.Awr300
 		/// <exception cref="System.Exception"></exception>
 		public static System.Collections.Generic.List<String> LoadHashcodes()
 		{
-			return Execute.DbExecute(delegate()
+			return ValraLin.Data.Db.Execute.DbExecute(delegate()
 			{
 				var list = new System.Collections.Generic.List<String>();
 				using (var cmd = FarmConnection.Connection.DbConnection.CreateCommand())

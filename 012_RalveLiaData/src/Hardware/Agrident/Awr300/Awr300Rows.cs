@@ -219,7 +219,7 @@ namespace RalveLia.Data.Hardware.Agrident.Awr300
         /// </summary>
         public static List<string> LoadHashcodes()
         {
-            return Execute.DbExecute(delegate
+            return ValraLin.Data.Db.Execute.DbExecute(delegate
                {
                    List<string> items = new List<string>();
                    using (System.Data.Common.DbCommand cmd = Connection.DbConnection.CreateCommand())
@@ -257,7 +257,7 @@ namespace RalveLia.Data.Hardware.Agrident.Awr300
 
         public static int DeleteGroup(string group)
         {
-            return Execute.DbExecute(delegate
+            return ValraLin.Data.Db.Execute.DbExecute(delegate
                {
                    using (System.Data.Common.DbCommand cmd = Connection.DbConnection.CreateCommand())
                    {

@@ -42,7 +42,7 @@ namespace RalveLia.Data.Hardware.Agrident.Awr300
         /// </summary>
         public static List<string> LoadHashcodes()
         {
-            return Execute.DbExecute(() =>
+            return ValraLin.Data.Db.Execute.DbExecute(() =>
             {
                 List<string> result = new List<string>();
                 using (DbCommand cmd = Farm.Connection.DbConnection.CreateCommand())

@@ -189,7 +189,7 @@ namespace RalveLia.Data.Hardware.Agrident.Awr300 {
             	// The whole hashcode column is read into memory so an import can test each
             	// incoming record against it. An empty table gives an empty list, not null, so a
             	// caller can always call Contains on the result.
-            	return Execute.DbExecute(() => {
+            	return ValraLin.Data.Db.Execute.DbExecute(() => {
                     List<string> list = new List<string>();
                     using(DbCommand cmd = Farm.Connection.DbConnection.CreateCommand()) {
                         // The table name comes from the factory's constant DbTableName, never from
@@ -461,7 +461,7 @@ namespace RalveLia.Data.Hardware.Agrident.Awr300 {
         /// Parameter-less query to load the "Hashcode" [String] of all [Scan] objects in the database.
         /// </summary>
         public static List<string> LoadHashcodes() {
-            	return Execute.DbExecute(() => {
+            	return ValraLin.Data.Db.Execute.DbExecute(() => {
                     List<string> list = new List<string>();
                     using(DbCommand cmd = Farm.Connection.DbConnection.CreateCommand()) {
                         cmd.CommandText = "SELECT [Hashcode] FROM [" + factory.DbTableName + "]";
@@ -734,7 +734,7 @@ namespace RalveLia.Data.Hardware.Agrident.Awr300 {
         /// Parameter-less query to load the "Hashcode" [String] of all [Weight] objects in the database.
         /// </summary>
         public static List<string> LoadHashcodes() {
-            	return Execute.DbExecute(() => {
+            	return ValraLin.Data.Db.Execute.DbExecute(() => {
                     List<string> list = new List<string>();
                     using(DbCommand cmd = Farm.Connection.DbConnection.CreateCommand()) {
                         cmd.CommandText = "SELECT [Hashcode] FROM [" + factory.DbTableName + "]";

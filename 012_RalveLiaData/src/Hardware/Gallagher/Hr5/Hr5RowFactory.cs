@@ -53,7 +53,7 @@ namespace RalveLia.Data.Hardware.Gallagher.Hr5
         /// </summary>
         public static List<string> LoadHashcodes()
         {
-            return Execute.DbExecute(() =>
+            return ValraLin.Data.Db.Execute.DbExecute(() =>
             {
                 var list = new List<string>();
 

@@ -77,7 +77,7 @@ namespace RalveLia.Data.Hardware.TruTest.DataLink
         /// </summary>
         public static int DeleteDataSet(int dataSetId)
         {
-            var ret = Execute.DbExecute(() =>
+            var ret = ValraLin.Data.Db.Execute.DbExecute(() =>
             {
                 using (DbCommand command = Connection.DbConnection.CreateCommand())
                 {

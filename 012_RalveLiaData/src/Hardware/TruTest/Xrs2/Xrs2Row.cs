@@ -531,7 +531,7 @@ namespace RalveLia.Data.Hardware.TruTest.Xrs2
 		{
 			cmd.AddParameter("@fkSessionId", System.Data.DbType.Int32).Value = sessionId;
 			// TimeStamp is truncated before binding, but BirthDate below is bound as is.
-			cmd.AddParameter("@TimeStamp", System.Data.DbType.DateTime).Value = timeStamp.Truncate();
+			cmd.AddParameter("@TimeStamp", System.Data.DbType.DateTime).Value = timeStamp.Truncate(System.TimeSpan.TicksPerSecond);
 			cmd.AddParameter("@Eartag", System.Data.DbType.String).Value = eartag;
 			cmd.AddParameter("@Eid", System.Data.DbType.String).Value = eid;
 			cmd.AddParameter("@Hashcode", System.Data.DbType.String).Value = hashcode;

@@ -62,7 +62,7 @@ namespace RalveLia.Data.Hardware.TruTest.Xrs2
 		/// </summary>
 		public static List<string> LoadHashcodes()
 		{
-			return Execute.DbExecute(() =>
+			return ValraLin.Data.Db.Execute.DbExecute(() =>
 			{
 				var hashcodes = new List<string>();
 				using (var cmd = Connection.DbConnection.CreateCommand())

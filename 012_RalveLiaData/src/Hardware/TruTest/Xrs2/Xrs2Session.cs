@@ -243,7 +243,7 @@ namespace RalveLia.Data.Hardware.TruTest.Xrs2
 			cmd.AddParameter("@SessionType", System.Data.DbType.Int32).Value = sessionType;
 			// StartDate is truncated before binding, so the stored value can differ from the
 			// in-memory one.
-			cmd.AddParameter("@StartDate", System.Data.DbType.DateTime).Value = startDate.Truncate();
+			cmd.AddParameter("@StartDate", System.Data.DbType.DateTime).Value = startDate.Truncate(System.TimeSpan.TicksPerSecond);
 			cmd.AddParameter("@HardwareId", System.Data.DbType.Int32).Value = hardwareId;
 			cmd.AddParameter("@Hashcode", System.Data.DbType.String).Value = hashcode;
 			cmd.AddParameter("@SessionCount", System.Data.DbType.Int32).Value = sessionCount;

@@ -8,6 +8,7 @@ namespace RalveLia.Data.Nvz.Enums.Sns
     public class CropCategory
     {
         #region Constants
+        public const int Unknown      = -1;
         public const int Cereals      = 0;
         public const int OilseedRape  = 1;
         public const int SugarBeet    = 2;

@@ -104,7 +104,7 @@ namespace RalveLia.Data.WebServices.ScotEid.Bes
 			}
 			catch (Exception ex)
 			{
-				Logs.Error.Add(ex);
+				ValraLin.Data.Logs.Error.Add(ex);
 				Error = ex;
 			}
 
@@ -147,7 +147,7 @@ namespace RalveLia.Data.WebServices.ScotEid.Bes
 			}
 			catch (Exception ex)
 			{
-				Logs.Error.Add(ex);
+				ValraLin.Data.Logs.Error.Add(ex);
 				Error = ex;
 			}
 
@@ -189,7 +189,7 @@ namespace RalveLia.Data.WebServices.ScotEid.Bes
 			}
 			catch (Exception ex)
 			{
-				Logs.Error.Add(ex);
+				ValraLin.Data.Logs.Error.Add(ex);
 				Error = ex;
 			}
 

@@ -364,7 +364,7 @@ namespace RalveLia.Data.WebServices.ScotEid.ScotMoves
             };
 
             return
-                Execute.DbExecute(() =>
+                ValraLin.Data.Db.Execute.DbExecute(() =>
                 {
                     var l = new List<Tuple<int, int, int>>();
 
@@ -395,15 +395,15 @@ namespace RalveLia.Data.WebServices.ScotEid.ScotMoves
 
             switch (transport.EventType)
             {
-                case CattleEvent.Birth:
+                case Cattle.Enums.EventType.Birth:
                     scotMoves.ApplicationType = (int)SmApplicationType.Passport;
                     break;
-                case CattleEvent.Purchase:
+                case Cattle.Enums.EventType.Purchase:
                     scotMoves.ApplicationType = (int)SmApplicationType.Import;
                     break;
-                case CattleEvent.Mart:
-                case CattleEvent.Slaughter:
-                case CattleEvent.Dead:
+                case Cattle.Enums.EventType.MovementOn:
+                case Cattle.Enums.EventType.MovementOff:
+                case Cattle.Enums.EventType.MovementOffOwned:
                     var movement = transport as Movement;
                     // Showground moves always count as Movement; other moves within the business
                     // only need a notification.

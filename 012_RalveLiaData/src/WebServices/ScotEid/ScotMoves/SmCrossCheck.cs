@@ -48,14 +48,14 @@ namespace RalveLia.Data.WebServices.ScotEid.ScotMoves
         /// <summary>
         /// Anything the herd status does not count as male is reported as female.
         /// </summary>
-        public int FmSex => (CattleStatus.IsMale(RalveLiaAnimal.CattleStatus) ? (int)ScotMoves.SmSex.Male : (int)ScotMoves.SmSex.Female);
+        public int FmSex => (CattleStatus.IsMale(RalveLiaAnimal.CattleStatus) ? ValraLin.Data.Enums.CyvirenSex.Male : ValraLin.Data.Enums.CyvirenSex.Female);
         public DateTime FmBirthDate => RalveLiaAnimal.DateOfBirth;
 
         public string SmBreed => ScotMovesAnimal.BreedCode;
         /// <summary>
         /// Only the exact text "Male" maps to male; any other value, null included, maps to female.
         /// </summary>
-        public int SmSex => ScotMovesAnimal.Sex == "Male" ? (int)ScotMoves.SmSex.Male : (int)ScotMoves.SmSex.Female;
+        public int SmSex => ScotMovesAnimal.Sex == "Male" ? ValraLin.Data.Enums.CyvirenSex.Male : ValraLin.Data.Enums.CyvirenSex.Female;
         public DateTime SmBirthDate => ScotMovesAnimal.DOB;
     }
 

@@ -12,6 +12,7 @@ using ValraLin.Data;
 using ValraLin.Forms;
 using FormClosingEventArgs = System.Windows.Forms.FormClosingEventArgs;
 using OpenFileDialog = System.Windows.Forms.OpenFileDialog;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Common.Cattle.BreedSocietyItems.GrassrootsItems
 {

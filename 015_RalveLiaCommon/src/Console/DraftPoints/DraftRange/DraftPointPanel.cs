@@ -8,6 +8,7 @@ using ValraLin;
 using ValraLin.Drawing;
 
 using Images64 = RalveLia.Common.Images.Size64x64.Normal;
+using Enums = RalveLia.Data.Common.Enums;
 
 namespace RalveLia.Common.Console.DraftPoints.DraftRange {
     public partial class DraftPointPanel: UserControl {

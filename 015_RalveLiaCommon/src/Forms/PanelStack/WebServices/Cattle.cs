@@ -2,6 +2,7 @@ using ValraLin.Data;
 using System;
 using System.Collections.Generic;
 using System.IO;
+using Logs = ValraLin.Data.Logs;
 
 namespace RalveLia.Common.Forms.PanelStack.WebServices
 {

@@ -1,0 +1,66 @@
+using System;
+using System.Linq;
+using RalveLia.Data.Cattle.Enums;
+using RalveLia.Data.Cattle.Interfaces;
+using ValraLin.Data;
+
+namespace RalveLia.Data.Cattle
+{
+    /// <summary>
+    /// Works out an animal's derived details (where it is, its movement, death, weight and calving
+    /// dates) again from its own events and calves, and saves them to its extra row.
+    /// </summary>
+    public static class AnimalReSync
+    {
+        public static void ReSync(IResyncableAnimal animal)
+        {
+            var extra = animal.Extra;
+            // Oldest first; on the same date the event entered last counts as the later one.
+            var events = EventFactory.LoadAnimal(animal.AnimalId).OrderBy(item => item.EventDate).ThenBy(item => item.EventId).ToList();
+
+            var moves = events.Where(item => EventType.ToMovementDirection(item.EventType) != -1).ToList();
+            var lastMove = moves.LastOrDefault();
+            if (lastMove != null)
+            {
+                if (EventType.ToMovementDirection(lastMove.EventType) == 0)
+                    extra.OnFarm = OnFarmStatus.On;
+                else
+                    extra.OnFarm = lastMove.EventType == EventType.MovementOffOwned ? OnFarmStatus.OffOwned : OnFarmStatus.Off;
+            }
+
+            // The location is where the last arrival or relocation took the animal.
+            var lastPlace = events.LastOrDefault(item => (EventType.ToMovementDirection(item.EventType) == 0 || item.EventType == EventType.Relocate) && item.MovedTo >= 0);
+            if (lastPlace != null)
+                extra.Location = lastPlace.MovedTo;
+
+            extra.ArrivalDate = moves.LastOrDefault(item => EventType.ToMovementDirection(item.EventType) == 0)?.EventDate ?? Constants.BLANK_DATE;
+            extra.DepartureDate = lastMove != null && EventType.ToMovementDirection(lastMove.EventType) == 1 ? lastMove.EventDate : Constants.BLANK_DATE;
+            extra.PurchaseDate = events.LastOrDefault(item => item.EventType == EventType.Purchase)?.EventDate ?? Constants.BLANK_DATE;
+            extra.SaleDate = events.LastOrDefault(item => item.EventType == EventType.Sale)?.EventDate ?? Constants.BLANK_DATE;
+            extra.DeathDate = events.LastOrDefault(item => item.EventType == EventType.Death)?.EventDate ?? Constants.BLANK_DATE;
+
+            // Newest first: [0] is the last weight, [1] the previous and [2] the third last.
+            var weights = events.Where(item => item.EventType == EventType.Weight && item.Weight > 0).Reverse().ToList();
+            extra.LastWeight = weights.Count > 0 ? weights[0].Weight : 0;
+            extra.LastWeightDate = weights.Count > 0 ? weights[0].EventDate : Constants.BLANK_DATE;
+            extra.PreviousWeight = weights.Count > 1 ? weights[1].Weight : 0;
+            extra.PreviousWeightDate = weights.Count > 1 ? weights[1].EventDate : Constants.BLANK_DATE;
+            extra.ThirdLastWeight = weights.Count > 2 ? weights[2].Weight : 0;
+            extra.ThirdLastWeightDate = weights.Count > 2 ? weights[2].EventDate : Constants.BLANK_DATE;
+            extra.FirstWeight = weights.Count > 0 ? weights.Last().Weight : 0;
+            extra.FirstWeightDate = weights.Count > 0 ? weights.Last().EventDate : Constants.BLANK_DATE;
+
+            // Calving dates come from the calves that name this animal as their genetic dam; twins
+            // share one date.
+            if (!animal.IsMale())
+            {
+                var calved = AnimalFactory.LoadGeneticOffspring(animal.Eartag).Where(item => item.GeneticDam == animal.Eartag)
+                                          .Select(item => item.DateOfBirth).Distinct().OrderByDescending(item => item).ToList();
+                extra.LastCalved = calved.Count > 0 ? calved[0] : Constants.BLANK_DATE;
+                extra.PreviousCalved = calved.Count > 1 ? calved[1] : Constants.BLANK_DATE;
+            }
+
+            extra.Update(animal.AnimalId);
+        }
+    }
+}

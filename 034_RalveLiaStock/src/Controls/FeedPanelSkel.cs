@@ -1,0 +1,1 @@
+namespace RalveLia.Stock.FeedItems { public partial class FeedPanel : ValraLin.Validation.ValidatableUserControl { } }

@@ -1,0 +1,1 @@
+namespace RalveLia.Stock.FertiliserItems { public partial class FertiliserPanel : ValraLin.Validation.ValidatableUserControl { } }

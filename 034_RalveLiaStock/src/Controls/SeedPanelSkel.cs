@@ -1,0 +1,1 @@
+namespace RalveLia.Stock.SeedItems { public partial class SeedPanel : ValraLin.Validation.ValidatableUserControl { } }

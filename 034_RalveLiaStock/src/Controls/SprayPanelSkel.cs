@@ -1,0 +1,1 @@
+namespace RalveLia.Stock.SprayItems { public partial class SprayPanel : ValraLin.Validation.ValidatableUserControl { } }

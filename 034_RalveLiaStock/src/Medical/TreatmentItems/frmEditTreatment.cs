@@ -1,0 +1,68 @@
+using System;
+using Infragistics.Win.UltraWinEditors;
+using ValraLin;
+using ValraLin.Data;
+using ValraLin.Forms;
+using ValraLin.Validation;
+using RalveLia.Data.Medical;
+using Farm = RalveLia.Data.Db.Farm;
+
+namespace RalveLia.Medical.TreatmentItems
+{
+    /// <summary>
+    /// Adds or edits one misc treatment; the record is written when Save is clicked.
+    /// </summary>
+    public class frmEditTreatment : EditForm
+    {
+        private readonly MiscTreatment treatment;
+        private readonly UltraDateTimeEditor dtpTreatment;
+        private readonly UltraTextEditor txtIdentification, txtMedicine, txtBatch, txtReason, txtNotes;
+        private readonly UltraNumericEditor numDose, numMeat;
+
+        public frmEditTreatment(MiscTreatment treatment, string header)
+        {
+            this.treatment = treatment;
+            SetHeader(header);
+            var table = new FieldTable();
+            dtpTreatment = table.Add("Treatment Date:", new UltraDateTimeEditor { DateTime = treatment.TreatmentDate });
+            txtIdentification = table.Add("Identification:", new UltraTextEditor { Text = treatment.Identification });
+            txtMedicine = table.Add("Medicine:", new UltraTextEditor { Text = treatment.MedicineName });
+            txtBatch = table.Add("Batch Number:", new UltraTextEditor { Text = treatment.BatchNumber });
+            numDose = table.Add("Dose:", new UltraNumericEditor { DecimalPlaces = 2, Maximum = 100000, Value = treatment.Dose });
+            numMeat = table.Add("Meat Withdrawal (days):", new UltraNumericEditor { Minimum = -1, Maximum = 10000, Value = treatment.MeatWithdrawal });
+            txtReason = table.Add("Reason:", new UltraTextEditor { Text = treatment.TreatmentReason });
+            txtNotes = table.Add("Notes:", new UltraTextEditor { Multiline = true, Text = treatment.Notes }, 80);
+            Controls.Add(table);
+            table.BringToFront();
+            ActiveControl = dtpTreatment;
+        }
+
+        protected override bool Validation()
+        {
+            ClearErrors(-1);
+            ClearError(-1, txtMedicine);
+            if (txtMedicine.Text.Trim().Length == 0)
+                AddError(-1, ValidationMessage.MissingEnter("Medicine"), txtMedicine);
+            return CheckValidation(-1);
+        }
+
+        protected override void Save()
+        {
+            Status = "Saving Misc Treatment";
+            treatment.TreatmentDate = dtpTreatment.DateTime;
+            treatment.Identification = txtIdentification.Text;
+            treatment.MedicineName = txtMedicine.Text;
+            treatment.BatchNumber = txtBatch.Text;
+            treatment.Dose = numDose.Value;
+            treatment.MeatWithdrawal = (int)numMeat.Value;
+            treatment.TreatmentReason = txtReason.Text;
+            treatment.Notes = txtNotes.Text;
+            using (CyvirenConnection c = Farm.Connection.DbConnection)
+            {
+                c.Open(true);
+                treatment.Update();
+                c.Commit();
+            }
+        }
+    }
+}
