@@ -3,7 +3,6 @@ namespace Common.Delegates { }
 namespace Nvz.Reports { }
 namespace RalveLia.Controls { }
 namespace RalveLia.Data.Crops.Enums { }
-namespace RalveLia.Data.Farm.Constants { }
 namespace RalveLia.Nvz.Manure { }
 namespace RalveLia.Nvz.Reporting { }
 namespace RalveLia.Types { }

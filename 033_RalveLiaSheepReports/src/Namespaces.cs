@@ -1,5 +1,4 @@
 // Namespaces that files of this part name in using directives, whose types are elsewhere.
-namespace RalveLia.Data.Farm.Sheep { }
 namespace RalveLia.Data.Interfaces { }
 namespace RalveLia.Data.Sheep.Enums.Reports { }
 namespace RalveLia.Data.WebServices.LivestockInformation.Sheep.Entities { }

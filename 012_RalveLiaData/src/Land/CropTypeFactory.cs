@@ -10,6 +10,9 @@ namespace RalveLia.Data.Land
 {
     public partial class CropTypeFactory
     {
+        /// <summary>TypeId of the grass crop.</summary>
+        public const int CropGrass = CropTypeStaticIndex.Grass;
+
         /// <summary>
         /// Resolves an index to a crop name through CropTypeStaticIndex, then loads by that name.
         /// The name returned for an index must equal a nested class name here, because the string

@@ -13,6 +13,7 @@ namespace RalveLia.Common.DataSecurity
     using ValraLin.Backup.Enums;
     using ValraLin.Data.Enums;
     using ValraLin.Data.Layout;
+    using SettingsProvider = RalveLia.Data.SettingsProvider;
 
     /// <summary>
     /// Provides methods to control all backup and restore functionality

@@ -1,4 +1,3 @@
-using RalveLia.Data.Farm.Constants;
 using RalveLia.Data.Nvz;
 using RalveLia.Data.Nvz.FarmLimit;
 using ValraLin;

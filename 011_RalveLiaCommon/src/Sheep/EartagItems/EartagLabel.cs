@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using RalveLia.Data.Sheep;
+using RalveLia.Common.Sheep.AnimalDetail;
 using Infragistics.Win.Misc;
 
 namespace RalveLia.Common.Sheep.EartagItems

@@ -6,10 +6,16 @@ namespace RalveLia.Data.Contacts.Enums
     /// </summary>
     public enum LocationFilterCategory
     { 
+        None,
         External,
         Cattle,
         Sheep,
-        Holding
+        Holding,
+        Other,
+        Agricultural, All, AllDefaults, AnimalResidence, CollectionCentre, Customers, Destination, Farm, FarmedSheepFarm,
+        FarmersOnly, Farms, FarmsOnly, Herd, Holdings, Internal, LiveStock, Locations, MainLocations, Movement, OnFarm,
+        OthersNotBuyer, Own, OwnHoldings, ParentLivestock, Sale, Site, Temporary, TradeTo, WarningOnlyMultiple, WaterholeOrGrazing,
+        CATTLE = Cattle
     }
 
 }

@@ -4,7 +4,6 @@ using ValraLin.Data.Dates;
 using RalveLia.Data.Sheep;
 using RalveLia.Data.Contacts;
 using System.Collections.Generic;
-using RalveLia.Data.Farm.Sheep;
 using GrapeCity.ActiveReports.Data;
 using GrapeCity.ActiveReports.Document.Section;
 using RalveLia.Data.Interfaces;

@@ -25,6 +25,8 @@ namespace Infragistics.Win.UltraWinEditors
         public DefaultableBoolean UseOsThemes { get; set; }
         public EmbeddableEditorBase Editor { get; } = new EmbeddableEditorBase();
         public ScrollBars Scrollbars { get { return ScrollBars; } set { ScrollBars = value; } }
+        /// <summary>True when the last edit can be undone.</summary>
+        public new bool CanUndo() { return base.CanUndo; }
 
         public new UIElementBorderStyle BorderStyle
         {

@@ -1,1 +1,0 @@
-namespace RalveLia.Stock.FeedItems { public partial class FeedPanel : ValraLin.Validation.ValidatableUserControl { } }

@@ -1,1 +1,0 @@
-namespace RalveLia.Stock.FertiliserItems { public partial class FertiliserPanel : ValraLin.Validation.ValidatableUserControl { } }

@@ -1,1 +1,0 @@
-namespace RalveLia.Stock.Controls { public partial class ProductNameDropDown : System.Windows.Forms.UserControl { } public class StockCellProgress {} }

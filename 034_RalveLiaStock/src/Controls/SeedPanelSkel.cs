@@ -1,1 +1,0 @@
-namespace RalveLia.Stock.SeedItems { public partial class SeedPanel : ValraLin.Validation.ValidatableUserControl { } }

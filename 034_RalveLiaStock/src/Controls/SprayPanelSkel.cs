@@ -1,1 +1,0 @@
-namespace RalveLia.Stock.SprayItems { public partial class SprayPanel : ValraLin.Validation.ValidatableUserControl { } }
