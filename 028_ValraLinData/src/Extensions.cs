@@ -727,6 +727,8 @@ namespace ValraLin.Data
       return string.IsNullOrWhiteSpace(source);
     }
 
+    public static bool NotEmpty(this string source) => !source.Empty();
+
     public static IEnumerable<string> Chunks(this string str, int chunkSize)
     {
       for (int i = 0; i < str.Length; i += chunkSize)

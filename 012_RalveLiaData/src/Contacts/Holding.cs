@@ -214,6 +214,21 @@ namespace RalveLia.Data.Contacts
         {
             get { return ValraLin.Data.HoldingNumber.Format(holdingNumber, '/'); }
         }
+
+        /// <summary>The holding as the user's HoldingUserFormat setting shows it.</summary>
+        public string UserFormat
+        {
+            get
+            {
+                switch (Settings.Application.HoldingUserFormat)
+                {
+                    case Enums.HoldingUserFormat.NameNumber: return holdingName + " - " + FormattedHoldingNumber;
+                    case Enums.HoldingUserFormat.NumberOnly: return FormattedHoldingNumber;
+                    case Enums.HoldingUserFormat.NameOnly: return holdingName;
+                    default: return FormattedHoldingNumber + " - " + holdingName;
+                }
+            }
+        }
         #endregion Properties
 
         protected override void DbInsert()

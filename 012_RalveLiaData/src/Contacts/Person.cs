@@ -216,6 +216,11 @@ namespace RalveLia.Data.Contacts
             set { if (holdingNumber == value) { return; } holdingNumber = value; dirty = true; }
         }
 
+        public string FormattedHoldingNumber
+        {
+            get { return ValraLin.Data.HoldingNumber.Format(holdingNumber, '/'); }
+        }
+
         public string HaulageNumber
         {
             get { return haulageNumber; }

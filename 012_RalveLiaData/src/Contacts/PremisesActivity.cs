@@ -23,6 +23,9 @@ namespace RalveLia.Data.Contacts
         public static bool IsMarket(string code) => code == "MRK";
         public static bool IsShowground(string code) => code == "SG";
         public static bool IsMarketSlauhgterhouseShowground(string code) => IsMarket(code) || IsSlaughterhouse(code) || IsShowground(code);
+
+        /// <summary>The name of the premises kind with this code, or the code itself where it is not one of them.</summary>
+        public static string ToString(string code) => Globals.PremisesActivities.Find(item => item.Code == code)?.Name ?? code;
     }
 
     /// <summary>

@@ -13,6 +13,8 @@ namespace RalveLia.Data.Sheep
 
         private string replacementTags;
 
+        private Enums.RetagMode retagMode;
+
         public Retag()
         {
             // Event type 10 identifies a retag among SheepEvent rows.
@@ -57,6 +59,13 @@ namespace RalveLia.Data.Sheep
             }
         }
 
+        public Enums.RetagMode RetagMode
+        {
+            get { return retagMode; }
+
+            set { if (retagMode == value) { return; } retagMode = value; dirty = true; }
+        }
+
         protected override void DbInsert()
         {
             RetagFactory factory = new RetagFactory();
@@ -86,6 +95,8 @@ namespace RalveLia.Data.Sheep
             originalTags = (string)reader["OriginalTags"];
 
             replacementTags = (string)reader["ReplacementTags"];
+
+            retagMode = (Enums.RetagMode)(int)reader["RetagMode"];
         }
 
         /// <summary>
@@ -99,6 +110,8 @@ namespace RalveLia.Data.Sheep
             cmd.AddParameter("@OriginalTags", System.Data.DbType.String).Value = originalTags;
 
             cmd.AddParameter("@ReplacementTags", System.Data.DbType.String).Value = replacementTags;
+
+            cmd.AddParameter("@RetagMode", System.Data.DbType.Int32).Value = (int)retagMode;
         }
     }
 }

@@ -62,7 +62,7 @@ namespace RalveLia.Data.Sheep
 
         public override string[] DbModifyColumns
         {
-            get { return new string[] { "fkEventId", "OriginalTags", "ReplacementTags" }; }
+            get { return new string[] { "fkEventId", "OriginalTags", "ReplacementTags", "RetagMode" }; }
         }
 
         public override string[] DbTableHierarchy
@@ -138,6 +138,8 @@ namespace RalveLia.Data.Sheep
 
             // Added after the table is created, just as for SheepSale.
             builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
+
+            builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("RetagMode", 0));
         }
 
         public static void DbRelationshipSetup(PhsDbBuilder builder)

@@ -36,6 +36,7 @@ namespace RalveLia.Data.Sheep
         protected string unloadingTime;
         protected int haulierType;
         protected DateTime transitDate;
+        protected bool withinBusiness;
 
         public Transport()
         {
@@ -80,10 +81,10 @@ namespace RalveLia.Data.Sheep
         public DateTime TransitDate { get { return transitDate; } set { if (transitDate == value) { return; } transitDate = value; dirty = true; } }
 
         /// <summary>
-        /// Sales, purchases and the other transport events cross the business boundary; moves
-        /// between the business's own places are Relocate events.
+        /// A movement between holdings of the same business; sales, purchases and the other transport
+        /// events leave it false.
         /// </summary>
-        public bool WithinBusiness { get { return false; } }
+        public bool WithinBusiness { get { return withinBusiness; } set { if (withinBusiness == value) { return; } withinBusiness = value; dirty = true; } }
 
         /// <summary>
         /// The other party's place: where animals coming on came from, or where animals going off
@@ -123,6 +124,7 @@ namespace RalveLia.Data.Sheep
             unloadingTime = (string)reader["UnloadingTime"];
             haulierType = (int)reader["HaulierType"];
             transitDate = (DateTime)reader["TransitDate"];
+            withinBusiness = (bool)reader["WithinBusiness"];
             AcceptChanges();
         }
 
@@ -146,6 +148,7 @@ namespace RalveLia.Data.Sheep
             cmd.AddParameter("@UnloadingTime", DbType.String).Value = unloadingTime;
             cmd.AddParameter("@HaulierType", DbType.Int32).Value = haulierType;
             cmd.AddParameter("@TransitDate", DbType.DateTime).Value = transitDate;
+            cmd.AddParameter("@WithinBusiness", DbType.Boolean).Value = withinBusiness;
         }
     }
 
@@ -169,7 +172,7 @@ namespace RalveLia.Data.Sheep
         }
 
         public override string[] DbSelectColumns { get { return DbModifyColumns; } }
-        public override string[] DbModifyColumns { get { return new string[] { "fkEventId", "MovedFrom", "MovedTo", "MovementDate", "Haulier", "HaulierRegNo", "HaulageCost", "MovementDirection", "ExemptionCode", "DestinationSeparationUnit", "LoadingDate", "LoadingTime", "DepartureTime", "JourneyDuration", "UnloadingDate", "UnloadingTime", "HaulierType", "TransitDate" }; } }
+        public override string[] DbModifyColumns { get { return new string[] { "fkEventId", "MovedFrom", "MovedTo", "MovementDate", "Haulier", "HaulierRegNo", "HaulageCost", "MovementDirection", "ExemptionCode", "DestinationSeparationUnit", "LoadingDate", "LoadingTime", "DepartureTime", "JourneyDuration", "UnloadingDate", "UnloadingTime", "HaulierType", "TransitDate", "WithinBusiness" }; } }
         public override string[] DbTableHierarchy { get { return new string[] { DbTableName, new EventFactory().DbTableName }; } }
         public override string DbTableName { get { return "SheepTransport"; } }
         public override string DbKeyColumn { get { return "fkEventId"; } }
@@ -216,7 +219,8 @@ namespace RalveLia.Data.Sheep
                 PhsDbColumn.CreateDateTime("UnloadingDate"),
                 PhsDbColumn.CreateString("UnloadingTime", 10, ""),
                 PhsDbColumn.CreateInt32("HaulierType", -1),
-                PhsDbColumn.CreateDateTime("TransitDate")
+                PhsDbColumn.CreateDateTime("TransitDate"),
+                PhsDbColumn.CreateBoolean("WithinBusiness", false)
             });
             builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
         }

@@ -22,6 +22,7 @@ using RalveLia.Stock.DisposalItems;
 using RalveLia.Stock.GridFormat;
 using ValraLin.Data.Binding;
 using BatchType = RalveLia.Data.Common.Enums.BatchType;
+using Product = RalveLia.Data.Stock.Product;
 
 namespace RalveLia.Stock.FertiliserItems
 {

@@ -23,7 +23,7 @@ namespace RalveLia.Stock.GridFormat
 
     public static class Product
     {
-        public static void Load(PhsGrid grid)
+        public static void Load(CyvirenGrid grid)
         {
             UltraGridBand layout = grid.DisplayLayout.Bands[0];
 

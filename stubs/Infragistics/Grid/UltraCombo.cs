@@ -37,6 +37,8 @@ namespace Infragistics.Win.UltraWinGrid
         public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
         public int MaxDropDownItems { get { return box.MaxDropDownItems; } set { box.MaxDropDownItems = Math.Max(1, value); } }
         public int DropDownWidth { get { return box.DropDownWidth; } set { box.DropDownWidth = Math.Max(1, value); } }
+        /// <summary>Most characters the user can type; 0 for no limit.</summary>
+        public int MaxLength { get { return box.MaxLength; } set { box.MaxLength = Math.Max(0, value); } }
         public bool IsDroppedDown { get { return box.DroppedDown; } set { box.DroppedDown = value; } }
         public bool ReadOnly { get; set; }
 

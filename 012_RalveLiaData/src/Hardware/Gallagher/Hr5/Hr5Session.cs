@@ -176,7 +176,7 @@ namespace RalveLia.Data.Hardware.Gallagher.Hr5
         /// ActionCount marks the session dirty; pass false to batch several increments into one
         /// save.
         /// </summary>
-        public void IncrementActionCount(bool update)
+        public void IncrementActionCount(bool update = true)
         {
             ActionCount++;
             if (update) Update();

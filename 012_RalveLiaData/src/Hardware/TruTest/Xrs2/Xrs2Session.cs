@@ -256,7 +256,7 @@ namespace RalveLia.Data.Hardware.TruTest.Xrs2
 		/// Goes through the property so the session is marked dirty; with update false the caller
 		/// must save it later.
 		/// </summary>
-		public void IncrementActionCount(bool update)
+		public void IncrementActionCount(bool update = true)
 		{
 			ActionCount++;
 

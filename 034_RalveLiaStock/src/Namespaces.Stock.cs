@@ -1,0 +1,32 @@
+namespace RalveLia.Stock
+{
+    /// <summary>
+    /// Load types of the embryo screen, as the menu numbers them: 0 all, 1 available, 2 used.
+    /// </summary>
+    public static class ShowAs
+    {
+        public const int All = 0;
+        public const int Available = 1;
+        public const int Used = 2;
+    }
+}
+
+namespace RalveLia.Stock.Enums
+{
+    /// <summary>
+    /// Load types of the stock screens, as the menu numbers them (MenuSections.Stock_LoadArgs).
+    /// </summary>
+    public static class DefaultLoadTypes
+    {
+        public const int All = 0;
+        public const int Available = 1;
+        public const int Empty = 2;
+        public const int Expired = 3;
+    }
+
+    /// <summary>Batch codes of the stock screens.</summary>
+    public static class BatchTypes
+    {
+        public const int Seed = RalveLia.Data.Common.Enums.BatchType.StockSeed;
+    }
+}
