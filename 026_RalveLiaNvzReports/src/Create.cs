@@ -91,8 +91,8 @@ namespace RalveLia.Nvz.Reports
             // reported as slurry.
             switch (calculation.StorageType)
             {
-                case (int)Enums.ManureStorage.Poultry: PoultryStorage(calculation); break;
-                case (int)Enums.ManureStorage.Farmyard: FarmyardStorage(calculation); break;
+                case Enums.ManureStorageType.PoultryManure: PoultryStorage(calculation); break;
+                case Enums.ManureStorageType.FarmyardManure: FarmyardStorage(calculation); break;
                 default: SlurryStorage(calculation); break;
             }
         }
@@ -171,7 +171,7 @@ namespace RalveLia.Nvz.Reports
             // Add slurry storage calculation?
             if (Settings.NvzReports.Booklet.IncludeSlurryStorage)
             {
-                var slurryStorage = ManureStorageData.CalculationFactory.Load(Settings.NvzReports.Booklet.Year, (int)Enums.ManureStorage.Slurry, true);
+                var slurryStorage = ManureStorageData.CalculationFactory.Load(Settings.NvzReports.Booklet.Year, Enums.ManureStorageType.Slurry, true);
                 pages.Add(Tuple.Create(document.Document.Pages.Count + 2, "Slurry Storage Calculation"));
                 document.Document.Pages.AddRange
                      ((slurryStorage == null ? MissingPage("Slurry Storage Calculation") : SlurryStorageSection(slurryStorage, false)).Document.Pages);
@@ -180,7 +180,7 @@ namespace RalveLia.Nvz.Reports
             // Add poultry storage calculation?
             if (Settings.NvzReports.Booklet.IncludePoultryStorage)
             {
-                var poultryStorage = ManureStorageData.CalculationFactory.Load(Settings.NvzReports.Booklet.Year, (int)Enums.ManureStorage.Poultry, true);
+                var poultryStorage = ManureStorageData.CalculationFactory.Load(Settings.NvzReports.Booklet.Year, Enums.ManureStorageType.PoultryManure, true);
                 pages.Add(Tuple.Create(document.Document.Pages.Count + 2, "Poultry Storage Calculation"));
                 document.Document.Pages.AddRange
                     ((poultryStorage == null ? MissingPage("Poultry Storage Calculation") : PoultryStorageSection(poultryStorage, false)).Document.Pages);

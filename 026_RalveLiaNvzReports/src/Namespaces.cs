@@ -1,5 +1,3 @@
 // Namespaces that files of this part name in using directives, whose types are elsewhere.
 namespace RalveLia.Nvz.Reports.Resources { }
 namespace RalveLia.AppIntegration { }
-namespace RalveLia.Drawing { }
-namespace ValraLin.Settings { }

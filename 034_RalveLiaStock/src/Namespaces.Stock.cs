@@ -11,10 +11,10 @@ namespace RalveLia.Stock
     }
 }
 
-namespace RalveLia.Stock.Enums
+namespace RalveLia.Stock.SeedItems.Enums
 {
     /// <summary>
-    /// Load types of the stock screens, as the menu numbers them (MenuSections.Stock_LoadArgs).
+    /// Load types of the stock screens, as the menu numbers them (MenuSections.Stock_LoadArgs); named as frmSeed names them.
     /// </summary>
     public static class DefaultLoadTypes
     {
@@ -28,5 +28,25 @@ namespace RalveLia.Stock.Enums
     public static class BatchTypes
     {
         public const int Seed = RalveLia.Data.Common.Enums.BatchType.StockSeed;
+    }
+}
+
+namespace RalveLia.Stock.SprayItems
+{
+    /// <summary>Severities as the spray dialogs name them: High stops a save, Medium warns.</summary>
+    public static class Priority
+    {
+        public const int High = ValraLin.Data.Validation.Severity.Error;
+        public const int Medium = ValraLin.Data.Validation.Severity.Warning;
+    }
+}
+
+namespace RalveLia.Stock
+{
+    /// <summary>Severities as the feed and fertiliser pages name them.</summary>
+    public static class ValidationType
+    {
+        public const int Error = ValraLin.Data.Validation.Severity.Error;
+        public const int WARNING = ValraLin.Data.Validation.Severity.Warning;
     }
 }

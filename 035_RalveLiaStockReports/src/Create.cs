@@ -20,7 +20,7 @@ namespace RalveLia.Stock.Reports
     using MedicinePurchase;
     using FeedPurchase;
     using FeedMixReport;
-    using Settings = Data.Settings.StockReports;
+    using static Data.Settings;
     using SemenAllocation;
 
     /// <summary>
@@ -110,7 +110,7 @@ namespace RalveLia.Stock.Reports
 
                 // A format setting of 1 selects the rptOfg layout; any other value falls back to
                 // rptSeedPurchase. The dialog's choices are not passed to either report.
-                if (Settings.SeedPurchase.Format == 1)
+                if (StockReports.SeedPurchase.Format == 1)
                 {
                     Preview.PreviewReport(() => new Reports.SeedPurchase.rptOfg().RunReport());
                 }

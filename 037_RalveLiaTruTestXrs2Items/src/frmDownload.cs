@@ -14,6 +14,7 @@ using System.Windows.Forms;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Db;
 using RalveLia.Data.Hardware.TruTest.Xrs2;
+using RalveLia.Data.Hardware.TruTest.Xrs2.Enums;
 using ValraLin.Controls;
 using RalveLia.Common;
 using RalveLia.TruTest.Properties;
@@ -126,7 +127,7 @@ namespace RalveLia.TruTest.Xrs2Items
             
             // The session is Offspring only when the device flags it and at least one row carries
             // a D/O value.
-            var sessionType = xrsSession.IsOffspringSession && rows.Any(item => !item.DamOrOffspring.Empty()) ? SessionType.Offspring : SessionType.Standard;
+            var sessionType = xrsSession.IsOffspringSession && rows.Any(item => !item.DamOrOffspring.Empty()) ? Xrs2SessionType.Offspring : Xrs2SessionType.Standard;
             // Start is the earliest row time, e.g. rows at 08:40 and 09:15 give 08:40; an empty
             // session uses the device's session date.
             var timestamp2 = rows.Any() ? rows.Min(item => item.TimeStamp) : xrsSession.SessionDate;

@@ -29,6 +29,35 @@ namespace RalveLia.Data.Sheep
             return factory.Load(parameters, CreateQuery(factory.SelectAll, factory.WhereGroup));
         }
 
+        public static BatchableList<Event> LoadAnimal(int animalId)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@fkAnimalId", DbType.Int32, animalId);
+            return factory.Load(parameters, CreateQuery(factory.SelectAll, WhereAnimal(factory.DbTableName, factory.DbKeyColumn)));
+        }
+        public static BatchableList<Event> LoadFlockEventType(int flockId, int eventType)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@FlockId", DbType.Int32, flockId);
+            parameters.Add("@EventType", DbType.Int32, eventType);
+            return factory.Load(parameters, CreateQuery(factory.SelectAll, "WHERE [SheepEvent].[FlockId] = @FlockId AND [SheepEvent].[EventType] = @EventType"));
+        }
+        public static int CountAll() { return factory.LoadScalar(null, factory.SelectCount, 0); }
+        public static System.DateTime LastEventDate()
+        {
+            // BLANK_DATE where there are no events and MAX gives null.
+            return factory.LoadScalar(null, "SELECT MAX([EventDate]) FROM [SheepEvent]", Constants.BLANK_DATE);
+        }
+
+        /// <summary>
+        /// The rows of a factory keyed by event id whose event group tagged the animal (@fkAnimalId).
+        /// </summary>
+        internal static string WhereAnimal(string table, string key)
+        {
+            return "WHERE [" + table + "].[" + key + "] IN (SELECT [SheepEvent].[EventId] FROM [SheepEvent] INNER JOIN [SheepIndividualTag] " +
+                   "ON [SheepIndividualTag].[fkGroupId] = [SheepEvent].[GroupId] WHERE [SheepIndividualTag].[fkAnimalId] = @fkAnimalId)";
+        }
+
         public override string[] DbSelectColumns { get { return new string[] { DbKeyColumn }.Union(DbModifyColumns).ToArray(); } }
         public override string[] DbModifyColumns { get { return new string[] { "FlockId", "GroupId", "EventType", "EventDate", "SheepTypeId", "Qty", "Multiplier", "Holding", "Notes", "Breed", "RegisterNote", "TagStorage", "EventLocation" }; } }
         public override string DbTableName { get { return "SheepEvent"; } }

@@ -49,6 +49,13 @@ namespace RalveLia.Data.Sheep
             return factory.LoadAllItems();
         }
 
+        public static BatchableList<Relocate> LoadAnimal(int animalId)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@fkAnimalId", DbType.Int32, animalId);
+            return factory.Load(parameters, CreateQuery(factory.SelectAll, EventFactory.WhereAnimal(factory.DbTableName, factory.DbKeyColumn)));
+        }
+
         /// <summary>
         /// Gets the columns used when selecting data
         /// </summary>

@@ -62,6 +62,9 @@ namespace RalveLia.Data.Sheep
         /// </summary>
         public int SessionSource => -1;
 
+        /// <summary>The session's readings as read items.</summary>
+        public System.Collections.Generic.List<ValraLin.Data.Hardware.ReadItem> LoadReadItems() => SessionItemFactory.LoadSession(sessionId).Select(item => item.ToReadItem()).ToList();
+
         /// <summary>
         /// Removes the session's readings, then the session itself.
         /// </summary>

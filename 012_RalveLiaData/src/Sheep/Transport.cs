@@ -170,6 +170,12 @@ namespace RalveLia.Data.Sheep
             parameters.Add("@GroupId", DbType.String, groupId);
             return factory.Load(parameters, CreateQuery(factory.SelectAll, factory.WhereGroup));
         }
+        public static BatchableList<Transport> LoadAnimal(int animalId)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@fkAnimalId", DbType.Int32, animalId);
+            return factory.Load(parameters, CreateQuery(factory.SelectAll, EventFactory.WhereAnimal(factory.DbTableName, factory.DbKeyColumn)));
+        }
 
         public override string[] DbSelectColumns { get { return DbModifyColumns; } }
         public override string[] DbModifyColumns { get { return new string[] { "fkEventId", "MovedFrom", "MovedTo", "MovementDate", "Haulier", "HaulierRegNo", "HaulageCost", "MovementDirection", "ExemptionCode", "DestinationSeparationUnit", "LoadingDate", "LoadingTime", "DepartureTime", "JourneyDuration", "UnloadingDate", "UnloadingTime", "HaulierType", "TransitDate", "WithinBusiness" }; } }

@@ -179,7 +179,7 @@ namespace RalveLia.Sheep.SheepTypeItems
             settings.FemaleAdultMonths = numFemaleAdult.AsInteger;
 
             // Save
-            Settings.Cattle.Save();
+            Settings.Sheep.Save();
         }
 
 		#region Event Control

@@ -320,9 +320,9 @@ namespace RalveLia.Land.CropItems
                 // The crop type comes from the dialog, so every field gets the same type, variety,
                 // year and date.
                 var isGrass = this.ddCropType.TypeId == GrassTypeId;
-                // DataMode is None while the form values are copied in. It is set to Committed
+                // DataMode is Default while the form values are copied in. It is set back to Default
                 // only after status and all NVZ values are in place.
-                crop.DataMode = DataModeType.None;
+                crop.DataMode = RalveLia.Data.Land.Enums.DataMode.Default;
                 crop.CropArea = crop.CropArea;
                 crop.CropType = this.ddCropType.TypeId;
                 crop.CropVariety = this.ddCropVariety.Text;
@@ -369,7 +369,7 @@ namespace RalveLia.Land.CropItems
                     // From here yield, milling wheat, paper sludge, grass cuts, no-fertiliser and
                     // N requirement are set whatever the plan answer. An unplanned crop still
                     // carries them.
-                    crop.DataMode = DataModeType.OriginalDataMode;
+                    crop.DataMode = RalveLia.Data.Land.Enums.DataMode.Plan;
                     crop.CropArea = item.CropArea;
                     crop.CropType = this.ddCropType.TypeId;
                     crop.CropVariety = this.ddCropVariety.Text;
@@ -383,7 +383,7 @@ namespace RalveLia.Land.CropItems
                 }
                 // Complete takes precedence over Active and Unplanned.
                 if (this.chkComplete.Checked) { crop.CropStatus = CropStatusComplete; }
-                crop.DataMode = DataModeType.Committed;
+                crop.DataMode = RalveLia.Data.Land.Enums.DataMode.Default;
             }
             if (this.hdrSowSeed.Checked)
             {

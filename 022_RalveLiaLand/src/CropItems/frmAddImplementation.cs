@@ -70,7 +70,7 @@ public partial class frmAddImplementation : WizardForm {
         numNitrogenReq.Clear();
 
         var crop = extensions.FirstOrDefault()?.GetCrop() ?? new();
-        crop.DataMode = DataMode.View;
+        crop.DataMode = DataMode.Plan;
 
         bool cropTypeComplete = true,
              varietyComplete = true,
@@ -84,7 +84,7 @@ public partial class frmAddImplementation : WizardForm {
              nRequirementComplete = true;
 
         foreach (var item in extensions.Select(item => item.GetCrop())) {
-            item.DataMode = DataMode.View;
+            item.DataMode = DataMode.Plan;
 
             if (item.CropType != crop.CropType) {
                 cropTypeComplete = false;
@@ -340,9 +340,9 @@ public partial class frmAddImplementation : WizardForm {
                 }
             }
 
-            // Edit mode is set before the fields are assigned, and is set to None once the crop is
+            // Action mode is set before the fields are assigned, and is set to Default once the crop is
             // filled.
-            crop.DataMode = DataMode.Edit;
+            crop.DataMode = DataMode.Action;
             crop.CropArea = item.CropArea;
             crop.CropType = ddCropType.TypeId;
             crop.CropVariety = ddCropVariety.Text;
@@ -353,15 +353,15 @@ public partial class frmAddImplementation : WizardForm {
             // -1.
             crop.GrassManagement = isPreSown ? ddGrassManagement.Value : 0;
             crop.CropNotes = pnlNotes.Notes;
-            crop.CropStatus = (int) Crop.CropStatusEnum.Current;
+            crop.CropStatus = PlanStatus.Current;
 
             // An empty editor shows "(same as plans)", and each crop then keeps its own stored N
-            // requirement. The value is read in View mode, as stored values are read elsewhere in
-            // this form, and assigned again under Edit mode.
+            // requirement. The value is read in Plan mode, as stored values are read elsewhere in
+            // this form, and assigned again under Action mode.
             if (numNitrogenReq.Empty) {
-                crop.DataMode = DataMode.View;
+                crop.DataMode = DataMode.Plan;
                 var nreq = crop.NitrogenRequirement;
-                crop.DataMode = DataMode.Edit;
+                crop.DataMode = DataMode.Action;
                 crop.NitrogenRequirement = nreq;
             } else {
                 crop.NitrogenRequirement = numNitrogenReq.Value;
@@ -378,10 +378,10 @@ public partial class frmAddImplementation : WizardForm {
 
             // Complete overrides the Current status set above.
             if (chkComplete.Checked) {
-                crop.CropStatus = (int) Crop.CropStatusEnum.Complete;
+                crop.CropStatus = PlanStatus.Completed;
             }
 
-            crop.DataMode = DataMode.None;
+            crop.DataMode = DataMode.Default;
         }
 
         // The writes below run between Open and Commit. Crops are written before the sow records
@@ -436,7 +436,7 @@ public partial class frmAddImplementation : WizardForm {
     /// </summary>
     private void LoadInfoTips() {
         var crop = extensions.FirstOrDefault()?.GetCrop() ?? new();
-        crop.DataMode = DataMode.View;
+        crop.DataMode = DataMode.Plan;
 
         bool cropTypeComplete = true,
              varietyComplete = true,
@@ -450,7 +450,7 @@ public partial class frmAddImplementation : WizardForm {
              nRequirementComplete = true;
 
         foreach (var item in extensions.Select(item => item.GetCrop())) {
-            item.DataMode = DataMode.View;
+            item.DataMode = DataMode.Plan;
 
             if (item.CropType != crop.CropType) {
                 cropTypeComplete = false;
@@ -505,7 +505,7 @@ public partial class frmAddImplementation : WizardForm {
         var nReqInfo = new System.Text.StringBuilder("<span style=\"font-family:Arial; font-size:10pt;\"><br/>");
 
         foreach (var item in Crops) {
-            item.DataMode = DataMode.View;
+            item.DataMode = DataMode.Plan;
 
             var cropTypeString = "<b>" + item.FullDesignation() + "</b>";
 
@@ -933,7 +933,7 @@ public partial class frmAddImplementation : WizardForm {
             if (extensions.Any(item => item.CropId == find.Selected.CropId)) {
                 gridArea.SelectRow(item => ((CropExtension) item.ListObject).CropId == crop.CropId);
                 CyvirenMessageDialog.Show("Find Crop", "Crop " + crop.FieldName + " is already in the current list", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            } else if (crop.CropStatus != (int) Crop.CropStatusEnum.Planned) {
+            } else if (crop.CropStatus != PlanStatus.Plan) {
                 CyvirenMessageDialog.Show("Find Crop", "Only crop plans can be implemented", MessageBoxButtons.OK, MessageBoxIcon.Information);
             } else {
                 extensions.Add(new CropExtension(find.Selected));

@@ -107,7 +107,7 @@ namespace RalveLia.Land.CropItems
 					foreach (var crop in selected)
 					{
 						crop.CropStatus = 1;
-						crop.DataMode = DataModeTypes.Update;
+						crop.DataMode = RalveLia.Data.Land.Enums.DataMode.Default;
 						crop.Update();						
 					}
 					

@@ -84,7 +84,7 @@ namespace RalveLia.Land.CropItems {
 
         /// <summary>
         /// Runs after Validation has passed. It copies the editor values into crop and writes it
-        /// back with DataMode.UpdateData.
+        /// back with DataMode.Default.
         /// </summary>
         protected override void Save() {
             Status = "Preparing Save";
@@ -94,7 +94,7 @@ namespace RalveLia.Land.CropItems {
             // GrassManagement is stored as 0 and the year comes from the editor.
             var cropIsGrass = ddCropType.TypeId==-112;
 
-            crop.DataMode = DataMode.UpdateData;
+            crop.DataMode = RalveLia.Data.Land.Enums.DataMode.Default;
             crop.CroppingYear = cropIsGrass ? -1:numCroppingYear.AsInteger;
             crop.GrassManagement = cropIsGrass ? ddGrassManagement.Value:0; 
             crop.CropNotes = pnlNotes.Notes;

@@ -20,6 +20,11 @@ namespace RalveLia.Land.CropItems
 {
     public partial class frmEditCropNvz : EditTabForm
     {
+        // The basic tab's plan and action checks keep their errors on page 0; the callers also pass
+        // the group as the message severity, which 0 makes an error.
+        private const int GroupPlan = 0;
+        private const int GroupAction = 0;
+
         #region Fertiliser
         
         private void LoadFertiliserStats()
@@ -253,7 +258,7 @@ namespace RalveLia.Land.CropItems
 
             // Grass management panels follow the planned crop only while the crop is open. The
             // action dropdown handler sets them whatever the status.
-            if (crop.CropStatus == Enum.CropStatus.Open)
+            if (crop.CropStatus < Data.Land.Enums.PlanStatus.Completed)
             {
                 bool grass = item.TypeId == Data.Land.CropTypeFactory.CropGrass;
                 pnlGrassManagement.Visible = grass;
@@ -354,7 +359,7 @@ namespace RalveLia.Land.CropItems
             ClearError(GroupPlan, ddGrassManagement);
             // For a crop with no crop or already harvested, the action crop type decides whether
             // grass management is required. Otherwise the planned crop type decides.
-            var cropType = (crop.CropStatus == Enum.CropStatus.NoCrop || crop.CropStatus == Enum.CropStatus.Harvested)
+            var cropType = (crop.CropStatus == Data.Land.Enums.PlanStatus.Template || crop.CropStatus == Data.Land.Enums.PlanStatus.Completed)
                 ? ddCropTypeAction.TypeId
                 : ddCropTypePlan.TypeId;
             if (cropType == Data.Land.CropTypeFactory.CropGrass && ddGrassManagement.Empty)

@@ -252,8 +252,8 @@ namespace RalveLia.Land.CropItems
             tbcTabs.Tabs["Nvz"].Visible = true;
 
             // Made day of Action
-            bool dayOfAction = crop.CropStatus == Data.Land.Enums.Status.Completed ||
-                               crop.CropStatus == Data.Land.Enums.Status.Template;
+            bool dayOfAction = crop.CropStatus == Data.Land.Enums.PlanStatus.Completed ||
+                               crop.CropStatus == Data.Land.Enums.PlanStatus.Template;
             
             lblBasicNoAction.Visible = !dayOfAction;
             lblNvzNoAction.Visible = !dayOfAction;
@@ -352,8 +352,8 @@ namespace RalveLia.Land.CropItems
             PlantedPlan_Validation();
             
             // Made day of Action
-            if (crop.CropStatus != Data.Land.Enums.Status.Completed &&
-                crop.CropStatus != Data.Land.Enums.Status.Template)
+            if (crop.CropStatus != Data.Land.Enums.PlanStatus.Completed &&
+                crop.CropStatus != Data.Land.Enums.PlanStatus.Template)
             {
                 return CheckAllValidation();
             }     
@@ -410,8 +410,8 @@ namespace RalveLia.Land.CropItems
             crop.NoFertiliser = chkNoFertiliserPlan.Checked;
 
             // Made day of Action
-            if (crop.CropStatus == Data.Land.Enums.Status.Completed ||
-                crop.CropStatus == Data.Land.Enums.Status.Template)
+            if (crop.CropStatus == Data.Land.Enums.PlanStatus.Completed ||
+                crop.CropStatus == Data.Land.Enums.PlanStatus.Template)
             {
                 // The grass test is repeated against the action crop type, so grass management and
                 // grass cuts follow the action type rather than the plan type.

@@ -125,7 +125,7 @@ namespace RalveLia.Land.FertItems
             List<Fert> selList = SelectedObjects().ToList();
             // One non-planned row rejects the whole batch, so no plan is implemented. This check
             // runs even if the menu tool was enabled.
-            if (selList.Any(fert => fert.OperationStatus != Operation.OperationStatuses.Planned))
+            if (selList.Any(fert => fert.OperationStatus != Data.Land.Enums.PlanStatus.Plan))
             {
                 PhsMessageDialog.Show("Implement Fertiliser Plan", "Only plans can be implemented",
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -177,7 +177,7 @@ namespace RalveLia.Land.FertItems
             int cnt = SelectedRowCount();
             // Enumerable.All is true for an empty selection, so the cnt > 0 test is what keeps
             // Implement Plan disabled when no row is selected.
-            Toolbars.Tools["ImplementPlan"].SharedProps.Enabled = cnt > 0 && SelectedObjects().All(item => item.OperationStatus == Operation.OperationStatuses.Planned);
+            Toolbars.Tools["ImplementPlan"].SharedProps.Enabled = cnt > 0 && SelectedObjects().All(item => item.OperationStatus == Data.Land.Enums.PlanStatus.Plan);
             Toolbars.Tools["EditYear"].SharedProps.Enabled = cnt == 1;
             Toolbars.Tools["DeleteItem"].SharedProps.Enabled = cnt > 0; 
         }

@@ -69,7 +69,7 @@ namespace RalveLia.Nvz.ManureStorageItems
       }
 
       var livestockFactory = LivestockFactory.LoadCalculation(calculation.StorageId);
-      if (calculation.StorageType == ManureStorageType.Poultry)
+      if (calculation.StorageType == ManureStorageType.PoultryManure)
       {
         LivestockFactory.MergePoultry(livestockFactory);
       }
@@ -104,8 +104,8 @@ namespace RalveLia.Nvz.ManureStorageItems
 
       // Setup summary panels
       pnlResultSlurry.Visible = Calculation.StorageType == ManureStorageType.Slurry;
-      pnlResultFarmyard.Visible = Calculation.StorageType == ManureStorageType.FarmYard;
-      pnlResultPoultry.Visible = Calculation.StorageType == ManureStorageType.Poultry;
+      pnlResultFarmyard.Visible = Calculation.StorageType == ManureStorageType.FarmyardManure;
+      pnlResultPoultry.Visible = Calculation.StorageType == ManureStorageType.PoultryManure;
     }
     #endregion
 
@@ -123,11 +123,11 @@ namespace RalveLia.Nvz.ManureStorageItems
           Calculation.NitrogenProduction = this.ProductionSlurry();
           break;
 
-        case ManureStorageType.FarmYard:
+        case ManureStorageType.FarmyardManure:
           Calculation.NitrogenProduction = this.ProductionFarmyard();
           break;
 
-        case ManureStorageType.Poultry:
+        case ManureStorageType.PoultryManure:
           Calculation.NitrogenProduction = this.ProductionPoultry();
           break;
       }
@@ -146,11 +146,11 @@ namespace RalveLia.Nvz.ManureStorageItems
             this.SaveSlurry();
             break;
 
-          case ManureStorageType.FarmYard:
+          case ManureStorageType.FarmyardManure:
             this.SaveFarmyard();
             break;
 
-          case ManureStorageType.Poultry:
+          case ManureStorageType.PoultryManure:
             this.SavePoultry();
             break;
         }
@@ -245,11 +245,11 @@ namespace RalveLia.Nvz.ManureStorageItems
           requirement  = LoadSummarySlurry(this.Calculation.NitrogenCapacity);
           break;
 
-        case ManureStorageType.FarmYard:
+        case ManureStorageType.FarmyardManure:
           requirement = LoadSummaryFarmyard(this.Calculation.NitrogenCapacity);
           break;
 
-        case ManureStorageType.Poultry:
+        case ManureStorageType.PoultryManure:
           requirement = LoadSummaryPoultry(this.Calculation.NitrogenCapacity);
           break;
       }
@@ -401,7 +401,7 @@ namespace RalveLia.Nvz.ManureStorageItems
       this.delete.AddRange(this.livestock.Where(item => item.LivestockId != -1));
 
       // Reset livestock form
-      if (Calculation.StorageType == ManureStorageType.Poultry)
+      if (Calculation.StorageType == ManureStorageType.PoultryManure)
       {
         livestock.Clear();
         foreach (var item in LivestockFactory.CreatePoultry())

@@ -242,7 +242,7 @@ namespace RalveLia.Nvz.Reports.FieldRecords
 			base.Fields["Nitrogen"].Value = crop.NitrogenRequirement.ToString("#,##0.00") + " kg N/ha";
 			// Area, crop type, yield and date are read through DataMode on the same crop object,
 			// so every plan field must be filled before switching to Actual.
-			crop.DataMode = CropDataMode.Plan;
+			crop.DataMode = RalveLia.Data.Land.Enums.DataMode.Plan;
 			CropType cropType = Globals.CropTypes.FirstOrDefault((CropType x) => x.TypeId == crop.CropType);
 			base.Fields["PlanArea"].Value = crop.CropArea.ToString("#,##0.00");
 			base.Fields["PlanCropType"].Value = cropType?.CropName ?? string.Empty;
@@ -254,7 +254,7 @@ namespace RalveLia.Nvz.Reports.FieldRecords
 			base.Fields["PlanDate"].Value = ((crop.CropDate == Constants.BLANK_DATE) ? "-" : (DateTool.MonthToString(crop.CropDate.Month) + " " + crop.CropDate.Year));
 			// The box is labelled "Applying Fert:", so NoFertiliser being true prints "No".
 			base.Fields["PlanNoFertiliser"].Value = (crop.NoFertiliser ? "No" : "Yes");
-			crop.DataMode = CropDataMode.Actual;
+			crop.DataMode = RalveLia.Data.Land.Enums.DataMode.Action;
 			cropType = Globals.CropTypes.FirstOrDefault((CropType item) => item.TypeId == crop.CropType);
 			base.Fields["ActionArea"].Value = crop.CropArea.ToString("#,##0.00");
 			base.Fields["ActionCropType"].Value = cropType?.CropName ?? string.Empty;

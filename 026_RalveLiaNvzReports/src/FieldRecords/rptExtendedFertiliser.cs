@@ -115,7 +115,7 @@ namespace RalveLia.Nvz.Reports.FieldRecords
 			// The same Fert object is read twice under different data modes. The plan fields must
 			// be filled before the switch to ForWhatsAction, because that switch changes what
 			// these properties are read under.
-			fert.DataMode = RalveLia.Data.Land.Operation.RunDataMode.ForPlanning;
+			fert.DataMode = (int)RalveLia.Data.Land.Enums.ApplyMode.Plan;
 
 			var isCapacity = ValraLin.Data.Units.IsCapacity(fert.QtyAppliedUnit);
 			var usedUnits = isCapacity ? RalveLia.Data.Stock.Enums.UnitType.Capacity : RalveLia.Data.Stock.Enums.UnitType.Weight;
@@ -134,7 +134,7 @@ namespace RalveLia.Nvz.Reports.FieldRecords
 			Fields["PlanCropAvailable"].Value = fert.NitrogenAppliedKgPerHa.Percentage(fert.CropAvailableNitrogen).ToString("#,##0.00") + " kg N/ha";
 
 
-			fert.DataMode = RalveLia.Data.Land.Operation.RunDataMode.ForWhatsAction;
+			fert.DataMode = (int)RalveLia.Data.Land.Enums.ApplyMode.Action;
 			// The unit is read again after the mode change, so the actual rate gets its own m³ or
 			// t suffix.
 			isCapacity = ValraLin.Data.Units.IsCapacity(fert.QtyAppliedUnit);
@@ -173,7 +173,7 @@ namespace RalveLia.Nvz.Reports.FieldRecords
 
 			// Any status other than Planned counts as implemented, and the actual-side labels and
 			// values are shown for it.
-			var implemented = !(fert.OperationStatus == RalveLia.Data.Land.Operation.OperationStatusType.Planned);
+			var implemented = !(fert.OperationStatus == RalveLia.Data.Land.Enums.PlanStatus.Plan);
 
 			// For planned-only records, the right-hand column shows just the NOT IMPLEMENTED
 			// banner instead of the action values.

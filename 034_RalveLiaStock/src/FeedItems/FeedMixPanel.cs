@@ -193,7 +193,7 @@ namespace RalveLia.Stock.FeedItems {
     private void grid_CellChange(object sender, CellEventArgs e) {
       // Moving on from a ticked checkbox commits the edit, so AfterCellUpdate recounts the
       // quantity straight away.
-      if (e.Cell.StyleResolved == ColumnStyle.CheckBox)
+      if (e.Cell.StyleResolved == Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox)
         gridBreakdown.PerformAction(UltraGridAction.NextCellByTab);
     }
     

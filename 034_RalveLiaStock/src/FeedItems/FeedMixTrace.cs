@@ -222,7 +222,7 @@ namespace RalveLia.Stock.FeedItems
         {
             // Leaving edit mode commits the check box at once, so AfterCellUpdate fires and
             // revalidates without waiting for focus to move.
-            if (e.Cell.StyleResolved == ColumnStyle.CheckBox)
+            if (e.Cell.StyleResolved == Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox)
             {
                 gridBreakdown.PerformAction(UltraGridAction.ExitEditMode);
             }

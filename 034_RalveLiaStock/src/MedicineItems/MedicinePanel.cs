@@ -480,7 +480,7 @@ namespace RalveLia.Stock.MedicineItems
         {
             // The tick is committed straight away so AfterCellUpdate, which re-checks stock and
             // withdrawal, runs on the click itself.
-            if (e.Cell.StyleResolved == ColumnStyle.CheckBox)
+            if (e.Cell.StyleResolved == Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox)
                 gridBreakdown.PerformAction(UltraGridAction.CommitRow);
         }
 

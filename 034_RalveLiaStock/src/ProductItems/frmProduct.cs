@@ -76,15 +76,15 @@ namespace RalveLia.Stock.ProductItems
             batchtype = RalveLia.Data.Common.Enums.BatchType.StockProduct;
             switch (loadArgs.LoadType)
             {
-                case Enums.DefaultLoadTypes.All:
+                case SeedItems.Enums.DefaultLoadTypes.All:
                     heading = "All Products ";
                     mSource = ProductFactory.LoadAll();
                     break;
-                case Enums.DefaultLoadTypes.Empty:
+                case SeedItems.Enums.DefaultLoadTypes.Empty:
                     heading = "Empty Products ";
                     mSource = ProductFactory.LoadEmpty();
                     break;
-                case Enums.DefaultLoadTypes.Expired:
+                case SeedItems.Enums.DefaultLoadTypes.Expired:
                     heading = "Expired Products ";
                     mSource = ProductFactory.LoadExpired(DateTime.Today);
                     break;

@@ -90,6 +90,9 @@ namespace RalveLia.Data.Hardware.Allflex
 	        };
         }
 
+        /// <summary>The session's readings as read items.</summary>
+        public System.Collections.Generic.List<ValraLin.Data.Hardware.ReadItem> LoadReadItems() => System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(AllflexRs420RowFactory.LoadGroup(groupName), item => item.ToReadItem()));
+
         /// <summary>
         /// Every row with a matching group name is deleted. Groups are keyed by name, not by
         /// groupId.

@@ -4,6 +4,7 @@ using ValraLin.Data;
 
 using RalveLia.Data;
 using RalveLia.Data.Land;
+using RalveLia.Data.Land.Enums;
 
 namespace RalveLia.Data.Nvz.Enums
 {
@@ -31,6 +32,49 @@ namespace RalveLia.Data.Nvz.Enums
         public const int GroupOne = 12;
         public const int GroupTwo = 13;
         public const int GroupThree = 14;
+
+        /// <summary>
+        /// The crops the groups name, as ids of this version's crop list (CropTypeStaticIndex).
+        /// A crop that list does not hold, or holds only once for several of these, gets an id
+        /// below -900 that no crop carries.
+        /// </summary>
+        private static class CropType
+        {
+            public const int WheatAutumn = CropTypeStaticIndex.WheatAutumn;
+            public const int WheatSpring = CropTypeStaticIndex.WheatSpring;
+            public const int BarleyWinter = CropTypeStaticIndex.BarleyWinter;
+            public const int BarleySpring = CropTypeStaticIndex.BarleySpring;
+            public const int OilseedRapeWinter = CropTypeStaticIndex.OilseedRapeWinter;
+            public const int SugarBeet = CropTypeStaticIndex.SugarBeet;
+            public const int Potatoes = CropTypeStaticIndex.Potatoes;
+            public const int ForageMaizeAboveGround = CropTypeStaticIndex.MaizeForage;
+            public const int FieldBeans = CropTypeStaticIndex.FieldBeans;
+            public const int PeasProtein = CropTypeStaticIndex.Peas;
+            public const int GrassGT5Silage1CutGreater70DMD = CropTypeStaticIndex.Grass;
+            public const int CeleryAutumn = CropTypeStaticIndex.Celery;
+            public const int AsparagusAboveGround = CropTypeStaticIndex.Asparagus;
+            public const int OrnamentalGeraniumsFromSeed = -901;
+            public const int OrnamentalPlantsAutumnBedding = -902;
+            public const int VinesVitisVinifera = CropTypeStaticIndex.Vines;
+            public const int ApplesClassI = CropTypeStaticIndex.DessertApples;
+            public const int EasternChestnut = -903;
+            public const int Cherries1Timetabled2250Trees = CropTypeStaticIndex.Cherries;
+            public const int Blueberries = -904;
+            public const int Daffodil = -905;
+            public const int Blackcurrants = CropTypeStaticIndex.Blackcurrants;
+            public const int DwarfBeanFrench = CropTypeStaticIndex.DwarfBeans;
+            public const int OrnamentalPerennialPlants = -906;
+            public const int Cherries400_600Trees = -907;
+            public const int AsparagusOrgGround = -908;
+            public const int Strawberries = CropTypeStaticIndex.Strawberries;
+            public const int Cherries150_250Trees = -909;
+            public const int OtherBrassicaStandard = -910;
+            public const int LettuceOutdoors = CropTypeStaticIndex.Lettuce;
+            public const int CauliflowerAutumn = CropTypeStaticIndex.Cauliflowers;
+            public const int CabbageAutumn = CropTypeStaticIndex.Cabbages;
+            public const int CabbageSpring = -911;
+            public const int BroccoliSprouting = CropTypeStaticIndex.Broccoli;
+        }
 
         /// <summary>
         /// Maps a CropType code to its group. Each single-crop group accepts exactly one CropType.

@@ -23,6 +23,19 @@ namespace RalveLia.Data.Sheep.Interfaces
         /// </summary>
         int SessionCount { get; }
 
+        System.Collections.Generic.List<ValraLin.Data.Hardware.ReadItem> LoadReadItems();
+
         void DeleteSession();
+    }
+
+    /// <summary>The device a session came from, as each session class gives its SessionSource.</summary>
+    public enum SessionSource
+    {
+        Console = -1,
+        Renvalia = 0,
+        Allflex = 7,
+        Gallagher = 11,
+        Agrident = 14,
+        TruTest = 18
     }
 }

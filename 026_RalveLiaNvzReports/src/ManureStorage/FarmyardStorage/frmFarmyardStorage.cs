@@ -3,10 +3,8 @@ using ValraLin;
 using ValraLin.Forms;
 using ValraLin.Data;
 using ValraLin.Data.Enums;
-using ValraLin.Settings;
 using RalveLia.Data;
 using RalveLia.AppIntegration;
-using RalveLia.Drawing;
 
 namespace RalveLia.Nvz.Reports.ManureStorage.FarmyardStorage
 {

@@ -103,6 +103,9 @@ namespace RalveLia.Data.Hardware.Agrident.Awr300
 
         #endregion
 
+        /// <summary>The session's readings as read items.</summary>
+        public System.Collections.Generic.List<ValraLin.Data.Hardware.ReadItem> LoadReadItems() => System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(Awr300RowFactory.LoadGroup(groupName), item => new ValraLin.Data.Hardware.ReadItem { EarTag = item.Eartag, Group = item.Group, TimeStamp = item.TimeStamp }));
+
         /// <summary>
         /// Deleting the session removes the underlying rows by group name; all rows sharing that
         /// name go, not just those counted here.

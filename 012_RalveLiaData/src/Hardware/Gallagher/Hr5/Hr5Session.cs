@@ -190,6 +190,9 @@ namespace RalveLia.Data.Hardware.Gallagher.Hr5
             };
         }
 
+        /// <summary>The session's readings as read items.</summary>
+        public System.Collections.Generic.List<ValraLin.Data.Hardware.ReadItem> LoadReadItems() => System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(Hr5RowFactory.LoadSession(sessionId), item => item.ToReadItem()));
+
         public void DeleteSession()
         {
             base.DeleteAndUpdate();

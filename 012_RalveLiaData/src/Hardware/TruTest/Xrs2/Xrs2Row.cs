@@ -460,6 +460,11 @@ namespace RalveLia.Data.Hardware.TruTest.Xrs2
 		/// Not stored in the database; it is set by the caller and passed on through ToReadItem.
 		/// </summary>
 		public Animal CattleAnimal { get; set; }
+		public RalveLia.Data.Sheep.Animal SheepAnimal { get; set; }
+
+		/// <summary>Not stored; the management tag and spray number given to an offspring while its lambing is edited.</summary>
+		public string ManagementTag { get; set; } = string.Empty;
+		public string SprayNumber { get; set; } = string.Empty;
 
 		#endregion [Public Properties]
 		//==============================================================

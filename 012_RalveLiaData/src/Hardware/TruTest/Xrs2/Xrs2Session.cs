@@ -273,6 +273,9 @@ namespace RalveLia.Data.Hardware.TruTest.Xrs2
 			};
 		}
 
+		/// <summary>The session's readings as read items.</summary>
+		public System.Collections.Generic.List<ValraLin.Data.Hardware.ReadItem> LoadReadItems() => System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(Xrs2RowFactory.LoadSession(sessionId), item => item.ToReadItem()));
+
 		/// <summary>
 		/// Marks the object as deleted. Once the object is saved, it will be removed from the database.
 		/// </summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using ValraLin.Data;
 using ValraLin.Data.Hardware.TruTest.Xrs2;
 
@@ -18,6 +19,8 @@ namespace RalveLia.Data.Hardware.TruTest.Xrs2
 		private readonly string[] cells;
 		/// <summary>Indicates the data line starts with a record number cell.</summary>
 		private readonly bool hasRecordNumber;
+		/// <summary>The reader's custom fields; a cell of one holds the number of its chosen text.</summary>
+		private readonly List<XrsCustomField> customFields;
 
 		#endregion [Member Fields]
 		//==============================================================
@@ -28,6 +31,12 @@ namespace RalveLia.Data.Hardware.TruTest.Xrs2
 			this.session = session;
 			this.cells = cells;
 			this.hasRecordNumber = hasRecordNumber;
+		}
+
+		public XrsValueFinder(XrsSessionData session, string[] cells, bool hasRecordNumber, List<XrsCustomField> customFields)
+			: this(session, cells, hasRecordNumber)
+		{
+			this.customFields = customFields;
 		}
 
 		#endregion [Constructor]
@@ -50,7 +59,13 @@ namespace RalveLia.Data.Hardware.TruTest.Xrs2
 				// counts.
 				var index = session.Headers.FindIndex(item => item.Equals(columnName, StringComparison.OrdinalIgnoreCase));
 				if (index != -1)
-					return cells[index + (hasRecordNumber ? 1 : 0)];
+				{
+					var value = cells[index + (hasRecordNumber ? 1 : 0)];
+					var field = customFields?.Find(item => columnName.Equals(item.Name, StringComparison.OrdinalIgnoreCase));
+					return field != null && int.TryParse(value, out var number) && field.Values.Exists(item => item.Item1 == number)
+						? field.Values.Find(item => item.Item1 == number).Item2
+						: value;
+				}
 			}
 
 			// An empty string means none of the named columns exist, and the parse methods turn
