@@ -6,7 +6,6 @@ namespace RalveLia.Common.EnumTypes { }
 namespace RalveLia.Common.InputLayouts { }
 namespace RalveLia.CommonObjects.Grid { }
 namespace RalveLia.CommonObjects.Tables { }
-namespace RalveLia.ConsoleItems { }
 namespace RalveLia.Data.Contact { }
 namespace RalveLia.Data.DataModels.Sheep { }
 namespace RalveLia.Data.Factories { }

@@ -1,6 +1,3 @@
 // Namespaces that files of this part name in using directives, whose types are elsewhere.
 namespace RalveLia.Data.Market { }
-namespace RalveLia.Land.Reports.RodentControlReport { }
-namespace RalveLia.Land.Reports.ApplicationEquipmentReport { }
-namespace RalveLia.Land.Reports.MoistureMeterReport { }
 namespace RalveLia.Land.Reports.RunningCosts { }

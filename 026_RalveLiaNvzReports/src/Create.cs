@@ -369,7 +369,7 @@ namespace RalveLia.Nvz.Reports
             // Add livestock?
             if (Settings.NvzReports.NitrogenFarmLimit.IncludeLivestock)
             {
-                document.Document.Pages.AddRange(new rptLivestock(calculation).RunReport().Document.Pages);
+                document.Document.Pages.AddRange(new NitrogenFarmLimit.rptLivestock(calculation).RunReport().Document.Pages);
             }
 
             // Add imports?

@@ -370,6 +370,9 @@ namespace ValraLin
             return msgBox.ShowDialog();
         }
 
+        /// <summary>A message with an OK button, as MessageBox.Show(text, caption) gives.</summary>
+        public static DialogResult Show(string caption, string message) => Show(caption, message, MessageBoxButtons.OK, CyvirenMessageBoxIcon.Information);
+
         public static DialogResult Show(string caption, string message, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
             var msgBox = new CyvirenMessageDialog(caption, message, buttons, icon);

@@ -13,6 +13,10 @@ namespace ValraLin.Data
         public static readonly DateTime BLANK_FUTURE_DATE = new DateTime(3500, 1, 1);
         public static readonly DateTime BCMS_BLANK_DATE = new DateTime(1111, 11, 11);
 
+        /// <summary>Treatment type codes of a treatment with a medicine and of one without (a procedure).</summary>
+        public const int TREATMENT_TYPE_MEDICINE = 1;
+        public const int TREATMENT_TYPE_MANUAL = 2;
+
         /// <summary>
         /// Reads the shared profile's SoftwareId, which is -1 until assigned, so set it before
         /// using this path.

@@ -360,6 +360,14 @@ namespace ValraLin.Data
     }
 
     /// <summary>
+    /// Drops the fraction of a second, which a database date and time does not keep.
+    /// </summary>
+    public static DateTime Truncate(this DateTime source)
+    {
+      return source.Truncate(TimeSpan.TicksPerSecond);
+    }
+
+    /// <summary>
     /// Gives the first day of a span of whole years that ends on source: 15 Mar 2024 with 1 year
     /// gives 16 Mar 2023.
     /// </summary>
@@ -438,6 +446,16 @@ namespace ValraLin.Data
     public static Duration Difference(this DateTime from, DateTime to, Enums.DateInterval resultType)
     {
       return from.Difference(to, (int) resultType);
+    }
+
+    /// <summary>
+    /// Months holds the whole months and Days the whole days between the dates (both totals).
+    /// </summary>
+    public static Duration Difference(this DateTime from, DateTime to)
+    {
+      Duration duration = from.Difference(to, 1);
+      duration.Days = from.Difference(to, 3).Days;
+      return duration;
     }
 
     private static Duration DifferenceTotalDays(DateTime from, DateTime to)

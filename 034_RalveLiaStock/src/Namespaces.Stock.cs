@@ -50,3 +50,14 @@ namespace RalveLia.Stock
         public const int WARNING = ValraLin.Data.Validation.Severity.Warning;
     }
 }
+
+namespace RalveLia.Stock
+{
+    /// <summary>Unit codes as extension calls, as the medicine panel makes them; see Units.</summary>
+    internal static class UnitExtensions
+    {
+        public static decimal Convert(this int from, decimal value, int to) => ValraLin.Data.Units.Convert(from, value, to);
+        public static System.Collections.Generic.List<int> CompatibleTypes(this int unit) => ValraLin.Data.Units.CompatibleTypes(unit);
+        public static bool IsCompatible(this int unitA, int unitB) => ValraLin.Data.Units.IsCompatible(unitA, unitB);
+    }
+}

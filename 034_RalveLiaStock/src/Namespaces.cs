@@ -31,4 +31,4 @@ namespace ValraLin.Both { }
 namespace ValraLin.BusinessClasses { }
 namespace ValraLin.Grids { }
 namespace RalveLia.Data.Operations.Enums { }
-namespace RalveLia.Medical.Reports { }
+

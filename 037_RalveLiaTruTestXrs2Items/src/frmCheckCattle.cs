@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
 using RalveLia.Data.Hardware.TruTest.Xrs2;
-using Cattle = RalveLia.Data.Cattle;
-using Sheep = RalveLia.Data.Sheep;
+using CattleData = RalveLia.Data.Cattle;
+using SheepData = RalveLia.Data.Sheep;
 
 namespace RalveLia.TruTest.Xrs2Items
 {
@@ -15,7 +15,7 @@ namespace RalveLia.TruTest.Xrs2Items
         }
 
         public frmCheckCattle(List<Xrs2Row> rows, bool mustExist)
-            : base("Check Cattle", rows, mustExist, row => row.Eartag, row => (row.CattleAnimal ??= Cattle.AnimalFactory.Load(row.Eartag) ?? Cattle.AnimalFactory.LoadEidNumber(row.Eid)) != null)
+            : base("Check Cattle", rows, mustExist, row => row.Eartag, row => (row.CattleAnimal ??= CattleData.AnimalFactory.Load(row.Eartag) ?? CattleData.AnimalFactory.LoadEidNumber(row.Eid)) != null)
         {
         }
     }
@@ -29,7 +29,7 @@ namespace RalveLia.TruTest.Xrs2Items
         }
 
         public frmCheckSheep(List<Xrs2Row> rows, bool mustExist)
-            : base("Check Sheep", rows, mustExist, row => row.Eartag, row => (row.SheepAnimal ??= Sheep.AnimalFactory.Load(row.Eartag)) != null)
+            : base("Check Sheep", rows, mustExist, row => row.Eartag, row => (row.SheepAnimal ??= SheepData.AnimalFactory.Load(row.Eartag)) != null)
         {
         }
     }

@@ -21,7 +21,7 @@ namespace RalveLia.Cattle.Portal
     private readonly BindingListView<PortalCattleBirth> view;
     public List<PortalCattleBirth> Births { get; set; }
 
-    public override ValraLin.Grid.PhsGrid Grid { get { return this.grid; } }
+    public override ValraLin.Grid.CyvirenGrid Grid { get { return this.grid; } }
 
     public pnlPortalBirth()
     {

@@ -35,7 +35,7 @@ namespace RalveLia.Cattle.Portal
 
         public List<PortalCattleDeath> Deaths { get; set; }
 
-        public override PhsGrid Grid
+        public override CyvirenGrid Grid
         {
             get { return grid; }
         }

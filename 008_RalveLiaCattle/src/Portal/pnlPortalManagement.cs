@@ -89,7 +89,7 @@ namespace RalveLia.Cattle.Portal
         /// <summary>
         /// Gets the grid control
         /// </summary>
-        public override PhsGrid Grid { get { return grid; } }
+        public override CyvirenGrid Grid { get { return grid; } }
 
         /// <summary>
         /// Prints the grid

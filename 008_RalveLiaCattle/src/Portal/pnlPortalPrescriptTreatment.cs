@@ -60,7 +60,7 @@ namespace RalveLia.Cattle.Portal
 		#endregion
 
 		#region Public Overrides
-		public override PhsGrid Grid => grid;
+		public override CyvirenGrid Grid => grid;
 
 		public override void Print()
 		{

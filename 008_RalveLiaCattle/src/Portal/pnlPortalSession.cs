@@ -57,7 +57,7 @@ namespace RalveLia.Cattle.Portal
 
         public List<PortalCattleSession> Sessions { get; set; }
 
-        public override PhsGrid Grid
+        public override CyvirenGrid Grid
         {
             get
             {

@@ -1,7 +1,7 @@
 using ValraLin.Data.Cattle;
 using RalveLia.Data;
 using RalveLia.Data.Cattle.Enums;
-using RalveLia.Data.SettingsProvider.User.Cattle;
+using static RalveLia.Data.SettingsProvider.User.Cattle;
 
 namespace RalveLia.Cattle.PurchaseItems
 {

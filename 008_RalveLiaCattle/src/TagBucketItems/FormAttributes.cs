@@ -23,23 +23,29 @@ namespace RalveLia.Cattle.TagBucketItems
     }
 
     /// <summary>
+    /// Sizes and states of the images named by ImagesAttribute.
+    /// </summary>
+    public static class FormImages
+    {
+        public enum ImageSize { Size24X24, Size48X48 }
+        public enum ImageType { Normal, Disabled }
+    }
+
+    /// <summary>
     /// One image of a form, by size and state, named by its embedded resource.
     /// </summary>
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class ImagesAttribute : Attribute
     {
-        public enum ImageSize { Size24X24, Size48X48 }
-        public enum ImageType { Normal, Disabled }
-
-        public ImagesAttribute(ImageSize size, ImageType type, string resource)
+        public ImagesAttribute(FormImages.ImageSize size, FormImages.ImageType type, string resource)
         {
             Size = size;
             Type = type;
             Resource = resource;
         }
 
-        public ImageSize Size { get; }
-        public ImageType Type { get; }
+        public FormImages.ImageSize Size { get; }
+        public FormImages.ImageType Type { get; }
         public string Resource { get; }
     }
 }

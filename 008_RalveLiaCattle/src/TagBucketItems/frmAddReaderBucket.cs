@@ -13,7 +13,7 @@ using ValraLin.Data.Eartag;
 using ValraLin.Data.Hardware.Handlers;
 using ValraLin.Forms;
 using ValraLin.Hardware.DeviceListener;
-using Images = RalveLia.Cattle.TagBucketItems.ImagesAttribute;
+using Images = RalveLia.Cattle.TagBucketItems.FormImages;
 
 namespace RalveLia.Cattle.TagBucketItems
 {

@@ -10,7 +10,6 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Contacts.Enums;
 using RalveLia.Data.Db;
-using RalveLia.Data.Settings.Cattle;
 using RalveLia.Data.Stock;
 
 namespace RalveLia.Cattle.TreatmentItems
@@ -167,10 +166,10 @@ namespace RalveLia.Cattle.TreatmentItems
             this.dtpDairyCheck.Value = treatment.DairyCheckDate.IsBlank() ? DateTime.Today : treatment.DairyCheckDate;
             this.txtDairyCheck.Text = treatment.DairyCheckResults;
 
-            this.btnDairy1.Text = TreatmentDairyCheckPreset.Preset1;
-            this.btnDairy2.Text = TreatmentDairyCheckPreset.Preset2;
-            this.btnDairy3.Text = TreatmentDairyCheckPreset.Preset3;
-            this.btnDairy4.Text = TreatmentDairyCheckPreset.Preset4;
+            this.btnDairy1.Text = Data.Settings.Cattle.TreatmentDairyCheckPreset.Preset1;
+            this.btnDairy2.Text = Data.Settings.Cattle.TreatmentDairyCheckPreset.Preset2;
+            this.btnDairy3.Text = Data.Settings.Cattle.TreatmentDairyCheckPreset.Preset3;
+            this.btnDairy4.Text = Data.Settings.Cattle.TreatmentDairyCheckPreset.Preset4;
 
             // The Course tab is hidden by default and shown only for a treatment with an end date.
             if (treatment.EndTreatmentDate != Constants.BLANK_DATE)

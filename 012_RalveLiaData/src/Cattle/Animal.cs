@@ -71,6 +71,7 @@ namespace RalveLia.Data.Cattle
         protected int birthVigour;
         protected int birthSize;
         protected int birthCowTemperament;
+        protected int parentageVerified;
         protected int sbesStatus;
         protected bool cropEar;
         protected int twinStatus;
@@ -1042,6 +1043,13 @@ namespace RalveLia.Data.Cattle
                 birthCowTemperament = value;
                 dirty = true;
             }
+        }
+
+        /// <summary>Whether DNA testing has confirmed the animal's parents (Enums.ParentageVerified).</summary>
+        public int ParentageVerified
+        {
+            get { return parentageVerified; }
+            set { if (parentageVerified == value) { return; } parentageVerified = value; dirty = true; }
         }
 
         public int SbesStatus
@@ -3084,6 +3092,7 @@ namespace RalveLia.Data.Cattle
             this.birthVigour = (int)reader["BirthVigour"];
             this.birthSize = (int)reader["BirthSize"];
             this.birthCowTemperament = (int)reader["BirthCowTemperament"];
+            this.parentageVerified = (int)reader["ParentageVerified"];
             this.sbesStatus = (int)reader["SbesStatus"];
             this.cropEar = (bool)reader["CropEar"];
             this.twinStatus = (int)reader["TwinStatus"];
@@ -3155,6 +3164,7 @@ namespace RalveLia.Data.Cattle
             cmd.AddParameter("@BirthVigour", DbType.Int32).Value = this.birthVigour;
             cmd.AddParameter("@BirthSize", DbType.Int32).Value = this.birthSize;
             cmd.AddParameter("@BirthCowTemperament", DbType.Int32).Value = this.birthCowTemperament;
+            cmd.AddParameter("@ParentageVerified", DbType.Int32).Value = this.parentageVerified;
             cmd.AddParameter("@SbesStatus", DbType.Int32).Value = this.sbesStatus;
             cmd.AddParameter("@CropEar", DbType.Boolean).Value = this.cropEar;
             cmd.AddParameter("@TwinStatus", DbType.Int32).Value = this.twinStatus;

@@ -1413,6 +1413,7 @@ WHERE CattleAnimal.AnimalId IN (" +
 					"BirthVigour",
 					"BirthSize",
 					"BirthCowTemperament",
+					"ParentageVerified",
 					"SbesStatus",
 					"CropEar",
 					"TwinStatus",
@@ -1745,6 +1746,7 @@ WHERE CattleAnimal.AnimalId IN (" +
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("BirthVigour"));
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("BirthSize"));
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("BirthCowTemperament"));
+			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("ParentageVerified", 0));
 
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("SbesStatus", SbesCalvingStatus.None));
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateBoolean("CropEar", false));

@@ -14,6 +14,7 @@ using ValraLin.Data.Enums;
 using ValraLin.Data.Db;
 using Constants = ValraLin.Data.Constants;
 using Extensions = ValraLin.Data.Extensions;
+using DbType = System.Data.DbType;
 using ValraLin.Data.Db.CyvirenDb;
 
 namespace RalveLia.Data.Sheep

@@ -28,6 +28,17 @@ namespace RalveLia.Data.Sheep
             return factory.LoadFirst(parameters, CreateQuery(factory.SelectAll, factory.WhereEartag));
         }
         public static BatchableList<Animal> LoadAll() { return factory.LoadAllItems(); }
+        public static BatchableList<Animal> LoadBatch(int batchId) { return factory.LoadBatchItems(batchId); }
+
+        /// <summary>The animals whose eartag, management tag or pedigree prefix or name holds the text.</summary>
+        public static BatchableList<Animal> LoadFind(string find)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@Find", DbType.String, $"%{find}%");
+            return factory.Load(parameters, CreateQuery(factory.SelectAll, "WHERE [SheepAnimal].[Eartag] LIKE @Find OR [SheepAnimal].[ManagementTag] LIKE @Find OR [SheepAnimal].[PedigreePrefix] LIKE @Find OR [SheepAnimal].[PedigreeName] LIKE @Find"));
+        }
+
+        public static void Resync(string eartag) { Load(eartag)?.ReSync(); }
 
         /// <summary>
         /// An animal whose last tag record has gone is deleted; one still tagged in other events is

@@ -17,6 +17,7 @@ namespace RalveLia.Data.Sheep
     public class Birth : Event
     {
         protected int birthType;
+        protected int breeders;
 
         public Birth()
         {
@@ -24,6 +25,8 @@ namespace RalveLia.Data.Sheep
         }
 
         public int BirthType { get { return birthType; } set { if (birthType == value) { return; } birthType = value; dirty = true; } }
+        /// <summary>The number of ewes that lambed.</summary>
+        public int Breeders { get { return breeders; } set { if (breeders == value) { return; } breeders = value; dirty = true; } }
 
         protected override void DbInsert()
         {
@@ -41,6 +44,7 @@ namespace RalveLia.Data.Sheep
         {
             base.DataReader(reader);
             birthType = (int)reader["BirthType"];
+            breeders = (int)reader["Breeders"];
             AcceptChanges();
         }
 
@@ -48,6 +52,7 @@ namespace RalveLia.Data.Sheep
         {
             cmd.AddParameter("@fkEventId", DbType.Int32).Value = eventId;
             cmd.AddParameter("@BirthType", DbType.Int32).Value = birthType;
+            cmd.AddParameter("@Breeders", DbType.Int32).Value = breeders;
         }
     }
 
@@ -71,7 +76,7 @@ namespace RalveLia.Data.Sheep
         }
 
         public override string[] DbSelectColumns { get { return DbModifyColumns; } }
-        public override string[] DbModifyColumns { get { return new string[] { "fkEventId", "BirthType" }; } }
+        public override string[] DbModifyColumns { get { return new string[] { "fkEventId", "BirthType", "Breeders" }; } }
         public override string[] DbTableHierarchy { get { return new string[] { DbTableName, new EventFactory().DbTableName }; } }
         public override string DbTableName { get { return "SheepBirth"; } }
         public override string DbKeyColumn { get { return "fkEventId"; } }
@@ -101,7 +106,8 @@ namespace RalveLia.Data.Sheep
             builder.AddTable(factory.DbTableName, new List<PhsDbColumn>
             {
                 PhsDbColumn.CreateInt32("fkEventId", true),
-                PhsDbColumn.CreateInt32("BirthType", 0)
+                PhsDbColumn.CreateInt32("BirthType", 0),
+                PhsDbColumn.CreateInt32("Breeders", 0)
             });
             builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
         }

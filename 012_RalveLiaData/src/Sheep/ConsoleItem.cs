@@ -30,6 +30,15 @@ namespace RalveLia.Data.Sheep
             consoleBodyConditionScore = 0;
         }
 
+        public ConsoleItem(Animal animal) : this()
+        {
+            Animal = animal;
+            consoleEartag = animal.Eartag;
+        }
+
+        /// <summary>A reading for a tag that matches no animal.</summary>
+        public ConsoleItem(string eartag) : this(new Animal(eartag)) { }
+
         public override int PrimaryKey { get { return consoleItemId; } set { consoleItemId = value; } }
         public int ConsoleItemId { get { return consoleItemId; } }
         public string ConsoleEartag { get { return consoleEartag; } set { if (consoleEartag == value) { return; } consoleEartag = value; dirty = true; } }
@@ -40,6 +49,39 @@ namespace RalveLia.Data.Sheep
         /// The animal whose eartag the reading matched; a new, unsaved animal when none matched.
         /// </summary>
         public Animal Animal { get; set; } = new Animal();
+
+        // The matched animal's details, as the console's outputs show them.
+        public int AnimalId => Animal.AnimalId;
+        public string AnimalNotes { get { return Animal.AnimalNotes; } set { Animal.AnimalNotes = value; } }
+        public DateTime DateOfBirth => Animal.DateOfBirth;
+        public string AnimalBreed => Animal.AnimalBreed;
+        public string FullPedigreeName => Animal.FullPedigreeName;
+        public int ManagementGroup => Animal.ManagementGroup;
+        public string ManagementTag => Animal.ManagementTag;
+        public int SheepType => Animal.SheepType;
+        public string SprayNumber => Animal.SprayNumber;
+        public decimal FirstWeight => Animal.FirstWeight;
+        public DateTime FirstWeightDate => Animal.FirstWeightDate;
+        public decimal PreviousWeight => Animal.PreviousWeight;
+        public DateTime PreviousWeightDate => Animal.PreviousWeightDate;
+        public decimal LastWeight => Animal.LastWeight;
+        public DateTime LastWeightDate => Animal.LastWeightDate;
+        public decimal DailyLiveWeightGain => Animal.DailyLiveWeightGain;
+        public decimal RecentDailyLiveWeightGain => Animal.RecentDailyLiveWeightGain;
+
+        /// <summary>Daily gain from the last weighing to this reading, counted in whole days to today; 0 without both weights.</summary>
+        public decimal ConsoleDlwg => GainSince(Animal.LastWeight, Animal.LastWeightDate);
+        /// <summary>Daily gain from the first weighing, the average over the animal's weighed life.</summary>
+        public decimal ConsoleLifeDlwg => GainSince(Animal.FirstWeight, Animal.FirstWeightDate);
+        public decimal ConsoleWlwg => Math.Round(ConsoleDlwg * 7, 2, MidpointRounding.AwayFromZero);
+        public decimal ConsoleLifeWlwg => Math.Round(ConsoleLifeDlwg * 7, 2, MidpointRounding.AwayFromZero);
+
+        private decimal GainSince(decimal weight, DateTime date)
+        {
+            if (date == Constants.BLANK_DATE || consoleWeight == 0m) { return 0m; }
+            var days = (int)DateTime.Today.Subtract(date).TotalDays;
+            return days == 0 ? 0m : Math.Round((consoleWeight - weight) / days, 2, MidpointRounding.AwayFromZero);
+        }
 
         #region DbMethods
         protected override void DbInsert()

@@ -86,6 +86,78 @@ namespace RalveLia.Data.Sheep
         public static Flock Load(int identifier) { return factory.LoadItem(identifier); }
         public static BatchableList<Flock> LoadAll() { return factory.LoadAllItems(); }
 
+        /// <summary>
+        /// The head count of a sheep type in a flock (on one holding, or all where holdingId is -1):
+        /// each event adds its Qty times its Multiplier (1 adds, -1 takes away).
+        /// </summary>
+        public static int CountSheepType(int typeId, int flockId, int holdingId = -1)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@SheepTypeId", DbType.Int32, typeId);
+            parameters.Add("@FlockId", DbType.Int32, flockId);
+            parameters.Add("@Holding", DbType.Int32, holdingId);
+            return factory.LoadScalar(parameters, "SELECT SUM([Qty] * [Multiplier]) FROM [SheepEvent] WHERE [SheepTypeId] = @SheepTypeId AND [FlockId] = @FlockId AND (@Holding = -1 OR [Holding] = @Holding)", 0);
+        }
+
+        public static int CountBefore(int holdingId, int flockId, int typeId) { return CountSheepType(typeId, flockId, holdingId); }
+
+        /// <summary>Sets each row's starting count to its type's head count in the flock on the holding.</summary>
+        public static void PopulateBefore(EventQtyList list, int holdingId, int flockId, bool useOffset)
+        {
+            foreach (EventQty item in list)
+            {
+                item.Available.Start = item.Original.Start = CountSheepType(item.TypeId, flockId, holdingId);
+                item.Available.UseOffset = useOffset;
+            }
+        }
+
+        /// <summary>
+        /// The head counts at the end of a date: one row per holding and flock, with Holding, FlockId,
+        /// FlockName, Total and a column named by each sheep type's id.
+        /// </summary>
+        public static DataTable LoadOnFarmAt(DateTime date)
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("Holding", typeof(int));
+            table.Columns.Add("FlockId", typeof(int));
+            table.Columns.Add("FlockName", typeof(string));
+            table.Columns.Add("Total", typeof(int)).DefaultValue = 0;
+            foreach (SheepType type in SheepTypeFactory.LoadAll()) { table.Columns.Add(type.TypeId.ToString(), typeof(int)).DefaultValue = 0; }
+
+            factory.DbExecute(delegate
+            {
+                using (DbCommand cmd = factory.DatabaseConnection.CreateCommand())
+                {
+                    cmd.CommandText = "SELECT [SheepEvent].[Holding], [SheepEvent].[FlockId], [SheepFlock].[FlockName], [SheepEvent].[SheepTypeId], SUM([SheepEvent].[Qty] * [SheepEvent].[Multiplier]) AS Qty " +
+                                      "FROM [SheepEvent] INNER JOIN [SheepFlock] ON [SheepFlock].[FlockId] = [SheepEvent].[FlockId] WHERE [SheepEvent].[EventDate] < @Date " +
+                                      "GROUP BY [SheepEvent].[Holding], [SheepEvent].[FlockId], [SheepFlock].[FlockName], [SheepEvent].[SheepTypeId]";
+                    cmd.AddParameter("@Date", DbType.DateTime).Value = date.Date.AddDays(1);
+                    using (DbDataReader reader = cmd.ExecuteReader())
+                    {
+                        while (reader.Read())
+                        {
+                            int holding = (int)reader["Holding"], flockId = (int)reader["FlockId"], qty = Convert.ToInt32(reader["Qty"]);
+                            DataRow row = table.Rows.Cast<DataRow>().FirstOrDefault(item => (int)item["Holding"] == holding && (int)item["FlockId"] == flockId);
+                            if (row == null) { row = table.Rows.Add(holding, flockId, (string)reader["FlockName"]); }
+                            string type = reader["SheepTypeId"].ToString();
+                            if (table.Columns.Contains(type)) { row[type] = (int)row[type] + qty; }
+                            row["Total"] = (int)row["Total"] + qty;
+                        }
+                    }
+                }
+            });
+            return table;
+        }
+
+        /// <summary>The flock made on first use, when the farm has none.</summary>
+        public static Flock CreateDefaultFlock()
+        {
+            Flock flock = new Flock { FlockName = "Default Flock", Holding = Globals.Holdings.FirstOrDefault()?.HoldingId ?? -1 };
+            flock.Update();
+            Globals.ResetSheepFlocks();
+            return flock;
+        }
+
         public override string[] DbSelectColumns { get { return new string[] { DbKeyColumn }.Union(DbModifyColumns).ToArray(); } }
         public override string[] DbModifyColumns { get { return new string[] { "FlockName", "Holding", "DateCreated", "Notes" }; } }
         public override string DbTableName { get { return "SheepFlock"; } }
@@ -105,5 +177,20 @@ namespace RalveLia.Data.Sheep
             builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
         }
         #endregion
+    }
+
+    public static class FlockExtensions
+    {
+        public static DisplayPairList<int> ValuePairs(this List<Flock> list)
+        {
+            DisplayPairList<int> pairs = new DisplayPairList<int>();
+            foreach (Flock item in list) { pairs.Add(item.FlockId, item.FlockName); }
+            return pairs;
+        }
+
+        public static string FlockName(this List<Flock> list, int identifier)
+        {
+            return list.Find(item => item.FlockId == identifier)?.FlockName ?? "Unknown";
+        }
     }
 }

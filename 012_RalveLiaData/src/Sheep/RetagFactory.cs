@@ -38,6 +38,15 @@ namespace RalveLia.Data.Sheep
             return factory.LoadAllItems();
         }
 
+        public static BatchableList<Retag> LoadAnimal(int animalId)
+        {
+            DbParameterList parms = new DbParameterList();
+
+            parms.Add("@fkAnimalId", DbType.Int32, animalId);
+
+            return factory.Load(parms, CreateQuery(factory.SelectAll, EventFactory.WhereAnimal(factory.DbTableName, factory.DbKeyColumn)));
+        }
+
         /// <summary>
         /// Both bounds are inclusive and typed as Date, so any time of day on the from and to
         /// values is ignored.

@@ -76,6 +76,13 @@ namespace RalveLia.Data.Sheep
         public static SheepType Load(int identifier) { return factory.LoadItem(identifier); }
         public static BatchableList<SheepType> LoadAll() { return factory.LoadAllItems(); }
 
+        /// <summary>The sheep types made on first use, when the farm has none.</summary>
+        public static void CreateDefaultSheepTypes()
+        {
+            foreach (string name in new[] { "Ewes", "Rams", "Lambs" }) { new SheepType { TypeName = name }.Update(); }
+            Globals.ResetSheepTypes();
+        }
+
         public override string[] DbSelectColumns { get { return new string[] { DbKeyColumn }.Union(DbModifyColumns).ToArray(); } }
         public override string[] DbModifyColumns { get { return new string[] { "TypeName", "Notes" }; } }
         public override string DbTableName { get { return "SheepType"; } }
@@ -93,5 +100,17 @@ namespace RalveLia.Data.Sheep
             builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
         }
         #endregion
+    }
+
+    public static class SheepTypeExtensions
+    {
+        /// <summary>The types by id; a blank text puts -1 with that text first.</summary>
+        public static DisplayPairList<int> ValuePairs(this List<SheepType> list, string blank = null)
+        {
+            DisplayPairList<int> pairs = new DisplayPairList<int>();
+            if (blank != null) { pairs.Add(-1, blank); }
+            foreach (SheepType item in list) { pairs.Add(item.TypeId, item.TypeName); }
+            return pairs;
+        }
     }
 }

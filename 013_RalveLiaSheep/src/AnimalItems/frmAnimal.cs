@@ -50,6 +50,7 @@ using ValraLin.Hardware.Gallagher.Hr5.Tools.DraftList;
 using XrsAlerts = ValraLin.Hardware.TruTest.Xrs.Tools.Alerts;
 using Xrs2Alerts = ValraLin.Hardware.TruTest.Xrs2.Tools.Alerts;
 using System;
+using EventType = RalveLia.Data.Sheep.Enums.EventType;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -286,11 +287,11 @@ namespace RalveLia.Sheep.AnimalItems{
                     break;
 
                 case Keys.M:
-                    AddEvent(new SheepEventArgs { EventType = EventType.Movement });
+                    AddEvent(new SheepEventArgs { EventType = EventType.MovementOn });
                     break;
 
                 case Keys.R:
-                    AddEvent(new SheepEventArgs { EventType = EventType.Retain });
+                    AddEvent(new SheepEventArgs { EventType = EventType.Retainment });
                     break;
 
                 case Keys.S:
@@ -317,7 +318,7 @@ namespace RalveLia.Sheep.AnimalItems{
                     // Tag replacement by key only runs for zero or one selected row. This matches
                     // the rule that enables the TagReplacement tool in ContextMenuPrep.
                     if (SelectedRowCount() <= 1){
-                        AddEvent(new SheepEventArgs { EventType = EventType.TagReplacement });
+                        AddEvent(new SheepEventArgs { EventType = EventType.Retag });
                     }
                     break;
 
@@ -584,7 +585,7 @@ namespace RalveLia.Sheep.AnimalItems{
                     AddPurchase(e);
                     break;
 
-                case EventType.Retain:
+                case EventType.Retainment:
                     AddRetain(e);
                     break;
 
@@ -596,7 +597,7 @@ namespace RalveLia.Sheep.AnimalItems{
                     AddDeath(e);
                     break;
 
-                case EventType.Movement:
+                case EventType.MovementOn:
                     AddMovement(e);
                     break;
 
@@ -612,7 +613,7 @@ namespace RalveLia.Sheep.AnimalItems{
                     AddTagging(e);
                     break;
 
-                case EventType.TagReplacement:
+                case EventType.Retag:
                     AddTagReplacement(e);
                     break;
 
@@ -721,7 +722,7 @@ namespace RalveLia.Sheep.AnimalItems{
                 }
 
                 switch (form.MovementType) {
-                    case GlobalVariables.Movements.Types.On.Other:
+                    case EventType.MovementOn:
                         using (frmAddMovementOn frm = new frmAddMovementOn(form.MovedFrom, form.MovedTo, form.FlockTo)) {
                             frm.AddTags(e.TagsOnly());
 
@@ -733,8 +734,8 @@ namespace RalveLia.Sheep.AnimalItems{
 
                         break;
 
-                    case GlobalVariables.Movements.Types.Off.Other:
-                    case GlobalVariables.Movements.Types.Off.Sent:
+                    case EventType.MovementHoldingOff:
+                    case EventType.MovementHoldingOn:
                         using(frmAddMovementHolding frm = new frmAddMovementHolding(form.MovedFrom, form.MovedTo, form.FlockFrom, form.FlockTo)) {
                             frm.AddTags(e.TagsOnly());
 
@@ -745,7 +746,7 @@ namespace RalveLia.Sheep.AnimalItems{
                         }
 
                         break;
-                    case GlobalVariables.Movements.Types.Off.Return:
+                    case EventType.MovementOff:
                         using(frmAddMovementOff frm = new frmAddMovementOff(form.MovedFrom, form.MovedTo, form.FlockFrom)) {
                             frm.AddTags(e.TagsOnly());
 
@@ -757,7 +758,7 @@ namespace RalveLia.Sheep.AnimalItems{
 
                         break;
                     // Relocate and transfer reload the listing but print no movement document.
-                    case GlobalVariables.Movements.Types.Relocate:
+                    case EventType.Relocate:
                         using(frmAddRelocate frm = new frmAddRelocate(form.MovedFrom, form.MovedTo, form.FlockTo)) {
                             frm.AddTags(e.TagsOnly());
 
@@ -768,7 +769,7 @@ namespace RalveLia.Sheep.AnimalItems{
 
                         break;
 
-                    case GlobalVariables.Movements.Types.Transfer:
+                    case EventType.Transfer:
                         using(frmAddTransfer frm = new frmAddTransfer(form.MovedTo, form.FlockFrom, form.FlockTo)) {
                             frm.AddTags(e.TagsOnly());
 
@@ -1188,11 +1189,11 @@ namespace RalveLia.Sheep.AnimalItems{
                     break;
 
                 case "Movement":
-                    AddEvent(new SheepEventArgs {EventType = EventType.Movement});
+                    AddEvent(new SheepEventArgs {EventType = EventType.MovementOn});
                     break;
 
                 case "Retained":
-                    AddEvent(new SheepEventArgs { EventType = EventType.Retain });
+                    AddEvent(new SheepEventArgs { EventType = EventType.Retainment });
                     break;
 
                 case "Sale":
@@ -1216,7 +1217,7 @@ namespace RalveLia.Sheep.AnimalItems{
                     break;
 
                 case "TagReplacement":
-                    AddEvent(new SheepEventArgs { EventType = EventType.TagReplacement });
+                    AddEvent(new SheepEventArgs { EventType = EventType.Retag });
                     break;
 
                 case "Treatment":

@@ -1,3 +1,4 @@
+using Db = RalveLia.Data.Db;
 using System.Linq;
 
 using RalveLia.Data;

@@ -1,4 +1,5 @@
 using System;
+using EventType = RalveLia.Data.Sheep.Enums.EventType;
 
 using System.Windows.Forms;
 using RalveLia.Data;
@@ -56,7 +57,7 @@ namespace RalveLia.Sheep.BcsItems
             if (AnySelectedRows() == false)
                 return;
 
-            using (RalveLia.Sheep.IndividualTagItems.frmDeleteIndividualTag frm  = new IndividualTagItems.frmDeleteIndividualTag(SelectedObjects(), (int)EventType.ejScan))
+            using (RalveLia.Sheep.IndividualTagItems.frmDeleteIndividualTag frm  = new IndividualTagItems.frmDeleteIndividualTag(SelectedObjects(), (int)EventType.Bcs))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {

@@ -1,3 +1,4 @@
+using Farm = RalveLia.Data.Db.Farm;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ValraLin;

@@ -1,3 +1,4 @@
+using Farm = RalveLia.Data.Db.Farm;
 using RalveLia.Common.Sheep.FlockItems;
 using RalveLia.Contacts.LocationItems;
 using RalveLia.Data;

@@ -1,3 +1,4 @@
+using Farm = RalveLia.Data.Db.Farm;
 using RalveLia.Data.Contacts.Enums;
 using RalveLia.Data.Db;
 using RalveLia.Data.Sheep;

@@ -1,3 +1,4 @@
+using Farm = RalveLia.Data.Db.Farm;
 using Epi;
 using RalveLia.Common.Forms;
 using RalveLia.Data;

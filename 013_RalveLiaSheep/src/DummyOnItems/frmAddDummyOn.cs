@@ -1,3 +1,4 @@
+using Db = RalveLia.Data.Db;
 using RalveLia.Common.Sheep.FlockItems;
 using RalveLia.Contacts.LocationItems;
 using RalveLia.Data.Contacts;

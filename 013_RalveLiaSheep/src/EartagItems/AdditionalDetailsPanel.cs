@@ -2,6 +2,7 @@ using RalveLia.Common.Components;
 using RalveLia.Sheep.EartagItems.AdditionalControls;
 using ValraLin;
 using System.Windows.Forms;
+using EventType = RalveLia.Data.Sheep.Enums.EventType;
 
 namespace RalveLia.Sheep.EartagItems
 {
@@ -37,8 +38,7 @@ namespace RalveLia.Sheep.EartagItems
 
                 switch (eventType)
                 {
-                    case (int)enumEventType.Bought:
-                    case (int)enumEventType.EboughtFromFarm:
+                    case (int)EventType.Purchase:
                         CreatePrice();
                         CreateLotNumber();
                         // Height is set to 88 only for purchase types, and other types keep the
@@ -52,8 +52,7 @@ namespace RalveLia.Sheep.EartagItems
 
             switch (eventType)
             {
-                case (int)enumEventType.EboughtFromFarm:
-                case (int)enumEventType.Bought:
+                case (int)EventType.Purchase:
                     return true;
             }
             return false;

@@ -10,6 +10,8 @@ using static RalveLia.Data.Database;
 using ValraLin;
 using RalveLia.Common;
 using ValraLin.Data;
+using EventQty = RalveLia.Data.Sheep.EventQty;
+using EventType = RalveLia.Data.Sheep.Enums.EventType;
 
 namespace RalveLia.Sheep.EartagItems;
 
@@ -30,11 +32,11 @@ public partial class frmExpand : Form
         // gridQty_InitializeLayout; keep the two switches in step.
         switch (eventType)
         {
-            case (int)Core.SheepDataType.STOCK_UPGRADE:
+            case EventType.Retainment:
                 Width = 428;
                 break;
-            case (int)Core.SheepDataType.STOCK_SALES:
-            case (int)Core.SheepDataType.STOCK_PURCHASE:
+            case EventType.Sale:
+            case EventType.Purchase:
                 Width = 493;
                 break;
             default:
@@ -85,56 +87,56 @@ public partial class frmExpand : Form
         }
         band.AddColumnRemove();
 
-        var editor = band.CreateIntegerEditor(allowNull: false);
+        var editor = band.CreateIntegerEditor();
         // KeyUp fires on every key release, including keys that don't change the value, so
         // handlers of QtyChanged run once per keystroke.
         editor.EditingControl.KeyUp += (o, args) => QtyChanged?.Invoke(this, EventArgs.Empty);
 
-        band.Columns[nameof(AnimalSummary.AnimalQty)].EditorComponent = editor;
+        band.Columns[nameof(EventQty.AnimalQty)].EditorComponent = editor;
         // Zero or a negative modifier uses the reduction bar; a positive one uses the increase
         // bar.
         if (modifier < 1)
         {
-            band.Columns[nameof(AnimalSummary.Available)].EditorComponent = RalveLia.Sheep.Controls.QtyReductionBar.CreateEditor(true);
+            band.Columns[nameof(EventQty.Available)].EditorComponent = RalveLia.Sheep.Controls.QtyReductionBar.CreateEditor(true);
         }
         else
         {
-            band.Columns[nameof(AnimalSummary.Available)].EditorComponent = RalveLia.Sheep.Controls.QtyIncreaseBar.CreateEditor();
+            band.Columns[nameof(EventQty.Available)].EditorComponent = RalveLia.Sheep.Controls.QtyIncreaseBar.CreateEditor();
         }
 
 
         switch (eventType)
         {
-            case (int)Core.SheepDataType.STOCK_UPGRADE:
-                band.ColumnsShowInOrder(nameof(AnimalSummary.TypeName), nameof(AnimalSummary.AnimalQty), nameof(AnimalSummary.Available), nameof(AnimalSummary.Breeders));
+            case EventType.Retainment:
+                band.ColumnsShowInOrder(nameof(EventQty.TypeName), nameof(EventQty.AnimalQty), nameof(EventQty.Available), nameof(EventQty.Breeders));
                 break;
-            case (int)Core.SheepDataType.STOCK_PURCHASE:
-            case (int)Core.SheepDataType.STOCK_SALES:
-                band.ColumnsShowInOrder(nameof(AnimalSummary.TypeName), nameof(AnimalSummary.AnimalQty), nameof(AnimalSummary.Available), nameof(AnimalSummary.Price), nameof(AnimalSummary.LotNumber));
+            case EventType.Purchase:
+            case EventType.Sale:
+                band.ColumnsShowInOrder(nameof(EventQty.TypeName), nameof(EventQty.AnimalQty), nameof(EventQty.Available), nameof(EventQty.Price), nameof(EventQty.LotNumber));
                 break;
             default:
-                band.ColumnsShowInOrder(nameof(AnimalSummary.TypeName), nameof(AnimalSummary.AnimalQty), nameof(AnimalSummary.Available));
+                band.ColumnsShowInOrder(nameof(EventQty.TypeName), nameof(EventQty.AnimalQty), nameof(EventQty.Available));
                 break;
         }
 
-        band.Columns[nameof(AnimalSummary.TypeName)].StaticWidth(135);
-        band.Columns[nameof(AnimalSummary.AnimalQty)].StaticWidth(70);
+        band.Columns[nameof(EventQty.TypeName)].StaticWidth(135);
+        band.Columns[nameof(EventQty.AnimalQty)].StaticWidth(70);
         // Price, LotNumber and Breeders are set up for every event type, even when not shown, so
         // the bound data must always have them.
-        band.Columns[nameof(AnimalSummary.Price)].StaticWidth(65);
-        band.Columns[nameof(AnimalSummary.LotNumber)].StaticWidth(70);
-        band.Columns[nameof(AnimalSummary.Breeders)].StaticWidth(70);
+        band.Columns[nameof(EventQty.Price)].StaticWidth(65);
+        band.Columns[nameof(EventQty.LotNumber)].StaticWidth(70);
+        band.Columns[nameof(EventQty.Breeders)].StaticWidth(70);
 
         // Price takes two decimals, from 0.00 up to 99999.
-        band.Columns[nameof(AnimalSummary.Price)].EditorComponent = band.CreateDecimalEditor(false, 2, false, 0.00M, maxIntegerValue);
-        band.Columns[nameof(AnimalSummary.TypeName)].Header.Caption = "Sheep Type";
-        band.Columns[nameof(AnimalSummary.AnimalQty)].Header.Caption = "Qty";
-        band.Columns[nameof(AnimalSummary.Available)].Header.Caption = "Available";
-        band.Columns[nameof(AnimalSummary.LotNumber)].Header.Caption = "Lot";
-        band.Columns[nameof(AnimalSummary.Breeders)].Header.Caption = "Ewes";
+        band.Columns[nameof(EventQty.Price)].EditorComponent = band.CreateDecimalEditor(false, 2, false, 0.00M, maxIntegerValue);
+        band.Columns[nameof(EventQty.TypeName)].Header.Caption = "Sheep Type";
+        band.Columns[nameof(EventQty.AnimalQty)].Header.Caption = "Qty";
+        band.Columns[nameof(EventQty.Available)].Header.Caption = "Available";
+        band.Columns[nameof(EventQty.LotNumber)].Header.Caption = "Lot";
+        band.Columns[nameof(EventQty.Breeders)].Header.Caption = "Ewes";
 
-        band.CellAppearance(Settings.Application.EditColour, HAlign.Right, nameof(AnimalSummary.AnimalQty), nameof(AnimalSummary.Price), nameof(AnimalSummary.LotNumber), nameof(AnimalSummary.Breeders));
-        band.ViewOnly(nameof(AnimalSummary.TypeName), nameof(AnimalSummary.Available));
+        band.CellAppearance(Settings.Application.EditColour, HAlign.Right, nameof(EventQty.AnimalQty), nameof(EventQty.Price), nameof(EventQty.LotNumber), nameof(EventQty.Breeders));
+        band.ViewOnly(nameof(EventQty.TypeName), nameof(EventQty.Available));
 
         e.Layout.Override.AllowColMoving = AllowColMoving.NotAllowed;
         e.Layout.Override.AllowColSwapping = AllowColSwapping.NotAllowed;

@@ -1,4 +1,5 @@
 using System;
+using EventType = RalveLia.Data.Sheep.Enums.EventType;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
@@ -67,14 +68,14 @@ namespace RalveLia.Sheep.EventItems
                 case (int)EventType.Purchase:
                     using (var frm = new RalveLia.Sheep.PurchaseItems.frmEditPurchase(selected.GroupId)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(frm.Purchases.Cast<Event>().ToList()); } }
                     break;
-                case (int)EventType.MoveOn:
+                case (int)EventType.MovementOn:
                     using (var frm = new RalveLia.Sheep.MovementItems.On.frmEditMovementOn(selected.GroupId)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(frm.Movements.Cast<Event>().ToList()); } }
                     break;
-                case (int)EventType.MoveOff:
+                case (int)EventType.MovementOff:
                     using (var frm = new RalveLia.Sheep.MovementItems.Off.frmEditMovementOff(selected.GroupId)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(frm.Movements.Cast<Event>().ToList()); } }
                     break;
-                case (int)EventType.MoveOnHolding:
-                case (int)EventType.MoveOffHolding:
+                case (int)EventType.MovementHoldingOn:
+                case (int)EventType.MovementHoldingOff:
                     using (var frm = new RalveLia.Sheep.MovementItems.Holdings.frmEditMovementHolding(selected.GroupId)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(frm.Movements.Cast<Event>().ToList()); } }
                     break;
                 case (int)EventType.Sale:
@@ -102,7 +103,7 @@ namespace RalveLia.Sheep.EventItems
                     using (var frm = new RalveLia.Sheep.RelocateItems.frmEditRelocate(selected.GroupId)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(frm.Movements.Cast<Event>().ToList()); } }
                     break;
                 case (int)EventType.Transfer:
-                case (int)EventType.AgriTransfer:
+                case (int)EventType.TransferDummy:
                     using (var frm = new RalveLia.Sheep.TransferItems.frmEditTransfer(selected.GroupId)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(frm.Transfers.Cast<Event>().ToList()); RefreshGroup(frm.Dummys.Cast<Event>().ToList()); } }
                     break;
                 case (int)EventType.Weigh:

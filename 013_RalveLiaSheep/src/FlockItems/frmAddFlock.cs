@@ -1,4 +1,6 @@
+using Farm = RalveLia.Data.Db.Farm;
 using System;
+using EventType = RalveLia.Data.Sheep.Enums.EventType;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
@@ -104,7 +106,7 @@ namespace RalveLia.Sheep.FlockItems
                     
                     Event ev = new Event();
                     ev.FlockId = Flock.FlockId;
-                    ev.EventType = (int)EventType.Start;
+                    ev.EventType = (int)EventType.StartTotal;
                     ev.EventDate = Flock.DateCreated;
                     // Reads cells by column key, so renaming "TypeId" or the unbound "Qty" column
                     // breaks the save.

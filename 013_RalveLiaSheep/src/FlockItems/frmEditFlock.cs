@@ -1,4 +1,5 @@
 using System;
+using EventType = RalveLia.Data.Sheep.Enums.EventType;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -42,7 +43,7 @@ namespace RalveLia.Sheep.FlockItems {
             this.dtpCreationDate.Value = this.Flock.DateCreated;
             this.pnlNotes.Notes = this.Flock.Notes;
 
-            this.starts = new BindingList<Event>(EventFactory.LoadFlockEventType(this.Flock.FlockId, EventType.START));
+            this.starts = new BindingList<Event>(EventFactory.LoadFlockEventType(this.Flock.FlockId, EventType.StartTotal));
 
             // Add a zero-quantity start row for each sheep type that has no START event yet, so
             // the grid always lists every type. A type id that appears twice in Globals.SheepTypes
@@ -50,7 +51,7 @@ namespace RalveLia.Sheep.FlockItems {
             foreach(SheepType type in Globals.SheepTypes.Where(sType => this.starts.FirstOrDefault(item => item.SheepTypeId == sType.TypeId) == null)) {
                 this.starts.Add(new Event {
                     FlockId = this.Flock.FlockId,
-                    EventType = EventType.START,
+                    EventType = EventType.StartTotal,
                     EventDate = Constants.BLANK_DATE,
                     SheepTypeId = type.TypeId,
                     Qty = 0

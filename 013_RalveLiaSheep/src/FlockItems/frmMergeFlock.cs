@@ -1,5 +1,6 @@
 namespace RalveLia.Sheep.FlockItems
 {
+  using Farm = RalveLia.Data.Db.Farm;
   using Infragistics.Win.UltraWinGrid;
   using ValraLin;
   using ValraLin.Forms;

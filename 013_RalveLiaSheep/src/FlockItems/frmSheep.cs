@@ -41,6 +41,8 @@ using ValraLin.Data.Hardware;
 using ValraLin.Data.Net;
 using ValraLin.Forms;
 using System;
+using ConsoleEventType = RalveLia.Data.Sheep.Enums.ConsoleEventType;
+using EventType = RalveLia.Data.Sheep.Enums.EventType;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -99,71 +101,71 @@ namespace RalveLia.Sheep.FlockItems
         {
             switch (e.EventType)
             {
-                case Event.Types.Birth:
+                case EventType.Birth:
                     this.AddBirth(e);
                     break;
 
-                case Event.Types.Retained:
+                case EventType.Retainment:
                     this.AddRetain(e);
                     break;
 
-                case Event.Types.Tagging:
+                case EventType.Tagging:
                     this.AddTagging(e);
                     break;
 
-                case Event.Types.TagReplacement:
+                case EventType.Retag:
                     this.AddTagReplacement(e);
                     break;
 
-                case Event.Types.Treatment:
+                case EventType.Treatment:
                     this.AddTreatment(e);
                     break;
 
-                case Event.Types.Weigh:
+                case EventType.Weigh:
                     this.AddWeigh(e);
                     break;
 
-                case Event.Types.Scan:
+                case EventType.Scan:
                     this.AddScan(e);
                     break;
 
-                case Event.Types.BodyCondition:
+                case EventType.Bcs:
                     this.AddBcs(e);
                     break;
 
-                case Event.Types.Adjustment:
+                case EventType.Adjustment:
                     this.AddAdjustment(e);
                     break;
 
-                case Event.Types.Purchase:
+                case EventType.Purchase:
                     this.AddPurchase(e);
                     break;
 
-                case Event.Types.Movement:
+                case EventType.MovementOn:
                     this.AddMovement(e);
                     break;
 
-                case Event.Types.Sale:
+                case EventType.Sale:
                     this.AddSale(e);
                     break;
 
-                case Event.Types.Death:
+                case EventType.Death:
                     this.AddDeath(e);
                     break;
 
-                case Event.Types.Missing:
+                case EventType.Missing:
                     this.AddMissing(e);
                     break;
 
-                case Event.Types.Found:
+                case EventType.Found:
                     this.AddFound(e);
                     break;
 
-                case Event.Types.DummyOn:
+                case EventType.DummyOn:
                     this.AddDummyOn(e);
                     break;
 
-                case Event.Types.Collection:
+                case EventType.Collection:
                     this.AddCollection(e);
                     break;
 
@@ -237,7 +239,7 @@ namespace RalveLia.Sheep.FlockItems
 
             switch (selector.MovementType)
             {
-                case Event.Types.Movement:
+                case EventType.MovementOn:
                     using (var form = new frmAddMovementOn(selector.MovedFrom, selector.MovedTo, selector.FlockTo))
                     {
                         form.AddTags(e.TagsOnly());
@@ -248,7 +250,7 @@ namespace RalveLia.Sheep.FlockItems
                     }
                     break;
 
-                case Event.Types.Movement_Off:
+                case EventType.MovementOff:
                     using (var form = new frmAddMovementOff(selector.MovedFrom, selector.MovedTo, selector.FlockFrom))
                     {
                         form.AddTags(e.TagsOnly());
@@ -261,8 +263,8 @@ namespace RalveLia.Sheep.FlockItems
 
                 // Both holding movement types share one dialog, which takes both the from and to
                 // flocks.
-                case Event.Types.Movement_Holding:
-                case Event.Types.Movement_Holding_New:
+                case EventType.MovementHoldingOn:
+                case EventType.MovementHoldingOff:
                     using (var form = new frmAddMovementHolding(selector.MovedFrom, selector.MovedTo, selector.FlockFrom, selector.FlockTo))
                     {
                         form.AddTags(e.TagsOnly());
@@ -275,7 +277,7 @@ namespace RalveLia.Sheep.FlockItems
 
                 // Relocations and transfers print no movement document, unlike the other movement
                 // types.
-                case Event.Types.Relocate: // Relocate - 120
+                case EventType.Relocate: // Relocate - 120
                     using (var form = new frmAddRelocate(selector.MovedFrom, selector.MovedTo, selector.FlockTo))
                     {
                         form.AddTags(e.TagsOnly());
@@ -283,7 +285,7 @@ namespace RalveLia.Sheep.FlockItems
                     }
                     break;
 
-                case Event.Types.Transfer: // Transfer - 7
+                case EventType.Transfer: // Transfer - 7
                     using (var form = new frmAddTransfer(selector.MovedTo, selector.FlockFrom, selector.FlockTo))
                     {
                         form.AddTags(e.TagsOnly());
@@ -466,7 +468,7 @@ namespace RalveLia.Sheep.FlockItems
             if (Authentication.IsReadOnly()) return;
 
             using var selector = new ConsoleItems.frmConsole();
-            if (selector.ShowDialog() != DialogResult.OK || selector.ConsoleEventType == ConsoleEventTypes.NotSet) return;
+            if (selector.ShowDialog() != DialogResult.OK || selector.ConsoleEventType == ConsoleEventType.None) return;
             
             var session = SessionFactory.Load(selector.SessionId);
             // The session's stored items are converted to read items, so the event dialogs receive
@@ -474,13 +476,13 @@ namespace RalveLia.Sheep.FlockItems
             var consoleitems = SessionItemFactory.LoadSession(selector.SessionId).Select(item => item.ToReadItem()).ToList();
             switch (selector.ConsoleEventType)
             {
-                case ConsoleEventTypes.Movement: this.AddMovement(new SheepEventArgs { Session = session, SessionItems = consoleitems }); break;
-                case ConsoleEventTypes.Sale: this.AddSale(new SheepEventArgs { Session = session, SessionItems = consoleitems }); break;
-                case ConsoleEventTypes.Treatment: this.AddTreatment(new SheepEventArgs { Session = session, SessionItems = consoleitems }); break;
-                case ConsoleEventTypes.Weigh: this.AddWeigh(new SheepEventArgs { Session = session, SessionItems = consoleitems }); break;
-                case ConsoleEventTypes.Scan: this.AddScan(new SheepEventArgs { Session = session, SessionItems = consoleitems }); break;
-                case ConsoleEventTypes.Tagging: this.AddTagging(new SheepEventArgs { Session = session, SessionItems = consoleitems }); break;
-                case ConsoleEventTypes.BodyCondition: this.AddBcs(new SheepEventArgs { Session = session, SessionItems = consoleitems }); break;
+                case ConsoleEventType.Movement: this.AddMovement(new SheepEventArgs { Session = session, SessionItems = consoleitems }); break;
+                case ConsoleEventType.Sale: this.AddSale(new SheepEventArgs { Session = session, SessionItems = consoleitems }); break;
+                case ConsoleEventType.Treatment: this.AddTreatment(new SheepEventArgs { Session = session, SessionItems = consoleitems }); break;
+                case ConsoleEventType.Weight: this.AddWeigh(new SheepEventArgs { Session = session, SessionItems = consoleitems }); break;
+                case ConsoleEventType.Scan: this.AddScan(new SheepEventArgs { Session = session, SessionItems = consoleitems }); break;
+                case ConsoleEventType.Tagging: this.AddTagging(new SheepEventArgs { Session = session, SessionItems = consoleitems }); break;
+                case ConsoleEventType.Bcs: this.AddBcs(new SheepEventArgs { Session = session, SessionItems = consoleitems }); break;
             }
         }
 
@@ -688,63 +690,63 @@ namespace RalveLia.Sheep.FlockItems
             switch (e.Tool.Key)
             {
                 case "Birth":
-                    this.AddEvent(Event.Types.Birth);
+                    this.AddEvent(EventType.Birth);
                     break;
 
                 case "Purchase":
-                    this.AddEvent(Event.Types.Purchase);
+                    this.AddEvent(EventType.Purchase);
                     break;
 
                 case "Movement":
-                    this.AddEvent(Event.Types.Movement);
+                    this.AddEvent(EventType.MovementOn);
                     break;
 
                 case "Retained":
-                    this.AddEvent(Event.Types.Retained);
+                    this.AddEvent(EventType.Retainment);
                     break;
 
                 case "Sale":
-                    this.AddEvent(Event.Types.Sale);
+                    this.AddEvent(EventType.Sale);
                     break;
 
                 case "Death":
-                    this.AddEvent(Event.Types.Death);
+                    this.AddEvent(EventType.Death);
                     break;
 
                 case "Missing":
-                    this.AddEvent(Event.Types.Missing);
+                    this.AddEvent(EventType.Missing);
                     break;
 
                 case "Found":
-                    this.AddEvent(Event.Types.Found);
+                    this.AddEvent(EventType.Found);
                     break;
 
                 case "Tagging":
-                    this.AddEvent(Event.Types.Tagging);
+                    this.AddEvent(EventType.Tagging);
                     break;
 
                 case "TagReplacements":
-                    this.AddEvent(Event.Types.TagReplacement);
+                    this.AddEvent(EventType.Retag);
                     break;
 
                 case "Treatment":
-                    this.AddEvent(Event.Types.Treatment);
+                    this.AddEvent(EventType.Treatment);
                     break;
 
                 case "Weigh":
-                    this.AddEvent(Event.Types.Weigh);
+                    this.AddEvent(EventType.Weigh);
                     break;
 
                 case "AddScan":
-                    this.AddEvent(Event.Types.Scan);
+                    this.AddEvent(EventType.Scan);
                     break;
 
                 case "AddBcs":
-                    this.AddEvent(Event.Types.BodyCondition);
+                    this.AddEvent(EventType.Bcs);
                     break;
 
                 case "Collection":
-                    this.AddEvent(Event.Types.Collection);
+                    this.AddEvent(EventType.Collection);
                     break;
 
                 case "DeadLamb":
@@ -752,7 +754,7 @@ namespace RalveLia.Sheep.FlockItems
                     break;
 
                 case "AddAdjustment":
-                    this.AddEvent(Event.Types.Adjustment);
+                    this.AddEvent(EventType.Adjustment);
                     break;
 
                 case "FlockVsIndividual":

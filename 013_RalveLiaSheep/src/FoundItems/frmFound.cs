@@ -4,6 +4,7 @@ using RalveLia.Sheep.EventItems;
 using ValraLin;
 using ValraLin.Forms;
 using System;
+using EventType = RalveLia.Data.Sheep.Enums.EventType;
 using System.Linq;
 using RalveLia.Data.Sheep;
 using GridLayoutTable = ValraLin.Grid.Layout.GridLayoutTable;
@@ -79,7 +80,7 @@ namespace RalveLia.Sheep.FoundItems
         {
             base.OnLoad(e);
             
-            batchtype = (int)enumEventType.Found;
+            batchtype = (int)EventType.Found;
 
             // Every LoadType falls to the default branch, so the listing always loads all Found
             // records.

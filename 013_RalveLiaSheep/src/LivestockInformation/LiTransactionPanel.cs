@@ -67,7 +67,7 @@ namespace RalveLia.Sheep.LivestockInformation
         {
             if (response.Result == 1)
             {
-                if (response.RequestStatus == Enums.LiRequestStatus.Added) // Completed with No Errors or Warnings
+                if (response.RequestStatus == Enums.LiRequestStatus.Success) // Completed with No Errors or Warnings
                 {
                     BackColor = Color.PaleGreen;
                     picStatus.Image = Images.Size32x32.Normal.Tick;
@@ -90,7 +90,7 @@ namespace RalveLia.Sheep.LivestockInformation
 
                     application.ApplicationStatus = 501;
                 }
-                else if (response.RequestStatus == Enums.LiRequestStatus.Failed) // Completed with Errors
+                else if (response.RequestStatus == Enums.LiRequestStatus.Fail) // Completed with Errors
                 {
                     // A failed movement hides the normal content and puts the undo control on top.
                     // The panel grows to 144 to fit it, and CompletedError_Undone restores the
@@ -122,7 +122,7 @@ namespace RalveLia.Sheep.LivestockInformation
                 // or failed movement can be followed up.
                 application.SubmissionDate = response.RequestDate ?? Constants.BLANK_DATE;
                 application.RequestId = response.RequestId.ToString();
-                _ = application.Update();
+                application.Update();
             }
             else if (response.Result == 2)
             {
@@ -136,7 +136,7 @@ namespace RalveLia.Sheep.LivestockInformation
                 application.ApplicationStatus = 100;
                 application.SubmissionDate = response.RequestDate ?? Constants.BLANK_DATE;
                 application.RequestId = response.RequestId.ToString();
-                _ = application.Update();
+                application.Update();
             }
             else if (response.Result == 500)
             {
@@ -198,7 +198,7 @@ namespace RalveLia.Sheep.LivestockInformation
             // The undo date is the local time of the undo, not a date returned by the service.
             application.ApplicationStatus = 700;
             application.UndoDate = DateTime.Now;
-            _ = application.Update();
+            application.Update();
 
             UndonePending = false;
         }

@@ -82,7 +82,7 @@ namespace RalveLia.Sheep.LivestockInformation
                 //processed status
                 switch (response.RequestStatus)
                 {
-                    case LiRequestStatus.Complete:
+                    case LiRequestStatus.Success:
                         BackColor = Color.PaleGreen;
                         picStatus.Image = ValraLin.Images.Size32x32.Normal.Tick;
                         lblStatus.Text = @"Undo Completed Successfully";
@@ -94,7 +94,7 @@ namespace RalveLia.Sheep.LivestockInformation
                         application.Update();
                         break;
 
-                    case LiRequestStatus.CompleteInformationOnly:
+                    case LiRequestStatus.CompletedWarning:
                         BackColor = Color.FromArgb(255, 255, 180);
                         picStatus.Image = ValraLin.Images.Size32x32.Normal.Warning;
                         lblStatus.Text = @"Undo Completed but with Warnings";

@@ -146,7 +146,7 @@ namespace RalveLia.Sheep.LivestockInformation
                         this.application.Update();
                         break;
 
-                    case LiRequestStatus.Warning:
+                    case LiRequestStatus.CompletedWarning:
                         this.picResult.Image = ValraLin.Images.Size32x32.Normal.Warning;
                         this.pnlResult.Appearance.BackColor = Color.FromArgb(255, 255, 180);
                         this.lnkResult.Value = Resources.LiConfirmResultTemplate
@@ -159,7 +159,7 @@ namespace RalveLia.Sheep.LivestockInformation
                         this.application.Update();
                         break;
 
-                    case LiRequestStatus.Error:
+                    case LiRequestStatus.Fail:
                         this.picResult.Image = ValraLin.Images.Size32x32.Normal.Error;
                         this.pnlResult.Appearance.BackColor = Color.FromArgb(255, 180, 180);
                         this.lnkResult.Value = Resources.LiConfirmResultTemplate

@@ -1,3 +1,4 @@
+using Db = RalveLia.Data.Db;
 using System.ComponentModel;
 using System.Windows.Forms;
 using RalveLia.Data;

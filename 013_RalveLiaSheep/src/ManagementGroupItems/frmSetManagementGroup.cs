@@ -1,3 +1,4 @@
+using Db = RalveLia.Data.Db;
 using RalveLia.Common.Membership;
 using RalveLia.Data;
 using RalveLia.Data.Sheep;

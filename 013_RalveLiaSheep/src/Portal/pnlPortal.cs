@@ -1,5 +1,6 @@
 #region Using Directives
 
+using Db = RalveLia.Data.Db;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,3 +1,4 @@
+using Farm = RalveLia.Data.Db.Farm;
 using RalveLia.Common;
 using RalveLia.Common.Controls;
 using RalveLia.Common.Membership;

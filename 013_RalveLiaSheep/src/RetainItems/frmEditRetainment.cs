@@ -1,4 +1,5 @@
 #region Using
+using Db = RalveLia.Data.Db;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

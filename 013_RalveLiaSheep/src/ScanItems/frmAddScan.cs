@@ -1,3 +1,4 @@
+using Farm = RalveLia.Data.Db.Farm;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,3 +1,4 @@
+using Db = RalveLia.Data.Db;
 using RalveLia.Data;
 using ValraLin;
 using ValraLin.Forms;

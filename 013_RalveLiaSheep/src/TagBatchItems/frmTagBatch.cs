@@ -1,4 +1,6 @@
+using Farm = RalveLia.Data.Db.Farm;
 using System;
+using EventType = RalveLia.Data.Sheep.Enums.EventType;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
@@ -1005,10 +1007,10 @@ namespace RalveLia.Sheep.TagBatchItems
                     PerformSheepEvent(EventType.Purchase);
                     break;
                 case "Movement":
-                    PerformSheepEvent(EventType.Movement);
+                    PerformSheepEvent(EventType.MovementOn);
                     break;
                 case "Retained":
-                    PerformSheepEvent(EventType.Retained);
+                    PerformSheepEvent(EventType.Retainment);
                     break;
                 case "Sale":
                     PerformSheepEvent(EventType.Sale);
@@ -1023,19 +1025,19 @@ namespace RalveLia.Sheep.TagBatchItems
                     PerformSheepEvent(EventType.Found);
                     break;
                 case "Tagging":
-                    PerformSheepEvent(EventType.TagsCompliance);
+                    PerformSheepEvent(EventType.Tagging);
                     break;
                 case "TagReplacement":
-                    PerformSheepEvent(EventType.TagReplacement);
+                    PerformSheepEvent(EventType.Retag);
                     break;
                 case "Treatment":
                     PerformSheepEvent(EventType.Treatment);
                     break;
                 case "Weigh":
-                    PerformSheepEvent(EventType.WeightGain);
+                    PerformSheepEvent(EventType.Weigh);
                     break;
                 case "AddScan":
-                    PerformSheepEvent(EventType.Scanning);
+                    PerformSheepEvent(EventType.Scan);
                     break;
 
                 case "AddBcs":

@@ -1,3 +1,4 @@
+using Db = RalveLia.Data.Db;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,5 +1,6 @@
 namespace RalveLia.Sheep.TreatmentItems
 {
+    using Db = RalveLia.Data.Db;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

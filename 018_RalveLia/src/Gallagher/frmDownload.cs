@@ -9,14 +9,12 @@ using RalveLia.Common.Portal.DownloadItems;
 using RalveLia.Data;
 using RalveLia.Data.Db.Farm;
 using RalveLia.Data.Hardware.Gallagher.Hr5;
-using RalveLia.Data.Hardware.Gallagher.Weight;
 
 using ValraLin.Controls;
 using ValraLin.Data;
 using ValraLin.Data.Cattle.Enums;
 using ValraLin.Data.Enums;
 using ValraLin.Data.Eartag;
-using ValraLin.Data.Setup;
 using ValraLin.Forms;
 using ValraLin.Hardware;
 using ValraLin.Hardware.Gallagher.Hr5;
@@ -279,7 +277,7 @@ namespace RalveLia.Gallagher
                                     switch (customLifeTimeData.name.ToLower())
                                     {
                                         case "gender":
-                                            eartag.HrGender = ValraLin.Data.Enums.PhsSex.Parse(customLifeTimeData.value);
+                                            eartag.HrGender = PhsSex.Parse(customLifeTimeData.value);
                                             continue;
 
                                         case "dateofbirth":

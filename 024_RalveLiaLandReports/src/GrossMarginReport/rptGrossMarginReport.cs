@@ -2,7 +2,6 @@ using RalveLia.Common;
 using RalveLia.Data;
 using RalveLia.Data.Land;
 using static RalveLia.Data.Settings;
-using RalveLia.Data.Settings.LandReports;
 using RalveLia.Data.Stock;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
@@ -139,7 +138,7 @@ namespace RalveLia.Land.Reports.GrossMarginReport
         {
             // The unit is read once here so the labels and the per-area values below use the same
             // unit.
-            areaUnit = CropReport.AreaType;
+            areaUnit = LandReports.CropReport.AreaType;
             lblCostArea.Text = "Cost / " + Units.ToString(areaUnit);
             lblIncomeArea.Text = "Income / " + Units.ToString(areaUnit);
             lblGrossMarginArea.Text = "Gross Margin / " + Units.ToString(areaUnit);
@@ -207,8 +206,8 @@ namespace RalveLia.Land.Reports.GrossMarginReport
             Fields["CurrentCrop"].Value = Globals.CropTypes.FindName(crop.CropType);
             Fields["Variety"].Value = crop.CropVariety;
             // Crop areas are held in hectares and converted to the report's area unit for display.
-            Fields["TotalArea"].Value = Units.Convert(Hectare, crop.TotalArea, CropReport.AreaType);
-            Fields["CropArea"].Value = Units.Convert(Hectare, crop.CropArea, CropReport.AreaType);
+            Fields["TotalArea"].Value = Units.Convert(Hectare, crop.TotalArea, LandReports.CropReport.AreaType);
+            Fields["CropArea"].Value = Units.Convert(Hectare, crop.CropArea, LandReports.CropReport.AreaType);
 
             //set up detail values
             decimal costTotal = events.TotalCost;

@@ -12,6 +12,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using static RalveLia.Data.Settings;
 using RalveLia.Data.Land.Enums;
+using RalveLia.Data.Land.Enums.Reports;
 using RalveLia.Data.Land;
 using RalveLia.Common.Land.CropTypeItems;
 
@@ -57,15 +58,15 @@ namespace RalveLia.Land.Reports.NutrientReport
         {
             Status = "Loading Crops";
 
-            // CropReport.Selected has no case, so in that mode Crops stays the list passed to the
+            // NutrientReportDataType.Selected has no case, so in that mode Crops stays the list passed to the
             // constructor.
-            switch ((CropReport)ddCropSelection.Value)
+            switch (ddCropSelection.Value)
             {
-                case CropReport.CropYear:
+                case NutrientReportDataType.CropYear:
                     Crops = CropFactory.LoadYear(numCropYear.AsInteger);
                     break;
 
-                case CropReport.CropTypeYear:
+                case NutrientReportDataType.CropTypeYear:
                     Crops = CropFactory.LoadCropTypeYear(ddCropType.TypeId, numCropYear.AsInteger);
                     break;
             }
@@ -85,8 +86,8 @@ namespace RalveLia.Land.Reports.NutrientReport
         {
             // The crop type panel shows only for one crop type in a year. The year panel shows for
             // both year modes. The validators below skip the same fields when hidden.
-            pnlCropType.Visible = (CropReport)ddCropSelection.Value == CropReport.CropTypeYear;
-            pnlCropYear.Visible = (CropReport)ddCropSelection.Value != CropReport.Selected;
+            pnlCropType.Visible = ddCropSelection.Value == NutrientReportDataType.CropTypeYear;
+            pnlCropYear.Visible = ddCropSelection.Value != NutrientReportDataType.Selected;
         }
 
         private void ddCropSelection_Validating(object sender, CancelEventArgs e)
@@ -112,7 +113,7 @@ namespace RalveLia.Land.Reports.NutrientReport
             {
                 AddError(-1, ValidationMessage.MissingSelect("Crop selection"), ddCropSelection, lblCropSelection);
             }
-            else if ((CropReport)ddCropSelection.Value == CropReport.Selected && !Crops.Any())
+            else if (ddCropSelection.Value == NutrientReportDataType.Selected && !Crops.Any())
             {
                 AddError(-1, new ValidationItem("There are currently no selected crops"), ddCropSelection, lblCropSelection);
             }
@@ -123,7 +124,7 @@ namespace RalveLia.Land.Reports.NutrientReport
             ClearError(-1, ddCropType);
 
             // A crop type is required only for the crop type and year mode.
-            if ((CropReport)ddCropSelection.Value == CropReport.CropTypeYear && ddCropType.Empty)
+            if (ddCropSelection.Value == NutrientReportDataType.CropTypeYear && ddCropType.Empty)
             {
                 AddError(-1, ValidationMessage.MissingSelect("Crop type"), ddCropType, lblCropType);
             }
@@ -134,7 +135,7 @@ namespace RalveLia.Land.Reports.NutrientReport
             ClearError(-1, numCropYear);
 
             // A year is required unless the report uses the selected crops.
-            if ((CropReport)ddCropSelection.Value != CropReport.Selected && numCropYear.Empty)
+            if (ddCropSelection.Value != NutrientReportDataType.Selected && numCropYear.Empty)
             {
                 AddError(-1, ValidationMessage.MissingSelect("Crop year"), numCropYear, lblCropYear);
             }

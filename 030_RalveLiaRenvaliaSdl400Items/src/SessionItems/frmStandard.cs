@@ -18,7 +18,6 @@ namespace RalveLia.Renvalia.Sdl400Items.SessionItems
   using RalveLia.Cattle.MovementItems;
   using RalveLia.Cattle.TreatmentItems;
   using RalveLia.Cattle.WeightItems;
-  using RalveLia.Sheep.CastrationItems;
   using RalveLia.Sheep.DeathItems;
   using RalveLia.Sheep.FoundItems;
   using RalveLia.Sheep.MissingItems;
@@ -161,7 +160,7 @@ namespace RalveLia.Renvalia.Sdl400Items.SessionItems
         if (type.ShowDialog() == DialogResult.OK)
         {
           // mustExist is false only for OnFarm movements.
-          EventPerformer.AddCattleMovement(LoadCattle(type.MovementType != MovementType.OnFarm), Session, type.MovementType, type.Transit);
+          EventPerformer.AddCattleMovement(LoadCattle(type.MovementType != Data.Cattle.Enums.EventType.MovementOn), Session, type.MovementType, type.Transit);
         }
       }
     }
@@ -251,7 +250,7 @@ namespace RalveLia.Renvalia.Sdl400Items.SessionItems
       // Only the cattle gene batch type is offered.
       Dictionary<int, string> availableMethods = new Dictionary<int, string>
         {
-          {(int) BatchType.GeneBatchCattle, BatchType.ToString((int) BatchType.GeneBatchCattle)}
+          {(int) BatchType.CattleAnimal, BatchType.ToString((int) BatchType.CattleAnimal)}
         };
 
       using (frmAddBatch frm = new frmAddBatch(availableMethods, batch))

@@ -14,6 +14,7 @@ using ValraLin.Controls.NumberEditors;
 using RalveLia.Common;
 using RalveLia.Data.Nvz.Tools;
 using RalveLia.Data.Nvz.Enums.Rb209;
+using Months = ValraLin.Data.Dates.Months;
 
 namespace RalveLia.Stock.FertiliserItems
 {

@@ -25,6 +25,7 @@ namespace RalveLia.Stock.MedicineItems
     using System.ComponentModel;
     using System.Linq;
     using System.Windows.Forms;
+using CalendarCombo = Infragistics.Win.UltraWinSchedule.CalendarCombo;
 
     public class VetPanel : ValidatableUserControl
     {

@@ -15,7 +15,6 @@ using RalveLia.Cattle.BirthItems;
 using ValraLin.Images;
 using ValraLin;
 using ExtensionMethods = ValraLin.Data.Extensions;
-using ValraLin.Grid.Exports;
 
 namespace RalveLia.TruTest.Xrs2Items.SessionItems
 {

@@ -30,6 +30,7 @@ using ValraLin.Forms;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
 using Farm = RalveLia.Data.Db.Farm;
+using Enums = RalveLia.Data.Common.Enums;
 
 namespace RalveLia.TruTest.Xrs2Items.SessionItems
 {
@@ -147,6 +148,15 @@ namespace RalveLia.TruTest.Xrs2Items.SessionItems
             {
                 return frm.ShowDialog() == DialogResult.OK ? frm.Animals : null;
             }
+        }
+
+        /// <summary>
+        /// A dialog goes to another screen by closing with Abort and leaving the screen in LoadOnExit.
+        /// </summary>
+        private void Navigate(FormNavigationItem item)
+        {
+            LoadOnExit = item;
+            DialogResult = DialogResult.Abort;
         }
 
         /// <summary>

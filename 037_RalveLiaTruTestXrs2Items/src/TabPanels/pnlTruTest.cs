@@ -222,7 +222,7 @@ namespace RalveLia.TruTest.Xrs2Items.TabPanels
                     // selected row to have one. The sessions were captured before the dialog
                     // opened, so the movement applies to the selection at the moment the command
                     // started.
-                    if (EventPerformer.AddCattleMovement(SelectedCattle(sessions, typeForm.MovementType != MovementType.Add), sessions.Count == 1 ? sessions[0] : null, typeForm.MovementType, typeForm.Transit))
+                    if (EventPerformer.AddCattleMovement(SelectedCattle(sessions, typeForm.MovementType != RalveLia.Data.Cattle.Enums.EventType.MovementOn), sessions.Count == 1 ? sessions[0] : null, typeForm.MovementType, typeForm.Transit))
                     {
                         IncrementActionCount(rows);
                     }

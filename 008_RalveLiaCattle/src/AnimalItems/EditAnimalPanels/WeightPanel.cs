@@ -11,7 +11,7 @@ using RalveLia.Cattle.WeightItems;
 using RalveLia.Common;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
-using RalveLia.Data.SettingsProvider.User.Cattle;
+using static RalveLia.Data.SettingsProvider.User.Cattle;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin;

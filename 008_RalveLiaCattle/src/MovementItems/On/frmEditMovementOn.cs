@@ -13,5 +13,7 @@ namespace RalveLia.Cattle.MovementItems.On
         {
             SetHeader("View/Edit Movement On", movement.Animal.Eartag);
         }
+
+        public Movement Movement => Movements[0];
     }
 }

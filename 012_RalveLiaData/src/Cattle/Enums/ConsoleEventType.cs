@@ -19,6 +19,8 @@ namespace RalveLia.Data.Cattle.Enums
         public const int TbTest = 8;
         public const int BvdTest = 9;
         public const int BodyCondition = 10;
+        // The same codes under the names the animal listing uses.
+        public const int Weighing = Weight, Wean = Weaning, PregnancyDiagnosis = Pd, Tb01 = TbTest, Bvd01 = BvdTest;
 
         public static DisplayPairList<int> ValuePairs()
         {

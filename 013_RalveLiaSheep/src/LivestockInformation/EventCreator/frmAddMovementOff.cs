@@ -1,4 +1,6 @@
+using Farm = RalveLia.Data.Db.Farm;
 using System;
+using RalveLia.Data.Sheep.Enums;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -35,7 +37,7 @@ public partial class frmAddMovementOff : EditForm
         ddSheepType.Preparation(Globals.SheepTypes);
         // The -1 multiplier matches the Multiplier set on each saved movement, so the grid treats
         // these sheep as leaving.
-        pnlQty.Preparation(review.AnimalTotal, -1, (int)EventTypes.MovementOff);
+        pnlQty.Preparation(review.AnimalTotal, -1, (int)EventType.MovementOff);
 
 
         dtpDepartureDate.Value = review.MovementDate.Date;
@@ -118,7 +120,7 @@ public partial class frmAddMovementOff : EditForm
             // 33. Because of this rounding, the shares need not add back up to the entered cost.
             Movement sheepMovement = new()
             {
-                EventType = (int)EventTypes.MovementOff,
+                EventType = (int)EventType.MovementOff,
                 FlockId = ddFlock.FlockId,
                 GroupId = GroupId,
                 EventDate = dtpDepartureDate.Value,

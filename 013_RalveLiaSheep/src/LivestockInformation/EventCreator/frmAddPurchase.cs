@@ -134,14 +134,14 @@ namespace RalveLia.Sheep.LivestockInformation.EventCreator
             // every row and the tag bundle have saved, so an exception leaves nothing committed.
             using (var conn = Db.Farm.Connection.DbConnection)
                 {
-                conn.Open(transaction: true);
+                conn.Open(beginTransaction: true);
 
                 Status = "Saving Purchase";
                 foreach (var item in saveData)
                     item.Update();
 
                 Status = "Saving Purchase Tags";
-                tagBundle.Save(GroupId, out deleteData, ProgressSet);
+                tagBundle.Save(GroupId, ref deleteData, ProgressSet);
 
                 conn.Commit();
                 }
@@ -316,7 +316,7 @@ namespace RalveLia.Sheep.LivestockInformation.EventCreator
             this.dialogSectionHeader6 = new ValraLin.Controls.DialogSectionHeader();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
-            this.pnlQty = new RalveLia.Sheep.PurchaseItems.QtyGrid();
+            this.pnlQty = new RalveLia.Sheep.LivestockInformation.EventCreator.QtyGrid();
             this.panel2 = new System.Windows.Forms.Panel();
             this.pnlPrice = new System.Windows.Forms.Panel();
             this.numPrice = new ValraLin.Controls.NumberEditors.PaddedEditor();

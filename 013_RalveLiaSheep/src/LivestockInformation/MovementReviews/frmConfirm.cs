@@ -311,7 +311,7 @@ namespace RalveLia.Sheep.LivestockInformation.MovementReviews
 
             if (state.Response.Result == 1)
             {
-                if (state.Response.RequestStatus == LiRequestStatus.StatusAcknowledged)
+                if (state.Response.RequestStatus == LiRequestStatus.Success)
                 {
                     this.picResult.Image     = ValraLin.Images.Size32x32.Normal.Tick;
                     this.pnlResult.Appearance.BackColor =
@@ -326,7 +326,7 @@ namespace RalveLia.Sheep.LivestockInformation.MovementReviews
                     // warnings, 502 rejected, 100 pending, 601 not confirmed.
                     receipt.ConfirmationStatus = 500;
                 }
-                else if (state.Response.RequestStatus == LiRequestStatus.StatusAcknowledgedWithWarning)
+                else if (state.Response.RequestStatus == LiRequestStatus.CompletedWarning)
                 {
                     this.picResult.Image                = ValraLin.Images.Size32x32.Normal.Warning;
                     this.pnlResult.Appearance.BackColor =

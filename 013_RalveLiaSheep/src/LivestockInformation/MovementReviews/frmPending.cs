@@ -70,7 +70,7 @@ namespace RalveLia.Sheep.LivestockInformation.MovementReviews
                 // RequestId is still saved below.
                 if (response.Result == 1)
                 {
-                    if (response.RequestStatus == LiRequestStatus.Complete)
+                    if (response.RequestStatus == LiRequestStatus.Success)
                     {
                         picResult.Image = ValraLin.Images.Size32x32.Normal.Tick;
                         pnlResult.Appearance.BackColor =
@@ -83,7 +83,7 @@ namespace RalveLia.Sheep.LivestockInformation.MovementReviews
 
                         receipt.ConfirmationStatus = 500;
                     }
-                    else if (response.RequestStatus == LiRequestStatus.CompletedWithWarnings)
+                    else if (response.RequestStatus == LiRequestStatus.CompletedWarning)
                     {
                         picResult.Image = ValraLin.Images.Size32x32.Normal.Warning;
                         pnlResult.Appearance.BackColor =
@@ -95,7 +95,7 @@ namespace RalveLia.Sheep.LivestockInformation.MovementReviews
 
                         receipt.ConfirmationStatus = 501;
                     }
-                    else if (response.RequestStatus == LiRequestStatus.Failed)
+                    else if (response.RequestStatus == LiRequestStatus.Fail)
                     {
                         picResult.Image = ValraLin.Images.Size32x32.Normal.Error;
                         pnlResult.Appearance.BackColor =

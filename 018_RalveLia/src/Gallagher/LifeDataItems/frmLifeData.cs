@@ -14,7 +14,6 @@ using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using ValraLin.Data.Hardware.Gallagher;
-using ValraLin.Forms.Document;
 using ValraLin.Hardware;
 using ValraLin.Hardware.Gallagher;
 using ValraLin.Hardware.DeviceReader;

@@ -21,7 +21,6 @@ using RalveLia.Gallagher.SessionItems;
 using RalveLia.Gallagher.TraitItems;
 using RalveLia.Common.Membership;
 using ValraLin.Hardware;
-using ValraLin.Hardware.Gallagher.Hr5.Validator;
 
 namespace RalveLia.Gallagher.TabPanels {
     public partial class pnlGallagherSession : pnlGallagher {

@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Linq;
-using RalveLia.Data.AreaData;
-using RalveLia.Data.DataValidations;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin;
@@ -42,8 +40,8 @@ namespace RalveLia.Gallagher.TraitItems
 
             // All four type panels start hidden. ddTraitType_ValueChanged picks the visible one,
             // so the starting type set here decides which panel shows when the form opens.
-            this.ddUsage.Value = (int)ValraLin.Data.Hardware.Gallagher.Enums.TraitUsage.Herd;
-            this.ddTraitType.Value = (int)ValraLin.Data.Hardware.Gallagher.Enums.TraitType.Text;
+            this.ddUsage.Value = ValraLin.Data.Hardware.Gallagher.Enums.TraitUsage.Life;
+            this.ddTraitType.Value = ValraLin.Data.Hardware.Gallagher.Enums.TraitType.Text;
 
             gridList.DrawFilter = new NoFocusRect();
 
@@ -85,7 +83,7 @@ namespace RalveLia.Gallagher.TraitItems
         /// </summary>
         protected override void Save()
         {
-            switch ((ValraLin.Data.Hardware.Gallagher.Enums.TraitType)this.ddTraitType.Value)
+            switch (this.ddTraitType.Value)
             {
                 case ValraLin.Data.Hardware.Gallagher.Enums.TraitType.Numeric:
                     this.Trait = new NumericTrait()
@@ -108,7 +106,7 @@ namespace RalveLia.Gallagher.TraitItems
                     };
                     break;
 
-                case ValraLin.Data.Hardware.Gallagher.Enums.TraitType.DateTime:
+                case ValraLin.Data.Hardware.Gallagher.Enums.TraitType.Date:
                     this.Trait = new DateTrait()
                     {
                         Name = this.txtTraitName.Text,
@@ -130,8 +128,8 @@ namespace RalveLia.Gallagher.TraitItems
                     break;
             }
 
-            // Set after the switch so that every trait type is saved as Active.
-            this.Trait.Status = (int)DataStatus.Active;
+            // Set after the switch so that every trait type is saved as Added.
+            this.Trait.Status = ValraLin.Data.Hardware.Gallagher.Enums.TraitStatus.Added;
         }
         #endregion
 
@@ -148,7 +146,7 @@ namespace RalveLia.Gallagher.TraitItems
             this.pnlDate.Visible = false;
             this.pnlList.Visible = false;
 
-            switch ((ValraLin.Data.Hardware.Gallagher.Enums.TraitType)this.ddTraitType.Value)
+            switch (this.ddTraitType.Value)
             {
                 case ValraLin.Data.Hardware.Gallagher.Enums.TraitType.Numeric:
                     this.pnlNumeric.Visible = true;
@@ -158,7 +156,7 @@ namespace RalveLia.Gallagher.TraitItems
                     this.pnlList.Visible = true;
                     break;
 
-                case ValraLin.Data.Hardware.Gallagher.Enums.TraitType.DateTime:
+                case ValraLin.Data.Hardware.Gallagher.Enums.TraitType.Date:
                     this.pnlDate.Visible = true;
                     break;
 

@@ -216,8 +216,8 @@ namespace RalveLia.Gallagher.TraitItems {
             band.StaticWidth(band.Columns["Type"], 100);
             band.StaticWidth(band.Columns["Usage"], 55);
 
-            band.CreateValueList(band.Columns["Type"], TraitType.ValuePairs());
-            band.CreateValueList(band.Columns["Usage"], TraitUsage.ValuePairs());
+            band.Columns["Type"].CreateValueList(TraitType.ValuePairs());
+            band.Columns["Usage"].CreateValueList(TraitUsage.ValuePairs());
 
             // View-only, so custom traits change only through the Edit and Remove cells and the
             // add dialog.
@@ -304,8 +304,8 @@ namespace RalveLia.Gallagher.TraitItems {
             band.StaticWidth(band.Columns["Type"], 100);
             band.StaticWidth(band.Columns["Usage"], 55);
             band.StaticWidth(band.Columns["ActiveButton"], 48);
-            band.CreateValueList(band.Columns["Type"], TraitType.ValuePairs());
-            band.CreateValueList(band.Columns["Usage"], TraitUsage.ValuePairs());
+            band.Columns["Type"].CreateValueList(TraitType.ValuePairs());
+            band.Columns["Usage"].CreateValueList(TraitUsage.ValuePairs());
 
             band.ViewOnly();
 
@@ -365,8 +365,8 @@ namespace RalveLia.Gallagher.TraitItems {
             e.Layout.Override.SelectTypeRow    = SelectType.None;
             e.Layout.Override.SelectTypeCell   = SelectType.None;
             e.Layout.AutoFitStyle              = AutoFitStyle.ExtendLastColumn;
-            band.CreateValueList(band.Columns["Type"], TraitType.ValuePairs());
-            band.CreateValueList(band.Columns["Usage"], TraitUsage.ValuePairs());
+            band.Columns["Type"].CreateValueList(TraitType.ValuePairs());
+            band.Columns["Usage"].CreateValueList(TraitUsage.ValuePairs());
             band.ViewOnly();
 
             ftrLife.Grid = gridLife;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using RalveLia.Cattle.Crush;
 using RalveLia.Cattle.MovementItems;
 using RalveLia.Common.Membership;
 using RalveLia.Data.Hardware.Gallagher.Hr5;
@@ -10,13 +9,9 @@ using RalveLia.Sheep;
 using RalveLia.Sheep.Reports;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
-using RalveLia.Cattle.ExtensionMethods;
-using RalveLia.Cattle.Common;
-using RalveLia.Data.Catalogue;
 using RalveLia.Data.Enumerations;
 using RalveLia.Data.Sheep;
 using RalveLia.Cattle.TbTestItems;
-using RalveLia.Data.ProviderObjects.TestFeatureStatus;
 using ValraLin.Data.EntityList;
 
 namespace RalveLia.Gallagher.TabPanels

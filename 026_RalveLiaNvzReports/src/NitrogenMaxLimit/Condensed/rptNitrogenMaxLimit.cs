@@ -12,7 +12,7 @@ using RalveLia.Data.Stock.Enums;
 
 namespace RalveLia.Nvz.Reports.NitrogenMaxLimit.Condensed
 {
-    using NitrogenMaxLimit = RalveLia.Data.Settings.NvzReports.NitrogenMaxLimit;
+    using static RalveLia.Data.Settings;
     using Images = RalveLia.Common.Images;
 
     /// <summary>
@@ -41,11 +41,11 @@ namespace RalveLia.Nvz.Reports.NitrogenMaxLimit.Condensed
         /// <param name="e">An <see cref="EventArgs"/> that contains the event data.</param>
         private void rptCrop_ReportStart(object sender, EventArgs e)
         {
-            this.txtCrop.Text = NMaxCropGroup.ToString(NitrogenMaxLimit.CropGroup);
-            this.txtYear.Text = NitrogenMaxLimit.Year.ToString();
+            this.txtCrop.Text = NMaxCropGroup.ToString(NvzReports.NitrogenMaxLimit.CropGroup);
+            this.txtYear.Text = NvzReports.NitrogenMaxLimit.Year.ToString();
             // This is the unadjusted limit for the group and year, shown as a whole number (e.g.
             // 250.4 prints as "250"). The adjusted figure comes from nmax in detail_Format.
-            this.txtNitrogenMaxLimit.Text = NMaxCropGroup.NMaxLimit(NitrogenMaxLimit.CropGroup, NitrogenMaxLimit.Year).ToString("#0");
+            this.txtNitrogenMaxLimit.Text = NMaxCropGroup.NMaxLimit(NvzReports.NitrogenMaxLimit.CropGroup, NvzReports.NitrogenMaxLimit.Year).ToString("#0");
             this.txtBusinessDetails.Text = RalveLia.Data.Globals.BusinessDetails.ReportFooter();
             this.picLogo.Image = (Image)Images.Software.ReportLogo;
             this.lblFooter.FormatString = RalveLia.Data.Settings.Software.ReportFooter;
@@ -90,9 +90,9 @@ namespace RalveLia.Nvz.Reports.NitrogenMaxLimit.Condensed
             eArgs.EOF = record >= 1;
             if (eArgs.EOF) { return; };
 
-            this.Fields["CropName"].Value = NMaxCropGroup.ToString(NitrogenMaxLimit.CropGroup);
-            this.Fields["Year"].Value = NitrogenMaxLimit.Year;
-            this.Fields["Before"].Value = NMaxCropGroup.NMaxLimit(NitrogenMaxLimit.CropGroup, NitrogenMaxLimit.Year).ToString("#0");
+            this.Fields["CropName"].Value = NMaxCropGroup.ToString(NvzReports.NitrogenMaxLimit.CropGroup);
+            this.Fields["Year"].Value = NvzReports.NitrogenMaxLimit.Year;
+            this.Fields["Before"].Value = NMaxCropGroup.NMaxLimit(NvzReports.NitrogenMaxLimit.CropGroup, NvzReports.NitrogenMaxLimit.Year).ToString("#0");
             record++;
         }
 
@@ -110,13 +110,13 @@ namespace RalveLia.Nvz.Reports.NitrogenMaxLimit.Condensed
             this.subFertiliser.Report = new rptFertiliser(this.ferts.Where(item => FertiliserType.IsManufactured(item.Item1.FertiliserType)).ToList());
             // Unlike the header figure, this limit comes from nmax after every crop and fertiliser
             // has been added. Totals below use "#,##0.00", e.g. 12345.678 prints as "12,345.68".
-            this.txtNMaxLimitAfter.Text = nmax.CropLimit(NitrogenMaxLimit.CropGroup, NitrogenMaxLimit.Year).ToString("#0");
-            this.txtOrganic.Text = nmax.TotalManureApplied(NitrogenMaxLimit.CropGroup).ToString("#,##0.00");
-            this.txtManufactured.Text = nmax.TotalManufacturedApplied(NitrogenMaxLimit.CropGroup).ToString("#,##0.00");
-            this.txtTotalNitrogen.Text = nmax.TotalNitrogenApplied(NitrogenMaxLimit.CropGroup).ToString("#,##0.00");
-            this.txtNMaxLimit.Text = nmax.TotalCropLimit(NitrogenMaxLimit.CropGroup).ToString("#,##0.00");
+            this.txtNMaxLimitAfter.Text = nmax.CropLimit(NvzReports.NitrogenMaxLimit.CropGroup, NvzReports.NitrogenMaxLimit.Year).ToString("#0");
+            this.txtOrganic.Text = nmax.TotalManureApplied(NvzReports.NitrogenMaxLimit.CropGroup).ToString("#,##0.00");
+            this.txtManufactured.Text = nmax.TotalManufacturedApplied(NvzReports.NitrogenMaxLimit.CropGroup).ToString("#,##0.00");
+            this.txtTotalNitrogen.Text = nmax.TotalNitrogenApplied(NvzReports.NitrogenMaxLimit.CropGroup).ToString("#,##0.00");
+            this.txtNMaxLimit.Text = nmax.TotalCropLimit(NvzReports.NitrogenMaxLimit.CropGroup).ToString("#,##0.00");
             // The result is read once so the text and the background colour always agree.
-            var passed = nmax.Passed(NitrogenMaxLimit.CropGroup);
+            var passed = nmax.Passed(NvzReports.NitrogenMaxLimit.CropGroup);
             this.txtResult.Text = passed ? "Passed" : "Failed";
             // Pale green means passed and pale red means failed. The designer's grey shows only if
             // this handler never runs.
@@ -132,9 +132,9 @@ namespace RalveLia.Nvz.Reports.NitrogenMaxLimit.Condensed
             var cropList = new List<Crop>();
             // One crop group can map to several crop type ids. Their crops are concatenated and
             // then sorted as one list.
-            foreach (var id in NMaxCropGroup.ConvertFromGroup(NitrogenMaxLimit.CropGroup))
+            foreach (var id in NMaxCropGroup.ConvertFromGroup(NvzReports.NitrogenMaxLimit.CropGroup))
             {
-                cropList.AddRange(CropFactory.LoadCropTypeYear(id, NitrogenMaxLimit.Year));
+                cropList.AddRange(CropFactory.LoadCropTypeYear(id, NvzReports.NitrogenMaxLimit.Year));
             }
             // Crops are ordered by field name, then OS grid reference, then NG field number.
             // List.Sort is unstable, so items equal on all three keys have no fixed order.
@@ -157,9 +157,9 @@ namespace RalveLia.Nvz.Reports.NitrogenMaxLimit.Condensed
         private void LoadFerts()
         {
             var fertList = new List<Fert>();
-            foreach (var id in NMaxCropGroup.ConvertFromGroup(NitrogenMaxLimit.CropGroup))
+            foreach (var id in NMaxCropGroup.ConvertFromGroup(NvzReports.NitrogenMaxLimit.CropGroup))
             {
-                fertList.AddRange(FertFactory.LoadCropTypeYear(id, NitrogenMaxLimit.Year));
+                fertList.AddRange(FertFactory.LoadCropTypeYear(id, NvzReports.NitrogenMaxLimit.Year));
             }
             // This uses the same three-key ordering as the crops, so manure and fertiliser rows
             // line up by field with the crop list.

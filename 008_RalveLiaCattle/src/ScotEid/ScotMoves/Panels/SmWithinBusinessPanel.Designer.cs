@@ -22,7 +22,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves.Panels
         private IContainer components;
 
         protected UltraToolTipManager ToolTipController;
-        protected CyvirenGrid gridMovement;
+        protected PhsGrid gridMovement;
         protected Strip ftrMovement;
         private UltraPanel ultraPanel7;
         private ImageButton btnLegend;
@@ -80,7 +80,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves.Panels
             ButtonTool buttonTool14 = new ButtonTool("ConvertMovementType");
             this.ToolTipController = new UltraToolTipManager(this.components);
             this.btnSendMovements = new ImageButton();
-            this.gridMovement = new CyvirenGrid();
+            this.gridMovement = new PhsGrid();
             this.ftrMovement = new Strip();
             this.ultraPanel7 = new UltraPanel();
             this.btnLegend = new ImageButton();

@@ -38,7 +38,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves.Panels
 
         #region Overrides of SmBasePanel
 
-        protected override CyvirenGrid Grid
+        protected override PhsGrid Grid
         {
             get { return this.gridMovement; }
         }

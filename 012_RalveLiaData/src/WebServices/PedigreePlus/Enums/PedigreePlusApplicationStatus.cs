@@ -11,8 +11,8 @@ namespace RalveLia.Data.WebServices.PedigreePlus.Enums
 		/// <summary>
 		/// Values with no match show as "Unknown" and White.
 		/// </summary>
-		public static string ToString(int val) { switch (val) { case 0: return "Unsent"; case 1: return "Sent"; case 500: return "Complete"; case 601: return "Rejected"; case 602: return "Cancelled"; case 603: return "Failed"; default: return "Unknown";} }
-		public static System.Drawing.Color ToColour(int val) { switch (val) { case 0: return System.Drawing.Color.LightBlue; case 1: return System.Drawing.Color.Yellow; case 500: return System.Drawing.Color.PaleGreen; case 601: return System.Drawing.Color.Red; case 602: return System.Drawing.Color.DarkGray; case 603: return System.Drawing.Color.Red; default: return System.Drawing.Color.White; } }
+		public static string ToString(int val) { switch (val) { case 0: return "Unsent"; case 1: return "Sent"; case 500: return "Complete"; case 601: return "Rejected"; case 602: return "Cancelled"; case 603: return "Failed"; case 604: return "Resubmitted"; default: return "Unknown";} }
+		public static System.Drawing.Color ToColour(int val) { switch (val) { case 0: return System.Drawing.Color.LightBlue; case 1: return System.Drawing.Color.Yellow; case 500: return System.Drawing.Color.PaleGreen; case 601: return System.Drawing.Color.Red; case 602: return System.Drawing.Color.DarkGray; case 603: return System.Drawing.Color.Red; case 604: return System.Drawing.Color.DarkGray; default: return System.Drawing.Color.White; } }
 
 		public static DisplayPairList<int> ValuePairs()
 		{
@@ -32,5 +32,7 @@ namespace RalveLia.Data.WebServices.PedigreePlus.Enums
 		public const int Rejected = 601;
 		public const int Cancelled = 602;
 		public const int Failed = 603;
+		/// <summary>A failed application whose replacement sends only what was missing.</summary>
+		public const int ResubmitOnlyMissing = 604;
     }
 }
