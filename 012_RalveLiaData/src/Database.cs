@@ -285,6 +285,7 @@ namespace RalveLia.Data
             typeof (PortalCattleSpotTreatmentFactory).FullName,
             typeof (PortalCattleDeathFactory).FullName,
             typeof (PortalCattleManagementFactory).FullName,
+            typeof (PortalCattleServiceFactory).FullName,
             typeof (PortalCattleAlertFactory).FullName,
             typeof (PortalCattleMissingTagFactory).FullName,
             typeof (PortalCattleBirthFactory).FullName,

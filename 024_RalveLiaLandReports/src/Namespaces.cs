@@ -1,3 +1,2 @@
 // Namespaces that files of this part name in using directives, whose types are elsewhere.
 namespace RalveLia.Data.Market { }
-namespace RalveLia.Land.Reports.RunningCosts { }

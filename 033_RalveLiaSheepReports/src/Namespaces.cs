@@ -3,6 +3,3 @@ namespace RalveLia.Data.Interfaces { }
 namespace RalveLia.Data.Sheep.Enums.Reports { }
 namespace RalveLia.Data.WebServices.LivestockInformation.Sheep.Entities { }
 namespace RalveLia.Data.WebServices.LivestockInformation.Sheep.Responses { }
-namespace RalveLia.Sheep.Reports.DeadLambs { }
-namespace RalveLia.Sheep.Reports.Genealogy { }
-namespace RalveLia.Sheep.Reports.MovementLicence.EidCymru { }

@@ -216,6 +216,8 @@ static class TSql
     public static Column FromDecl(string decl)
     {
         if (string.IsNullOrEmpty(decl)) return null;
+        // A definition rewritten by ALTER COLUMN holds its type as spaced tokens: "VARCHAR ( - 1 )".
+        decl = Regex.Replace(decl.Trim(), @"\s*([(),-])\s*", "$1");
         var m = Regex.Match(decl.ToUpperInvariant(), @"^(?:REAL_)?([A-Z0-9_ ]+?)\s*(?:\(\s*([-\w]+)\s*(?:,\s*(\d+))?\s*\))?$");
         if (!m.Success) return null;
         var a = m.Groups[2].Value;

@@ -9,6 +9,7 @@ using RalveLia.Common;
 using RalveLia.Data.Cattle;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.AnimalItems
 {

@@ -63,9 +63,8 @@ using Excel = Microsoft.Office.Interop.Excel;
 using RalveLia.Common.Types;
 using RalveLia.Data.Interfaces;
 using RalveLia.Data.Cattle.Transmitter;
-using RalveLia.Data.Globals.Measurements;
-using RalveLia.Data.Globals.Scheme;
 using RalveLia.Data.Hardware.Gallagher;
+using Farm = RalveLia.Data.Db.Farm;
 
 #endregion
 

@@ -26,6 +26,7 @@ using RalveLia.Data.Cattle.Enums;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinToolTip;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.AnimalItems
 {

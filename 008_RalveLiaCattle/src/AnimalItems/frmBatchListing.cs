@@ -22,6 +22,7 @@ using ValraLin.Dialogs.Batching;
 using ValraLin.Filter;
 using ValraLin.Forms;
 using ValraLin.Grid.Layout;
+using Farm = RalveLia.Data.Db.Farm;
 
 
 // ReSharper disable ArrangeRedundantParentheses

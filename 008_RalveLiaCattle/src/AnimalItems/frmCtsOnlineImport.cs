@@ -19,6 +19,7 @@ using RalveLia.Data.Contacts.Enums;
 using RalveLia.Data.Db;
 using static RalveLia.Data.Settings;
 using RalveLia.Data.WebServices.Cts;
+using Farm = RalveLia.Data.Db.Farm;
 
 #endregion
 

@@ -20,10 +20,11 @@ using RalveLia.Contacts.LocationItems;
 using RalveLia.Data.Contacts.Enums;
 using RalveLia.Data.WebServices.Cts;
 using static RalveLia.Data.Settings;
-using Application = RalveLia.Data.Settings.Application;
 
 namespace RalveLia.Cattle.AnimalItems {
 	public class frmCtwsImport : WizardForm {
+		// The settings object this form's code names Application.
+		private static RalveLia.Data.SettingsProvider.Common.Application Application => RalveLia.Data.Settings.Application;
 		#region Constants
 		
 		/// <summary>

@@ -6,6 +6,7 @@ using RalveLia.Data.Db;
 using ValraLin;
 using ValraLin.Data;
 using ValraLin.Forms;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.AnimalItems
 {

@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.AnimalItems
 {

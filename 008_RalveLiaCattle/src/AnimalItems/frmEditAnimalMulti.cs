@@ -8,6 +8,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Common;
 using ValraLin.Validation;
 using Enums = RalveLia.Data.Cattle.Enums;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.AnimalItems {
 

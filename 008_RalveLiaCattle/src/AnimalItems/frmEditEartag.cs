@@ -12,6 +12,7 @@ using ValraLin.Validation;
 
 using RalveLia.Common.Cattle.EartagItems;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.AnimalItems
 {

@@ -5,6 +5,7 @@ using ValraLin.Forms;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Common;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.AnimalItems
 {

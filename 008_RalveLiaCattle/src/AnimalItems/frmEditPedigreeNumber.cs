@@ -6,6 +6,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using ValraLin.Data;
 using ValraLin.Forms;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.AnimalItems
 {

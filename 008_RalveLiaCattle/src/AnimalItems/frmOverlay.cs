@@ -15,7 +15,6 @@ using ValraLin.Filter;
 
 namespace RalveLia.Cattle.AnimalItems
 {
-	using Cattle = RalveLia.Data.Settings.Cattle;
 	using Settings = RalveLia.Data.Settings;
 
 	/// <summary>
@@ -25,6 +24,8 @@ namespace RalveLia.Cattle.AnimalItems
 	/// </summary>
 	public class frmOverlay : Form
 	{
+		// The settings object this form's code names Cattle.
+		private static RalveLia.Data.SettingsProvider.User.Cattle Cattle => RalveLia.Data.Settings.Cattle;
 		private PhsGrid grid;
 		private Strip filter;
 

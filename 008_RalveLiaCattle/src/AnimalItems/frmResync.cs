@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using RalveLia.Data.Cattle;
 using ValraLin;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.AnimalItems
 {

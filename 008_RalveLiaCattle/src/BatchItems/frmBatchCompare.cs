@@ -28,6 +28,7 @@ using ValraLin.Filter;
 using RalveLia.Data;
 using RalveLia.Data.Cattle.Bases;
 using RalveLia.Data.Cattle;
+using Db = RalveLia.Data.Db;
 
 #endregion
 

@@ -19,6 +19,8 @@ using RalveLia.Data.Medical;
 using DamFactor = RalveLia.Data.Cattle.Nutrition.DamFactor;
 using Extensions = ValraLin.Data.Extensions;
 using Validator = ValraLin.Validation.Validator;
+using Farm = RalveLia.Data.Db.Farm;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.BirthItems
 {

@@ -8,6 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Infragistics.Win.UltraWinGrid;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.BirthItems {
     public class frmDeleteBirth : EditForm {

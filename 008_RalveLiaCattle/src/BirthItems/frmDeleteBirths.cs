@@ -8,6 +8,7 @@ using ValraLin;
 using ValraLin.Controls.NumberEditors;
 using ValraLin.Data;
 using ValraLin.Validation;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.BirthItems
 {

@@ -13,6 +13,7 @@ using ValraLin.Controls;
 using ValraLin.Data;
 using ValraLin.Forms;
 using ValraLin.Validation;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.BirthItems
 {

@@ -39,6 +39,7 @@ using ValraLin.Hardware.Events;
 using ValraLin.Validation;
 using ValraLin.Controls.Editors;
 using ValraLin.Utilities;
+using Images = RalveLia.Common.Images;
 
 #endregion
 

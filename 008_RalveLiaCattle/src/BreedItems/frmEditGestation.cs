@@ -10,6 +10,7 @@ using ValraLin.Forms;
 using ValraLin.Validation;
 using RalveLia.Common.Cattle.BreedItems;
 using RalveLia.Data;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.BreedItems
 {

@@ -10,6 +10,8 @@ using ValraLin.Forms;
 using ValraLin.Grid.Layout;
 using RalveLia.Data;
 using Infragistics.Win.UltraWinGrid;
+using Db = RalveLia.Data.Db;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.BreedItems
 {

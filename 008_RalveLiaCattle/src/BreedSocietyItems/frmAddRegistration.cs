@@ -14,6 +14,7 @@ using ValraLin.Controls.DropDowns;
 using ValraLin.Data;
 using ValraLin.Forms;
 using ValraLin.Validation;
+using Farm = RalveLia.Data.Db.Farm;
 // ReSharper disable LocalizableElement
 
 namespace RalveLia.Cattle.BreedSocietyItems

@@ -22,6 +22,7 @@ using System.Collections.Generic;
 using ValraLin.Controls.DropDowns.Database;
 using RalveLia.Data.Cattle.Database;
 using System.Windows.Forms;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.BreedSocietyItems
 {

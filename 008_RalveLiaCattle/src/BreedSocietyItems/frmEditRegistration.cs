@@ -15,6 +15,7 @@ using ValraLin.Validation;
 using System.Windows.Forms;
 using RalveLia.Cattle.AnimalItems;
 using RalveLia.Cattle.BirthItems;
+using Farm = RalveLia.Data.Db.Farm;
 
 #endregion
 

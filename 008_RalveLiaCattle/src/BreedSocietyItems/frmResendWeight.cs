@@ -11,6 +11,7 @@ using ValraLin;
 using ValraLin.Data;
 using ValraLin.Forms;
 using RalveLia.Data.Cattle;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.BreedSocietyItems
 {

@@ -16,6 +16,7 @@ using RalveLia.Cattle.Properties;
 using RalveLia.Data;
 using RalveLia.Data.Db;
 using CInfra = Infragistics.Win.Misc;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.BreedrItems
 {

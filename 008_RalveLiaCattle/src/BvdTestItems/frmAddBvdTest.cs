@@ -12,6 +12,7 @@ using ValraLin.Forms;
 using ValraLin.Grid.Layout;
 using ValraLin.Validation;
 using ValraLin.Forms.Wizard;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.BvdTestItems
 {

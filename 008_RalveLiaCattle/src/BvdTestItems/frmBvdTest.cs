@@ -12,6 +12,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.BvdTestItems
 {

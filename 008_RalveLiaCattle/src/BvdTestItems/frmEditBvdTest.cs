@@ -14,6 +14,7 @@ using RalveLia.Data;
 using RalveLia.Data.Db;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.BvdTestItems
 {

@@ -17,6 +17,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Listeners;
 using RalveLia.Data.Db;
 using static RalveLia.Data.Settings;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.CastrationItems {
     #region Listings

@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 using ValraLin.Validation;
 using Infragistics.Win;
 using ValraLin.Controls;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.CastrationItems {
     #region Dialogs ------------------------------------------------------------

@@ -32,6 +32,8 @@ using ValraLin.Hardware;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
+using Farm = RalveLia.Data.Db.Farm;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.Cts
 {

@@ -15,6 +15,8 @@ using ValraLin;
 using static ValraLin.Extensions;
 using ValraLin.Forms;
 using ValraLin.Grid.Layout;
+using Db = RalveLia.Data.Db;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.Cts
 {

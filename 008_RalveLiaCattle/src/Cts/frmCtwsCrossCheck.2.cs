@@ -23,6 +23,7 @@ using ValraLin.Grid;
 using ValraLin.Grid.Layout;
 
 using ColumnExtensions = ValraLin.Extensions;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.Cts
 {

@@ -15,6 +15,7 @@ using RalveLia.Data;
 using ValraLin.Grid.Layout;
 using ValraLin.Filter;
 using RalveLia.Data.WebServices.Cts;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.Cts
 {

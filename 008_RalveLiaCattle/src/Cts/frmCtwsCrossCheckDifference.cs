@@ -9,6 +9,7 @@ using static ValraLin.Extensions;
 using ValraLin.Validation;
 using RalveLia.Data.Cattle.Enums;
 using static RalveLia.Data.WebServices.Cts.CtsCrossCheck;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.Cts {
     /// <summary>Edit form</summary>

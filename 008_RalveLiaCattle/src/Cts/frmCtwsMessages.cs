@@ -11,6 +11,7 @@ using ValraLin.Data.Logs;
 using ValraLin.Forms;
 using ValraLin.Print;
 using System.Windows;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.Cts
 {

@@ -13,6 +13,7 @@ using ValraLin.Forms;
 using ValraLin.Images;
 using System.Drawing;
 using System.Windows.Forms;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.DeathItems
 {

@@ -10,6 +10,7 @@ using static ValraLin.Extensions;
 using ValraLin.Formatters;
 using ValraLin.Forms;
 using ValraLin.Services;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.DeathItems
 {

@@ -4,6 +4,7 @@ using Infragistics.Win.UltraWinGrid;
 using ValraLin;
 using ValraLin.Forms;
 using System.Windows.Forms;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.DeathReasonItems
 {

@@ -16,6 +16,7 @@ using RalveLia.Data.Db;
 using Settings = RalveLia.Data.Settings;
 using ValraLin.Validation;
 using Constants = ValraLin.Data.Constants;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.EbvItems
 {

@@ -26,6 +26,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Control = System.Windows.Forms.Control;
 using PhsConvert = RalveLia.Common.Utils.PhsConvert;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.EbvItems
 {

@@ -5,6 +5,7 @@ using ValraLin;
 using RalveLia.Common;
 using ValraLin.Data;
 using RalveLia.Data.Cattle;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.EbvItems
 {

@@ -8,6 +8,7 @@ using RalveLia.Data.Cattle.Interfaces;
 using RalveLia.Data.Db;
 using ValraLin;
 using ValraLin.Data;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.EventItems
 {

@@ -7,6 +7,7 @@ using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Db;
 using ValraLin;
 using ValraLin.Data;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.EventItems
 {

@@ -17,6 +17,7 @@ using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Db;
 using Infragistics.Win;
 using ValraLin.Controls;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.EventItems
 {

@@ -49,6 +49,8 @@ namespace RalveLia.Cattle.EventItems {
     using RalveLia.Data.WebServices.ScotEid.ScotMoves;
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.UltraWinToolbars;
+    using Farm = RalveLia.Data.Db.Farm;
+    using Images = RalveLia.Common.Images;
 
     public partial class frmEvent : frmEventGeneric, IAnimalListing {
         private frmOverlay overlay;

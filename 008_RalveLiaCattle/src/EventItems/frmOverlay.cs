@@ -13,6 +13,7 @@ using RalveLia.Cattle.EventItems.Overlay;
 using RalveLia.Data.Cattle;
 using RalveLia.Common;
 using Infragistics.Win.Misc;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.EventItems
 {

@@ -10,6 +10,7 @@ using ValraLin.Controls.DropDowns;
 using ValraLin.Data;
 using ValraLin.Validation;
 using Animal = RalveLia.Data.Cattle.Animal;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.FlagItems
 {

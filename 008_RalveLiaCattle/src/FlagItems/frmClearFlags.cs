@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.FlagItems
 {

@@ -19,7 +19,6 @@ using RalveLia.Data.Fields;
 using ValraLin.Controls.Schedule;
 using ValraLin.Controls.DropDowns;
 using RalveLia.Data.Cattle;
-using RalveLia.Data.Globals.Reports;
 
 namespace RalveLia.Cattle.FlagItems
 {

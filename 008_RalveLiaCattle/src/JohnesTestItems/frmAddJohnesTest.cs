@@ -25,6 +25,7 @@ using ValraLin.Forms.Wizard;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
 using ValraLin.Validation;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.JohnesTestItems
 {

@@ -14,6 +14,7 @@ using ValraLin.Forms;
 using ValraLin.Images;
 using BindingListView = ValraLin.Data.Binding.BindingListView<RalveLia.Cattle.JohnesTestItems.JohnesTestExtension>;
 using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.JohnesTestItems
 {

@@ -9,6 +9,7 @@ using ValraLin.Validation;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.JohnesTestItems
 {

@@ -10,6 +10,7 @@ using RalveLia.Data.Cattle.Bases;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Db;
 using ValraLin.Validation;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.JohnesTestItems
 {

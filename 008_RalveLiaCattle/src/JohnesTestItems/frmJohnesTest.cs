@@ -14,6 +14,7 @@ using Infragistics.Win.UltraWinToolbars;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.JohnesTestItems
 {

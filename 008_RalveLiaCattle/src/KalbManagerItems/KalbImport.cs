@@ -4,6 +4,7 @@ using ValraLin.Data;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.KalbManagerItems
 {

@@ -10,6 +10,7 @@ namespace RalveLia.Cattle.KalbManagerItems
     using ValraLin.Forms;
     using Data.Cattle;
     using Data.Db;
+    using Farm = RalveLia.Data.Db.Farm;
 
     public class frmExportTransmitter : EditForm
     {

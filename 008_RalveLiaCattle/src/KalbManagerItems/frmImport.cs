@@ -22,6 +22,7 @@ using ValraLin.Forms;
 using ValraLin.Forms.Wizard;
 using ValraLin.Grid.Layout;
 using ValraLin.Validation;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.KalbManagerItems
 {

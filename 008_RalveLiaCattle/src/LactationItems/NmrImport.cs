@@ -4,6 +4,7 @@ using System.IO;
 using ValraLin.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.LactationItems {
 	public class NmrImport {

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.LactationItems
 {

@@ -26,6 +26,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Db;
 using System.Windows.Forms;
 using RalveLia.Cattle.Properties;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.LactationItems
 {

@@ -16,6 +16,7 @@ using ValraLin.Controls.DrawFilters;
 using ValraLin.Data;
 using ValraLin.Filter;
 using ValraLin.Forms;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.ManagementGroupItems
 {

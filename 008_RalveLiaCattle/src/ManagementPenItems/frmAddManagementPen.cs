@@ -7,6 +7,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Listeners;
 using ValraLin;
 using ValraLin.Data;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.ManagementPenItems
 {

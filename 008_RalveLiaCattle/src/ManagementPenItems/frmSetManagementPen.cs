@@ -14,6 +14,8 @@ using ValraLin.Grid;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Db = RalveLia.Data.Db;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.ManagementPenItems
 {

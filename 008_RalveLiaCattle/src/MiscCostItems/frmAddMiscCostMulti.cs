@@ -8,6 +8,7 @@ using RalveLia.Data.Cattle;
 using Infragistics.Win.Misc;
 using ValraLin.Data;
 using ValraLin.Validation;
+using Db = RalveLia.Data.Db;
 namespace RalveLia.Cattle.MiscCostItems
 {
     public class frmAddMiscCostMulti : ValraLin.Forms.EditForm

@@ -11,6 +11,7 @@ using ValraLin.Validation;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using Infragistics.Win.UltraWinGrid;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.MiscCostItems
 {

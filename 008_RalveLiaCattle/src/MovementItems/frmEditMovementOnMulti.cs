@@ -18,6 +18,7 @@ using RalveLia.Cattle.AnimalItems.SalesChecks;
 using RalveLia.Data.Cattle.Bases;
 using RalveLia.Common;
 using RalveLia.Data.Contacts;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.MovementItems
 {

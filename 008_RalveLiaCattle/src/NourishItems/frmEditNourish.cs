@@ -8,6 +8,7 @@ using ValraLin.Controls.Labels;
 using ValraLin.Data;
 using ValraLin.Forms;
 using Infragistics.Win.Misc;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.NourishItems
 {

@@ -32,6 +32,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.PelvicItems
     {

@@ -1,5 +1,4 @@
 using Enums = ValraLin.Data.Enums;
-using Global = ValraLin.Data.Globals;
 
 using ValraLin.Controls;
 using ValraLin.Forms;

@@ -21,6 +21,7 @@ using RalveLia.Common.Portal.UploadItems;
 using RalveLia.Common.Portal.WebUserItems;
 using RalveLia.Data;
 using RalveLia.Data.Portal;
+using Db = RalveLia.Data.Db;
 
 #endregion
 

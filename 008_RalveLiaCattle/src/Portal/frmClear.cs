@@ -5,6 +5,7 @@ using RalveLia.Data;
 using RalveLia.Data.Portal;
 using ValraLin;
 using ValraLin.Forms;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.Portal
 {

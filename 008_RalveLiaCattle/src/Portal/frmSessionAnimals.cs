@@ -44,6 +44,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using ValraLin.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.Portal
 {

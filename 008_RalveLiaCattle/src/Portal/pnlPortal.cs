@@ -31,6 +31,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Portal;
 using RalveLia.Data.Portal.Interfaces;
 using MovementType = RalveLia.Data.Cattle.Movement.MovementType;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.Portal
 {

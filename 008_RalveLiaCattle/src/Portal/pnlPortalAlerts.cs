@@ -25,6 +25,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinToolTip;
 using Size = System.Drawing.Size;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.Portal
 {

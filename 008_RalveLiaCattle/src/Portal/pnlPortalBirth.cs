@@ -13,6 +13,7 @@ using ValraLin.Data.Binding;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin.Controls.DrawFilters;
 using RalveLia.Common.Membership;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.Portal
 {

@@ -32,6 +32,7 @@ using ValraLin.Filter;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
 using Color = System.Drawing.Color;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.Portal
 {

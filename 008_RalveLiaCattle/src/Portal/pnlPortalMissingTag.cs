@@ -26,6 +26,8 @@ using ValraLin.Data;
 using ValraLin.Data.Binding;
 using ValraLin.Filter;
 using ValraLin.Grid;
+using Farm = RalveLia.Data.Db.Farm;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.Portal
 {

@@ -20,6 +20,7 @@ using ValraLin.Data;
 using ValraLin.Data.Binding;
 using ValraLin.Filter;
 using ValraLin.Grid;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.Portal
 {

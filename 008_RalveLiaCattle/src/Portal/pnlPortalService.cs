@@ -18,6 +18,7 @@ using ValraLin.Data;
 using ValraLin.Data.Binding;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.Portal
 {

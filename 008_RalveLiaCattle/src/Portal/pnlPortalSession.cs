@@ -39,6 +39,7 @@ using RalveLia.Cattle.PelvicItems;
 using RalveLia.Cattle.BodyConditionItems;
 using RalveLia.Cattle.ManagementGroupItems;
 using RalveLia.Cattle.Reports;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.Portal
 {

@@ -16,6 +16,7 @@ using ValraLin.Forms;
 using ValraLin.Forms.Wizard;
 using ValraLin.Hardware.Helpers;
 using ValraLin.Validation;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.PurchaseItems
 {

@@ -22,6 +22,7 @@ using ValraLin.Forms.Wizard;
 using ValraLin.Validation;
 using RalveLia.Data.Db;
 using ValraLin.Panels;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.PurchaseItems
 {

@@ -9,6 +9,7 @@ using RalveLia.Data.Db;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin;
 using ValraLin.Controls.Labels;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.PurchaseItems
 {

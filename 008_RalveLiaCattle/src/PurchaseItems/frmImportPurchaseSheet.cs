@@ -15,6 +15,7 @@ using System.Windows.Forms;
 using ValraLin.Data;
 using ValraLin.Data.Eartag;
 using ValraLin.Grid;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.PurchaseItems
 {

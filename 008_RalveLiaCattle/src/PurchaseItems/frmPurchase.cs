@@ -21,6 +21,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Cattle.Listeners;
 using RalveLia.Data.Db.Farm;
+using Images = RalveLia.Common.Images;
 
 #endregion
 

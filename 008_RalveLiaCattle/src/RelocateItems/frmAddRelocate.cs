@@ -34,6 +34,7 @@ using ValraLin.Forms.Wizard;
 using ValraLin.Grid.Layout;
 using ValraLin.Images;
 using ValraLin.Validation;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.RelocateItems
 {

@@ -6,6 +6,7 @@ using RalveLia.Data.Cattle;
 namespace RalveLia.Cattle.RelocateItems
 {
     using ValidationMessage = Phs.Validation.ValidationMessage;
+    using Db = RalveLia.Data.Db;
 
     /// <summary>
     /// Movement management form, allowing the editing of a movement.

@@ -6,6 +6,7 @@ using ValraLin;
 using ValraLin.Validation;
 using System;
 using System.Linq;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.RelocateItems
 {

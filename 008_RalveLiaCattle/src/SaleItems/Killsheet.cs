@@ -7,6 +7,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Db;
 using ValraLin.Data;
 using ValraLin.Data.Eartag;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.SaleItems
 {

@@ -41,6 +41,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinToolTip;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.SaleItems
 {

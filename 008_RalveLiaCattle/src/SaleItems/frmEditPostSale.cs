@@ -20,6 +20,7 @@ using RalveLia.Data;
 using static RalveLia.Data.Settings;
 using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Nullable = Infragistics.Win.UltraWinGrid.Nullable;
+using Db = RalveLia.Data.Db;
 
 #endregion
 

@@ -10,6 +10,7 @@ namespace RalveLia.Cattle.SaleItems
     using ValraLin.Forms;
     using ValraLin.Validation;
     using ValraLin;
+    using Images = RalveLia.Common.Images;
 
     /// -------------------------------------------------------------------------
     /// <summary>

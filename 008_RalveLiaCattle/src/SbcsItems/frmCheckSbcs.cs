@@ -12,6 +12,7 @@ namespace RalveLia.Cattle.SbcsItems
     using ValraLin.Data.EntityList;
 
     using Exception = System.Exception;
+    using Db = RalveLia.Data.Db;
 
     /// <summary>
     /// This form validates the entire herd against sbcs criteria.

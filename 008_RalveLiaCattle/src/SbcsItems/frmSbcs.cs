@@ -30,6 +30,7 @@ using RalveLia.Data.Cattle.Listeners;
 using RalveLia.Data.Db;
 using RalveLia.Data.Contacts;
 using RalveLia.Common;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.SbcsItems
 {

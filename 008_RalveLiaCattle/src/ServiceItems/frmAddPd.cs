@@ -35,6 +35,7 @@ namespace RalveLia.Cattle.ServiceItems {
     using ValraLin.Forms.Wizard;
     using ValraLin.Validation;
     using Images = Common.Images;
+    using Db = RalveLia.Data.Db;
 
     public class frmAddPd : WizardForm {
 

@@ -21,7 +21,8 @@ using ValraLin.Data.Eartag;
 using ValraLin.Forms;
 using ValraLin.Microsoft;
 using ValraLin.Validation;
-using CattleSettings = RalveLia.Data.Settings.Cattle;
+using Farm = RalveLia.Data.Db.Farm;
+using Images = RalveLia.Common.Images;
 
 #endregion
 
@@ -29,6 +30,8 @@ namespace RalveLia.Cattle.ServiceItems
 {
 	public partial class frmAddPdCsv : EditForm 
 	{
+		// The settings object this form's code names CattleSettings.
+		private static RalveLia.Data.SettingsProvider.User.Cattle CattleSettings => RalveLia.Data.Settings.Cattle;
 		private readonly string filename;
 		private bool importComplete;
 		private string rawFile;

@@ -23,6 +23,7 @@ using ValraLin.Reporting;
 using Event = RalveLia.Data.Cattle.Event;
 
 using frmFindAnimal = RalveLia.Common.Cattle.AnimalItems.frmFindAnimal;
+using Farm = RalveLia.Data.Db.Farm;
 
 #endregion
 

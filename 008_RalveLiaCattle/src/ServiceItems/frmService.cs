@@ -19,6 +19,7 @@ using ValraLin.Grid;
 using ValraLin.Grid.Layout;
 using ValraLin.Hardware.EIDReading.EnhancedIDReading;
 using ValraLin.Printing;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.ServiceItems
 {

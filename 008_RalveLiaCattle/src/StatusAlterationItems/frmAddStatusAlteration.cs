@@ -8,6 +8,7 @@ using ValraLin;
 using ValraLin.Data;
 using ValraLin.Forms;
 using ValraLin.Validation;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.StatusAlterationItems
 {

@@ -5,6 +5,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Db;
 using ValraLin.Data;
 using ValraLin.Forms;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.StatusAlterationItems
 {

@@ -12,7 +12,6 @@ namespace RalveLia.Cattle.TagBucketItems {
 	using Infragistics.Win.UltraWinGrid;
 	using ValraLin.Data;
 	using ValraLin.Validation;
-	using static Data.Settings.Cattle;
 
 	public class frmAddManagementBucket : ValraLin.Forms.WizardForm {
 		#region Variables

@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinGrid;
 using ValraLin;
 using ValraLin.Forms;
 using ValraLin.Validation;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.TagBucketItems
 {

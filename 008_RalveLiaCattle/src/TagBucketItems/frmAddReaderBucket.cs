@@ -14,6 +14,7 @@ using ValraLin.Data.Hardware.Handlers;
 using ValraLin.Forms;
 using ValraLin.Hardware.DeviceListener;
 using Images = RalveLia.Cattle.TagBucketItems.FormImages;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.TagBucketItems
 {

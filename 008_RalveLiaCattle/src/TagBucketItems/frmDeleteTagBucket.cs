@@ -14,6 +14,7 @@ using ValraLin.Forms;
 
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.TagBucketItems {
   /// <summary>

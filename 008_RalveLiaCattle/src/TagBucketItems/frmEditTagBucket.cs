@@ -12,6 +12,7 @@ using ValraLin.Validation;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Db;
 using RalveLia.Data.Stock;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.TagBucketItems {
   /// <summary>

@@ -12,6 +12,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.TbTestItems
 {

@@ -10,6 +10,7 @@ using ValraLin;
 using ValraLin.Controls.Editors;
 using ValraLin.Data;
 using ValraLin.Validation;
+using Farm = RalveLia.Data.Db.Farm;
 
 
 namespace RalveLia.Cattle.TbTestItems

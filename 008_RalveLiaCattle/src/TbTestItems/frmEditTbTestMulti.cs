@@ -10,6 +10,7 @@ using ValraLin.Validation;
 using RalveLia.Data.Contacts.Enums;
 using System.Windows.Forms;
 using RalveLia.Data.Cattle.Enums;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.TbTestItems
 {

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.ThermoItems
 {

@@ -7,6 +7,7 @@ using ValraLin.Forms;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.ThermoItems
 {

@@ -41,6 +41,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Interfaces;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.TradeItems
 {

@@ -13,6 +13,7 @@ using ValraLin;
 using ValraLin.Actions;
 using RalveLia.Data;
 using RalveLia.Common.Validation;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.TradeItems
 {

@@ -14,6 +14,7 @@ using RalveLia.Contacts.LocationItems;
 using RalveLia.Data.Contacts.Enums;
 using RalveLia.Contacts.PersonItems;
 using RalveLia.Data.Cattle.Bases;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.TradeItems
 {

@@ -8,6 +8,7 @@ using ValraLin.Validation;
 using RalveLia.Data.Db;
 using RalveLia.Data.Cattle;
 using RalveLia.Contacts.LocationItems;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.TransportItems
 {

@@ -16,6 +16,7 @@ using RalveLia.Cattle.MovementsOffList;
 using RalveLia.Cattle.Reports;
 using RalveLia.Data.Cattle.Disease;
 using RalveLia.Data.Cattle.SP;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.TransportItems
 {

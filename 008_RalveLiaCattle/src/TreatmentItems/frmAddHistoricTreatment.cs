@@ -25,6 +25,7 @@ using ValraLin.Forms;
 using ValraLin.Forms.Wizard;
 using ValraLin.Validation;
 using ValraLin.Veterinary;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.TreatmentItems
 {

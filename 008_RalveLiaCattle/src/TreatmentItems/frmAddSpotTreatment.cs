@@ -24,6 +24,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using RalveLia.Stock.MedicineItems;
 using DataModel = RalveLia.Data;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.TreatmentItems
 {

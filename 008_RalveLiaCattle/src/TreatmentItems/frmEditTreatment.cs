@@ -11,6 +11,7 @@ using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Contacts.Enums;
 using RalveLia.Data.Db;
 using RalveLia.Data.Stock;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.TreatmentItems
 {

@@ -19,6 +19,7 @@ using RalveLia.Data.Db;
 using RalveLia.Common.Controls;
 using RalveLia.Contacts.PersonItems;
 using System.Linq;
+using Farm = RalveLia.Data.Db.Farm;
 
 
 namespace RalveLia.Cattle.TreatmentItems

@@ -16,6 +16,7 @@ using RalveLia.Data.Cattle;
 using ValraLin.Validation;
 using System.ComponentModel;
 using ValraLin.Forms;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.WeightItems
 {

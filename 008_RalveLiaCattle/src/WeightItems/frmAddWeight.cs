@@ -55,6 +55,7 @@ namespace RalveLia.Cattle.WeightItems
     using System.Linq;
     using System.Windows.Forms;
     using Keys = System.Windows.Forms.Keys;
+    using Farm = RalveLia.Data.Db.Farm;
 
     /// <summary>
     /// Four-page wizard that records one weight event per animal in extensions. All events from one

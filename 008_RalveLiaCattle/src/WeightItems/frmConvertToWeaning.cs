@@ -8,6 +8,7 @@ using RalveLia.Data.Cattle;
 using ValraLin;
 using ph = ValraLin.Controls;
 using pf = ValraLin.Forms;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.WeightItems
 {

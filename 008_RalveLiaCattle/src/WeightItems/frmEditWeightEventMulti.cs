@@ -7,6 +7,7 @@ using ValraLin.Data;
 using Infragistics.Win.UltraWinEditors;
 using ph = ValraLin.Controls;
 using pf = ValraLin.Forms;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.WeightItems
 {

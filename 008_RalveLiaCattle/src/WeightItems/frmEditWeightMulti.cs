@@ -6,6 +6,7 @@ using RalveLia.Data.Cattle;
 using Infragistics.Win.UltraWinEditors;
 using ph = ValraLin.Controls;
 using pf = ValraLin.Forms;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.WeightItems
 {

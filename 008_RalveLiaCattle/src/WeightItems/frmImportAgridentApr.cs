@@ -27,6 +27,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using RalveLia.Common.Cattle.AnimalItems;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.WeightItems
 {

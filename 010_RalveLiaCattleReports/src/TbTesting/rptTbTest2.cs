@@ -6,6 +6,7 @@ using RalveLia.Common;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using static RalveLia.Data.Globals;
+using Images = RalveLia.Common.Images;
 
 using ValraLin.Data.Dates;
 

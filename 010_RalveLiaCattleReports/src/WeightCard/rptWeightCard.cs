@@ -8,6 +8,9 @@ namespace RalveLia.Cattle.Reports.WeightCard
     using RalveLia.Data.Cattle;
     using static RalveLia.Data.Settings;
     using RalveLia.Data.SettingsProvider.Reports;
+    using CattleProvider = RalveLia.Data.SettingsProvider.Reports.CattleProvider;
+    using Enums = RalveLia.Data.Cattle.Enums;
+    using Images = RalveLia.Common.Images;
 
     using GrapeCity.ActiveReports;
     using GrapeCity.ActiveReports.SectionReportModel;

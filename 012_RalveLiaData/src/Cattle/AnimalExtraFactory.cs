@@ -105,7 +105,6 @@ namespace RalveLia.Data.Cattle
 				new List<PhsDbColumn>
 				{
 					PhsDbColumn.CreateInt32("fkAnimalId_Extra", true),
-					PhsDbColumn.CreateInt32("fkAnimalId_Extra", -1),
 					PhsDbColumn.CreateInt32("OnFarm", 3),
 					PhsDbColumn.CreateBoolean("BornOnFarm", false),
 					PhsDbColumn.CreateInt32("Location", -1),

@@ -40,6 +40,15 @@ namespace RalveLia.Data.Sheep
 
         public static void Resync(string eartag) { Load(eartag)?.ReSync(); }
 
+        /// <summary>The animals on the farm at the end of the date: arrived by then and not yet gone.</summary>
+        public static BatchableList<Animal> LoadOnFarmAt(DateTime date)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@DayAfter", DbType.DateTime, date.Date.AddDays(1));
+            parameters.Add("@Blank", DbType.DateTime, Constants.BLANK_DATE);
+            return factory.Load(parameters, CreateQuery(factory.SelectAll, "WHERE [SheepAnimal].[ArrivalDate] < @DayAfter AND ([SheepAnimal].[DepartureDate] = @Blank OR [SheepAnimal].[DepartureDate] >= @DayAfter)"));
+        }
+
         /// <summary>
         /// An animal whose last tag record has gone is deleted; one still tagged in other events is
         /// resynced from them.

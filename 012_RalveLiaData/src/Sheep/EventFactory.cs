@@ -43,6 +43,25 @@ namespace RalveLia.Data.Sheep
             return factory.Load(parameters, CreateQuery(factory.SelectAll, "WHERE [SheepEvent].[FlockId] = @FlockId AND [SheepEvent].[EventType] = @EventType"));
         }
         public static int CountAll() { return factory.LoadScalar(null, factory.SelectCount, 0); }
+
+        /// <summary>
+        /// The head count of a sheep type in the events of each event type between the dates (inclusive),
+        /// on one holding and in one flock where these are not -1.
+        /// </summary>
+        public static Dictionary<int, int> CountSheepTypeQtyBetweenHoldingFlock(int typeId, System.DateTime from, System.DateTime to, int holding, int flock)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@SheepTypeId", DbType.Int32, typeId);
+            parameters.Add("@From", DbType.Date, from);
+            parameters.Add("@To", DbType.Date, to);
+            parameters.Add("@Holding", DbType.Int32, holding);
+            parameters.Add("@FlockId", DbType.Int32, flock);
+            return factory.LoadSumDictionary<int>(parameters, "SELECT [EventType], SUM([Qty]) AS Qty FROM [SheepEvent] WHERE [SheepTypeId] = @SheepTypeId AND [EventDate] >= @From AND [EventDate] <= @To " +
+                "AND (@Holding = -1 OR [Holding] = @Holding) AND (@FlockId = -1 OR [FlockId] = @FlockId) GROUP BY [EventType]", "EventType");
+        }
+        public static Dictionary<int, int> CountSheepTypeQtyBetween(int typeId, System.DateTime from, System.DateTime to) { return CountSheepTypeQtyBetweenHoldingFlock(typeId, from, to, -1, -1); }
+        public static Dictionary<int, int> CountSheepTypeQtyBetweenHolding(int typeId, System.DateTime from, System.DateTime to, int holding) { return CountSheepTypeQtyBetweenHoldingFlock(typeId, from, to, holding, -1); }
+        public static Dictionary<int, int> CountSheepTypeQtyBetweenFlock(int typeId, System.DateTime from, System.DateTime to, int flock) { return CountSheepTypeQtyBetweenHoldingFlock(typeId, from, to, -1, flock); }
         public static System.DateTime LastEventDate()
         {
             // BLANK_DATE where there are no events and MAX gives null.

@@ -120,6 +120,32 @@ namespace RalveLia.Data.Sheep
             // The key is the parent event's id, so there is exactly one relocate row per event.
             get { return "fkEventId"; }
         }
+
+        /// <summary>
+        /// The relocation columns, with the defaults the Relocate constructor gives.
+        /// </summary>
+        public static void DbTableSetup(PhsDbBuilder builder)
+        {
+            builder.AddTable(factory.DbTableName, new System.Collections.Generic.List<PhsDbColumn>
+            {
+                PhsDbColumn.CreateInt32("fkEventId", true),
+                PhsDbColumn.CreateInt32("MovedFrom", -1),
+                PhsDbColumn.CreateDateTime("MovementDate"),
+                PhsDbColumn.CreateInt32("Haulier", -1),
+                PhsDbColumn.CreateString("HaulierRegNo", 20, ""),
+                PhsDbColumn.CreateDecimal("HaulageCost", 24, 6, 0),
+                PhsDbColumn.CreateBoolean("DestinationSeparationUnit", false),
+                PhsDbColumn.CreateDateTime("LoadingDate"),
+                PhsDbColumn.CreateString("LoadingTime", 10, ""),
+                PhsDbColumn.CreateString("DepartureTime", 10, ""),
+                PhsDbColumn.CreateInt32("JourneyDuration", 0),
+                PhsDbColumn.CreateDateTime("UnloadingDate"),
+                PhsDbColumn.CreateString("UnloadingTime", 10, ""),
+                PhsDbColumn.CreateInt32("HaulierType", -1),
+                PhsDbColumn.CreateDateTime("TransitDate")
+            });
+            builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
+        }
     }
 
     /// <summary>

@@ -64,6 +64,9 @@ namespace RalveLia.Data.Stock
             public const int ServiceArtificial = ServiceSemen, ServiceNatural = ServiceEmbryo;
         }
 
+        /// <summary>The code of a disposal, as the disposal screens name it.</summary>
+        public const int Dispose = OperationTypes.Disposal;
+
         public int OperationType
         {
             get { return Usage.OperationType; }

@@ -409,7 +409,7 @@ namespace RalveLia.Sheep.AnimalItems{
         /// primary key, not by index, because every row object is replaced.
         /// </summary>
         private void Reload() {
-            PhsGrid grd;
+            CyvirenGrid grd;
 
             int mactive = 0;
             int bactive = 0;

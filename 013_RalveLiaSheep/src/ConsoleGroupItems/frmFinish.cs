@@ -56,7 +56,7 @@ namespace RalveLia.Sheep.ConsoleGroupItems
 			using (PhsConnection conn = Farm.Connection.DbConnection)
 			{
 				// Open connection
-				conn.Open(transactional: true);
+				conn.Open(beginTransaction: true);
 
 				if (!chkDiscard.Checked)
 				{

@@ -1,5 +1,6 @@
 namespace RalveLia.Sheep.FlockItems
 {
+  using EventType = RalveLia.Data.Sheep.Enums.EventType;
   using Farm = RalveLia.Data.Db.Farm;
   using Infragistics.Win.UltraWinGrid;
   using ValraLin;
@@ -85,20 +86,20 @@ namespace RalveLia.Sheep.FlockItems
         this.pnlNotes.Notes += Environment.NewLine + slave.Notes;
       }
 
-      this.starts = new BindingList<Event>(EventFactory.LoadFlockEventType(master.FlockId, (int) FlockEvent.Start).ToList());
+      this.starts = new BindingList<Event>(EventFactory.LoadFlockEventType(master.FlockId, (int) EventType.StartTotal).ToList());
 
       // Adds a zero row for each sheep type the master has no start event for. This lets the
       // summing below find a row for any known type.
       foreach (SheepType sType in Globals.SheepTypes.Where(sType => starts.FirstOrDefault(item => item.SheepTypeId == sType.TypeId) is null))
       {
-        starts.Add(new Event {FlockId = master.FlockId, EventType = (int)FlockEvent.Start, EventDate = Constants.BLANK_DATE, SheepTypeId = sType.TypeId, Qty = 0});
+        starts.Add(new Event {FlockId = master.FlockId, EventType = (int)EventType.StartTotal, EventDate = Constants.BLANK_DATE, SheepTypeId = sType.TypeId, Qty = 0});
       }
 
       this.startSlaves = new List<Event>();
 
       foreach (Flock slave in slaves)
       {
-        startSlaves.AddRange(EventFactory.LoadFlockEventType(slave.FlockId, (int) FlockEvent.Start));
+        startSlaves.AddRange(EventFactory.LoadFlockEventType(slave.FlockId, (int) EventType.StartTotal));
       }
 
       foreach (Event sTotal in startSlaves)
@@ -148,7 +149,7 @@ namespace RalveLia.Sheep.FlockItems
 
       using (PhsConnection connection = Farm.Connection.DbConnection)
       {
-        connection.Open(transaction: true);
+        connection.Open(beginTransaction: true);
 
         this.Status = "Merging Flock";
 

@@ -22,7 +22,7 @@ namespace RalveLia.Sheep.GridFormat
         /// <summary>
         /// Extra grid setting setting for the Animal grid.
         /// </summary>
-        public static void Load(PhsGrid grid)
+        public static void Load(CyvirenGrid grid)
         {
             // Only the top band is configured. Columns are found by key, so each key must match a
             // field name in the bound data.

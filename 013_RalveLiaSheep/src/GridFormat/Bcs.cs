@@ -12,7 +12,7 @@ namespace RalveLia.Sheep.GridFormat
         /// <summary>
         /// Formats required columns for the Bcs grid.
         /// </summary>
-        public static void Load(PhsGrid grid)
+        public static void Load(CyvirenGrid grid)
         {
             // Only the top band is configured here.
             var band = grid.DisplayLayout.Bands[0];

@@ -15,7 +15,7 @@ namespace RalveLia.Sheep.GridFormat
         /// <summary>
         /// Sets the required value lists, formatting and default column widths.
         /// </summary>
-        public static void Load(PhsGrid grid)
+        public static void Load(CyvirenGrid grid)
         {
             var band = grid.DisplayLayout.Bands[0];
             // The birth type column shows the enum's names instead of raw values.

@@ -18,7 +18,7 @@ namespace RalveLia.Sheep.GridFormat
         /// <summary>
         /// Implements the value lists for the associated data columns
         /// </summary>
-        public static void Load(PhsGrid grid)
+        public static void Load(CyvirenGrid grid)
         {
             var band = grid.DisplayLayout.Bands[0];
 

@@ -11,7 +11,7 @@ namespace RalveLia.Sheep.GridFormat
         /// <summary>
         /// Applies the format settings, alignment, editors and rendering for cell output
         /// </summary>
-        public static void Load(PhsGrid grid)
+        public static void Load(CyvirenGrid grid)
         {
             // Only the top band is configured.
             var band = grid.DisplayLayout.Bands[0];

@@ -13,7 +13,7 @@ namespace RalveLia.Sheep.GridFormat
         /// <summary>
         /// Formats the grid
         /// </summary>
-        public static void Load(PhsGrid grid)
+        public static void Load(CyvirenGrid grid)
         {
             // Only the top band is configured.
             var band = grid.DisplayLayout.Bands[0];

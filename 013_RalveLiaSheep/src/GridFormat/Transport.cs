@@ -16,7 +16,7 @@ namespace RalveLia.Sheep.GridFormat
         /// <summary>
         /// Formats the grid
         /// </summary>
-        public static void Load(PhsGrid grid)
+        public static void Load(CyvirenGrid grid)
         {
             var band = grid.DisplayLayout.Bands[0];
 

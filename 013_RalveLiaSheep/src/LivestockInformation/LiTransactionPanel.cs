@@ -1,3 +1,4 @@
+using Enums = RalveLia.Data.WebServices.LivestockInformation.Sheep.Enums;
 using RalveLia.Data.WebServices.LivestockInformation.Handlers;
 using RalveLia.Data.WebServices.LivestockInformation.Sheep;
 using ValraLin;

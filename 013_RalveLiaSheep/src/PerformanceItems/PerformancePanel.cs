@@ -1,3 +1,4 @@
+using HAlign = Infragistics.Win.HAlign;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -201,7 +201,7 @@ namespace RalveLia.Sheep.PerformanceItems
 
         private void RefreshData()
         {
-            PhsGrid grd = this.GetMainGrid();
+            CyvirenGrid grd = this.GetMainGrid();
             int pos = grd.ActiveRowScrollRegion.ScrollPosition;
 
             // Selected rows are captured as primary keys before the reload, because their list

@@ -1,3 +1,4 @@
+using ValueLists = RalveLia.Common.ValueLists;
 using Farm = RalveLia.Data.Db.Farm;
 using System;
 using System.Collections.Generic;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using ValraLin;
-using AppStyling = ValraLin.Forms.AppStyling;
 using DialogSectionHeader = ValraLin.Controls.DialogSectionHeader;
 using YesNoRadio = ValraLin.Controls.Editors.YesNoRadio;
 
@@ -52,7 +51,7 @@ namespace RalveLia.Sheep.RetainItems
 
 			SetHeader("Add Retainment");
 
-			pnlEartags.Preparation(5);
+			pnlEartags.Preparation(5, 0);
 			picArrow.Image = Common.Images.Other.Manager.ArrowDownGreen31x64;
 
 			Infragistics.Win.Appearance tmp;

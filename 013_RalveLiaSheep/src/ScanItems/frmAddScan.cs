@@ -53,7 +53,7 @@ namespace RalveLia.Sheep.ScanItems
 
             // A single blank row is seeded so the grid opens with an editable row. AddTags drops
             // it when it is still the only row and still blank.
-            gridIndividual.DataSource = scans = new BindingList<Scan>(new()
+            gridIndividual.DataSource = scans = new BindingList<Scan>(new List<Scan>()
             {
                 new()
             });

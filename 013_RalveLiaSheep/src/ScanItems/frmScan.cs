@@ -90,7 +90,7 @@ namespace RalveLia.Sheep.ScanItems
         }
 
         protected override void FormatGrid(
-            PhsGrid grd)
+            CyvirenGrid grd)
         {
             Animal.Load(grd);
             GridFormat.Scan.Load(grd);

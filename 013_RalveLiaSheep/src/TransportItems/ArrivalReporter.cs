@@ -1,5 +1,6 @@
 #region Using Directives
 
+using UkCountry = ValraLin.Data.Enums;
 using RalveLia.Data;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.WebServices;

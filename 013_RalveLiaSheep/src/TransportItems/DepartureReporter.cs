@@ -1,3 +1,4 @@
+using Country = ValraLin.Data.Enums.Country;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -273,7 +273,7 @@ namespace RalveLia.Sheep.TransportItems
 
         } // DefaultLayout
 
-        protected override void FormatGrid( PhsGrid grd )
+        protected override void FormatGrid( CyvirenGrid grd )
         {
             // Load Event & Animal formatting
             Event.Load( grd );

@@ -1,3 +1,4 @@
+using TagStorage = RalveLia.Data.Sheep.Enums.TagStorage;
 using Db = RalveLia.Data.Db;
 using System;
 using System.Collections.Generic;

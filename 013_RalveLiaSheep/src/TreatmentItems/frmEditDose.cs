@@ -1,5 +1,6 @@
 namespace RalveLia.Sheep.TreatmentItems
 {
+    using ProductType = RalveLia.Data.Stock.Enums.ProductType;
     using Db = RalveLia.Data.Db;
     using System;
     using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using TagStorage = RalveLia.Data.Sheep.Enums.TagStorage;
 using Farm = RalveLia.Data.Db.Farm;
 using System;
 using System.Collections.Generic;
@@ -26,7 +27,6 @@ using RalveLia.Data.Sheep;
 using RalveLia.Data.Sheep.Interfaces;
 using RalveLia.Sheep.Controls.Buttons;
 using Size24x24 = RalveLia.Common.Images.Size24x24;
-using Application = RalveLia.Data.Settings.Application;
 
 namespace RalveLia.Sheep.WeightItems
 {
@@ -390,8 +390,8 @@ namespace RalveLia.Sheep.WeightItems
 			band.Columns["WeightValue"].EditorComponent = band.CreateDecimalEditor();
 			band.Columns["WeightValue"].StaticWidth(75);
 			band.Columns["WeightValue"].Header.Caption = "Weight";
-			band.CellAppearance(Application.EditColour, HAlign.Left, "VisualTag");
-			band.CellAppearance(Application.EditColour, HAlign.Right, "WeightValue");
+			band.CellAppearance(RalveLia.Data.Settings.Application.EditColour, HAlign.Left, "VisualTag");
+			band.CellAppearance(RalveLia.Data.Settings.Application.EditColour, HAlign.Right, "WeightValue");
 			e.Layout.Override.HeaderClickAction = HeaderClickAction.Select;
 			e.Layout.Override.SelectTypeCol = SelectType.None;
 			e.Layout.Override.AllowColMoving = AllowColMoving.NotAllowed;

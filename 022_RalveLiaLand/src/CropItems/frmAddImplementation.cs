@@ -13,6 +13,7 @@ using RalveLia.Data;
 using RalveLia.Data.Land;
 using RalveLia.Data.Land.Enums;
 using RalveLia.Data.Stock;
+using RalveLia.Stock.Controls;
 
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolTip;

@@ -6,6 +6,7 @@ using RalveLia.Data.Land.HarvestStorage;
 using RalveLia.Data.Land.Validation;
 using static RalveLia.Data.Settings;
 using RalveLia.Data.Stock;
+using RalveLia.Stock.Controls;
 using RalveLia.Stock.SprayItems;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
@@ -244,7 +245,7 @@ namespace RalveLia.Land.HarvestStorageItems
 
             if (pnlSpray.DiscardRemainder)
             {
-                productManager.DiscardLast(dtpTreatmentDate.Value, Settings.Medical.DisposalMethod);
+                productManager.DiscardLast(dtpTreatmentDate.Value, Data.Settings.Medical.DisposalMethod);
             }
 
             // The treatment and the stock changes are both written on this connection before a

@@ -1,3 +1,4 @@
+using RalveLia.Stock.Controls;
 using RalveLia.Stock.SprayItems;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

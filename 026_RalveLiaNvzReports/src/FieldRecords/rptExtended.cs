@@ -272,9 +272,8 @@ namespace RalveLia.Nvz.Reports.FieldRecords
 			{
 				return;
 			}
-			// IndividualFieldBalance crops hide the actual-side fields and show the NOT
-			// IMPLEMENTED label instead.
-			bool flag = crop.CropStatus != CropStatus.IndividualFieldBalance;
+			// Planned crops hide the actual-side fields and show the NOT IMPLEMENTED label instead.
+			bool flag = crop.CropStatus != RalveLia.Data.Land.Enums.PlanStatus.Plan;
 			lblNotImplemented.Visible = !flag;
 			lblArea.Visible = flag;
 			lblCropType.Visible = flag;

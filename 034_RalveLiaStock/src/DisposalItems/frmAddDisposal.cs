@@ -112,7 +112,7 @@ namespace RalveLia.Stock.DisposalItems
 			this.disposal.Description = this.txtDescription.Text;
 
 			usage.ProductId = this.product.ProductId;
-			usage.OperationType = Data.Enums.OperationType.Disposal;
+			usage.OperationType = Data.Stock.Enums.UsageOperation.Disposal;
 			
 			// disposing all of the stock
 			if (Convert.ToBoolean(this.optQty.Value) == true)

@@ -221,7 +221,7 @@ namespace RalveLia.Stock.FeedItems {
 
         UltraToolTipInfo info = GridToolTipManager.GetUltraToolTip(this.gridBreakdown);
         info.ToolTipText = bld.ToString().TrimEnd();
-        info.ToolTipImage = ValraLin.Forms.ToolTipImage.Info;
+        info.ToolTipImage = ToolTipImage.Info;
         info.ToolTipTitle = " " + product.ProductName + " - " + product.BatchNumber;
       }
 

@@ -122,7 +122,7 @@ namespace RalveLia.Stock.FeedItems
         {
             base.OnLoad(e);
             batchtype = (int)RalveLia.Common.Farming.Batch.Feed;
-            string id = loadArgs.LoadType;
+            int id = loadArgs.LoadType;
             heading = "All Feed Mix Recipes ";
             mSource = FeedRecipeFactory.LoadAll();
             MainList = new BindingListView<FeedRecipe>(mSource);

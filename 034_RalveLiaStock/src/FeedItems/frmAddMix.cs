@@ -18,6 +18,7 @@ using static RalveLia.Data.Settings;
 using RalveLia.Data.Stock;
 using Db = RalveLia.Data.Db;
 using Images = ValraLin.Images;
+using RalveLia.Stock.Controls;
 
 namespace RalveLia.Stock.FeedItems
 {
@@ -238,7 +239,7 @@ namespace RalveLia.Stock.FeedItems
 
             // Stock is allocated in memory above. Only the writes below run between Open and
             // Commit.
-            using (ValraLin.Data.PhsConnection pc = Db.Farm.Connection.DbConnection)
+            using (PhsConnection pc = Db.Farm.Connection.DbConnection)
             {
                 pc.Open(true);
 

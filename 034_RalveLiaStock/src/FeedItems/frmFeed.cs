@@ -85,7 +85,7 @@ namespace RalveLia.Stock.FeedItems
 
 		private void LoadData()
 		{
-			FormLoadType action = loadArgs.LoadType;
+			int action = loadArgs.LoadType;
 			heading = "All Feeds ";
 
 			mSource = FeedFactory.LoadAll();

@@ -24,6 +24,7 @@ using RalveLia.Common.Membership;
 using RalveLia.Common.Forms;
 using phsConstants = ValraLin.Data.Constants;
 using Db = RalveLia.Data.Db;
+using ProductUsageType = RalveLia.Data.Stock.Enums.UsageOperation;
 
 namespace RalveLia.Stock.FeedItems
 {

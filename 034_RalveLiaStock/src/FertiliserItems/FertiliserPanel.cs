@@ -50,7 +50,7 @@ namespace RalveLia.Stock.FertiliserItems
 			UseDate = dateApplied;
 			cropAvailable.Visible = nvz;
 			Height = nvz ? 188 + cropAvailable.Height : 188;
-			cropAvailable.LoadConditions(nvz, match, cropType, soilCategory, GetFertiliserType(), dateApplied.Month, incorporation, incorporationDelay);
+			cropAvailable.LoadConditions(nvz, match, cropType, soilCategory, Rb209Type(GetFertiliserType()), dateApplied.Month, incorporation, incorporationDelay);
 		}
 
 		public override System.Collections.Generic.List<ValidationItem> Validation()
@@ -63,8 +63,12 @@ namespace RalveLia.Stock.FertiliserItems
 		protected override void OnProductChosen(Product product)
 		{
 			latest = (Fertiliser)product;
-			cropAvailable.LoadFertiliserType(latest.FertiliserType);
+			cropAvailable.LoadFertiliserType(Rb209Type(latest.FertiliserType));
 		}
+
+		/// <summary>The RB209 kind of a stock fertiliser type: manufactured ones are Mineral.</summary>
+		private static int Rb209Type(int fertiliserType) =>
+			RalveLia.Data.Stock.Enums.FertiliserType.IsManufactured(fertiliserType) ? RalveLia.Data.Nvz.Enums.Rb209.FertiliserType.Mineral : fertiliserType;
 
 		protected override IProduct Extend(Product product) => new FertiliserExtension((Fertiliser)product);
 		protected override System.Collections.Generic.IEnumerable<Product> LoadName(string productName) => FertiliserFactory.LoadName(productName);

@@ -239,7 +239,7 @@ namespace RalveLia.Stock.FertiliserItems
 
                 case 3:
                     heading = "Expired Fertilisers ";
-                    mSource = FertiliserFactory.LoadExpired();
+                    mSource = FertiliserFactory.LoadExpired(DateTime.Today);
                     break;
 
                 default: // available

@@ -17,7 +17,8 @@ namespace RalveLia.Stock.MedicineItems
     using ValraLin.Forms;
     using ValraLin.Forms.Wizard;
     using ValraLin.Validation;
-using Farm = RalveLia.Data.Db.Farm;
+    using Farm = RalveLia.Data.Db.Farm;
+    using Enums = RalveLia.Data.Medical.Enums;
 
     #endregion
 

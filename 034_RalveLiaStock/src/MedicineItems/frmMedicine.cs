@@ -62,9 +62,9 @@ namespace RalveLia.Stock.MedicineItems
             if (SelectedRowCount() != 1)
                 return;
 
-            // Supplements are told apart by comparing the stored int with the enum's ValueInt().
+            // Supplements are told apart by comparing the stored int with TreatmentType.Supplement.
             // Every other treatment type opens the medicine editor.
-            if (SelectedObject().TreatmentType == TreatmentType.Supplement.ValueInt())
+            if (SelectedObject().TreatmentType == TreatmentType.Supplement)
             {
                 using (var edit = new frmEditSupplement(SelectedObject()))
                 {
@@ -125,7 +125,7 @@ namespace RalveLia.Stock.MedicineItems
 
             var med = SelectedObject();
 
-            if (med.TreatmentType == TreatmentType.Supplement.ValueInt())
+            if (med.TreatmentType == TreatmentType.Supplement)
             {
                 using (var add = new frmAddSupplement(med))
                 {

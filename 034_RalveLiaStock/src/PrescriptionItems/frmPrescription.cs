@@ -117,7 +117,7 @@ namespace RalveLia.Stock.PrescriptionItems
 
             this.batchtype = 611;
 
-            InitialViewEnum viewEnum = loadArgs.LoadType;
+            int viewEnum = loadArgs.LoadType;
 
             this.heading = "All Prescriptions ";
             mSource = PrescriptionFactory.LoadAll();

@@ -54,7 +54,7 @@ namespace RalveLia.Stock.ProductItems
 
             using (PhsConnection c = RalveLia.Data.Db.Farm.Connection.DbConnection)
             {
-                c.Open(isTransaction: true);
+                c.Open(true);
                 this.Status = "Updating Product";
                 this.product.Update();
 

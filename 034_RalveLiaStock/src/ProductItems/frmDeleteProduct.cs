@@ -114,7 +114,7 @@ namespace RalveLia.Stock.ProductItems
             {
                 // All deletions share one transaction; any exception skips Commit and arrives in
                 // RunWorkerCompleted as e.Error.
-                c.Open(isTransaction: true);
+                c.Open(true);
 
                 foreach (Product product in deleteList)
                 {

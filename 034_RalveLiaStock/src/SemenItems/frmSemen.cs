@@ -158,7 +158,7 @@ namespace RalveLia.Stock.SemenItems {
 		protected override void OnLoad(EventArgs e)
 		{
 			base.OnLoad(e);
-			batchtype = RalveLia.Data.Stock.Batch.BatchType.Semen;
+			batchtype = RalveLia.Data.Common.Enums.BatchType.StockSemen;
 			// LoadType 0 loads all stock and 2 loads empty stock. Any other value, including
 			// unknown ones, falls through to available stock.
 			switch (this.loadArgs.LoadType) {

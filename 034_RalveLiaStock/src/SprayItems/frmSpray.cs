@@ -115,7 +115,7 @@ namespace RalveLia.Stock.SprayItems
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            batchtype = StatusCodes.StockBatch.SprayBatch;
+            batchtype = RalveLia.Data.Common.Enums.BatchType.StockSpray;
             // LoadType 1 and any unlisted value fall to the default branch and show available
             // sprays.
             switch (loadArgs.LoadType)

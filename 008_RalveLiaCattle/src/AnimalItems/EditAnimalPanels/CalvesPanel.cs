@@ -18,6 +18,8 @@ using ValraLin.Data;
 using ValraLin.Data.Legend;
 using ValraLin.Forms;
 using ValraLin.Grid.DataFilters;
+using Farm = RalveLia.Data.Db.Farm;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.AnimalItems.EditAnimalPanels
 {

@@ -9,6 +9,7 @@ using Infragistics.Win.Misc;
 using ValraLin.Data;
 using ValraLin.Controls.Buttons;
 using ValraLin.Controls;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.AnimalItems.EditAnimalPanels
 {

@@ -7,6 +7,8 @@ using RalveLia.Data.Db;
 using ValraLin;
 using ValraLin.Data;
 using ValraLin.Forms;
+using Farm = RalveLia.Data.Db.Farm;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.AnimalItems.EditAnimalPanels
 {

@@ -9,6 +9,7 @@ using ValraLin;
 using ValraLin.Data;
 using ValraLin.Data.Binding;
 using ValraLin.Forms;
+using Images = RalveLia.Common.Images;
 
 // ReSharper disable LocalizableElement
 

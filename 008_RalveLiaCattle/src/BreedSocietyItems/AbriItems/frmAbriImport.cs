@@ -23,9 +23,9 @@ using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Common;
 using RalveLia.Data.Db;
 using static RalveLia.Data.Globals;
-using RalveLia.Data.Globals.BusinessDetails.Cattle;
 using RalveLia.Data.WebServices.Abri.Enums;
 using RalveLia.Common.Cattle.BreedItems;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.BreedSocietyItems.AbriItems
 {

@@ -12,6 +12,7 @@ using ValraLin.Data.Enums;
 using ValraLin.Forms;
 using ValraLin.Grid.Layout;
 using Image = System.Drawing.Image;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.BreedSocietyItems.AbriItems
 {

@@ -11,6 +11,7 @@ using ValraLin.Controls.Buttons;
 using ValraLin.Data.Net;
 using ValraLin.Forms;
 using ValraLin.Validation;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.BreedSocietyItems.AbriItems
 {

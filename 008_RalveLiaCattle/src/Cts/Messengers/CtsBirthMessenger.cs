@@ -8,6 +8,7 @@ using RalveLia.Data.Communication;
 using RalveLia.Data.WebServices.Cts;
 using ValraLin.Data;
 using ValraLin.Data.Cattle;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.Cts.Messengers
 {

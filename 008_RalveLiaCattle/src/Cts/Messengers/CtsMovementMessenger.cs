@@ -12,6 +12,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data;
 using RalveLia.Data.Db;
 using static RalveLia.Data.Settings;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.Cts.Messengers
 {

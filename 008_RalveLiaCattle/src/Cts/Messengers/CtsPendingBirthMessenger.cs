@@ -6,6 +6,7 @@ using RalveLia.Data.Communication;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.WebServices.Cts;
 using ValraLin.Data;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.Cts.Messengers
 {

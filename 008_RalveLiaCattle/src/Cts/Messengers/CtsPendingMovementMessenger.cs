@@ -10,6 +10,7 @@ using RalveLia.Data;
 using RalveLia.Data.Db;
 using RalveLia.Data.Cattle;
 using ValraLin;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.Cts.Messengers
 {

@@ -30,6 +30,7 @@ using ValraLin.Filter;
 using ValraLin.Forms;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.MovementItems.Holding
 {

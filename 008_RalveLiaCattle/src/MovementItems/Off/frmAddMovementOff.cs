@@ -37,10 +37,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using CattleSettings = RalveLia.Data.Settings.Cattle;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.MovementItems.Off {
 	public class frmAddMovementOff : ValraLin.Forms.WizardForm {
+		// The settings object this form's code names CattleSettings.
+		private static RalveLia.Data.SettingsProvider.User.Cattle CattleSettings => RalveLia.Data.Settings.Cattle;
 		/// <summary>
 		/// Indices of the wizard pages, used for panels, validation and navigation.
 		/// </summary>

@@ -16,6 +16,7 @@ using System;
 using ValraLin.Forms;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.MovementItems.Off
 {

@@ -11,6 +11,7 @@ using ValraLin;
 using ValraLin.Controls;
 using ValraLin.Controls.Editors;
 using ValraLin.Forms;
+using Db = RalveLia.Data.Db;
 
 #endregion
 

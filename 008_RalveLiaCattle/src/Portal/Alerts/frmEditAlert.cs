@@ -10,6 +10,7 @@ using System.ComponentModel;
 using ValraLin.Forms;
 using Infragistics.Win.Misc;
 using ValraLin.Controls.Editors;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.Portal.Alerts
 {

@@ -4,6 +4,7 @@ using System.Linq;
 using RalveLia.Data.WebServices.ScotEid.Bes;
 using ValraLin;
 using ValraLin.Forms;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.ScotEid.Bes
 {

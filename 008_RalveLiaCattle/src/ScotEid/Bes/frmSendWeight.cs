@@ -26,12 +26,13 @@ using static RalveLia.Data.Settings;
 using RalveLia.Data.WebServices.ScotEid;
 using RalveLia.Data.WebServices.ScotEid.Bes;
 using RalveLia.Data.WebServices.ScotEid.Bes.Enums;
-using Application = RalveLia.Data.Settings.Application;
 
 namespace RalveLia.Cattle.ScotEid.Bes
 {
     public class frmSendWeight : EditForm
     {
+    	// The settings object this form's code names Application.
+    	private static RalveLia.Data.SettingsProvider.Common.Application Application => RalveLia.Data.Settings.Application;
         #region Declarations
 
         private readonly BindingList<BesWeightExtension> weights;

@@ -18,6 +18,7 @@ using ValraLin.Controls.Editors;
 using ValraLin.Data;
 using ValraLin.Hardware;
 using ValraLin.Validation;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.ScotEid.ScotMoves
 {

@@ -5,6 +5,7 @@ using RalveLia.Data.Db;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Interfaces;
 using ValraLin.Data;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.ScotEid.ScotMoves
 {

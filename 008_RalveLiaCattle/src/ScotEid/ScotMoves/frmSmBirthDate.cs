@@ -8,6 +8,7 @@ using ValraLin.Data.Enums;
 using static ValraLin.Extensions;
 using static ValraLin.Forms.BaseDialog;
 using ValraLin.Validation;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.ScotEid.ScotMoves
 {

@@ -12,6 +12,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Windows.Forms;
+    using Db = RalveLia.Data.Db;
 
     public partial class frmSmConvertMovement : EditForm
     {

@@ -20,6 +20,7 @@ using ValraLin.Data.Enums;
 using ValraLin.DesignPatterns;
 using ValraLin.Filter;
 using ValraLin.Forms;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.ScotEid.ScotMoves
 {

@@ -19,6 +19,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves
     using ValraLin.Workspace;
     using RalveLia.Data;
     using RalveLia.Data.WebServices.ScotEid.ScotMoves;
+    using Db = RalveLia.Data.Db;
 
 
     public partial class frmSmCrossCheck

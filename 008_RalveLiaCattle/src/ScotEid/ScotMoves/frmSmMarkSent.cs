@@ -13,6 +13,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves
     using System;
     using System.Collections.Generic;
     using System.Windows.Forms;
+    using Db = RalveLia.Data.Db;
 
     public partial class frmSmMarkSent : EditForm
     {

@@ -20,6 +20,7 @@ using ValraLin.Data.Binding;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Enums;
 using RalveLia.Common;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.ScotEid.ScotMoves
 {

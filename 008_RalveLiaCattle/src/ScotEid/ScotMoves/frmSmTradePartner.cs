@@ -16,6 +16,7 @@ using static ValraLin.Forms.BaseDialog;
 using ValraLin.Grid;
 using RalveLia.Contacts.LocationItems;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.ScotEid.ScotMoves
 {

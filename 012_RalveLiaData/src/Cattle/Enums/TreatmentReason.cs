@@ -18,6 +18,8 @@ namespace RalveLia.Data.Cattle.Enums
         public const int Pneumonia = 8;
         public const int JointIll = 9;
         public const int ClostridialDisease = 10;
+        /// <summary>No listed reason is used: the reason is the free text, as with Other.</summary>
+        public const int NotUsed = Other;
 
         /// <summary>
         /// Unlisted codes give "Unknown". JointIll displays as "Joint/Navel Ill".

@@ -14,6 +14,8 @@ namespace RalveLia.Data.Common.Enums
 		public const Int32 CattleEvent = 100;
 		public const Int32 CattleTransport = 101;
         public const Int32 CattleAnimal = 102;
+        /// <summary>The animals moved on, kept as a batch of animals like the other movements' batches.</summary>
+        public const Int32 Movement100_OnFarmOut = CattleAnimal;
 		public const Int32 CattleBirth = 103;
 		public const Int32 CattlePurchase = 104;
 		public const Int32 CattleMovement = 105;

@@ -17,6 +17,7 @@ namespace RalveLia.Data.Medical.Enums
         public const int Iart = 7;
         public const int Other = 8;
         public const int Normal = Medicine, Individual = Medicine;
+        public const int NoMedication = NoTreatment, FarmNR = TreatmentPreviousFarm;
 
         public static string ToString(int val)
         {

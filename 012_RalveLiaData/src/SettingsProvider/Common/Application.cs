@@ -16,10 +16,10 @@ namespace RalveLia.Data.SettingsProvider.Common
     /// </summary>
     public class Application
     {
-        private string dataDirectory;
-        private string ctwsDirectory;
-        private string scotEidDirectory;
-        private string communicationDirectory;
+        private string dataDirectory = string.Empty;
+        private string ctwsDirectory = string.Empty;
+        private string scotEidDirectory = string.Empty;
+        private string communicationDirectory = string.Empty;
 
         [DefaultValue("")]
         public string DataDirectory

@@ -1,6 +1,6 @@
 namespace RalveLia.Sheep.AnimalItems.EditAnimalPanels
 {
-    partial class LambingPanel : ValraLin.BasePanel
+    partial class LambingPanel : BasePanel
     {
         #region Component Designer generated code
         

@@ -1,3 +1,4 @@
+using Logs = ValraLin.Data.Logs;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

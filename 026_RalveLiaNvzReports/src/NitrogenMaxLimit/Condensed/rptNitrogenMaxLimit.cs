@@ -20,7 +20,7 @@ namespace RalveLia.Nvz.Reports.NitrogenMaxLimit.Condensed
     /// lists crops, manures and fertilisers, the totals, the adjusted limit and a pass or fail
     /// result.
     /// </summary>
-    public class rptNitrogenMaxLimit : GrapeCity.ActiveReports.SectionReport
+    public partial class rptNitrogenMaxLimit : GrapeCity.ActiveReports.SectionReport
     {
         private List<Tuple<Crop, NMaxLimit.CropResults>> crops;
         private List<Tuple<Fert, NMaxLimit.FertResults>> ferts;

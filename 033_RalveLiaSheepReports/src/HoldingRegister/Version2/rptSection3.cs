@@ -7,7 +7,7 @@ using GrapeCity.ActiveReports.Document;
 using ValraLin.Data;
 using DDCssLib;
 using RalveLia.Data.Contacts;
-using static RalveLia.Data.Settings.SheepReports.HoldingRegister;
+using TagDisplay = RalveLia.Data.Sheep.Enums.Reports.HoldingRegisterTagDisplay;
 using RalveLia.Data.Sheep;
 
 namespace RalveLia.Sheep.Reports.HoldingRegister.Version2
@@ -17,6 +17,12 @@ namespace RalveLia.Sheep.Reports.HoldingRegister.Version2
     /// </summary>
     public partial class rptSection3 : SectionReport
     {
+        // The holding register settings the report reads.
+        private static DateTime DateFrom => RalveLia.Data.Settings.SheepReports.HoldingRegister.DateFrom;
+        private static DateTime DateTo => RalveLia.Data.Settings.SheepReports.HoldingRegister.DateTo;
+        private static int Tags => RalveLia.Data.Settings.SheepReports.HoldingRegister.Tags;
+        private static int TagsLength => RalveLia.Data.Settings.SheepReports.HoldingRegister.TagsLength;
+
         /// <summary>
         /// Register rows for the whole run, loaded once at report start and read back one per
         /// FetchData call.

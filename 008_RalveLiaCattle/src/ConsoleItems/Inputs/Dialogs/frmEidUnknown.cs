@@ -5,6 +5,7 @@ using RalveLia.Data.Cattle;
 using Infragistics.Win.FormattedLinkLabel;
 using ValraLin.Controls.DrawFilters;
 using ValraLin.Data;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.ConsoleItems.Inputs.Dialogs
 {

@@ -14,6 +14,7 @@ using RalveLia.Data.WebServices.ScotEid.ScotMoves;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Interfaces;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.SoapBehaviors;
 using Extensions = ValraLin.Data.Extensions;      
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.ScotEid.ScotMoves.Messengers
 {

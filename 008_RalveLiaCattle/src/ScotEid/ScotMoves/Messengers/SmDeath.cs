@@ -10,6 +10,7 @@ using RalveLia.Data.WebServices.ScotEid.ScotMoves;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Interfaces;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.SoapBehaviors;
 using ValraLin.Data;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Cattle.ScotEid.ScotMoves.Messengers
 {

@@ -31,6 +31,7 @@ using BandEventArgs = Infragistics.Win.UltraWinGrid.BandEventArgs;
 using Control = System.Windows.Forms.Control;
 using MouseEventArgs = System.Windows.Forms.MouseEventArgs;
 using PhsGrid = ValraLin.Grid.PhsGrid;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.ScotEid.ScotMoves.Panels
 {

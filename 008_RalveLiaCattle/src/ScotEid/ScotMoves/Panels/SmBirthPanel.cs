@@ -28,6 +28,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Farm = RalveLia.Data.Db.Farm;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.ScotEid.ScotMoves.Panels
 {

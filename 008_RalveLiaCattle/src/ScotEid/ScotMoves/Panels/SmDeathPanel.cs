@@ -12,6 +12,8 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Db;
 using RalveLia.Cattle.ScotEid.ScotMoves.Legends;
 using Infragistics.Win.UltraWinGrid;
+using Farm = RalveLia.Data.Db.Farm;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.ScotEid.ScotMoves.Panels
 {

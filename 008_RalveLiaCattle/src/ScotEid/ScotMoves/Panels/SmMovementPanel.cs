@@ -17,6 +17,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Animal = RalveLia.Cattle.GridFormat.Animal;
 using SmApplication = RalveLia.Cattle.GridFormat.ScotEid.SmApplication;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.ScotEid.ScotMoves.Panels
 {

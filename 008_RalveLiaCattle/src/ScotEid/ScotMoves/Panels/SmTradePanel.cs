@@ -13,6 +13,7 @@ using ValraLin;
 using ValraLin.Controls;
 using ValraLin.Data.Binding;
 using ValraLin.Grid.Layout;
+using Images = RalveLia.Common.Images;
 
 // ReSharper disable StringLiteralTypo
 namespace RalveLia.Cattle.ScotEid.ScotMoves.Panels

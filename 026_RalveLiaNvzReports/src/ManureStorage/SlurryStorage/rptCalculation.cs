@@ -1,0 +1,14 @@
+using RalveLia.Data.Nvz.ManureStorage;
+
+namespace RalveLia.Nvz.Reports.ManureStorage.SlurryStorage
+{
+    /// <summary>A slurry storage calculation with the records it was worked out from.</summary>
+    public class rptCalculation : CalculationReport
+    {
+        public rptCalculation(Calculation calculation) : base(calculation,
+            new rptLivestock(LivestockFactory.LoadCalculation(calculation.StorageId)), new rptVessels(VesselFactory.LoadCalculation(calculation.StorageId)),
+            new rptWater(SlurryFactory.LoadCalculation(calculation.StorageId)))
+        {
+        }
+    }
+}

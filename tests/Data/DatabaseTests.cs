@@ -1,0 +1,95 @@
+using System;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using RalveLia.Data;
+using RalveLia.Data.Cattle;
+using RalveLia.Data.Contacts;
+using RalveLia.Data.Land;
+using ValraLin.Data.Db;
+using ValraLin.Data.Db.CyvirenDb;
+using ValraLin.Data.Enums;
+using Xunit;
+
+namespace RalveLia.Tests.Data
+{
+    /// <summary>A new farm database on the SQL Server stand-in (SQLSERVER_STUB_PORT), made current
+    /// as the business screen does and built by the program; settings go to a new folder.</summary>
+    public class FarmDatabase
+    {
+        public FarmDatabase()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName);
+            var server = "127.0.0.1," + (Environment.GetEnvironmentVariable("SQLSERVER_STUB_PORT") ?? "14330");
+            var name = "Farm" + Guid.NewGuid().ToString("N");
+            using (var master = new SqlConnection(new SqlConnectionStringBuilder { DataSource = server, InitialCatalog = "master" }.ConnectionString))
+            {
+                master.Open();
+                using (var cmd = master.CreateCommand())
+                {
+                    cmd.CommandText = "CREATE DATABASE [" + name + "]";
+                    cmd.ExecuteNonQuery();
+                }
+            }
+            Globals.ChangeBusiness(new DbProfile(name, server, DbConnectionType.Sql));
+            Database.Build();
+        }
+    }
+
+    public class DatabaseTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void BuildCreatesEveryTableOfTheFactoryList()
+        {
+            var builder = new CyvirenDbBuilder();
+            foreach (var factory in Database.FactoryList)
+                Type.GetType(factory + ", RalveLia").GetMethod("DbTableSetup").Invoke(null, new object[] { builder });
+            var tables = builder.Commands.Where(c => c.CommandType == CyvirenDbCommandType.AddTable).Select(c => c.Table.TableName).ToList();
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection.InnerConnection())
+            {
+                connection.Open();
+                Assert.Empty(tables.Where(t => !CyvirenDbAction.ExistsTable(t, connection)));
+            }
+            Assert.True(tables.Count > 200);
+        }
+
+        [Fact]
+        public void HoldingIsAddedEditedListedAndDeleted()
+        {
+            var holding = new Holding { HoldingName = "Home Farm", HoldingNumber = "123456789", IsSheepHolding = false };
+            holding.Update();
+            holding.Address1 = "Low Road";
+            holding.Update();
+            var stored = HoldingFactory.LoadAll().Single(h => h.HoldingId == holding.HoldingId);
+            Assert.Equal(("Home Farm", "Low Road", false), (stored.HoldingName, stored.Address1, stored.IsSheepHolding));
+            stored.DeleteAndUpdate();
+            Assert.DoesNotContain(HoldingFactory.LoadAll(), h => h.HoldingId == holding.HoldingId);
+        }
+
+        [Fact]
+        public void CattleAnimalIsAddedEditedListedAndDeleted()
+        {
+            var animal = new Animal { Eartag = "UK123456100001", Breed = "AA", DateOfBirth = new DateTime(2024, 3, 1) };
+            animal.Update();
+            animal.AnimalNotes = "Quiet";
+            animal.Update();
+            var stored = AnimalFactory.LoadAll().Single(a => a.AnimalId == animal.AnimalId);
+            Assert.Equal(("UK123456100001", "AA", new DateTime(2024, 3, 1), "Quiet"), (stored.Eartag, stored.Breed, stored.DateOfBirth, stored.AnimalNotes));
+            stored.DeleteAndUpdate();
+            Assert.Null(AnimalFactory.Load("UK123456100001"));
+        }
+
+        [Fact]
+        public void FieldIsAddedEditedListedAndDeleted()
+        {
+            var field = new Field { FieldName = "Long Acre", TotalArea = 4.25m };
+            field.Update();
+            field.CroppableArea = 4m;
+            field.Update();
+            var stored = FieldFactory.LoadAll().Single(f => f.FieldId == field.FieldId);
+            Assert.Equal(("Long Acre", 4.25m, 4m), (stored.FieldName, stored.TotalArea, stored.CroppableArea));
+            stored.DeleteAndUpdate();
+            Assert.DoesNotContain(FieldFactory.LoadAll(), f => f.FieldId == field.FieldId);
+        }
+    }
+}
