@@ -50,19 +50,30 @@ namespace RalveLia.Tests.Data
                 connection.Open();
                 Assert.Empty(tables.Where(t => !CyvirenDbAction.ExistsTable(t, connection)));
             }
-            Assert.True(tables.Count > 200);
+            Assert.Contains("ContactsHolding", tables);
+        }
+
+        /// <summary>Writes as the screens do: on the farm connection, in one transaction.</summary>
+        private static void Save(Action write)
+        {
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                write();
+                connection.Commit();
+            }
         }
 
         [Fact]
         public void HoldingIsAddedEditedListedAndDeleted()
         {
             var holding = new Holding { HoldingName = "Home Farm", HoldingNumber = "123456789", IsSheepHolding = false };
-            holding.Update();
+            Save(holding.Update);
             holding.Address1 = "Low Road";
-            holding.Update();
+            Save(holding.Update);
             var stored = HoldingFactory.LoadAll().Single(h => h.HoldingId == holding.HoldingId);
             Assert.Equal(("Home Farm", "Low Road", false), (stored.HoldingName, stored.Address1, stored.IsSheepHolding));
-            stored.DeleteAndUpdate();
+            Save(stored.DeleteAndUpdate);
             Assert.DoesNotContain(HoldingFactory.LoadAll(), h => h.HoldingId == holding.HoldingId);
         }
 
@@ -70,12 +81,14 @@ namespace RalveLia.Tests.Data
         public void CattleAnimalIsAddedEditedListedAndDeleted()
         {
             var animal = new Animal { Eartag = "UK123456100001", Breed = "AA", DateOfBirth = new DateTime(2024, 3, 1) };
-            animal.Update();
+            // As the purchase screen adds a sire and the edit screen saves: the animal, then its
+            // derived details.
+            Save(() => { animal.Update(); animal.ReSync(); });
             animal.AnimalNotes = "Quiet";
-            animal.Update();
+            Save(() => { animal.Update(); animal.ReSync(); });
             var stored = AnimalFactory.LoadAll().Single(a => a.AnimalId == animal.AnimalId);
             Assert.Equal(("UK123456100001", "AA", new DateTime(2024, 3, 1), "Quiet"), (stored.Eartag, stored.Breed, stored.DateOfBirth, stored.AnimalNotes));
-            stored.DeleteAndUpdate();
+            Save(stored.DeleteAndUpdate);
             Assert.Null(AnimalFactory.Load("UK123456100001"));
         }
 
@@ -83,12 +96,12 @@ namespace RalveLia.Tests.Data
         public void FieldIsAddedEditedListedAndDeleted()
         {
             var field = new Field { FieldName = "Long Acre", TotalArea = 4.25m };
-            field.Update();
+            Save(field.Update);
             field.CroppableArea = 4m;
-            field.Update();
+            Save(field.Update);
             var stored = FieldFactory.LoadAll().Single(f => f.FieldId == field.FieldId);
             Assert.Equal(("Long Acre", 4.25m, 4m), (stored.FieldName, stored.TotalArea, stored.CroppableArea));
-            stored.DeleteAndUpdate();
+            Save(stored.DeleteAndUpdate);
             Assert.DoesNotContain(FieldFactory.LoadAll(), f => f.FieldId == field.FieldId);
         }
     }

@@ -65,6 +65,7 @@ using RalveLia.Data.Interfaces;
 using RalveLia.Data.Cattle.Transmitter;
 using RalveLia.Data.Hardware.Gallagher;
 using Farm = RalveLia.Data.Db.Farm;
+using Settings = RalveLia.Data.Settings;
 
 #endregion
 

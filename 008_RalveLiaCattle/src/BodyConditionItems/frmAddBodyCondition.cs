@@ -40,6 +40,7 @@ using ValraLin.Validation;
 using ValraLin.Controls.Editors;
 using ValraLin.Utilities;
 using Images = RalveLia.Common.Images;
+using Settings = RalveLia.Data.Settings;
 
 #endregion
 

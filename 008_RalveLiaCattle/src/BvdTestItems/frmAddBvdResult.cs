@@ -29,6 +29,7 @@ using RalveLia.Cattle.CsvItems;
 using RalveLia.Cattle.EidItems;
 using static RalveLia.Data.Settings;
 using ValraLin.Images;
+using Settings = RalveLia.Data.Settings;
 
 #endregion
 #endregion

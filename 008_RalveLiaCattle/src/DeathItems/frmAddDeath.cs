@@ -45,6 +45,7 @@ namespace RalveLia.Cattle.DeathItems
   using static Cattle.Reports.Create;
   using Images = Common.Images;
   using PhsControls = ValraLin.Controls;
+  using Settings = RalveLia.Data.Settings;
 
   public class frmAddDeath : WizardForm
   {

@@ -34,6 +34,7 @@ using ValraLin.Grid;
 using ValraLin.Grid.Layout;
 using ValraLin.Panels;
 using ValraLin.Validation;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.LactationItems;
 

@@ -35,6 +35,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Farm = RalveLia.Data.Db.Farm;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.NourishItems
 {

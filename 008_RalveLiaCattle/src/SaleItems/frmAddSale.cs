@@ -42,6 +42,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinToolTip;
 using Db = RalveLia.Data.Db;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.SaleItems
 {

@@ -36,6 +36,7 @@ namespace RalveLia.Cattle.ServiceItems {
     using ValraLin.Validation;
     using Images = Common.Images;
     using Db = RalveLia.Data.Db;
+    using Settings = RalveLia.Data.Settings;
 
     public class frmAddPd : WizardForm {
 

@@ -42,6 +42,7 @@ using System.Linq;
 using System.Windows.Forms;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Interfaces;
 using Farm = RalveLia.Data.Db.Farm;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.TradeItems
 {

@@ -41,6 +41,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Db = RalveLia.Data.Db;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.TreatmentItems
 {

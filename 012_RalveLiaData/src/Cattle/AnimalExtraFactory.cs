@@ -23,7 +23,6 @@ namespace RalveLia.Data.Cattle
 		/// </summary>
 		public override string[] DbModifyColumns => new[]
 				{
-					"Identifier",
 					"fkAnimalId_Extra",
 					"OnFarm",
 					"BornOnFarm",

@@ -31,22 +31,24 @@ namespace RalveLia.Data.Cattle
         }
 
         /// <summary>
-        /// The calves born between the dam/calf listing's dates (on the farm if its BirthOnFarm is set),
-        /// each with the dam it is with: a set-on dam, else an ET surrogate, else the genetic dam.
+        /// The calves born between the dam/calf listing's dates, each with the dam it is with (a set-on
+        /// dam, else an ET surrogate, else the genetic dam), kept to the listing's on-farm statuses
+        /// (Any keeps all) and, where BirthOnFarm is set, to calves born on the farm.
         /// </summary>
         public static BatchableList<DamCalfPair> LoadBetween()
         {
             var settings = Settings.Cattle.DamCalfListing;
             return ValraLin.Data.Db.Execute.DbExecute(() => new BatchableList<DamCalfPair>(
-                AnimalFactory.LoadBornAfter(settings.BirthOnFarm, settings.DateFrom.AddDays(-1))
-                    .Where(calf => calf.DateOfBirth.Date <= settings.DateTo.Date)
+                AnimalFactory.LoadBornAfter(true, settings.DateFrom.AddDays(-1)).Concat(AnimalFactory.LoadBornAfter(false, settings.DateFrom.AddDays(-1)))
+                    .Where(calf => calf.DateOfBirth.Date <= settings.DateTo.Date && (!settings.BirthOnFarm || calf.BornOnFarm)
+                                   && (settings.CalfOnFarm == Enums.OnFarmStatus.Any || calf.OnFarm == settings.CalfOnFarm))
                     .Select(calf => new DamCalfPair
                     {
                         Calf = calf,
                         DamType = calf.SetOnDam != string.Empty ? 2 : calf.Et ? 1 : 0,
                         Dam = AnimalFactory.Load(calf.SetOnDam != string.Empty ? calf.SetOnDam : calf.Et ? calf.EtSurrogateDam : calf.GeneticDam)
                     })
-                    .Where(pair => pair.Dam != null)), Farm.Connection.DbConnection);
+                    .Where(pair => pair.Dam != null && (settings.DamOnFarm == Enums.OnFarmStatus.Any || pair.Dam.OnFarm == settings.DamOnFarm))), Farm.Connection.DbConnection);
         }
 
         public override string[] DbSelectColumns => null;

@@ -4,14 +4,7 @@ using System.Linq;
 
 namespace RalveLia.Data.Portal
 {
-    /// <summary>One field compared across the portal records being entered together.</summary>
-    public class EventCheckerItem
-    {
-        public int Check { get; set; }
-        public string Name { get; set; }
-        /// <summary>True when every record holds the same value.</summary>
-        public bool Match { get; set; }
-    }
+    using RalveLia.Data.Common;
 
     /// <summary>
     /// Compares the fields of several portal records entered as one event. A field is copied into
@@ -37,7 +30,7 @@ namespace RalveLia.Data.Portal
 
         private PortalEventChecker Add<T>(int check, string name, IEnumerable<T> records, Func<T, object> value)
         {
-            Items.Add(new EventCheckerItem { Check = check, Name = name, Match = records.Select(value).Distinct().Count() <= 1 });
+            Items.Add(new EventCheckerItem(name, records.Select(value).Distinct().Count() <= 1) { Check = check });
             return this;
         }
 

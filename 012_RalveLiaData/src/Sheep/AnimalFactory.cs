@@ -70,7 +70,7 @@ namespace RalveLia.Data.Sheep
         }
 
         public override string[] DbSelectColumns { get { return new string[] { DbKeyColumn }.Union(DbModifyColumns).ToArray(); } }
-        public override string[] DbModifyColumns { get { return new string[] { "Eartag", "DateOfBirth", "AnimalBreed", "Sire", "GeneticDam", "EtSurrogateDam", "SetOnDam", "ManagementTag", "ManagementGroup", "EtRef", "PedigreePrefix", "PedigreeName", "PedigreeRegister", "PedigreeGrade", "PedigreeNumber", "PedigreePercentage", "Ai", "AiDate", "AiRef", "Colour", "Polled", "AnimalNotes", "AssuranceScheme", "DailyRate", "CountryOfOrigin", "ProductionType", "SheepType", "RetagA", "RetagB", "RetagC", "PurchasePrice", "SalePrice", "AnimalSex", "SprayNumber", "LitterSize", "DeadWeight", "CarcassGrade", "CarcassValue", "ArrivalDate", "DepartureDate", "Location", "OnFarm", "Flock", "LocationPurchasedFrom", "PurchaseDate", "LocationSaleTo", "SaleDate", "LastWeight", "SireName", "GeneticDamName", "FirstWeight", "FirstWeightDate", "LastWeightDate", "PreviousWeight", "PreviousWeightDate", "LastEventDate", "DateTagged", "DateRelocate", "DateMeatWithdrawal", "BodyConditionScore", "DateBodyConditionScore", "LastScanQty", "LastScanDate", "DeathDate", "Eartag", "Eartag", "AnimalId", "AnimalId", "MovementDirection", "AnimalId", "MovementDirection", "AnimalId", "AnimalId", "AnimalId", "EventType", "AnimalId", "AnimalId", "AnimalId", "SireName", "Sire", "GeneticDamName", "GeneticDam", "BlankDate", "AnimalId", "AnimalId", "AnimalId" }; } }
+        public override string[] DbModifyColumns { get { return new string[] { "Eartag", "DateOfBirth", "AnimalBreed", "Sire", "GeneticDam", "EtSurrogateDam", "SetOnDam", "ManagementTag", "ManagementGroup", "EtRef", "PedigreePrefix", "PedigreeName", "PedigreeRegister", "PedigreeGrade", "PedigreeNumber", "PedigreePercentage", "Ai", "AiDate", "AiRef", "Colour", "Polled", "AnimalNotes", "AssuranceScheme", "DailyRate", "CountryOfOrigin", "ProductionType", "SheepType", "RetagA", "RetagB", "RetagC", "PurchasePrice", "SalePrice", "AnimalSex", "SprayNumber", "LitterSize", "DeadWeight", "CarcassGrade", "CarcassValue", "ArrivalDate", "DepartureDate", "Location", "OnFarm", "Flock", "LocationPurchasedFrom", "PurchaseDate", "LocationSaleTo", "SaleDate", "LastWeight", "SireName", "GeneticDamName", "FirstWeight", "FirstWeightDate", "LastWeightDate", "PreviousWeight", "PreviousWeightDate", "LastEventDate", "DateTagged", "DateRelocate", "DateMeatWithdrawal", "BodyConditionScore", "DateBodyConditionScore", "LastScanQty", "LastScanDate", "DeathDate" }; } }
         public override string DbTableName { get { return "SheepAnimal"; } }
         public override string DbKeyColumn { get { return "AnimalId"; } }
         public string WhereEartag { get { return "WHERE [SheepAnimal].[Eartag] = @Eartag"; } }
@@ -143,29 +143,7 @@ namespace RalveLia.Data.Sheep
                 PhsDbColumn.CreateDateTime("DateBodyConditionScore"),
                 PhsDbColumn.CreateInt32("LastScanQty", 0),
                 PhsDbColumn.CreateDateTime("LastScanDate"),
-                PhsDbColumn.CreateDateTime("DeathDate"),
-                PhsDbColumn.CreateString("Eartag", 20, ""),
-                PhsDbColumn.CreateString("Eartag", 20, ""),
-                PhsDbColumn.CreateInt32("AnimalId", 0),
-                PhsDbColumn.CreateInt32("AnimalId", 0),
-                PhsDbColumn.CreateInt32("MovementDirection", 0),
-                PhsDbColumn.CreateInt32("AnimalId", 0),
-                PhsDbColumn.CreateInt32("MovementDirection", 0),
-                PhsDbColumn.CreateInt32("AnimalId", 0),
-                PhsDbColumn.CreateInt32("AnimalId", 0),
-                PhsDbColumn.CreateInt32("AnimalId", 0),
-                PhsDbColumn.CreateInt32("EventType", 0),
-                PhsDbColumn.CreateInt32("AnimalId", 0),
-                PhsDbColumn.CreateInt32("AnimalId", 0),
-                PhsDbColumn.CreateInt32("AnimalId", 0),
-                PhsDbColumn.CreateString("SireName", 50, ""),
-                PhsDbColumn.CreateString("Sire", 20, ""),
-                PhsDbColumn.CreateString("GeneticDamName", 50, ""),
-                PhsDbColumn.CreateString("GeneticDam", 20, ""),
-                PhsDbColumn.CreateDateTime("BlankDate"),
-                PhsDbColumn.CreateInt32("AnimalId", 0),
-                PhsDbColumn.CreateInt32("AnimalId", 0),
-                PhsDbColumn.CreateInt32("AnimalId", 0)
+                PhsDbColumn.CreateDateTime("DeathDate")
             });
             builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
         }

@@ -179,8 +179,8 @@ namespace RalveLia.Sheep.AnimalItems
         {
             base.OnLoad(e);
             Icon = Images.Software.Product.FormIcon;
-            btnPrint.LoadImages(Size16x16.Normal.Print, Size16x16.Hot.Print);
-            btnRefresh.LoadImages(Size20x20.Normal.Refresh, Size20x20.Hot.Refresh);
+            btnPrint.LoadImages(ValraLin.Images.Size16x16.Normal.Print, ValraLin.Images.Size16x16.Hot.Print);
+            btnRefresh.LoadImages(ValraLin.Images.Size20x20.Normal.Refresh, ValraLin.Images.Size20x20.Hot.Refresh);
             Draw();
         }
         private void btnRefresh_Click(object sender, EventArgs e)

@@ -116,7 +116,7 @@ namespace RalveLia.Sheep.BcsItems
 			var invalidTags = this.gridIndividual.CountErrors(1, "Errors");
 			if (invalidTags > 0)
 			{
-				this.AddError(Page.Animals, new ValidationItem($"There are {invalidTags} ear tags formatted incorrectly", ValidationItem.IconTypeEnum.Stop));
+				this.AddError(Page.Animals, new ValidationItem($"There are {invalidTags} ear tags formatted incorrectly", ValraLin.Data.Validation.Severity.Error));
 			}
 
 			var invalidScore = this.gridIndividual.CountErrors(2, "Errors");
@@ -128,7 +128,7 @@ namespace RalveLia.Sheep.BcsItems
 			var tagGroups = this.scores.Where(item => !item.VisualTag.Empty()).GroupBy(item => item.VisualTag);
 			foreach (var group in tagGroups.Where(g => g.Count() > 1))
 			{
-				this.AddError(Page.Animals, new ValidationItem($"Eartag {group.Key} appears in the tag list {group.Count()} times", ValidationItem.IconTypeEnum.Stop));
+				this.AddError(Page.Animals, new ValidationItem($"Eartag {group.Key} appears in the tag list {group.Count()} times", ValraLin.Data.Validation.Severity.Error));
 			}
 
 			return this.CheckValidation(Page.Animals);
@@ -182,12 +182,12 @@ namespace RalveLia.Sheep.BcsItems
 			}
 			else
 			{
-				this.gridIndividual.AddError(row, 1, "Invalid format should be UKNNNNNNNNNNNN", ValidationItem.IconTypeEnum.Stop, "Errors");
+				this.gridIndividual.AddError(row, 1, "Invalid format should be UKNNNNNNNNNNNN", ValraLin.Data.Validation.Severity.Error, "Errors");
 			}
 
 			if (item.Score < 1 || item.Score > 5)
 			{
-				this.gridIndividual.AddError(row, 0, "Body condition score must be in the range 1 to 5", ValidationItem.IconTypeEnum.Information,  "Errors");
+				this.gridIndividual.AddError(row, 0, "Body condition score must be in the range 1 to 5", ValraLin.Data.Validation.Severity.None,  "Errors");
 			}
 
 			var tagGroups = this.scores.Where(itemX => !itemX.VisualTag.Empty()).GroupBy(itemX => itemX.VisualTag);

@@ -39,7 +39,7 @@ namespace RalveLia.Sheep.BcsItems
             validating = false;
 
             // Toolbar icons
-            btnSaveAs.LoadImages(Size24x24.Normal.Save, Size24x24.Hot.Save);
+            btnSaveAs.LoadImages(ValraLin.Images.Size24x24.Normal.Save, ValraLin.Images.Size24x24.Hot.Save);
             
             dtpSessionDate.Value = BcsEvent.EventDate;
             txtReference.Text = BcsEvent.Reference;
@@ -81,7 +81,7 @@ namespace RalveLia.Sheep.BcsItems
             // There must be individuals
             if (!scores.Any())
             {
-                AddError(-1, new ValidationItem("There are no individual scores", ValidationItem.Critical));
+                AddError(-1, new ValidationItem("There are no individual scores", ValraLin.Data.Validation.Severity.Error));
             }
 
             // Check for scores out of range
@@ -91,7 +91,7 @@ namespace RalveLia.Sheep.BcsItems
             // validated by the loop above before this count is read.
             if (oor > 0)
             {
-                AddError(-1, new ValidationItem($"There are {oor} scores outside the valid range fo 1-5", ValidationItem.Critical));
+                AddError(-1, new ValidationItem($"There are {oor} scores outside the valid range fo 1-5", ValraLin.Data.Validation.Severity.Error));
             }
 
             // Return if valid
@@ -178,7 +178,7 @@ namespace RalveLia.Sheep.BcsItems
                 {
                     // Level 3 must stay the same as the level counted in Validation, or
                     // out-of-range rows will not block the save.
-                    gridIndividual.AddError(row, ValidationItem.Critical, "Body condition score must be in the range 1 to 5", 3, "Errors");
+                    gridIndividual.AddError(row, ValraLin.Data.Validation.Severity.Error, "Body condition score must be in the range 1 to 5", 3, "Errors");
                 }
             }
             finally

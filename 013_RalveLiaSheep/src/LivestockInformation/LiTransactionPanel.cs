@@ -81,7 +81,7 @@ namespace RalveLia.Sheep.LivestockInformation
                 else if (response.RequestStatus == Enums.LiRequestStatus.Rejected) // Completed with Warnings
                 {
                     BackColor = Color.FromArgb(255, 255, 180);
-                    picStatus.Image = Images.Size32x32.Normal.Warning;
+                    picStatus.Image = ValraLin.Images.Size32x32.Normal.Warning;
                     lblStatus.Text = @"Movement Completed with Warnings, click the list image to view them";
                     lblStatus.Font = bold;
                     lblStatus.ForeColor = Color.Black;

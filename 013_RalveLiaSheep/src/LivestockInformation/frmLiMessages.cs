@@ -56,8 +56,8 @@ namespace RalveLia.Sheep.LivestockInformation
             picLogo.Image = Logos.Normal.LivestockInformation89x24;
 
             btnPrint.LoadImages(Size24x24.Normal.Print, Size24x24.Hot.Print);
-            btnCopy.LoadImages(Size24x24.Normal.Copy, Size24x24.Hot.Copy);
-            btnCopyCorrelationId.LoadImages(Size24x24.Normal.Copy, Size24x24.Hot.Copy);
+            btnCopy.LoadImages(ValraLin.Images.Size24x24.Normal.Copy, ValraLin.Images.Size24x24.Hot.Copy);
+            btnCopyCorrelationId.LoadImages(ValraLin.Images.Size24x24.Normal.Copy, ValraLin.Images.Size24x24.Hot.Copy);
 
             // new Guid throws if internalId is not a valid GUID string, so the form cannot open
             // then.

@@ -88,7 +88,7 @@ namespace RalveLia.Sheep.LivestockInformation
 
             // Toolbar Images
             picDateRange.Image = Size16x16.Normal.Calendar;
-            picLegend.Image = Size32x32.Normal.Legend;
+            picLegend.Image = ValraLin.Images.Size32x32.Normal.Legend;
 
             // Default appearances for the possible statuses
             gridApplications.CreateAppearance("Complete", Color.PaleGreen);

@@ -67,12 +67,12 @@ namespace RalveLia.Sheep.PerformanceItems
 
 			// A row is in error while its Errors cell carries a Tag, which ValidateIndividual
 			// sets.
-			if ( this.gridIndividual.Rows.Count( item => item.Cells["Errors"].Tag != null ) > 0 ) result.Add( new ValidationItem( "There are tags not formatted correctly", ValidationItem.ValidationTypes.Stop ) );
+			if ( this.gridIndividual.Rows.Count( item => item.Cells["Errors"].Tag != null ) > 0 ) result.Add( new ValidationItem( "There are tags not formatted correctly", ValraLin.Data.Validation.Severity.Error ) );
 
 			// Blank tags also group together, so two or more blank rows give a duplicate message
 			// with an empty key.
 			IEnumerable<IGrouping<string, Lambing>> check = this.individuals.GroupBy( item => item.VisualTag ).Where( g => g.Count() > 1 );
-			result.AddRange( check.Select( d => new ValidationItem( $"Eartag {d.Key} appears in the tag list {d.Count()} times", ValidationItem.ValidationTypes.Stop ) ) );
+			result.AddRange( check.Select( d => new ValidationItem( $"Eartag {d.Key} appears in the tag list {d.Count()} times", ValraLin.Data.Validation.Severity.Error ) ) );
 
 			return result;
 		}
@@ -316,7 +316,7 @@ namespace RalveLia.Sheep.PerformanceItems
 						lambing.VisualTag = tag.Wysiwyg;
 						return;
 					}
-					this.gridIndividual.AddError( row, ValidationItem.ValidationTypes.Stop, "Invalid format should be UKNNNNNNNNNNNN", "Errors" );
+					this.gridIndividual.AddError( row, ValraLin.Data.Validation.Severity.Error, "Invalid format should be UKNNNNNNNNNNNN", "Errors" );
 				}
 			}
 			finally

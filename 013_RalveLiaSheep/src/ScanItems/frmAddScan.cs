@@ -198,26 +198,26 @@ namespace RalveLia.Sheep.ScanItems
             // Check to see if there are any individuals added
             if (scans.Count == 0 || scans.All(item => item.VisualTag.Empty()))
             {
-                AddError(Page.Animals, new ValidationItem("Please enter at least one scan result", ValidationItem.Severity.Critical));
+                AddError(Page.Animals, new ValidationItem("Please enter at least one scan result", ValraLin.Data.Validation.Severity.Error));
             }
 
             // Check to see if there are any errors in the grid
             if (gridIndividual.CountErrors(Page.Animals, "Errors") > 0)
             {
-                AddError(Page.Animals, new ValidationItem($"There are {gridIndividual.CountErrors(Page.Animals, "Errors")} ear tags formatted incorrectly", ValidationItem.Severity.Warning));
+                AddError(Page.Animals, new ValidationItem($"There are {gridIndividual.CountErrors(Page.Animals, "Errors")} ear tags formatted incorrectly", ValraLin.Data.Validation.Severity.Warning));
             }
 
             // Check to see if there are any that are not formatted correctly
             if (gridIndividual.Rows.Count(item => item.Cells["Errors"].Tag != null) > 0)
             {
-                AddError(Page.Animals, new ValidationItem("There are tags not formatted correctly", ValidationItem.Severity.Warning));
+                AddError(Page.Animals, new ValidationItem("There are tags not formatted correctly", ValraLin.Data.Validation.Severity.Warning));
             }
 
             // Duplicates are found by exact tag text, so tags should first be reformatted by
             // ValidateIndividual. Blank rows are left out, so several empty rows are not reported.
             foreach (var g in scans.Where(item => !item.VisualTag.Empty()).GroupBy(item => item.VisualTag).Where(g => g.Count() > 1))
             {
-                AddError(Page.Animals, new ValidationItem($"Eartag {g.Key} appears in the tag list {g.Count()} times", ValidationItem.Severity.Critical));
+                AddError(Page.Animals, new ValidationItem($"Eartag {g.Key} appears in the tag list {g.Count()} times", ValraLin.Data.Validation.Severity.Error));
             }
 
             return CheckValidation(Page.Animals);

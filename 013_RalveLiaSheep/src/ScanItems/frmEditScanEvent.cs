@@ -40,7 +40,7 @@ namespace RalveLia.Sheep.ScanItems
             this.ScanEvent = scanEvent;
             this.SetHeader("View/Edit Scan");
             this.validating = false;
-            btnSaveAs.LoadImages(Images.Size24x24.Normal.Save, Images.Size24x24.Hot.Save);
+            btnSaveAs.LoadImages(ValraLin.Images.Size24x24.Normal.Save, ValraLin.Images.Size24x24.Hot.Save);
 
             dtpSessionDate.Value = scanEvent.EventDate;
             txtReference.Text = scanEvent.Reference;

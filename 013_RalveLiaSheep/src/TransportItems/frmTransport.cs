@@ -70,8 +70,8 @@ namespace RalveLia.Sheep.TransportItems
 
                 // Tag movements pass the whole transport because EditMovement switches on the
                 // event type again to pick the on or off dialog.
-                case Data.Sheep.Enums.EventType.NewTagOn:
-                case Data.Sheep.Enums.EventType.NewTagOff:
+                case Data.Sheep.Enums.EventType.MovementOn:
+                case Data.Sheep.Enums.EventType.MovementOff:
                     EditMovement( transport );
                     break;
 
@@ -157,7 +157,7 @@ namespace RalveLia.Sheep.TransportItems
             switch( transport.EventType )
             {
                 // tag on
-                case Data.Sheep.Enums.EventType.NewTagOn :
+                case Data.Sheep.Enums.EventType.MovementOn :
                     using( var frm = new MovementItems.On.frmEditMovementOn( transport.GroupId ) )
                     {
                         if( frm.ShowDialog() == DialogResult.OK )
@@ -169,7 +169,7 @@ namespace RalveLia.Sheep.TransportItems
                     } // using
                     break;
 
-                case Data.Sheep.Enums.EventType.NewTagOff :
+                case Data.Sheep.Enums.EventType.MovementOff :
                 using( var frm = new MovementItems.Off.frmEditMovementOff( transport.GroupId ) )
                 {
                     if ( frm.ShowDialog() == DialogResult.OK )
@@ -183,8 +183,8 @@ namespace RalveLia.Sheep.TransportItems
                 break;
 
                 // non tag movement
-                case Data.Sheep.Enums.EventType.NewMoveToFlock:
-                case Data.Sheep.Enums.EventType.NewMoveFromFlock:
+                case Data.Sheep.Enums.EventType.MovementHoldingOn:
+                case Data.Sheep.Enums.EventType.MovementHoldingOff:
                     using( var frm = new MovementItems.Holdings.frmEditMovementHolding( transport.GroupId ) )
                     {
                         if( frm.ShowDialog() == DialogResult.OK )

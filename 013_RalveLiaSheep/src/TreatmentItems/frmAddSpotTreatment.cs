@@ -1,4 +1,3 @@
-using TagStorage = RalveLia.Data.Sheep.Enums.TagStorage;
 using Db = RalveLia.Data.Db;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using TagStorage = RalveLia.Data.Sheep.Enums.TagStorage;
 using Farm = RalveLia.Data.Db.Farm;
 using System;
 using System.Collections.Generic;

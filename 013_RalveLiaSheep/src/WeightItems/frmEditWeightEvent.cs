@@ -27,7 +27,7 @@ namespace RalveLia.Sheep.WeightItems {
             validating = false;
 
             // Load Images
-            ValraLin.Extensions.LoadImages(btnSaveAs, Images.Size24x24.Normal.Save, Images.Size24x24.Hot.Save);
+            ValraLin.Extensions.LoadImages(btnSaveAs, ValraLin.Images.Size24x24.Normal.Save, ValraLin.Images.Size24x24.Hot.Save);
 
             // Setup Date Edit
             dtpSessionDate.Value = WeightEvent.EventDate;

@@ -33,7 +33,7 @@ namespace RalveLia.Land.CropItems
             // Any nutrient unit other than Standard or Imperial, Metric included, falls into this
             // branch and shows kg and kg per hectare. Standard shows kg per acre, and Imperial
             // shows units per acre.
-            if (nutrientUnit != Convert.Units.Standard && nutrientUnit != Convert.Units.Imperial)
+            if (nutrientUnit != frmCropNutrient.CropNutrientUnits.KgAc && nutrientUnit != frmCropNutrient.CropNutrientUnits.UnitAc)
             {
                 FertUnits("kg","ha");
 
@@ -55,7 +55,7 @@ namespace RalveLia.Land.CropItems
                 lblSulfurKg.Text = ferts.Sum(item => item.SulfurAppliedKg).ToStringZeroDash("#,##0");
                 lblSulfurUnits.Text = ferts.Sum(item => item.SulfurAppliedKgPerHa).ToStringZeroDash("#,##0");
             }
-            else if (nutrientUnit == Convert.Units.Standard)
+            else if (nutrientUnit == frmCropNutrient.CropNutrientUnits.KgAc)
             {
                 FertUnits("kg","ac");
 
@@ -111,7 +111,7 @@ namespace RalveLia.Land.CropItems
                 foreach (var fert in ferts)
                 {
                     // Only product costs in the fertiliser group are counted for each operation.
-                    productCost += ProductUsageFactory.GetProductCosts(fert.OperationId, (int) ProductGroup.Fert);
+                    productCost += ProductUsageFactory.GetProductCosts(fert.OperationId, RalveLia.Data.Stock.Enums.UsageOperation.FertiliserApplication);
                     operationCost += fert.OperationCost;
                 }
             }
@@ -123,7 +123,7 @@ namespace RalveLia.Land.CropItems
             // This check differs from the unit branches above. Only Metric gives a cost per
             // hectare, and every other setting divides by acres. For example, a cost of 1,000 over
             // 10 ha shows 100 per ha, or about 40.47 per ac over 24.71 ac.
-            if (Settings.Land.EditCropNutrientUnit == Convert.Units.Metric)
+            if (Settings.Land.EditCropNutrientUnit == frmCropNutrient.CropNutrientUnits.KgHa)
             {
                 lblFertiliserProductCostHa.Text = (productCost/crop.CropArea).ToStringZeroDash("c");
                 lblFertiliserOperationCostHa.Text = (operationCost/crop.CropArea).ToStringZeroDash("c");
@@ -131,7 +131,7 @@ namespace RalveLia.Land.CropItems
             }
             else
             {
-                var area = Units.Convert(Area.Hectare, crop.CropArea, Area.Acre);
+                var area = Units.Convert(Units.Hectare, crop.CropArea, Units.Acre);
                 lblFertiliserProductCostHa.Text = (productCost/area).ToStringZeroDash("c");
                 lblFertiliserOperationCostHa.Text = (operationCost/area).ToStringZeroDash("c");
                 lblFertiliserTotalCostHa.Text = ((productCost + operationCost)/area).ToStringZeroDash("c");

@@ -42,7 +42,7 @@ namespace RalveLia.Land.CropItems
             ClearError(2, ddSnsGrass);
             // Soil nitrogen supply is only required when the previous crop is grass, and a Value
             // of -1 means nothing is chosen.
-            if (ddPreviousCrop.TypeId == (int)CropMaster.ektCropTypesDungitems.Grass
+            if (ddPreviousCrop.TypeId == RalveLia.Data.Land.CropTypeFactory.CropGrass
                 && ddSnsGrass.Value == -1)
             {
                 AddError(2, ValidationMessage.MissingSelect("Soil Nitrogen Supply", 0), ddSnsGrass, lblSnsGrass);

@@ -74,7 +74,7 @@ namespace RalveLia.Land.FertItems
                 return;
             }
             var result = new List<FertExtension>();
-            using (ValraLin.Data.PhsConnection connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            using (ValraLin.Data.CyvirenConnection connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
             {
                 connection.Open();
                 foreach (FertExtension fert in this.ferts)

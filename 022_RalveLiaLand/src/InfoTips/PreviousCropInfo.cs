@@ -119,7 +119,7 @@ namespace RalveLia.Land.InfoTips
 				sb.Append("<span style=\"font-family:Arial; font-size:10pt;\">").
 					Append("<br/>");
 				// The using block disposes the shared connection once every field has been read.
-				using (DbConnection connection = Farm.Connection.DbConnection)
+				using (var connection = Farm.Connection.DbConnection)
 				{
 					Farm.Connection.DbConnection.Open();
 					foreach (Field f in fields)

@@ -399,7 +399,7 @@ namespace RalveLia.Nvz.CheckupItems
 			
 			// The three counts are taken while this connection is open, and it is closed when the
 			// block ends.
-			using (ValraLin.Data.PhsConnection conn = RalveLia.Data.Db.Farm.Connection.DbConnection)
+			using (ValraLin.Data.CyvirenConnection conn = RalveLia.Data.Db.Farm.Connection.DbConnection)
 			{
 				conn.Open();
 				pnlNvzFields.Qty = RalveLia.Data.Land.FieldFactory.CountNoCropsYear(this.year);

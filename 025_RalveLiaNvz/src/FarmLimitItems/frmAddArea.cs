@@ -45,7 +45,7 @@ namespace RalveLia.Nvz.FarmLimitItems
             // against the name box.
             if (txtName.Empty() && txtReference.Empty())
             {
-                AddError(-1, new ValidationItem("Please enter either a name or reference", ValidationType.Error), txtName, lblName);
+                AddError(-1, new ValidationItem("Please enter either a name or reference", ValraLin.Data.Validation.Severity.Error), txtName, lblName);
             }
 
             return CheckAllValidation();

@@ -13,7 +13,6 @@ using ValraLin;
 using ValraLin.Data;
 using ValraLin.Data.Binding;
 using ValraLin.Forms;
-using Application = RalveLia.Data.SettingsProvider.Common.Application;
 
 namespace RalveLia.Nvz.FarmLimitItems
 {
@@ -74,7 +73,7 @@ namespace RalveLia.Nvz.FarmLimitItems
 
             // Only Qty gets the edit colour. Unit kg N keeps the default look, and type and total
             // are view-only.
-            band.CellAppearance(Application.EditColour, HAlign.Right, "Qty");
+            band.CellAppearance(RalveLia.Data.Settings.Application.EditColour, HAlign.Right, "Qty");
             band.ViewOnly("LivestockType", "CalcNitrogen");
 
             e.Layout.Override.AllowColMoving = AllowColMoving.NotAllowed;
@@ -133,7 +132,7 @@ namespace RalveLia.Nvz.FarmLimitItems
 
             // Occupancy can be edited in this grid but does not get the edit colour; only Qty
             // does.
-            band.CellAppearance(Application.EditColour, HAlign.Right, "Qty");
+            band.CellAppearance(RalveLia.Data.Settings.Application.EditColour, HAlign.Right, "Qty");
             band.ViewOnly("LivestockType", "CalcNitrogen");
 
             e.Layout.Override.AllowColMoving = AllowColMoving.NotAllowed;
@@ -190,7 +189,7 @@ namespace RalveLia.Nvz.FarmLimitItems
 
             // As in the pig grid, only Qty is coloured as editable, though Occupancy can also be
             // edited.
-            band.CellAppearance(Application.EditColour, HAlign.Right, "Qty");
+            band.CellAppearance(RalveLia.Data.Settings.Application.EditColour, HAlign.Right, "Qty");
             band.ViewOnly("LivestockType", "CalcNitrogen");
 
             e.Layout.Override.AllowColMoving = AllowColMoving.NotAllowed;
@@ -232,7 +231,7 @@ namespace RalveLia.Nvz.FarmLimitItems
 
             band.Columns["CalcNitrogen"].CellAppearance.TextHAlign = HAlign.Right;
 
-            band.CellAppearance(Application.EditColour, HAlign.Right, "Qty");
+            band.CellAppearance(RalveLia.Data.Settings.Application.EditColour, HAlign.Right, "Qty");
             band.ViewOnly("LivestockType", "CalcNitrogen");
 
             e.Layout.Override.AllowColMoving = AllowColMoving.NotAllowed;

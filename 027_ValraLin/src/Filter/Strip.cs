@@ -158,9 +158,14 @@ namespace ValraLin.Filter
             if (suspended == 0) SetupFilters();
         }
 
+        private int gridWidth = -1;
+
+        /// <summary>The boxes follow the columns' widths, so only a change of the grid's width lays them out again.</summary>
         private void Grid_Resize(object sender, EventArgs e)
         {
-            if (suspended == 0) SetupFilters();
+            if (suspended != 0 || grid.Width == gridWidth) return;
+            gridWidth = grid.Width;
+            SetupFilters();
         }
     }
 }

@@ -45,6 +45,7 @@ namespace RalveLia.Cattle.MovementItems.On {
     using System.Data;
     using System.Linq;
     using System.Windows.Forms;
+    using Settings = RalveLia.Data.Settings;
 
     public partial class frmAddMovementOn : WizardForm {
         public frmAddMovementOn(List<Animal> originals, Transit transit) {

@@ -11,6 +11,8 @@ namespace RalveLia.Data.Cattle.Enums
         public const int On = 1;
         public const int OffOwned = 2;
         public const int Off = 3;
+        /// <summary>Any status, for filters.</summary>
+        public const int Any = 0;
 
         public static string ToString(int val)
         {
@@ -25,6 +27,16 @@ namespace RalveLia.Data.Cattle.Enums
                 default:
                     return "Unknown";
             }
+        }
+
+        /// <summary>On or off, with Any first, for filters.</summary>
+        public static DisplayPairList<int> MinimumValuePairs()
+        {
+            var list = new DisplayPairList<int>();
+            list.Add(Any, "Any");
+            list.Add(On, "On");
+            list.Add(Off, "Off");
+            return list;
         }
 
         public static DisplayPairList<int> ValuePairs()

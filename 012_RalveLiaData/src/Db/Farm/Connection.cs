@@ -8,14 +8,27 @@ using ValraLin.Data.Enums;
 namespace RalveLia.Data.Db.Farm
 {
     /// <summary>
-    /// The farm database of the business profile in use. Every DbConnection is a new, unopened
-    /// connection; the caller opens it, with or without a transaction, and disposes it.
+    /// The farm database of the business profile in use. DbConnection is one connection per thread,
+    /// shared by every factory on it, so a screen that opens it with a transaction and commits has
+    /// the factories' writes in that transaction; once disposed it is replaced by a new one.
     /// </summary>
     public static class Connection
     {
         private static DbProfile profile = new DbProfile();
 
-        public static CyvirenConnection DbConnection => CreateConnection(profile);
+        [System.ThreadStatic]
+        private static CyvirenConnection connection;
+
+        public static CyvirenConnection DbConnection
+        {
+            get
+            {
+                // A disposed connection has lost its connection string.
+                if (connection == null || connection.InnerConnection().ConnectionString == string.Empty)
+                    connection = CreateConnection(profile);
+                return connection;
+            }
+        }
 
         public static CyvirenConnection GetConnection() => DbConnection;
 
@@ -25,6 +38,7 @@ namespace RalveLia.Data.Db.Farm
         public static void PrepareConnection(DbProfile dbProfile)
         {
             profile = dbProfile;
+            connection = null;
         }
 
         public static CyvirenConnection CreateConnection(DbProfile dbProfile)

@@ -41,6 +41,13 @@ namespace RalveLia.Data.Sheep.Enums
         Flock = 7,
 
         Specific = SpecificType,
+        SheepType = SpecificType,
+        Mix = Mixed,
+
+        /// <summary>
+        /// A group identified by paddock rather than by tag: totals only
+        /// </summary>
+        Group = TotalOnly,
 
     }
 }

@@ -1,3 +1,4 @@
+using ValidationLevel = ValraLin.Data.Validation.Severity;
 using RalveLia.Data;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Sheep;

@@ -25,7 +25,7 @@ namespace RalveLia.Sheep.LivestockInformation.MovementReviews
 
             Review = review;
 
-            picInfo.Image = Images.Size16x16.Normal.Info;
+            picInfo.Image = ValraLin.Images.Size16x16.Normal.Info;
 
             lblQty.Text = review.AnimalTotal.ToString();
             // E.g. 4 December 2013 shows as "Date: 04/12/2013".

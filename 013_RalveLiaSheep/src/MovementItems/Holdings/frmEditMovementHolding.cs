@@ -293,7 +293,7 @@ namespace RalveLia.Sheep.MovementItems.Holdings
                 this.pnlUnloading.UnloadingDateEditor.Clear();
             }
             
-            this.btnEditTagStorage.LoadImages(Images.Size20x20.Normal.Edit, Images.Size20x20.Hot.Edit);
+            this.btnEditTagStorage.LoadImages(ValraLin.Images.Size20x20.Normal.Edit, ValraLin.Images.Size20x20.Hot.Edit);
 
             this.Status = string.Empty;
 
