@@ -1,6 +1,7 @@
 using System;
 using RalveLia.Common;
 using System.Windows.Forms;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia
 {

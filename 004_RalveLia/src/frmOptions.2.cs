@@ -25,6 +25,7 @@ using ValraLin.Forms;
 using ValraLin.Data.Net;
 using ValraLin.Data;
 using LinkClickedEventArgs = Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia
 {

@@ -19,6 +19,7 @@ using RalveLia.Importer.Livestockdata;
 using RalveLia.Importer.Nlmd;
 using RalveLia.Importer.Orchid;
 using RalveLia.Importer.Sumit;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia
 {

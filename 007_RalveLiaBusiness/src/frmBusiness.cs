@@ -314,7 +314,7 @@ namespace RalveLia.Business
                 try
                 {
                     item = Identity.Load(new DbProfile(filename, 2));
-                    item.DbFlag = DatabaseFlag.Local;
+                    item.DbFlag = DatabaseFlag.Live;
                 }
                 catch (Exception)
                 {
@@ -339,7 +339,7 @@ namespace RalveLia.Business
                 try
                 {
                     item = Identity.Load(new DbProfile(database.Catalog, database.DataSource, 1));
-                    item.DbFlag = DatabaseFlag.Local;
+                    item.DbFlag = DatabaseFlag.Live;
                 }
                 catch (Exception error)
                 {

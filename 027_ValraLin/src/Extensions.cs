@@ -120,6 +120,25 @@ namespace ValraLin
 
     #endregion
 
+    #region Bitmap
+
+    /// <summary>
+    /// Gives a copy of the image with each pixel's colour inverted; transparency is kept.
+    /// </summary>
+    public static Bitmap Invert(this Bitmap source)
+    {
+      var result = new Bitmap(source.Width, source.Height);
+      for (int x = 0; x < source.Width; x++)
+        for (int y = 0; y < source.Height; y++)
+        {
+          Color c = source.GetPixel(x, y);
+          result.SetPixel(x, y, Color.FromArgb(c.A, 255 - c.R, 255 - c.G, 255 - c.B));
+        }
+      return result;
+    }
+
+    #endregion
+
     #region UltraButtonBase
 
     /// <summary>
@@ -299,15 +318,15 @@ namespace ValraLin
     /// the other is used while a cell is in edit mode. Both read and write the cell through their
     /// Value property.
     /// </summary>
-    public static UltraControlContainerEditor CreateIntegerEditor(this UltraGridBand source, bool allowNegative = false, bool autoUpdate = false)
+    public static UltraControlContainerEditor CreateIntegerEditor(this UltraGridBand source, bool allowNegative = false, bool autoUpdate = false, bool allowNull = false)
     {
       // MaxLength 9 keeps typed digits within int range: 999,999,999 is below int.MaxValue,
       // 2,147,483,647. The lower bound is 0 unless negatives are allowed, in which case it is
       // int.MinValue.
-      NumberEditor editingEditor = new NumberEditor { BorderStyle = Infragistics.Win.UIElementBorderStyle.None, Minimum = (allowNegative == true ? int.MinValue : 0), DecimalLength = 0, MaxLength = 9, UseAppStyling = false, UseOsThemes = Infragistics.Win.DefaultableBoolean.False, AllowNegative = allowNegative };
+      NumberEditor editingEditor = new NumberEditor { BorderStyle = Infragistics.Win.UIElementBorderStyle.None, Minimum = (allowNegative == true ? int.MinValue : 0), DecimalLength = 0, MaxLength = 9, UseAppStyling = false, UseOsThemes = Infragistics.Win.DefaultableBoolean.False, AllowNegative = allowNegative, AllowNull = allowNull };
       // Settings must match the editing control, or a cell would show differently from how it
       // edits.
-      NumberEditor renderingEditor = new NumberEditor { BorderStyle = Infragistics.Win.UIElementBorderStyle.None, Minimum = (allowNegative == true ? int.MinValue : 0), DecimalLength = 0, MaxLength = 9, UseAppStyling = false, UseOsThemes = Infragistics.Win.DefaultableBoolean.False, AllowNegative = allowNegative };
+      NumberEditor renderingEditor = new NumberEditor { BorderStyle = Infragistics.Win.UIElementBorderStyle.None, Minimum = (allowNegative == true ? int.MinValue : 0), DecimalLength = 0, MaxLength = 9, UseAppStyling = false, UseOsThemes = Infragistics.Win.DefaultableBoolean.False, AllowNegative = allowNegative, AllowNull = allowNull };
 
       UltraControlContainerEditor editor = new UltraControlContainerEditor();
       editor.RenderingControl = renderingEditor;

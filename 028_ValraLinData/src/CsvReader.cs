@@ -20,7 +20,7 @@ namespace ValraLin.Data
     /// Reads comma separated text one record at a time; quoted fields may hold commas, doubled
     /// quotes and line breaks. With headers, the first record names the fields.
     /// </summary>
-    public class CsvReader : IEnumerable<string[]>, IDisposable
+    public partial class CsvReader : IEnumerable<string[]>, IDisposable
     {
         private readonly TextReader reader;
         private readonly bool hasHeaders;

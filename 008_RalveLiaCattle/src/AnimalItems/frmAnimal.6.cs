@@ -13,7 +13,6 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Cattle.Extensions;
 using ValraLin.Data;
-using Contact = RalveLia.Data.Contacts.EntityClasses.Contact;
 
 namespace RalveLia.Cattle.AnimalItems
 {

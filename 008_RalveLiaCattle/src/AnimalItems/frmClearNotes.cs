@@ -8,9 +8,7 @@ using System.ComponentModel;
 
 using CyvirenData = ValraLin.Data;
 
-using CatCode = RalveLia.Data.Cattle.Code;
 using CatItems = RalveLia.Cattle.AnimalItems;
-using FarCode = RalveLia.Data.Code;
 using FarmSettings = RalveLia.Data.Settings;
 using FarData = RalveLia.Data;
 using FarDb = RalveLia.Data.Db;

@@ -8,8 +8,6 @@ using ValraLin.Panels;
 using ValraLin.Validation;
 
 using MedicalData = RalveLia.Data.Medical;
-using ManagementModelData = RalveLia.Data.Cattle.ManagementModel;
-using ReplacementModelData = RalveLia.Data.Cattle.ReplacementModel;
 using ValraLin.HelpFiles;
 using static RalveLia.Cattle.ManagementGroupItems.frmManagementGroup;
 using RalveLia.Cattle.Reports.ServicesReports;
@@ -19,7 +17,6 @@ using RalveLia.Data.Common;
 using RalveLia.Data.Contacts;
 using RalveLia.Cattle.ManagementGroupItems;
 using RalveLia.Cattle.ManagementPenItems;
-using static RalveLia.Cattle.ManagementPenItems.ManagementPenEvents;
 using ValraLin.Data;
 using ExcelObject = Microsoft.Office.Interop.Excel.Application;
 using RalveLia.Common.Cattle.BreedItems;

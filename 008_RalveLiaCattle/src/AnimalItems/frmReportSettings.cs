@@ -6,12 +6,8 @@ using System.Windows.Forms;
 
 using CyvirenEnums = ValraLin.Data.Enums;
 
-using CyvirenCode = ValraLin.Data.Code;
 
-using CatCode = RalveLia.Data.Cattle.Code;
 using CatItems = RalveLia.Cattle.AnimalItems;
-using CatOthers = RalveLia.Cattle.Others;
-using FarCode = RalveLia.Data.Code;
 using FarmSettings = RalveLia.Data.Settings;
 using FarDb = RalveLia.Data.Db;
 using FarEnums = RalveLia.Data.Enums;

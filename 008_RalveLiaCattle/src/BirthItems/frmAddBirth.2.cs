@@ -16,9 +16,7 @@ using RalveLia.Data.Common.Enums;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Db;
 using RalveLia.Data.Medical;
-using DamFactor = RalveLia.Data.Cattle.Nutrition.DamFactor;
 using Extensions = ValraLin.Data.Extensions;
-using Validator = ValraLin.Validation.Validator;
 using Farm = RalveLia.Data.Db.Farm;
 using Images = RalveLia.Common.Images;
 

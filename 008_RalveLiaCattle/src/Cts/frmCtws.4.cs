@@ -21,7 +21,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using RalveLia.Data.Cattle;
 using RalveLia.Data;
-using Sp = RalveLia.Data.Cattle.StoredProcedures;
 using ValraLin.Http;
 using RalveLia.Common.Controls.Dialog;
 using Infragistics.Win.UltraWinToolbars;

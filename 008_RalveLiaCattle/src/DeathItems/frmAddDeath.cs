@@ -29,7 +29,6 @@ namespace RalveLia.Cattle.DeathItems
   using ValraLin.Controls.Editors;
   using ValraLin.Controls.NumberEditors;
   using Cattle.AnimalItems;
-  using Cattle.Charts.ViewModels;
   using Cattle.CsvItems;
   using Cattle.DeathReasonItems;
   using Cattle.EidItems;

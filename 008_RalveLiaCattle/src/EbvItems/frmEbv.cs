@@ -25,7 +25,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Control = System.Windows.Forms.Control;
-using PhsConvert = RalveLia.Common.Utils.PhsConvert;
 using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.EbvItems

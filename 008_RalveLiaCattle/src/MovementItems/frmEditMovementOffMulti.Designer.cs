@@ -1,5 +1,4 @@
 using System.Linq;
-using PhsConstants = ValraLin.Constants;
 
 namespace RalveLia.Cattle.MovementItems
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using PhsConstants = ValraLin.Constants;
 
 
 namespace RalveLia.Cattle.MovementItems

@@ -16,7 +16,6 @@ using RalveLia.Data.Clients;
 using RalveLia.Data.Contact;
 using RalveLia.Data.Db;
 using RalveLia.Data.Enums;
-using RalveLia.Data.Farm;
 using RalveLia.Data.Portal;
 using Infragistics.Shared;
 using Infragistics.Win;

@@ -1,7 +1,6 @@
 namespace RalveLia.Cattle.SaleItems
 {
   using Data.Cattle;
-  using Data.Cattle.Exports;
   using ValraLin.Data;
   using System;
 

@@ -30,6 +30,7 @@ using ValraLin.Forms.Wizard;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
 using ValraLin.Validation;
+using ValraLin.Filter;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

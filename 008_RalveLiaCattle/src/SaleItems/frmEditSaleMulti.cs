@@ -1,7 +1,6 @@
 namespace RalveLia.Cattle.SaleItems
 {
     using Common.Controls;
-    using Cattle.Reports.DataAccess;
     using Data.Cattle;
     using RalveLia.Data.Db;
     using RalveLia.Data.SequenceManagers;

@@ -12,7 +12,6 @@ using ValraLin.Controls.Editors;
 using ValraLin.Controls.NumberEditors;
 using ValraLin.Data;
 using ValraLin.Panels;
-using static ValraLin.Data.IUnits;
 using static ValraLin.Validation.ValidationMessage;
 using System;
 using System.Collections.Generic;

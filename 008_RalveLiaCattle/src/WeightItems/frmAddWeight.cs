@@ -26,7 +26,6 @@ namespace RalveLia.Cattle.WeightItems
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinToolbars;
-    using Editors = Controls.Editors;
     using Filter;
     using Hardware;
     using Infragistics.Win;

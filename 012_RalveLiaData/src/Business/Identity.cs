@@ -26,6 +26,7 @@ namespace RalveLia.Data.Business
         }
 
         public DbProfile Profile { get; }
+        public DatabaseFlag DbFlag { get; set; }
 
         public CattleSettings Cattle { get; set; } = new CattleSettings();
         public SheepSettings Sheep { get; set; } = new SheepSettings();

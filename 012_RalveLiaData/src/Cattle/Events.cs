@@ -936,6 +936,20 @@ namespace RalveLia.Data.Cattle
     /// </summary>
     public class Movement : Transport
     {
+        /// <summary>
+        /// The movement types the cattle movement-type dialog returns: the event codes of the
+        /// movement each one records, holding to holding (Parked) being 909. No dialog returns
+        /// TagReplacement, which is numbered after Off.
+        /// </summary>
+        public enum MovementType
+        {
+            On = Enums.EventType.MovementOn,
+            Off = Enums.EventType.MovementOff,
+            TagReplacement = Enums.EventType.MovementOffOwned,
+            Parked = Enums.EventType.Retag,
+            Relocate = Enums.EventType.Relocate
+        }
+
         /* Protected Fields */
         #region protected fields
         /// <summary>

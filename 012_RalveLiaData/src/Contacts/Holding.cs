@@ -34,6 +34,7 @@ namespace RalveLia.Data.Contacts
         protected int ctwsCredentials = -1;
         protected bool isCattleHolding = true;
         protected string cattleHerdNumber = string.Empty;
+        protected int cattleLastEartag = 0;
         protected bool isSheepHolding = true;
         protected string sheepAlias = string.Empty;
         protected string sheepRegisterKeeper = string.Empty;
@@ -136,6 +137,12 @@ namespace RalveLia.Data.Contacts
         {
             get { return cattleHerdNumber; }
             set { if (cattleHerdNumber == value) { return; } cattleHerdNumber = value; dirty = true; }
+        }
+
+        public int CattleLastEartag
+        {
+            get { return cattleLastEartag; }
+            set { if (cattleLastEartag == value) { return; } cattleLastEartag = value; dirty = true; }
         }
 
         public bool IsSheepHolding
@@ -265,6 +272,7 @@ namespace RalveLia.Data.Contacts
             ctwsCredentials = (int)reader["CtwsCredentials"];
             isCattleHolding = (bool)reader["IsCattleHolding"];
             cattleHerdNumber = (string)reader["CattleHerdNumber"];
+            cattleLastEartag = (int)reader["CattleLastEartag"];
             isSheepHolding = (bool)reader["IsSheepHolding"];
             sheepAlias = (string)reader["SheepAlias"];
             sheepRegisterKeeper = (string)reader["SheepRegisterKeeper"];
@@ -295,6 +303,7 @@ namespace RalveLia.Data.Contacts
             cmd.AddParameter("@CtwsCredentials", DbType.Int32).Value = ctwsCredentials;
             cmd.AddParameter("@IsCattleHolding", DbType.Boolean).Value = isCattleHolding;
             cmd.AddParameter("@CattleHerdNumber", DbType.String).Value = cattleHerdNumber;
+            cmd.AddParameter("@CattleLastEartag", DbType.Int32).Value = cattleLastEartag;
             cmd.AddParameter("@IsSheepHolding", DbType.Boolean).Value = isSheepHolding;
             cmd.AddParameter("@SheepAlias", DbType.String).Value = sheepAlias;
             cmd.AddParameter("@SheepRegisterKeeper", DbType.String).Value = sheepRegisterKeeper;
@@ -380,6 +389,7 @@ namespace RalveLia.Data.Contacts
                     "CtwsCredentials",
                     "IsCattleHolding",
                     "CattleHerdNumber",
+                    "CattleLastEartag",
                     "IsSheepHolding",
                     "SheepAlias",
                     "SheepRegisterKeeper",
@@ -437,6 +447,7 @@ namespace RalveLia.Data.Contacts
                 PhsDbColumn.CreateBoolean("SheepMovementReporting", false),
                 PhsDbColumn.CreateText("HoldingNotes", "")
             });
+            builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("CattleLastEartag", 0));
 
             builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("ConcurrencyId", 32, ""));
         }

@@ -634,6 +634,17 @@ namespace RalveLia.Data.Contacts
             return person.ContactName;
         }
 
+        /// <summary>
+        /// Name, first address line and postcode, as Location.BuildShortAddress; "Unknown" for a
+        /// missing id.
+        /// </summary>
+        public static string FindShortAddress(this List<Person> list, int identifier)
+        {
+            Person person = list.Find(item => item.ContactId == identifier);
+            if (person == null) { return "Unknown"; }
+            return string.Join(", ", new[] { person.ContactName, person.Address1, person.Postcode }.Select(item => item.Trim()).Where(item => item != string.Empty));
+        }
+
         public static DisplayPairList<int> ValuePairs(this List<Person> list)
         {
             DisplayPairList<int> pairs = new DisplayPairList<int>();

@@ -144,6 +144,7 @@ namespace RalveLia.Data.FarmServices
     {
         [DataMember] public bool Succes { get; set; }
         [DataMember] public string ErrorMessage { get; set; }
+        [DataMember] public System.DateTime ExpiryDate { get; set; }
     }
 
     [DataContract]

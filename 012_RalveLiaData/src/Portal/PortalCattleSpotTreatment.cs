@@ -26,6 +26,12 @@ namespace RalveLia.Data.Portal
         protected int doseUnit;
         protected int treatmentReason;
         protected string treatmentNote;
+        protected string treatmentOtherReason;
+        protected int treatmentLocation;
+        protected string batchNumber;
+        protected decimal purchaseQty;
+        protected DateTime expiryDate;
+        protected int supplier;
         protected int actionCount;
 
         public PortalCattleSpotTreatment()
@@ -40,6 +46,12 @@ namespace RalveLia.Data.Portal
             doseUnit = 200;
             treatmentReason = -1;
             treatmentNote = string.Empty;
+            treatmentOtherReason = string.Empty;
+            treatmentLocation = -1;
+            batchNumber = string.Empty;
+            purchaseQty = 0;
+            expiryDate = Constants.BLANK_DATE;
+            supplier = -1;
             actionCount = 0;
         }
 
@@ -54,6 +66,12 @@ namespace RalveLia.Data.Portal
         public int DoseUnit { get { return doseUnit; } set { if (doseUnit == value) { return; } doseUnit = value; dirty = true; } }
         public int TreatmentReason { get { return treatmentReason; } set { if (treatmentReason == value) { return; } treatmentReason = value; dirty = true; } }
         public string TreatmentNote { get { return treatmentNote; } set { if (treatmentNote == value) { return; } treatmentNote = value; dirty = true; } }
+        public string TreatmentOtherReason { get { return treatmentOtherReason; } set { if (treatmentOtherReason == value) { return; } treatmentOtherReason = value; dirty = true; } }
+        public int TreatmentLocation { get { return treatmentLocation; } set { if (treatmentLocation == value) { return; } treatmentLocation = value; dirty = true; } }
+        public string BatchNumber { get { return batchNumber; } set { if (batchNumber == value) { return; } batchNumber = value; dirty = true; } }
+        public decimal PurchaseQty { get { return purchaseQty; } set { if (purchaseQty == value) { return; } purchaseQty = value; dirty = true; } }
+        public DateTime ExpiryDate { get { return expiryDate; } set { if (expiryDate == value) { return; } expiryDate = value; dirty = true; } }
+        public int Supplier { get { return supplier; } set { if (supplier == value) { return; } supplier = value; dirty = true; } }
         public int ActionCount { get { return actionCount; } set { if (actionCount == value) { return; } actionCount = value; dirty = true; } }
         /// <summary>
         /// The herd animal the eartag matched; null when it matched none.
@@ -92,6 +110,12 @@ namespace RalveLia.Data.Portal
             doseUnit = (int)reader["DoseUnit"];
             treatmentReason = (int)reader["TreatmentReason"];
             treatmentNote = (string)reader["TreatmentNote"];
+            treatmentOtherReason = (string)reader["TreatmentOtherReason"];
+            treatmentLocation = (int)reader["TreatmentLocation"];
+            batchNumber = (string)reader["BatchNumber"];
+            purchaseQty = (decimal)reader["PurchaseQty"];
+            expiryDate = (DateTime)reader["ExpiryDate"];
+            supplier = (int)reader["Supplier"];
             actionCount = (int)reader["ActionCount"];
             AcceptChanges();
         }
@@ -107,6 +131,12 @@ namespace RalveLia.Data.Portal
             cmd.AddParameter("@DoseUnit", DbType.Int32).Value = doseUnit;
             cmd.AddParameter("@TreatmentReason", DbType.Int32).Value = treatmentReason;
             cmd.AddParameter("@TreatmentNote", DbType.String).Value = treatmentNote;
+            cmd.AddParameter("@TreatmentOtherReason", DbType.String).Value = treatmentOtherReason;
+            cmd.AddParameter("@TreatmentLocation", DbType.Int32).Value = treatmentLocation;
+            cmd.AddParameter("@BatchNumber", DbType.String).Value = batchNumber;
+            cmd.AddParameter("@PurchaseQty", DbType.Decimal).Value = purchaseQty;
+            cmd.AddParameter("@ExpiryDate", DbType.DateTime).Value = expiryDate;
+            cmd.AddParameter("@Supplier", DbType.Int32).Value = supplier;
             cmd.AddParameter("@ActionCount", DbType.Int32).Value = actionCount;
         }
     }

@@ -78,7 +78,8 @@ namespace RalveLia.Data.Portal
                 return new[]
                 {
                     "AnimalEartag", "AnimalEid", "TreatmentDate", "AdministeredBy", "MedicineName", "Dose",
-                    "DoseUnit", "TreatmentReason", "TreatmentNote", "ActionCount"
+                    "DoseUnit", "TreatmentReason", "TreatmentNote", "TreatmentOtherReason", "TreatmentLocation",
+                    "BatchNumber", "PurchaseQty", "ExpiryDate", "Supplier", "ActionCount"
                 };
 			}
 		}
@@ -154,6 +155,12 @@ namespace RalveLia.Data.Portal
             // gains them too.
             builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("ConcurrencyId", 32, ""));            
             builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("AnimalEid", 255, ""));
+            builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("TreatmentOtherReason", 50, ""));
+            builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("TreatmentLocation", -1));
+            builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("BatchNumber", 30, ""));
+            builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateDecimal("PurchaseQty", 24, 6, 0.0M));
+            builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateDateTime("ExpiryDate", Constants.BLANK_DATE));
+            builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateInt32("Supplier", -1));
         }
 
 		public static void DbRelationshipSetup(PhsDbBuilder builder)

@@ -45,6 +45,18 @@ namespace RalveLia.Data.RalveLiaHub
         [OptionalField()]
         private int TreatmentReasonField;
         
+        [DataMember()] public string TreatmentOtherReason { get; set; }
+
+        [DataMember()] public int TreatmentLocation { get; set; }
+
+        [DataMember()] public string BatchNumber { get; set; }
+
+        [DataMember()] public decimal PurchaseQty { get; set; }
+
+        [DataMember()] public System.DateTime ExpiryDate { get; set; }
+
+        [DataMember()] public int Supplier { get; set; }
+
         [Browsable(false)]
         public ExtensionDataObject ExtensionData
         {

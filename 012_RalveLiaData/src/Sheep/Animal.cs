@@ -1295,7 +1295,7 @@ namespace RalveLia.Data.Sheep
                    || retagC.Equals( matchEartag, StringComparison.OrdinalIgnoreCase );
         }
 
-        public void AppendNotes( string notes )
+        public void AppendNotes( string notes, bool save = false )
         {
             // Later notes go on a new line below the existing text. Going through the AnimalNotes
             // property marks the record dirty.
@@ -1303,6 +1303,9 @@ namespace RalveLia.Data.Sheep
                 AnimalNotes = notes;
             else
                 AnimalNotes = animalNotes + Environment.NewLine + notes;
+
+            if( save )
+                Update();
         }
 
         /// <summary>

@@ -49,6 +49,92 @@ namespace RalveLia.Data.Sheep
             return factory.Load(parameters, CreateQuery(factory.SelectAll, "WHERE [SheepAnimal].[ArrivalDate] < @DayAfter AND ([SheepAnimal].[DepartureDate] = @Blank OR [SheepAnimal].[DepartureDate] >= @DayAfter)"));
         }
 
+        /// <summary>OnFarm is 1 on the farm and 3 off it, as ReSyncSorter sets it.</summary>
+        public static BatchableList<Animal> LoadOnFarm() { return LoadOnFarmValue(1); }
+        public static BatchableList<Animal> LoadOffFarm() { return LoadOnFarmValue(3); }
+        private static BatchableList<Animal> LoadOnFarmValue(int onFarm)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@OnFarm", DbType.Int32, onFarm);
+            return factory.Load(parameters, CreateQuery(factory.SelectAll, "WHERE [SheepAnimal].[OnFarm] = @OnFarm"));
+        }
+
+        /// <summary>On farm with an assurance scheme (0 is none).</summary>
+        public static BatchableList<Animal> LoadAssuranceOnFarm()
+        {
+            return factory.Load((DbParameterList)null, CreateQuery(factory.SelectAll, "WHERE [SheepAnimal].[OnFarm] = 1 AND [SheepAnimal].[AssuranceScheme] <> 0"));
+        }
+
+        /// <summary>On farm without an assurance scheme, arrived 60 or more days ago.</summary>
+        public static BatchableList<Animal> LoadAssuranceEligible()
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@SixtyDays", DbType.DateTime, DateTime.Today.AddDays(-60));
+            return factory.Load(parameters, CreateQuery(factory.SelectAll, "WHERE [SheepAnimal].[OnFarm] = 1 AND [SheepAnimal].[AssuranceScheme] = 0 AND [SheepAnimal].[ArrivalDate] <= @SixtyDays"));
+        }
+
+        /// <summary>The animals tagged in the event group.</summary>
+        public static BatchableList<Animal> LoadEventGroupId(string groupId)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@GroupId", DbType.String, groupId);
+            return factory.Load(parameters, CreateQuery(factory.SelectAll, "WHERE [SheepAnimal].[AnimalId] IN (SELECT [fkAnimalId] FROM [SheepIndividualTag] WHERE [fkGroupId] = @GroupId)"));
+        }
+
+        /// <summary>The animals whose sire or genetic dam is one of the tags.</summary>
+        public static BatchableList<Animal> LoadOffspring(params string[] tags)
+        {
+            DbParameterList parameters = new DbParameterList();
+            for (int i = 0; i < tags.Length; i++) parameters.Add("@Tag" + i, DbType.String, tags[i]);
+            string list = tags.Length == 0 ? "''" : string.Join(",", tags.Select((t, i) => "@Tag" + i));
+            return factory.Load(parameters, CreateQuery(factory.SelectAll, $"WHERE [SheepAnimal].[Sire] IN ({list}) OR [SheepAnimal].[GeneticDam] IN ({list})"));
+        }
+
+        /// <summary>True where the animal's meat withdrawal runs past the date.</summary>
+        public static bool IsUnderMeatWithdrawal(string eartag, DateTime date)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@Eartag", DbType.String, eartag);
+            parameters.Add("@Date", DbType.DateTime, date.Date);
+            return factory.LoadScalar<int>(parameters, CreateQuery(factory.SelectCount, factory.WhereEartag + " AND [SheepAnimal].[DateMeatWithdrawal] > @Date"), 0) > 0;
+        }
+
+        public static int UpdateManagementGroup(int original, int current)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@Current", DbType.Int32, current);
+            parameters.Add("@Original", DbType.Int32, original);
+            return factory.Execute(parameters, "UPDATE [SheepAnimal] SET [ManagementGroup] = @Current WHERE [ManagementGroup] = @Original");
+        }
+
+        // Diagnostics: animals with a tagged event before purchase or after sale or death, or with
+        // more than one birth, purchase, sale or death event.
+        private const string AnimalEvents = "SELECT [SheepIndividualTag].[fkAnimalId] FROM [SheepIndividualTag] INNER JOIN [SheepEvent] ON [SheepEvent].[GroupId] = [SheepIndividualTag].[fkGroupId] ";
+        private static string WhereEventBeyond(string column, string compare) { return $"WHERE [SheepAnimal].[{column}] <> @Blank AND EXISTS ({AnimalEvents}WHERE [SheepIndividualTag].[fkAnimalId] = [SheepAnimal].[AnimalId] AND [SheepEvent].[EventDate] {compare} [SheepAnimal].[{column}])"; }
+        private static string WhereDouble(int eventType) { return $"WHERE [SheepAnimal].[AnimalId] IN ({AnimalEvents}WHERE [SheepEvent].[EventType] = {eventType} GROUP BY [SheepIndividualTag].[fkAnimalId] HAVING COUNT(*) > 1)"; }
+        private static DbParameterList BlankParameter()
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@Blank", DbType.DateTime, Constants.BLANK_DATE);
+            return parameters;
+        }
+        private static BatchableList<Animal> LoadWhere(string where) { return factory.Load(BlankParameter(), CreateQuery(factory.SelectAll, where)); }
+        private static int CountWhere(string where) { return factory.LoadScalar<int>(BlankParameter(), CreateQuery(factory.SelectCount, where), 0); }
+        public static BatchableList<Animal> LoadWithEventBeforePurchase() { return LoadWhere(WhereEventBeyond("PurchaseDate", "<")); }
+        public static BatchableList<Animal> LoadWithEventAfterSale() { return LoadWhere(WhereEventBeyond("SaleDate", ">")); }
+        public static BatchableList<Animal> LoadWithEventAfterDeath() { return LoadWhere(WhereEventBeyond("DeathDate", ">")); }
+        public static BatchableList<Animal> LoadWithDoubleBirths() { return LoadWhere(WhereDouble(Enums.EventType.Birth)); }
+        public static BatchableList<Animal> LoadWithDoublePurchases() { return LoadWhere(WhereDouble(Enums.EventType.Purchase)); }
+        public static BatchableList<Animal> LoadWithDoubleSales() { return LoadWhere(WhereDouble(Enums.EventType.Sale)); }
+        public static BatchableList<Animal> LoadWithDoubleDeaths() { return LoadWhere(WhereDouble(Enums.EventType.Death)); }
+        public static int CountWithEventBeforePurchase() { return CountWhere(WhereEventBeyond("PurchaseDate", "<")); }
+        public static int CountWithEventAfterSale() { return CountWhere(WhereEventBeyond("SaleDate", ">")); }
+        public static int CountWithEventAfterDeath() { return CountWhere(WhereEventBeyond("DeathDate", ">")); }
+        public static int CountWithDoubleBirths() { return CountWhere(WhereDouble(Enums.EventType.Birth)); }
+        public static int CountWithDoublePurchases() { return CountWhere(WhereDouble(Enums.EventType.Purchase)); }
+        public static int CountWithDoubleSales() { return CountWhere(WhereDouble(Enums.EventType.Sale)); }
+        public static int CountWithDoubleDeaths() { return CountWhere(WhereDouble(Enums.EventType.Death)); }
+
         /// <summary>
         /// An animal whose last tag record has gone is deleted; one still tagged in other events is
         /// resynced from them.

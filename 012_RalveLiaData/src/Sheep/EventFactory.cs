@@ -68,6 +68,80 @@ namespace RalveLia.Data.Sheep
             return factory.LoadScalar(null, "SELECT MAX([EventDate]) FROM [SheepEvent]", Constants.BLANK_DATE);
         }
 
+        /// <summary>Events dated between the dates (inclusive), on one holding and in one flock where these are not -1.</summary>
+        public static BatchableList<Event> LoadFlockHoldingBetween(int flock, int holding, System.DateTime from, System.DateTime to)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@From", DbType.DateTime, from.Date);
+            parameters.Add("@DayAfter", DbType.DateTime, to.Date.AddDays(1));
+            parameters.Add("@Holding", DbType.Int32, holding);
+            parameters.Add("@FlockId", DbType.Int32, flock);
+            return factory.Load(parameters, CreateQuery(factory.SelectAll, "WHERE [SheepEvent].[EventDate] >= @From AND [SheepEvent].[EventDate] < @DayAfter " +
+                "AND (@Holding = -1 OR [SheepEvent].[Holding] = @Holding) AND (@FlockId = -1 OR [SheepEvent].[FlockId] = @FlockId)"));
+        }
+        public static BatchableList<Event> LoadBetween(System.DateTime from, System.DateTime to) { return LoadFlockHoldingBetween(-1, -1, from, to); }
+        public static BatchableList<Event> LoadFlockBetween(int flock, System.DateTime from, System.DateTime to) { return LoadFlockHoldingBetween(flock, -1, from, to); }
+        public static BatchableList<Event> LoadHoldingBetween(int holding, System.DateTime from, System.DateTime to) { return LoadFlockHoldingBetween(-1, holding, from, to); }
+
+        public static Event LoadFirst() { return factory.LoadFirst((DbParameterList)null, CreateQuery(factory.SelectAll, "ORDER BY [SheepEvent].[EventDate]")); }
+        public static Event LoadLast() { return factory.LoadFirst((DbParameterList)null, CreateQuery(factory.SelectAll, "ORDER BY [SheepEvent].[EventDate] DESC")); }
+
+        /// <summary>The head count on the farm at the end of the date.</summary>
+        public static int OnFarmAt(System.DateTime date)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@DayAfter", DbType.DateTime, date.Date.AddDays(1));
+            return factory.LoadScalar(parameters, "SELECT SUM([Qty] * [Multiplier]) FROM [SheepEvent] WHERE [EventDate] < @DayAfter", 0);
+        }
+
+        private static int CountSheepType(int typeId, string where)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@SheepTypeId", DbType.Int32, typeId);
+            parameters.Add("@StartTotal", DbType.Int32, Enums.EventType.StartTotal);
+            return factory.LoadScalar(parameters, CreateQuery(factory.SelectCount, "WHERE [SheepTypeId] = @SheepTypeId AND " + where), 0);
+        }
+        /// <summary>True where events other than start totals use the sheep type.</summary>
+        public static bool SheepTypeExists(int typeId) { return CountSheepType(typeId, "[EventType] <> @StartTotal") > 0; }
+        public static bool SheepTypeStartTotalExists(int typeId) { return CountSheepType(typeId, "[EventType] = @StartTotal") > 0; }
+        public static void DeleteSheepTypeStartTotal(int typeId)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@SheepTypeId", DbType.Int32, typeId);
+            parameters.Add("@StartTotal", DbType.Int32, Enums.EventType.StartTotal);
+            factory.Execute(parameters, "DELETE FROM [SheepEvent] WHERE [SheepTypeId] = @SheepTypeId AND [EventType] = @StartTotal");
+        }
+        /// <summary>The start totals of the sheep type, one per flock unless merged types left more.</summary>
+        public static BatchableList<Event> LoadSheepTypeEventType(int typeId)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@SheepTypeId", DbType.Int32, typeId);
+            parameters.Add("@StartTotal", DbType.Int32, Enums.EventType.StartTotal);
+            return factory.Load(parameters, CreateQuery(factory.SelectAll, "WHERE [SheepEvent].[SheepTypeId] = @SheepTypeId AND [SheepEvent].[EventType] = @StartTotal"));
+        }
+        public static bool FlockExists(int flockId)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@FlockId", DbType.Int32, flockId);
+            return factory.LoadScalar(parameters, CreateQuery(factory.SelectCount, "WHERE [FlockId] = @FlockId"), 0) > 0;
+        }
+
+        /// <summary>Deletes the group's events and tags, then deletes or resyncs each animal it tagged.</summary>
+        public static void UndoEvent(string groupId)
+        {
+            List<IndividualTag> tags = IndividualTagFactory.LoadGroup(groupId);
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@GroupId", DbType.String, groupId);
+            factory.Execute(parameters, "DELETE FROM [SheepIndividualTag] WHERE [fkGroupId] = @GroupId");
+            factory.Execute(parameters, "DELETE FROM [SheepEvent] WHERE [GroupId] = @GroupId");
+            foreach (int animalId in tags.Select(item => item.Animal.AnimalId).Distinct()) { Animal animal = AnimalFactory.Load(animalId); if (animal != null) { AnimalFactory.DeleteOrResync(animal.Eartag); } }
+        }
+
+        // One animal tagged twice in one event group.
+        private const string WhereDuplicateIdentifications = "WHERE [SheepEvent].[GroupId] IN (SELECT [fkGroupId] FROM [SheepIndividualTag] GROUP BY [fkGroupId], [fkAnimalId] HAVING COUNT(*) > 1)";
+        public static BatchableList<Event> LoadDuplicateIdentifications() { return factory.Load((DbParameterList)null, CreateQuery(factory.SelectAll, WhereDuplicateIdentifications)); }
+        public static int CountDuplicateIdentifications() { return factory.LoadScalar(null, CreateQuery(factory.SelectCount, WhereDuplicateIdentifications), 0); }
+
         /// <summary>
         /// The rows of a factory keyed by event id whose event group tagged the animal (@fkAnimalId).
         /// </summary>

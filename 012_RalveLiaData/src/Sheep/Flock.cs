@@ -38,6 +38,12 @@ namespace RalveLia.Data.Sheep
         public DateTime DateCreated { get { return dateCreated; } set { if (dateCreated == value) { return; } dateCreated = value; dirty = true; } }
         public string Notes { get { return notes; } set { if (notes == value) { return; } notes = value; dirty = true; } }
 
+        /// <summary>Adds the text on a new line below any existing notes.</summary>
+        public void AppendNotes(string toAppend)
+        {
+            Notes = notes.Empty() ? toAppend : notes + Environment.NewLine + toAppend;
+        }
+
 
         #region DbMethods
         protected override void DbInsert()
@@ -147,6 +153,22 @@ namespace RalveLia.Data.Sheep
                 }
             });
             return table;
+        }
+
+        /// <summary>The head counts now: every event, as the blank future date follows them all.</summary>
+        public static DataTable LoadOnFarm() { return LoadOnFarmAt(Constants.BLANK_FUTURE_DATE); }
+
+        /// <summary>Moves the slave flocks' events and animals onto the master flock.</summary>
+        public static void Merge(int masterId, List<int> slaveIds)
+        {
+            foreach (int slaveId in slaveIds)
+            {
+                DbParameterList parameters = new DbParameterList();
+                parameters.Add("@Master", DbType.Int32, masterId);
+                parameters.Add("@Slave", DbType.Int32, slaveId);
+                factory.Execute(parameters, "UPDATE [SheepEvent] SET [FlockId] = @Master WHERE [FlockId] = @Slave");
+                factory.Execute(parameters, "UPDATE [SheepAnimal] SET [Flock] = @Master WHERE [Flock] = @Slave");
+            }
         }
 
         /// <summary>The flock made on first use, when the farm has none.</summary>

@@ -43,6 +43,7 @@ namespace RalveLia.Data.Sheep
         /// </summary>
         public string Original { get { return original; } }
         public Animal Animal { get { return animal; } set { if (animal == value) { return; } animal = value; dirty = true; } }
+        public int AnimalId { get { return animal.AnimalId; } set { if (animal.AnimalId == value) { return; } animal.PrimaryKey = value; dirty = true; } }
 
         public IndividualTag Copy()
         {
@@ -92,6 +93,13 @@ namespace RalveLia.Data.Sheep
         public override PhsConnection DatabaseConnection { get { return Farm.Connection.DbConnection; } }
 
         public static IndividualTag Load(int identifier) { return factory.LoadItem(identifier); }
+        /// <summary>True where the animal has a tag row in any event.</summary>
+        public static bool Exists(int animalId)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@fkAnimalId", DbType.Int32, animalId);
+            return factory.LoadScalar(parameters, CreateQuery(factory.SelectCount, "WHERE [fkAnimalId] = @fkAnimalId"), 0) > 0;
+        }
         public static List<IndividualTag> LoadGroup(string groupId)
         {
             DbParameterList parameters = new DbParameterList();

@@ -52,6 +52,10 @@ namespace RalveLia.Data.Sheep
         public string Ram { get { return ram; } set { if (ram == value) { return; } ram = value; dirty = true; } }
         public decimal AvgWeight { get { return avgWeight; } set { if (avgWeight == value) { return; } avgWeight = value; dirty = true; } }
         public DateTime LambingDate { get { return lambingDate; } set { if (lambingDate == value) { return; } lambingDate = value; dirty = true; } }
+        public int EventId { get { return birth.EventId; } set { if (birth.EventId == value) { return; } birth.PrimaryKey = value; dirty = true; } }
+        public DateTime EventDate { get { return birth.EventDate; } }
+        /// <summary>Every lamb born, live or dead.</summary>
+        public int TotalLambs { get { return qtyLive + qtyDied; } }
 
 
         protected override void DbInsert()

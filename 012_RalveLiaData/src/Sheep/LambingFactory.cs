@@ -49,6 +49,28 @@ namespace RalveLia.Data.Sheep
             return factory.LoadAllItems();
         }
 
+        /// <summary>The lambing row of one tag (its fkIndividualTagId).</summary>
+        public static Lambing Load(int identifier)
+        {
+            return factory.LoadItem(identifier);
+        }
+
+        /// <summary>The rows still there of those asked for, in the order asked.</summary>
+        public static BatchableList<Lambing> LoadList(List<int> identifiers)
+        {
+            BatchableList<Lambing> items = new BatchableList<Lambing>();
+            items.AddRange(identifiers.Select(Load).Where(item => item != null));
+            return items;
+        }
+
+        /// <summary>The lambings of one birth event.</summary>
+        public static BatchableList<Lambing> LoadBirth(int eventId)
+        {
+            DbParameterList args = new DbParameterList();
+            args.Add("@fkEventId", DbType.Int32, eventId);
+            return factory.Load(args, CreateQuery(factory.SelectAll, "WHERE [" + factory.DbTableName + "].[fkEventId] = @fkEventId"));
+        }
+
         /// <summary>
         /// Loads all items within the specified year
         /// </summary>

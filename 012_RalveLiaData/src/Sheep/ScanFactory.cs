@@ -64,6 +64,15 @@ namespace RalveLia.Data.Sheep
             return factory.Load(args, CreateQuery(factory.SelectAll, factory.WhereAnimal));
         }
 
+        public static Scan LoadGroupAnimal(string groupId, int animalId)
+        {
+            DbParameterList args = new DbParameterList();
+            args.Add("@GroupId", DbType.String, groupId);
+            args.Add("@fkAnimalId", DbType.Int32, animalId);
+
+            return factory.LoadFirst(args, CreateQuery(factory.SelectAll, factory.WhereGroupId, "AND [SheepIndividualTag].[fkAnimalId] = @fkAnimalId"));
+        }
+
         /// <summary>
         /// Loads all items between the specified dates
         /// </summary>

@@ -75,6 +75,25 @@ namespace RalveLia.Data.Sheep
 
         public static SheepType Load(int identifier) { return factory.LoadItem(identifier); }
         public static BatchableList<SheepType> LoadAll() { return factory.LoadAllItems(); }
+        public static bool ExistsTypeName(string typeName)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@TypeName", DbType.String, typeName);
+            return factory.LoadScalar(parameters, CreateQuery(factory.SelectCount, "WHERE [TypeName] = @TypeName"), 0) > 0;
+        }
+
+        /// <summary>Moves the slave types' events and animals onto the master type.</summary>
+        public static void Merge(int masterId, List<int> slaveIds)
+        {
+            foreach (int slaveId in slaveIds)
+            {
+                DbParameterList parameters = new DbParameterList();
+                parameters.Add("@Master", DbType.Int32, masterId);
+                parameters.Add("@Slave", DbType.Int32, slaveId);
+                factory.Execute(parameters, "UPDATE [SheepEvent] SET [SheepTypeId] = @Master WHERE [SheepTypeId] = @Slave");
+                factory.Execute(parameters, "UPDATE [SheepAnimal] SET [SheepType] = @Master WHERE [SheepType] = @Slave");
+            }
+        }
 
         /// <summary>The sheep types made on first use, when the farm has none.</summary>
         public static void CreateDefaultSheepTypes()

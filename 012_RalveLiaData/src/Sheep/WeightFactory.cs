@@ -48,6 +48,15 @@ namespace RalveLia.Data.Sheep
 			return factory.Load(serialized, CreateQuery(factory.SelectAll, factory.WhereAnimal));
 		}
 
+		public static Weight LoadGroupAnimal(string groupId, int animalId)
+		{
+			DbParameterList serialized = new DbParameterList();
+			serialized.Add("@GroupId", DbType.String, groupId);
+			serialized.Add("@fkAnimalId", DbType.Int32, animalId);
+
+			return factory.LoadFirst(serialized, CreateQuery(factory.SelectAll, factory.WhereGroup, "AND [SheepIndividualTag].[fkAnimalId] = @fkAnimalId"));
+		}
+
 		/// <summary>
 		/// Matches on the tag's fkGroupId, while the session filters on the event's GroupId.
 		/// </summary>

@@ -361,7 +361,7 @@ namespace RalveLia.Sheep.AnimalItems{
         /// grid.
         /// </summary>
         private void btnOpenBatch_Click(object sender, EventArgs e) {
-            using (frmTagBatch form = new frmTagBatch(BatchType.CreateView, false)) {
+            using (frmTagBatch form = new frmTagBatch((int)frmTagBatch.BatchType.Batch, false)) {
                 DialogResult dialogResult = form.ShowDialog();
 
                 if (dialogResult == DialogResult.OK) {

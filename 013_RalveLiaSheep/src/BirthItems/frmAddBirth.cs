@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using RalveLia.Data.Hardware.Agrident.Awr300;
+using RalveLia.Data.Hardware.Gallagher.Hr5;
 using RalveLia.Data.Hardware.TruTest.Xrs2;
 using RalveLia.Data.Sheep;
 using RalveLia.Sheep.EventItems;
@@ -40,6 +41,14 @@ namespace RalveLia.Sheep.BirthItems
         public frmAddBirth(Xrs2Session session, List<Xrs2OffspringSheep> sheep) : this()
         {
             dtpDate.Value = session.SessionDate.Date;
+            AddTags(sheep.SelectMany(item => new[] { item.Child1Eartag, item.Child2Eartag, item.Child3Eartag, item.Child4Eartag })
+                .Where(tag => !string.IsNullOrEmpty(tag)));
+        }
+
+        /// <summary>Lambs read with their dams on the Gallagher handset: the session's date and the tags of every lamb.</summary>
+        public frmAddBirth(Hr5Session session, List<Hr5MotheringSheep> sheep) : this()
+        {
+            dtpDate.Value = session.StartDate.Date;
             AddTags(sheep.SelectMany(item => new[] { item.Child1Eartag, item.Child2Eartag, item.Child3Eartag, item.Child4Eartag })
                 .Where(tag => !string.IsNullOrEmpty(tag)));
         }

@@ -37,7 +37,7 @@ namespace RalveLia.Sheep.BirthItems
             SetHeader("View/Edit Lamb");
 
             // Populate controls
-            ddSex.Populate(ValraLin.Data.Enums.PhsSex.ValuePairs(true));
+            ddSex.Populate(PhsSex.ValuePairs(true));
             ddAssurance.Populate(RalveLia.Data.Common.Enums.LivestockAssurance.ValuePairs());
             ddPolled.Populate(RalveLia.Data.Sheep.Enums.Polled.ValuePairs());
             ddProductionType.Populate(RalveLia.Data.Sheep.Enums.ProductionType.ValuePairs());

@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 using RalveLia.Data;
 using ValraLin;
 using ValraLin.Configuration.ConfigurationSets;
+using ValraLin.Data;
 using ValraLin.Data.Eartag;
 using ValraLin.Data.Editors;
 using ValraLin.Data.Enums;
@@ -143,7 +144,7 @@ namespace RalveLia.Sheep.DummyOnItems
 
             // All groups, tags and the resync pass run on this one connection and are committed
             // once at the end.
-            using (ValraLin.Data.PhsConnection conn = Db.Farm.Connection.DbConnection)
+            using (PhsConnection conn = Db.Farm.Connection.DbConnection)
             {
                 // start connection
                 conn.Open(true);
@@ -158,7 +159,7 @@ namespace RalveLia.Sheep.DummyOnItems
                     // Every animal must be decoded before the grouping below, which reads
                     // GetSheepType. A missing birth date decodes as BLANK_DATE, the same value
                     // SaveAnimal stores, so the type and the saved date agree.
-                    item.SetSheepType(decoder.Decode(item.DateOfBirth ?? ValraLin.Data.Constants.BLANK_DATE, ValraLin.Data.Enums.PhsSex.Parse(item.Sex) == PhsSex.Male)); // Decoding
+                    item.SetSheepType(decoder.Decode(item.DateOfBirth ?? ValraLin.Data.Constants.BLANK_DATE, PhsSex.Parse(item.Sex) == PhsSex.Male)); // Decoding
 
                 }
                 
@@ -208,11 +209,11 @@ namespace RalveLia.Sheep.DummyOnItems
                 Holding = ddMovedTo.HoldingId,
                 Notes = pnlNotes.Notes,
                 Breed = ddBreed.Text,
-                TagStorage = ValraLin.Data.Enums.TagStorage.Individual,
+                TagStorage = RalveLia.Data.Sheep.Enums.TagStorage.Tags,
                 MovedTo = ddMovedTo.LocationId,
                 MovementDate = dtpArrival.Value,
                 TransitDate = dtpArrival.Value,
-                MovementDirection = ValraLin.Data.Enums.MovementDirection.In
+                MovementDirection = (int)ValraLin.Data.Enums.MovementDirection.In
             };
 
 

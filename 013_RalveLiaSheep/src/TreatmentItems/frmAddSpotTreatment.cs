@@ -12,6 +12,7 @@ using RalveLia.Data;
 using RalveLia.Data.Contacts.Enums;
 using RalveLia.Data.Medical;
 using RalveLia.Data.Sheep;
+using TagStorage = RalveLia.Data.Sheep.Enums.TagStorage;
 using Treatment = RalveLia.Data.Sheep.Treatment;
 using RalveLia.Data.Stock;
 using RalveLia.Sheep.SheepTypeItems;

@@ -15,6 +15,7 @@ using System.ComponentModel;
 using ValraLin.Data;
 using ValraLin.Data.Binding;
 using RalveLia.Data.Sheep;
+using TreatmentType = RalveLia.Data.Medical.Enums.TreatmentType;
 using RalveLia.Common.Forms;
 
 namespace RalveLia.Sheep.TreatmentItems

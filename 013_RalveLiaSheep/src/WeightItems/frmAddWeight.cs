@@ -23,6 +23,7 @@ using RalveLia.Data;
 using RalveLia.Data.Db;
 using RalveLia.Data.Hardware.Agrident.Awr300;
 using RalveLia.Data.Sheep;
+using TagStorage = RalveLia.Data.Sheep.Enums.TagStorage;
 using RalveLia.Data.Sheep.Interfaces;
 using RalveLia.Sheep.Controls.Buttons;
 using Size24x24 = RalveLia.Common.Images.Size24x24;

@@ -76,7 +76,7 @@ namespace RalveLia.Common.DataSecurity
                         // The profile name is the file name without its extension, so "Farm1.mdb"
                         // gives "Farm1". The folder is listed again after the dialog closes, so a
                         // database added while it was open is stamped too.
-                        Identity.UpdateLastBackup(new ValraLin.Data.Db.DbProfile(Path.GetFileNameWithoutExtension(db), DbDataset.GetTax));
+                        Identity.UpdateLastBackup(new ValraLin.Data.Db.DbProfile(Path.GetFileNameWithoutExtension(db), RalveLia.Data.Enums.DbType.StandAlone));
                     }
 
                     Globals.BusinessDetails.LastBackup = DateTime.Now;
@@ -122,7 +122,7 @@ namespace RalveLia.Common.DataSecurity
             List<BkTag> restore = new List<BkTag>();
 
             Settings.Backup.OpenRestoreSettings = OpenRestoreSettings;
-            // These tag names pair with the type strings given to BkPath in the backup lists, such
+            // These tag names pair with the tag strings given to BkPath in the backup lists, such
             // as "FarmDb" and "TileLayout". A name changed on one side must be changed on the
             // other.
             restore.Add(item: new BkTag("FarmDb", Settings.Application.DataDirectory));
@@ -133,8 +133,8 @@ namespace RalveLia.Common.DataSecurity
             {
                 restore.Add(
                     item: new BkTag(
-                        name: "Settings",
-                        path: Path.Combine(
+                        tag: "Settings",
+                        destination: Path.Combine(
                             ValraLin.Data.Constants.UserDataFolder,
                             SettingsProvider.Folders.RootFolderName)));
             }
@@ -144,8 +144,8 @@ namespace RalveLia.Common.DataSecurity
                 // The target is the whole User folder, not one profile's folder.
                 restore.Add(
                     item: new BkTag(
-                        name: "SettingsUser",
-                        path: Path.Combine(
+                        tag: "SettingsUser",
+                        destination: Path.Combine(
                             ValraLin.Data.Constants.UserDataFolder,
                             SettingsProvider.Folders.RootFolderName,
                             SettingsProvider.Folders.UserFolderName)));
@@ -200,10 +200,10 @@ namespace RalveLia.Common.DataSecurity
             // 1) Database
             backup.Add(
                 new BkPath(
-                    path: Path.Combine(Settings.Application.DataDirectory, Globals.Profile.Id + ".mdb"),
-                    type: "FarmDb",
-                    mode: "COPY",
-                    isBackup: false));
+                    source: Path.Combine(Settings.Application.DataDirectory, Globals.Profile.Id + ".mdb"),
+                    tag: "FarmDb",
+                    operation: "COPY",
+                    isFolder: false));
 
             // 2) Settings
             if (Settings.Backup.SettingsCommon)
@@ -234,11 +234,11 @@ namespace RalveLia.Common.DataSecurity
                 {
                     backup.Add(
                         new BkPath(
-                            path: path,
-                            type: "SettingsUser",
-                            mode: "COPY",
-                            isBackup: true,
-                            relativeTo: $@"\{SettingsProvider.Folders.RootFolderName}\{SettingsProvider.Folders.UserFolderName}\"));
+                            source: path,
+                            tag: "SettingsUser",
+                            operation: "COPY",
+                            isFolder: true,
+                            root: $@"\{SettingsProvider.Folders.RootFolderName}\{SettingsProvider.Folders.UserFolderName}\"));
                 }
             }
 
@@ -255,22 +255,22 @@ namespace RalveLia.Common.DataSecurity
                 // \Communication\ relative root; BackupAllFiles takes the whole directory with no
                 // relative root.
                 backup.Add(new BkPath(
-                    path: Path.Combine(Settings.Application.CommunicationDirectory, Globals.Profile.Id),
-                    type: "Communication",
-                    mode: "COPY",
-                    isBackup: true,
-                    relativeTo: @"\Communication\"));
+                    source: Path.Combine(Settings.Application.CommunicationDirectory, Globals.Profile.Id),
+                    tag: "Communication",
+                    operation: "COPY",
+                    isFolder: true,
+                    root: @"\Communication\"));
             }
 
             // 5) Error Logs
             // Remember to select an extension or directory when adding a ignored path to the restore list
             backup.Add(
                 new BkPath(
-                    path: Path.Combine(ValraLin.Data.Constants.UserDataFolder, "Logs", "Error"),
-                    type: "Log",
-                    mode: "IGNORE",
-                    isBackup: true,
-                    relativeTo: @"\Log\"));
+                    source: Path.Combine(ValraLin.Data.Constants.UserDataFolder, "Logs", "Error"),
+                    tag: "Log",
+                    operation: "IGNORE",
+                    isFolder: true,
+                    root: @"\Log\"));
 
             // 6) Layouts
             if (Settings.Backup.LayoutHome && File.Exists(Path.Combine(LayoutManager.FolderPath, "Tile.db")))
@@ -279,50 +279,50 @@ namespace RalveLia.Common.DataSecurity
                 // skipped without notice.
                 backup.Add(
                     new BkPath(
-                        path: Path.Combine(LayoutManager.FolderPath, "Tile.db"),
-                        type: "TileLayout",
-                        mode: "COPY",
-                        isBackup: false));
+                        source: Path.Combine(LayoutManager.FolderPath, "Tile.db"),
+                        tag: "TileLayout",
+                        operation: "COPY",
+                        isFolder: false));
             }
 
             if (Settings.Backup.LayoutGrid && File.Exists(Path.Combine(LayoutManager.FolderPath, "Grid.db")))
             {
                 backup.Add(
                     new BkPath(
-                        path: Path.Combine(LayoutManager.FolderPath, "Grid.db"),
-                        type: "GridLayout",
-                        mode: "COPY",
-                        isBackup: false));
+                        source: Path.Combine(LayoutManager.FolderPath, "Grid.db"),
+                        tag: "GridLayout",
+                        operation: "COPY",
+                        isFolder: false));
             }
 
             if (Settings.Backup.LayoutFilter && File.Exists(Path.Combine(LayoutManager.FolderPath, "Filter.db")))
             {
                 backup.Add(
                     new BkPath(
-                        path: Path.Combine(LayoutManager.FolderPath, "Filter.db"),
-                        type: "FilterLayout",
-                        mode: "COPY",
-                        isBackup: false));
+                        source: Path.Combine(LayoutManager.FolderPath, "Filter.db"),
+                        tag: "FilterLayout",
+                        operation: "COPY",
+                        isFolder: false));
             }
 
             if (Settings.Backup.LayoutDropDownList && File.Exists(Path.Combine(LayoutManager.FolderPath, "DropDown.db")))
             {
                 backup.Add(
                     new BkPath(
-                        path: Path.Combine(LayoutManager.FolderPath, "DropDown.db"),
-                        type: "DropDownLayout",
-                        mode: "COPY",
-                        isBackup: false));
+                        source: Path.Combine(LayoutManager.FolderPath, "DropDown.db"),
+                        tag: "DropDownLayout",
+                        operation: "COPY",
+                        isFolder: false));
             }
 
             if (Settings.Backup.LayoutSearches && File.Exists(Path.Combine(LayoutManager.FolderPath, "Search.db")))
             {
                 backup.Add(
                     new BkPath(
-                        path: Path.Combine(LayoutManager.FolderPath, "Search.db"),
-                        type: "SearchLayout",
-                        mode: "COPY",
-                        isBackup: false));
+                        source: Path.Combine(LayoutManager.FolderPath, "Search.db"),
+                        tag: "SearchLayout",
+                        operation: "COPY",
+                        isFolder: false));
             }
             
             if (Settings.Backup.ArchiveSheepDocuments)
@@ -349,10 +349,10 @@ namespace RalveLia.Common.DataSecurity
             {
                 backup.Add(
                     new BkPath(
-                        path: db,
-                        type: "FarmDb",
-                        mode: "COPY",
-                        isBackup: false));
+                        source: db,
+                        tag: "FarmDb",
+                        operation: "COPY",
+                        isFolder: false));
             }
 
             // 2) Settings
@@ -382,11 +382,11 @@ namespace RalveLia.Common.DataSecurity
                 {
                     backup.Add(
                         new BkPath(
-                            path: path,
-                            type: "SettingsUser",
-                            mode: "COPY",
-                            isBackup: true,
-                            relativeTo: $@"\{SettingsProvider.Folders.RootFolderName}\"));
+                            source: path,
+                            tag: "SettingsUser",
+                            operation: "COPY",
+                            isFolder: true,
+                            root: $@"\{SettingsProvider.Folders.RootFolderName}\"));
                 }
             }
 
@@ -407,61 +407,61 @@ namespace RalveLia.Common.DataSecurity
             // Remember to select an extension or directory when adding a ignored path to the restore list
             backup.Add(
                 new BkPath(
-                    path: Path.Combine(ValraLin.Data.Constants.UserDataFolder, "Logs", "Error"),
-                    type: "Log",
-                    mode: "IGNORE",
-                    isBackup: true,
-                    relativeTo: @"\Log\"));
+                    source: Path.Combine(ValraLin.Data.Constants.UserDataFolder, "Logs", "Error"),
+                    tag: "Log",
+                    operation: "IGNORE",
+                    isFolder: true,
+                    root: @"\Log\"));
 
             // 6) Layouts
             if (Settings.Backup.LayoutHome && File.Exists(Path.Combine(LayoutManager.FolderPath, "Tile.db")))
             {
                 backup.Add(
                     new BkPath(
-                        path: Path.Combine(LayoutManager.FolderPath, "Tile.db"),
-                        type: "TileLayout",
-                        mode: "COPY",
-                        isBackup: false));
+                        source: Path.Combine(LayoutManager.FolderPath, "Tile.db"),
+                        tag: "TileLayout",
+                        operation: "COPY",
+                        isFolder: false));
             }
 
             if (Settings.Backup.LayoutGrid && File.Exists(Path.Combine(LayoutManager.FolderPath, "Grid.db")))
             {
                 backup.Add(
                     new BkPath(
-                        path: Path.Combine(LayoutManager.FolderPath, "Grid.db"),
-                        type: "GridLayout",
-                        mode: "COPY",
-                        isBackup: false));
+                        source: Path.Combine(LayoutManager.FolderPath, "Grid.db"),
+                        tag: "GridLayout",
+                        operation: "COPY",
+                        isFolder: false));
             }
 
             if (Settings.Backup.LayoutFilter && File.Exists(Path.Combine(LayoutManager.FolderPath, "Filter.db")))
             {
                 backup.Add(
                     new BkPath(
-                        path: Path.Combine(LayoutManager.FolderPath, "Filter.db"),
-                        type: "FilterLayout",
-                        mode: "COPY",
-                        isBackup: false));
+                        source: Path.Combine(LayoutManager.FolderPath, "Filter.db"),
+                        tag: "FilterLayout",
+                        operation: "COPY",
+                        isFolder: false));
             }
 
             if (Settings.Backup.LayoutDropDownList && File.Exists(Path.Combine(LayoutManager.FolderPath, "DropDown.db")))
             {
                 backup.Add(
                     new BkPath(
-                        path: Path.Combine(LayoutManager.FolderPath, "DropDown.db"),
-                        type: "DropDownLayout",
-                        mode: "COPY",
-                        isBackup: false));
+                        source: Path.Combine(LayoutManager.FolderPath, "DropDown.db"),
+                        tag: "DropDownLayout",
+                        operation: "COPY",
+                        isFolder: false));
             }
 
             if (Settings.Backup.LayoutSearches && File.Exists(Path.Combine(LayoutManager.FolderPath, "Search.db")))
             {
                 backup.Add(
                     new BkPath(
-                        path: Path.Combine(LayoutManager.FolderPath, "Search.db"),
-                        type: "SearchLayout",
-                        mode: "COPY",
-                        isBackup: false));
+                        source: Path.Combine(LayoutManager.FolderPath, "Search.db"),
+                        tag: "SearchLayout",
+                        operation: "COPY",
+                        isFolder: false));
             }
 
             if (Settings.Backup.ArchiveSheepDocuments)
@@ -485,10 +485,10 @@ namespace RalveLia.Common.DataSecurity
             // 1) Database
             backup.Add(
                 new BkPath(
-                    path: Path.Combine(Settings.Application.DataDirectory, Globals.Profile.Id + ".mdb"),
-                    type: "FarmDb",
-                    mode: "COPY",
-                    isBackup: false));
+                    source: Path.Combine(Settings.Application.DataDirectory, Globals.Profile.Id + ".mdb"),
+                    tag: "FarmDb",
+                    operation: "COPY",
+                    isFolder: false));
 
             return backup;
         }

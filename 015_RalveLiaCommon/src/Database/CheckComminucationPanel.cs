@@ -5,6 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using static ValraLin.Extensions;
 
 namespace RalveLia.Common.Database
 {
@@ -170,7 +171,7 @@ namespace RalveLia.Common.Database
             // With no .mdb files, the current business is kept.
             if (db.Any() && db.All(file => Path.GetFileNameWithoutExtension(file) != Data.Settings.Application.CurrentUserId))
             {
-                Data.Globals.ChangeBusiness(new ValraLin.Data.Db.DbProfile(Path.GetFileNameWithoutExtension(db[0])));
+                Data.Globals.ChangeBusiness(new ValraLin.Data.Db.DbProfile(Path.GetFileNameWithoutExtension(db[0]), Data.Enums.DbType.StandAlone));
             }
 
             Management.Restart(false);

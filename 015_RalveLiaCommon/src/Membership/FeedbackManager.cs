@@ -115,7 +115,7 @@ namespace RalveLia.Common.Membership
 			foreach (string file in dbFiles)
 			{
 
-				Identity identity = Identity.Load(new DbProfile(Path.GetFileNameWithoutExtension(file), DbTypes.Standard));
+				Identity identity = Identity.Load(new DbProfile(Path.GetFileNameWithoutExtension(file), RalveLia.Data.Enums.DbType.StandAlone));
 				if (identity.LastNvzRecord == Constants.BLANK_DATE || identity.LastNvzRecord < requestDate) continue;
 				count++;
 			}

@@ -217,7 +217,7 @@ namespace RalveLia.Common.Membership
             {
 				Status = "Creating Database";
 
-				ValraLin.Data.PhsIO.CreateMdb(System.IO.Path.Combine(Data.Settings.Application.DataDirectory, Data.Globals.Profile.Id + ".mdb"));
+				ValraLin.Data.CyvirenIO.CreateMdb(System.IO.Path.Combine(Data.Settings.Application.DataDirectory, Data.Globals.Profile.Id + ".mdb"));
 				Data.Database.Build();
 
 				Status = "Creating Business";
@@ -618,7 +618,7 @@ namespace RalveLia.Common.Membership
 			}
 			else if (!ValraLin.Data.Net.Email.IsEmail(txtEmail.Text))
 			{
-				AddError(Page.Business, new ValidationItem("Please enter a valid email address", ValidationItemType.Error), txtEmail, lblEmail);
+				AddError(Page.Business, new ValidationItem("Please enter a valid email address", ValidationItem.Severities.Error), txtEmail, lblEmail);
 			}
 		}
 
@@ -627,7 +627,7 @@ namespace RalveLia.Common.Membership
 			ClearError(Page.Newsletter, chkNewsletter);
 			if (chkNewsletter.IsEmpty)
 			{
-				AddError(Page.Newsletter, new ValidationItem("Please select whether you would like to subscribe to our newsletter", ValidationItemType.Error), chkNewsletter);
+				AddError(Page.Newsletter, new ValidationItem("Please select whether you would like to subscribe to our newsletter", ValidationItem.Severities.Error), chkNewsletter);
 			}
 		}
 
@@ -636,7 +636,7 @@ namespace RalveLia.Common.Membership
 			ClearError(Page.Newsletter, ddLeadSource);
 			if (ddLeadSource.Empty)
 			{
-				AddError(Page.Newsletter, new ValidationItem("Please select where you heard about us", ValidationItemType.Error), ddLeadSource);
+				AddError(Page.Newsletter, new ValidationItem("Please select where you heard about us", ValidationItem.Severities.Error), ddLeadSource);
 			}
 		}
 
@@ -645,7 +645,7 @@ namespace RalveLia.Common.Membership
 			ClearError(Page.Summary, chkTerms);
 			if (!chkTerms.Checked)
 			{
-				AddError(Page.Summary, new ValidationItem("You must agree to the Terms of Service", ValidationItemType.Error), chkTerms);
+				AddError(Page.Summary, new ValidationItem("You must agree to the Terms of Service", ValidationItem.Severities.Error), chkTerms);
 			}
 		}
 		
@@ -654,7 +654,7 @@ namespace RalveLia.Common.Membership
 			ClearError(Page.Summary, chkPrivacy);
 			if (!chkPrivacy.Checked)
 			{
-				AddError(Page.Summary, new ValidationItem("You must confirm you understand the Privacy Policy", ValidationItemType.Error), chkPrivacy);
+				AddError(Page.Summary, new ValidationItem("You must confirm you understand the Privacy Policy", ValidationItem.Severities.Error), chkPrivacy);
 			}
 		}
 

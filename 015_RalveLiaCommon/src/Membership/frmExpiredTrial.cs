@@ -80,7 +80,7 @@ namespace RalveLia.Common.Membership
                 fmUser.ComputerName = Environment.MachineName;
                 fmUser.OperatingSystem = Environment.OSVersion.Version.ToString();
                 fmUser.SoftwareId = 1;
-                fmUser.DotNetVersion = DotNetFramework.GetVersion().ToString();
+                fmUser.DotNetVersion = Environment.Version.ToString();
                 e.Result = proxy.ExtendTrial(fmUser);
             }
         }

@@ -106,7 +106,7 @@ namespace RalveLia.Common.Migration
             {
                 var b = businesses[i];
                 // Only MSSQL profiles with a Normal flag are offered as sources.
-                if (b.Profile.DatabaseType != DatabaseType.MSSQL || b.DbFlag != DatabaseFlag.Normal) continue;
+                if (b.Profile.DatabaseType != RalveLia.Data.Enums.DbType.Remote || b.DbFlag != DatabaseFlag.Live) continue;
 
                 package.Databases.Add(i, b.BusinessName);
             }

@@ -320,8 +320,8 @@ namespace RalveLia.Common.Notifications
         /// </summary>
         private void CheckBcms()
         {
-            var required = CtsApplicationFactory.CountStatus(CtsApplicationStatus.Pending);
-            var waiting = CtsApplicationFactory.CountStatus(CtsApplicationStatus.Waiting);
+            var required = CtsApplicationFactory.CountStatus(CtsApplicationStatus.Unsent);
+            var waiting = CtsApplicationFactory.CountStatus(CtsApplicationStatus.Pending);
 
             if ((required > 0) && (waiting > 0))
             {
@@ -386,8 +386,8 @@ namespace RalveLia.Common.Notifications
         {
             if (Globals.SchemeManager.IsSociety(101))
             {
-                var required = PedigreePlusApplicationFactory.CountApplicationStatus(101, PedigreePlusApplicationStatus.Ready);
-                var waiting = PedigreePlusApplicationFactory.CountApplicationStatus(101, PedigreePlusApplicationStatus.Confirming);
+                var required = PedigreePlusApplicationFactory.CountApplicationStatus(101, PedigreePlusApplicationStatus.Unsent);
+                var waiting = PedigreePlusApplicationFactory.CountApplicationStatus(101, PedigreePlusApplicationStatus.Sent);
 
                 if ((required > 0) && (waiting > 0))
                 {
@@ -418,8 +418,8 @@ namespace RalveLia.Common.Notifications
         {
             if (Globals.SchemeManager.IsSociety(102))
             {
-                var required = PedigreePlusApplicationFactory.CountApplicationStatus(102, PedigreePlusApplicationStatus.Ready);
-                var waiting = PedigreePlusApplicationFactory.CountApplicationStatus(102, PedigreePlusApplicationStatus.Confirming);
+                var required = PedigreePlusApplicationFactory.CountApplicationStatus(102, PedigreePlusApplicationStatus.Unsent);
+                var waiting = PedigreePlusApplicationFactory.CountApplicationStatus(102, PedigreePlusApplicationStatus.Sent);
 
                 if ((required > 0) && (waiting > 0))
                 {
@@ -449,8 +449,8 @@ namespace RalveLia.Common.Notifications
         {
             if (Globals.SchemeManager.IsSociety(103))
             {
-                var required = PedigreePlusApplicationFactory.CountApplicationStatus(103, PedigreePlusApplicationStatus.Ready);
-                var waiting = PedigreePlusApplicationFactory.CountApplicationStatus(103, PedigreePlusApplicationStatus.Confirming);
+                var required = PedigreePlusApplicationFactory.CountApplicationStatus(103, PedigreePlusApplicationStatus.Unsent);
+                var waiting = PedigreePlusApplicationFactory.CountApplicationStatus(103, PedigreePlusApplicationStatus.Sent);
 
                 if ((required > 0) && (waiting > 0))
                 {
@@ -480,8 +480,8 @@ namespace RalveLia.Common.Notifications
         {
             if (Globals.SchemeManager.IsSociety(104))
             {
-                var required = PedigreePlusApplicationFactory.CountApplicationStatus(104, PedigreePlusApplicationStatus.Ready);
-                var waiting = PedigreePlusApplicationFactory.CountApplicationStatus(104, PedigreePlusApplicationStatus.Confirming);
+                var required = PedigreePlusApplicationFactory.CountApplicationStatus(104, PedigreePlusApplicationStatus.Unsent);
+                var waiting = PedigreePlusApplicationFactory.CountApplicationStatus(104, PedigreePlusApplicationStatus.Sent);
 
                 if ((required > 0) && (waiting > 0))
                 {
@@ -515,7 +515,7 @@ namespace RalveLia.Common.Notifications
         {
             if (Globals.SchemeManager.IsSociety(1))
             {
-                var required = AbriApplicationFactory.CountApplicationStatus(1, AbriApplicationStatus.Pending) + AbriWeightFactory.CountApplicationStatus(1, AbriWeightStatus.Pending);
+                var required = AbriApplicationFactory.CountApplicationStatus(1, AbriApplicationStatus.Unsent) + AbriWeightFactory.CountApplicationStatus(1, AbriApplicationStatus.Unsent);
 
                 if (required > 0)
                 {
@@ -534,7 +534,7 @@ namespace RalveLia.Common.Notifications
         {
             if (Globals.SchemeManager.IsSociety(2))
             {
-                var required = AbriApplicationFactory.CountApplicationStatus(2, AbriApplicationStatus.Pending) + AbriWeightFactory.CountApplicationStatus(2, AbriWeightStatus.Pending);
+                var required = AbriApplicationFactory.CountApplicationStatus(2, AbriApplicationStatus.Unsent) + AbriWeightFactory.CountApplicationStatus(2, AbriApplicationStatus.Unsent);
 
                 if (required > 0)
                 {
@@ -553,7 +553,7 @@ namespace RalveLia.Common.Notifications
         {
             if (Globals.SchemeManager.IsSociety(3))
             {
-                var required = AbriApplicationFactory.CountApplicationStatus(3, AbriApplicationStatus.Pending) + AbriWeightFactory.CountApplicationStatus(3, AbriWeightStatus.Pending);
+                var required = AbriApplicationFactory.CountApplicationStatus(3, AbriApplicationStatus.Unsent) + AbriWeightFactory.CountApplicationStatus(3, AbriApplicationStatus.Unsent);
 
                 if (required > 0)
                 {
@@ -572,7 +572,7 @@ namespace RalveLia.Common.Notifications
         {
             if (Globals.SchemeManager.IsSociety(4))
             {
-                var required = AbriApplicationFactory.CountApplicationStatus(4, AbriApplicationStatus.Pending) + AbriWeightFactory.CountApplicationStatus(4, AbriWeightStatus.Pending);
+                var required = AbriApplicationFactory.CountApplicationStatus(4, AbriApplicationStatus.Unsent) + AbriWeightFactory.CountApplicationStatus(4, AbriApplicationStatus.Unsent);
 
                 if (required > 0)
                 {
@@ -591,7 +591,7 @@ namespace RalveLia.Common.Notifications
         {
             if (Globals.SchemeManager.IsSociety(5))
             {
-                var required = AbriApplicationFactory.CountApplicationStatus(5, AbriApplicationStatus.Pending) + AbriWeightFactory.CountApplicationStatus(5, AbriWeightStatus.Pending);
+                var required = AbriApplicationFactory.CountApplicationStatus(5, AbriApplicationStatus.Unsent) + AbriWeightFactory.CountApplicationStatus(5, AbriApplicationStatus.Unsent);
 
                 if (required > 0)
                 {
@@ -610,7 +610,7 @@ namespace RalveLia.Common.Notifications
         {
             if (Globals.SchemeManager.IsSociety(6))
             {
-                var required = AbriApplicationFactory.CountApplicationStatus(6, AbriApplicationStatus.Pending) + AbriWeightFactory.CountApplicationStatus(6, AbriWeightStatus.Pending);
+                var required = AbriApplicationFactory.CountApplicationStatus(6, AbriApplicationStatus.Unsent) + AbriWeightFactory.CountApplicationStatus(6, AbriApplicationStatus.Unsent);
 
                 if (required > 0)
                 {
@@ -629,7 +629,7 @@ namespace RalveLia.Common.Notifications
         {
             if (Globals.SchemeManager.IsSociety(7))
             {
-                var required = AbriApplicationFactory.CountApplicationStatus(7, AbriApplicationStatus.Pending) + AbriWeightFactory.CountApplicationStatus(7, AbriWeightStatus.Pending);
+                var required = AbriApplicationFactory.CountApplicationStatus(7, AbriApplicationStatus.Unsent) + AbriWeightFactory.CountApplicationStatus(7, AbriApplicationStatus.Unsent);
 
                 if (required > 0)
                 {
@@ -648,7 +648,7 @@ namespace RalveLia.Common.Notifications
         {
             if (Globals.SchemeManager.IsSociety(8))
             {
-                var required = AbriApplicationFactory.CountApplicationStatus(8, AbriApplicationStatus.Pending) + AbriWeightFactory.CountApplicationStatus(8, AbriWeightStatus.Pending);
+                var required = AbriApplicationFactory.CountApplicationStatus(8, AbriApplicationStatus.Unsent) + AbriWeightFactory.CountApplicationStatus(8, AbriApplicationStatus.Unsent);
 
                 if (required > 0)
                 {
@@ -667,7 +667,7 @@ namespace RalveLia.Common.Notifications
         {
             if (Globals.SchemeManager.IsSociety(9))
             {
-                var required = AbriApplicationFactory.CountApplicationStatus(9, AbriApplicationStatus.Pending) + AbriWeightFactory.CountApplicationStatus(9, AbriWeightStatus.Pending);
+                var required = AbriApplicationFactory.CountApplicationStatus(9, AbriApplicationStatus.Unsent) + AbriWeightFactory.CountApplicationStatus(9, AbriApplicationStatus.Unsent);
 
                 if (required > 0)
                 {
@@ -689,7 +689,7 @@ namespace RalveLia.Common.Notifications
         {
             if (Globals.SchemeManager.IsSociety(301))
             {
-                var required = GrassrootsApplicationFactory.CountApplicationStatus(301, GrassrootsApplicationStatus.Pending);
+                var required = GrassrootsApplicationFactory.CountApplicationStatus(301, GrassrootsApplicationStatus.Unsent);
 
                 if (required > 0)
                 {
@@ -708,7 +708,7 @@ namespace RalveLia.Common.Notifications
         {
             if (Globals.SchemeManager.IsSociety(302))
             {
-                var required = GrassrootsApplicationFactory.CountApplicationStatus(302, GrassrootsApplicationStatus.Pending);
+                var required = GrassrootsApplicationFactory.CountApplicationStatus(302, GrassrootsApplicationStatus.Unsent);
 
                 if (required > 0)
                 {
@@ -727,7 +727,7 @@ namespace RalveLia.Common.Notifications
         {
             if (Globals.SchemeManager.IsSociety(303))
             {
-                var required = GrassrootsApplicationFactory.CountApplicationStatus(303, GrassrootsApplicationStatus.Pending);
+                var required = GrassrootsApplicationFactory.CountApplicationStatus(303, GrassrootsApplicationStatus.Unsent);
 
                 if (required > 0)
                 {
@@ -746,7 +746,7 @@ namespace RalveLia.Common.Notifications
         {
             if (Globals.SchemeManager.IsSociety(304))
             {
-                var required = GrassrootsApplicationFactory.CountApplicationStatus(304, GrassrootsApplicationStatus.Pending);
+                var required = GrassrootsApplicationFactory.CountApplicationStatus(304, GrassrootsApplicationStatus.Unsent);
 
                 if (required > 0)
                 {
@@ -765,7 +765,7 @@ namespace RalveLia.Common.Notifications
         {
             if (Globals.SchemeManager.IsSociety(305))
             {
-                var required = GrassrootsApplicationFactory.CountApplicationStatus(305, GrassrootsApplicationStatus.Pending);
+                var required = GrassrootsApplicationFactory.CountApplicationStatus(305, GrassrootsApplicationStatus.Unsent);
 
                 if (required > 0)
                 {
@@ -784,7 +784,7 @@ namespace RalveLia.Common.Notifications
         {
             if (Globals.SchemeManager.IsSociety(306))
             {
-                var required = GrassrootsApplicationFactory.CountApplicationStatus(306, GrassrootsApplicationStatus.Pending);
+                var required = GrassrootsApplicationFactory.CountApplicationStatus(306, GrassrootsApplicationStatus.Unsent);
 
                 if (required > 0)
                 {

@@ -105,7 +105,7 @@ namespace RalveLia.Common.WorkLogItems
 
             batchtype = 202;
 
-            ValraLin.Forms.FormLoadType load = loadArgs.LoadType;
+            int load = loadArgs.LoadType;
 
             heading = "Work Log ";
 

@@ -12,6 +12,7 @@ using ValraLin.Tiler;
 using RalveLia.Common;
 using RalveLia.Data.Cattle;
 using static RalveLia.Data.Globals;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Home.Cattle
 {

@@ -7,6 +7,7 @@ using RalveLia.Home.Cattle.Dialogs;
 using RalveLia.Data;
 using ValraLin;
 using ValraLin.Data;
+using Db = RalveLia.Data.Db;
 
 // ReSharper disable ALL
 

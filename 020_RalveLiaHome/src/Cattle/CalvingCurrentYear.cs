@@ -1,3 +1,4 @@
+using Db = RalveLia.Data.Db;
 namespace RalveLia.Home.Cattle
 {
     using System;

@@ -11,6 +11,7 @@ using System.Data.Common;
 using RalveLia.Common.Images;
 using RalveLia.Common.ControlsLayout;
 using RalveLia.Data.WebServices.Cts;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Home.Cattle
 {

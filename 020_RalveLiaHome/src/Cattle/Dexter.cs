@@ -6,6 +6,7 @@ using RalveLia.Common.Controls.ColourPanels;
 using RalveLia.Common;
 using ValraLin.Forms;
 using System.ComponentModel;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Home.Cattle
 {

@@ -6,6 +6,8 @@ using RalveLia.Data.WebServices.Abri;
 using ValraLin.Data;
 using ValraLin.Forms;
 using ValraLin.Tiler;
+using Size32x32 = RalveLia.Common.Images.Size32x32;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Home.Cattle
 {

@@ -10,6 +10,7 @@ using ValraLin.Tiler;
 using RalveLia.Common;
 using RalveLia.Common.Images;
 using RalveLia.Data.WebServices.PedigreePlus;
+using Size32x32 = RalveLia.Common.Images.Size32x32;
 
 namespace RalveLia.Home.Cattle
 {

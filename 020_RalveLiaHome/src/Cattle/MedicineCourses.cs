@@ -15,6 +15,8 @@ using ValraLin.Data.Dates;
 using ValraLin.Data.EntityList;
 using ValraLin.Forms;
 using ValraLin.Tiler;
+using Images = RalveLia.Common.Images;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Home.Cattle
 {

@@ -14,6 +14,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.ShCode;
 using Images = RalveLia.Common.Images;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Home.Cattle
 {

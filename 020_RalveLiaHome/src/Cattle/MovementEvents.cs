@@ -8,6 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Home.Cattle
 {

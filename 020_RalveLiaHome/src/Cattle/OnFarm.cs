@@ -7,6 +7,7 @@ using ValraLin.Tiler;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Home.Cattle
 {

@@ -13,6 +13,7 @@ using ValraLin;
 using ValraLin.Data.Dates;
 using ValraLin.Forms;
 using ValraLin.Tiler;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Home.Cattle
 {

@@ -14,6 +14,7 @@ using ValraLin;
 using ValraLin.Forms;
 using ValraLin.Grid.Layout;
 using ValraLin.Tiler;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Home.Cattle
 {

@@ -11,6 +11,7 @@ using ValraLin.Tiler.TileRows;
 using RalveLia.Common.Controls.ColourPanels;
 using RalveLia.Data;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Home.Cattle
 {

@@ -8,6 +8,7 @@ using ValraLin.Data;
 using ValraLin.Forms;
 using RalveLia.Data.Db;
 using RalveLia.Data.Cattle;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Home.Cattle {
     /// <summary>

@@ -10,6 +10,8 @@ using ValraLin;
 using ValraLin.Forms;
 using ValraLin.Grid;
 using ValraLin.Tiler;
+using Images = RalveLia.Common.Images;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Home.Cattle
 {

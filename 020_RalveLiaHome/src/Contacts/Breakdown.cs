@@ -9,9 +9,10 @@ using Infragistics.Win.UltraWinGrid;
 using ValraLin;
 using ValraLin.Forms;
 using ValraLin.Grid;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Home.Contacts {
-	public class Breakdown : Tiler.Tile {
+	public class Breakdown : ValraLin.Tiler.Tile {
 		private IContainer components;
 		private PhsEditGrid gridHome;
 		

@@ -9,9 +9,10 @@ using ValraLin;
 using ValraLin.Forms;
 using ValraLin.Grid;
 using ValraLin.Update;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Home.General {
-	public class Version : Tiler.Tile {
+	public class Version : ValraLin.Tiler.Tile {
 		
 		// --------------------------------------------------------------------------
 		#region Fields & Properties

@@ -1,7 +1,6 @@
 using RalveLia.Allflex.Rs420Items;
 using RalveLia.Common;
 using RalveLia.Common.Images;
-using RalveLia.Common.Images.Size32;
 using ValraLin.Forms;
 using ValraLin.Hardware.DeviceReader;
 using ValraLin.Tiler;

@@ -13,6 +13,7 @@ using RalveLia.Common.Portal;
 using RalveLia.Common.Membership;
 using RalveLia.Common.Images;
 using RalveLia.Common.Images.Logos;
+using Size48x48 = RalveLia.Common.Images.Size48x48;
 
 using RalveLia.Data;
 using RalveLia.Home.Hardware;

@@ -1,6 +1,5 @@
 using RalveLia.Common;
 using RalveLia.Common.Images;
-using RalveLia.Common.Images.Size32;
 using ValraLin.Forms;
 using ValraLin.Hardware.DeviceReader;
 using ValraLin.Hardware.TruTest.Xrs2.Tools;

@@ -13,6 +13,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Images = RalveLia.Common.Images;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Home.Nvz
 {

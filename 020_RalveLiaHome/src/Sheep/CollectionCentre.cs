@@ -9,6 +9,8 @@ using ValraLin;
 using ValraLin.Data;
 using ValraLin.Forms;
 using ValraLin.Grid;
+using Images = RalveLia.Common.Images;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Home.Sheep
 {

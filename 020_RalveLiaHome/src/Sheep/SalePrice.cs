@@ -15,6 +15,7 @@ using RalveLia.Common;
 using RalveLia.Data;
 using RalveLia.Data.Sheep;
 using RalveLia.Home.Sheep.Dialogs;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Home.Sheep {
 

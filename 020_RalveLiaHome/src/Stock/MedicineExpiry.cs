@@ -12,10 +12,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using RalveLia.Common;
 using ValraLin.Forms;
+using Images = RalveLia.Common.Images;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Home.Stock
 {
-    public class MedicineExpiry : Tiler.Tile
+    public class MedicineExpiry : ValraLin.Tiler.Tile
     {
         private System.ComponentModel.IContainer components = null;
         private ValraLin.Grid.PhsEditGrid gridHome;

@@ -103,7 +103,7 @@ namespace ValraLin.Validation
 			}
 		}
 
-		protected void AddError (ValidationItem item, Control editor, UltraLabel prompt)
+		protected void AddError (ValidationItem item, Control editor, UltraLabel prompt = null)
 		{
 			item.Editor = editor;
 			item.Prompt = prompt;

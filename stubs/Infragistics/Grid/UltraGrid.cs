@@ -272,7 +272,7 @@ namespace Infragistics.Win.UltraWinGrid
                 shown.Width = Math.Max(column.Width, Math.Max(column.MinWidth, 2));
                 if (column.MinWidth > 0) shown.MinimumWidth = Math.Min(column.MinWidth, 65536);
                 shown.HeaderCell.SortGlyphDirection = column.SortIndicator == SortIndicator.Ascending ? SortOrder.Ascending : column.SortIndicator == SortIndicator.Descending ? SortOrder.Descending : SortOrder.None;
-                shown.Frozen = column.Header.Fixed && !column.Header.FixOnRight && DisplayLayout.UseFixedHeaders;
+                shown.Frozen = column.Header.Fixed && column.Header.FixOnRight != DefaultableBoolean.True && DisplayLayout.UseFixedHeaders;
                 if (DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns)
                 {
                     shown.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;

@@ -61,13 +61,14 @@ namespace Infragistics.Win.UltraWinGrid
         public string Caption { get; set; }
         public int VisiblePosition { get; set; }
         public bool Fixed { get; set; }
-        public bool FixOnRight { get; set; }
+        public DefaultableBoolean FixOnRight { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
         public string ToolTipText { get; set; }
 
         public void Reset()
         {
-            Fixed = FixOnRight = false;
+            Fixed = false;
+            FixOnRight = DefaultableBoolean.Default;
             Appearance = new Appearance();
             ToolTipText = null;
         }

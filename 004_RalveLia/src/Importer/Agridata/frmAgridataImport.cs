@@ -14,6 +14,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Db;
 using ValraLin.Backup;
 using DialogSectionHeader = ValraLin.Controls.DialogSectionHeader;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Importer.Agridata
 {

@@ -11,6 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Linq;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Importer.Cattledata
 {

@@ -7,6 +7,7 @@ using System.IO;
 using RalveLia.Data.Cattle;
 using RalveLia.Data;
 using System.Data.OleDb;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Importer.Cattledata
 {

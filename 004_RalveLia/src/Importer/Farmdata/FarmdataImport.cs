@@ -21,6 +21,7 @@ using Common2 = RalveLia.Data.Common;
 using RalveLia.Data.Cattle.Enums;
 using Location = RalveLia.Data.Contacts.Location;
 using Person = RalveLia.Data.Contacts.Person;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Importer.Farmdata
 {

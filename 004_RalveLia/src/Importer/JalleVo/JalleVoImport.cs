@@ -18,6 +18,7 @@ using ValraLin.Data;
 using ValraLin.Data.Eartag;
 using ValraLin.Data.Enums;
 using ValraLin.Drawing;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Importer.JalleVo
 {

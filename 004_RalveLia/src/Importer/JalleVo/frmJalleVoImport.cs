@@ -11,6 +11,7 @@ using ValraLin.Forms;
 using ValraLin.Validation;
 using Microsoft.Win32;
 using Constants = ValraLin.Data.Constants;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Importer.JalleVo
 {

@@ -13,6 +13,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Importer.Livestockdata
 {

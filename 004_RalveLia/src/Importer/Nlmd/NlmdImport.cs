@@ -19,6 +19,7 @@ using ValraLin.Data.Enums;
 using ValraLin.Data.Eartag;
 using ValraLin.Data.Veterinary;
 using ValraLin.Data.Xml;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Importer.Nlmd
 {

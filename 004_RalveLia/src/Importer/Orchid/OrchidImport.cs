@@ -17,6 +17,7 @@ using ValraLin.Drawing;
 using Animal = RalveLia.Data.Cattle.Animal;
 
 using ParadoxReader;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Importer.Orchid
 {

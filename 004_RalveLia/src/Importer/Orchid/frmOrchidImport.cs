@@ -10,6 +10,7 @@ using ValraLin.Controls;
 using ValraLin.Data;
 using ValraLin.Forms;
 using RalveLia.Data.Db;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Importer.Orchid
 {

@@ -15,6 +15,7 @@ using ValraLin.Controls.DropDowns;
 using ValraLin.Data;
 using ValraLin.Forms;
 using ValraLin.Validation;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Importer.Sumit
 {

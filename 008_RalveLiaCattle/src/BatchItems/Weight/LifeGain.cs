@@ -177,7 +177,7 @@ namespace RalveLia.Cattle.BatchItems.Weight
             }
         }
 
-        public event EventHandlers.ImageClickEventHandler ChartZoom;
+        public event ValraLin.Data.EventHandlers.ImageClickEventHandler ChartZoom;
 
         #region Events
 

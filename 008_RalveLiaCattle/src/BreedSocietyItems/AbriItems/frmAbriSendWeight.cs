@@ -5,6 +5,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.AbriItems
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+    using JetBrains.Annotations;
 
     using Data;
     using Data.WebServices.Abri;

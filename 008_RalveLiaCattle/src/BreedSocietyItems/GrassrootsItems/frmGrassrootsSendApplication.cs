@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using PB=ValraLin.Button;
 using ValraLin;
 using ValraLin.Data;
 using ValraLin.Data.Enums;

@@ -16,7 +16,6 @@ namespace RalveLia.Cattle.BreedSocietyItems.RalleTo
     using System.Drawing;
     using static ValraLin.Extensions;
 
-    using Animal = Data.Animal;
     using PedigreePlusApplication = Data.WebServices.PedigreePlus.PedigreePlusApplication;
     using PedigreePlusOrganisation = Data.WebServices.PedigreePlus.PedigreePlusOrganisation;
     using Cursors = System.Windows.Forms.Cursors;

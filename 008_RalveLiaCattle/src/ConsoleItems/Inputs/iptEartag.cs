@@ -13,7 +13,6 @@ namespace RalveLia.Cattle.ConsoleItems.Inputs
     using System.Drawing;
     using System.Linq;
     using System.Windows.Forms;
-    using AnimalItems.Dialogs;
     using RalveLia.Data;
     using Common.Cattle.AnimalItems;
 

@@ -1,6 +1,4 @@
 using Enums = RalveLia.Data.Contacts.Enums;
-using workProgram = RalveLia.Data.Cattle.WorkProgram;
-using businessItems = RalveLia.Data.Cattle.Business;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;

@@ -30,7 +30,6 @@ namespace RalveLia.Cattle.MovementItems.On {
     using ValraLin.Data.Eartag.Cattle;
     using static ValraLin.Data.Extensions;
     using ValraLin.Data.Hardware;
-    using static ValraLin.Data.Json.Serialization;
     using ValraLin.Dialogs.Batching;
     using ValraLin.Filter;
     using ValraLin.Forms;

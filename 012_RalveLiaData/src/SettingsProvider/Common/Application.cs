@@ -151,6 +151,15 @@ namespace RalveLia.Data.SettingsProvider.Common
         [DefaultValue(true)]
         public bool SheepFlockReportsAutoClose { get; set; }
 
+        [DefaultValue(1024)]
+        public int ScreenWidth { get; set; } = 1024;
+
+        [DefaultValue(768)]
+        public int ScreenHeight { get; set; } = 768;
+
+        [DefaultValue(true)]
+        public bool ScreenStartMaximized { get; set; } = true;
+
         [DefaultValue(false)]
         public bool UseProxy { get; set; }
 

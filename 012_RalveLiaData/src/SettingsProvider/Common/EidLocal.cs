@@ -102,6 +102,24 @@ namespace RalveLia.Data.SettingsProvider.Common
             [DefaultValue("Brd")]
             public string ColumnBreed2 { get; set; } = "Brd";
 
+            [DefaultValue("MTag")]
+            public string ColumnMTag1 { get; set; } = "MTag";
+
+            [DefaultValue("Management Tag")]
+            public string ColumnMTag2 { get; set; } = "Management Tag";
+
+            [DefaultValue("Spray")]
+            public string ColumnSprayNumber1 { get; set; } = "Spray";
+
+            [DefaultValue("Spray Number")]
+            public string ColumnSprayNumber2 { get; set; } = "Spray Number";
+
+            /// <summary>
+            /// True stores the sire record on the dam, false on the offspring.
+            /// </summary>
+            [DefaultValue(false)]
+            public bool OffspringSireRecordInDam { get; set; }
+
             /// <summary>
             /// The custom columns have no header names until the user sets them.
             /// </summary>

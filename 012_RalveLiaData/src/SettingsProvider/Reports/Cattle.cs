@@ -47,6 +47,10 @@ namespace RalveLia.Data.SettingsProvider.Reports
         public JohnesTesting JohnesTesting { get; set; } = new JohnesTesting();
         public CalvingPerformance CalvingPerformance { get; set; } = new CalvingPerformance();
         public ViaMeatGrade ViaMeatGrade { get; set; } = new ViaMeatGrade();
+        public WeightCard WeightCard { get; set; } = new WeightCard();
+        public TreatmentCount TreatmentCount { get; set; } = new TreatmentCount();
+        public MonthlyStock MonthlyStock { get; set; } = new MonthlyStock();
+        public AnnualInventory AnnualInventory { get; set; } = new AnnualInventory();
         #endregion
 
         #region Database Procedures

@@ -58,6 +58,7 @@ namespace RalveLia.Data.SettingsProvider.User
         [DefaultValue(false)] public bool TreatmentDairy { get; set; } = false;
         [DefaultValue(false)] public bool TreatmentSpotVet { get; set; } = false;
 
+        public ChartsSettings Charts { get; set; } = new ChartsSettings();
         public ConsoleSettings Console { get; set; } = new ConsoleSettings();
         public CsvSettings Csv { get; set; } = new CsvSettings();
         public DecodeStatusSettings DecodeStatus { get; set; } = new DecodeStatusSettings();
@@ -78,6 +79,12 @@ namespace RalveLia.Data.SettingsProvider.User
         public static Sheep Load()
         {
             return DataAdapter.Load<Sheep>(Folders.UserFolderName, Globals.Profile.Id);
+        }
+
+        /// <summary>The weight column chart's bands, as the cattle charts keep them.</summary>
+        public class ChartsSettings
+        {
+            public Cattle.WeightColumnChartSettings WeightColumnChart { get; set; } = new Cattle.WeightColumnChartSettings();
         }
 
         public class ConsoleSettings

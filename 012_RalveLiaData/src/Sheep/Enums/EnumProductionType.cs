@@ -292,6 +292,9 @@ namespace RalveLia.Data.Sheep.Enums
   {
     public const int Tags = 0;
     public const int FreeText = 1;
+    /// <summary>Visual: the visual eartag is the only tag linked. Batch tags not allocated to animals
+    /// are held as free text. None (-1) is neither: the event holds no tags for the register.</summary>
+    public const int Visual = Tags, BatchTag_Unallocated = FreeText, None = -1;
 
     public static string ToString(int val)
     {
@@ -310,6 +313,16 @@ namespace RalveLia.Data.Sheep.Enums
       list.Add(1, "Free Text");
       return list;
     }
+  }
+
+  /// <summary>
+  /// The TagStorage codes as the event tally reads them: individual tags counted as well (Both), or
+  /// free text with counts only.
+  /// </summary>
+  public enum IndividualTagStorage
+  {
+    Both = TagStorage.Tags,
+    FreeText = TagStorage.FreeText
   }
 
   /// <summary>

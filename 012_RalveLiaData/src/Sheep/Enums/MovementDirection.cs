@@ -6,6 +6,7 @@ namespace RalveLia.Data.Sheep.Enums
     public enum MovementDirection
     {
         On = 0,
-        Off = 1
+        Off = 1,
+        MovedOff = Off
     }
 }

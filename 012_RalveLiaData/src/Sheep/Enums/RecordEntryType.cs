@@ -13,6 +13,8 @@ namespace RalveLia.Data.Sheep.Enums
   {
     public const int Tags = 0;
     public const int FreeText = 1;
+    /// <summary>Identified by ear tag, or by paddock with totals only.</summary>
+    public const int EarTag = Tags, Paddock = FreeText;
 
     public static string ToString(int val)
     {

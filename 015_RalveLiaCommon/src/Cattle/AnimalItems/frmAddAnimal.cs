@@ -294,7 +294,7 @@ namespace RalveLia.Common.Cattle.AnimalItems
             {
                 AddError(Page.BasicDetails,
                               new ValidationItem("An animal with eartag " + this.tagEartag.Eartag + " already exists",
-                                                 ValidationItem.Importance.High)
+                                                 ValidationItem.Severities.Error)
                             , this.tagEartag, this.lblEartag);
             }
         }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -14,6 +15,13 @@ namespace ValraLin.Controls.Buttons
     {
         private List<LegendItem> items = new List<LegendItem>();
         private string title = string.Empty;
+
+        public LegendButton() { }
+
+        public LegendButton(IContainer container)
+        {
+            container.Add(this);
+        }
 
         public void Populate(string title, IEnumerable<LegendItem> legend)
         {

@@ -24,7 +24,7 @@ namespace ValraLin.Print.Reports
             }
         }
 
-        public static void PageNumbers(SectionReport report)
+        public static void PageNumbers(this SectionReport report)
         {
             int pageNumber = 0;
             foreach (var page in report.Document.Pages)

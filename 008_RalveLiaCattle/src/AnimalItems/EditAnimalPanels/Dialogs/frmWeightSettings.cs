@@ -14,7 +14,7 @@ using RalveLia.Data.Cattle;
 using Enums = RalveLia.Data.Cattle.Enums;
 
 namespace RalveLia.Cattle.AnimalItems.EditAnimalPanels.Dialogs {
-  public partial class frmWeightSettings : Forms.EditForm {
+  public partial class frmWeightSettings : ValraLin.Forms.EditForm {
     
     public frmWeightSettings() {
       InitializeComponent();

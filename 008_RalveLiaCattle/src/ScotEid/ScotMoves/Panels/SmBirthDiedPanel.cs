@@ -29,7 +29,6 @@ using Infragistics.Win.UltraWinToolbars;
 
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Interfaces;
 using RalveLia.Data.Schema.LookUpTables.PassPorts;
-using Manage1Entity = RalveLia.Data.Schema.Movement.Manage1;
 
 #endregion
 

@@ -12,5 +12,12 @@ namespace RalveLia.Data.SettingsProvider.Reports.CattleProvider
 
         [DefaultValue(false)]
         public bool Include72HourValues { get; set; }
+
+        /// <summary>
+        /// Codes of TbTestFormat and TbTestAgeColumn; 0 when none was chosen.
+        /// </summary>
+        public int Format { get; set; }
+
+        public int AgeColumn { get; set; }
     }
 }

@@ -18,6 +18,11 @@ namespace RalveLia.Data.SettingsProvider.Reports.CattleProvider
         [DefaultValue(30)]
         public int WeaningTolerance { get; set; } = 30;
 
+        /// <summary>
+        /// How the report groups the calves; 0 is no grouping.
+        /// </summary>
+        public int GroupBy { get; set; }
+
         [JsonIgnore]
         public DateTime From { get; set; }
         [JsonIgnore]

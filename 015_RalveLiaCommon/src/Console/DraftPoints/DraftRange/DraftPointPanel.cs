@@ -69,7 +69,7 @@ namespace RalveLia.Common.Console.DraftPoints.DraftRange {
             // The arrow uses the same black-or-white contrast choice as the label text, so it
             // stays visible on the chosen background.
             if (Colour.FontBlackWhite(this.clrHighlight.Color).Equals(Color.White)) {
-                image = Effects.Invert(image);
+                image = ((Bitmap)image).Invert();
             }
 
             graphics.DrawImage(
