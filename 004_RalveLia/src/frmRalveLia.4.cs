@@ -123,7 +123,7 @@ namespace RalveLia
                     break;
 
                 case "ViewCattleTradeAll":
-                    LoadCattleBvdTest(new FormNavigationItem(22600, new FormLoadArgs(0)));
+                    LoadCattleTrade(new FormNavigationItem(22600, new FormLoadArgs(0)));
                     break;
 
                 case "ViewCattleCtsLegacyReceipts":

@@ -46,8 +46,8 @@ namespace RalveLia.Home.Cattle
 
                 // The three counts are read one after another inside the open connection, which is
                 // disposed when the block ends.
-                result.Registrations = Data.WebServices.Abri.AbriApplicationFactory.CountApplicationStatusType(1, 0, (int)Data.Update.UpdateTypes.Types.Registration);
-                result.Intimtations = Data.WebServices.Abri.AbriApplicationFactory.CountApplicationStatusType(1, 0, (int)Data.Update.UpdateTypes.Types.Intimation);
+                result.Registrations = Data.WebServices.Abri.AbriApplicationFactory.CountApplicationStatusType(1, 0, Data.Cattle.Enums.BreedSocietyRegistrationType.Registration);
+                result.Intimtations = Data.WebServices.Abri.AbriApplicationFactory.CountApplicationStatusType(1, 0, Data.Cattle.Enums.BreedSocietyRegistrationType.Intimation);
                 result.Weights = Data.WebServices.Abri.AbriWeightFactory.CountApplicationStatus(1, 0);
             }
 

@@ -7,6 +7,7 @@ using RalveLia.Common;
 using ValraLin.Forms;
 using System.ComponentModel;
 using Images = RalveLia.Common.Images;
+using Enums = RalveLia.Data.Cattle.Enums;
 
 namespace RalveLia.Home.Cattle
 {
@@ -56,22 +57,22 @@ namespace RalveLia.Home.Cattle
             {
                 dbconnection.Open();
 
-                // All three counts use the same organisation and update group and differ only in
-                // the update type, so each box counts one type for Dexter.
+                // All three counts use the same society and unsent status and differ only in
+                // the registration type, so each box counts one type for Dexter.
                 result.Registrations = Data.WebServices.Grassroots.GrassrootsApplicationFactory.CountApplicationStatusType(
-                    (int)Enums.OrganisationTypeEnum.Dexter,
-                    (int)Data.Update.UpdateTypeGroups.Groups.Animal,
-                    (int)Data.Update.UpdateTypes.Types.Registration);
+                    (int)Enums.BreedSociety.Dexter,
+                    Data.WebServices.Grassroots.Enums.GrassrootsApplicationStatus.Unsent,
+                    Enums.BreedSocietyRegistrationType.Registration);
 
                 result.Notifications = Data.WebServices.Grassroots.GrassrootsApplicationFactory.CountApplicationStatusType(
-                    (int)Enums.OrganisationTypeEnum.Dexter,
-                    (int)Data.Update.UpdateTypeGroups.Groups.Animal,
-                    (int)Data.Update.UpdateTypes.Types.Notification);
+                    (int)Enums.BreedSociety.Dexter,
+                    Data.WebServices.Grassroots.Enums.GrassrootsApplicationStatus.Unsent,
+                    Enums.BreedSocietyRegistrationType.Notification);
 
                 result.Unregistered = Data.WebServices.Grassroots.GrassrootsApplicationFactory.CountApplicationStatusType(
-                    (int)Enums.OrganisationTypeEnum.Dexter,
-                    (int)Data.Update.UpdateTypeGroups.Groups.Animal,
-                    (int)Data.Update.UpdateTypes.Types.Unregistered);
+                    (int)Enums.BreedSociety.Dexter,
+                    Data.WebServices.Grassroots.Enums.GrassrootsApplicationStatus.Unsent,
+                    Enums.BreedSocietyRegistrationType.Unregistered);
             }
 
             e.Result = result;
@@ -97,7 +98,7 @@ namespace RalveLia.Home.Cattle
         private void Application_MouseClick(object sender, MouseEventArgs e)
         {
             // Navigate to the Dexter screen
-            base.Navigate(new FormNavigationItem(22009, new FormLoadArgs((int)Enums.OrganisationTypeEnum.Dexter)));
+            base.Navigate(new FormNavigationItem(22009, new FormLoadArgs((int)Enums.BreedSociety.Dexter)));
 
         }
     }

@@ -15,6 +15,7 @@ using Treatment = RalveLia.Data.Cattle.Treatment;
 using RalveLia.Data.Stock;
 using ValraLin.Data;
 using ValraLin.Data.Eartag;
+using OperationType = RalveLia.Data.Stock.ProductUsageOperation.OperationTypes;
 
 namespace RalveLia.Importer.Herdsman
 {

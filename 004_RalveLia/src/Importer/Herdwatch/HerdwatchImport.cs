@@ -21,6 +21,7 @@ using Excel;
 using ValraLin.Data.Veterinary;
 using ContactPerson=RalveLia.Data.Contacts.Person;
 using RalveLia.Data.Common;
+using OperationType = RalveLia.Data.Stock.ProductUsageOperation.OperationTypes;
 
 
 namespace RalveLia.Importer.Herdwatch

@@ -19,6 +19,7 @@ using ValraLin.Data.Eartag;
 using ValraLin.Data.Enums;
 using ValraLin.Drawing;
 using Farm = RalveLia.Data.Db.Farm;
+using Enums = RalveLia.Data.Cattle.Enums;
 
 namespace RalveLia.Importer.JalleVo
 {

@@ -20,6 +20,7 @@ using ValraLin.Data.Eartag;
 using ValraLin.Data.Veterinary;
 using ValraLin.Data.Xml;
 using Farm = RalveLia.Data.Db.Farm;
+using Enums = RalveLia.Data.Cattle.Enums;
 
 namespace RalveLia.Importer.Nlmd
 {
