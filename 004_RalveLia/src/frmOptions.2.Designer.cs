@@ -13,7 +13,6 @@ namespace RalveLia
     using ValraLin.Hardware;
     using Infragistics.Win.UltraWinToolbars;
 	using ValraLin.Controls;
-	using ValraLin.Controls.Reports;
 
     public partial class frmOptions : ValraLin.Forms.EditForm 
     {

@@ -142,7 +142,7 @@ namespace RalveLia
             ddMedicalSupplier.ContactId = Data.Settings.Medical.MedicineSupplier;
             ddMedicalVet.ContactId = Data.Settings.Medical.Vet;
             chkMedicalShowScanButton.Checked = Data.Settings.Medical.ShowScanMedicine;
-            txtMedicalAlnorthumbriaEmail.Text = Data.Settings.Medical.AlnorthumbriaEmail;
+            txtMedicalPelrivoEmail.Text = Data.Settings.Medical.AlnorthumbriaEmail;
 
             // stock
             ddStockFeedSupplier.ContactId = Data.Settings.Stock.FeedSupplier;
@@ -253,7 +253,7 @@ namespace RalveLia
             Data.Settings.Medical.MedicineSupplier = ddMedicalSupplier.ContactId;
             Data.Settings.Medical.Vet = ddMedicalVet.ContactId;
             Data.Settings.Medical.ShowScanMedicine = chkMedicalShowScanButton.Checked;
-            Data.Settings.Medical.AlnorthumbriaEmail = txtMedicalAlnorthumbriaEmail.Text;
+            Data.Settings.Medical.AlnorthumbriaEmail = txtMedicalPelrivoEmail.Text;
 
             // stock
             Data.Settings.Stock.FeedSupplier = ddStockFeedSupplier.ContactId;

@@ -1,33 +1,25 @@
 using RalveLia.Business;
 using RalveLia.Cattle;
-using RalveLia.Cattle.CattleItems;
-using RalveLia.Cattle.Forms;
 using RalveLia.Cattle.Reports;
-using RalveLia.Common.Enums;
 using RalveLia.Contacts.LocationItems;
 using RalveLia.Contacts.PersonItems;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Contacts.Enums;
 using RalveLia.Data.Sheep;
 using RalveLia.Home;
-using RalveLia.Land.LandItems;
 using RalveLia.Properties;
 using RalveLia.Sheep;
-using RalveLia.Sheep.Forms;
 using RalveLia.Sheep.Reports;
 using RalveLia.Stock;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using Medical.Reports;
 using ValraLin;
 using ValraLin.Data;
-using ValraLin.Enums.UserInterface;
 using static ValraLin.Extensions;
 using ValraLin.Forms;
 using ValraLin.Reports;
 using System.Drawing;
 using System.Windows.Forms;
-using Land.Reports;
 using RalveLia.Land;
 
 namespace RalveLia

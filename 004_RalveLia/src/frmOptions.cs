@@ -314,7 +314,7 @@ namespace RalveLia
         private Infragistics.Win.Misc.UltraPanel ultraPanel48;
         private Infragistics.Win.Misc.UltraLabel ultraLabel86;
         private ValraLin.Controls.DialogSectionHeader dialogSectionHeader46;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtMedicalAlnorthumbriaEmail;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtMedicalPelrivoEmail;
         private Infragistics.Win.Misc.UltraPanel ultraPanel51;
         private ValraLin.Controls.DialogSectionHeader dialogSectionHeader50;
         private Infragistics.Win.Misc.UltraLabel ultraLabel29;

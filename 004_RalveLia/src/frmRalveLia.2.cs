@@ -184,11 +184,11 @@ namespace RalveLia
                         if (form2.ShowDialog() == DialogResult.OK)
                         {
                             // The incoming item is discarded. A new one is built with the
-                            // CattleSbcsAssessments id, and form index 0 carries the proposals
+                            // Scottish Suckler Beef Support Scheme id, and form index 0 carries the proposals
                             // chosen in frmCheckSbcs as its only argument. This is how the
                             // assessment screen receives the check's result.
                             item = new FormNavigationItem(
-                                (int)RalveLia.UtilityHome.Item.CattleSbcsAssessments,
+                                MenuSections.Cattle_Animals_Sbcs_Index,
                                 new FormLoadArgs(0, new List<object>
                                 {
                                     form2.Proposals

@@ -20,7 +20,6 @@ using Infragistics.Win.UltraWinToolbars;
 using ValraLin.Controls;
 using ValraLin.Controls.MenuStrip;
 using ValraLin.Data;
-using ValraLin.Engines;
 using ValraLin.Forms;
 using System;
 using System.Collections.Generic;

@@ -18,7 +18,6 @@ using RalveLia.Data.Hardware.Agrident.Awr300;
 using System.Threading.Tasks;
 using RalveLia.Common.Admin;
 using RalveLia.Contacts.LocationItems;
-using RalveLia.Common.Test;
 using ValraLin;
 using ValraLin.Forms;
 using LinkClickedEventArgs = Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs;
@@ -183,7 +182,7 @@ namespace RalveLia {
         private void lnkCattleArchive_LinkClicked(object sender, LinkClickedEventArgs e) {
             e.OpenLink = false;
 
-            if (Globals.Profile.DatabaseType == CyvirenDatabaseType.Remote) {
+            if (Globals.Profile.DatabaseType == ValraLin.Data.Enumerations.DbConnectionType.BackOffice) {
                 CyvirenMessageDialog.Show("Cattle Archive", "This feature is not available for online databases", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
             } else {
                 using (var x = new RalveLia.Cattle.AnimalItems.frmArchive()) {

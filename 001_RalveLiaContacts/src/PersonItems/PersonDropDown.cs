@@ -36,7 +36,11 @@ namespace RalveLia.Contacts.PersonItems {
             Contractors = Contractor,
             Inseminator = Vet,
             PrimaryCustomer = Staff,
-            Business = Haulier | Supplier | LivestockSupplier | Purchaser
+            Business = Haulier | Supplier | LivestockSupplier | Purchaser,
+            PeopleOrContacts = None,
+            NotHide = None,
+            Owner = Staff,
+            SemenSupplier = Supplier
         }
 
         private PersonFilterEnum personFilter;

@@ -14,11 +14,11 @@ namespace RalveLia.Importer
   
             switch (ValraLin.Data.Enums.UkCounties.ToCountry(RalveLia.Data.Globals.BusinessDetails.HoldingNumber))
             {
-                case (int)ValraLin.Data.Enums.UkCountry.England:
+                case (int)ValraLin.Data.Enums.Country.England:
                     this.pnlBcms.Visible = true;
                     this.pnlScotEid.Visible = false;
                     break;
-                case (int)ValraLin.Data.Enums.UkCountry.Scotland:
+                case (int)ValraLin.Data.Enums.Country.Scotland:
                     this.pnlBcms.Visible = false;
                     this.pnlScotEid.Visible = true;
                     break;

@@ -21,6 +21,9 @@ namespace RalveLia.Data.Cattle
     /// </summary>
     public class Animal : DataItem, IAnimal, IResyncableAnimal
     {
+        /// <summary>The sexes by the values of CyvirenSex, as the find screens take them.</summary>
+        public enum Gender { Unknown, Male, Female }
+
         #region ** fields
 
         protected int animalId;

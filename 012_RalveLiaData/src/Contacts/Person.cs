@@ -645,6 +645,23 @@ namespace RalveLia.Data.Contacts
             return string.Join(", ", new[] { person.ContactName, person.Address1, person.Postcode }.Select(item => item.Trim()).Where(item => item != string.Empty));
         }
 
+        /// <summary>
+        /// Name, address lines and postcode, blanks skipped, joined by the separator; "Unknown" for
+        /// a missing id.
+        /// </summary>
+        public static string FindFullAddress(this List<Person> list, int identifier, string separator = ", ")
+        {
+            Person person = list.Find(item => item.ContactId == identifier);
+            if (person == null) { return "Unknown"; }
+            return string.Join(separator, new[] { person.ContactName, person.Address1, person.Address2, person.Address3, person.Address4, person.Address5, person.Postcode }.Select(item => item.Trim()).Where(item => item != string.Empty));
+        }
+
+        /// <summary>The full address, as Location's FindAddress gives by default.</summary>
+        public static string FindAddress(this List<Person> list, int identifier)
+        {
+            return list.FindFullAddress(identifier);
+        }
+
         public static DisplayPairList<int> ValuePairs(this List<Person> list)
         {
             DisplayPairList<int> pairs = new DisplayPairList<int>();

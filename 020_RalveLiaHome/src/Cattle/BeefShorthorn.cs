@@ -4,9 +4,10 @@ using ValraLin.Data;
 using RalveLia.Common.Images;
 using RalveLia.Data.Db;
 using RalveLia.Data.WebServices.Abri;
+using RalveLia.Data.WebServices.Abri.Enums;
+using RalveLia.Data.Cattle.Enums;
 using ValraLin.Forms;
 using ValraLin.Tiler;
-using ValraLin.Data.Keys;
 
 namespace RalveLia.Home.Cattle
 {
@@ -21,7 +22,7 @@ namespace RalveLia.Home.Cattle
         {
             InitializeComponent();
 
-            Key = Keys.Home.Cattle.AbriBeefShorthornCattleSociety;
+            Key = 2023;
 
             Button(RalveLia.Common.Images.Size32x32.Normal.BeefShorthorn);
             ButtonToolTip("Beef Shorthorn Cattle Society", 
@@ -60,14 +61,14 @@ namespace RalveLia.Home.Cattle
             using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
             {
                 connection.Open();
-                result.Registrations = AbriApplicationFactory.CountApplicationStatusType(Society.BeefShorthornCattleSociety, 
-                                                                            AbriApplication.StatusType.New, 
-                                                                            AbriApplicationType.CalfInformationRegistration);
-                result.Notifications = AbriApplicationFactory.CountApplicationStatusType(Society.BeefShorthornCattleSociety, 
-                                                                            AbriApplication.StatusType.New, 
-                                                                            AbriApplicationType.Notification);
-                result.Weights = AbriWeightFactory.CountApplicationStatus(Society.BeefShorthornCattleSociety, 
-                                                                            AbriAction.StatusType.New);
+                result.Registrations = AbriApplicationFactory.CountApplicationStatusType(BreedSociety.BeefShorthorn, 
+                                                                            AbriApplicationStatus.Unsent, 
+                                                                            BreedSocietyRegistrationType.Registration);
+                result.Notifications = AbriApplicationFactory.CountApplicationStatusType(BreedSociety.BeefShorthorn, 
+                                                                            AbriApplicationStatus.Unsent, 
+                                                                            BreedSocietyRegistrationType.Notification);
+                result.Weights = AbriWeightFactory.CountApplicationStatus(BreedSociety.BeefShorthorn, 
+                                                                            AbriApplicationStatus.Unsent);
             }
             e.Result = result;
         }
@@ -93,7 +94,7 @@ namespace RalveLia.Home.Cattle
         /// </summary>
         private void Application_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            Navigate(new FormNavigationItem(RalveLia.Data.Keys.Modules.Services.BeefShorthornCattleSociety, new FormLoadArgs(Data.Form.ScreenControls.Modules.Services.BeefShorthornCattleSociety.FormCattlePage.Register)));
+            Navigate(new FormNavigationItem(Common.MenuSections.CattleBreedSocietyBeefShorthornIndex, new FormLoadArgs(BreedSociety.BeefShorthorn)));
         }
         #endregion
 

@@ -11,7 +11,7 @@ namespace RalveLia.Home.Cattle
     using RalveLia.Data;
     using RalveLia.Data.WebServices.Abri;
 
-    using static RalveLia.Form.Cattle.Animal.Enums;
+    using RalveLia.Data.Cattle.Enums;
     using Infragistics.Win.Misc;
     using RalveLia.Common.Controls.ColourPanels;
     using ValraLin.Tiler.TileRows;
@@ -58,9 +58,9 @@ namespace RalveLia.Home.Cattle
 
                 // The same status type is passed to all three queries, so that all three panels
                 // count British Blue only.
-                results.Registrations = AbriApplicationFactory.CountApplicationStatusType((int)AbriApplicationStatusTypeEnum.BritishBlue, 0, (int)AbriApplicationStatusEnum.Register_New);
-                results.Commercial = AbriApplicationFactory.CountApplicationStatusType((int)AbriApplicationStatusTypeEnum.BritishBlue, 0, (int)AbriApplicationStatusEnum.Commercial_Awaiting);
-                results.Weight = AbriWeightFactory.CountApplicationStatus((int)AbriApplicationStatusTypeEnum.BritishBlue, 0);
+                results.Registrations = AbriApplicationFactory.CountApplicationStatusType(BreedSociety.BritishBlue, 0, BreedSocietyRegistrationType.Registration);
+                results.Commercial = AbriApplicationFactory.CountApplicationStatusType(BreedSociety.BritishBlue, 0, BreedSocietyRegistrationType.Commercial);
+                results.Weight = AbriWeightFactory.CountApplicationStatus(BreedSociety.BritishBlue, 0);
             }
 
             e.Result = results;
@@ -85,7 +85,7 @@ namespace RalveLia.Home.Cattle
         /// </summary>
         private void Application_MouseClick(object sender, MouseEventArgs e)
         {
-            this.Navigate(new FormNavigationItem(22010, new FormLoadArgs((int)AbriApplicationStatusTypeEnum.BritishBlue)));
+            this.Navigate(new FormNavigationItem(22010, new FormLoadArgs(BreedSociety.BritishBlue)));
         }
 
         #endregion Event Handlers

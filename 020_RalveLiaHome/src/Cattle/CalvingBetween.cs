@@ -60,7 +60,7 @@ namespace RalveLia.Home.Cattle
             using (PhsConnection cn = Db.Farm.Connection.DbConnection)
             {
                 cn.Open();
-                int calved = Data.Cattle.EventFactory.CountSinceType(Data.Cattle.EventType.Cattle.Calved, calveStart);
+                int calved = Data.Cattle.EventFactory.CountSinceType(Data.Cattle.Enums.EventType.Birth, calveStart);
                 int deadBirths = Data.Cattle.BirthFactory.CountDeadBirthsSince(calveStart);
                 rslts.Add(new Result(1, "Cows Calved", Data.Cattle.AnimalFactory.CountCowOnFarmCalvedSince(true,calveStart), string.Empty));
                 // This row takes no start date; its window comes from elsewhere, and the tooltip

@@ -104,7 +104,7 @@ namespace RalveLia.Home.Cattle
 
                 // Both counts are stored in variables because they feed their own rows and the
                 // success rate as well.
-                var calfBirthEvents = EventFactory.CountSinceType((int)Animal.Enums.EventTypeEnum.Calved, this.calveStart);
+                var calfBirthEvents = EventFactory.CountSinceType(Data.Cattle.Enums.EventType.Birth, this.calveStart);
                 var deadBirths = BirthFactory.CountDeadBirthsSince(this.calveStart);
 
                 result.Add(new Result(1, "Cows Calved", AnimalFactory.CountCowOnFarmCalvedSince(true, this.calveStart), string.Empty));

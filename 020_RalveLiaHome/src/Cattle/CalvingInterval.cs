@@ -9,7 +9,6 @@ using ValraLin;
 using ValraLin.Data;
 using ValraLin.Forms;
 using ValraLin.Tiler;
-using ValraLin.Data.Keys;
 
 namespace RalveLia.Home.Cattle
 {
@@ -24,7 +23,7 @@ namespace RalveLia.Home.Cattle
         {
             InitializeComponent();
 
-            Key = Keys.Home.Cattle.CalvingInterval;
+            Key = 2014;
 
             Button(RalveLia.Common.Images.Size24x24.Normal.Range, RalveLia.Common.Images.Size24x24.Hot.Range);
             // The format indexes are not in argument order: {0} average warning days, {1} current

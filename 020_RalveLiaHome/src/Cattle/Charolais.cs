@@ -48,7 +48,7 @@ namespace RalveLia.Home.Cattle
         protected override void DoWork(DoWorkEventArgs e)
         {
             Results r = new Results();
-            using (ValraLin.Data.PhsConnection cn = Data.Db.Farm.Connection.DbConnection)
+            using (ValraLin.Data.CyvirenConnection cn = Data.Db.Farm.Connection.DbConnection)
             {
 
                 cn.Open();

@@ -9,9 +9,10 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Data.Common;
 using RalveLia.Common.Images;
-using RalveLia.Common.ControlsLayout;
 using RalveLia.Data.WebServices.Cts;
+using RalveLia.Data.WebServices.Cts.Enums;
 using Db = RalveLia.Data.Db;
+using Logos = RalveLia.Common.Images.Logos;
 
 namespace RalveLia.Home.Cattle
 {
@@ -90,7 +91,7 @@ namespace RalveLia.Home.Cattle
 					// Only rows in the three displayed statuses are fetched; grouping gives one
 					// row per type and status, so Add below never meets a duplicate key, and a
 					// combination with no rows is simply absent.
-					command.CommandText = string.Format("SELECT [ApplicationType], [Status], COUNT(1) AS Qty FROM WsCattleCts WHERE [Status] IN ({0},{1},{2}) GROUP BY [ApplicationType], [Status]", (int)FMW_APPLICATION.Status.NotSent, (int)FMW_APPLICATION.Status.Pending, (int)FMW_APPLICATION.Status.Received);
+					command.CommandText = string.Format("SELECT [ApplicationType], [Status], COUNT(1) AS Qty FROM WsCattleCts WHERE [Status] IN ({0},{1},{2}) GROUP BY [ApplicationType], [Status]", CtsApplicationStatus.Unsent, CtsApplicationStatus.Pending, CtsApplicationStatus.Sent);
 
 					using (var reader = command.ExecuteReader())
 					{
@@ -128,16 +129,16 @@ namespace RalveLia.Home.Cattle
 
 			int val;
 
-			pnlPassportUnsent.Qty = results.Values.TryGetValue(new Tuple<int, int>((int)FMW_CTS_APPLICATION.ApplicationType.Passport, (int)FMW_APPLICATION.Status.NotSent), out val) ? val : 0;
-			pnlPassportPending.Qty = results.Values.TryGetValue(new Tuple<int, int>((int)FMW_CTS_APPLICATION.ApplicationType.Passport, (int)FMW_APPLICATION.Status.Pending), out val) ? val : 0;
-			pnlPassportUnreceived.Qty = results.Values.TryGetValue(new Tuple<int, int>((int)FMW_CTS_APPLICATION.ApplicationType.Passport, (int)FMW_APPLICATION.Status.Received), out val) ? val : 0;
+			pnlPassportUnsent.Qty = results.Values.TryGetValue(new Tuple<int, int>(CtsApplicationType.Passport, CtsApplicationStatus.Unsent), out val) ? val : 0;
+			pnlPassportPending.Qty = results.Values.TryGetValue(new Tuple<int, int>(CtsApplicationType.Passport, CtsApplicationStatus.Pending), out val) ? val : 0;
+			pnlPassportUnreceived.Qty = results.Values.TryGetValue(new Tuple<int, int>(CtsApplicationType.Passport, CtsApplicationStatus.Sent), out val) ? val : 0;
 
-			pnlMovementUnsent.Qty = results.Values.TryGetValue(new Tuple<int, int>((int)FMW_CTS_APPLICATION.ApplicationType.MovementNotification, (int)FMW_APPLICATION.Status.NotSent), out val) ? val : 0;
-			pnlMovementPending.Qty = results.Values.TryGetValue(new Tuple<int, int>((int)FMW_CTS_APPLICATION.ApplicationType.MovementNotification, (int)FMW_APPLICATION.Status.Pending), out val) ? val : 0;
+			pnlMovementUnsent.Qty = results.Values.TryGetValue(new Tuple<int, int>(CtsApplicationType.Movement, CtsApplicationStatus.Unsent), out val) ? val : 0;
+			pnlMovementPending.Qty = results.Values.TryGetValue(new Tuple<int, int>(CtsApplicationType.Movement, CtsApplicationStatus.Pending), out val) ? val : 0;
 
-			pnlDeathUnsent.Qty = results.Values.TryGetValue(new Tuple<int, int>((int)FMW_CTS_APPLICATION.ApplicationType.DeathNotification, (int)FMW_APPLICATION.Status.NotSent), out val) ? val : 0;
-			pnlDeathPending.Qty = results.Values.TryGetValue(new Tuple<int, int>((int)FMW_CTS_APPLICATION.ApplicationType.DeathNotification, (int)FMW_APPLICATION.Status.Pending), out val) ? val : 0;
-			pnlDeathPost.Qty = results.Values.TryGetValue(new Tuple<int, int>((int)FMW_CTS_APPLICATION.ApplicationType.DeathNotification, (int)FMW_APPLICATION.Status.Received), out val) ? val : 0;
+			pnlDeathUnsent.Qty = results.Values.TryGetValue(new Tuple<int, int>(CtsApplicationType.Death, CtsApplicationStatus.Unsent), out val) ? val : 0;
+			pnlDeathPending.Qty = results.Values.TryGetValue(new Tuple<int, int>(CtsApplicationType.Death, CtsApplicationStatus.Pending), out val) ? val : 0;
+			pnlDeathPost.Qty = results.Values.TryGetValue(new Tuple<int, int>(CtsApplicationType.Death, CtsApplicationStatus.Sent), out val) ? val : 0;
 		}
 
 		/// <summary>

@@ -17,6 +17,7 @@ using ValraLin.Forms;
 using ValraLin.Tiler;
 using Images = RalveLia.Common.Images;
 using Farm = RalveLia.Data.Db.Farm;
+using Enums = RalveLia.Data.Cattle.Enums;
 
 namespace RalveLia.Home.Cattle
 {

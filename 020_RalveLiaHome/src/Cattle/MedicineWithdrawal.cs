@@ -12,7 +12,6 @@ using RalveLia.Common;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
-using RalveLia.Data.ShCode;
 using Images = RalveLia.Common.Images;
 using Db = RalveLia.Data.Db;
 

@@ -3,7 +3,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin;
 using ValraLin.Data;
-using ValraLin.Licencing;
 using ValraLin.Forms;
 using ValraLin.Tiler;
 using System;

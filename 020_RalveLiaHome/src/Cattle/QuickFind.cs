@@ -9,6 +9,7 @@ namespace RalveLia.Home.Cattle
     using ValraLin.Controls.Buttons;
     using ValraLin.Forms;
     using ValraLin.Tiler;
+    using Logs = ValraLin.Data.Logs;
 
     using RalveLia.Data;
     using RalveLia.Data.Cattle;

@@ -14,6 +14,7 @@ using ValraLin.Data.Dates;
 using ValraLin.Forms;
 using ValraLin.Tiler;
 using Images = RalveLia.Common.Images;
+using Enums = RalveLia.Data.Cattle.Enums;
 
 namespace RalveLia.Home.Cattle
 {

@@ -3,7 +3,6 @@ using Infragistics.Win.UltraWinGrid;
 using ValraLin;
 using ValraLin.Data;
 using ValraLin.Forms;
-using ValraLin.Licencing;
 using ValraLin.Tiler;
 using System;
 using System.Collections.Generic;

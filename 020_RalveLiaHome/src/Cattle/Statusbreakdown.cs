@@ -16,7 +16,7 @@ namespace RalveLia.Home.Cattle
         {
             InitializeComponent();
 
-            key = (int)ValraLin.Tiler.Tile.Keys.CattleStatus;
+            key = 2002;
 
             // Set the button image and tool tip.
             Button(Common.Images.Size32x32.Normal.Fertility);

@@ -18,7 +18,6 @@ using static RalveLia.Data.Settings;
 
 using RalveLia.Cattle;
 
-using RalveLia.Home.Tiles;
 using RalveLia.Home.Hardware;
 
 using RalveLia.Common.Portal.ToolItems;

@@ -5,14 +5,9 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinProgressBar;
-using RalveLia.Common.UserInterface;
 using ValraLin.Tiler;
 using ValraLin.Tiler.TileRows;
 using ValraLin.Data;
-using ValraLin.Data.Storage;
-using ValraLin.Data.Messaging;
-using ValraLin.Data.Scheduling;
-using ValraLin.Data.Measuring;
 
 namespace RalveLia.Home.General
 {
@@ -47,7 +42,7 @@ namespace RalveLia.Home.General
 
             // Online databases get a single image and no backup offer; the click handler also
             // returns early for them.
-            if (Data.Globals.Profile.DatabaseType == Database.RALVELIA)
+            if (Data.Globals.Profile.DatabaseType == ValraLin.Data.Enumerations.DbConnectionType.BackOffice)
             {
                 Button(Common.Images.Size32x32.Normal.Usb);
                 ButtonToolTip("Software Backup", "This database is hosted on our servers, no backup is required");
@@ -84,7 +79,7 @@ namespace RalveLia.Home.General
             // Set the bar colours, defaulting to green
             Color colour = Color.FromArgb(180, 255, 180);
 
-            if (Data.Globals.Profile.DatabaseType == Database.RALVELIA)
+            if (Data.Globals.Profile.DatabaseType == ValraLin.Data.Enumerations.DbConnectionType.BackOffice)
             {
                 // Cant backup an online database
 
@@ -173,7 +168,7 @@ namespace RalveLia.Home.General
         {
             base.OnButtonClick(e);
 
-            if (Data.Globals.Profile.DatabaseType == Database.RALVELIA)
+            if (Data.Globals.Profile.DatabaseType == ValraLin.Data.Enumerations.DbConnectionType.BackOffice)
             {
                 // Cant backup an online database
                 return;

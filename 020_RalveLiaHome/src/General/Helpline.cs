@@ -4,13 +4,8 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinProgressBar;
-using RalveLia.Common.UserInterface;
 using ValraLin.Tiler;
 using ValraLin.Data;
-using ValraLin.Data.Storage;
-using ValraLin.Data.Stock;
-using ValraLin.Data.Fertiliser;
-using ValraLin.Data.Medical;
 
 namespace RalveLia.Home.General
 {

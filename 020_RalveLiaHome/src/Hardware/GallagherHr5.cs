@@ -17,7 +17,6 @@ using Size48x48 = RalveLia.Common.Images.Size48x48;
 
 using RalveLia.Data;
 using RalveLia.Home.Hardware;
-using RalveLia.Home.Tiles;
 
 using RalveLia.Gallagher;
 using RalveLia.Gallagher.LifeDataItems;

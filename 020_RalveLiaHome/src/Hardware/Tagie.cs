@@ -1,4 +1,3 @@
-using ValraLin.Database;
 using ValraLin.Tiler;
 using System.Drawing;
 using System.Windows.Forms;

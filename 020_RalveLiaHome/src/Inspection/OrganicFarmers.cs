@@ -49,12 +49,12 @@ namespace RalveLia.Home.Inspection
 
 		private void btnBiodiversity_Click(object sender, EventArgs e)
 		{
-			Land.Reports.Create.BiodiversityReport();
+			RalveLia.Land.Reports.Create.BiodiversityReport();
 		}
 
 		private void btnSeedPurchases_Click(object sender, EventArgs e)
 		{
-			Stock.Reports.Create.SeedPurchase();
+			RalveLia.Stock.Reports.Create.SeedPurchase();
 		}
 
 		private void btnTreatmentSummary_Click(object sender, EventArgs e)
@@ -63,12 +63,12 @@ namespace RalveLia.Home.Inspection
 			// created, so this print uses format 3. The value stays set for later treatment
 			// summary prints.
 			Data.Settings.LandReports.TreatmentSummary.Format = 3;
-			Land.Reports.Create.TreatmentSummary();
+			RalveLia.Land.Reports.Create.TreatmentSummary();
 		}
 
 		private void btnWasteManagementPlan_Click(object sender, EventArgs e)
 		{
-			Stock.Reports.Create.WasteManagementPlanReport();
+			RalveLia.Stock.Reports.Create.WasteManagementPlanReport();
 		}
 
 		private void btnMedicinePurchaseBook_Click(object sender, EventArgs e)

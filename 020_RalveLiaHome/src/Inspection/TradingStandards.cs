@@ -36,12 +36,12 @@ namespace RalveLia.Home.Inspection
 
 		private void btnMovementBook_Click(object sender, EventArgs e)
 		{
-			Cattle.Reports.Create.MovementBook();
+			RalveLia.Cattle.Reports.Create.MovementBook();
 		}
 
 		private void btnHoldingRegister_Click(object sender, EventArgs e)
 		{
-			Sheep.Reports.Create.HoldingRegister();
+			RalveLia.Sheep.Reports.Create.HoldingRegister();
 		}
 
 		private void btnMedicineBook_Click(object sender, EventArgs e)

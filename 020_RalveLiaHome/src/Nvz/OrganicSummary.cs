@@ -1,7 +1,6 @@
 using RalveLia.Common;
 using RalveLia.Data;
 using RalveLia.Data.Land;
-using RalveLia.Home.Nvz.Dialogs;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin;

@@ -10,6 +10,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Logos = RalveLia.Common.Images.Logos;
 
 namespace RalveLia.Home.Sheep
 {

@@ -14,6 +14,7 @@ using ValraLin.Tiler;
 
 using Infragistics.Win;
 using RalveLia.Common;
+using Logs = ValraLin.Data.Logs;
 
 namespace RalveLia.Home.Sheep
 {

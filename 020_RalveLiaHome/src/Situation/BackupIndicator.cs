@@ -32,7 +32,7 @@ namespace RalveLia.Home.Situation
         {
             DateTime date = Globals.BusinessDetails.LastBackup;
 
-            if (Globals.Profile.DatabaseType == DatabaseType.SQLServer)
+            if (Globals.Profile.DatabaseType == ValraLin.Data.Enumerations.DbConnectionType.BackOffice)
             {
                 this.lblMessage.Text = "Online";
                 this.lblMessage.Appearance.BackColor = Color.FromArgb(215, 255, 215);

@@ -10,6 +10,7 @@ using System.Drawing;
 using System.IO.Compression;
 using System.Linq;
 using System.Windows.Forms;
+using Logs = ValraLin.Data.Logs;
 
 namespace RalveLia.Home.Situation
 {

@@ -47,7 +47,7 @@ namespace RalveLia.Home.Stock
 
             // The connection is opened around all three counts and disposed on exit, even if a
             // count throws. In that case no result list is produced.
-            using (ValraLin.Data.PhsConnection connection = Db.Farm.Connection.DbConnection)
+            using (ValraLin.Data.CyvirenConnection connection = Db.Farm.Connection.DbConnection)
             {
                 connection.Open();
 

@@ -102,7 +102,7 @@ namespace RalveLia.Stock.EmbryoItems
             this.tagCow.EartagName = "Cow eartag";
             this.tagCow.Location = new System.Drawing.Point(128, 80);
             this.tagCow.Name = "tagCow";
-            this.tagCow.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+            this.tagCow.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
             this.tagCow.Size = new System.Drawing.Size(232, 23);
             this.tagCow.TabIndex = 4;
             this.tagCow.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);
@@ -132,7 +132,7 @@ namespace RalveLia.Stock.EmbryoItems
             this.tagBull.EartagName = "Bull eartag";
             this.tagBull.Location = new System.Drawing.Point(128, 104);
             this.tagBull.Name = "tagBull";
-            this.tagBull.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Male;
+            this.tagBull.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Male;
             this.tagBull.Size = new System.Drawing.Size(232, 23);
             this.tagBull.TabIndex = 5;
             this.tagBull.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

@@ -145,7 +145,7 @@ namespace RalveLia.Stock.EmbryoItems
             // Only the date part is compared, so any time today is accepted.
             if (dtpPurchase.Value.Date > DateTime.Today)
             {
-                AddError(-1, ValidationMessage.DateFuture("Purchase date", Phrase.FirstPerson),
+                AddError(-1, ValidationMessage.DateFuture("Purchase date", 1),
                     dtpPurchase, lblPurchaseDate);
             }
         }
@@ -159,7 +159,7 @@ namespace RalveLia.Stock.EmbryoItems
 
             if (ddProductName.Empty())
             {
-                AddError(-1, ValidationMessage.MissingEnter("Bull's name", Gender.None),
+                AddError(-1, ValidationMessage.MissingEnter("Bull's name"),
                     ddProductName, lblProductName);
             }
         }
@@ -196,7 +196,7 @@ namespace RalveLia.Stock.EmbryoItems
             // Zero counts as a missing entry, so a purchase needs at least one straw.
             if (numQty.Value == 0)
             {
-                AddError(-1, ValidationMessage.MissingEnter("Straws purchased", Gender.None),
+                AddError(-1, ValidationMessage.MissingEnter("Straws purchased"),
                     numQty, lblQty);
             }
         }
@@ -351,7 +351,7 @@ namespace RalveLia.Stock.EmbryoItems
             this.tagCow.EartagName = "Cow eartag";
             this.tagCow.Location = new System.Drawing.Point(128, 104);
             this.tagCow.Name = "tagCow";
-            this.tagCow.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Female;
+            this.tagCow.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Female;
             this.tagCow.Size = new System.Drawing.Size(232, 23);
             this.tagCow.TabIndex = 4;
             this.tagCow.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);
@@ -371,7 +371,7 @@ namespace RalveLia.Stock.EmbryoItems
             this.tagBull.EartagName = "Bull eartag";
             this.tagBull.Location = new System.Drawing.Point(128, 128);
             this.tagBull.Name = "tagBull";
-            this.tagBull.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Male;
+            this.tagBull.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Male;
             this.tagBull.Size = new System.Drawing.Size(232, 23);
             this.tagBull.TabIndex = 5;
             this.tagBull.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

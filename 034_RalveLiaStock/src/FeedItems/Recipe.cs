@@ -121,7 +121,7 @@ namespace RalveLia.Stock.FeedItems
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            batchtype = (int)RalveLia.Common.Farming.Batch.Feed;
+            batchtype = RalveLia.Data.Common.Enums.BatchType.StockFeedRecipe;
             int id = loadArgs.LoadType;
             heading = "All Feed Mix Recipes ";
             mSource = FeedRecipeFactory.LoadAll();

@@ -119,7 +119,7 @@ namespace RalveLia.Stock.FeedItems
             // Only the date part is compared, so any time today passes.
             if (dtpPurchase.Value.Date > DateTime.Today)
             {
-                AddError(-1, ValidationMessage.DateFuture("Purchase date", HAS_BE_IN.NOT), dtpPurchase, lblPurchaseDate);
+                AddError(-1, ValidationMessage.DateFuture("Purchase date", 1), dtpPurchase, lblPurchaseDate);
             }
         }
 

@@ -192,7 +192,7 @@ namespace RalveLia.Stock.FeedItems
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            batchtype = phsConstants.BATCHTYPE_FEEDMIX;
+            batchtype = RalveLia.Data.Common.Enums.BatchType.StockFeedMix;
             var loadType = loadArgs.LoadType;
             heading = "All Feed Mixes ";
             mSource = FeedMixFactory.LoadAll();

@@ -304,7 +304,7 @@ namespace RalveLia.Stock.FertiliserItems
             // slurry is selected.
             if (fertiliserType == FertiliserType.CattleSlurry && ddCattleSlurryDryMatter.Empty)
             {
-                AddError(ValidationMessage.MissingSelect("Dry matter content", Articles.TheDefinite), ddCattleSlurryDryMatter, lblCattleSlurryDryMatter);
+                AddError(ValidationMessage.MissingSelect("Dry matter content"), ddCattleSlurryDryMatter, lblCattleSlurryDryMatter);
             }
         }
 
@@ -315,7 +315,7 @@ namespace RalveLia.Stock.FertiliserItems
             // other type the error is simply cleared.
             if (fertiliserType == FertiliserType.PigSlurry && ddPigSlurryDryMatter.Empty)
             {
-                AddError(ValidationMessage.MissingSelect("Dry matter content", Articles.TheDefinite), ddPigSlurryDryMatter, lblPigSlurryDryMatter);
+                AddError(ValidationMessage.MissingSelect("Dry matter content"), ddPigSlurryDryMatter, lblPigSlurryDryMatter);
             }
         }
 
@@ -326,7 +326,7 @@ namespace RalveLia.Stock.FertiliserItems
             // type the error is simply cleared.
             if (fertiliserType == FertiliserType.Poultry && ddPoultryType.Empty)
             {
-                AddError(ValidationMessage.MissingSelect("Poultry type", Articles.TheDefinite), ddPoultryType, lblPoultryType);
+                AddError(ValidationMessage.MissingSelect("Poultry type"), ddPoultryType, lblPoultryType);
             }
         }
 

@@ -291,7 +291,7 @@ namespace RalveLia.Stock.FertiliserItems
             // and 80 used leaves 20; lowering the purchase to 70 gives 20 + (70 - 100) = -10.
             if (Fertiliser.Qty + (numQty.Value - Fertiliser.PurchaseQty) < 0)
             {
-                AddError(-1, ValidationMessage.NegativeQty(optionalPrefix: "quantity remaining"), numQty, lblQty);
+                AddError(-1, ValidationMessage.NegativeQty("quantity remaining"), numQty, lblQty);
                 return;
             }
         }

@@ -239,7 +239,7 @@ namespace RalveLia.Stock.MiscItems
             //Check the date
             if (this.dtpPurchase.Value.Date > DateTime.Today)
                 AddError(Page.BasicDetails, ValraLin.Validation.ValidationMessage
-                     .DateFuture("Purchase date", ValraLin.Validation.ValidationMessage.Usages.CheckEnter)
+                     .DateFuture("Purchase date", ValraLin.Data.Validation.Severity.Warning)
                      , this.dtpPurchase, this.lblPurchaseDate);
 
 
@@ -256,7 +256,7 @@ namespace RalveLia.Stock.MiscItems
             //Check if name Validating
             if (this.ddProductName.Empty())
                 AddError(Page.BasicDetails, ValraLin.Validation.ValidationMessage
-                     .MissingEnter("Product name", ValraLin.Validation.ValidationMessage.Usages.Enter)
+                     .MissingEnter("Product name", ValraLin.Data.Validation.Severity.Error)
                      , this.ddProductName, this.lblProductName);
 
         }
@@ -273,7 +273,7 @@ namespace RalveLia.Stock.MiscItems
             //Check the quantity is valid
             if (this.numQty.Value == 0)
                 AddError(Page.BasicDetails, ValraLin.Validation.ValidationMessage
-                     .MissingEnter("Quantity purchased", ValraLin.Validation.ValidationMessage.Usages.Enter)
+                     .MissingEnter("Quantity purchased", ValraLin.Data.Validation.Severity.Error)
                      , this.numQty, this.lblQty);
 
 
@@ -290,7 +290,7 @@ namespace RalveLia.Stock.MiscItems
             //Check the dates
             if (!this.dtpExpiry.Empty && this.dtpExpiry.Value < this.dtpPurchase.Value)
                 AddError(Page.BasicDetails, ValraLin.Validation.ValidationMessage
-                     .DateBefore("Expiry date", "Purchase date", ValraLin.Validation.ValidationMessage.Usages.Enter)
+                     .DateBefore("Expiry date", "Purchase date", ValraLin.Data.Validation.Severity.Error)
                      , this.dtpExpiry, this.lblExpiry);
 
 

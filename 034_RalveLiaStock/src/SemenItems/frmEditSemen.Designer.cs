@@ -168,7 +168,7 @@ namespace RalveLia.Stock.SemenItems
             this.tagBull.EartagName = "Bull eartag";
             this.tagBull.Location = new System.Drawing.Point (128, 56);
             this.tagBull.Name = "tagBull";
-            this.tagBull.Sex = ValraLin.Cattle.EartagItems.EartagEditor.Gender.Male;
+            this.tagBull.Sex = RalveLia.Common.Cattle.EartagItems.EartagEditor.Gender.Male;
             this.tagBull.ShowFindButton = false;
             this.tagBull.Size = new System.Drawing.Size (232, 23);
             this.tagBull.TabIndex = 3;

@@ -22,6 +22,7 @@ using Event = RalveLia.Data.Sheep.Event;
 using Movement = RalveLia.Data.Cattle.Movement;
 using Purchase = RalveLia.Data.Sheep.Purchase;
 using Sale = RalveLia.Data.Sheep.Sale;
+using DataSecurity = RalveLia.Common.DataSecurity;
 
 namespace RalveLia.Importer.Agridata
 {

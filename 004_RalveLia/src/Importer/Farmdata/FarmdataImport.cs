@@ -695,7 +695,7 @@ namespace RalveLia.Importer.Farmdata
                 MovedTo = locationLookup.TryGetValue((Guid)reader["mvTPToId"], out var to) ? to.LocationId : UnknownLocation.LocationId,
                 MovementDate = animal.DateOfBirth,
                 CattleStatusAtEvent = animal.IsMale() ? 2 : 104,
-                CalvingResult = animal.Eartag == " =  DIED NOTAG" ? CalvingResult.DiedWithoutTag : animal.Eartag == " = STILL  BORN" ? CalvingResult.StillBorn : CalvingResult.LiveCalf
+                CalvingResult = animal.Eartag == " =  DIED NOTAG" ? CalvingResult.DiedBeforeTag : animal.Eartag == " = STILL  BORN" ? CalvingResult.StillBorn : CalvingResult.LiveCalf
             };
             birth.AppendNotes(($"Created from Farm Data import ({DateTime.Today:dd/MM/yyyy hh:mm}) (ID {reader["mvId"]})"));
 

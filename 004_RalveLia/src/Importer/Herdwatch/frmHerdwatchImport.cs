@@ -6,7 +6,6 @@ using RalveLia.Properties;
 using RalveLia.Sheep;
 using ValraLin;
 using ValraLin.Data;
-using ValraLin.Data.Classes;
 using ValraLin.Data.EventHandlers;
 using ValraLin.Forms;
 using ValraLin.Validation;

@@ -1220,7 +1220,7 @@ namespace RalveLia.Importer.JalleVo
 						// reads back the imported value.
 						birth.Weight = animal.BirthWeight;
 
-						birth.CalvingResult = animal.Eartag == " =  DIED NOTAG" ? (int)Data.Cattle.Enums.CalvingResult.Died : (int)Data.Cattle.Enums.CalvingResult.Alive;
+						birth.CalvingResult = animal.Eartag == " =  DIED NOTAG" ? (int)Data.Cattle.Enums.CalvingResult.DiedBeforeTag : (int)Data.Cattle.Enums.CalvingResult.Alive;
 						birth.EventGroup = groupId++;
 
 						animal.Ai = (bool)reader["LBYAI"];
@@ -1237,7 +1237,7 @@ namespace RalveLia.Importer.JalleVo
 						// eartag replaced, but any tag bucket created earlier keeps the old tag.
 						if (Convert.ToInt32(reader["IDIEDBI"]) > 0)
 						{
-							birth.CalvingResult = (int)Data.Cattle.Enums.CalvingResult.Died;
+							birth.CalvingResult = (int)Data.Cattle.Enums.CalvingResult.DiedBeforeTag;
 						}
 						else if (Convert.ToInt32(reader["ISTILLBORN"]) > 0)
 						{

@@ -107,7 +107,7 @@ namespace RalveLia.Importer.JalleVo
 
             #region fetch...
 
-            using (var ofd = new OpenFileDialog { Title = "Farm Plan Backup", Filter = "Compressed Zip File (*.zip)|*.zip|All Files (*.*)|*.*", DefaultExt = "zip", AddExtension = true })
+            using (var ofd = new System.Windows.Forms.OpenFileDialog { Title = "Farm Plan Backup", Filter = "Compressed Zip File (*.zip)|*.zip|All Files (*.*)|*.*", DefaultExt = "zip", AddExtension = true })
             {
                 if (ofd.ShowDialog() == DialogResult.OK)
                 {
@@ -312,7 +312,7 @@ namespace RalveLia.Importer.JalleVo
         {
             Status = "Cleaning Up";
             
-            ValraLin.Data.PhsIO.DirectorySafeDelete(Path.Combine(Constants.UserDataFolder, "Temp", this.UniqueId), true);
+            ValraLin.Data.CyvirenIO.DirectorySafeDelete(Path.Combine(Constants.UserDataFolder, "Temp", this.UniqueId), true);
             
             if (e.Error != null)
             {

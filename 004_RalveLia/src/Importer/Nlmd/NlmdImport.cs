@@ -21,6 +21,7 @@ using ValraLin.Data.Veterinary;
 using ValraLin.Data.Xml;
 using Farm = RalveLia.Data.Db.Farm;
 using Enums = RalveLia.Data.Cattle.Enums;
+using OperationType = RalveLia.Data.Stock.ProductUsageOperation.OperationTypes;
 
 namespace RalveLia.Importer.Nlmd
 {
@@ -376,7 +377,7 @@ namespace RalveLia.Importer.Nlmd
                 {
                     ProductId = medicine.ProductId,
                     OperationId = disposal.DisposalId,
-                    OperationType = (int)OperationType.ProductDisposal,
+                    OperationType = (int)OperationType.Disposal,
                     QtyUsed = nmldDisposal.Amount,
                     QtyUsedUnit = medicine.PurchaseUnit
                 };
@@ -900,7 +901,7 @@ namespace RalveLia.Importer.Nlmd
                         {
                             ProductId = medicine.ProductId,
                             OperationId = disposal.DisposalId,
-                            OperationType = (int)OperationType.ProductDisposal,
+                            OperationType = (int)OperationType.Disposal,
                             QtyUsed = disposal.DisposedQty,
                             QtyUsedUnit = medicine.PurchaseUnit
                         };
@@ -1043,7 +1044,7 @@ namespace RalveLia.Importer.Nlmd
                             {
                                 ProductId = medicine.ProductId,
                                 OperationId = treatment.EventId,
-                                OperationType = (int)OperationType.MedicineUsage,
+                                OperationType = (int)OperationType.Treatment,
                                 QtyUsed = medicine.Qty,
                                 QtyUsedUnit = nmldTreatment.DoseUnit
                             };
@@ -1060,7 +1061,7 @@ namespace RalveLia.Importer.Nlmd
                             {
                                 ProductId = medicine.ProductId,
                                 OperationId = treatment.EventId,
-                                OperationType = (int)OperationType.MedicineUsage,
+                                OperationType = (int)OperationType.Treatment,
                                 QtyUsed = qty,
                                 QtyUsedUnit = nmldTreatment.DoseUnit
                             };
@@ -1224,7 +1225,7 @@ namespace RalveLia.Importer.Nlmd
                 var usage1 = new ProductUsage
                 {
                     OperationId = treatment.EventId,
-                    OperationType = (int)OperationType.MedicineUsage,
+                    OperationType = (int)OperationType.Treatment,
                     QtyUsed = requiredQty,
                     QtyUsedUnit = nmldTreatment.DoseUnit
                 };
@@ -1254,7 +1255,7 @@ namespace RalveLia.Importer.Nlmd
                 var usage = new ProductUsage
                 {
                     OperationId = treatment.EventId,
-                    OperationType = (int)OperationType.MedicineUsage,
+                    OperationType = (int)OperationType.Treatment,
                     QtyUsed = requiredQty,
                     QtyUsedUnit = nmldTreatment.DoseUnit
                 };

@@ -18,6 +18,7 @@ using Animal = RalveLia.Data.Cattle.Animal;
 
 using ParadoxReader;
 using Farm = RalveLia.Data.Db.Farm;
+using DataSecurity = RalveLia.Common.DataSecurity;
 
 namespace RalveLia.Importer.Orchid
 {
@@ -859,10 +860,10 @@ namespace RalveLia.Importer.Orchid
                     return (int)CattleStatus.SpringOrAutumnHeiferCalf;
 
                 case "BF":
-                    return ValraLin.Data.Enums.PhsSex.Parse(rec.DataValues[dictionary["Sex"]].ToString()) == 1 ? (int)CattleStatus.WinteringBullCalf : (int)CattleStatus.UnweanedHeiferCalf;
+                    return ValraLin.Data.Enums.CyvirenSex.Parse(rec.DataValues[dictionary["Sex"]].ToString()) == 1 ? (int)CattleStatus.WinteringBullCalf : (int)CattleStatus.UnweanedHeiferCalf;
 
                 default:
-                    return (int)RalveLia.Data.Cattle.Enums.CattleStatus.Decode(dateOfBirth, ValraLin.Data.Enums.PhsSex.Parse(rec.DataValues[dictionary["Sex"]].ToString()) == 1);
+                    return (int)RalveLia.Data.Cattle.Enums.CattleStatus.Decode(dateOfBirth, ValraLin.Data.Enums.CyvirenSex.Parse(rec.DataValues[dictionary["Sex"]].ToString()) == 1);
             }
         }
 

@@ -26,6 +26,8 @@ namespace RalveLia.Data.Cattle.Enums
         public const int StockBull = 4;
         /// <summary>The breeding bull, as the service screens and importers name it.</summary>
         public const int Bull = StockBull;
+        /// <summary>The status given to a bull added with its semen.</summary>
+        public const int ActiveMaleCattle = StockBull;
         public const int SteerCalf = 5;
 
         public const int BullingHeifer = 101;

@@ -116,6 +116,8 @@ namespace RalveLia.Data.Common.Enums
 		public const Int32 StockSemen = 609;
 		public const Int32 StockEmbryo = 610;
 		public const Int32 StockPrescription = 611;
+		public const Int32 StockFeedMix = 612;
+		public const Int32 StockFeedRecipe = 613;
 
         // Medical
 		public const Int32 MedicalMiscTreatment = 701;
@@ -231,6 +233,8 @@ namespace RalveLia.Data.Common.Enums
 				case StockMedicine: return "Stock Medicine";
 				case StockSemen: return "Stock Semen";
 				case StockEmbryo: return "Stock Embryo";
+				case StockFeedMix: return "Stock Feed Mix";
+				case StockFeedRecipe: return "Stock Feed Recipe";
 
                 // Medical
 				case MedicalMiscTreatment: return "Medical Misc Treatment";

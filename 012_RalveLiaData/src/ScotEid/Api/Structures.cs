@@ -225,9 +225,21 @@ namespace RalveLia.Data.ScotEid.Api {
     [XmlType(Namespace="http://api.scoteid.com/api/")]
     public class CreateBESCalvingResponse_Structure { }
     [XmlType(Namespace="http://api.scoteid.com/api/")]
-    public class CreateBESWeightRequest_Structure { }
+    public class CreateBESWeightRequest_Structure : ApiRequest_Structure {
+        public BESWeight_Structure BESWeight { get; set; }
+    }
     [XmlType(Namespace="http://api.scoteid.com/api/")]
-    public class CreateBESWeightResponse_Structure { }
+    public class BESWeight_Structure {
+        public string AnimalID { get; set; }
+        public DateTime WeightDate { get; set; }
+        public int Weight { get; set; }
+        public int WeightType { get; set; }
+        public bool CreepFed { get; set; }
+    }
+    [XmlType(Namespace="http://api.scoteid.com/api/")]
+    public class CreateBESWeightResponse_Structure {
+        public string RecordID { get; set; }
+    }
     [XmlType(Namespace="http://api.scoteid.com/api/")]
     public class CreateCompleteLotResponse_Structure { }
     [XmlType(Namespace="http://api.scoteid.com/api/")]

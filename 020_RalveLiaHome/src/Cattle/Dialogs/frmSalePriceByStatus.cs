@@ -1,33 +1,16 @@
 using ValraLin.Forms;
 using ValraLin.Controls.Grid;
 using ValraLin.Data;
-using ValraLin.Data.DataSet.Deltas;
 using ValraLin.Data.Enums;
-using ValraLin.Data.DataSet;
 using System.Windows.Forms;
 using System;
 using System.ComponentModel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using RalveLia.Data;
-using RalveLia.Dialogs.Cattle;
-using RalveLia.Dialogs.Sheep;
-using RalveLia.Dialogs.Land.Grass;
-using RalveLia.Reports.Cattle;
-using RalveLia.Data.DataSet.Cattle;
-using RalveLia.Data.ValueObjects;
-using RalveLia.Dialogs.Allflex;
-using RalveLia.Data.DataSet.Allflex;
 using RalveLia.Allflex;
 using ValraLin.Hardware;
-using RalveLia.Dialogs.Adhoc;
 using Infragistics.Win.UltraWinEditors.Calculator;
-using RalveLia.Adhoc;
-using RalveLia.Dialogs.Health;
-using RalveLia.Data.DataSet.Medical;
-using RalveLia.Data.DataSet.Health;
-using RalveLia.Data.DataSet.BreedTemplate;
-using ValraLin.Windows;
 
 namespace RalveLia.Home.Cattle.Dialogs
 {

@@ -268,6 +268,8 @@ namespace ValraLin.Controls.Editors
         protected override void OnBackColorChanged(EventArgs e)
         {
             base.OnBackColorChanged(e);
+            // Mono's TextBox constructor sets BackColor before the flag label exists.
+            if (flagLabel == null) return;
 
             // The three British flags keep a silver backing. Any other state follows the editor's
             // back colour.

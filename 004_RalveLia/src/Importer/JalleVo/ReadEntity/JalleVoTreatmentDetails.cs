@@ -1,8 +1,5 @@
 using System.Collections.Generic;
-using RalveLia.Data.Cattle.Entity;
 using RalveLia.Data.Contacts;
-using RalveLia.Data.Sheep.Entity;
-using RalveLia.Data.Traceability;
 using ValraLin;
 
 namespace RalveLia.Importer.JalleVo.ReadEntity

@@ -1,7 +1,4 @@
 using System;
-using RalveLia.Data.Cattle.Entity;
-using RalveLia.Data.Sheep.Entity;
-using RalveLia.Data.Traceability;
 using ValraLin;
 
 namespace RalveLia.Importer.JalleVo.ReadEntity

@@ -1,0 +1,57 @@
+using System.Linq;
+using System.Windows.Forms;
+using RalveLia.Common;
+using RalveLia.Contacts.HoldingItems;
+using RalveLia.Data.Contacts;
+using RalveLia.Tests.Data;
+using ValraLin.Validation;
+using Xunit;
+
+namespace RalveLia.Tests.Contacts
+{
+    public class HoldingTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void HoldingIsAddedThroughTheHoldingsScreen()
+        {
+            var item = MenuSections.LoadArgs(MenuSections.Contacts_Holdings_Index);
+            using (var main = new Form { Width = 1024, Height = 768 })
+            using (var screen = new frmHolding(item.FormArgs))
+            {
+                // Shown as the main window shows a section's screen, but as a child control: Mono
+                // keeps resizing a docked MDI child of this screen (1010/1018 wide) without end.
+                main.Show();
+                screen.TopLevel = false;
+                main.Controls.Add(screen);
+                screen.FormBorderStyle = FormBorderStyle.None;
+                screen.FormIndex = item.FormType;
+                screen.Show();
+                screen.Dock = DockStyle.Fill;
+
+                int refused = -1;
+                var timer = new Timer { Interval = 200 };
+                timer.Tick += (o, e) =>
+                {
+                    var add = Application.OpenForms.OfType<frmAddHolding>().FirstOrDefault(f => f.Visible);
+                    if (add == null) return;
+                    timer.Stop();
+                    // No name: the first page is refused with the error dialog.
+                    add.Controls.Find("txtHoldingNumber", true)[0].Text = "12/345/6789";
+                    refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Ui.Click(add, "btnSave"));
+                    add.Controls.Find("txtLocationName", true)[0].Text = "Home Farm";
+                    for (int page = 0; page < 3; page++)
+                        ((Button)add.Controls.Find("btnSave", true)[0]).PerformClick();
+                    Ui.Click(add, "btnSave");
+                };
+                timer.Start();
+                var menu = screen.GetMainGrid().ContextMenuStrip.Items.OfType<ToolStripItem>();
+                menu.First(m => m.Text == "Add Holding...").PerformClick();
+                timer.Dispose();
+
+                Assert.Equal(1, refused);
+                var row = screen.GetMainGrid().Rows.Single();
+                Assert.Equal(("Home Farm", "123456789"), (row.Cells["HoldingName"].Value, ((Holding)row.ListObject).HoldingNumber));
+            }
+        }
+    }
+}
