@@ -401,8 +401,8 @@ namespace RalveLia.Cattle.BvdTestItems
 
             // Weight and temperature cannot be left empty. Weight is shown with 2 decimals and
             // temperature with 1.
-            band.Columns[nameof(BvdTestExtension.WeightValue)].EditorComponent = band.CreateDecimalEditor(allowNull: false, maskDecimals: 2);
-            band.Columns[nameof(BvdTestExtension.Temperature)].EditorComponent = band.CreateDecimalEditor(allowNull: false, maskDecimals: 1);
+            band.Columns[nameof(BvdTestExtension.WeightValue)].EditorComponent = band.CreateDecimalEditor(allowNull: false, decimalLength: 2);
+            band.Columns[nameof(BvdTestExtension.Temperature)].EditorComponent = band.CreateDecimalEditor(allowNull: false, decimalLength: 1);
 
             band.Columns[nameof(BvdTestExtension.Eartag)].Width = 135;
             band.Columns[nameof(BvdTestExtension.ManagementTag)].StaticWidth(75);

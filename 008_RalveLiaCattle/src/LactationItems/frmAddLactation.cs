@@ -508,7 +508,7 @@ public class frmAddLactation : WizardForm
 	{
 		// Errors and Remove are passed in the same way that DefaultLayout and InitializeLayout
 		// treat them as fixed columns.
-		using (ValraLin.Grid.Layout.frmSetup frmSetup = new ValraLin.Grid.Layout.frmSetup(gridAnimals, ftrAnimals, DefaultLayout, showInstructions: false, "Errors", "Remove"))
+		using (ValraLin.Grid.Layout.frmSetup frmSetup = new ValraLin.Grid.Layout.frmSetup(gridAnimals, ftrAnimals, DefaultLayout, false, "Errors", "Remove"))
 		{
 			frmSetup.ShowDialog();
 		}
@@ -527,10 +527,10 @@ public class frmAddLactation : WizardForm
 		band.AddColumnRemove();
 		// Test values cannot be null. The four percentages and the yield take two decimal places,
 		// and the SCC takes whole numbers.
-		band.Columns["MilkYield"].EditorComponent = band.CreateDecimalEditor(allowNull: false, 2);
-		band.Columns["ButterfatPercent"].EditorComponent = band.CreateDecimalEditor(allowNull: false, 2);
-		band.Columns["ProteinPercent"].EditorComponent = band.CreateDecimalEditor(allowNull: false, 2);
-		band.Columns["LactosePercent"].EditorComponent = band.CreateDecimalEditor(allowNull: false, 2);
+		band.Columns["MilkYield"].EditorComponent = band.CreateDecimalEditor(false, 2);
+		band.Columns["ButterfatPercent"].EditorComponent = band.CreateDecimalEditor(false, 2);
+		band.Columns["ProteinPercent"].EditorComponent = band.CreateDecimalEditor(false, 2);
+		band.Columns["LactosePercent"].EditorComponent = band.CreateDecimalEditor(false, 2);
 		band.Columns["SomaticCellCount"].EditorComponent = band.CreateIntegerEditor(allowNull: false);
 		// These column keys must match the bound property names and the keys in DefaultLayout.
 		band.Columns["Eartag"].Width = 135;
@@ -549,7 +549,7 @@ public class frmAddLactation : WizardForm
 		e.Layout.PinColumnsRight("Remove");
 		e.Layout.AutoFitStyle = AutoFitStyle.ResizeAllColumns;
 		// The saved layout is loaded after the editors and widths are set.
-		gridAnimals.LoadLayout(viewable: true, (Func<GridLayoutTable>)DefaultLayout);
+		gridAnimals.LoadLayout(isMini: true, (Func<GridLayoutTable>)DefaultLayout);
 		ftrAnimals.Grid = gridAnimals;
 	}
 

@@ -765,8 +765,8 @@ namespace RalveLia.Cattle.NourishItems
             band.AddColumnRemove();
 
             // add special editors
-            band.Columns["Weight"].EditorComponent = band.CreateDecimalEditor(allowNull: false, precision: 2);
-            band.Columns["Temperature"].EditorComponent = band.CreateDecimalEditor(allowNull: false, precision: 1);
+            band.Columns["Weight"].EditorComponent = band.CreateDecimalEditor(allowNull: false, decimalLength: 2);
+            band.Columns["Temperature"].EditorComponent = band.CreateDecimalEditor(allowNull: false, decimalLength: 1);
             // widths
             band.Columns["Eartag"].Width = 135;
             band.Columns["ManagementTag"].StaticWidth(75);

@@ -246,24 +246,24 @@ namespace RalveLia.Cattle.SaleItems
 
             band.Columns["Price"].EditorComponent = band.CreatreCurrencyEditor(isNullable: false);
 
-            band.Columns["LiveWeight"].EditorComponent = band.CreateDecimalEditor(isNullable: false, decimalPlaces: 2);
+            band.Columns["LiveWeight"].EditorComponent = band.CreateDecimalEditor(allowNull: false, decimalLength: 2);
 
-            band.Columns["DeadWeight"].EditorComponent = band.CreateDecimalEditor(isNullable: false, decimalPlaces: 2);
+            band.Columns["DeadWeight"].EditorComponent = band.CreateDecimalEditor(allowNull: false, decimalLength: 2);
 
             band.Columns["LivePricePerKg"].EditorComponent = band.CreatreCurrencyEditor(isNullable: false);
 
             band.Columns["DeadPricePerKg"].EditorComponent = band.CreatreCurrencyEditor(isNullable: false);
 
-            band.Columns["KillNumber"].EditorComponent = band.CreateIntegerEditor(isNullable: false);
+            band.Columns["KillNumber"].EditorComponent = band.CreateIntegerEditor(allowNull: false);
 
-            band.Columns["Side1Weight"].EditorComponent = band.CreateDecimalEditor(isNullable: false, decimalPlaces: 2);
+            band.Columns["Side1Weight"].EditorComponent = band.CreateDecimalEditor(allowNull: false, decimalLength: 2);
 
-            band.Columns["Side2Weight"].EditorComponent = band.CreateDecimalEditor(isNullable: false, decimalPlaces: 2);
+            band.Columns["Side2Weight"].EditorComponent = band.CreateDecimalEditor(allowNull: false, decimalLength: 2);
 
             // Allows 0 to 9999.9 with one decimal place.
-            band.Columns["MarbleScore"].EditorComponent = band.CreateDecimalEditor(isNullable: false, decimalPlaces: 1, minimumValue: 0m, maximumValue: 9999.9m);
+            band.Columns["MarbleScore"].EditorComponent = band.CreateDecimalEditor(allowNull: false, decimalLength: 1, minValue: 0m, maxValue: 9999.9m);
 
-            band.Columns["Temperature"].EditorComponent = band.CreateDecimalEditor(isNullable: false, decimalPlaces: 1);
+            band.Columns["Temperature"].EditorComponent = band.CreateDecimalEditor(allowNull: false, decimalLength: 1);
 
             band.Columns["LotNo"].StaticWidth(50);
 

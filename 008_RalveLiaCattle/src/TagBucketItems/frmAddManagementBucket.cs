@@ -10,6 +10,7 @@ namespace RalveLia.Cattle.TagBucketItems {
 	using Data.Cattle.Enums;
 	using Data.Hardware.Gallagher.Hr5;
 	using Infragistics.Win.UltraWinGrid;
+	using ValraLin;
 	using ValraLin.Data;
 	using ValraLin.Validation;
 

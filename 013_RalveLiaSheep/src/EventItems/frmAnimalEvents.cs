@@ -219,7 +219,7 @@ namespace RalveLia.Sheep.EventItems
 
             band.AddColumnEdit();
             band.ColumnsShowInOrder(
-                columnNames: new[] { "EventDate", "EventType", "Edit" });
+                new[] { "EventDate", "EventType", "Edit" });
 
             // The value list shows event names in place of the stored numbers.
             band.Columns["EventType"].CreateValueList(Enums.EventType.ValuePairs(true, "Retainment", "Transfer"), null);
@@ -235,7 +235,7 @@ namespace RalveLia.Sheep.EventItems
 
             // Only the Edit column stays clickable, and ClickCell acts on that column alone.
             band.ViewOnly(
-                columnNames: new[] { "EventDate", "EventType" });
+                new[] { "EventDate", "EventType" });
 
             e.Layout.AutoFitStyle = AutoFitStyle.ResizeAllColumns;
         }

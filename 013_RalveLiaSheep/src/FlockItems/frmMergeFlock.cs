@@ -194,8 +194,7 @@ namespace RalveLia.Sheep.FlockItems
           .CreateValueList(Globals.SheepTypes.ValuePairs());
 
       band.Columns["Qty"]
-          .EditorComponent = band.CreateIntegerEditor(setMask: false,
-                                                      allowNullValue: false);
+          .EditorComponent = band.CreateIntegerEditor(allowNull: false);
 
       band.Columns["Qty"]
           .StaticWidth(90);

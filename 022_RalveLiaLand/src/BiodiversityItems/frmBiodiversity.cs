@@ -8,6 +8,7 @@ using RalveLia.Data.Db;
 using RalveLia.Data.Land;
 using RalveLia.Data.Land.Enums;
 using RalveLia.Land.Reports;
+using ValraLin;
 using ValraLin.Forms;
 using Farm = RalveLia.Data.Db.Farm;
 

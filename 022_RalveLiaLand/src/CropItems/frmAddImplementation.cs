@@ -962,7 +962,7 @@ public partial class frmAddImplementation : WizardForm {
     }
 
     private void btnGridSetup_Click(object sender, EventArgs e) {
-        using (ValraLin.Grid.Layout.frmSetup form = new(gridArea, ftrArea, DefaultLayout, hideSummaries: false, "Errors", "Remove")) {
+        using (ValraLin.Grid.Layout.frmSetup form = new(gridArea, ftrArea, DefaultLayout, false, "Errors", "Remove")) {
             form.ShowDialog();
         }
 

@@ -6,6 +6,7 @@ using ValraLin.Grid.Column;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using ValraLin.Grid.Column_Editor;
+using ValraLin;
 using ValraLin.Grid;
 using ValraLin.Grid.Layout;
 using Stock.Data.Enums;

@@ -79,7 +79,7 @@ namespace RalveLia.Land.FieldItems
 				return;
 			}
 			closeResult = DialogResult.OK;
-			SetAcceptButton(enabled: false);
+			SetAcceptButton(false);
 			ProgressComplete("Import Complete", "Close");
 		}
 

@@ -129,12 +129,12 @@ namespace RalveLia.Land.SowItems
 					// the next branch.
 					if (crop.AreaApplied == 0)
 					{
-						this.AddError(Page.Area, new ValidationItem($"{crop.FieldName} - Please enter the area sown", page: 0));
+						this.AddError(Page.Area, new ValidationItem($"{crop.FieldName} - Please enter the area sown"));
 						this.gridArea.AddError(row, 0, "Please enter the area sown", "Errors");
 					}
 					else if (crop.AreaApplied > crop.Sow.CropArea)
 					{
-						this.AddError(Page.Area, new ValidationItem($"{crop.FieldName} - Area sown cannot be greater than crop area", page: 0));
+						this.AddError(Page.Area, new ValidationItem($"{crop.FieldName} - Area sown cannot be greater than crop area"));
 						this.gridArea.AddError(row, 0, "Sown area cannot be greater than crop area", "Errors");
 					}
 				}
@@ -223,7 +223,7 @@ namespace RalveLia.Land.SowItems
 			{
 				// Sows, stock changes and the batch are written in one transaction. Nothing is
 				// committed unless every step succeeds.
-				conn.Open(withTransaction: true);
+				conn.Open(beginTransaction: true);
 
 				this.Status = "Saving Sow Events";
 				foreach (var crop in this.Sows)
@@ -425,7 +425,7 @@ namespace RalveLia.Land.SowItems
 			e.Layout.AutoFitStyle = AutoFitStyle.ResizeAllColumns;
 
 			// Apply default layout
-			this.gridArea.LoadLayout(includeHeaderState: true, defaultLayout: this.DefaultLayout);
+			this.gridArea.LoadLayout(isMini: true, defaultLayout: this.DefaultLayout);
 
 			// Set grid filter target
 			this.ftrArea.Grid = this.gridArea;

@@ -358,7 +358,7 @@ namespace RalveLia.Land.TreatmentItems
         private void btnGridSetup_Click(object sender, EventArgs e)
         {
             // Errors and Remove are system columns, so they are hidden from the setup dialog.
-            using (var dialog = new ValraLin.Grid.Layout.frmSetup(this.gridArea, this.ftrCrops, this.DefaultLayout, fixedHeight: false, hidden: new[] { "Errors", "Remove" }))
+            using (var dialog = new ValraLin.Grid.Layout.frmSetup(this.gridArea, this.ftrCrops, this.DefaultLayout, false, new[] { "Errors", "Remove" }))
             {
                 dialog.ShowDialog();
             }
@@ -395,7 +395,7 @@ namespace RalveLia.Land.TreatmentItems
             band.AddColumnErrors();
             band.AddColumnRemove();
             // Editors
-            band.Columns["TreatmentPlanArea"].EditorComponent = band.CreateDecimalEditor(inspector: false, decimals: 2);
+            band.Columns["TreatmentPlanArea"].EditorComponent = band.CreateDecimalEditor(false, 2);
             // Widths
             band.Columns["FieldName"].Width = 135;
             band.Columns["TotalArea"].StaticWidth(95);

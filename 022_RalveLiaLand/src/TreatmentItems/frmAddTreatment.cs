@@ -569,7 +569,7 @@ namespace RalveLia.Land.TreatmentItems
 
         private void btnGridSetup_Click( object sender, EventArgs e )
         {
-            using ( var frm = new ValraLin.Grid.Layout.frmSetup( this.gridArea, this.ftrArea, this.DefaultLayout, filter: false, visibleIgnore: new string[] { "Errors", "Remove" } ) )
+            using ( var frm = new ValraLin.Grid.Layout.frmSetup( this.gridArea, this.ftrArea, this.DefaultLayout, false, new string[] { "Errors", "Remove" } ) )
             {
                 frm.ShowDialog();
             }
@@ -630,7 +630,7 @@ namespace RalveLia.Land.TreatmentItems
 
             // Loads the saved layout, falling back to DefaultLayout; the filter strip is attached
             // only after that.
-            this.gridArea.LoadLayout( refresh: true, defaultLayout: this.DefaultLayout );
+            this.gridArea.LoadLayout( isMini: true, defaultLayout: this.DefaultLayout );
             this.ftrArea.Grid = this.gridArea;
         }
 

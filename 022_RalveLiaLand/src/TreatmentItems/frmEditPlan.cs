@@ -1,4 +1,5 @@
 using Infragistics.Win.UltraWinGrid;
+using ValraLin;
 using ValraLin.Data;
 using System;
 using System.Collections.Generic;
@@ -294,7 +295,7 @@ namespace RalveLia.Land.TreatmentItems
     }
     private void btnGridSetup_Click(object sender, EventArgs e)
     {
-      using (var dlgSetup = new ValraLin.Grid.Layout.frmSetup(gridArea: gridArea, filter: ftrCrops, defaultLayout: DefaultLayout, alphabetical: false, ignoredOto: new[] { "Errors", "Remove" }))
+      using (var dlgSetup = new ValraLin.Grid.Layout.frmSetup(gridArea, ftrCrops, DefaultLayout, false, new[] { "Errors", "Remove" }))
       {
         dlgSetup.ShowDialog();
       }
@@ -328,8 +329,8 @@ namespace RalveLia.Land.TreatmentItems
 
       band.Columns["CropType"].CreateValueList(Data.Land.CropTypeExtensions.ValuePairs(Data.Globals.CropTypes));
 
-      band.CellAppearance(appearance: Data.Settings.Application.EditColour,
-                          horizontalAlignment: Infragistics.Win.HAlign.Right,
+      band.CellAppearance(colour: Data.Settings.Application.EditColour,
+                          alignment: Infragistics.Win.HAlign.Right,
                           columns: "TreatmentPlanArea");
       band.ViewOnly("FieldName", "TotalArea", "CropType");
 

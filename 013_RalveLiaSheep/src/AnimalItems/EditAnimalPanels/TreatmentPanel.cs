@@ -2,6 +2,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using System;
 using System.Windows.Forms;
+using ValraLin;
 using ValraLin.Grid.Layout;
 using RalveLia.Common.Database;
 using ValraLin.Common;
