@@ -16,6 +16,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraCombo()
         {
+            // No layout runs while the combo is built: subclasses lay out their columns once bound.
+            SuspendLayout();
             box = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDown };
             box.SelectedIndexChanged += (s, e) => { if (!filling) SelectionMade(); };
             box.TextChanged += (s, e) => { if (!filling) { base.Text = box.Text; if (box.SelectedIndex < 0) OnValueChanged(EventArgs.Empty); } };
@@ -25,6 +27,7 @@ namespace Infragistics.Win.UltraWinGrid
             box.KeyPress += (s, e) => OnKeyPress(e);
             Controls.Add(box);
             Height = box.PreferredHeight;
+            ResumeLayout(false);
         }
 
         public event EventHandler ValueChanged;
