@@ -15,15 +15,15 @@ namespace RalveLia.Tests.Contacts
         public void HoldingIsAddedThroughTheHoldingsScreen()
         {
             var item = MenuSections.LoadArgs(MenuSections.Contacts_Holdings_Index);
-            using (var main = new Form { Width = 1024, Height = 768 })
+            using (var main = new Form { Width = 1024, Height = 768, IsMdiContainer = true })
             using (var screen = new frmHolding(item.FormArgs))
             {
-                // Shown as the main window shows a section's screen, but as a child control: Mono
-                // keeps resizing a docked MDI child of this screen (1010/1018 wide) without end.
+                // Shown as frmRalveLia.LoadSubForm shows a section's screen.
                 main.Show();
-                screen.TopLevel = false;
-                main.Controls.Add(screen);
+                screen.MdiParent = main;
                 screen.FormBorderStyle = FormBorderStyle.None;
+                screen.WindowState = FormWindowState.Normal;
+                screen.ControlBox = false;
                 screen.FormIndex = item.FormType;
                 screen.Show();
                 screen.Dock = DockStyle.Fill;
