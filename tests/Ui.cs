@@ -35,5 +35,20 @@ namespace RalveLia.Tests
             for (var until = DateTime.Now.AddSeconds(5); form.Visible && DateTime.Now < until;)
                 Application.DoEvents();
         }
+
+        /// <summary>Shows a section's screen as frmRalveLia.LoadSubForm does: a docked MDI child of a
+        /// main window, which the caller disposes.</summary>
+        public static Form ShowAsSection(Form screen)
+        {
+            var main = new Form { Width = 1024, Height = 768, IsMdiContainer = true };
+            main.Show();
+            screen.MdiParent = main;
+            screen.FormBorderStyle = FormBorderStyle.None;
+            screen.WindowState = FormWindowState.Normal;
+            screen.ControlBox = false;
+            screen.Show();
+            screen.Dock = DockStyle.Fill;
+            return main;
+        }
     }
 }

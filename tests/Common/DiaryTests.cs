@@ -17,18 +17,9 @@ namespace RalveLia.Tests.Common
         private static void OnScreen(Func<FormLoadArgs, Form> open, int index, Action<Form, Form> action)
         {
             var item = MenuSections.LoadArgs(index);
-            using (var main = new Form { Width = 1024, Height = 768, IsMdiContainer = true })
             using (var screen = open(item.FormArgs))
-            {
-                main.Show();
-                screen.MdiParent = main;
-                screen.FormBorderStyle = FormBorderStyle.None;
-                screen.WindowState = FormWindowState.Normal;
-                screen.ControlBox = false;
-                screen.Show();
-                screen.Dock = DockStyle.Fill;
+            using (var main = Ui.ShowAsSection(screen))
                 action(main, screen);
-            }
         }
 
         /// <summary>Adds through the screen's add dialog, typing into it, then reopens the screen.</summary>

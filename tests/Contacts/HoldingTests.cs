@@ -15,19 +15,9 @@ namespace RalveLia.Tests.Contacts
         public void HoldingIsAddedThroughTheHoldingsScreen()
         {
             var item = MenuSections.LoadArgs(MenuSections.Contacts_Holdings_Index);
-            using (var main = new Form { Width = 1024, Height = 768, IsMdiContainer = true })
-            using (var screen = new frmHolding(item.FormArgs))
+            using (var screen = new frmHolding(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
             {
-                // Shown as frmRalveLia.LoadSubForm shows a section's screen.
-                main.Show();
-                screen.MdiParent = main;
-                screen.FormBorderStyle = FormBorderStyle.None;
-                screen.WindowState = FormWindowState.Normal;
-                screen.ControlBox = false;
-                screen.FormIndex = item.FormType;
-                screen.Show();
-                screen.Dock = DockStyle.Fill;
-
                 int refused = -1;
                 var timer = new Timer { Interval = 200 };
                 timer.Tick += (o, e) =>
