@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using ValraLin;
 using RalveLia.Data.Cattle;
 
 namespace RalveLia.Cattle.MiscCostItems

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using Infragistics.Win.Misc;
+using ValraLin;
 using ValraLin.Data;
 using ValraLin.Validation;
 using Db = RalveLia.Data.Db;

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Bases;

@@ -2,6 +2,7 @@ using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using ValraLin;
 using ValraLin.Data.Binding;
 using ValraLin.Filter;

@@ -21,6 +21,7 @@ namespace RalveLia.Sheep.TreatmentItems
     using RalveLia.Stock.MedicineItems;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinGrid;
+    using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
     using Infragistics.Win.UltraWinToolTip;
     using ValraLin;
     using ValraLin.Controls;

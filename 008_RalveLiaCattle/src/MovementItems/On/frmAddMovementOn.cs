@@ -19,6 +19,7 @@ namespace RalveLia.Cattle.MovementItems.On {
     using RalveLia.Data.Portal;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinGrid;
+    using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
     using Infragistics.Win.UltraWinToolbars;
     using ValraLin;
     using ValraLin.Controls;
