@@ -28,6 +28,24 @@ namespace RalveLia.Tests
             return answered;
         }
 
+        /// <summary>Runs the action that opens a modal dialog of type T and, once it shows, works that
+        /// dialog with the given steps.</summary>
+        public static void Working<T>(Action<T> steps, Action open) where T : Form
+        {
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (o, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(item => item.Visible);
+                    if (dialog == null) return;
+                    timer.Stop();
+                    steps(dialog);
+                };
+                timer.Start();
+                open();
+            }
+        }
+
         /// <summary>Clicks the named button and lets the window work until it closes (at most 5 s).</summary>
         public static void Click(Form form, string button)
         {

@@ -13,22 +13,16 @@ namespace RalveLia.Tests.Business
         [Fact]
         public void EditBusinessSavesTheFarmsDetails()
         {
-            DialogResult result;
+            DialogResult result = DialogResult.None;
             using (var frm = new frmEditBusiness(Identity.Load(Globals.Profile)))
             {
-                var timer = new Timer { Interval = 200 };
-                timer.Tick += (o, e) =>
+                Ui.Working<frmEditBusiness>(dialog =>
                 {
-                    if (!frm.Visible) return;
-                    timer.Stop();
-                    frm.Controls.Find("txtBusinessName", true)[0].Text = "Home Farm";
-                    frm.Controls.Find("txtAddress1", true)[0].Text = "Low Lane";
-                    frm.Controls.Find("txtPostcode", true)[0].Text = "DL8 1AA";
-                    Ui.Click(frm, "btnSave");
-                };
-                timer.Start();
-                result = frm.ShowDialog();
-                timer.Dispose();
+                    dialog.Controls.Find("txtBusinessName", true)[0].Text = "Home Farm";
+                    dialog.Controls.Find("txtAddress1", true)[0].Text = "Low Lane";
+                    dialog.Controls.Find("txtPostcode", true)[0].Text = "DL8 1AA";
+                    Ui.Click(dialog, "btnSave");
+                }, () => result = frm.ShowDialog());
             }
 
             Globals.ResetBusinessDetails();

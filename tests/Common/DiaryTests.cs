@@ -27,18 +27,11 @@ namespace RalveLia.Tests.Common
         {
             OnScreen(open, index, (main, screen) =>
             {
-                var timer = new Timer { Interval = 200 };
-                timer.Tick += (o, e) =>
+                Ui.Working<TAdd>(add =>
                 {
-                    var add = Application.OpenForms.OfType<TAdd>().FirstOrDefault(f => f.Visible);
-                    if (add == null) return;
-                    timer.Stop();
                     type(add);
                     Ui.Click(add, "btnSave");
-                };
-                timer.Start();
-                grid(screen).ContextMenuStrip.Items.OfType<ToolStripItem>().First(m => m.Text == menuText).PerformClick();
-                timer.Dispose();
+                }, () => grid(screen).ContextMenuStrip.Items.OfType<ToolStripItem>().First(m => m.Text == menuText).PerformClick());
             });
             object[] listed = null;
             OnScreen(open, index, (main, screen) =>

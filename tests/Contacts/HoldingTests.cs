@@ -19,12 +19,8 @@ namespace RalveLia.Tests.Contacts
             using (Ui.ShowAsSection(screen))
             {
                 int refused = -1;
-                var timer = new Timer { Interval = 200 };
-                timer.Tick += (o, e) =>
+                Ui.Working<frmAddHolding>(add =>
                 {
-                    var add = Application.OpenForms.OfType<frmAddHolding>().FirstOrDefault(f => f.Visible);
-                    if (add == null) return;
-                    timer.Stop();
                     // No name: the first page is refused with the error dialog.
                     add.Controls.Find("txtHoldingNumber", true)[0].Text = "12/345/6789";
                     refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Ui.Click(add, "btnSave"));
@@ -32,11 +28,7 @@ namespace RalveLia.Tests.Contacts
                     for (int page = 0; page < 3; page++)
                         ((Button)add.Controls.Find("btnSave", true)[0]).PerformClick();
                     Ui.Click(add, "btnSave");
-                };
-                timer.Start();
-                var menu = screen.GetMainGrid().ContextMenuStrip.Items.OfType<ToolStripItem>();
-                menu.First(m => m.Text == "Add Holding...").PerformClick();
-                timer.Dispose();
+                }, () => screen.GetMainGrid().ContextMenuStrip.Items.OfType<ToolStripItem>().First(m => m.Text == "Add Holding...").PerformClick());
 
                 Assert.Equal(1, refused);
                 var row = screen.GetMainGrid().Rows.Single();
