@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
 
 namespace RalveLia.Tests
 {
@@ -67,6 +70,59 @@ namespace RalveLia.Tests
             screen.Show();
             screen.Dock = DockStyle.Fill;
             return main;
+        }
+
+        /// <summary>Clicks a menu item of the window's menus and toolbars, opening the menus on the way
+        /// (the captions from the top menu down).</summary>
+        public static void Menu(Control form, params string[] captions)
+        {
+            IEnumerable<ToolStripItem> items = (form is ToolStrip strip ? new[] { strip } : Find<ToolStrip>(form)).SelectMany(s => s.Items.Cast<ToolStripItem>());
+            ToolStripItem item = null;
+            foreach (var caption in captions)
+            {
+                item = items.FirstOrDefault(i => i.Text == caption) ?? throw new InvalidOperationException(caption + " is not among: " + string.Join(" | ", items.Select(i => i.Text)));
+                if (item is ToolStripDropDownItem menu)
+                    items = menu.DropDownItems.Cast<ToolStripItem>().ToList();
+            }
+            item.PerformClick();
+        }
+
+        private static IEnumerable<T> Find<T>(Control parent) where T : Control
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child is T found) yield return found;
+                foreach (var inner in Find<T>(child)) yield return inner;
+            }
+        }
+
+        /// <summary>Double-clicks a cell of the grid's row (index in the rows shown).</summary>
+        public static void DoubleClickRow(UltraGrid grid, int row) =>
+            Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, row));
+
+        /// <summary>Clicks the header of the grid's column that has this caption.</summary>
+        public static void ClickHeader(UltraGrid grid, string caption) =>
+            Raise(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(Column(grid, caption), -1, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+
+        private static int Column(UltraGrid grid, string caption)
+        {
+            Application.DoEvents();
+            var columns = Find<DataGridView>(grid).First().Columns.Cast<DataGridViewColumn>();
+            return (columns.FirstOrDefault(c => c.HeaderText == caption) ?? throw new InvalidOperationException(caption + " is not among: " + string.Join(" | ", columns.Select(c => c.HeaderText)))).Index;
+        }
+
+        private static void Raise(UltraGrid grid, string handler, EventArgs e)
+        {
+            Application.DoEvents();
+            var view = Find<DataGridView>(grid).First();
+            typeof(DataGridView).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { e });
+        }
+
+        /// <summary>Lets the window work until the condition holds (at most 10 s).</summary>
+        public static void WaitFor(Func<bool> condition)
+        {
+            for (var until = DateTime.Now.AddSeconds(10); !condition() && DateTime.Now < until;)
+                Application.DoEvents();
         }
     }
 }

@@ -174,7 +174,9 @@ namespace Infragistics.Win.UltraWinGrid
         public object Tag { get; set; }
         public RowLayoutColumnInfo RowLayoutColumnInfo { get; } = new RowLayoutColumnInfo();
         public System.ComponentModel.Component EditorComponent { get; set; }
-        public EmbeddableEditorBase Editor { get; set; }
+        /// <summary>The editor set, else the one of the EditorComponent.</summary>
+        public EmbeddableEditorBase Editor { get { return editor ?? (EditorComponent as IProvidesEmbeddableEditor)?.Editor; } set { editor = value; } }
+        private EmbeddableEditorBase editor;
 
         internal object GetValue(UltraGridRow row)
         {
