@@ -1,9 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using GrapeCity.ActiveReports.Export.Pdf.Section;
+using GrapeCity.ActiveReports.Viewer.Win;
 using Infragistics.Win.UltraWinGrid;
+using ValraLin.Print;
 
 namespace RalveLia.Tests
 {
@@ -123,6 +128,21 @@ namespace RalveLia.Tests
         {
             for (var until = DateTime.Now.AddSeconds(10); !condition() && DateTime.Now < until;)
                 Application.DoEvents();
+        }
+
+        /// <summary>Runs the action that opens a report's preview, waits for the report, exports it to
+        /// PDF as the preview's PDF button does, closes the preview and gives the PDF's text.</summary>
+        public static string Printed(Action print)
+        {
+            var pdf = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pdf");
+            print();
+            var preview = Application.OpenForms.OfType<Preview>().Single();
+            var viewer = (Viewer)typeof(Preview).GetField("viewer", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(preview);
+            WaitFor(() => viewer.Document != null);
+            using (var export = new PdfExport())
+                export.Export(viewer.Document, pdf);
+            preview.Close();
+            return Process.Start(new ProcessStartInfo("pdftotext", $"\"{pdf}\" -") { RedirectStandardOutput = true, UseShellExecute = false }).StandardOutput.ReadToEnd();
         }
     }
 }

@@ -1,18 +1,12 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using GrapeCity.ActiveReports.Export.Pdf.Section;
-using GrapeCity.ActiveReports.Viewer.Win;
 using RalveLia.Common;
 using RalveLia.Contacts.TrainingItems;
 using RalveLia.Data.Contacts;
 using RalveLia.Tests.Data;
 using ValraLin.Dialogs;
 using ValraLin.Dialogs.RangeFinder;
-using ValraLin.Print;
 using ValraLin.Validation;
 using Xunit;
 
@@ -74,7 +68,6 @@ namespace RalveLia.Tests.Contacts
         {
             new Training { TrainingDate = DateTime.Today, Trainee = "B Stockman", Trainer = "Vet", Description = "Foot care" }.Update();
             new Training { TrainingDate = DateTime.Today.AddDays(-2), Trainee = "A Herdsman", Trainer = "Vet", Description = "Calving" }.Update();
-            var pdf = Path.Combine(Path.GetTempPath(), "ralvelia-training.pdf");
             using (var screen = Open())
             using (Ui.ShowAsSection(screen))
             {
@@ -84,17 +77,10 @@ namespace RalveLia.Tests.Contacts
                 Ui.ClickHeader(grid, "Trainee");
                 Assert.Equal(new[] { "B Stockman", "A Herdsman" }, grid.Rows.Select(r => (string)r.Cells["Trainee"].Value).Where(t => t != "A Shepherd"));
 
-                Ui.Answering<DateRange>(DialogResult.OK, () => Ui.Menu(grid.ContextMenuStrip, "Reports", "Training Records..."));
-                var preview = Application.OpenForms.OfType<Preview>().Single();
-                var viewer = (Viewer)typeof(Preview).GetField("viewer", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(preview);
-                Ui.WaitFor(() => viewer.Document != null);
-                using (var export = new PdfExport())
-                    export.Export(viewer.Document, pdf);
-                preview.Close();
+                var text = Ui.Printed(() => Ui.Answering<DateRange>(DialogResult.OK, () => Ui.Menu(grid.ContextMenuStrip, "Reports", "Training Records...")));
+                Assert.True(text.IndexOf("A Herdsman") < text.IndexOf("B Stockman"), text);
+                Assert.Contains("Calving", text);
             }
-            var text = Process.Start(new ProcessStartInfo("pdftotext", $"\"{pdf}\" -") { RedirectStandardOutput = true, UseShellExecute = false }).StandardOutput.ReadToEnd();
-            Assert.True(text.IndexOf("A Herdsman") < text.IndexOf("B Stockman"), text);
-            Assert.Contains("Calving", text);
         }
     }
 }
