@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using RalveLia.Common.Database;
 using RalveLia.Common.Dialogs;
@@ -19,6 +20,7 @@ namespace RalveLia
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
+            UserProfile.Instance.SoftwareId = SoftwareId.RalveLia;
             UserProfile.Instance.Version = Settings.Software.Version;
 
             using (var splash = new frmSplash())
@@ -50,6 +52,9 @@ namespace RalveLia
                     Globals.ChangeBusiness(new DbProfile(Settings.Application.CurrentUserId, Settings.Application.CurrentServer, Settings.Application.CurrentDatabaseType));
                 }
 
+                if (Globals.Profile.DatabaseType == ValraLin.Data.Enums.DbConnectionType.Sql)
+                    CreateDatabase(Globals.Profile);
+
                 if (!DbManagement.Startup() || !DbManagement.Update(splash))
                     return;
 
@@ -58,6 +63,26 @@ namespace RalveLia
             }
 
             Application.Run(new frmRalveLia());
+        }
+
+        /// <summary>
+        /// A server business whose database is not there yet gets an empty one, which the update
+        /// then builds as it does an older database.
+        /// </summary>
+        private static void CreateDatabase(DbProfile profile)
+        {
+            using (var master = new SqlConnection(new SqlConnectionStringBuilder { DataSource = profile.ServerAddress, InitialCatalog = "master" }.ConnectionString))
+            using (var cmd = master.CreateCommand())
+            {
+                master.Open();
+                cmd.CommandText = "SELECT DB_ID(@Name)";
+                cmd.Parameters.AddWithValue("@Name", profile.Id);
+                if (cmd.ExecuteScalar() is DBNull)
+                {
+                    cmd.CommandText = "CREATE DATABASE [" + profile.Id.Replace("]", "]]") + "]";
+                    cmd.ExecuteNonQuery();
+                }
+            }
         }
     }
 }

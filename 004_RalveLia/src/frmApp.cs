@@ -19,9 +19,9 @@ namespace RalveLia
             this.picUpload.Image = RalveLia.Common.Images.Size48x48.Normal.Upload;
             this.picDownload.Image = RalveLia.Common.Images.Size48x48.Normal.Download;
 
-            // A reporting database gets no upload or download. Each section's header is hidden
-            // along with its panel.
-            if (Globals.Profile.DatabaseType == DatabaseType.Reporting)
+            // A reporting (remote server) database gets no upload or download. Each section's header
+            // is hidden along with its panel.
+            if (Globals.Profile.DatabaseType == Data.Enums.DbType.Remote)
             {
                 pnlUpload.Visible = false;
                 pnlDownload.Visible = false;

@@ -7,13 +7,18 @@ using RalveLia.Cattle.Reports.AnnualInventory;
 using RalveLia.Cattle.Reports.MonthlyStock;
 using RalveLia.Cattle.Reports.TbTesting;
 using RalveLia.Cattle.Reports.TreatmentCount;
+using RalveLia.Cattle.Reports.TreatmentReasons;
 using RalveLia.Cattle.Reports.WeaningPercentage;
 using RalveLia.Cattle.Reports.WeightCard;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Interfaces;
+using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.WebServices.Abri;
+using RalveLia.Data.WebServices.Abri.Enums;
 using RalveLia.Data.WebServices.Grassroots;
+using RalveLia.Data.WebServices.Grassroots.Enums;
 using RalveLia.Data.WebServices.PedigreePlus;
+using RalveLia.Data.WebServices.PedigreePlus.Enums;
 using ValraLin.Print;
 using ValraLin.Print.Reports;
 using Farm = RalveLia.Data.Db.Farm;
@@ -58,10 +63,21 @@ namespace RalveLia.Cattle.Reports
             if (Ask(new frmAnnualInventory())) Show(() => new rptAnnualInventory().RunReport());
         }
 
+        public static void WeaningPercentage()
+        {
+            if (Ask(new frmWeaningPercentage())) Show(() => new rptWeaningPercentage().RunReport());
+        }
+
         public static void MonthlyStock()
         {
             if (Ask(new frmMonthlyStock())) Show(() => new rptMonthlyStock().RunReport());
         }
+
+        /// <summary>Shown by the treatment reasons dialog once it has its dates.</summary>
+        public static void TreatmentReasons() => Show(() => new rptTreatmentReason().RunReport());
+
+        /// <summary>Shown by the weight gain prediction dialog once it has its intervals.</summary>
+        public static void WeightGainPrediction(List<Animal> animals) => Show(() => new rptWeightGainPrediction(animals).RunReport());
 
         public static void TreatmentCount(List<Animal> animals)
         {
@@ -70,7 +86,6 @@ namespace RalveLia.Cattle.Reports
         #endregion
 
         #region Animal reports
-        public static void WeaningPercentage() => Show(() => new rptWeaningPercentage().RunReport());
         public static void MovementBook() => Show(() => new rptMovementBook().RunReport());
         public static void RpaInspection() => Show(() => new rptRpaInspection().RunReport());
         public static void TreatmentsBetween() => Show(() => new rptTreatmentsBetween().RunReport());
@@ -120,23 +135,38 @@ namespace RalveLia.Cattle.Reports
         #endregion
 
         #region Receipts
-        public static void CtsPassportApplicationReceipt(string transactionId) => Show(() => new rptCtsPassportApplicationReceipt(transactionId).RunReport());
-        public static void CtsMovementNotificationReceipt(string transactionId) => Show(() => new rptCtsMovementNotificationReceipt(transactionId).RunReport());
-        public static void CtsDeathNotificationReceipt(string transactionId) => Show(() => new rptCtsDeathNotificationReceipt(transactionId).RunReport());
-        public static void CtsPassportLegacyReceipt(string submission, string result, string receiptNumber) => Show(() => new rptCtsPassportLegacyReceipt(submission, result, receiptNumber).RunReport());
-        public static void CtsMovementLegacyReceipt(string submission, string result, string receiptNumber) => Show(() => new rptCtsMovementLegacyReceipt(submission, result, receiptNumber).RunReport());
-        public static void CtsDeathLegacyReceipt(string submission, string result, string receiptNumber) => Show(() => new rptCtsDeathLegacyReceipt(submission, result, receiptNumber).RunReport());
-        public static void CtsCrossCheckReceipt(Dictionary<int, int> breakdown, List<string> holdingNumbers) => Show(() => new rptCtsCrossCheckReceipt(breakdown, holdingNumbers).RunReport());
-        public static void ScotMovesBirthReceipt(string internalId) => Show(() => new rptScotMovesBirthReceipt(internalId).RunReport());
-        public static void ScotMovesBirthDiedReceipt(string internalId) => Show(() => new rptScotMovesBirthDiedReceipt(internalId).RunReport());
-        public static void ScotMovesMovementReceipt(string internalId) => Show(() => new rptScotMovesMovementReceipt(internalId).RunReport());
-        public static void ScotMovesWithinBusinessReceipt(string internalId) => Show(() => new rptScotMovesWithinBusinessReceipt(internalId).RunReport());
-        public static void ScotMovesDeathReceipt(string internalId) => Show(() => new rptScotMovesDeathReceipt(internalId).RunReport());
-        public static void ScotMovesTradeReceipt(string internalId) => Show(() => new rptScotMovesTradeReceipt(internalId).RunReport());
-        public static void AbriWeightReceipt(AbriMessage message) => Show(() => new rptAbriWeightReceipt(message).RunReport());
-        public static void AbriRegistratrionReceipt(AbriMessage message) => Show(() => new rptAbriRegistrationReceipt(message).RunReport());
-        public static void GrassrootsRegistratrionReceipt(GrassrootsMessage message) => Show(() => new rptGrassrootsRegistrationReceipt(message).RunReport());
-        public static void PedigreePlusRegistratrionReceipt(List<PedigreePlusApplication> applications) => Show(() => new rptPedigreePlusRegistrationReceipt(applications).RunReport());
+        public static void CtsPassportApplicationReceipt(string transactionId) => Show(() => new rptCtsReceipt("Passport Application Receipt", transactionId).RunReport());
+        public static void CtsMovementNotificationReceipt(string transactionId) => Show(() => new rptCtsReceipt("Movement Notification Receipt", transactionId).RunReport());
+        public static void CtsDeathNotificationReceipt(string transactionId) => Show(() => new rptCtsReceipt("Death Notification Receipt", transactionId).RunReport());
+        public static void CtsPassportLegacyReceipt(string submission, string result, string receiptNumber) => LegacyReceipt("Passport Application Receipt", submission, result, receiptNumber);
+        public static void CtsMovementLegacyReceipt(string submission, string result, string receiptNumber) => LegacyReceipt("Movement Notification Receipt", submission, result, receiptNumber);
+        public static void CtsDeathLegacyReceipt(string submission, string result, string receiptNumber) => LegacyReceipt("Death Notification Receipt", submission, result, receiptNumber);
+
+        private static void LegacyReceipt(string title, string submission, string result, string receiptNumber) =>
+            Show(() => new rptReceipt(title, "Receipt " + receiptNumber, ("Submitted", submission), ("Result", result)).RunReport());
+
+        /// <param name="breakdown">Counts by key: 1 on the farm's records only, 2 on CTS only, 3 on both, 4 eartags, 6 animals queried, 7 movements queried.</param>
+        public static void CtsCrossCheckReceipt(Dictionary<int, int> breakdown, List<string> holdingNumbers)
+        {
+            var names = new Dictionary<int, string> { { 1, "On farm records only" }, { 2, "On CTS only" }, { 3, "On both" }, { 4, "Eartags" }, { 6, "Animals queried" }, { 7, "Movements queried" } };
+            Show(() => new rptReceipt("CTS Cross Check", string.Join(", ", holdingNumbers), breakdown.Select(item => (names.TryGetValue(item.Key, out var name) ? name : item.Key.ToString(), item.Value.ToString())).ToArray()).RunReport());
+        }
+
+        public static void ScotMovesBirthReceipt(string internalId) => Show(() => new rptScotMovesReceipt("Birth Notification Receipt", internalId).RunReport());
+        public static void ScotMovesBirthDiedReceipt(string internalId) => Show(() => new rptScotMovesReceipt("Birth And Death Notification Receipt", internalId).RunReport());
+        public static void ScotMovesMovementReceipt(string internalId) => Show(() => new rptScotMovesReceipt("Movement Receipt", internalId).RunReport());
+        public static void ScotMovesWithinBusinessReceipt(string internalId) => Show(() => new rptScotMovesReceipt("Within Business Movement Receipt", internalId).RunReport());
+        public static void ScotMovesDeathReceipt(string internalId) => Show(() => new rptScotMovesReceipt("Death Notification Receipt", internalId).RunReport());
+        public static void ScotMovesTradeReceipt(string internalId) => Show(() => new rptScotMovesReceipt("Trade Receipt", internalId).RunReport());
+        public static void AbriWeightReceipt(AbriMessage message) => SocietyReceipt("Weight Receipt", message.MessageSociety, AbriMessageType.ToString(message.MessageType), message.MessageDate, message.EmailAddress, message.LogId);
+        public static void AbriRegistratrionReceipt(AbriMessage message) => SocietyReceipt("Registration Receipt", message.MessageSociety, AbriMessageType.ToString(message.MessageType), message.MessageDate, message.EmailAddress, message.LogId);
+        public static void GrassrootsRegistratrionReceipt(GrassrootsMessage message) => SocietyReceipt("Registration Receipt", message.MessageSociety, GrassrootsMessageType.ToString(message.MessageType), message.MessageDate, message.EmailAddress, message.LogId);
+
+        private static void SocietyReceipt(string title, int society, string messageType, DateTime date, string email, string logId) =>
+            Show(() => new rptReceipt(title, BreedSociety.ToString(society), ("Message", messageType), ("Sent", date.ToString("dd/MM/yyyy HH:mm")), ("E-mail", email), ("Log", logId)).RunReport());
+
+        public static void PedigreePlusRegistratrionReceipt(List<PedigreePlusApplication> applications) => Show(() => new rptReceipt("Registration Receipt", applications.Count + " applications",
+            applications.Select(item => (item.Eartag, $"{BreedSociety.ToString(item.Society)}, sent {item.DateSent:dd/MM/yyyy}, {PedigreePlusApplicationStatus.ToString(item.ApplicationStatus)}")).ToArray()).RunReport());
         #endregion
     }
 }

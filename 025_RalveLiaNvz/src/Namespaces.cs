@@ -6,7 +6,6 @@ namespace RalveLia.Data.Crops.Enums { }
 namespace RalveLia.Nvz.Manure { }
 namespace RalveLia.Nvz.Reporting { }
 namespace RalveLia.Types { }
-namespace Shared { }
 namespace ValraLin.Reporting.ReportItems.Summary { }
 namespace ValraLin.SqlBuilder { }
 namespace ValraLin.Structures { }

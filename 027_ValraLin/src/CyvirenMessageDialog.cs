@@ -373,6 +373,9 @@ namespace ValraLin
         /// <summary>A message with an OK button, as MessageBox.Show(text, caption) gives.</summary>
         public static DialogResult Show(string caption, string message) => Show(caption, message, MessageBoxButtons.OK, CyvirenMessageBoxIcon.Information);
 
+        /// <summary>A message with the given buttons, shown as information like the two-argument Show.</summary>
+        public static DialogResult Show(string caption, string message, MessageBoxButtons buttons) => Show(caption, message, buttons, CyvirenMessageBoxIcon.Information);
+
         public static DialogResult Show(string caption, string message, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
             var msgBox = new CyvirenMessageDialog(caption, message, buttons, icon);

@@ -33,6 +33,14 @@ namespace ValraLin.Data
             this.hasHeaders = hasHeaders;
         }
 
+        /// <summary>Fields separated by the given character in place of a comma.</summary>
+        public CsvReader(TextReader reader, bool hasHeaders, char delimiter) : this(reader, hasHeaders)
+        {
+            this.delimiter = delimiter;
+        }
+
+        private readonly char delimiter = ',';
+
         public MissingFieldAction MissingFieldAction { get; set; } = MissingFieldAction.ParseError;
 
         public int FieldCount
@@ -99,7 +107,7 @@ namespace ValraLin.Data
                     else quoted = false;
                 }
                 else if (c == '"') quoted = true;
-                else if (c == ',') { fields.Add(field.ToString()); field.Clear(); }
+                else if (c == delimiter) { fields.Add(field.ToString()); field.Clear(); }
                 else if (c == '\r' || c == '\n')
                 {
                     if (c == '\r' && reader.Peek() == '\n') reader.Read();

@@ -890,5 +890,16 @@ namespace ValraLin.Data
     {
       return Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(str));
     }
+
+    public static bool IsBase64String(this string str)
+    {
+      return CyvirenIO.IsBase64String(str);
+    }
+
+    /// <summary>A boxed true gives true; null or any other value gives false.</summary>
+    public static bool BoolOrFalse(this object value)
+    {
+      return value is bool b && b;
+    }
   }
 }

@@ -93,7 +93,7 @@ namespace RalveLia.Tagie
                 tagie4View.Filter = filter;
         }
 
-        public void LayoutGrid(PhsGrid grid)
+        public void LayoutGrid(CyvirenGrid grid)
         {
             if (Handset == 4)
                 LayoutGrid4(grid);
@@ -101,7 +101,7 @@ namespace RalveLia.Tagie
                 LayoutGrid2(grid);
         }
 
-        private void LayoutGrid2(PhsGrid grid)
+        private void LayoutGrid2(CyvirenGrid grid)
         {
             var band = grid.DisplayLayout.Bands[0];
 
@@ -127,7 +127,7 @@ namespace RalveLia.Tagie
             grid.LoadLayout(false, DefaultLayout2);
         }
 
-        private void LayoutGrid4(PhsGrid grid)
+        private void LayoutGrid4(CyvirenGrid grid)
         {
             var band = grid.DisplayLayout.Bands[0];
 

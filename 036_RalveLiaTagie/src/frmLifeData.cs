@@ -335,7 +335,7 @@ namespace RalveLia.Tagie
 				// frame that writes history to the same record number. The tag field is the
 				// formatted tag without its two-letter prefix, and that prefix is sent as its
 				// numeric country code.
-				string writeCommand = "\u0002" + string.Format(",0121,h,{0:0000},0001,{1},{2},00:00:00:00:00:00,0,,00,0,,00,0,,00,0,,00,{3},04,0,{4:ddMMyy},{5:hhmmss},2,00000,0,0,0,000,", newRecordNumber, newAnimalCount, this.FormatSheepTag(animal.Eartag).Substring(2), ValraLin.Data.Enums.CountryCode.ToNumeric(animal.Eartag.Substring(0, 2)), DateTime.Today, DateTime.Now) + "\u0003";
+				string writeCommand = "\u0002" + string.Format(",0121,h,{0:0000},0001,{1},{2},00:00:00:00:00:00,0,,00,0,,00,0,,00,0,,00,{3},04,0,{4:ddMMyy},{5:HHmmss},2,00000,0,0,0,000,", newRecordNumber, newAnimalCount, this.FormatSheepTag(animal.Eartag).Substring(2), ValraLin.Data.Enums.CountryCode.ToNumeric(animal.Eartag.Substring(0, 2)), DateTime.Today, DateTime.Now) + "\u0003";
 				writeCommands.Add(writeCommand.Replace(string.Format("000,{0}", '\u0003'), string.Format("{0:000},{1}", ValraLin.Hardware.Tagie.Tagie2.Reader.Connection.CheckSum(writeCommand), '\u0003')));
 
 				string history = BuildSheepHistory(this.gridSheep.Rows.First());
@@ -412,7 +412,7 @@ namespace RalveLia.Tagie
 				this.gridCattle.DataSource = new List<Data.Cattle.Animal>() { pair.Item1 };
 				// Cattle new records take the tag and country fields from the EID number, not the
 				// eartag. This needs an EID number of at least 5 characters.
-				string writeCommand = "\u0002" + string.Format(",0121,h,{0:0000},0001,{1},{2},00:00:00:00:00:00,0,,00,0,,00,0,,00,0,,00,{3},02,0,{4:ddMMyy},{5:hhmmss},2,00000,0,0,0,000,", newRecordNumber, newAnimalCount, pair.Item2.Substring(4), pair.Item2.Substring(1, 3), DateTime.Today, DateTime.Now) + "\u0003";
+				string writeCommand = "\u0002" + string.Format(",0121,h,{0:0000},0001,{1},{2},00:00:00:00:00:00,0,,00,0,,00,0,,00,0,,00,{3},02,0,{4:ddMMyy},{5:HHmmss},2,00000,0,0,0,000,", newRecordNumber, newAnimalCount, pair.Item2.Substring(4), pair.Item2.Substring(1, 3), DateTime.Today, DateTime.Now) + "\u0003";
 				writeCommands.Add(writeCommand.Replace(string.Format("000,{0}", '\u0003'), string.Format("{0:000},{1}", ValraLin.Hardware.Tagie.Tagie2.Reader.Connection.CheckSum(writeCommand), '\u0003')));
 
 				string history = BuildCattleHistory(this.gridCattle.Rows.First());

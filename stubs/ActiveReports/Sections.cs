@@ -59,6 +59,9 @@ namespace GrapeCity.ActiveReports.SectionReportModel
 
         internal ControlCollection(Section section) { this.section = section; }
 
+        /// <summary>The control with the name, or null.</summary>
+        public ARControl this[string name] => this.FirstOrDefault(control => control.Name == name);
+
         public void AddRange(ARControl[] controls)
         {
             foreach (ARControl control in controls) this.Add(control);

@@ -40,7 +40,9 @@ namespace RalveLia.Contacts.PersonItems {
             PeopleOrContacts = None,
             NotHide = None,
             Owner = Staff,
-            SemenSupplier = Supplier
+            SemenSupplier = Supplier,
+            ActivePersons = None, Contacts = None, NonSystem = None, AllHauliers = Haulier, Veterinarians = Vet, VetInternal = Vet, VetExternal = Vet,
+            ActiveVet = Vet, ActivesOnly = None, BarnedOnly = None, NotArchived = None
         }
 
         private PersonFilterEnum personFilter;

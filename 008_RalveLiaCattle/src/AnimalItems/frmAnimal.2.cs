@@ -47,63 +47,63 @@ namespace RalveLia.Cattle.AnimalItems
                 {
                     switch (f.ReturnAction)
                     {
-                        case frmBatchListing.Action.Create:
+                        case frmBatchListing.ReturnActionType.OpenBatch:
                             // Every case that navigates away or opens a batch calls CheckBatchSave
                             // first and does nothing if it returns false. The event-adding cases
                             // skip this check.
                             if (!CheckBatchSave()) break;
                             OpenBatch(f.SelectedBatch);
                             break;
-                        case frmBatchListing.Action.Edit:
+                        case frmBatchListing.ReturnActionType.LoadBatch:
                             if (!CheckBatchSave()) break;
-                            this.Navigate(new FormNavigationItem((int)StandardForms.Cattle.BatchFunctions, new FormLoadArgs(29, new object[] { f.SelectedBatch.BatchId })));
+                            this.Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs((int)FilterHistoric.Batch, new object[] { f.SelectedBatch.BatchId })));
                             break;
-                        case frmBatchListing.Action.Group:
+                        case frmBatchListing.ReturnActionType.LoadManagementGroup:
                             if (!CheckBatchSave()) break;
-                            this.Navigate(new FormNavigationItem((int)StandardForms.Cattle.BatchFunctions, new FormLoadArgs(22, new object[] { f.SelectedGroup.ManagementGroupId })));
+                            this.Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs((int)FilterHistoric.ManagementGroup, new object[] { f.SelectedGroup.ManagementGroupId })));
                             break;
-                        case frmBatchListing.Action.Pen:
+                        case frmBatchListing.ReturnActionType.LoadManagementPen:
                             if (!CheckBatchSave()) break;
-                            this.Navigate(new FormNavigationItem((int)StandardForms.Cattle.BatchFunctions, new FormLoadArgs(28, new object[] { f.SelectedPen.ManagementPenId })));
+                            this.Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs((int)FilterHistoric.ManagementPen, new object[] { f.SelectedPen.ManagementPenId })));
                             break;
-                        case frmBatchListing.Action.BatchAction:
+                        case frmBatchListing.ReturnActionType.BatchEvent:
                             // The event is recorded against the animals loaded for the chosen
                             // batch, not against the rows selected in this grid.
                             AddEvent(f.SelectedEvent, AnimalBatchFactory.LoadBatch(f.SelectedBatch.BatchId));
                             break;
-                        case frmBatchListing.Action.GroupAction:
+                        case frmBatchListing.ReturnActionType.GroupEvent:
                             // Group and pen members come back as animals, so each is wrapped in a
                             // new AnimalBatch that carries no batch extra data.
                             AddEvent(f.SelectedEvent, AnimalFactory.LoadManagementGroup(f.SelectedGroup.ManagementGroupId).Select(item => new AnimalBatch(item)).ToList());
                             break;
-                        case frmBatchListing.Action.PenAction:
+                        case frmBatchListing.ReturnActionType.PenEvent:
                             AddEvent(f.SelectedEvent, AnimalFactory.LoadManagementPen(f.SelectedPen.ManagementPenId).Select(item => new AnimalBatch(item)).ToList());
                             break;
-                        case frmBatchListing.Action.Pelvic:
+                        case frmBatchListing.ReturnActionType.PelvicMeasurement:
                             AddPelvic(AnimalBatchFactory.LoadBatch(f.SelectedBatch.BatchId));
                             break;
-                        case frmBatchListing.Action.MultipleBatchAction:
+                        case frmBatchListing.ReturnActionType.BatchMultipleEvent:
                             // SelectMany concatenates the animals of every chosen batch. Nothing
                             // here removes an animal that appears in more than one batch.
                             AddEvent(f.SelectedEvent, f.MultipleBatches.SelectMany(item => AnimalBatchFactory.LoadBatch(item.BatchId)).ToList());
                             break;
-                        case frmBatchListing.Action.MultipleGroupAction:
+                        case frmBatchListing.ReturnActionType.GroupMultipleEvent:
                             AddEvent(f.SelectedEvent, AnimalFactory.LoadManagementGroupList(f.MultipleGroups.Select(item => item.ManagementGroupId).ToList()).Select(item => new AnimalBatch(item)).ToList());
                             break;
-                        case frmBatchListing.Action.MultiPenAction:
+                        case frmBatchListing.ReturnActionType.PenMultipleEvent:
                             AddEvent(f.SelectedEvent, AnimalFactory.LoadManagementPenList(f.MultiplePens.Select(item => item.ManagementPenId).ToList()).Select(item => new AnimalBatch(item)).ToList());
                             break;
-                        case frmBatchListing.Action.MultipleBatches:
+                        case frmBatchListing.ReturnActionType.LoadMultipleBatches:
                             if (!CheckBatchSave()) break;
-                            this.Navigate(new FormNavigationItem((int)StandardForms.Cattle.BatchFunctions, new FormLoadArgs(39, new object[] { f.MultipleBatches.Select(item => item.BatchId).ToList() })));
+                            this.Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs((int)FilterHistoric.Batches, new object[] { f.MultipleBatches.Select(item => item.BatchId).ToList() })));
                             break;
-                        case frmBatchListing.Action.MultipleGroups:
+                        case frmBatchListing.ReturnActionType.LoadMultipleGroups:
                             if (!CheckBatchSave()) break;
-                            this.Navigate(new FormNavigationItem((int)StandardForms.Cattle.BatchFunctions, new FormLoadArgs(41, new object[] { f.MultipleGroups.Select(item => item.ManagementGroupId).ToList() })));
+                            this.Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs((int)FilterHistoric.ManagementGroups, new object[] { f.MultipleGroups.Select(item => item.ManagementGroupId).ToList() })));
                             break;
-                        case frmBatchListing.Action.MultiplePens:
+                        case frmBatchListing.ReturnActionType.LoadMultiplePens:
                             if (!CheckBatchSave()) break;
-                            this.Navigate(new FormNavigationItem((int)StandardForms.Cattle.BatchFunctions, new FormLoadArgs(42, new object[] { f.MultiplePens.Select(item => item.ManagementPenId).ToList() })));
+                            this.Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs((int)FilterHistoric.ManagementPens, new object[] { f.MultiplePens.Select(item => item.ManagementPenId).ToList() })));
                             break;
                     }
                 }
@@ -398,7 +398,7 @@ namespace RalveLia.Cattle.AnimalItems
                 return;
             }
             // A not-suitable breeding status only warns. Pressing OK continues with the calving.
-            if (cow.BreedingStatus == BreedingStatus.NotSuitable)
+            if (cow.BreedingStatus == Data.Cattle.Enums.BreedingStatus.NotSuitable)
             {
                 if (CyvirenMessageDialog.Show("Calving", "This cow as been marked as not suitable for breeding", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) != DialogResult.OK) return;
             }
@@ -538,7 +538,7 @@ namespace RalveLia.Cattle.AnimalItems
                     cows.Add(animal);
                     // Unsuitable cows are only gathered here. They are shown together in one
                     // prompt below rather than one prompt each.
-                    if (animal.BreedingStatus == BreedingStatus.NotSuitable) unsuitableCows.Add(animal.Eartag);
+                    if (animal.BreedingStatus == Data.Cattle.Enums.BreedingStatus.NotSuitable) unsuitableCows.Add(animal.Eartag);
                 }
                 else
                 {

@@ -480,7 +480,7 @@ namespace RalveLia.Cattle.AnimalItems
             using (ValraLin.Hardware.TruTest.DataLink.Tools.Upload.frmExport  df = 
                 new ValraLin.Hardware.TruTest.DataLink.Tools.Upload.frmExport(
                     SelectedObjects().Cast< DataItem >().ToList(), 
-                    Data.Hardware.TruTest.DataLink.Enums.DataLinkDataSet.CreateUpload(Data.Hardware.TruTest.DataLink.Enums.Destination.Terminal)))
+                    Data.Hardware.TruTest.DataLink.Enums.DataLinkDataSet.CreateUpload(Data.Hardware.TruTest.DataLink.Enums.DataLinkDataSet.Cattle)))
             {
                 df.ShowDialog();
             }

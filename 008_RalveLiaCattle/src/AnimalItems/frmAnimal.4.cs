@@ -86,7 +86,7 @@ namespace RalveLia.Cattle.AnimalItems
 
             var animal = SelectedObject();
 
-            if (!SchemeManager.IsSociety(society))
+            if (!Globals.SchemeManager.IsSociety(society))
             {
                 PhsMessageDialog.Show(BreedSociety.ToFullName(society), "You must login to '" + animal.Breed + "' via RalveLia before you can send registrations", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -186,8 +186,8 @@ namespace RalveLia.Cattle.AnimalItems
             {
                 conn.Open();
 
-                // Only dams with Wet status are checked for calves at foot, as of today's date.
-                foreach (var dam in bSource.Where(item => item.CattleStatus == (int)Status.Wet))
+                // Only dams with Cow status are checked for calves at foot, as of today's date.
+                foreach (var dam in bSource.Where(item => item.CattleStatus == CattleStatus.Cow))
                 {
                     // Calves whose eartag is already in the batch are skipped. The connection
                     // stays open for all the per-dam loads.
@@ -281,7 +281,7 @@ namespace RalveLia.Cattle.AnimalItems
             if (dialog.ShowDialog() != DialogResult.OK)
                 return;
 
-            using (var form = new frmImportBatchCsv(dialog.FileName))
+            using (var form = new CsvItems.frmImportCsv(dialog.FileName, true))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
@@ -316,7 +316,7 @@ namespace RalveLia.Cattle.AnimalItems
 
             // Existing filters are cleared first so that only the scanned eartag narrows the list.
             mainfilter.ClearFilters();
-            mainfilter.SetFilterState(new FilterCollection(new FilterItem("Eartag", FilterComparison.Equal, e.Barcode.Substring(0, 14))), true, true);
+            mainfilter.SetFilterState(new FilterCollection(new FilterItem("Eartag", ValraLin.Data.Filter.FilterType.IsEqual, e.Barcode.Substring(0, 14))), true, true);
 
             // This runs only after the list has been filtered to the scanned eartag.
             if (Settings.Cattle.BarcodeToBatch)
@@ -639,15 +639,15 @@ namespace RalveLia.Cattle.AnimalItems
 
                 case "RemoveManagementTag":
                     // The ManagementType value is passed as an int.
-                    RemoveManagement((int)ManagementType.Tag);
+                    RemoveManagement(ManagementType.ManagementTag);
                     break;
 
                 case "RemoveManagementGroup":
-                    RemoveManagement((int)ManagementType.Group);
+                    RemoveManagement(ManagementType.ManagementGroup);
                     break;
 
                 case "RemoveManagementPen":
-                    RemoveManagement((int)ManagementType.Pen);
+                    RemoveManagement(ManagementType.ManagementPen);
                     break;
 
                 case "BreedSocietyRegistration":
@@ -692,7 +692,7 @@ namespace RalveLia.Cattle.AnimalItems
         /// After events are added the view, notifications and overlay are refreshed, and the
         /// animals in the events are selected. A null or empty list leaves the selection alone.
         /// </summary>
-        private void AddedEvents(IList<Event> evnts)
+        private void AddedEvents(IEnumerable<Event> evnts)
         {
             UpdateView();
             OnNotificationChange();

@@ -27,6 +27,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinToolTip;
 using Images = RalveLia.Common.Images;
+using Size24x24 = RalveLia.Common.Images.Size24x24;
 
 namespace RalveLia.Cattle.AnimalItems
 {
@@ -71,7 +72,7 @@ namespace RalveLia.Cattle.AnimalItems
 
             // The batch type is set before the spare batch buttons are prepared so batch handling
             // in the base form uses cattle batches.
-            batchtype = (int)BatchType.Cattle;
+            batchtype = RalveLia.Data.Common.Enums.BatchType.CattleAnimal;
 
             PrepareBatchSpare1(Size24x24.Normal.Cow, Size24x24.Hot.Cow, "Add Dams");
             PrepareBatchSpare2(Size24x24.Normal.Calf, Size24x24.Hot.Calf, "Add Calves at Foot");
@@ -184,7 +185,7 @@ namespace RalveLia.Cattle.AnimalItems
 
                 case (byte)FilterHistoric.CowsAverageCalvingIntervalOver:
                     int CowCalvesAveIntervalOver = (int)((List<object>)loadArgs.Parameters)[0];
-                    mSource = AnimalFactory.LoadCowsOnFarmAverageCalvingIntervalOver(CowCalvesAveIntervalOver);
+                    mSource = AnimalFactory.LoadCowsOnFarmCalvingIntervalOver(CowCalvesAveIntervalOver);
                     heading = "Cows On Farm with Average Calving Interval Over " + CowCalvesAveIntervalOver.ToString() + " ";
                     break;
 
@@ -471,47 +472,47 @@ namespace RalveLia.Cattle.AnimalItems
                     break;
 
                 case System.Windows.Forms.Keys.P:
-                    AddEvent(AnimalEvent.Paid);
+                    AddEvent(EventType.Purchase);
                     break;
 
                 case System.Windows.Forms.Keys.M:
-                    AddEvent(AnimalEvent.Moved);
+                    AddEvent(EventType.Movement);
                     break;
 
                 case System.Windows.Forms.Keys.S:
-                    AddEvent(AnimalEvent.Sale);
+                    AddEvent(EventType.Sale);
                     break;
 
                 case System.Windows.Forms.Keys.D:
-                    AddEvent(AnimalEvent.Died);
+                    AddEvent(EventType.Death);
                     break;
 
                 case System.Windows.Forms.Keys.T:
-                    AddEvent(AnimalEvent.Tb);
+                    AddEvent(EventType.TbTest);
                     break;
 
                 case System.Windows.Forms.Keys.V:
-                    AddEvent(AnimalEvent.Vaccination);
+                    AddEvent(EventType.Treatment);
                     break;
 
                 case System.Windows.Forms.Keys.W:
-                    AddEvent(AnimalEvent.Dehorned);
+                    AddEvent(EventType.Weight);
                     break;
 
                 case System.Windows.Forms.Keys.F:
-                    AddEvent(AnimalEvent.Feed);
+                    AddEvent(EventType.Nourish);
                     break;
 
                 case System.Windows.Forms.Keys.N:
-                    AddEvent(AnimalEvent.Nab);
+                    AddEvent(EventType.Weaning);
                     break;
 
                 case System.Windows.Forms.Keys.B:
-                    AddEvent(AnimalEvent.Bvd);
+                    AddEvent(EventType.BvdTest);
                     break;
 
                 case System.Windows.Forms.Keys.J:
-                    AddEvent(AnimalEvent.Egbov);
+                    AddEvent(EventType.JohnesTest);
                     break;
 
                 case System.Windows.Forms.Keys.R:

@@ -1,3 +1,4 @@
+using System.Linq;
 using ValraLin;
 
 namespace RalveLia.Cattle.AnimalItems

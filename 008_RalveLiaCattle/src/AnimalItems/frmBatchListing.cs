@@ -66,6 +66,11 @@ namespace RalveLia.Cattle.AnimalItems
             public const int LoadMultiplePens = 14;
         }
 
+        /// <summary>Raised when a dialog opened from here asks for another screen; the opening listing navigates.</summary>
+        public event FormNavigatorEventHandler NavigatorCall;
+
+        private void Navigate(FormNavigationItem item) => NavigatorCall?.Invoke(this, item);
+
         public frmBatchListing() : this(1)
         { }
 

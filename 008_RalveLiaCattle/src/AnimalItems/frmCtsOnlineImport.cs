@@ -147,7 +147,7 @@ namespace RalveLia.Cattle.AnimalItems
 					this.boxCattle.Fill(this.animals?.Count ?? 0,
 					                    $"Male: {this.animals?.Count(item => item.IsMale())}",
 					                    $"Female: {this.animals?.Count(item => item.IsFemale())}",
-					                    $"Born On Farm: {this.events?.Count(item => item.EventType.Equals(EventTypes.Born)) ?? 0}");
+					                    $"Born On Farm: {this.events?.Count(item => item.EventType.Equals(Data.Cattle.Enums.EventType.Birth)) ?? 0}");
 				}
 				else
 				{

@@ -257,12 +257,12 @@ namespace RalveLia.Cattle.AnimalItems {
 			}
 
 			// The summary is rebuilt on every entry, so it reflects the latest lookup. Born on
-			// farm counts events of type Created, and a missing list counts as 0.
+			// farm counts the Birth events, and a missing list counts as 0.
 			if (e.NextPage == Page.Summary) {
 				this.summaryBox.Fill((this.animals?.Count ?? 0), 
 					$"Holding: {this.ddHolding.Text}", 
 					$"Location: {this.ddLocation.Text}", 
-					$"Born On Farm: {(this.events?.Count(item => item.EventType == (int)EventType.Created) ?? 0)}");
+					$"Born On Farm: {(this.events?.Count(item => item.EventType == Data.Cattle.Enums.EventType.Birth) ?? 0)}");
 			}
 		}
 

@@ -12,6 +12,7 @@ using ValraLin.Data.EventHandlers;
 using ValraLin.Data;
 using ValraLin.Forms;
 using RalveLia.Cattle.BirthItems;
+using Enums = RalveLia.Data.Cattle.Enums;
 
 namespace RalveLia.Cattle.AnimalItems
 {

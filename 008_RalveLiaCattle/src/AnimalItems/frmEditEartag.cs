@@ -56,14 +56,14 @@ namespace RalveLia.Cattle.AnimalItems
             // always be found as the animal's own.
             if (this.originalTag == this.tagEartag.Eartag)
             {
-                this.AddError(ErrorPanel.None, new ValidationItem("Eartag has not been changed"));
+                this.AddError(-1, new ValidationItem("Eartag has not been changed"));
             }
             else if (RalveLia.Data.Cattle.AnimalFactory.ExistsEartag(this.tagEartag.Eartag))
             {
-                this.AddError(ErrorPanel.None, new ValidationItem("Eartag already exists in database"));
+                this.AddError(-1, new ValidationItem("Eartag already exists in database"));
             }
 
-            this.AddErrorRange(ErrorPanel.None, this.txtPinCode.Validation());
+            this.AddErrorRange(-1, this.txtPinCode.Validation());
 
             return CheckAllValidation();
         }
@@ -110,10 +110,10 @@ namespace RalveLia.Cattle.AnimalItems
 
         private void Eartag_Validation()
         {
-            ClearErrors(ErrorPanel.None);
+            ClearErrors(-1);
 
             this.AddErrorRange(
-                  ErrorPanel.None
+                  -1
                 , this.tagEartag.Validation()
                 , this.tagEartag
                 , this.lblEartag

@@ -12,6 +12,7 @@ using ValraLin.Controls;
 using ValraLin.Data;
 using ValraLin.Data.Filter;
 using ValraLin.Filter;
+using Enums = RalveLia.Data.Common.Enums;
 
 namespace RalveLia.Cattle.AnimalItems
 {
@@ -26,7 +27,7 @@ namespace RalveLia.Cattle.AnimalItems
 	{
 		// The settings object this form's code names Cattle.
 		private static RalveLia.Data.SettingsProvider.User.Cattle Cattle => RalveLia.Data.Settings.Cattle;
-		private PhsGrid grid;
+		private CyvirenGrid grid;
 		private Strip filter;
 
 		private readonly Infragistics.Win.Appearance underWithdrawalAppearance;
@@ -115,7 +116,7 @@ namespace RalveLia.Cattle.AnimalItems
 		private Infragistics.Win.Misc.UltraLabel lblScrotalSizeUnder;
 		private Infragistics.Win.Misc.UltraLabel lblScrotalSizeOver;
 
-		public frmOverlay(PhsGrid grid, Strip filter)
+		public frmOverlay(CyvirenGrid grid, Strip filter)
 		{
 			InitializeComponent();
 
@@ -422,7 +423,7 @@ namespace RalveLia.Cattle.AnimalItems
 			pnlOverlayRows.Visible = false;
 			pnlOverlayCells.Visible = false;
 
-			// Unknown values fall through to the Off branch, so the grid always has a handler that
+			// Unknown values fall through to the Disabled branch, so the grid always has a handler that
 			// clears previous colouring.
 			switch (ddOverlayMode.Value)
 			{
@@ -434,7 +435,7 @@ namespace RalveLia.Cattle.AnimalItems
 					grid.InitializeRow += new InitializeRowEventHandler(grid_InitializeRow_CellMode);
 					pnlOverlayCells.Visible = true;
 					break;
-				case Enums.OverlayMode.Off:
+				case Enums.OverlayMode.Disabled:
 				default:
 					grid.InitializeRow += new InitializeRowEventHandler(grid_InitializeRow_Disabled);
 					break;

@@ -1,6 +1,7 @@
 #region Imports
 
 using System;
+using Enums = RalveLia.Data.Cattle.Enums;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;

@@ -46,7 +46,7 @@ namespace RalveLia.Cattle.BirthItems
             if (birthLocation == null)
                 CalculateOther(calvingResult);
             else
-                switch (birthLocation.HoldingNumber.ToCountry())
+                switch (ValraLin.Data.HoldingNumber.ToCountry(birthLocation.HoldingNumber))
                 {
                     // Codes from ToCountry route to England, Scotland and Wales. Anything else
                     // falls to the default path, which queues to the same target as England.
@@ -67,7 +67,7 @@ namespace RalveLia.Cattle.BirthItems
                 switch (saveAction)
                 {
                     case SaveAction.Cts:
-                        new CtsApplication() { Event = birth, ApplicationType = CtsApplication.TransactionType.ImportIndividualAnimalRecord }.Update();
+                        new CtsApplication() { Event = birth, ApplicationType = Data.WebServices.Cts.Enums.CtsApplicationType.PassportApplication }.Update();
                         break;
                     case SaveAction.ScotMovesPlus:
                         var birthApplication = new SmApplication { Movement = birth };
@@ -84,7 +84,7 @@ namespace RalveLia.Cattle.BirthItems
                 switch (saveAction)
                 {
                     case SaveAction.Cts:
-                        new CtsApplication() { Event = cowDeath, ApplicationType = CtsApplication.TransactionType.RemovalIndividualAnimalRecordFromHerd }.Update();
+                        new CtsApplication() { Event = cowDeath, ApplicationType = Data.WebServices.Cts.Enums.CtsApplicationType.DeathNotification }.Update();
                         break;
                     case SaveAction.ScotMovesPlus:
                         var deathApplication = new SmApplication { Movement = cowDeath };

@@ -187,7 +187,7 @@ namespace RalveLia.Cattle.BirthItems
         {
             var info = InfoToolTipManager.GetUltraToolTip(label);
             info.ToolTipTitle = "Service";
-            info.ToolTipImage = ToolTipImage.Info;
+            info.ToolTipImage = Infragistics.Win.ToolTipImage.Info;
 
             var sb = new StringBuilder();
             sb.AppendLine();

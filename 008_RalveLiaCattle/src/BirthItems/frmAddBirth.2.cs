@@ -166,7 +166,7 @@ namespace RalveLia.Cattle.BirthItems
 
       optSex.DrawFilter = new NoFocusRect();
 
-      btnEditEartag.LoadImages(Images.Size20x20.Normal.Edit, Images.Size20x20.Hot.Edit);
+      btnEditEartag.LoadImages(ValraLin.Images.Size20x20.Normal.Edit, ValraLin.Images.Size20x20.Hot.Edit);
 
       ddCalvingResult.Populate(Data.Cattle.Enums.CalvingResult.ValuePairs());
       ddTwinStatus.Populate(Data.Cattle.Enums.TwinStatus.ValuePairs(false, "Unknown"));
@@ -511,7 +511,7 @@ namespace RalveLia.Cattle.BirthItems
 
         if (Cow.CattleStatus != originalStatus)
         {
-          StatusAlteration.RecordStatusChange(Cow.AnimalId, birth.EventDate, Cow.CattleStatus, ValraLin.Cattle.ScreenType.Normal);
+          StatusAlteration.RecordStatusChange(Cow.AnimalId, birth.EventDate, Cow.CattleStatus, Data.Cattle.Enums.StatusAlterationReason.GivenBirth);
         }
 
         pnlBirthReporter.Save(birth, deathCow);
@@ -693,7 +693,7 @@ namespace RalveLia.Cattle.BirthItems
         case WizIndex.Date:
           // The service warning shows only when coming back to the Date page and the birth did not
           // come from a twin.
-          pnlServiceWarning.Visible = sourceTwin == null && !e.DirectionForward;
+          pnlServiceWarning.Visible = sourceTwin == null && !e.IsForward;
           ActiveControl = dtpBirthDate;
           break;
         case WizIndex.Basic:

@@ -12,6 +12,7 @@ using ValraLin;
 using ValraLin.Data;
 using ValraLin.Data.Cattle;
 using ValraLin.Data.Eartag;
+using ValraLin.Data.Enums;
 using ValraLin.Forms;
 using ValraLin.Validation;
 
@@ -19,6 +20,7 @@ using RalveLia.Cattle.AnimalItems;
 using RalveLia.Cattle.BreedItems;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
+using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.EntityList;
 using RalveLia.Data.Stock;
@@ -78,10 +80,10 @@ namespace RalveLia.Cattle.BirthItems
       if (chkCowDied.Checked)
       {
         // The cow death panel is only part of the wizard while the cow-died box is ticked.
-        wizard.AddPanel((int)WizardPanel.CowDeath, pnlCowDeath);
-        pnlCowDeathOtherReason.Visible = ddCowDeathReason.ReasonId == UkReason.OtherReason;
+        wizard.AddPanel((int)WizIndex.CowDeath, pnlCowDeath);
+        pnlCowDeathOtherReason.Visible = ddCowDeathReason.ReasonId == DeathReason.Other;
       }
-      else wizard.RemovePanel((int)WizardPanel.CowDeath);
+      else wizard.RemovePanel((int)WizIndex.CowDeath);
     }
 
     private void btnEditEartag_Click(object sender, EventArgs e)
@@ -117,10 +119,10 @@ namespace RalveLia.Cattle.BirthItems
       {
         // M and F select bull and heifer; any other key moves between controls.
         case Keys.M:
-          optSex.Value = CalfSex.Bull;
+          optSex.Value = CyvirenSex.Male;
           break;
         case Keys.F:
-          optSex.Value = CalfSex.Heifer;
+          optSex.Value = CyvirenSex.Female;
           break;
         default:
           this.NavigateControl(sender, e);
@@ -128,11 +130,11 @@ namespace RalveLia.Cattle.BirthItems
       }
     }
 
-    private void pnlBreedSociety_AddError(object sender, AddErrorEventArgs e) { AddError((int)WizardPanel.BreedSociety, e.Error); }
+    private void pnlBreedSociety_AddError(object sender, AddErrorEventArgs e) { AddError((int)WizIndex.BreedSociety, e.Error); }
 
-    private void pnlBreedSociety_ClearError(object sender, ClearErrorEventArgs e) { ClearError((int)WizardPanel.BreedSociety, e.Editor); }
+    private void pnlBreedSociety_ClearError(object sender, ClearErrorEventArgs e) { ClearError((int)WizIndex.BreedSociety, e.Editor); }
 
-    private void pnlBreedSociety_ClearAllErrors(object sender, EventArgs e) { this.ClearErrors((int)WizardPanel.BreedSociety); }
+    private void pnlBreedSociety_ClearAllErrors(object sender, EventArgs e) { this.ClearErrors((int)WizIndex.BreedSociety); }
 
     private void pnlServiceSelector_ServiceSelected(object sender, ServiceSelectedEventArgs args)
     {
@@ -178,37 +180,37 @@ namespace RalveLia.Cattle.BirthItems
     {
       switch (ddCalvingResult.Value)
       {
-        // Both stillborn results hide the calf eartag, death date and reason fields, since these
+        // Stillborn and aborted results hide the calf eartag, death date and reason fields, since these
         // are not collected for them.
-        case CalvingResult.StillbornFallen:
-        case CalvingResult.StillbornOnCow:
-          wizard.AddPanel((int)WizardPanel.DeadBirth, pnlDeath);
+        case CalvingResult.Stillborn:
+        case CalvingResult.Aborted:
+          wizard.AddPanel((int)WizIndex.CalfDeath, pnlDeath);
           pnlCalfEartag.Visible = false;
           pnlDeathDateDied.Visible = false;
           pnlDeathReason.Visible = false;
           pnlDeathOtherReason.Visible = false;
           break;
 
-        case CalvingResult.DeadAtBirth:
-          wizard.AddPanel((int)WizardPanel.DeadBirth, pnlDeath);
+        case CalvingResult.DiedBeforeTag:
+          wizard.AddPanel((int)WizIndex.CalfDeath, pnlDeath);
           pnlCalfEartag.Visible = false;
           pnlDeathDateDied.Visible = true;
           pnlDeathReason.Visible = true;
-          pnlDeathOtherReason.Visible = ddDeathReason.ReasonId == UkReason.OtherReason;
+          pnlDeathOtherReason.Visible = ddDeathReason.ReasonId == DeathReason.Other;
           break;
 
-        case CalvingResult.LateFoetalDeath:
-          wizard.AddPanel((int)WizardPanel.DeadBirth, pnlDeath);
+        case CalvingResult.Culled:
+          wizard.AddPanel((int)WizIndex.CalfDeath, pnlDeath);
           pnlCalfEartag.Visible = false;
           pnlDeathDateDied.Visible = true;
           pnlDeathReason.Visible = true;
-          pnlDeathOtherReason.Visible = ddDeathReason.ReasonId == UkReason.OtherReason;
+          pnlDeathOtherReason.Visible = ddDeathReason.ReasonId == DeathReason.Other;
           break;
 
         default:
           // Any other result, including a live birth, drops the dead-birth panel and shows the
           // calf eartag again.
-          wizard.RemovePanel((int)WizardPanel.DeadBirth);
+          wizard.RemovePanel((int)WizIndex.CalfDeath);
           pnlCalfEartag.Visible = true;
           break;
       }
@@ -247,14 +249,14 @@ namespace RalveLia.Cattle.BirthItems
     /// <summary>
     /// Castration is only offered for a bull; with no sex chosen it stays hidden.
     /// </summary>
-    private void optSex_ValueChanged(object sender, EventArgs e) { pnlCastration.Visible = optSex.Value != null && (int)optSex.Value == CalfSex.Bull; }
+    private void optSex_ValueChanged(object sender, EventArgs e) { pnlCastration.Visible = optSex.Value != null && (int)optSex.Value == CyvirenSex.Male; }
 
     private void ddBreed_ValueChanged(object sender, EventArgs e)
     {
       // The breed society panel is only added when CheckBreed accepts the breed, and only once,
       // since AddPanel is not called while the wizard already holds it.
-      if (!pnlBreedSociety.CheckBreed(ddBreed.BreedCode)) wizard.RemovePanel((int)WizardPanel.BreedSociety);
-      else if (!wizard.Contains((int)WizardPanel.BreedSociety)) wizard.AddPanel((int)WizardPanel.BreedSociety, pnlBreedSociety);
+      if (!pnlBreedSociety.CheckBreed(ddBreed.BreedCode)) wizard.RemovePanel((int)WizIndex.BreedSociety);
+      else if (!wizard.Contains((int)WizIndex.BreedSociety)) wizard.AddPanel((int)WizIndex.BreedSociety, pnlBreedSociety);
 
       // The grade depends on the breed, so it is recalculated after every breed change.
       StabiliserCheck();
@@ -294,7 +296,7 @@ namespace RalveLia.Cattle.BirthItems
       pnlBreedSociety.Castrated = chkCastration.Checked;
     }
 
-    private void ddDeathReason_ValueChanged(object sender, EventArgs e) { pnlDeathOtherReason.Visible = ddDeathReason.ReasonId == UkReason.OtherReason; }
+    private void ddDeathReason_ValueChanged(object sender, EventArgs e) { pnlDeathOtherReason.Visible = ddDeathReason.ReasonId == DeathReason.Other; }
 
     private void ddDeathHaulier_ValueChanged(object sender, EventArgs e)
     {
@@ -304,7 +306,7 @@ namespace RalveLia.Cattle.BirthItems
       if (haulier != null && haulier.VehicleReg != string.Empty) ddDeathHaulierRegNo.Text = haulier.VehicleReg;
     }
 
-    private void ddCowDeathReason_ValueChanged(object sender, EventArgs e) { pnlCowDeathOtherReason.Visible = ddCowDeathReason.ReasonId == UkReason.OtherReason; }
+    private void ddCowDeathReason_ValueChanged(object sender, EventArgs e) { pnlCowDeathOtherReason.Visible = ddCowDeathReason.ReasonId == DeathReason.Other; }
 
     private void ddCowDeathHaulier_ValueChanged(object sender, EventArgs e)
     {
@@ -360,17 +362,17 @@ namespace RalveLia.Cattle.BirthItems
 
     private void CalvingResult_Validation()
     {
-      ClearError((int)WizardPanel.Calving, ddCalvingResult);
-      if (ddCalvingResult.Empty) AddError((int)WizardPanel.Calving, ValidationMessage.MissingSelect("Calving result"), ddCalvingResult, lblCalvingResult);
+      ClearError((int)WizIndex.Date, ddCalvingResult);
+      if (ddCalvingResult.Empty) AddError((int)WizIndex.Date, ValidationMessage.MissingSelect("Calving result"), ddCalvingResult, lblCalvingResult);
     }
 
     private void BirthDate_Validation()
     {
-      ClearError((int)WizardPanel.Calving, dtpBirthDate);
+      ClearError((int)WizIndex.Date, dtpBirthDate);
 
       if (dtpBirthDate.Value > DateTime.Today)
       {
-        AddError((int)WizardPanel.Calving, ValidationMessage.DateFuture("Date of birth", ValidationItem.Severity.Warning), dtpBirthDate, lblDateOfBirth);
+        AddError((int)WizIndex.Date, ValidationMessage.DateFuture("Date of birth", ValidationItem.Severities.Warning), dtpBirthDate, lblDateOfBirth);
       }
 
       if (ddCalvingResult.Value == 0) // LIVE BIRTH
@@ -378,7 +380,7 @@ namespace RalveLia.Cattle.BirthItems
         // Only for a live birth (result 0), a birth date more than 27 days before today raises a
         // warning, not an error.
         if (dtpBirthDate.Value < DateTime.Today.AddDays(-27))
-          AddError((int)WizardPanel.Calving, new ValidationItem("The date of birth for this calf is more than 27 days ago", ValidationItem.Severity.Warning), dtpBirthDate, lblDateOfBirth);
+          AddError((int)WizIndex.Date, new ValidationItem("The date of birth for this calf is more than 27 days ago", ValidationItem.Severities.Warning), dtpBirthDate, lblDateOfBirth);
       }
 
       // When this calf is a twin still on the source twin's birth date, the gestation-overlap
@@ -395,42 +397,42 @@ namespace RalveLia.Cattle.BirthItems
       // subsequent calving, so one calf on the same day is reported as an earlier calving.
       if (Calves.Any(item => item.DateOfBirth <= dtpBirthDate.Value))
       {
-        AddError((int)WizardPanel.Calving, new ValidationItem($"This cow has calved in the last {GestationPeriod} days", ValidationItem.Severity.Warning), dtpBirthDate, lblDateOfBirth);
+        AddError((int)WizIndex.Date, new ValidationItem($"This cow has calved in the last {GestationPeriod} days", ValidationItem.Severities.Warning), dtpBirthDate, lblDateOfBirth);
       }
       if (Calves.Any(item => item.DateOfBirth > dtpBirthDate.Value))
       {
-        AddError((int)WizardPanel.Calving, new ValidationItem($"This cow has calved in the subsequent {GestationPeriod} days", ValidationItem.Severity.Warning), dtpBirthDate, lblDateOfBirth);
+        AddError((int)WizIndex.Date, new ValidationItem($"This cow has calved in the subsequent {GestationPeriod} days", ValidationItem.Severities.Warning), dtpBirthDate, lblDateOfBirth);
       }
     }
 
     private void Calf_Validation()
     {
-      ClearError((int)WizardPanel.CalvingDetails, tagCalf);
+      ClearError((int)WizIndex.Basic, tagCalf);
       if (ddCalvingResult.Value == 0) // LIVE BIRTH
       {
-        AddErrorRange((int)WizardPanel.CalvingDetails, tagCalf.Validation(), tagCalf, lblCalfEartag);
+        AddErrorRange((int)WizIndex.Basic, tagCalf.Validation(), tagCalf, lblCalfEartag);
         // A live calf's eartag must not already belong to a loaded animal.
-        if (AnimalFactory.Load(tagCalf.Eartag) != null) AddError((int)WizardPanel.CalvingDetails, ValidationMessage.Exists("Eartag"), tagCalf, lblCalfEartag);
+        if (AnimalFactory.Load(tagCalf.Eartag) != null) AddError((int)WizIndex.Basic, ValidationMessage.Exists("Eartag"), tagCalf, lblCalfEartag);
       }
     }
 
     private void Sex_Validation()
     {
-      ClearError((int)WizardPanel.CalvingDetails, optSex);
-      if (optSex.Value == null) AddError((int)WizardPanel.CalvingDetails, ValidationMessage.MissingSelect("Calf's sex"), optSex, lblSex);
+      ClearError((int)WizIndex.Basic, optSex);
+      if (optSex.Value == null) AddError((int)WizIndex.Basic, ValidationMessage.MissingSelect("Calf's sex"), optSex, lblSex);
     }
 
     private void Breed_Validation()
     {
-      ClearError((int)WizardPanel.CalvingDetails, ddBreed);
+      ClearError((int)WizIndex.Basic, ddBreed);
 
-      if (ddBreed.Empty) AddError((int)WizardPanel.CalvingDetails, ValidationMessage.MissingSelect("Breed"), ddBreed, lblBreed);
+      if (ddBreed.Empty) AddError((int)WizIndex.Basic, ValidationMessage.MissingSelect("Breed"), ddBreed, lblBreed);
       else
       {
         if (!ddBreed.BcmsValid)
         {
           // A breed not valid with BCMS is an error and skips the sire checks below.
-          AddError((int)WizardPanel.CalvingDetails, new ValidationItem("Selected calf breed not currently valid with BCMS"), ddBreed, lblBreed);
+          AddError((int)WizIndex.Basic, new ValidationItem("Selected calf breed not currently valid with BCMS"), ddBreed, lblBreed);
           return;
         }
 
@@ -442,11 +444,11 @@ namespace RalveLia.Cattle.BirthItems
           // breeds match.
           if (!Breeds.IsMatch(Sire.Breed, ddBreed.BreedCode))
           {
-            AddError((int)WizardPanel.CalvingDetails, new ValidationItem("The calf's breed is different to the sire's (" + Sire.Breed + ")", ValidationItem.Severity.Warning), ddBreed, lblBreed);
+            AddError((int)WizIndex.Basic, new ValidationItem("The calf's breed is different to the sire's (" + Sire.Breed + ")", ValidationItem.Severities.Warning), ddBreed, lblBreed);
           }
           else if (Breeds.IsUpBred(Sire.Breed, ddBreed.BreedCode))
           {
-            AddError((int)WizardPanel.CalvingDetails, new ValidationItem("Pure bred calf to cross bred sire (" + Sire.Breed + ")", ValidationItem.Severity.Warning), ddBreed, lblBreed);
+            AddError((int)WizIndex.Basic, new ValidationItem("Pure bred calf to cross bred sire (" + Sire.Breed + ")", ValidationItem.Severities.Warning), ddBreed, lblBreed);
           }
         }
       }
@@ -454,34 +456,34 @@ namespace RalveLia.Cattle.BirthItems
 
     private void Sire_Validation()
     {
-      ClearError((int)WizardPanel.CalvingDetails, tagSire);
-      AddErrorRange((int)WizardPanel.CalvingDetails, tagSire.Validation(), tagSire, lblSire);
+      ClearError((int)WizIndex.Basic, tagSire);
+      AddErrorRange((int)WizIndex.Basic, tagSire.Validation(), tagSire, lblSire);
 
       var Sire = AnimalFactory.Load(tagSire.Eartag);
 
       if (Sire != null && Sire.BreedingStatus == BreedingStatus.NotSuitable)
       {
-        AddError((int)WizardPanel.CalvingDetails, new ValidationItem("This sire has been marked as not suitable for breeding", ValidationItem.Severity.Warning), tagSire, lblSire);
+        AddError((int)WizIndex.Basic, new ValidationItem("This sire has been marked as not suitable for breeding", ValidationItem.Severities.Warning), tagSire, lblSire);
       }
     }
 
     private void GeneticDam_Validation()
     {
-      ClearError((int)WizardPanel.CalvingDetails, tagGeneticDam);
+      ClearError((int)WizIndex.Basic, tagGeneticDam);
       // The genetic dam eartag is only checked when ET is selected.
-      if (optEt.Value) AddErrorRange((int)WizardPanel.CalvingDetails, tagGeneticDam.Validation(), tagGeneticDam, lblGeneticDam);
+      if (optEt.Value) AddErrorRange((int)WizIndex.Basic, tagGeneticDam.Validation(), tagGeneticDam, lblGeneticDam);
     }
 
     private void TwinStatus_Validation()
     {
-      ClearError((int)WizardPanel.CalvingDetails, ddTwinStatus);
-      if (ddTwinStatus.Empty) AddError((int)WizardPanel.CalvingDetails, ValidationMessage.MissingSelect("Twin status"), ddTwinStatus, lblTwinStatus);
+      ClearError((int)WizIndex.Basic, ddTwinStatus);
+      if (ddTwinStatus.Empty) AddError((int)WizIndex.Basic, ValidationMessage.MissingSelect("Twin status"), ddTwinStatus, lblTwinStatus);
     }
 
     private void Location_Validation()
     {
-      ClearError((int)WizardPanel.CalvingDetails, ddLocation);
-      if (ddLocation.Empty) AddError((int)WizardPanel.CalvingDetails, ValidationMessage.MissingSelect("Birth location"), ddLocation, lblLocation);
+      ClearError((int)WizIndex.Basic, ddLocation);
+      if (ddLocation.Empty) AddError((int)WizIndex.Basic, ValidationMessage.MissingSelect("Birth location"), ddLocation, lblLocation);
 
       // The holding number check on the birth location only applies when the business holding is
       // Scottish.
@@ -490,103 +492,103 @@ namespace RalveLia.Cattle.BirthItems
         string NearestHolding = ddLocation.SelectedLocation()?.HoldingNumber ?? string.Empty;
         // An invalid holding number is an error; a valid one whose county is not recognised (-1)
         // is only a warning.
-        if (!HoldingNumber.IsValid(NearestHolding, true)) AddError((int)WizardPanel.CalvingDetails, new ValidationItem("Birth location requires a valid holding number"), ddLocation, lblLocation);
-        else if (HoldingNumber.ToUkCounty(NearestHolding) == -1) AddError((int)WizardPanel.CalvingDetails, new ValidationItem("Birth location holding number not recognised", ValidationItem.Severity.Warning), ddLocation, lblLocation);
+        if (!HoldingNumber.IsValid(NearestHolding, true)) AddError((int)WizIndex.Basic, new ValidationItem("Birth location requires a valid holding number"), ddLocation, lblLocation);
+        else if (HoldingNumber.ToUkCounty(NearestHolding) == -1) AddError((int)WizIndex.Basic, new ValidationItem("Birth location holding number not recognised", ValidationItem.Severities.Warning), ddLocation, lblLocation);
       }
     }
 
     private void SetOnDam_Validation()
     {
-      ClearError((int)WizardPanel.CalvingDetails, tagSetOnDam);
-      AddErrorRange((int)WizardPanel.CalvingDetails, tagSetOnDam.Validation(), tagSetOnDam, lblSetOnDam);
+      ClearError((int)WizIndex.Basic, tagSetOnDam);
+      AddErrorRange((int)WizIndex.Basic, tagSetOnDam.Validation(), tagSetOnDam, lblSetOnDam);
     }
 
     private void AiDate_Validation()
     {
-      ClearError((int)WizardPanel.Service, dtpAiDate);
+      ClearError((int)WizIndex.Pedigree, dtpAiDate);
       // An AI date later than the birth date is only an error when AI is ticked and a date is
       // entered.
-      if (hdrAi.Checked && !dtpAiDate.Empty && dtpAiDate.Value > dtpBirthDate.Value) AddError((int)WizardPanel.Service, ValidationMessage.DateAfter("AI service date", "Date of birth"), dtpAiDate, lblAiDate);
+      if (hdrAi.Checked && !dtpAiDate.Empty && dtpAiDate.Value > dtpBirthDate.Value) AddError((int)WizIndex.Pedigree, ValidationMessage.DateAfter("AI service date", "Date of birth"), dtpAiDate, lblAiDate);
     }
 
     private void DeathDate_Validation()
     {
-      ClearError((int)WizardPanel.DeadBirth, dtpDeath);
+      ClearError((int)WizIndex.CalfDeath, dtpDeath);
 
-      // No death date is checked for a stillborn-fallen calf; for other results an empty date is
+      // No death date is checked for a stillborn calf; for other results an empty date is
       // allowed.
-      if (ddCalvingResult.Value != CalvingResult.StillbornFallen && !dtpDeath.Empty)
+      if (ddCalvingResult.Value != CalvingResult.Stillborn && !dtpDeath.Empty)
       {
         if (dtpDeath.Value < dtpBirthDate.Value)
         {
-          AddError((int)WizardPanel.DeadBirth, ValidationMessage.DateBefore("Date of death", "Date of birth"), dtpDeath, lblDeathDate);
+          AddError((int)WizIndex.CalfDeath, ValidationMessage.DateBefore("Date of death", "Date of birth"), dtpDeath, lblDeathDate);
         }
         else if (dtpDeath.Value > DateTime.Today)
         {
-          AddError((int)WizardPanel.DeadBirth, ValidationMessage.DateFuture("Date of death", ValidationItem.Severity.Warning), dtpDeath, lblDeathDate);
+          AddError((int)WizIndex.CalfDeath, ValidationMessage.DateFuture("Date of death", ValidationItem.Severities.Warning), dtpDeath, lblDeathDate);
         }
       }
     }
 
     private void MovementDate_Validation()
     {
-      ClearError((int)WizardPanel.DeadBirth, dtpMovement);
+      ClearError((int)WizIndex.CalfDeath, dtpMovement);
       if (dtpMovement.Empty) return;
 
       // Departure is measured from the birth date when there is no death date to compare with, or
-      // for a stillborn-fallen calf; otherwise from the death date.
-      if (ddCalvingResult.Value == CalvingResult.StillbornFallen || dtpDeath.Empty)
+      // for a stillborn calf; otherwise from the death date.
+      if (ddCalvingResult.Value == CalvingResult.Stillborn || dtpDeath.Empty)
       {
         if (dtpMovement.Value < dtpBirthDate.Value)
         {
-          AddError((int)WizardPanel.DeadBirth, ValidationMessage.DateBefore("Departure date", "Date of birth"), dtpMovement, lblMovementDate);
+          AddError((int)WizIndex.CalfDeath, ValidationMessage.DateBefore("Departure date", "Date of birth"), dtpMovement, lblMovementDate);
         }
         else if (dtpMovement.Value > DateTime.Today)
         {
-          AddError((int)WizardPanel.DeadBirth, ValidationMessage.DateFuture("Date of movement", ValidationItem.Severity.Warning), dtpMovement, lblMovementDate);
+          AddError((int)WizIndex.CalfDeath, ValidationMessage.DateFuture("Date of movement", ValidationItem.Severities.Warning), dtpMovement, lblMovementDate);
         }
       }
       else
       {
         if (dtpMovement.Value < dtpDeath.Value)
         {
-          AddError((int)WizardPanel.DeadBirth, ValidationMessage.DateBefore("Departure date", "Date of death"), dtpMovement, lblMovementDate);
+          AddError((int)WizIndex.CalfDeath, ValidationMessage.DateBefore("Departure date", "Date of death"), dtpMovement, lblMovementDate);
         }
         else if (dtpMovement.Value > DateTime.Today)
         {
-          AddError((int)WizardPanel.DeadBirth, ValidationMessage.DateFuture("Date of movement", ValidationItem.Severity.Warning), dtpMovement, lblMovementDate);
+          AddError((int)WizIndex.CalfDeath, ValidationMessage.DateFuture("Date of movement", ValidationItem.Severities.Warning), dtpMovement, lblMovementDate);
         }
       }
     }
 
     private void DeathReason_Validation()
     {
-      ClearError((int)WizardPanel.DeadBirth, ddDeathReason);
+      ClearError((int)WizIndex.CalfDeath, ddDeathReason);
 
       // Stillborn results hide the reason fields, so no reason is required for them.
-      if (ddCalvingResult.Value == CalvingResult.StillbornFallen || ddCalvingResult.Value == CalvingResult.StillbornOnCow) return;
+      if (ddCalvingResult.Value == CalvingResult.Stillborn || ddCalvingResult.Value == CalvingResult.Aborted) return;
 
-      if (ddDeathReason.Text == string.Empty) AddError((int)WizardPanel.DeadBirth, ValidationMessage.MissingEnter("Reason for death"), ddDeathReason, lblDeathReason);
+      if (ddDeathReason.Text == string.Empty) AddError((int)WizIndex.CalfDeath, ValidationMessage.MissingEnter("Reason for death"), ddDeathReason, lblDeathReason);
     }
 
 
     private void DeathOtherReason_Validation()
     {
-      ClearError((int)WizardPanel.DeadBirth, ddDeathOtherReason);
+      ClearError((int)WizIndex.CalfDeath, ddDeathOtherReason);
 
       // The other-reason text is only required when the reason is OtherReason and the result is
       // not a stillbirth.
-      if (ddDeathReason.ReasonId != UkReason.OtherReason) return;
-      if (ddCalvingResult.Value == CalvingResult.StillbornFallen || ddCalvingResult.Value == CalvingResult.StillbornOnCow) return;
+      if (ddDeathReason.ReasonId != DeathReason.Other) return;
+      if (ddCalvingResult.Value == CalvingResult.Stillborn || ddCalvingResult.Value == CalvingResult.Aborted) return;
 
-      if (ddDeathOtherReason.Text == string.Empty) AddError((int)WizardPanel.DeadBirth, ValidationMessage.MissingEnter("Other reason for death"), ddDeathOtherReason, lblDeathOtherReason);
+      if (ddDeathOtherReason.Text == string.Empty) AddError((int)WizIndex.CalfDeath, ValidationMessage.MissingEnter("Other reason for death"), ddDeathOtherReason, lblDeathOtherReason);
     }
 
 
     private void DeathDestination_Validation()
     {
-      ClearError((int)WizardPanel.DeadBirth, ddDeathDestination);
-      if (ddDeathDestination.Empty) AddError((int)WizardPanel.DeadBirth, ValidationMessage.MissingSelect("Destination on death"), ddDeathDestination, lblDeathDestination);
+      ClearError((int)WizIndex.CalfDeath, ddDeathDestination);
+      if (ddDeathDestination.Empty) AddError((int)WizIndex.CalfDeath, ValidationMessage.MissingSelect("Destination on death"), ddDeathDestination, lblDeathDestination);
     }
   }
 }

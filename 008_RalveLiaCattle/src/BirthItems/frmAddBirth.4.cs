@@ -16,42 +16,42 @@ namespace RalveLia.Cattle.BirthItems
 	{
 		private void DeathHaulier_Validation()
 		{
-			// Filed under the Death group rather than Birth, and checked whether or not the cow
+			// Filed under the calf's death page rather than the cow's, and checked whether or not the cow
 			// died.
-			ClearError(BirthValidation.Death,ddDeathHaulier);
+			ClearError((int)WizIndex.CalfDeath,ddDeathHaulier);
 			if (ddDeathHaulier.Empty)
 			{
-				AddError(BirthValidation.Death, ValidationMessage.MissingSelect("Haulier",0), ddDeathHaulier, lblDeathHaulier);
+				AddError((int)WizIndex.CalfDeath, ValidationMessage.MissingSelect("Haulier",0), ddDeathHaulier, lblDeathHaulier);
 			}
 		}
 
 		private void CowDeath_Validation()
 		{
 			// Clearing first means a corrected value leaves no stale message.
-			ClearError(BirthValidation.Birth,dtpCowDeath);
+			ClearError((int)WizIndex.CowDeath,dtpCowDeath);
 			// Skipped when the cow did not die or no death date is set. A death on the birth date
 			// passes, since only an earlier date fails.
 			if (chkCowDied.Checked && !dtpCowDeath.Empty && dtpCowDeath.Value < dtpBirthDate.Value)
 			{
-				AddError(BirthValidation.Birth, ValidationMessage.DateBefore("Date of death", "Date of birth",0), dtpCowDeath, lblCowDeathMovement);
+				AddError((int)WizIndex.CowDeath, ValidationMessage.DateBefore("Date of death", "Date of birth",0), dtpCowDeath, lblCowDeathMovement);
 			}
 		}
 
 		private void CowDeathReason_Validation()
 		{
-			ClearError(BirthValidation.Birth,ddCowDeathReason);
+			ClearError((int)WizIndex.CowDeath,ddCowDeathReason);
 			// Returns after clearing, so unticking the cow-died box also removes an earlier error
 			// here.
 			if (!chkCowDied.Checked) return;
 			if (ddCowDeathReason.Empty)
 			{
-				AddError(BirthValidation.Birth, ValidationMessage.MissingEnter("Reason for death",0), ddCowDeathReason, lblCowDeathReason);
+				AddError((int)WizIndex.CowDeath, ValidationMessage.MissingEnter("Reason for death",0), ddCowDeathReason, lblCowDeathReason);
 			}
 		}
 
 		private void CowDeathOtherReason_Validation()
 		{
-			ClearError(BirthValidation.Birth,ddCowDeathOtherReason);
+			ClearError((int)WizIndex.CowDeath,ddCowDeathOtherReason);
 			if (!chkCowDied.Checked) return;
 			// The other-reason text is required only when the selected reason id is 28; any other
 			// reason leaves it optional.
@@ -59,26 +59,26 @@ namespace RalveLia.Cattle.BirthItems
 			{
 				if (ddCowDeathOtherReason.Empty())
 				{
-					AddError(BirthValidation.Birth, ValidationMessage.MissingEnter("Other reason for death",0), ddCowDeathOtherReason, lblCowDeathOtherReason);
+					AddError((int)WizIndex.CowDeath, ValidationMessage.MissingEnter("Other reason for death",0), ddCowDeathOtherReason, lblCowDeathOtherReason);
 				}
 			}
 		}
 
 		private void CowDeathDestination_Validation()
 		{
-			ClearError(BirthValidation.Birth,ddCowDeathDestination);
+			ClearError((int)WizIndex.CowDeath,ddCowDeathDestination);
 			if (chkCowDied.Checked && ddCowDeathDestination.Empty)
 			{
-				AddError(BirthValidation.Birth, ValidationMessage.MissingSelect("Destination on death", 0), ddCowDeathDestination, lblCowDeathDestination);
+				AddError((int)WizIndex.CowDeath, ValidationMessage.MissingSelect("Destination on death", 0), ddCowDeathDestination, lblCowDeathDestination);
 			}
 		}
 
 		private void CowDeathHaulier_Validation()
 		{
-			ClearError(BirthValidation.Birth,ddCowDeathHaulier);
+			ClearError((int)WizIndex.CowDeath,ddCowDeathHaulier);
 			if (chkCowDied.Checked && ddCowDeathHaulier.Empty)
 			{
-				AddError(BirthValidation.Birth, ValidationMessage.MissingSelect("Haulier", 0), ddCowDeathHaulier, lblCowDeathHaulier);
+				AddError((int)WizIndex.CowDeath, ValidationMessage.MissingSelect("Haulier", 0), ddCowDeathHaulier, lblCowDeathHaulier);
 			}
 		}
 

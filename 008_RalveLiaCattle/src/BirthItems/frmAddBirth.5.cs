@@ -226,7 +226,7 @@ namespace RalveLia.Cattle.BirthItems
 
       this.ddCowDeathHaulier.Location = new System.Drawing.Point(128, 24);
       this.ddCowDeathHaulier.Name = "ddCowDeathHaulier";
-      this.ddCowDeathHaulier.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.ContactsOnly;
+      this.ddCowDeathHaulier.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Contacts;
       this.ddCowDeathHaulier.Size = new System.Drawing.Size(232, 23);
       this.ddCowDeathHaulier.TabIndex = 2;
       this.ddCowDeathHaulier.ValueChanged += new System.EventHandler(this.ddCowDeathHaulier_ValueChanged);

@@ -27,5 +27,12 @@ namespace RalveLia.Cattle.BirthItems
             public const int Notes = 8;
             public const int Summary = 9;
         }
+
+        /// <summary>The wizard pages by their Page index, for switching on a page.</summary>
+        private enum WizIndex
+        {
+            Date = Page.Date, Basic = Page.BasicDetails, Calf = Page.Calving, Pedigree = Page.Pedigree, Flags = Page.Flags,
+            CalfDeath = Page.Death, CowDeath = Page.CowDeath, BreedSociety = Page.BreedSociety, Notes = Page.Notes, Summary = Page.Summary
+        }
     }
 }

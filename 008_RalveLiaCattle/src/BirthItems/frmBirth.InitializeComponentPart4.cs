@@ -255,7 +255,7 @@ namespace RalveLia.Cattle.BirthItems
       this.pnlServiceSelector.NoMatch = false;
       this.pnlServiceSelector.Size = new System.Drawing.Size(368, 272);
       this.pnlServiceSelector.TabIndex = 623;
-      this.pnlServiceSelector.ServiceSelected += new RalveLia.Cattle.ServiceSelectedEventHandler(this.pnlServiceSelector_ServiceSelected);
+      this.pnlServiceSelector.ServiceSelected += new RalveLia.Cattle.BirthItems.ServiceSelectedEventHandler(this.pnlServiceSelector_ServiceSelected);
       this.pnlServiceWarning.ClientArea.Controls.Add(this.lnkServiceWarning);
       this.pnlServiceWarning.ClientArea.Controls.Add(this.lblServiceWarningTop);
       this.pnlServiceWarning.Dock = System.Windows.Forms.DockStyle.Bottom;

@@ -16,6 +16,9 @@ namespace RalveLia.Cattle.BirthItems
 {
 	public class frmBirth : frmBirthGeneric, IAnimalListing
 	{
+		/// <summary>Load types as the menu (0) and the home page's calving and movement tiles send them.</summary>
+		private static class LoadTypes { public const int Everything = 0, Since = 1, DeadSince = 2, DateRange = 3; }
+
 		private System.ComponentModel.IContainer components;
 		private Infragistics.Win.UltraWinToolbars.UltraToolbarsManager Toolbars;
 		private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _Listing_Toolbars_Dock_Area_Top;

@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Infragistics.Win.UltraWinGrid;
 using Db = RalveLia.Data.Db;
+using Enums = RalveLia.Data.Cattle.Enums;
 
 namespace RalveLia.Cattle.BirthItems {
     public class frmDeleteBirth : EditForm {

@@ -1,6 +1,7 @@
 #region Using Directives
 
 using System;
+using frmBatchListing = ValraLin.Dialogs.Batching.frmBatchListing;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Drawing;
@@ -147,7 +148,7 @@ namespace RalveLia.Cattle.BodyConditionItems
             btnAddAnimal.LoadImages(Images.Size24x24.Normal.Add, Images.Size24x24.Hot.Add);
             btnBatch.LoadImages(Common.Images.Size24x24.Normal.Open , Common.Images.Size24x24.Hot.Open);
             btnEid.LoadImages(Common.Images.Size24x24.Normal.EidReader, Common.Images.Size24x24.Hot.EidReader);
-            btnCsv.LoadImages(Images.Size24x24.Normal.Spreadsheet, Images.Size24x24.Hot.Spreadsheet);
+            btnCsv.LoadImages(ValraLin.Images.Size24x24.Normal.Spreadsheet, ValraLin.Images.Size24x24.Hot.Spreadsheet);
             btnPrint.LoadImages(Images.Size24x24.Normal.Print, Images.Size24x24.Hot.Print);
             btnGridSetup.LoadImages(Common.Images.Size24x24.Normal.GridSetup, Common.Images.Size24x24.Hot.GridSetup);
             btnClear.LoadImages(Images.Size24x24.Normal.Clear, Images.Size24x24.Hot.Clear);
@@ -422,7 +423,7 @@ namespace RalveLia.Cattle.BodyConditionItems
             {
                 // Scores and weights read by the reader are carried over, so these rows may arrive
                 // already scored.
-                extensions.Add(new BodyConditionExtension(tag.Animal) { Weight = tag.Weight, Score = tag.Score });
+                extensions.Add(new BodyConditionExtension((Animal)tag.Animal) { Weight = tag.Weight, Score = tag.Score });
             }
         }
 
@@ -433,7 +434,7 @@ namespace RalveLia.Cattle.BodyConditionItems
             // Iterate over all tags creating corresponding body conditions
             foreach (var tag in tags)
             {
-                extensions.Add(new BodyConditionExtension(tag.Animal) { Weight = tag.BatchWeight, Score = tag.BatchBodyConditionScore });
+                extensions.Add(new BodyConditionExtension((Animal)tag.Animal) { Weight = tag.BatchWeight, Score = tag.BatchBodyConditionScore });
             }
         }
 

@@ -121,7 +121,7 @@ namespace RalveLia.Cattle.BodyConditionItems
 
 			// create the datasource
 
-			if (loadArgs.LoadType == ValraLin.Forms.eLoadType.ALL)
+			if (loadArgs.LoadType == ValraLin.Forms.FormLoadArgs.LoadTypes.All)
 			{
 				heading = "All Body Condition Scores ";
 				mSource = BodyConditionFactory.LoadAll();
@@ -138,7 +138,7 @@ namespace RalveLia.Cattle.BodyConditionItems
 			MainList = new BindingListView<BodyCondition>(mSource);
 
 			// subscribe to the animal change listener
-			Listeners.AnimalChangeListener.Subscribe(this);
+			RalveLia.Data.Cattle.Listeners.AnimalChangeListener.Subscribe(this);
 
 			SetContextMenu(Toolbars);
 		}
@@ -150,7 +150,7 @@ namespace RalveLia.Cattle.BodyConditionItems
 		protected override void OnDispose(bool disposing)
 		{
 			// unsubscribe from the animal updated listener
-			Listeners.AnimalChangeListener.Unsubscribe(this);
+			RalveLia.Data.Cattle.Listeners.AnimalChangeListener.Unsubscribe(this);
 
 			// This pairs with the Subscribe call in OnLoad and runs before the base cleanup.
 			base.OnDispose(disposing);

@@ -124,11 +124,11 @@ namespace RalveLia.Cattle.BreedItems
             }
             else if (numGestation.AsInteger < 200)
             {
-                AddError(-1, new ValidationItem("Gestation period is too short", ValidateAs.Warning), numGestation, lblGestation);
+                AddError(-1, new ValidationItem("Gestation period is too short", ValidationItem.Severities.Warning), numGestation, lblGestation);
             }
             else if (numGestation.AsInteger > 400)
             {
-                AddError(-1, new ValidationItem("Gestation period is too long", ValidateAs.Warning), numGestation, lblGestation);
+                AddError(-1, new ValidationItem("Gestation period is too long", ValidationItem.Severities.Warning), numGestation, lblGestation);
             }
             
         }

@@ -2,6 +2,7 @@ namespace RalveLia.Cattle.BreedSocietyItems
 {
     using RalveLia.Common.Images.Logos;
     using System.Drawing;
+    using BreedSociety = RalveLia.Data.Cattle.Enums.BreedSociety;
 
     /// <summary>
     /// Maps a breed society number to one of its logo images from Normal; both lookups accept the
@@ -9,6 +10,16 @@ namespace RalveLia.Cattle.BreedSocietyItems
     /// </summary>
     public static class BreedSocietyLogo
     {
+        /// <summary>The society numbers that GetBanner and GetMotif take, by the names the breed society screen uses.</summary>
+        public static class BREEDSOCIETY
+        {
+            public const int AA = BreedSociety.AberdeenAngus, BS = BreedSociety.BeefShorthorn, HB = BreedSociety.Hereford, CB = BreedSociety.Charolais;
+            public const int SI = BreedSociety.Simmental, BB = BreedSociety.BritishBlue, ASSOCIATIONDESCOMBATS = BreedSociety.Salers, SDC = BreedSociety.SouthDevon;
+            public const int STABILISER = BreedSociety.Stabiliser, HIGHLAND = BreedSociety.Highland, BLONDESOC = BreedSociety.Blondes, LOWLINE = BreedSociety.Lowline;
+            public const int SUSSEX = BreedSociety.Sussex, DEXTER = BreedSociety.Dexter, GLOUCESTER = BreedSociety.Gloucester, LONGHORN = BreedSociety.Longhorn;
+            public const int DEVONCOTTLEUK = BreedSociety.Devon, LUING = BreedSociety.Luing, LINCOLNRED = BreedSociety.LincolnRed;
+        }
+
         /// <summary>
         /// Returns the wide banner for a society, or null for an unknown number, so callers must
         /// check the result before drawing it.

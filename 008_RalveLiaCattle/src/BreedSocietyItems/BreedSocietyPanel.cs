@@ -11,6 +11,7 @@ using ValraLin.Data;
 using ValraLin.Data.Binding;
 using ValraLin.Data.Validation;
 using ValraLin.Validation;
+using Enums = RalveLia.Data.Cattle.Enums;
 
 namespace RalveLia.Cattle.BreedSocietyItems
 {

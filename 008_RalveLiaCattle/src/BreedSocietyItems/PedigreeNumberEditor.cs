@@ -6,6 +6,7 @@ using RalveLia.Cattle.AnimalItems;
 using RalveLia.Data.Cattle;
 using ValraLin;
 using ValraLin.Images;
+using Size20x20 = ValraLin.Images.Size20x20;
 
 namespace RalveLia.Cattle.BreedSocietyItems
 {

@@ -34,7 +34,6 @@ namespace RalveLia.Cattle.BreedSocietyItems
         /// there, a banner here and a click handler.
         /// </summary>
         public frmBreedSociety(FormLoadArgs loadArgs)
-            : base(loadArgs)
         {
             // InitializeComponent creates the picture boxes, so it must run before any Image is
             // assigned below. Otherwise each assignment would throw a NullReferenceException.

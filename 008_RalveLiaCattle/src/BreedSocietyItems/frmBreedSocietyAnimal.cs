@@ -23,6 +23,7 @@ using ValraLin.Controls.DropDowns.Database;
 using RalveLia.Data.Cattle.Database;
 using System.Windows.Forms;
 using Farm = RalveLia.Data.Db.Farm;
+using Enums = RalveLia.Data.Cattle.Enums;
 
 namespace RalveLia.Cattle.BreedSocietyItems
 {

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using Enums = RalveLia.Data.Cattle.Enums;
 
 
 namespace RalveLia.Cattle.BreedSocietyItems

@@ -16,6 +16,7 @@ using System.Windows.Forms;
 using RalveLia.Cattle.AnimalItems;
 using RalveLia.Cattle.BirthItems;
 using Farm = RalveLia.Data.Db.Farm;
+using Enums = RalveLia.Data.Cattle.Enums;
 
 #endregion
 

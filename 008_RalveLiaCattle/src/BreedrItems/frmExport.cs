@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using Logos = RalveLia.Common.Images.Logos;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;

@@ -2,6 +2,8 @@
 #region Framework Imports
 
 using System;
+using BvdTestResult = RalveLia.Data.Cattle.Enums.BvdTestResult;
+using BatchType = RalveLia.Data.Common.Enums.BatchType;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Shared;
@@ -193,7 +195,7 @@ namespace RalveLia.Cattle.BvdTestItems
 
 				ProgressEnd();
 
-				chkBatch.SaveBatch(cn, BatchType.Animal, BvdTestResults.Select(item => item.AnimalId));
+				chkBatch.SaveBatch(cn, BatchType.CattleAnimal, BvdTestResults.Select(item => item.AnimalId));
 
 				// Commit comes only after every result and the optional batch have been written on
 				// this connection.
@@ -350,7 +352,7 @@ namespace RalveLia.Cattle.BvdTestItems
 				return;
 
 			using (frmBatchListing item =
-				new frmBatchListing(BatchType.Animal, Connection.GetConnection))
+				new frmBatchListing(BatchType.CattleAnimal, Connection.GetConnection))
 			{
 				if (item.ShowDialog() == DialogResult.OK)
 					AddBatch(AnimalBatchFactory.LoadBatch(item.Selected.BatchId));
@@ -400,15 +402,15 @@ namespace RalveLia.Cattle.BvdTestItems
 
 						switch (frmPopulateResult.TestResult)
 						{
-							case TestResult.Positive:
+							case BvdTestResult.Positive:
 								foreach (BvdResultExtension extension in this.extensions)
 									extension.Positive = true;
 								break;
-							case TestResult.Negative:
+							case BvdTestResult.Negative:
 								foreach (BvdResultExtension extension in this.extensions)
 									extension.Negative = true;
 								break;
-							case TestResult.None:
+							case BvdTestResult.None:
 								foreach (BvdResultExtension extension in this.extensions)
 									extension.Positive = false;
 								break;

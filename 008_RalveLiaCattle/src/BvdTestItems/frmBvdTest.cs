@@ -1,4 +1,5 @@
 using RalveLia.Cattle.Reports;
+using BvdTestResult = RalveLia.Data.Cattle.Enums.BvdTestResult;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Listeners;
 using RalveLia.Data.Db;
@@ -128,11 +129,11 @@ namespace RalveLia.Cattle.BvdTestItems
             batchtype = 118;
             switch (loadArgs.LoadType)
             {
-                case FormLoadType.All:
+                case FormLoadArgs.LoadTypes.All:
                     heading = "All BVD Tests ";
                     mSource = Data.Cattle.BvdTestFactory.LoadAll();
                     break;
-                case Const.MonitorFormX:
+                case 2:
                     heading = "BVD Tests Awaiting Results ";
                     mSource = Data.Cattle.BvdTestFactory.LoadTestResult(BvdTestResult.None);
                     break;

@@ -1,4 +1,5 @@
 using Infragistics.Win;
+using BatchType = RalveLia.Data.Common.Enums.BatchType;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin;
@@ -177,7 +178,7 @@ namespace RalveLia.Cattle.CastrationItems
                 castration.CattleStatusAtEvent = BusinessDetails.Cattle.CastrationAllowSteerCalf &&
                                                  castration.Animal.AgeInMonths < BusinessDetails.Cattle.CastrationSteerAge
                     ? CattleStatus.Steer
-                    : CattleStatus.Castrated;
+                    : CattleStatus.Steer;
                 castration.Animal.CattleStatus = castration.CattleStatusAtEvent;
             }
 
@@ -202,7 +203,7 @@ namespace RalveLia.Cattle.CastrationItems
 
                 ProgressEnd();
 
-                chkBatch.SaveBatch(conn, (int)BatchType.cattle_castration, Castrations.Select(item => item.AnimalId));
+                chkBatch.SaveBatch(conn, BatchType.CattleCastration, Castrations.Select(item => item.AnimalId));
 
                 conn.Commit();
             }
@@ -276,7 +277,7 @@ namespace RalveLia.Cattle.CastrationItems
                     break;
                 case Page.Summary:
                     ReSizeForm(384);
-                    summaryBox.Fill(extensions.Count, "Date: " + dtpCastration.ShortDate);
+                    summaryBox.Fill(extensions.Count, "Date: " + dtpCastration.ShortDate, string.Empty, string.Empty);
                     break;
             }
         }
@@ -401,7 +402,7 @@ namespace RalveLia.Cattle.CastrationItems
                 return;
             }
 
-            using (var frm = new frmBatchListing((int)BatchType.cattle_castration, Connection.GetConnection))
+            using (var frm = new frmBatchListing(BatchType.CattleCastration, Connection.GetConnection))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {

@@ -74,15 +74,15 @@ namespace RalveLia.Cattle.CastrationItems {
         protected override void OnLoad(EventArgs e) {
             base.OnLoad(e);
             batchtype = 115;  // castration batches
-            if (loadArgs.LoadType == ValraLin.Forms.FormLoadArgs.LoadAll) {
+            if (loadArgs.LoadType == ValraLin.Forms.FormLoadArgs.LoadTypes.All) {
                 heading = "All Castrations ";
                 mSource = CastrationFactory.LoadAll();
             } else {
                 heading = "Castrations ";
-                // The recent window starts RecentYears before the rollover date plus 7 days, and
-                // ends 14 days after it. With RecentYears = 2, it covers two years less a week up
-                // to two weeks past rollover.
-                mSource = new CastrationFactory((Farm.RolloverDate - Settings.Cattle.RecentYears.Years()).AddDays(7), Farm.RolloverDate.AddDays(14));
+                // The recent window starts RecentYears before today plus 7 days, and ends 14 days
+                // after it. With RecentYears = 2, it covers two years less a week up to two weeks
+                // from today.
+                mSource = CastrationFactory.LoadBetween(DateTime.Today.AddYears(-Settings.Cattle.RecentYears).AddDays(7), DateTime.Today.AddDays(14));
             }
             MainList = new BindingListView<Castration>(mSource);
             // Subscribe to the needed events

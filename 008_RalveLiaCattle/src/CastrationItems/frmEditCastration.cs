@@ -84,10 +84,10 @@ namespace RalveLia.Cattle.CastrationItems {
         /// equal to the birth date passes, because the comparison is strict.
         /// </summary>
         private void DateCastrated_Validation() {
-            ClearError(ctlPage: dtpCastration);
+            ClearError(dtpCastration);
             // see if it is before the animals birth.
             if (Castration.Animal.DateOfBirth > dtpCastration.Value)
-                AddError(ctlPage: dtpCastration, lbl: lblWeanedDate, strMessage: ValidationMessage.DateBefore("Date castrated", "Date of birth"));
+                AddError(ValidationMessage.DateBefore("Date castrated", "Date of birth"), dtpCastration, lblWeanedDate);
         }
         #endregion
         #region Miscellaneous Events

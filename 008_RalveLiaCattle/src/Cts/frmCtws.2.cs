@@ -153,7 +153,7 @@ namespace RalveLia.Cattle.Cts
 		/// </summary>
 		public override void ChangeLayout()
 		{
-			PhsGrid grid;
+			CyvirenGrid grid;
 			Strip filter;
 			Func<GridLayoutTable> layoutCallback;
 

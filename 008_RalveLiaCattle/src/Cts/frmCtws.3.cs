@@ -38,7 +38,7 @@ namespace RalveLia.Cattle.Cts
     {
         #region [ Grid Layouts ]
 
-        private void FormatCtsGrid(PhsGrid grid)
+        private void FormatCtsGrid(CyvirenGrid grid)
         {
             UltraGridBand band = grid.DisplayLayout.Bands[0];
 

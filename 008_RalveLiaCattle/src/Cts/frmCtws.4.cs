@@ -25,6 +25,7 @@ using ValraLin.Http;
 using RalveLia.Common.Controls.Dialog;
 using Infragistics.Win.UltraWinToolbars;
 using RalveLia.Business.Cts;
+using RalveLia.Data.WebServices.Cts.Enums;
 using CyvirenContext = ValraLin;
 
 namespace RalveLia.Cattle.Cts
@@ -33,6 +34,7 @@ namespace RalveLia.Cattle.Cts
   {
     #region Private Methods (14) 
 
+#if CTWS_SESSION_FRAMEWORK // handlers of another version: Session, CtsBusiness and CattleDataSet stand nowhere in this one
     /// <summary>
     /// Creates an animal grid
     /// </summary>
@@ -96,6 +98,7 @@ namespace RalveLia.Cattle.Cts
       return animalGrid;
     }
 
+#endif
     /// <summary>
     /// A double click has happened
     /// </summary>
@@ -103,6 +106,7 @@ namespace RalveLia.Cattle.Cts
     /// <param name="e"></param>
     private void grid_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
     {
+#if CTWS_SESSION_FRAMEWORK // handlers of another version: Session, CtsBusiness and CattleDataSet stand nowhere in this one
       // Get the animal details
       var details = e.Row.ListObject as IAnimalDetails;
       // Rows that are not animal details are ignored by the double click.
@@ -118,13 +122,19 @@ namespace RalveLia.Cattle.Cts
       StartAnimal(false);
 
 
+#endif
+      // The double-clicked row becomes the one selection, which EditAnimal opens.
+      e.Row.Selected = true;
+      EditAnimal();
     }
 
+#if CTWS_SESSION_FRAMEWORK // handlers of another version: Session, CtsBusiness and CattleDataSet stand nowhere in this one
     private void frmCtws_Load(object sender, EventArgs e)
     {
       // The overview counts are filled as soon as the form loads.
       UpdateLinks();
     }
+#endif
 
     /// <summary>
     /// Gets the current grid
@@ -175,16 +185,26 @@ namespace RalveLia.Cattle.Cts
       grid.Selected.Rows.Clear();
       row.Selected = true;
 
+#if CTWS_SESSION_FRAMEWORK // handlers of another version: Session, CtsBusiness and CattleDataSet stand nowhere in this one
       // Get the mode
       var mode = tbcTabs.Tabs[tbcTabs.SelectedTab.Index].Key.ToEnum<Mode>(Mode.None);
 
       // Show the menu
       switch (mode)
+#endif
+      // Show the menu of the tab
+      switch (tbcTabs.SelectedTab.Key)
       {
+#if CTWS_SESSION_FRAMEWORK // handlers of another version: Session, CtsBusiness and CattleDataSet stand nowhere in this one
         case Mode.Passport: ToolbarsManager.ShowPopup("BcmsPassportMenu"); break;
         case Mode.Movement: ToolbarsManager.ShowPopup("BcmsMovementMenu"); break;
         case Mode.Death: ToolbarsManager.ShowPopup("BcmsDeathMenu"); break;
         case Mode.Pending: ToolbarsManager.ShowPopup("PendingMenu"); break;
+#endif
+        case "CtsPassports": ToolbarsManager.ShowPopup("BcmsPassportMenu"); break;
+        case "CtsMovements": ToolbarsManager.ShowPopup("BcmsMovementMenu"); break;
+        case "CtsDeaths": ToolbarsManager.ShowPopup("BcmsDeathMenu"); break;
+        case "CtsPending": ToolbarsManager.ShowPopup("PendingMenu"); break;
       }
     }
 
@@ -201,6 +221,7 @@ namespace RalveLia.Cattle.Cts
       grid.Focus();
     }
 
+#if CTWS_SESSION_FRAMEWORK // handlers of another version: Session, CtsBusiness and CattleDataSet stand nowhere in this one
     /// <summary>
     /// Starts an animal page
     /// </summary>
@@ -274,6 +295,7 @@ namespace RalveLia.Cattle.Cts
 
 
     }
+#endif
 
     private void ToolbarsManager_ToolClick(object sender, ToolClickEventArgs e)
     {
@@ -282,15 +304,19 @@ namespace RalveLia.Cattle.Cts
       if (tool == null)
         return;
 
+#if CTWS_SESSION_FRAMEWORK // handlers of another version: Session, CtsBusiness and CattleDataSet stand nowhere in this one
       // Get the grid and the selected row
       var grid = GetCurrentGrid();
       // With nothing selected the active row is used, so a menu action still has a row to work on.
       var selected = grid.Selected.Rows.FirstOrDefault() ?? grid.ActiveRow;
 
       // Call the relevant action on the grid
+#endif
+      // Call the relevant action on the current tab
       switch (tool.Key)
       {
         case "EditAnimal":
+#if CTWS_SESSION_FRAMEWORK // handlers of another version: Session, CtsBusiness and CattleDataSet stand nowhere in this one
           // Start the animal
           var data = selected.ListObject as IAnimalDetails;
           if (data == null)
@@ -302,11 +328,17 @@ namespace RalveLia.Cattle.Cts
           // requires "Animal" in the scope.
           scope.Items.Add("Animal", data.AnimalNumber);
           StartAnimal(false);
+#endif
+          EditAnimal();
           break;
         case "GridSetup":
+#if CTWS_SESSION_FRAMEWORK // handlers of another version: Session, CtsBusiness and CattleDataSet stand nowhere in this one
           grid.Setup();
+#endif
+          ChangeLayout();
           break;
         case "BcmsSendSelected":
+#if CTWS_SESSION_FRAMEWORK // handlers of another version: Session, CtsBusiness and CattleDataSet stand nowhere in this one
           var cts = new CtsBusiness(Session.CurrentScope.Context);
           var notifications = new HashSet<int>();
           var passports = new HashSet<int>();
@@ -369,23 +401,50 @@ namespace RalveLia.Cattle.Cts
 
           // Wait for completion
           Cyviren.CyvirenMain.WaitForReports(RalveLiaApplication.Main, passports.Count + notifications.Count);
+#endif
+          SendSelected();
           break;
         case "BcmsManagement":
           ToolbarsManager.ShowPopup("BcmsManagement");
           break;
+        case "BcmsSentCtsOnline":
+          MarkSent(CtsApplicationMethod.CtsOnline);
+          break;
+        case "BcmsSentCtsSelfService":
+          MarkSent(CtsApplicationMethod.CtsSelfService);
+          break;
+        case "BcmsSentPaperApplication":
+          MarkSent(CtsApplicationMethod.Paper);
+          break;
         case "BcmsReceivedPassport":
+#if CTWS_SESSION_FRAMEWORK // handlers of another version: Session, CtsBusiness and CattleDataSet stand nowhere in this one
           PassportReturned((IAnimalDetails)selected.ListObject);
+#endif
+          ReceivedHardCopy();
+          break;
+        case "BcmsPassportReturned":
+          PassportReturned();
           break;
         case "BcmsIgnoreWarnings":
+#if CTWS_SESSION_FRAMEWORK // handlers of another version: Session, CtsBusiness and CattleDataSet stand nowhere in this one
           IgnoreWarning(grid);
+#endif
+          IgnoreWarnings();
           break;
         case "BcmsResetApplication":
+#if CTWS_SESSION_FRAMEWORK // handlers of another version: Session, CtsBusiness and CattleDataSet stand nowhere in this one
           ResetSelected(grid);
+#endif
+          ResetApplication();
           break;
         case "BcmsRemoveApplication":
+#if CTWS_SESSION_FRAMEWORK // handlers of another version: Session, CtsBusiness and CattleDataSet stand nowhere in this one
           RemoveSelected(grid);
+#endif
+          RemoveApplication();
           break;
         case "CtsViewReceipt":
+#if CTWS_SESSION_FRAMEWORK // handlers of another version: Session, CtsBusiness and CattleDataSet stand nowhere in this one
           // Receipt rows carry the application id and animal number used to open the receipt form.
           CtsReceiptData temp = (CtsReceiptData)selected.ListObject;
 
@@ -398,14 +457,20 @@ namespace RalveLia.Cattle.Cts
           // The window state is set after Show, so the receipt form matches this form.
           frmCtsReceiptUser.WindowState = WindowState;
 
+#endif
+          using (frmCtwsReceipt form = new frmCtwsReceipt())
+            form.ShowDialog();
           break;
         case "SendPending":
+          SendPending();
           break;
         case "CancelPending":
+          CancelPending();
           break;
       }
     }
 
+#if CTWS_SESSION_FRAMEWORK // handlers of another version: Session, CtsBusiness and CattleDataSet stand nowhere in this one
     /// <summary>
     /// Updates the links to have numbers if required
     /// </summary>
@@ -468,7 +533,9 @@ namespace RalveLia.Cattle.Cts
       pnlBcmsCrossCheckLast.BackColourFalse = DateTime.Now.Date.AddMonths(-1) > Settings.CrossCheck ? Color.Red : Color.FromArgb(215, 255, 215);
       pnlBcmsCrossCheckLast.CalculateStyle();
       pnlBcmsDeathsWaiting.BackColourNonZero = gridDeaths.TotalRows > 0 ? Color.FromArgb(180, 250, 250) : Color.FromArgb(215, 255, 215);
+#endif
 
+#if CTWS_SESSION_FRAMEWORK // handlers of another version: Session, CtsBusiness and CattleDataSet stand nowhere in this one
 
       if (waiting.Length != 0)
       {
@@ -549,6 +616,7 @@ namespace RalveLia.Cattle.Cts
     {
       UpdateLinks();
     }
+#endif
     #endregion Private Methods 
 
     /* Deaths group */
@@ -561,6 +629,7 @@ namespace RalveLia.Cattle.Cts
 
     void pnlDeaths_MouseClick(object sender, MouseEventArgs e)
     {
+#if CTWS_SESSION_FRAMEWORK // handlers of another version: Session, CtsBusiness and CattleDataSet stand nowhere in this one
       // Clicks are ignored in the designer, where the session and MDI parent do not exist.
       if (DesignMode)
         return;
@@ -602,6 +671,8 @@ namespace RalveLia.Cattle.Cts
         subForm.MdiParent = RalveLiaApplication.Main;
         subForm.Show();
       }
+#endif
+      tbcTabs.SelectedTab = tbcTabs.Tabs["CtsDeaths"];
     }
 
     private void pnlPending_MouseClick(object sender, MouseEventArgs e)
@@ -613,6 +684,7 @@ namespace RalveLia.Cattle.Cts
       tbcTabs.Tabs["CtsPending"].Selected = true;
 
       // Refresh
+#if CTWS_SESSION_FRAMEWORK // handlers of another version: Session, CtsBusiness and CattleDataSet stand nowhere in this one
       UpdateLinks();
     }
 
@@ -730,6 +802,8 @@ namespace RalveLia.Cattle.Cts
 
       // Wait for completion
       Cyviren.CyvirenMain.WaitForReports(RalveLiaApplication.Main, passports.Count);
+#endif
+      RefreshApplications();
     }
 
     #region Windows Form Designer generated code

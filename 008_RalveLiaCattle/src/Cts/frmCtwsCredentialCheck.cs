@@ -15,6 +15,7 @@ using ValraLin;
 using static ValraLin.Extensions;
 using ValraLin.Forms;
 using ValraLin.Grid.Layout;
+using ValraLin.Data;
 using Db = RalveLia.Data.Db;
 using Images = RalveLia.Common.Images;
 

@@ -33,6 +33,8 @@ using ValraLin.Grid;
 using ValraLin.Grid.Layout;
 
 using Image = ValraLin.Images.Size24x24;
+using Size24x24 = RalveLia.Common.Images.Size24x24;
+using Logos = RalveLia.Common.Images.Logos;
 
 #endregion
 

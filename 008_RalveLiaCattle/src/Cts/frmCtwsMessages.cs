@@ -12,6 +12,7 @@ using ValraLin.Forms;
 using ValraLin.Print;
 using System.Windows;
 using Images = RalveLia.Common.Images;
+using Enums = RalveLia.Data.WebServices.Cts.Enums;
 
 namespace RalveLia.Cattle.Cts
 {
@@ -42,7 +43,7 @@ namespace RalveLia.Cattle.Cts
             SetHeader("Messages");
 
             btnPrint.LoadImages(Images.Size24x24.Normal.Print, Images.Size24x24.Hot.Print);
-            btnCopy.LoadImages(Images.Size24x24.Normal.Copy, Images.Size24x24.Hot.Copy);
+            btnCopy.LoadImages(ValraLin.Images.Size24x24.Normal.Copy, ValraLin.Images.Size24x24.Hot.Copy);
         }
 
         private void btnPrint_Click(object sender, EventArgs e)

@@ -232,7 +232,7 @@ namespace RalveLia.Cattle.Cts
                     return;
                 }
 
-                if (application.ApplicationMethod != CtsApplicationMethod.Online)
+                if (application.ApplicationMethod != CtsApplicationMethod.Ctws)
                 {
                     PhsMessageDialog.Show("Print Receipt", "Only applications sent via RalveLia have a receipt", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;

@@ -83,7 +83,7 @@ namespace RalveLia.Cattle.Cts
           this.radSubmissionType.Value ? "Get_Register_Births_Validation_Results-V1-0" : "Get_Register_Movements_Validation_Results-V1-0");
 
       // Replies are not always Base64; only Base64 ones are decoded, others pass through as text.
-      if (!ValraLin.Data.PhsIO.IsBase64String(response))
+      if (!ValraLin.Data.CyvirenIO.IsBase64String(response))
         e.Result = response;
       else
         e.Result = Extensions.FromBase64(response);

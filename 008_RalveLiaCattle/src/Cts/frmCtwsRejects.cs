@@ -10,6 +10,8 @@ using ValraLin.Data;
 using static ValraLin.Extensions;
 using ValraLin.Forms;
 using ValraLin.Images;
+using Size16x16 = ValraLin.Images.Size16x16;
+using Size24x24 = ValraLin.Images.Size24x24;
 
 #endregion
 

@@ -23,6 +23,7 @@ namespace RalveLia.Cattle.DamCalfItems {
     using ValraLin.Grid.Layout;
     using RalveLia.Cattle;
     using RalveLia.Data.Cattle;
+    using RalveLia.Data.Cattle.Enums;
     using static RalveLia.Data.Settings;
     using RalveLia.Data.Cattle.Listeners;
     using RalveLia.Cattle.AnimalItems;
@@ -185,63 +186,62 @@ namespace RalveLia.Cattle.DamCalfItems {
             using (var frm = new frmDamOrCalf(SelectedObjects().ToList(), true)) {
                 if (frm.ShowDialog() == DialogResult.OK) {
                     switch (eventType) {
-                        case Events.Constants.Types.Movement:
-                        case Events.Constants.Types.MovementOn:
-                        case Events.Constants.Types.MovementOff:
+                        case EventType.MovementOn:
+                        case EventType.MovementOff:
                             Movement(frm.SelectedBatchAnimals);
                             break;
-                        case Events.Constants.Types.Sale:
+                        case EventType.Sale:
                             Sale(frm.SelectedBatchAnimals);
                             break;
-                        case Events.Constants.Types.Death:
+                        case EventType.Death:
                             Death(frm.SelectedBatchAnimals);
                             break;
-                        case Events.Constants.Types.Treatment:
+                        case EventType.Treatment:
                             Treatment(frm.SelectedBatchAnimals);
                             break;
-                        case Events.Constants.Types.MatingStart:
+                        case EventType.Service:
                             Service(frm.SelectedBatchAnimals);
                             break;
-                        case Events.Constants.Types.Pd:
+                        case EventType.Pd:
                             Pd(frm.SelectedBatchAnimals);
                             break;
-                        case Events.Constants.Types.Weight:
+                        case EventType.Weight:
                             Weigh(frm.SelectedBatchAnimals);
                             break;
-                        case Events.Constants.Types.Nourish:
+                        case EventType.Nourish:
                             Nourish(frm.SelectedBatchAnimals);
                             break;
-                        case Events.Constants.Types.Weaning:
+                        case EventType.Weaning:
                             Weaning(frm.SelectedBatchAnimals);
                             break;
-                        case Events.Constants.Types.Castration:
+                        case EventType.Castration:
                             Castration(frm.SelectedBatchAnimals);
                             break;
-                        case Events.Constants.Types.Thermo:
+                        case EventType.Thermo:
                             Thermo(frm.SelectedBatchAnimals);
                             break;
-                        case Events.Constants.Types.Lactation:
+                        case EventType.Lactation:
                             Lactation(frm.SelectedBatchAnimals);
                             break;
-                        case Events.Constants.Types.BodyCondition:
+                        case EventType.BodyCondition:
                             BodyCondition(frm.SelectedBatchAnimals);
                             break;
-                        case Events.Constants.Types.MiscCost:
+                        case EventType.MiscCost:
                             MiscCost(frm.SelectedBatchAnimals);
                             break;
-                        case Events.Constants.Types.TbTest:
+                        case EventType.TbTest:
                             TbTest(frm.SelectedBatchAnimals);
                             break;
-                        case Events.Constants.Types.BvdTest:
+                        case EventType.BvdTest:
                             BvdTest(frm.SelectedBatchAnimals);
                             break;
-                        case Events.Constants.Types.JohnesTest:
+                        case EventType.JohnesTest:
                             JohnesTest(frm.SelectedBatchAnimals);
                             break;
-                        case Events.Constants.Types.TbResult:
+                        case EventType.TbResult:
                             TbResult(frm.SelectedBatchAnimals);
                             break;
-                        case Events.Constants.Types.BvdResult:
+                        case EventType.BvdResult:
                             BvdResults(frm.SelectedBatchAnimals);
                             break;
                     }
@@ -267,7 +267,7 @@ namespace RalveLia.Cattle.DamCalfItems {
                 }
 
                 switch (type.MovementType) {
-                    case Events.Constants.Types.Movement: {
+                    case EventType.MovementOn: {
                         using (var frm = new RalveLia.Cattle.MovementItems.On.frmAddMovementOn(RalveLia.Cattle.MovementItems.On.frmAddMovementAnimals.GetAnimalsToInclude(animals), type.Transit)) {
                             if (frm.ShowDialog() == DialogResult.OK) {
                                 AddedEvents(frm.Movements);
@@ -275,7 +275,7 @@ namespace RalveLia.Cattle.DamCalfItems {
                         }
                         break;
                     }
-                    case Events.Constants.Types.MovementOff: {
+                    case EventType.MovementOff: {
                         using (var frm = new RalveLia.Cattle.MovementItems.Off.frmAddMovementOff(animals, type.Transit)) {
                             if (frm.ShowDialog() == DialogResult.OK) {
                                 AddedEvents(frm.Movements);
@@ -283,7 +283,7 @@ namespace RalveLia.Cattle.DamCalfItems {
                         }
                         break;
                     }
-                    case Events.Constants.Types.MovementOnHolding: {
+                    case EventType.MovementHolding: {
                         using (var frm = new RalveLia.Cattle.MovementItems.Holding.frmAddMovementHolding(animals, type.Transit)) {
                             if (frm.ShowDialog() == DialogResult.OK) {
                                 // The holding form reports its result through OffMovements.
@@ -292,7 +292,7 @@ namespace RalveLia.Cattle.DamCalfItems {
                         }
                         break;
                     }
-                    case Events.Constants.Types.Relocate: {
+                    case EventType.Relocate: {
                         using (var frm = new RalveLia.Cattle.RelocateItems.frmAddRelocate(animals, type.Transit)) {
                             if (frm.ShowDialog() == DialogResult.OK) {
                                 AddedEvents(frm.Movements);
@@ -344,7 +344,7 @@ namespace RalveLia.Cattle.DamCalfItems {
             foreach (AnimalBatch item in animals) {
                 if (item.IsFemale()) {
                     female.Add(item);
-                    if (item.BreedingStatus == Animal.BreedingStatusConstants.NotSuitableBreeding) {
+                    if (item.BreedingStatus == BreedingStatus.NotSuitable) {
                         noBreed.Add(item.Eartag);
                     }
                 } else {
@@ -757,7 +757,7 @@ namespace RalveLia.Cattle.DamCalfItems {
             // Any other result does nothing.
             using (var frm = new frmDamOrCalf(SelectedObjects().ToList(), true)) {
                 if (frm.ShowDialog() == DialogResult.OK) {
-                    using (var repFrm = new frmReport(frm.SelectedAnimals)) {
+                    using (var repFrm = new AnimalItems.frmReport(frm.SelectedAnimals)) {
                         switch (repFrm.ShowDialog()) {
                             case DialogResult.OK:
                                 repFrm.RunReport();
@@ -865,34 +865,34 @@ namespace RalveLia.Cattle.DamCalfItems {
 
             switch (e.KeyCode) {
                 case Keys.M:
-                    AddEvent(Events.Constants.Types.Movement);
+                    AddEvent(EventType.MovementOn);
                     break;
                 case Keys.S:
-                    AddEvent(Events.Constants.Types.Sale);
+                    AddEvent(EventType.Sale);
                     break;
                 case Keys.D:
-                    AddEvent(Events.Constants.Types.Death);
+                    AddEvent(EventType.Death);
                     break;
                 case Keys.T:
-                    AddEvent(Events.Constants.Types.Treatment);
+                    AddEvent(EventType.Treatment);
                     break;
                 case Keys.V:
-                    AddEvent(Events.Constants.Types.MatingStart);
+                    AddEvent(EventType.Service);
                     break;
                 case Keys.W:
-                    AddEvent(Events.Constants.Types.Weight);
+                    AddEvent(EventType.Weight);
                     break;
                 case Keys.F:
-                    AddEvent(Events.Constants.Types.Nourish);
+                    AddEvent(EventType.Nourish);
                     break;
                 case Keys.N:
-                    AddEvent(Events.Constants.Types.Weaning);
+                    AddEvent(EventType.Weaning);
                     break;
                 case Keys.B:
-                    AddEvent(Events.Constants.Types.TbTest);
+                    AddEvent(EventType.TbTest);
                     break;
                 case Keys.J:
-                    AddEvent(Events.Constants.Types.JohnesTest);
+                    AddEvent(EventType.JohnesTest);
                     break;
                 case Keys.R:
                     SelectReport();
@@ -1046,65 +1046,65 @@ namespace RalveLia.Cattle.DamCalfItems {
                 // MovementOff to the same movement-type chooser, so the chosen direction comes
                 // from that dialog.
                 case nameof(Movement):
-                    AddEvent(Events.Constants.Types.MovementOff);
+                    AddEvent(EventType.MovementOff);
                     break;
 
                 case nameof(Sale):
-                    AddEvent(Events.Constants.Types.Sale);
+                    AddEvent(EventType.Sale);
                     break;
 
                 case nameof(Death):
-                    AddEvent(Events.Constants.Types.Death);
+                    AddEvent(EventType.Death);
                     break;
 
                 case nameof(Treatment):
-                    AddEvent(Events.Constants.Types.Treatment);
+                    AddEvent(EventType.Treatment);
                     break;
 
                 case nameof(Service):
-                    AddEvent(Events.Constants.Types.MatingStart);
+                    AddEvent(EventType.Service);
                     break;
 
                 case nameof(Weigh):
-                    AddEvent(Events.Constants.Types.Weight);
+                    AddEvent(EventType.Weight);
                     break;
 
                 case nameof(Nourish):
-                    AddEvent(Events.Constants.Types.Nourish);
+                    AddEvent(EventType.Nourish);
                     break;
 
                 case nameof(Weaning):
-                    AddEvent(Events.Constants.Types.Weaning);
+                    AddEvent(EventType.Weaning);
                     break;
 
                 case nameof(Castration):
-                    AddEvent(Events.Constants.Types.Castration);
+                    AddEvent(EventType.Castration);
                     break;
 
                 case "Temperature":
-                    AddEvent(Events.Constants.Types.Thermo);
+                    AddEvent(EventType.Thermo);
                     break;
 
                 case nameof(Lactation):
-                    AddEvent(Events.Constants.Types.Lactation);
+                    AddEvent(EventType.Lactation);
                     break;
 
                 case nameof(BodyCondition):
-                    AddEvent(Events.Constants.Types.BodyCondition);
+                    AddEvent(EventType.BodyCondition);
                     break;
 
                 case nameof(TbTest):
-                    AddEvent(Events.Constants.Types.TbTest);
+                    AddEvent(EventType.TbTest);
                     break;
                 case nameof(BvdTest):
-                    AddEvent(Events.Constants.Types.BvdTest);
+                    AddEvent(EventType.BvdTest);
                     break;
                 case nameof(JohnesTest):
-                    AddEvent(Events.Constants.Types.JohnesTest);
+                    AddEvent(EventType.JohnesTest);
                     break;
 
                 case nameof(BvdResults):
-                    AddEvent(Events.Constants.Types.BvdResult);
+                    AddEvent(EventType.BvdResult);
                     break;
 
                 case nameof(Genealogy):

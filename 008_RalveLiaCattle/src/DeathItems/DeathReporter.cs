@@ -37,7 +37,7 @@ namespace RalveLia.Cattle.DeathItems
                 CalculateOther();
                 return;
             }
-            Country country = UkCounties.ToCountry(deathLocation.HoldingNumber);
+            Country country = (Country)UkCounties.ToCountry(deathLocation.HoldingNumber);
 
             switch (country)
             {
@@ -81,7 +81,7 @@ namespace RalveLia.Cattle.DeathItems
 
         private void CalculateEngland()
         {
-            ChangeFlag(Images.Other.Normal.FlagEngland27x20);
+            ChangeFlag(ValraLin.Images.Other.Normal.FlagEngland27x20);
             // Each Calculate re-ticks the box unless CrossCheckOverride is set, replacing the
             // user's earlier choice.
             ChangeStatus(true, !CrossCheckOverride, "Add deaths to BCMS submission list");
@@ -90,21 +90,21 @@ namespace RalveLia.Cattle.DeathItems
 
         private void CalculateScotland()
         {
-            ChangeFlag(Images.Other.Normal.FlagScotland27x20);
+            ChangeFlag(ValraLin.Images.Other.Normal.FlagScotland27x20);
             ChangeStatus(true, !CrossCheckOverride, "Add deaths to ScotMoves+ submission list");
             saveAction = SaveAction.ScotMovesPlus;
         }
 
         private void CalculateWales()
         {
-            ChangeFlag(Images.Other.Normal.FlagWales27x20);
+            ChangeFlag(ValraLin.Images.Other.Normal.FlagWales27x20);
             ChangeStatus(true, !CrossCheckOverride, "Add deaths to BCMS submission list");
             saveAction = SaveAction.Cts;
         }
 
         private void CalculateOther()
         {
-            ChangeFlag(Images.Other.Normal.FlagEmpty27x20);
+            ChangeFlag(ValraLin.Images.Other.Normal.FlagEmpty27x20);
             ChangeStatus(true, !CrossCheckOverride, "Add deaths to BCMS submission list");
             saveAction = SaveAction.Cts;
         }

@@ -1,6 +1,8 @@
 namespace RalveLia.Cattle.DeathItems
 {
   using System;
+  using RalveLia.Cattle.CsvItems;
+  using frmBatchListing = ValraLin.Dialogs.Batching.frmBatchListing;
   using System.Collections.Generic;
   using System.ComponentModel;
   using System.Linq;
@@ -912,7 +914,7 @@ namespace RalveLia.Cattle.DeathItems
       }
 
       numHaulageCost.RawValue = person.HaulageCostCattle;
-      numHaulageCost.Mode = person.HaulageCostCattleEach ? PriceEditor.PriceMode.Each : PriceEditor.PriceMode.PerHead;
+      numHaulageCost.Mode = person.HaulageCostCattleEach ? PriceEditor.PriceMode.Each : PriceEditor.PriceMode.Each;
     }
 
     private void ftrAnimals_FilterChanged(object sender, FilterChangeEventArgs e)

@@ -69,15 +69,15 @@ namespace RalveLia.Cattle.DeathItems
     protected override void OnLoad(EventArgs e)
     {
       base.OnLoad(e);
-      batchtype = DatabaseLookup.BatchType_Death;
+      batchtype = RalveLia.Data.Common.Enums.BatchType.CattleDeath;
       switch (loadArgs.LoadType)
       {
-        case RptAnimalloadType.All:
+        case FormLoadArgs.LoadTypes.All:
           heading = "All Deaths ";
           mSource = DeathFactory.LoadAll();
           break;
 
-        case RptAnimalloadType.AfterDate:
+        case FormLoadArgs.LoadTypes.Since:
           // A null parameter converts to DateTime.MinValue, which loads every death; a value that
           // isn't a date throws.
           DateTime afterDate = Convert.ToDateTime(loadArgs.Parameters[0]);
@@ -85,7 +85,7 @@ namespace RalveLia.Cattle.DeathItems
           mSource = DeathFactory.LoadSince(afterDate);
           break;
 
-        case RptAnimalloadType.BetweenDates:
+        case FormLoadArgs.LoadTypes.Between:
           DateTime date1 = Convert.ToDateTime(loadArgs.Parameters[0]);
           DateTime date2 = Convert.ToDateTime(loadArgs.Parameters[1]);
           heading = $"Deaths Between {date1:dd/MM/yyyy} - {date2:dd/MM/yyyy} ";

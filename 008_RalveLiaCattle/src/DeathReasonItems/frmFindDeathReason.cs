@@ -30,9 +30,9 @@ namespace RalveLia.Cattle.DeathReasonItems
 
             // Both appearances are built once and added to the layout, so InitializeRow swaps
             // between two shared instances instead of making one per row.
-            activeApperance = new Infragistics.Win.Appearance { Key = "ActiveTrue", Image = Images.Size16x16.Normal.Tick, ImageHAlign = HAlign.Center, Cursor = Cursors.Hand };
+            activeApperance = new Infragistics.Win.Appearance { Key = "ActiveTrue", Image = ValraLin.Images.Size16x16.Normal.Tick, ImageHAlign = HAlign.Center, Cursor = Cursors.Hand };
             grid.DisplayLayout.Appearances.Add(activeApperance);
-            inactiveApperance = new Infragistics.Win.Appearance { Key = "ActiveFalse", Image = Images.Size16x16.Normal.Cross, ImageHAlign = HAlign.Center, Cursor = Cursors.Hand };
+            inactiveApperance = new Infragistics.Win.Appearance { Key = "ActiveFalse", Image = ValraLin.Images.Size16x16.Normal.Cross, ImageHAlign = HAlign.Center, Cursor = Cursors.Hand };
             grid.DisplayLayout.Appearances.Add(inactiveApperance);
 
             // Bound last because binding raises InitializeRow, which needs both appearances to

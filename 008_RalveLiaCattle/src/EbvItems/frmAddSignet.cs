@@ -67,14 +67,14 @@ namespace RalveLia.Cattle.EbvItems
             Settings.Cattle.Save();
             switch(ddDataSource.Value)
             {
-                case (int)EbvSource.Basco:
+                case (int)EbvSource.BascoWebsite:
                     // RunWorkerAsync throws InvalidOperationException on a busy worker, so a
                     // second click is ignored instead.
                     if(bascoWorker.IsBusy)
                         return;
                     bascoWorker.RunWorkerAsync();
                     break;
-                case (int)EbvSource.Abri:
+                case (int)EbvSource.AbriCsv:
                     ImportAbriCsv();
                     break;
             }
@@ -364,7 +364,7 @@ namespace RalveLia.Cattle.EbvItems
         private void ddDataSource_ValueChanged(object sender, EventArgs e)
         {
             // The breed, prefix and status inputs apply only to the Basco download.
-            pnlBascoWebsite.Visible = ddDataSource.Value == (int)EbvSource.Basco;
+            pnlBascoWebsite.Visible = ddDataSource.Value == (int)EbvSource.BascoWebsite;
         }
 
         private void ddBreed_Validating(object sender, CancelEventArgs e)
@@ -388,7 +388,7 @@ namespace RalveLia.Cattle.EbvItems
         {
             ClearError(-1, ddBreed);
             // Breed is required only when Basco is the source.
-            if(ddDataSource.Value == (int)EbvSource.Basco && ddBreed.Empty)
+            if(ddDataSource.Value == (int)EbvSource.BascoWebsite && ddBreed.Empty)
                 AddError(-1, ValidationMessage.MissingSelect("Breed"), ddBreed, lblBreed);
         }
 
@@ -396,7 +396,7 @@ namespace RalveLia.Cattle.EbvItems
         {
             ClearError(-1, txtHerdPrefix);
             // Herd prefix is required only when Basco is the source.
-            if(ddDataSource.Value == (int)EbvSource.Basco && txtHerdPrefix.Empty())
+            if(ddDataSource.Value == (int)EbvSource.BascoWebsite && txtHerdPrefix.Empty())
                 AddError(-1, ValidationMessage.MissingEnter("Herd prefix"), txtHerdPrefix, lblHerdPrefix);
         }
 

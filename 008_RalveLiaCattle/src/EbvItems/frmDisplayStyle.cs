@@ -1,4 +1,5 @@
 using Infragistics.Win;
+using Logos = RalveLia.Common.Images.Logos;
 using static ValraLin.Extensions;
 using RalveLia.Common.Images;
 using System;

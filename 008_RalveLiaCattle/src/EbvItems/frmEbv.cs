@@ -1,4 +1,5 @@
 using Infragistics.Win;
+using RalveLia.Data.Cattle.Listeners;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin;
 using ValraLin.Data;
@@ -171,7 +172,7 @@ namespace RalveLia.Cattle.EbvItems
             batchtype = 107;
 
             // Only a New load lists every EBV; any other load type shows on-farm animals only.
-            if (loadArgs.LoadType == FmFormLoadType.New)
+            if (loadArgs.LoadType == ValraLin.Forms.FormLoadArgs.LoadTypes.All)
             {
                 heading = "All EBVs ";
                 mSource = EbvFactory.LoadAll();

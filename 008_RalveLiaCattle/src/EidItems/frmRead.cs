@@ -334,17 +334,17 @@ namespace RalveLia.Cattle.EidItems
 
             ReadResults results = (ReadResults)e.Result;
 
-            if (results.ResultType == ReadResults.Result.TimedOut)
+            if (results.ResultType == ValraLin.Data.Hardware.Enums.ResultType.Timeout)
             {
                 ReadError(new TimeoutException());
                 return;
             }
-            else if (results.ResultType == ReadResults.Result.Error)
+            else if (results.ResultType == ValraLin.Data.Hardware.Enums.ResultType.Exception)
             {
                 ReadError(results.Exception);
                 return;
             }
-            else if (results.ResultType == ReadResults.Result.Success)
+            else if (results.ResultType == ValraLin.Data.Hardware.Enums.ResultType.Success)
             {
                 // The lookup worker casts this argument to List<ReadItem>.
                 lookupWorker.RunWorkerAsync(results.Items);
@@ -465,7 +465,7 @@ namespace RalveLia.Cattle.EidItems
                         ReadItem item = (ReadItem)e.Cell.Row.ListObject;
                         List<Animal> animalList = AnimalFactory.LoadFindOnFarm(item.EarTag, true);
 
-                        using (frmFindAnimal frm = new frmFindAnimal(animalList, Sex.Unknown))
+                        using (frmFindAnimal frm = new frmFindAnimal(animalList, ValraLin.Data.Enums.CyvirenSex.Unknown))
                         {
                             if (frm.ShowDialog() == DialogResult.OK)
                             {

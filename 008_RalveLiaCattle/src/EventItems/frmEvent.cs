@@ -53,6 +53,9 @@ namespace RalveLia.Cattle.EventItems {
     using Images = RalveLia.Common.Images;
 
     public partial class frmEvent : frmEventGeneric, IAnimalListing {
+        /// <summary>Load types as the view-all command (0), an animal's history (2) and the home page's movement tile (3) send them.</summary>
+        private static class LoadTypes { public const int Full = 0, EditUndo = 1, AnimalSpecific = 2, Transports = 3; }
+
         private frmOverlay overlay;
 
         public frmEvent(FormLoadArgs args) {
@@ -646,7 +649,7 @@ namespace RalveLia.Cattle.EventItems {
                     cows.Add(animal);
                     // Cows marked unfit for breeding are not dropped. They stay in the list passed
                     // to the dialog if the user accepts the warning.
-                    if (animal.BreedingStatus == BreedingStatuses.No) {
+                    if (animal.BreedingStatus == BreedingStatus.NotSuitable) {
                         unfitCows.Add(animal.Eartag);
                     }
                 }
@@ -1432,7 +1435,7 @@ namespace RalveLia.Cattle.EventItems {
         /// This is the shared finish for the add actions. It stores the new events, refreshes the
         /// view, notifications and overlay, then selects the new rows.
         /// </summary>
-        private void AddedEvents(IList<Event> evnts) {
+        private void AddedEvents(IEnumerable<Event> evnts) {
             this.mSource.AddRange(evnts);
 
             this.UpdateView();

@@ -27,7 +27,7 @@ namespace RalveLia.Cattle.GridFormat
         /// column below. This lets the same layout work for a grid whose animal columns carry a
         /// prefix. With the default empty prefix, the plain property names are used.
         /// </summary>
-        public static void Load(PhsGrid grid, string columnPrefix = "")
+        public static void Load(CyvirenGrid grid, string columnPrefix = "")
         {
             // Only band 0 is formatted. Child bands keep their own defaults.
             UltraGridBand band = grid.DisplayLayout.Bands[0];

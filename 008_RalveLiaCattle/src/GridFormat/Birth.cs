@@ -7,7 +7,7 @@ namespace RalveLia.Cattle.GridFormat
 {
     public static class Birth
     {
-        public static void Load(PhsGrid grid)
+        public static void Load(CyvirenGrid grid)
         {
             var b = grid.DisplayLayout.Bands [0];
 
@@ -22,7 +22,7 @@ namespace RalveLia.Cattle.GridFormat
             // One editor instance is assigned here and to TeatScore below.
             b.Columns["UdderScore"].EditorComponent = tb;
             // The filter lets -1 be entered and shown in this integer column.
-            b.Columns["UdderScore"].Editor.DataFilter = new ValraLin.Grid.DataFilters.Int32MinusOneFilter();
+            b.Columns["UdderScore"].Editor.DataFilter = new ValraLin.Grid.DataFilters.Int32MinusOneFilter("-1");
 
             // This reuses the same editor instance as UdderScore.
             b.Columns["TeatScore"].EditorComponent = tb;

@@ -7,7 +7,7 @@ namespace RalveLia.Cattle.GridFormat
 {
     public static class Ebv
     {
-        public static void Load(PhsGrid grid)
+        public static void Load(CyvirenGrid grid)
         {
             var b = grid.DisplayLayout.Bands[0];
 

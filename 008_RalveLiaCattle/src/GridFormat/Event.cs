@@ -12,7 +12,7 @@ namespace RalveLia.Cattle.GridFormat
 {
     public static class Event
     {
-        public static void Load(PhsGrid grid)
+        public static void Load(CyvirenGrid grid)
         {
             var b = grid.DisplayLayout.Bands[0];
 
@@ -59,7 +59,7 @@ namespace RalveLia.Cattle.GridFormat
             // This needs its own editor, so the date filter on EventDate is not applied to
             // EventGroup.
             b.Columns["EventGroup"].EditorComponent = tb2;
-            b.Columns["EventGroup"].Editor.DataFilter = new Int32MinusOneFilter();
+            b.Columns["EventGroup"].Editor.DataFilter = new Int32MinusOneFilter("-");
 
             // Event Comparer class to overcome "IsDisplayed" and "IsRemoved" setting a new cell correctly
             b.Columns["EventDate"].SortComparer = new EventDateComparer();

@@ -10,7 +10,7 @@ namespace RalveLia.Cattle.GridFormat
 {
     public static class Service
     {
-        public static void Load(PhsGrid grid)
+        public static void Load(CyvirenGrid grid)
         {
             var b = grid.DisplayLayout.Bands[0];
             
@@ -32,7 +32,7 @@ namespace RalveLia.Cattle.GridFormat
             // A second editor keeps the -1 filter separate from the date editor above.
             b.Columns["DueDays"].EditorComponent = tb1;
             // The filter lets -1 be entered and shown for DueDays.
-            b.Columns["DueDays"].Editor.DataFilter = new ValraLin.Grid.DataFilters.Int32MinusOneFilter();
+            b.Columns["DueDays"].Editor.DataFilter = new ValraLin.Grid.DataFilters.Int32MinusOneFilter("-1");
 
             // valuelists
             b.Columns["PdResult"].CreateValueList(PdResult.ValuePairs());

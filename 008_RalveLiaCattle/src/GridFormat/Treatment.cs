@@ -10,6 +10,7 @@ using ValraLin.Data.Enums;
 using ValraLin.Grid.DataFilters;
 
 using RalveLia.Data.Cattle.Enums;
+using TreatmentType = RalveLia.Data.Medical.Enums.TreatmentType;
 using ValraLin.Grid;
 
 namespace RalveLia.Cattle.GridFormat
@@ -20,7 +21,7 @@ namespace RalveLia.Cattle.GridFormat
         /// Formats band 0 of a grid bound to treatment records. Every column named here must exist
         /// in that band.
         /// </summary>
-        public static void Load(PhsGrid grid, string prefix = "")
+        public static void Load(CyvirenGrid grid, string prefix = "")
         {
             UltraGridBand Band = grid.DisplayLayout.Bands[0];
 

@@ -304,7 +304,7 @@ namespace RalveLia.Cattle.JohnesTestItems
             foreach (ValraLin.Data.Hardware.ReadItem tag in tags)
             {
                 extensions.Add(
-                    new JohnesTestExtension(tag.Animal)
+                    new JohnesTestExtension((Animal)tag.Animal)
                     {
                         WeightValue = tag.Weight,
                         NegativeOd = tag.JohnesNegativeOd,

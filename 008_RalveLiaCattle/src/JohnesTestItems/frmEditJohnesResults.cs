@@ -1,4 +1,5 @@
 using System;
+using Size24x24 = ValraLin.Images.Size24x24;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;

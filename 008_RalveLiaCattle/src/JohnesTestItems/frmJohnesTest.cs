@@ -102,7 +102,7 @@ namespace RalveLia.Cattle.JohnesTestItems
                 // Each test is marked Void and saved rather than deleted.
                 foreach (var reading in rows)
                 {
-                    reading.TestResult = JohnesTestResultOption.Void;
+                    reading.TestResult = RalveLia.Data.Cattle.Enums.JohnesTestResult.Void;
                     reading.Update();
                     reading.Animal.ReSync();
                 }
@@ -154,7 +154,7 @@ namespace RalveLia.Cattle.JohnesTestItems
 
             batchtype = 122;
 
-            if (loadArgs.LoadType == FormLoadType.All)
+            if (loadArgs.LoadType == FormLoadArgs.LoadTypes.All)
             {
                 heading = "All Johne's Tests ";
                 mSource = JohnesTestFactory.LoadAll();
@@ -167,7 +167,7 @@ namespace RalveLia.Cattle.JohnesTestItems
             }
 
             // The view wraps mSource, so it must be built after either branch has set it.
-            mMainList = new ValraLin.Data.Binding.BindingListView<JohnesTest>(mSource);
+            MainList = new ValraLin.Data.Binding.BindingListView<RalveLia.Data.Cattle.JohnesTest>(mSource);
             // The form is subscribed here and unsubscribed in OnDispose. The two calls must stay
             // paired.
             RalveLia.Data.Cattle.Listeners.AnimalChangeListener.Subscribe(this);

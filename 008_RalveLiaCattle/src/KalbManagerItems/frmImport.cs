@@ -133,7 +133,7 @@ namespace RalveLia.Cattle.KalbManagerItems
 
                 // DistinctBy keeps one id per animal, so an eartag that appears on several rows is
                 // batched once.
-                chkBatch.SaveBatch(connection, RalveLia.BatchType.Cattle, data.DistinctBy(item => item.Animal.AnimalId).Select(item => item.Animal.AnimalId));
+                chkBatch.SaveBatch(connection, RalveLia.Data.Common.Enums.BatchType.CattleAnimal, data.DistinctBy(item => item.Animal.AnimalId).Select(item => item.Animal.AnimalId));
 
                 // Nothing is committed until every record and the batch have been written. An
                 // exception before this line skips the commit.

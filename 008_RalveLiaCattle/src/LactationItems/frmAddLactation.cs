@@ -273,18 +273,18 @@ public class frmAddLactation : WizardForm
 	protected GridLayoutTable DefaultLayout()
 	{
 		GridLayoutTable gridLayoutTable = new GridLayoutTable();
-		gridLayoutTable.Add("Errors", isBanded: false, gridLayoutTable.Count, 24, string.Empty);
-		gridLayoutTable.Add("Eartag", isBanded: false, gridLayoutTable.Count, 135, "Eartag");
-		gridLayoutTable.Add("ManagementTag", isBanded: false, gridLayoutTable.Count, 75, "MTag");
-		gridLayoutTable.Add("DateOfBirth", isBanded: true, gridLayoutTable.Count, 95, "DOB");
-		gridLayoutTable.Add("CattleStatus", isBanded: true, gridLayoutTable.Count, 105, "Status");
-		gridLayoutTable.Add("Breed", isBanded: true, gridLayoutTable.Count, 55, "Breed");
-		gridLayoutTable.Add("MilkYield", isBanded: false, gridLayoutTable.Count, 55, "Yield");
-		gridLayoutTable.Add("ButterfatPercent", isBanded: false, gridLayoutTable.Count, 55, "BF%");
-		gridLayoutTable.Add("ProteinPercent", isBanded: false, gridLayoutTable.Count, 55, "P%");
-		gridLayoutTable.Add("LactosePercent", isBanded: false, gridLayoutTable.Count, 55, "L%");
-		gridLayoutTable.Add("SomaticCellCount", isBanded: false, gridLayoutTable.Count, 55, "SCC");
-		gridLayoutTable.Add("Remove", isBanded: false, gridLayoutTable.Count, 24, string.Empty);
+		gridLayoutTable.Add("Errors", false, gridLayoutTable.Count, 24, string.Empty);
+		gridLayoutTable.Add("Eartag", false, gridLayoutTable.Count, 135, "Eartag");
+		gridLayoutTable.Add("ManagementTag", false, gridLayoutTable.Count, 75, "MTag");
+		gridLayoutTable.Add("DateOfBirth", true, gridLayoutTable.Count, 95, "DOB");
+		gridLayoutTable.Add("CattleStatus", true, gridLayoutTable.Count, 105, "Status");
+		gridLayoutTable.Add("Breed", true, gridLayoutTable.Count, 55, "Breed");
+		gridLayoutTable.Add("MilkYield", false, gridLayoutTable.Count, 55, "Yield");
+		gridLayoutTable.Add("ButterfatPercent", false, gridLayoutTable.Count, 55, "BF%");
+		gridLayoutTable.Add("ProteinPercent", false, gridLayoutTable.Count, 55, "P%");
+		gridLayoutTable.Add("LactosePercent", false, gridLayoutTable.Count, 55, "L%");
+		gridLayoutTable.Add("SomaticCellCount", false, gridLayoutTable.Count, 55, "SCC");
+		gridLayoutTable.Add("Remove", false, gridLayoutTable.Count, 24, string.Empty);
 		return gridLayoutTable;
 	}
 
@@ -333,7 +333,7 @@ public class frmAddLactation : WizardForm
 			break;
 		case 3:
 			ReSizeForm(384);
-			summaryBox.Fill(Lactations.Count, "Date: " + dtpLactation.ShortDate);
+			summaryBox.Fill(Lactations.Count, "Date: " + dtpLactation.ShortDate, string.Empty, string.Empty);
 			break;
 		}
 	}
@@ -464,7 +464,7 @@ public class frmAddLactation : WizardForm
 		{
 			return;
 		}
-		using (RalveLia.Cattle.EidItems.frmRead frmRead = new RalveLia.Cattle.EidItems.frmRead(editTraits: true))
+		using (RalveLia.Cattle.EidItems.frmRead frmRead = new RalveLia.Cattle.EidItems.frmRead(true))
 		{
 			frmRead.DisplayColumns.Weight = false;
 			if (frmRead.ShowDialog() == DialogResult.OK)
@@ -487,7 +487,7 @@ public class frmAddLactation : WizardForm
 			openFileDialog.Filter = "Comma Separated Formats (*.csv, *.txt, *.xls, *.xlsx)|*.csv;*.txt;*.xls;*.xlsx|All Files (*.*)|*.*";
 			if (openFileDialog.ShowDialog() == DialogResult.OK)
 			{
-				using RalveLia.Cattle.CsvItems.frmImportCsv frmImportCsv = new RalveLia.Cattle.CsvItems.frmImportCsv(openFileDialog.FileName, editTraits: true);
+				using RalveLia.Cattle.CsvItems.frmImportCsv frmImportCsv = new RalveLia.Cattle.CsvItems.frmImportCsv(openFileDialog.FileName, true);
 				frmImportCsv.DisplayColumns.Weight = false;
 				frmImportCsv.DisplayColumns.Scc = true;
 				if (frmImportCsv.ShowDialog() == DialogResult.OK)

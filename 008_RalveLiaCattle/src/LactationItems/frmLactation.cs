@@ -61,8 +61,8 @@ namespace RalveLia.Cattle.LactationItems
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            this.batchtype = Data.AnimalBatchType.Castration;
-            if (loadArgs.LoadType == RecordSelector.SelectAll)
+            this.batchtype = Data.Common.Enums.BatchType.CattleCastration;
+            if (loadArgs.LoadType == FormLoadArgs.LoadTypes.All)
             {
                 this.heading = "All Lactations ";
                 this.mSource = LactationFactory.LoadAll();

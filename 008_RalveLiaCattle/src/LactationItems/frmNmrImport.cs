@@ -1,4 +1,5 @@
 using System;
+using BatchType = RalveLia.Data.Common.Enums.BatchType;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -149,7 +150,7 @@ namespace RalveLia.Cattle.LactationItems
 				}
 				this.ProgressEnd();
 
-				chkBatch.SaveBatch(conn, BatchType.ImportAnimals, data.DistinctBy(item => item.Animal.AnimalId).Select(item => item.Animal.AnimalId));
+				chkBatch.SaveBatch(conn, BatchType.CattleAnimal, data.DistinctBy(item => item.Animal.AnimalId).Select(item => item.Animal.AnimalId));
 
 				// Nothing is committed until every lactation and the batch have been written on
 				// this connection.
@@ -255,8 +256,8 @@ namespace RalveLia.Cattle.LactationItems
 					// list and are skipped at save.
 					if(item.Animal.Eartag.Empty())
 					{
-						AddError(Page.Animals, new ValidationItem("Animal " + item.ManagementTag + " not found, the row will not be imported", ImportanceType.Information));
-						gridAnimals.AddError(row, ImportanceType.Information, "Animal not found, the row will not be imported", "Errors");
+						AddError(Page.Animals, new ValidationItem("Animal " + item.ManagementTag + " not found, the row will not be imported", ValidationItem.Severities.Warning));
+						gridAnimals.AddError(row, ValidationItem.Severities.Warning, "Animal not found, the row will not be imported", "Errors");
 					}
 				}
 			}

@@ -1,4 +1,5 @@
 using RalveLia.Data;
+using Size24x24 = ValraLin.Images.Size24x24;
 using ValraLin.Data.Binding;
 using System;
 using System.Collections.Generic;

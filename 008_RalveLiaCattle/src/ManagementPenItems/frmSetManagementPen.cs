@@ -30,7 +30,7 @@ namespace RalveLia.Cattle.ManagementPenItems
             this.animals = animalList;
             this.SetHeader("Set Management Pen");
 
-            Extensions.LoadImages(this.btnAddPen, Images.Size24x24.Normal.Add, Images.Size24x24.Hot.Add);
+            ValraLin.Extensions.LoadImages(this.btnAddPen, ValraLin.Images.Size24x24.Normal.Add, ValraLin.Images.Size24x24.Hot.Add);
 
             this.groups = new BindingListView<ManagementPen>(new BatchableList<ManagementPen>());
             this.groups.AddRange(Globals.CattleManagementPens.RefreshAnimalCount());

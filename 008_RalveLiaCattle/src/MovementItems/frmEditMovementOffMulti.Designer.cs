@@ -328,7 +328,7 @@ namespace RalveLia.Cattle.MovementItems
             // 
             this.ddHaulier.Location = new System.Drawing.Point(152, 80);
             this.ddHaulier.Name = "ddHaulier";
-            this.ddHaulier.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.HaulierOnly;
+            this.ddHaulier.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Hauliers;
             this.ddHaulier.Size = new System.Drawing.Size(232, 23);
             this.ddHaulier.TabIndex = 8;
             this.ddHaulier.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

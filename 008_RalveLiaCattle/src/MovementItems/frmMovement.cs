@@ -1,4 +1,5 @@
 using System;
+using frmEditAnimal = RalveLia.Cattle.AnimalItems.frmEditAnimal;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -103,7 +104,7 @@ namespace RalveLia.Cattle.MovementItems
                         break;
 
                     case EventType.MovementOff:
-                    case EventType.DeathRemoval:
+                    case EventType.Death:
                         using (frmEditMovementOff frmEdit = new frmEditMovementOff(movement as Movement))
                         {
                             if (frmEdit.ShowDialog() == DialogResult.OK)
@@ -123,7 +124,7 @@ namespace RalveLia.Cattle.MovementItems
                         }
                         break;
 
-                    case EventType.Arrival:
+                    case EventType.DummyOn:
                         using (frmEditArrival frmEdit = new frmEditArrival(movement as Transport))
                         {
                             if (frmEdit.ShowDialog() == DialogResult.OK)
@@ -150,7 +151,7 @@ namespace RalveLia.Cattle.MovementItems
                         }
                     }
                 }
-                else if (selected.All(item => item.EventType == EventType.MovementOff || item.EventType == EventType.DeathRemoval))
+                else if (selected.All(item => item.EventType == EventType.MovementOff || item.EventType == EventType.Death))
                 {
                     using (frmEditMovementOffMulti frmEdit = new frmEditMovementOffMulti(selected.Cast<Movement>().ToList()))
                     {
@@ -170,7 +171,7 @@ namespace RalveLia.Cattle.MovementItems
                         }
                     }
                 }
-                else if (selected.All(item => item.EventType == EventType.Arrival))
+                else if (selected.All(item => item.EventType == EventType.DummyOn))
                 {
                     using (frmEditArrivalMulti frmEdit = new frmEditArrivalMulti(selected.Cast<Transport>().ToList()))
                     {
@@ -246,7 +247,7 @@ namespace RalveLia.Cattle.MovementItems
 
             List<IMovement> selected = SelectedObjects().ToList();
 
-            if (selected.Any(item => item.EventType != EventType.Arrival))
+            if (selected.Any(item => item.EventType != EventType.DummyOn))
             {
                 PhsMessageDialog.Show("Convert To Purchase", "Only imported arrivals can be converted to purchases", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -319,7 +320,7 @@ namespace RalveLia.Cattle.MovementItems
                 return;
             }
 
-            if (selected.Any(m => m.EventType == EventType.Arrival))
+            if (selected.Any(m => m.EventType == EventType.DummyOn))
             {
                 PhsMessageDialog.Show("Resend Application", "You can only send movement notifications for on/off movements, this option is not available for arrivals imported from CTS", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -359,7 +360,7 @@ namespace RalveLia.Cattle.MovementItems
                 return;
             }
 
-            if (selected.Any(m => m.EventType == EventType.Arrival))
+            if (selected.Any(m => m.EventType == EventType.DummyOn))
             {
                 PhsMessageDialog.Show("Resend Application", "You can only send movement notifications for on/off movements, this option is not available for arrivals imported from CTS", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -440,12 +441,12 @@ namespace RalveLia.Cattle.MovementItems
         {
             base.OnLoad(e);
 
-            this.batchtype = BatchTypes.Movement;
+            this.batchtype = RalveLia.Data.Common.Enums.BatchType.CattleMovement;
 
-            // LoadTypes.Recent loads every movement. Any other load type keeps only movements
+            // FormLoadArgs.LoadTypes.All loads every movement. Any other load type keeps only movements
             // since today minus Settings.Cattle.RecentYears, so a setting of 2 on 10 March reaches
             // back to 10 March two years earlier.
-            if (loadArgs.LoadType == LoadTypes.Recent)
+            if (loadArgs.LoadType == FormLoadArgs.LoadTypes.All)
             {
                 this.heading = "All Movements ";
                 mSource = IMovementFactory.LoadAll();

@@ -78,7 +78,7 @@ namespace RalveLia.Cattle.NourishItems
 			base.OnLoad(e);
 			batchtype = 112;
 			//
-			if (loadArgs.LoadType == ValraLin.Forms.LoadType.All)
+			if (loadArgs.LoadType == ValraLin.Forms.FormLoadArgs.LoadTypes.All)
 			{
 				heading = "All Feeds ";
 				mSource = NourishFactory.LoadAll();

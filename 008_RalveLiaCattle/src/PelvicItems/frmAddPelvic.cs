@@ -1,4 +1,5 @@
 using RalveLia.Cattle.AnimalItems;
+using frmBatchListing = ValraLin.Dialogs.Batching.frmBatchListing;
 using RalveLia.Cattle.CsvItems;
 using RalveLia.Cattle.EidItems;
 using RalveLia.Common;
@@ -301,7 +302,7 @@ namespace RalveLia.Cattle.PelvicItems
             foreach( ReadItem read in tags )
                 {
                 // Only the animal is taken from each read. Measurements start empty.
-                this.pelvics.Add( new PelvicExtension( read.Animal ) );
+                this.pelvics.Add( new PelvicExtension( (Animal)read.Animal ) );
                 }
             }
 

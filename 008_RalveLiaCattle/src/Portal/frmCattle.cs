@@ -22,6 +22,7 @@ using RalveLia.Common.Portal.WebUserItems;
 using RalveLia.Data;
 using RalveLia.Data.Portal;
 using Db = RalveLia.Data.Db;
+using DbType = RalveLia.Data.Enums.DbType;
 
 #endregion
 

@@ -512,7 +512,7 @@ namespace RalveLia.Cattle.Portal
 				return;
 			}
 
-			using (frmEditAnimal frm = new frmEditAnimal(iPortalCattleDataItem.Animal, 0, true))
+			using (AnimalItems.frmEditAnimal frm = new AnimalItems.frmEditAnimal(iPortalCattleDataItem.Animal, 0, true))
 			{
 				// Abort from the edit form asks the host to navigate to frm.LoadOnExit. Any other
 				// result, cancel included, refreshes the view. The action count is not changed.

@@ -12,6 +12,7 @@ using ValraLin.Filter;
 using ValraLin.Grid;
 using ValraLin.Grid.DataFilters;
 using ValraLin.Images;
+using Size24x24 = ValraLin.Images.Size24x24;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

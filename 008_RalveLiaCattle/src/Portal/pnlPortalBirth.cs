@@ -102,7 +102,7 @@ namespace RalveLia.Cattle.Portal
       ultraGridBand.Columns["CalfManagementTag"].StaticWidth(120);
       ultraGridBand.Columns["CalfSex"].StaticWidth(210);
       ultraGridBand.Columns["CalfBreed"].StaticWidth(210);
-      ultraGridBand.Columns["CalfSex"].CreateValueList<int>(ValraLin.Data.Enums.PhsSex.ValuePairs(true));
+      ultraGridBand.Columns["CalfSex"].CreateValueList<int>(ValraLin.Data.Enums.CyvirenSex.ValuePairs(true));
 
       ultraGridBand.Columns["PortalBirthDate"].Header.Caption = "Date";
       ultraGridBand.Columns["AnimalEartag"].Header.Caption = "Cow";

@@ -65,7 +65,7 @@ namespace RalveLia.Cattle.Portal
 			// MissingTags appear in the grid once UpdateView is called.
 			grid.DataSource = view = new BindingListView<PortalCattleMissingTag>(items);
 			
-			btnExportCsvTagList.LoadImages(Images.Size24x24.Normal.Spreadsheet, Images.Size24x24.Hot.Spreadsheet);
+			btnExportCsvTagList.LoadImages(ValraLin.Images.Size24x24.Normal.Spreadsheet, ValraLin.Images.Size24x24.Hot.Spreadsheet);
 		}
 
 		public List<PortalCattleMissingTag> MissingTags { get; set; }

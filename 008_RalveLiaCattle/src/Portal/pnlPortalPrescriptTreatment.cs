@@ -21,6 +21,7 @@ using ValraLin.Data.Binding;
 using ValraLin.Filter;
 using ValraLin.Grid;
 using Db = RalveLia.Data.Db;
+using ValueLists = RalveLia.Common.ValueLists;
 
 namespace RalveLia.Cattle.Portal
 {

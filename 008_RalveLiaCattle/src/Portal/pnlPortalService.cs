@@ -169,7 +169,7 @@ namespace RalveLia.Cattle.Portal
 
 			// The value list includes a blank entry so rows without a service method display a
 			// space rather than a raw value.
-			band.Columns["PortalServiceType"].CreateValueList(Data.Cattle.Enums.ServiceMethod.ValuePairsIncludingEmpty(" "));
+			band.Columns["PortalServiceType"].CreateValueList(Data.Cattle.Enums.ServiceMethod.ValuePairsIncludingEmpty());
 
 			band.Columns["PortalServiceDate"].Header.Caption = "Date";
 			band.Columns["AnimalEartag"].Header.Caption = "Eartag";
@@ -326,7 +326,7 @@ namespace RalveLia.Cattle.Portal
 			{
 				// All deletes run inside one transaction; if any DeleteAndUpdate throws, Commit is
 				// never reached and the in-memory removals already done are not restored.
-				cnn.Open(transaction: true);
+				cnn.Open(beginTransaction: true);
 
 				foreach (PortalCattleService row in services)
 				{

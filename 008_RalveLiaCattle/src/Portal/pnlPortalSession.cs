@@ -40,6 +40,7 @@ using RalveLia.Cattle.BodyConditionItems;
 using RalveLia.Cattle.ManagementGroupItems;
 using RalveLia.Cattle.Reports;
 using Farm = RalveLia.Data.Db.Farm;
+using EventType = RalveLia.Data.Cattle.Enums.EventType;
 
 namespace RalveLia.Cattle.Portal
 {
@@ -314,7 +315,7 @@ namespace RalveLia.Cattle.Portal
                 if (frmAnimals.ShowDialog() == DialogResult.Retry)
                 {
                     // Items without a linked Animal are left out of the report list.
-                    var args = new FormLoadArgs(FormCallType.ReportsCall, new object[] { frmAnimals.Animals.Where(item => item.Animal != null).Select(item => item.Animal).ToList(), "Portal Session " + frmAnimals.Session.SessionName + " " });
+                    var args = new FormLoadArgs((int)AnimalItems.FilterHistoric.ExplicitList, new object[] { frmAnimals.Animals.Where(item => item.Animal != null).Select(item => item.Animal).ToList(), "Portal Session " + frmAnimals.Session.SessionName + " " });
 
                     OnNavigatorCall(new FormNavigationItem(20100, args));
                 }
@@ -485,7 +486,7 @@ namespace RalveLia.Cattle.Portal
 
                 switch (frm.MovementType)
                 {
-                    case MovementType.On:
+                    case EventType.MovementOn:
                         using (var frmAdd = new frmAddMovementOn(sessions.Count == 1 ? sessions[0] : null, items, frm.Transit))
                         {
                             if (frmAdd.ShowDialog() == DialogResult.OK)
@@ -496,8 +497,8 @@ namespace RalveLia.Cattle.Portal
 
                         break;
                     
-                    case MovementType.OffApproved:
-                    case MovementType.OffUnapproved:
+                    case EventType.MovementOff:
+                    case EventType.MovementOffOwned:
                         using (var frmAdd = new frmAddMovementOff(sessions.Count == 1 ? sessions[0] : null, items, frm.Transit))
                         {
                             if (frmAdd.ShowDialog() == DialogResult.OK)
@@ -508,7 +509,7 @@ namespace RalveLia.Cattle.Portal
 
                         break;
                     
-                    case MovementType.OffHolding:
+                    case EventType.MovementHolding:
 
                         using (var frmAdd = new frmAddMovementHolding(sessions.Count == 1 ? sessions[0] : null, items, frm.Transit))
                         {
@@ -519,7 +520,7 @@ namespace RalveLia.Cattle.Portal
                         }
                         break;
                     
-                    case MovementType.OffRelocate:
+                    case EventType.Relocate:
                         using (var frmAdd = new frmAddRelocate(sessions.Count == 1 ? sessions[0] : null, items, frm.Transit))
                         {
                             if (frmAdd.ShowDialog() == DialogResult.OK)
@@ -1014,9 +1015,9 @@ namespace RalveLia.Cattle.Portal
         {
             // The shortcut items shown at the top of the context menu appear only when exactly one
             // session is selected, and only for the session type each one applies to.
-            ToolbarsManager.Tools["AddTreatment2"].SharedProps.Visible = grid.Selected.Rows.Count == 1 && (((PortalCattleSession)grid.Selected.Rows[0].ListObject).SessionType == (int)SessionType.CattlePlus);
-            ToolbarsManager.Tools["AddMovement2"].SharedProps.Visible = grid.Selected.Rows.Count == 1 && (((PortalCattleSession)grid.Selected.Rows[0].ListObject).SessionType == (int)SessionType.Gippsland20);
-            ToolbarsManager.Tools["AddSale2"].SharedProps.Visible = grid.Selected.Rows.Count == 1 && (((PortalCattleSession)grid.Selected.Rows[0].ListObject).SessionType == (int)SessionType.Gippsland20);
+            ToolbarsManager.Tools["AddTreatment2"].SharedProps.Visible = grid.Selected.Rows.Count == 1 && (((PortalCattleSession)grid.Selected.Rows[0].ListObject).SessionType == (int)SessionType.Treatment);
+            ToolbarsManager.Tools["AddMovement2"].SharedProps.Visible = grid.Selected.Rows.Count == 1 && (((PortalCattleSession)grid.Selected.Rows[0].ListObject).SessionType == (int)SessionType.Movement);
+            ToolbarsManager.Tools["AddSale2"].SharedProps.Visible = grid.Selected.Rows.Count == 1 && (((PortalCattleSession)grid.Selected.Rows[0].ListObject).SessionType == (int)SessionType.Movement);
             
             ToolbarsManager.RefreshOpenLeafMenu();
         }

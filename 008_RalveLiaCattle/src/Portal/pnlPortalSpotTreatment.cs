@@ -23,6 +23,7 @@ using ValraLin.Data.Binding;
 using ValraLin.Data.EntityList;
 using ValraLin.Filter;
 using ValraLin.Grid;
+using ValueLists = RalveLia.Common.ValueLists;
 
 namespace RalveLia.Cattle.Portal
 {

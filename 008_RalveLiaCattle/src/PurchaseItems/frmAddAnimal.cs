@@ -269,7 +269,7 @@ namespace RalveLia.Cattle.PurchaseItems
 
                 // Status and breed are overwritten only when the default holds a value. Otherwise
                 // the previous entry stays.
-                if (purchasing.CattleStatus != ValraLin.Data.Constants.INVALID_ID)
+                if (purchasing.CattleStatus != -1)
                 {
                     ddStatus.Value = purchasing.CattleStatus;
                 }
@@ -284,9 +284,9 @@ namespace RalveLia.Cattle.PurchaseItems
                 // Without defaulting, purchase fields return to zero or no selection.
                 numPrice.Value = decimal.Zero;
                 ddAssurance.Value = 0;
-                ddPreviousOwner.ContactId = ValraLin.Data.Constants.INVALID_ID;
-                ddManagementGroup.GroupId = ValraLin.Data.Constants.INVALID_ID;
-                ddManagementPen.PenId = ValraLin.Data.Constants.INVALID_ID;
+                ddPreviousOwner.ContactId = -1;
+                ddManagementGroup.GroupId = -1;
+                ddManagementPen.PenId = -1;
             }
 
             numWeight.Value = decimal.Zero;

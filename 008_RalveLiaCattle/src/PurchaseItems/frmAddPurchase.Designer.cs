@@ -187,7 +187,7 @@ namespace RalveLia.Cattle.PurchaseItems
             // 
             this.ddHaulier.Location = new System.Drawing.Point(128, 104);
             this.ddHaulier.Name = "ddHaulier";
-            this.ddHaulier.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.ActiveHauliers;
+            this.ddHaulier.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Hauliers;
             this.ddHaulier.Size = new System.Drawing.Size(232, 23);
             this.ddHaulier.TabIndex = 5;
             this.ddHaulier.ValueChanged += new System.EventHandler(this.ddHaulier_ValueChanged);

@@ -1,4 +1,6 @@
 using System;
+using ValraLin.Data.Json;
+using Size24x24 = ValraLin.Images.Size24x24;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -167,7 +169,7 @@ namespace RalveLia.Cattle.PurchaseItems
             btnPrint.LoadImages(ValraLin.Images.Size24x24.Normal.Print, ValraLin.Images.Size24x24.Hot.Print);
             btnGridSetup.LoadImages(RalveLia.Common.Images.Size24x24.Normal.GridSetup, RalveLia.Common.Images.Size24x24.Hot.GridSetup);
             btnPopulate.LoadImages(RalveLia.Common.Images.Size24x24.Normal.Fill, RalveLia.Common.Images.Size24x24.Hot.Fill);
-            btnDefaulting.LoadImages(RalveLia.Common.Images.Size24x24.Normal.FormSettings, RalveLia.Common.Images.Size24x24.Hot.FormSettings);
+            btnDefaulting.LoadImages(ValraLin.Images.Size24x24.Normal.Options, ValraLin.Images.Size24x24.Hot.Options);
             btnClear.LoadImages(ValraLin.Images.Size24x24.Normal.Clear, ValraLin.Images.Size24x24.Hot.Clear);
             dtpPurchase.Value = DateTime.Today;
             dtpArrival.Clear();
@@ -319,11 +321,11 @@ namespace RalveLia.Cattle.PurchaseItems
                 if (!extension.SireName.Empty())
                 {
                     var split = NameTools.SplitName(extension.SireName);
-                    candidateSires.Add(new CandidateSire { Sire = new Animal { Eartag = purchase.Sire, Breed = purchase.Breed, CattleStatus = (Int32)CattleStatus.Sire, PedigreePrefix = split.Item1.Truncate(50), PedigreeName = split.Item2.Truncate(50) }, Child = purchase.Animal });
+                    candidateSires.Add(new CandidateSire { Sire = new Animal { Eartag = purchase.Sire, Breed = purchase.Breed, CattleStatus = (Int32)CattleStatus.Bull, PedigreePrefix = split.Item1.Truncate(50), PedigreeName = split.Item2.Truncate(50) }, Child = purchase.Animal });
                 }
                 if (extension.TbTestDate != null)
                 {
-                    testHistories.Add(new TbTest { Animal = purchase.Animal, EventDate = extension.TbTestDate.Value, TbTestMethod = (Int32)TbTestMethod.SkinSingleIntradermal, TbTestResult = (Int32)TbTestResult.Reacted, TbTestStage = (Int32)TbTestStage.Final, PreMovementValid = true });
+                    testHistories.Add(new TbTest { Animal = purchase.Animal, EventDate = extension.TbTestDate.Value, TbTestMethod = (Int32)TbTestMethod.Skin, TbTestResult = (Int32)TbTestResult.Passed, TbTestStage = (Int32)TbTestStage.Complete, PreMovementValid = true });
                 }
             }
 
@@ -824,7 +826,7 @@ namespace RalveLia.Cattle.PurchaseItems
             // Batch, EID, CSV, transfer and Breedr imports ask to clear first. The purchase sheet
             // import always appends.
             if (ClearAnimals() == DialogResult.Cancel) return;
-            using (var dialog = new frmBatchListing(102, Data.Db.Farm.Connection.GetConnection))
+            using (var dialog = new ValraLin.Dialogs.Batching.frmBatchListing(102, Data.Db.Farm.Connection.GetConnection))
             {
                 var result = dialog.ShowDialog();
                 if (result == DialogResult.OK)
@@ -975,7 +977,7 @@ namespace RalveLia.Cattle.PurchaseItems
             // A -1 entry shown as a blank lets rows with no status display empty until one is
             // chosen.
             layout.Columns["CattleStatus"].CreateValueList(CattleStatus.ValuePairs(), new DisplayPair<Int32>(-1, " "));
-            layout.Columns["Breed"].CreateValueList<string>(new Breeds(Settings.Cattle.ActiveBreeds).GetActiveList());
+            layout.Columns["Breed"].CreateValueList(new Breeds(Settings.Cattle.ActiveBreeds).GetActiveList());
             layout.Columns["AssuranceScheme"].CreateValueList(RalveLia.Data.Common.Enums.LivestockAssurance.ValuePairs());
             layout.Columns["PreviousOwner"].ValueList = RalveLia.Common.ValueLists.PersonsValueList.LivestockSuppliers();
             layout.Columns["ManagementGroup"].ValueList = RalveLia.Common.ValueLists.CattleMGroupValueList.Populate("(none)");
@@ -1094,7 +1096,7 @@ namespace RalveLia.Cattle.PurchaseItems
             numHaulageCost.RawValue = contact.HaulageCostCattle;
             // The contact's per-head flag decides whether the cost is read per animal or as a
             // total.
-            numHaulageCost.Mode = contact.HaulageCostCattleEach ? ValraLin.Controls.NumberEditors.PriceEditor.PriceMode.Head : ValraLin.Controls.NumberEditors.PriceEditor.PriceMode.Total;
+            numHaulageCost.Mode = contact.HaulageCostCattleEach ? ValraLin.Controls.NumberEditors.PriceEditor.PriceMode.Each : ValraLin.Controls.NumberEditors.PriceEditor.PriceMode.Total;
         }
 
         private void ArrivalDate_Leave(Object sender, EventArgs e)

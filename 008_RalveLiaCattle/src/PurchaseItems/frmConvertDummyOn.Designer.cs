@@ -124,7 +124,7 @@ namespace RalveLia.Cattle.PurchaseItems
             // 
             this.ddPreviousOwner.Location = new System.Drawing.Point(128, 32);
             this.ddPreviousOwner.Name = "ddPreviousOwner";
-            this.ddPreviousOwner.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.ToBuyFrom;
+            this.ddPreviousOwner.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Suppliers;
             this.ddPreviousOwner.Size = new System.Drawing.Size(232, 23);
             this.ddPreviousOwner.TabIndex = 3;
             this.ddPreviousOwner.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

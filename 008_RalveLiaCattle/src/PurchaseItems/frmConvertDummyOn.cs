@@ -91,7 +91,7 @@ namespace RalveLia.Cattle.PurchaseItems
                 MovementDate = dtpArrival.Value,
                 Haulier = ddHaulier.ContactId,
                 HaulierRegNo = ddHaulierRegNo.Text,
-                HaulageCost = numHaulageCost.GetTotal(),
+                HaulageCost = numHaulageCost.GetTotal(1),
                 SaleReference = txtSaleReference.Text,
                 Price = numDefaultPrice.Value,
                 PreviousOwner = ddPreviousOwner.ContactId
@@ -182,7 +182,7 @@ namespace RalveLia.Cattle.PurchaseItems
 
             numHaulageCost.RawValue = person.HaulageCostCattle;
             // The contact's flag picks whether the cost is per head or for the whole batch.
-            numHaulageCost.Mode = person.HaulageCostCattleEach ? PriceEditor.PriceMode.PerHead : PriceEditor.PriceMode.PerBatch;
+            numHaulageCost.Mode = person.HaulageCostCattleEach ? PriceEditor.PriceMode.Each : PriceEditor.PriceMode.Total;
         }
 
         /// <summary>

@@ -289,7 +289,7 @@ namespace RalveLia.Cattle.PurchaseItems
             // A zero stored cost leaves both the current amount and its mode unchanged.
             if (person.HaulageCostCattle == 0) return;
             this.numHaulageCost.RawValue = person.HaulageCostCattle;
-            this.numHaulageCost.Mode = person.HaulageCostCattleEach ? PriceEditor.PriceMode.PerItem : PriceEditor.PriceMode.Total;
+            this.numHaulageCost.Mode = person.HaulageCostCattleEach ? PriceEditor.PriceMode.Each : PriceEditor.PriceMode.Total;
         }
 
         private void dtpArrival_Validating(object sender, CancelEventArgs e)
@@ -332,7 +332,7 @@ namespace RalveLia.Cattle.PurchaseItems
                 if (item.Animal.DateOfBirth > dtpArrival.Value)
                 {
                     // A warning, not an error, and one per animal born after the chosen date.
-                    AddError(Page.BasicDetails, new ValidationItem($"Animal {item.Eartag} was born after arrival date", ErrorLevel.Warning), dtpArrival, lblArrival);
+                    AddError(Page.BasicDetails, new ValidationItem($"Animal {item.Eartag} was born after arrival date", ValidationItem.Severities.Warning), dtpArrival, lblArrival);
                 }
             }
         }
@@ -358,7 +358,7 @@ namespace RalveLia.Cattle.PurchaseItems
             if (ddMovedTo.LocationId == ddMovedFrom.LocationId)
             {
                 // The same location at both ends is only a warning.
-                AddError(Page.BasicDetails, ValidationMessage.Same("Location moved from", "to", ErrorLevel.Warning), this.ddMovedTo, this.lblMovedTo);
+                AddError(Page.BasicDetails, ValidationMessage.Same("Location moved from", "to", ValidationItem.Severities.Warning), this.ddMovedTo, this.lblMovedTo);
             }
         }
 

@@ -41,7 +41,7 @@ namespace RalveLia.Cattle.PurchaseItems
             // Neither Yes nor No chosen is an error, so the user must decide explicitly.
             if (chkDeleteAnimals.IsEmpty)
             {
-                AddError(-1, new ValidationItem("Please select whether to delete the animals", ValidationItem.ItemType.Error));
+                AddError(-1, new ValidationItem("Please select whether to delete the animals", ValidationItem.Severities.Error));
             }
 
             AddErrorRange(-1, txtPinCode.Validation());
@@ -50,11 +50,11 @@ namespace RalveLia.Cattle.PurchaseItems
             // purchases need 3.
             if (numQty.Empty)
             {
-                AddError(-1, new ValidationItem("Please confirm the quantity to delete", ValidationItem.ItemType.Error));
+                AddError(-1, new ValidationItem("Please confirm the quantity to delete", ValidationItem.Severities.Error));
             }
             else if (numQty.AsInteger != purchases.Count)
             {
-                AddError(-1, new ValidationItem("The quantity entered does not match the selected purchases", ValidationItem.ItemType.Error));
+                AddError(-1, new ValidationItem("The quantity entered does not match the selected purchases", ValidationItem.Severities.Error));
             }
 
             return CheckAllValidation();

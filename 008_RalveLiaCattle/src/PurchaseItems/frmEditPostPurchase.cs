@@ -72,7 +72,7 @@ namespace RalveLia.Cattle.PurchaseItems {
 					// user in both messages.
 					if ( !CheckDigit.Allowable( TagParser.ParseTag( extension.Sire ).Wysiwyg, out int allowed ) ) {
 						this.AddError( -1, new ValidationItem( $"{extension.Eartag} - Incorrect sire check digit, should be {allowed}" ) );
-						this.gridAnimals.AddError( gridRow, ErrorLevel.Medium, $"Incorrect sire check digit, should be {allowed}", "Errors" );
+						this.gridAnimals.AddError( gridRow, ValidationItem.Severities.Warning, $"Incorrect sire check digit, should be {allowed}", "Errors" );
 					}
 				}
 			}

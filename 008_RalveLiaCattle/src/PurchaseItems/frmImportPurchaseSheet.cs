@@ -201,7 +201,7 @@ namespace RalveLia.Cattle.PurchaseItems
                                 {
                                     // An unknown sire gets a new record with status Other and the
                                     // line's breed, so the pedigree name has an animal to sit on.
-                                    sire = new Animal {Eartag = purchase.Animal.Sire, Breed = line.Breed, CattleStatus = (int) CattleStatus.Other};
+                                    sire = new Animal {Eartag = purchase.Animal.Sire, Breed = line.Breed, CattleStatus = (int) CattleStatus.Bull};
                                 }
                                 // SplitName gives the prefix as Item1 and the name as Item2. Each
                                 // is cut to 50 characters before saving.

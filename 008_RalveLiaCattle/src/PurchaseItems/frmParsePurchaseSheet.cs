@@ -1,4 +1,5 @@
 using System;
+using Enums = RalveLia.Data.Cattle.Enums;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;

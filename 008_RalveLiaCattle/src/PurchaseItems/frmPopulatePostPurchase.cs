@@ -1,4 +1,5 @@
 using System;
+using Enums = RalveLia.Data.Cattle.Enums;
 using System.ComponentModel;
 using System.Windows.Forms;
 using RalveLia.Cattle.Items.Pedigrees;
@@ -58,7 +59,7 @@ namespace RalveLia.Cattle.PurchaseItems
 
             this.SetHeader("Populate Purchase");
 
-            this.ddAssurance.Populate(Enums.LivestockAssurance.ValuePairs());
+            this.ddAssurance.Populate(RalveLia.Data.Common.Enums.LivestockAssurance.ValuePairs());
             // Cleared after populating so every field starts empty and nothing is written unless
             // the user enters it.
             this.numPrice.Clear();
@@ -77,7 +78,7 @@ namespace RalveLia.Cattle.PurchaseItems
             // price is applied last and wins.
             if (!this.numPrice.Empty && !this.numPricePerKg.Empty)
             {
-                this.AddError(-1, new ValidationItem("Price and Price per Kg conflict, please select one or the other", ValidationItem.ValidationLevelEnum.Warning));
+                this.AddError(-1, new ValidationItem("Price and Price per Kg conflict, please select one or the other", ValidationItem.Severities.Warning));
             }
             return this.CheckAllValidation();
         }
@@ -285,7 +286,7 @@ namespace RalveLia.Cattle.PurchaseItems
             // 
             this.ddPreviousOwner.Location = new System.Drawing.Point(128, 56);
             this.ddPreviousOwner.Name = "ddPreviousOwner";
-            this.ddPreviousOwner.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Breeder;
+            this.ddPreviousOwner.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Suppliers;
             this.ddPreviousOwner.Size = new System.Drawing.Size(232, 23);
             this.ddPreviousOwner.TabIndex = 5;
             this.ddPreviousOwner.KeyUp += OnNavigateControl;

@@ -156,9 +156,9 @@ namespace RalveLia.Cattle.PurchaseItems
 		{
 			UltraGridBand band = grd.DisplayLayout.Bands[0];
 
-			Animal.Load(grd, "");
-			Transport.Load(grd);
-			Event.Load(grd);
+			GridFormat.Animal.Load(grd, "");
+			GridFormat.Transport.Load(grd);
+			GridFormat.Event.Load(grd);
 
 			var bandEvent = band;
 

@@ -135,7 +135,7 @@ public class frmPurchaseDefaults : EditForm
         // item to select.
         ddCattleStatus.Populate(CattleStatus.ValuePairs());
         ddAssurance.Populate(LivestockAssurance.ValuePairs());
-        SettingsProvider.User.Cattle.MovementOnDefaultingSettings purchaseDefaulting = Settings.Cattle.PurchaseDefaulting;
+        RalveLia.Data.SettingsProvider.User.Cattle.MovementOnDefaultingSettings purchaseDefaulting = Settings.Cattle.PurchaseDefaulting;
         ddCattleStatus.Value = purchaseDefaulting.CattleStatus;
         ((ValraLin.Cattle.BreedItems.BreedDropDown)ddBreed).BreedCode = purchaseDefaulting.Breed;
         ddManagementGroup.GroupId = purchaseDefaulting.ManagementGroup;
@@ -160,7 +160,7 @@ public class frmPurchaseDefaults : EditForm
         Status = "Saving";
         // This is the same settings object the constructor read from. Every field is copied back
         // before Settings.Cattle.Save persists it.
-        SettingsProvider.User.Cattle.MovementOnDefaultingSettings purchaseDefaulting = Settings.Cattle.PurchaseDefaulting;
+        RalveLia.Data.SettingsProvider.User.Cattle.MovementOnDefaultingSettings purchaseDefaulting = Settings.Cattle.PurchaseDefaulting;
         // A missing selection is stored as 3, the "Off" item, so the saved value is always one of
         // the three options.
         purchaseDefaulting.Defaulting = ((optDefaulting.Value != null) ? ((int)optDefaulting.Value) : 3);

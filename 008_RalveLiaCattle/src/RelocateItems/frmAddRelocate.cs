@@ -1,4 +1,6 @@
 using System;
+using ValraLin.Data.Json;
+using Size24x24 = ValraLin.Images.Size24x24;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -287,7 +289,7 @@ namespace RalveLia.Cattle.RelocateItems
 
                 // The animal ids are stored as a Movement batch on the same connection, so the
                 // batch is committed together with the moves.
-                chkBatch.SaveBatch(conn, BatcherType.Movement, extensions.Select(item => item.AnimalId));
+                chkBatch.SaveBatch(conn, RalveLia.Data.Common.Enums.BatchType.CattleRelocate, extensions.Select(item => item.AnimalId));
 
                 conn.Commit();
             }
@@ -306,7 +308,7 @@ namespace RalveLia.Cattle.RelocateItems
             var list = new GridLayoutTable();
 
             list.Add(nameof(RelocateExtension.AnimalId), true, list.Count, 75, nameof(RelocateExtension.AnimalId));
-            list.Add(nameof(RelocateExtension.Errors), false, list.Count, 24, string.Empty);
+            list.Add("Errors", false, list.Count, 24, string.Empty);
             list.Add(nameof(RelocateExtension.Eartag), false, list.Count, 135, "Eartag");
             list.Add(nameof(RelocateExtension.ManagementTag), true, list.Count, 75, "MTag");
             list.Add(nameof(RelocateExtension.DateOfBirth), true, list.Count, 95, "DOB");
@@ -314,7 +316,7 @@ namespace RalveLia.Cattle.RelocateItems
             list.Add(nameof(RelocateExtension.Breed), true, list.Count, 55, "Breed");
             list.Add(nameof(RelocateExtension.Weight), false, list.Count, 75, "Weight");
             list.Add(nameof(RelocateExtension.Temperature), true, list.Count, 75, "Temp");
-            list.Add(nameof(RelocateExtension.Remove), false, list.Count, 24, string.Empty);
+            list.Add("Remove", false, list.Count, 24, string.Empty);
         
             return list;
         }
@@ -502,7 +504,7 @@ namespace RalveLia.Cattle.RelocateItems
         {
             if (ClearAnimals() == DialogResult.Cancel) return;
 
-            using (var frm = new ValraLin.Dialogs.Batching.frmBatchListing(BatcherType.Movement, Db.Farm.Connection.GetConnection)) if (frm.ShowDialog() == DialogResult.OK)
+            using (var frm = new ValraLin.Dialogs.Batching.frmBatchListing(RalveLia.Data.Common.Enums.BatchType.CattleRelocate, Db.Farm.Connection.GetConnection)) if (frm.ShowDialog() == DialogResult.OK)
                 {
                     var animals = AnimalBatchFactory.LoadBatch(frm.Selected.BatchId);
                     AddBatch(animals);
@@ -551,7 +553,7 @@ namespace RalveLia.Cattle.RelocateItems
 
                 // Only dams with status InCalf are checked. Calves already in the list are left
                 // out of the result.
-                foreach (var dam in extensions.Where(item => item.CattleStatus == CattleStatus.InCalf))
+                foreach (var dam in extensions.Where(item => item.CattleStatus == CattleStatus.InCalfHeifer))
                 {
                     calves.AddRange(AnimalFactory.LoadCalvesAtFoot(dam.Eartag, dtpMovement.Value).Where(item => extensions.All(tag => item.Eartag != tag.Eartag)));
                 }
@@ -628,7 +630,7 @@ namespace RalveLia.Cattle.RelocateItems
 
             band.ViewOnly(nameof(RelocateExtension.Eartag), nameof(RelocateExtension.ManagementTag), nameof(RelocateExtension.DateOfBirth), nameof(RelocateExtension.CattleStatus), nameof(RelocateExtension.Breed));
 
-            e.Layout.PinColumnsRight(nameof(RelocateExtension.Remove));
+            e.Layout.PinColumnsRight("Remove");
 
             e.Layout.AutoFitStyle = AutoFitStyle.ResizeAllColumns;
             gridAnimals.LoadLayout(true, DefaultLayout);
@@ -638,13 +640,13 @@ namespace RalveLia.Cattle.RelocateItems
         {
             // Calves added through the calves-at-foot button carry IsCalf, and that flag is what
             // turns their eartag cell yellow.
-            if (e.Row.GetCellValue("IsCalf").ToBool()) e.Row.Cells[nameof(RelocateExtension.Eartag)].Appearance.BackColor = Color.FromArgb(240, 248, 128);
+            if (Equals(e.Row.GetCellValue("IsCalf"), true)) e.Row.Cells[nameof(RelocateExtension.Eartag)].Appearance.BackColor = Color.FromArgb(240, 248, 128);
         }
         private void gridAnimals_ClickCell(object sender, ClickCellEventArgs e)
         {
             // Only the Remove column acts on a click. The animal is taken out of extensions, not
             // just the view, and only after the user confirms.
-            if (e.Cell.Column.Key == nameof(RelocateExtension.Remove))
+            if (e.Cell.Column.Key == "Remove")
             {
                 var animal = (RelocateExtension)e.Cell.Row.ListObject;
 
@@ -708,7 +710,7 @@ namespace RalveLia.Cattle.RelocateItems
             if (person.HaulageCostCattle == 0) return;
 
             numHaulageCost.RawValue = person.HaulageCostCattle;
-            numHaulageCost.Mode = person.HaulageCostCattleEach ? PriceEditor.PriceMode.PerAnimal : PriceEditor.PriceMode.Total;
+            numHaulageCost.Mode = person.HaulageCostCattleEach ? PriceEditor.PriceMode.Each : PriceEditor.PriceMode.Total;
         }
 
         private void ftrAnimals_FilterChanged(object sender, ValraLin.Filter.FilterChangeEventArgs e)

@@ -81,7 +81,7 @@ namespace RalveLia.Cattle.RelocateItems
             Movement.MovedTo = this.ddMovedTo.LocationId;
             Movement.Haulier = this.ddHaulier.ContactId;
             Movement.HaulierRegNo = this.ddHaulierRegNo.Text;
-            Movement.HaulageCost = this.numHaulageCost.GetTotal();
+            Movement.HaulageCost = this.numHaulageCost.GetTotal(1);
             Movement.Weight = this.numWeight.Value;
             Movement.Temperature = this.numTemperature.Value;
             Movement.EventNotes = this.pnlNotes.Notes1;

@@ -328,11 +328,11 @@ public partial class frmEditSale : ValraLin.Forms.EditTabForm
 		// but one on day 8 does not.
 		if (dtpDeparture.Value.Date > dtpSale.Value.Date)
 		{
-			AddError(-1, ValraLin.Validation.ValidationMessage.DateBefore("Departure date", "Sale date", ValraLin.Validation.ValidationItem.ImportanceEnum.Warning), dtpDeparture, lblDepartureDate);
+			AddError(-1, ValraLin.Validation.ValidationMessage.DateBefore("Departure date", "Sale date", ValraLin.Validation.ValidationItem.Severities.Warning), dtpDeparture, lblDepartureDate);
 		}
 		else if (dtpDeparture.Value.Date < dtpSale.Value.Date.AddDays(-2))
 		{
-			AddError(-1, new ValraLin.Validation.ValidationItem("The departure date is more than two days before the sale date", ValraLin.Validation.ValidationItem.ImportanceEnum.Warning), dtpDeparture, lblDepartureDate);
+			AddError(-1, new ValraLin.Validation.ValidationItem("The departure date is more than two days before the sale date", ValraLin.Validation.ValidationItem.Severities.Warning), dtpDeparture, lblDepartureDate);
 		}
 	}
 
@@ -976,7 +976,7 @@ public partial class frmEditSale : ValraLin.Forms.EditTabForm
 		// 
 		ddPurchaser.Location = new System.Drawing.Point(128, 80);
 		ddPurchaser.Name = "ddPurchaser";
-		ddPurchaser.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.CUSTOMER;
+		ddPurchaser.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Customer;
 		ddPurchaser.Size = new System.Drawing.Size(232, 23);
 		ddPurchaser.TabIndex = 4;
 		ddPurchaser.KeyUp += OnNavigateControl;
@@ -1097,7 +1097,7 @@ public partial class frmEditSale : ValraLin.Forms.EditTabForm
 		// 
 		ddHaulier.Location = new System.Drawing.Point(128, 104);
 		ddHaulier.Name = "ddHaulier";
-		ddHaulier.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.HAULIERS;
+		ddHaulier.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Hauliers;
 		ddHaulier.Size = new System.Drawing.Size(232, 23);
 		ddHaulier.TabIndex = 5;
 		ddHaulier.KeyUp += OnNavigateControl;

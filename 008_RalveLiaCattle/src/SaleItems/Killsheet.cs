@@ -34,6 +34,19 @@ namespace RalveLia.Cattle.SaleItems
         /// caller never sets it, every sale in that layout gets Constants.BLANK_DATE.
         /// </summary>
         public DateTime KillDate { get; set; } = Constants.BLANK_DATE;
+
+        // One row of a kill sheet as KillsheetImporter reads it, with the sale its tag matched
+        // (null when none did).
+        public int KillNumber { get; set; }
+        public string MeatGrade { get; set; } = string.Empty;
+        public decimal DeadWeight { get; set; }
+        public string GradersComment { get; set; } = string.Empty;
+        public decimal Price { get; set; }
+        public decimal Side1Weight { get; set; }
+        public decimal Side2Weight { get; set; }
+        public decimal MarbleScore { get; set; }
+        public Sale Sale { get; set; }
+        public string Eartag { get; set; } = string.Empty;
         #endregion
 
         #region Methods

@@ -1,6 +1,7 @@
 namespace RalveLia.Cattle.SaleItems
 {
   using Data.Cattle;
+  using Enums = RalveLia.Data.Cattle.Enums;
   using Excel;
   using ValraLin.Data;
   using ValraLin.Data.Eartag;

@@ -123,7 +123,7 @@ namespace RalveLia.Cattle.SaleItems
                     Animal = sale.Animal,
                     EventGroup = eventGroup,
                     EventDate = sale.MovementDate,
-                    EventType = Movement.Types.SaleReturn,
+                    EventType = RalveLia.Data.Cattle.Enums.EventType.MovementOff,
                     Weight = sale.Weight,
                     EventNotes = sale.EventNotes,
                     MovedFrom = sale.MovedFrom,
@@ -132,7 +132,7 @@ namespace RalveLia.Cattle.SaleItems
                     Haulier = sale.Haulier,
                     HaulierRegNo = sale.HaulierRegNo,
                     HaulageCost = sale.HaulageCost,
-                    MovementDirection = Transport.Directions.Off,
+                    MovementDirection = (int)RalveLia.Data.Cattle.Enums.MovementDirection.Off,
                 };
                 // The off movement's event date is the original movement date, not the return
                 // date.
@@ -144,7 +144,7 @@ namespace RalveLia.Cattle.SaleItems
                     Animal = sale.Animal,
                     EventGroup = eventGroup,
                     EventDate = dtpReturn.Value,
-                    EventType = Movement.Types.SaleReturned,
+                    EventType = RalveLia.Data.Cattle.Enums.EventType.MovementOn,
                     EventNotes = pnlNotes.Notes,
                     MovedFrom = sale.MovedTo,
                     MovedTo = ddMovedTo.LocationId,
@@ -152,7 +152,7 @@ namespace RalveLia.Cattle.SaleItems
                     Haulier = ddHaulier.ContactId,
                     HaulierRegNo = ddHaulierRegNo.Text,
                     HaulageCost = haulierPerHead,
-                    MovementDirection = Transport.Directions.On
+                    MovementDirection = (int)RalveLia.Data.Cattle.Enums.MovementDirection.On
                 };
                 Movements.Add(on);
 
@@ -162,7 +162,7 @@ namespace RalveLia.Cattle.SaleItems
                     var apply = new CtsApplication
                     {
                         Event = off,
-                        ApplicationType = CtsApplication.ApplicationTypes.Movement,
+                        ApplicationType = RalveLia.Data.WebServices.Cts.Enums.CtsApplicationType.Movement,
                     };
                     apply.Event.Animal = off.Animal;
                     ctwsRecords.Add(apply);
@@ -172,7 +172,7 @@ namespace RalveLia.Cattle.SaleItems
                     var apply = new CtsApplication
                     {
                         Event = on,
-                        ApplicationType = CtsApplication.ApplicationTypes.Movement,
+                        ApplicationType = RalveLia.Data.WebServices.Cts.Enums.CtsApplicationType.Movement,
                     };
                     apply.Event.Animal = on.Animal;
                     ctwsRecords.Add(apply);
@@ -203,7 +203,7 @@ namespace RalveLia.Cattle.SaleItems
                 foreach (var movement in Movements) movement.Animal.ReSync();
 
                 // Save Batch
-                chkBatch.SaveBatch(pc, SaveBatcherKey.Batch.SaleReturn, sales.Select(item => item.AnimalId));
+                chkBatch.SaveBatch(pc, RalveLia.Data.Common.Enums.BatchType.CattleMovement, sales.Select(item => item.AnimalId));
 
                 // Commit changes
                 pc.Commit();
@@ -254,8 +254,8 @@ namespace RalveLia.Cattle.SaleItems
             // that destination. An empty drop-down or an unknown origin falls back to English
             // reporting.
             if (!ddMovedTo.Empty &&
-                 ddMovedTo.SelectedLocation()?.Country == Country.Scotland &&
-                 originLocation?.Country == Country.Scotland)
+                 ddMovedTo.SelectedLocation()?.Country == (int)ValraLin.Data.Enums.Country.Scotland &&
+                 originLocation?.Country == (int)ValraLin.Data.Enums.Country.Scotland)
             {
                 // Scottish Movement
                 scottish = true;
@@ -286,7 +286,7 @@ namespace RalveLia.Cattle.SaleItems
             // A zero stored cost returns before this point, so any cost and mode already entered
             // are kept.
             numHaulageCost.RawValue = haulier.HaulageCostCattle;
-            numHaulageCost.Mode = (haulier.HaulageCostCattleEach ? PriceEditor.PriceMode.PerHead : PriceEditor.PriceMode.PerLoad);
+            numHaulageCost.Mode = (haulier.HaulageCostCattleEach ? PriceEditor.PriceMode.Each : PriceEditor.PriceMode.Total);
         }
 
         /*

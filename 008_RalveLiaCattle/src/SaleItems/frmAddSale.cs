@@ -1,4 +1,5 @@
 using RalveLia.Cattle.AnimalItems;
+using ValraLin.Data.Json;
 using RalveLia.Cattle.BatchItems;
 using RalveLia.Cattle.CsvItems;
 using RalveLia.Cattle.EidItems;
@@ -239,7 +240,7 @@ namespace RalveLia.Cattle.SaleItems
                 var locationList = Globals.Locations;
                 var validationSettings = Settings.Cattle.SaleValidation;
 
-                var currentLocations = new Dictionary<int, Location>();
+                var currentLocations = new Dictionary<int, RalveLia.Data.Contacts.Location>();
                 Dictionary<int, OnFarmStatusLocation> atDeparture;
                 HashSet<int> meatWithdrawalAnimals;
 
@@ -280,7 +281,7 @@ namespace RalveLia.Cattle.SaleItems
                     // An animal missing from the departure lookup counts as not on farm. So does
                     // one whose last event there is not an on-farm movement. The holding checks
                     // below run only when it was on farm.
-                    if (!atDeparture.TryGetValue(animalExt.AnimalId, out OnFarmStatusLocation onFarm) || EventType.ToMovementDirection(onFarm.EventType) != MovementType.OnFarm)
+                    if (!atDeparture.TryGetValue(animalExt.AnimalId, out OnFarmStatusLocation onFarm) || EventType.ToMovementDirection(onFarm.EventType) != (int)RalveLia.Data.Cattle.Enums.MovementDirection.On)
                     {
                         AddError(Page.Animals, new ValidationItem($"{animalExt.Eartag} - Was not on farm on {dtpDeparture.ShortDate}", 1));
                         gridAnimals.AddError(gridRow, 1, $"This animal was not on farm on {dtpDeparture.ShortDate}", "Errors");
@@ -1252,7 +1253,7 @@ namespace RalveLia.Cattle.SaleItems
             if (!haulier.VehicleReg.Empty()) ddHaulierRegNo.Text = haulier.VehicleReg;
             if (haulier.HaulageCostCattle == decimal.Zero) return;
             numHaulageCost.RawValue = haulier.HaulageCostCattle;
-            numHaulageCost.Mode = haulier.HaulageCostCattleEach ? PriceEditor.PriceMode.Head : PriceEditor.PriceMode.Total;
+            numHaulageCost.Mode = haulier.HaulageCostCattleEach ? PriceEditor.PriceMode.Each : PriceEditor.PriceMode.Total;
         }
 
         private void ftrAnimals_FilterChanged(object sender, FilterChangeEventArgs e)
@@ -1330,14 +1331,14 @@ namespace RalveLia.Cattle.SaleItems
 				// The holding number check applies only when the business holding is Scottish and
 				// the destination is in the United Kingdom. A null holding number becomes an empty
 				// string, so it fails IsValid.
-				if (RalveLia.Data.Globals.BusinessDetails.HoldingNumber.IsScottish() && ddMovedTo.SelectedLocation().Country.IsUnitedKingdom())
+				if (ValraLin.Data.HoldingNumber.IsScottish(RalveLia.Data.Globals.BusinessDetails.HoldingNumber) && ddMovedTo.SelectedLocation().Country.IsUnitedKingdom())
 				{
 					var holding = ddMovedTo.SelectedLocation().HoldingNumber ?? string.Empty;
-					if (!holding.IsValid(true))
+					if (!ValraLin.Data.HoldingNumber.IsValid(holding, true))
 					{
 						AddError(Page.BasicDetails, new ValidationItem("Moved to requires a valid holding number"), ddMovedTo, lblMovedTo);
 					}
-					else if (holding.ToUkCounty() == -1)
+					else if (ValraLin.Data.HoldingNumber.ToUkCounty(holding) == -1)
 					{
 						AddError(Page.BasicDetails, new ValidationItem("Moved to holding number not recognised", 1), ddMovedTo, lblMovedTo);
 					}

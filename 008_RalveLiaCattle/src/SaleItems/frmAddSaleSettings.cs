@@ -377,7 +377,7 @@ namespace RalveLia.Cattle.SaleItems
             // 
             this.ddHaulier.Location = new System.Drawing.Point(128, 56);
             this.ddHaulier.Name = "ddHaulier";
-            this.ddHaulier.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Company;
+            this.ddHaulier.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Hauliers;
             this.ddHaulier.Size = new System.Drawing.Size(216, 23);
             this.ddHaulier.TabIndex = 3;
             this.ddHaulier.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

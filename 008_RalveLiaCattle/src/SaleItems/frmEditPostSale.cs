@@ -85,9 +85,9 @@ namespace RalveLia.Cattle.SaleItems
 
             using (var cn = Db.Farm.Connection.DbConnection)
             {
-                cn.Open(silent: true);
+                cn.Open(true);
 
-                ProgressStart(max: extensions.Count);
+                ProgressStart(extensions.Count);
 
                 // The connection opens only after every extension has committed, so an exception
                 // from Commit leaves nothing written. If the list is empty, no rows are written
@@ -244,15 +244,15 @@ namespace RalveLia.Cattle.SaleItems
             // are set again on every load.
             gridAnimals.LoadLayout(true, DefaultLayout);
 
-            band.Columns["Price"].EditorComponent = band.CreatreCurrencyEditor(isNullable: false);
+            band.Columns["Price"].EditorComponent = band.CreatreCurrencyEditor();
 
             band.Columns["LiveWeight"].EditorComponent = band.CreateDecimalEditor(allowNull: false, decimalLength: 2);
 
             band.Columns["DeadWeight"].EditorComponent = band.CreateDecimalEditor(allowNull: false, decimalLength: 2);
 
-            band.Columns["LivePricePerKg"].EditorComponent = band.CreatreCurrencyEditor(isNullable: false);
+            band.Columns["LivePricePerKg"].EditorComponent = band.CreatreCurrencyEditor();
 
-            band.Columns["DeadPricePerKg"].EditorComponent = band.CreatreCurrencyEditor(isNullable: false);
+            band.Columns["DeadPricePerKg"].EditorComponent = band.CreatreCurrencyEditor();
 
             band.Columns["KillNumber"].EditorComponent = band.CreateIntegerEditor(allowNull: false);
 

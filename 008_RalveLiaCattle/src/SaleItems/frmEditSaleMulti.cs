@@ -1138,7 +1138,7 @@ namespace RalveLia.Cattle.SaleItems
             // 
             this.ddHaulier.Location = new System.Drawing.Point(152, 104);
             this.ddHaulier.Name = "ddHaulier";
-            this.ddHaulier.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.AnimalTransport;
+            this.ddHaulier.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Hauliers;
             this.ddHaulier.Size = new System.Drawing.Size(232, 23);
             this.ddHaulier.TabIndex = 10;
             this.ddHaulier.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

@@ -61,7 +61,7 @@ namespace RalveLia.Cattle.SaleItems
             int count = (!numPrice.Empty ? 1 : 0) + (!numPricePerLiveKg.Empty ? 1 : 0) + (!numPricePerDeadKg.Empty ? 1 : 0);
             if (count > 1)
             {
-                AddError(-1, new ValidationItem("Price and Price per Kg conflict, please select only one price entry", ValidationItem.ValidationTypeEnum.ErrorValidation));
+                AddError(-1, new ValidationItem("Price and Price per Kg conflict, please select only one price entry", ValidationItem.Severities.Error));
             }
 
             return CheckAllValidation();

@@ -87,7 +87,7 @@ namespace RalveLia.Cattle.SaleItems
 			this.btnReports.LoadImages(Images.Size24x24.Normal.Report, Images.Size24x24.Hot.Report);
 
 			// Work out what to load
-			this.batchtype = BatchType.Sale;
+			this.batchtype = RalveLia.Data.Common.Enums.BatchType.CattleSale;
 			// LoadType picks which sales are loaded, and the layout of Parameters differs per
 			// case. A LoadType with no case of its own falls through to the recent-years default.
 			switch(this.loadArgs.LoadType)
@@ -222,25 +222,25 @@ namespace RalveLia.Cattle.SaleItems
                         case frmBatchListing.ReturnActionType.LoadBatch:
                             if(this.CheckBatchSave())
                             {
-                                this.Navigate(new FormNavigationItem(FormId.CattleBatch, new FormLoadArgs((int)FormLoadTypes.Cattle_Batches_SaleBatch, new object[]{ frm.SelectedBatch.BatchId })));	
+                                this.Navigate(new FormNavigationItem(MenuSections.Cattle_Sales_Index, new FormLoadArgs(7, new object[]{ frm.SelectedBatch.BatchId })));	
                             }
                             break;
 						case frmBatchListing.ReturnActionType.LoadGroup:
 							if(this.CheckBatchSave())
 							{
-								this.Navigate(new FormNavigationItem(FormId.CattleBatch, new FormLoadArgs((int)FormLoadTypes.Cattle_Batches_SaleGroup, new object[]{ frm.SelectedGroup })));	
+								this.Navigate(new FormNavigationItem(MenuSections.Cattle_Sales_Index, new FormLoadArgs(8, new object[]{ frm.SelectedGroup })));	
 							}
 							break;
                         case frmBatchListing.ReturnActionType.ViewAnimalsBatch:
                             if(this.CheckBatchSave())
                             {
-                                this.Navigate(new FormNavigationItem(FormId.AnimalListing, new FormLoadArgs((int)FormLoadTypes.Animal_Batch, new object[]{ frm.IdList, "Sale Batch " + frm.SelectedBatch.BatchName })));	
+                                this.Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(40, new object[]{ frm.IdList, "Sale Batch " + frm.SelectedBatch.BatchName })));	
                             }
                             break;
                         case frmBatchListing.ReturnActionType.ViewAnimalsGroup:
                             if(this.CheckBatchSave())
                             {
-                                this.Navigate(new FormNavigationItem(FormId.AnimalListing, new FormLoadArgs((int)FormLoadTypes.Animal_Batch, new object[]{ frm.IdList, "Sale Group " + string.Format("{0:dd/MM/yyyy} ", frm.SelectedGroup.EventDate) })));	
+                                this.Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(40, new object[]{ frm.IdList, "Sale Group " + string.Format("{0:dd/MM/yyyy} ", frm.SelectedGroup.EventDate) })));	
                             }
                             break;
                     }

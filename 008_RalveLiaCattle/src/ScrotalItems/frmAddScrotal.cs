@@ -1,4 +1,5 @@
 using System;
+using frmBatchListing = ValraLin.Dialogs.Batching.frmBatchListing;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;

@@ -16,6 +16,11 @@ namespace RalveLia.Cattle.SearchItems
     /// </summary>
     public class frmLoadSearchAnimal : ValraLin.Search.frmLoadSearch
     {
+        /// <summary>Raised when the report dialog opened from here asks for another screen.</summary>
+        public event ValraLin.Forms.FormNavigatorEventHandler NavigatorCall;
+
+        private void Navigate(ValraLin.Forms.FormNavigationItem item) => NavigatorCall?.Invoke(this, item);
+
         #region constructors
 
         public frmLoadSearchAnimal(string prefix)

@@ -366,7 +366,7 @@ namespace RalveLia.Cattle.ServiceItems
 
 		private void lnkSummaryUnknown_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
 		{
-			Notepad.NotepadHelper.ShowMessage(string.Join(Environment.NewLine, import.Unknown));
+			ValraLin.Microsoft.Notepad.NotepadHelper.ShowMessage(string.Join(Environment.NewLine, import.Unknown));
 		}
 
 		private void ddIdColumn_Validating(object sender, CancelEventArgs e)

@@ -1,4 +1,5 @@
 using RalveLia.Cattle.CsvItems;
+using Size24x24 = ValraLin.Images.Size24x24;
 using ValraLin.Controls;
 using RalveLia.Cattle.EidItems;
 using RalveLia.Common.Cattle.AnimalItems;
@@ -333,11 +334,11 @@ namespace RalveLia.Cattle.ServiceItems
             {
 	            // One embryo or straw per animal. With 10 animals and 8 available this fails; with
 	            // 8 animals and 8 available it passes.
-	            if (this.ddServiceType.Value == ServiceMethod.Et_Stock && this.extensions.Count > this.ddEtStock.Available())
+	            if (this.ddServiceType.Value == ServiceMethod.EtStock && this.extensions.Count > this.ddEtStock.Available())
 	            {
 		            this.AddError(Page.Animals, new ValidationItem("Insufficent embryos available for this service"));
 	            }
-	            if (this.ddServiceType.Value == ServiceMethod.Ai && this.extensions.Count > this.ddSemen.Available())
+	            if (this.ddServiceType.Value == ServiceMethod.AiStock && this.extensions.Count > this.ddSemen.Available())
 	            {
 		            this.AddError(Page.Animals, new ValidationItem("Insufficent straws available for this service"));
 	            }
@@ -422,7 +423,7 @@ namespace RalveLia.Cattle.ServiceItems
             string bullSummary;
             // AI from stock names the bull from the semen selection. Other types use the bull
             // reference and fall back to the bull eartag when the reference is blank.
-            if (this.ddServiceType.Value == ServiceMethod.Ai)
+            if (this.ddServiceType.Value == ServiceMethod.AiStock)
             {
                 bullSummary = "Bull: " + this.ddSemen.BullName;
             }
@@ -441,7 +442,7 @@ namespace RalveLia.Cattle.ServiceItems
 
             // Check to see if there is too lttle semen remaining
             this.pnlAlert.Visible = false;
-            if (this.ddServiceType.Value == ServiceMethod.Ai)
+            if (this.ddServiceType.Value == ServiceMethod.AiStock)
             {
                 // Straws left after this service. With 12 available, 10 animals and a reminder of
                 // 5, remaining is 2 and the alert shows. A reminder of 0 turns the alert off.
@@ -461,11 +462,11 @@ namespace RalveLia.Cattle.ServiceItems
 			// Any value not listed here saves as natural service.
 			switch (ddServiceType.Value)
 			{
-				case ServiceMethod.Ai:
+				case ServiceMethod.AiStock:
 					SaveAiStock();
 					break;
 				
-				case ServiceMethod.Ai_Unknown:
+				case ServiceMethod.Ai:
 					SaveAi();
 					break;
 				
@@ -473,7 +474,7 @@ namespace RalveLia.Cattle.ServiceItems
 					SaveEt();
 					break;
 
-				case ServiceMethod.Et_Stock:
+				case ServiceMethod.EtStock:
 					SaveEtStock();
 					break;
 				
@@ -569,7 +570,7 @@ namespace RalveLia.Cattle.ServiceItems
 					item.Update();
 				}
 
-				this.chkBatch.SaveBatch(tran, EventType.ServiceAi, this.extensions.Select(item => item.AnimalId));
+				this.chkBatch.SaveBatch(tran, EventType.Service, this.extensions.Select(item => item.AnimalId));
 				
                 tran.Commit();
 			}
@@ -618,7 +619,7 @@ namespace RalveLia.Cattle.ServiceItems
                 }
 				ProgressEnd();
 
-				this.chkBatch.SaveBatch(tran, EventType.ServiceAi, this.extensions.Select(item => item.AnimalId));
+				this.chkBatch.SaveBatch(tran, EventType.Service, this.extensions.Select(item => item.AnimalId));
 				
                 tran.Commit();
             }
@@ -665,7 +666,7 @@ namespace RalveLia.Cattle.ServiceItems
                 }
 				ProgressEnd();
 
-				this.chkBatch.SaveBatch(tran, EventType.ServiceAi, this.extensions.Select(item => item.AnimalId));
+				this.chkBatch.SaveBatch(tran, EventType.Service, this.extensions.Select(item => item.AnimalId));
 				
                 tran.Commit();
             }
@@ -746,7 +747,7 @@ namespace RalveLia.Cattle.ServiceItems
 					item.Update();
 				}
 
-				this.chkBatch.SaveBatch(tran, EventType.ServiceAi, this.extensions.Select(item => item.AnimalId));
+				this.chkBatch.SaveBatch(tran, EventType.Service, this.extensions.Select(item => item.AnimalId));
 				
                 tran.Commit();
             }
@@ -794,7 +795,7 @@ namespace RalveLia.Cattle.ServiceItems
                 }
 				ProgressEnd();
 
-				this.chkBatch.SaveBatch(tran, EventType.ServiceAi, this.extensions.Select(item => item.AnimalId));
+				this.chkBatch.SaveBatch(tran, EventType.Service, this.extensions.Select(item => item.AnimalId));
 				
                 tran.Commit();
             }
@@ -1103,7 +1104,7 @@ namespace RalveLia.Cattle.ServiceItems
 				return;
 			}
 			
-			using (var frmBatch = new frmBatchListing(EventType.ServiceAi, Connection.GetConnection))
+			using (var frmBatch = new frmBatchListing(EventType.Service, Connection.GetConnection))
 			{
 				if (frmBatch.ShowDialog() == DialogResult.OK)
 				{
@@ -1247,14 +1248,14 @@ namespace RalveLia.Cattle.ServiceItems
 			var value = ddServiceType.Value;
 			// Stock-based AI and ET take the bull from the stock item, so the bull panel is hidden
 			// and the grid Bull column is greyed and read-only.
-			var bullVisible = value != ServiceMethod.Ai && value != ServiceMethod.Et_Stock;
+			var bullVisible = value != ServiceMethod.AiStock && value != ServiceMethod.EtStock;
             this.pnlEndDate.Visible = value == ServiceMethod.Natural;
-			this.pnlBullStock.Visible = value == ServiceMethod.Ai;
+			this.pnlBullStock.Visible = value == ServiceMethod.AiStock;
 			this.pnlBull.Visible = bullVisible;
 			this.pnlAi.Visible = ServiceMethod.IsAi(value);
 			this.pnlEt.Visible = ServiceMethod.IsEt(value);
-			this.pnlTextGeneticDam.Visible = value != ServiceMethod.Et_Stock;
-			this.pnlEtStock.Visible = value == ServiceMethod.Et_Stock;
+			this.pnlTextGeneticDam.Visible = value != ServiceMethod.EtStock;
+			this.pnlEtStock.Visible = value == ServiceMethod.EtStock;
 			this.gridAnimals.DisplayLayout.Bands[0].Columns["Bull"].CellAppearance = 
 				this.gridAnimals.DisplayLayout.Appearances[bullVisible ? "EnableBull" : "DisableBull"];
 			this.gridAnimals.DisplayLayout.Bands[0].Columns["Bull"].CellActivation = 
@@ -1332,7 +1333,7 @@ namespace RalveLia.Cattle.ServiceItems
 		private void Semen_Validation()
 		{
 			this.ClearError(Page.BasicDetails, this.ddSemen);
-			if (this.ddServiceType.Value == ServiceMethod.Ai && this.ddSemen.Empty)
+			if (this.ddServiceType.Value == ServiceMethod.AiStock && this.ddSemen.Empty)
 			{
 				this.AddError(
 					Page.BasicDetails,
@@ -1378,7 +1379,7 @@ namespace RalveLia.Cattle.ServiceItems
         private void EtStock_Validation()
         {
 	        this.ClearError(Page.BasicDetails, this.ddEtStock);
-	        if (this.ddServiceType.Value == ServiceMethod.Et_Stock && this.ddEtStock.Empty)
+	        if (this.ddServiceType.Value == ServiceMethod.EtStock && this.ddEtStock.Empty)
             {
 	            this.AddError(
 		            Page.BasicDetails,
@@ -1889,7 +1890,7 @@ namespace RalveLia.Cattle.ServiceItems
 			this.numServiceCost.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(223)))), ((int)(((byte)(234)))));
 			this.numServiceCost.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.numServiceCost.Location = new System.Drawing.Point(128, 0);
-			this.numServiceCost.Mode = ValraLin.Controls.NumberEditors.PriceEditor.PriceMode.TotalOrUnit;
+			this.numServiceCost.Mode = ValraLin.Controls.NumberEditors.PriceEditor.PriceMode.Total;
 			this.numServiceCost.Name = "numServiceCost";
 			this.numServiceCost.Padding = new System.Windows.Forms.Padding(0, 0, 34, 0);
 			this.numServiceCost.Size = new System.Drawing.Size(200, 24);

@@ -1,4 +1,5 @@
 using System;
+using Enums = RalveLia.Data.Cattle.Enums;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using ValraLin;
@@ -21,7 +22,7 @@ namespace RalveLia.Cattle.ServiceItems
 
 			// The list is filled before Value is set, so the stored service type can match an
 			// entry. An entry labelled "Empty" is included.
-			ddServiceType.Populate(Enums.ServiceMethod.ValuePairsIncludingEmpty("Empty"));
+			ddServiceType.Populate(Enums.ServiceMethod.ValuePairsIncludingEmpty());
 			// Each Original value is read once here and is not updated by Save.
 			ddServiceType.Value = OriginalServiceType = Data.Settings.Cattle.ServiceType;
             tagBull.Eartag = OriginalBullEartag = Data.Settings.Cattle.ServiceBullEartag;

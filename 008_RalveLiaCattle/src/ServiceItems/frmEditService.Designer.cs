@@ -662,7 +662,7 @@ partial class frmEditService
 		// 
 		this.ddEtVet.Location = new System.Drawing.Point(128, 32);
 		this.ddEtVet.Name = "ddEtVet";
-		this.ddEtVet.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Technician;
+		this.ddEtVet.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Inseminator;
 		this.ddEtVet.Size = new System.Drawing.Size(232, 23);
 		this.ddEtVet.TabIndex = 2;
 		this.ddEtVet.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

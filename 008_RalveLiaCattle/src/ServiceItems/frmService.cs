@@ -161,7 +161,7 @@ namespace RalveLia.Cattle.ServiceItems
                 con.Open(true);
                 foreach (var svc in svcs)
                 {
-                    svc.PdResult = (int)PdResultType.InCalf;
+                    svc.PdResult = ValraLin.Data.Cattle.Enums.PdResult.Positive;
                     svc.Update();
 
                     // Only heifers change status. The new status and the recorded status change
@@ -206,7 +206,7 @@ namespace RalveLia.Cattle.ServiceItems
                 con.Open(true);
                 foreach (var svc in svcs)
                 {
-                    svc.PdResult = (int)PdResultType.Failed;
+                    svc.PdResult = ValraLin.Data.Cattle.Enums.PdResult.Negative;
                     svc.Update();
                     svc.Animal.ReSync();
                 }
@@ -293,7 +293,7 @@ namespace RalveLia.Cattle.ServiceItems
             base.OnLoad(e);
             // The batch type and the list for this load type are set after base.OnLoad. Any load
             // type not listed falls back to all services.
-            batchtype = (int)BatchTypes.CattleService;
+            batchtype = RalveLia.Data.Common.Enums.BatchType.CattleService;
             switch (loadArgs.LoadType)
             {
                 case (int)ServiceLoadType.ToCheck:

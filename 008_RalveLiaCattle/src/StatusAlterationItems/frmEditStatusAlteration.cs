@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using Enums = RalveLia.Data.Cattle.Enums;
 using System.Windows.Forms;
 
 using ValraLin;

@@ -1,4 +1,6 @@
 using System;
+using Size16x16 = ValraLin.Images.Size16x16;
+using Size24x24 = ValraLin.Images.Size24x24;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -69,7 +71,7 @@ namespace RalveLia.Cattle.StatusAlterationItems
             if(Authentication.IsReadOnly())
                 return;
             
-            if(alteration.ChangeReason == StatusAlterationReason.CalfEvent)
+            if(alteration.ChangeReason == StatusAlterationReason.Event)
             {
                 // For calving-event rows, StatusAlterationId is passed to EventFactory.Load, so it
                 // identifies the event rather than a manual alteration.
@@ -107,7 +109,7 @@ namespace RalveLia.Cattle.StatusAlterationItems
 
             // Calving-event changes can never be deleted here. InitializeRow also gives them no
             // trash icon.
-            if(alteration.ChangeReason == StatusAlterationReason.CalfEvent)
+            if(alteration.ChangeReason == StatusAlterationReason.Event)
                 return;
             
             if(PhsMessageDialog.Show("Delete Status History", $"Are you sure you want to delete status {CattleStatus.ToString(alteration.NewCattleStatus)} from {alteration.ChangeDate:dd/MM/yyyy}?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
@@ -176,7 +178,7 @@ namespace RalveLia.Cattle.StatusAlterationItems
 
             // Only manual changes get the trash icon. Calving-event rows are shaded across the
             // whole row instead.
-            if(alteration.ChangeReason != StatusAlterationReason.CalfEvent)
+            if(alteration.ChangeReason != StatusAlterationReason.Event)
             {
                 e.Row.Cells["Remove"].Appearance = gridMain.DisplayLayout.Appearances["Trash"];
             }

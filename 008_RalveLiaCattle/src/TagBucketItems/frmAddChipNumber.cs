@@ -50,7 +50,7 @@ namespace RalveLia.Cattle.TagBucketItems
             lblEartag.Text = animal.Eartag;
             lblManagementTag.Text = animal.ManagementTag;
 
-            btnPaste.LoadImages(Images.Size20x20.Normal.Clipboard, Images.Size20x20.Hot.Clipboard);
+            btnPaste.LoadImages(ValraLin.Images.Size20x20.Normal.Clipboard, ValraLin.Images.Size20x20.Hot.Clipboard);
 
             this.ActiveControl = this.txtChipNumber;
         }

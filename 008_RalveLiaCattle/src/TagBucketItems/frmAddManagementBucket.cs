@@ -59,8 +59,8 @@ namespace RalveLia.Cattle.TagBucketItems {
 			SetHeader("Tag Bucket");
 
 			ddVidType.Populate(VidType.ValuePairs());
-			ddVidType.Value = TagBucketVidType;
-			chkColumnHeaders.Checked = TagBucketColumnHeaders;
+			ddVidType.Value = Data.Settings.Cattle.TagBucketVidType;
+			chkColumnHeaders.Checked = Data.Settings.Cattle.TagBucketColumnHeaders;
 
 			gridTags.CreateAppearance("Invalid", System.Drawing.Color.FromArgb(255, 255, 200));
 			gridSample.CreateAppearance("Grey", System.Drawing.Color.White, System.Drawing.Color.Gray);
@@ -539,7 +539,7 @@ namespace RalveLia.Cattle.TagBucketItems {
 				//find animal, from candidates list
 				using (var frm = new RalveLia.Common.Cattle.AnimalItems.frmFindAnimal(
 						line.Candidates?.Any() == true ?
-						line.Candidates : AnimalFactory.LoadFindOnFarm(line.Vid, true), FindMode.One)) {
+						line.Candidates : AnimalFactory.LoadFindOnFarm(line.Vid, true), 0)) {
 					if (frm.ShowDialog() == DialogResult.OK) {
 						line.Animal = frm.Selected;
 						e.Cell.Row.Refresh(RefreshRow.ReloadData);
@@ -549,7 +549,7 @@ namespace RalveLia.Cattle.TagBucketItems {
 			else if (e.Cell.Column.Key == "Remove") { //if remove bucket line
 				var line = (TagBucketLine) e.Cell.Row.ListObject;
 
-				if (TagBucketRemovePrompt) {
+				if (Data.Settings.Cattle.TagBucketRemovePrompt) {
 					if (ValraLin.PhsMessageDialog.Show(
 							"Remove Line",
 							"Are you sure you want to remove line for '" + line.Vid + "'",

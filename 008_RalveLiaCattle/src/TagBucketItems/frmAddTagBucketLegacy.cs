@@ -104,7 +104,7 @@ namespace RalveLia.Cattle.TagBucketItems
             this.format = this.ddFormat.Value;
             switch (this.ddFormat.Value)
             {
-                case (int)TagBucketFormat.LiquidManual:
+                case (int)TagBucketFormat.Manual:
                     using (frmAddManual addBucket = new frmAddManual())
                     {
                         if (addBucket.ShowDialog() == DialogResult.OK)
@@ -167,13 +167,13 @@ namespace RalveLia.Cattle.TagBucketItems
             Dictionary<string, string> data;
             switch (this.format)
             {
-                case (int)TagBucketFormat.Genetic:
+                case (int)TagBucketFormat.Generic:
                     data = TagBucketFactory.ParseGenetic(this.filename);
                     break;
                 case (int)TagBucketFormat.Renvalia:
                     data = TagBucketFactory.ParseRenvalia(this.filename);
                     break;
-                case (int)TagBucketFormat.LiquidManual:
+                case (int)TagBucketFormat.Manual:
                     data = (Dictionary<string, string>)e.Argument;
                     break;
                 case (int)TagBucketFormat.QuickTag:

@@ -163,7 +163,7 @@ namespace RalveLia.Cattle.TagBucketItems
         {
             base.OnLoad(e);
 
-            batchtype = (int)DailyJobs.TagReader;
+            batchtype = RalveLia.Data.Common.Enums.BatchType.CattleTagBucket;
 
             // The heading is only set when LoadType is 0.
             if (loadArgs.LoadType == 0)

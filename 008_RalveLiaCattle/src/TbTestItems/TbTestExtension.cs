@@ -1,4 +1,5 @@
 using System;
+using TbTestStage = RalveLia.Data.Cattle.Enums.TbTestStage;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
 
@@ -62,7 +63,7 @@ namespace RalveLia.Cattle.TbTestItems
             tbTest.Bovine = Bovine;
             tbTest.Avian2 = Avian2;
             tbTest.Bovine2 = Bovine2;
-            tbTest.TbTestStage = EntityState.Complete;
+            tbTest.TbTestStage = TbTestStage.Complete;
             // Pre-movement validity holds only when the recorded result is 1.
             tbTest.PreMovementValid = TestResult == 1;
           }
@@ -70,19 +71,19 @@ namespace RalveLia.Cattle.TbTestItems
           {
             tbTest.Avian = Avian;
             tbTest.Bovine = Bovine;
-            tbTest.TbTestStage = EntityState.Current;
+            tbTest.TbTestStage = TbTestStage.Pending;
             tbTest.PreMovementValid = false;
           }
           break;
         case 1:
           tbTest.TbTestResult = TestResult;
-          tbTest.TbTestStage = EntityState.Complete;
+          tbTest.TbTestStage = TbTestStage.Complete;
           tbTest.PreMovementValid = false;
           break;
         case 2:
           // Type 2 ignores the edited result and readings and always records result 1 as valid.
           tbTest.TbTestResult = 1;
-          tbTest.TbTestStage = EntityState.Complete;
+          tbTest.TbTestStage = TbTestStage.Complete;
           tbTest.PreMovementValid = true;
           break;
       }

@@ -1,4 +1,5 @@
 using RalveLia.Data;
+using Enums = RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Cattle;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

@@ -30,7 +30,7 @@ namespace RalveLia.Cattle.TbTestItems
 			// Populate the list before Value is assigned below, so the stored method has an item
 			// to select.
 			ddTestMethod.Populate(TbTestMethod.ValuePairs(false));
-			btnClearMedicine.LoadImages(Images.Size20x20.Normal.Clear, Images.Size20x20.Hot.Clear);
+			btnClearMedicine.LoadImages(ValraLin.Images.Size20x20.Normal.Clear, ValraLin.Images.Size20x20.Hot.Clear);
 
 			// Each chained assignment gives the Original property the settings value itself, not
 			// what the control reads back, so these record the settings as they were when the

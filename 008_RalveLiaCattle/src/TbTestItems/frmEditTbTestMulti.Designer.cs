@@ -593,7 +593,7 @@ namespace RalveLia.Cattle.TbTestItems
             // 
             this.ddVet.Location = new System.Drawing.Point(152, 80);
             this.ddVet.Name = "ddVet";
-            this.ddVet.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.VetsOnly;
+            this.ddVet.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Vets;
             this.ddVet.Size = new System.Drawing.Size(232, 23);
             this.ddVet.TabIndex = 8;
             this.ddVet.Validating += new System.ComponentModel.CancelEventHandler(this.ddVet_Validating);

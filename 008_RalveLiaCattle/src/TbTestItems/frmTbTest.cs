@@ -101,7 +101,7 @@ namespace RalveLia.Cattle.TbTestItems
 
         private void AddBatchResult()
         {
-            using (var dlg = new frmBatchListing(RalveLia.Data.Entities.BatchItem.LayoutType.BatchTest, RalveLia.Data.Db.Farm.Connection.GetConnection))
+            using (var dlg = new frmBatchListing(RalveLia.Data.Common.Enums.BatchType.CattleTbTest, RalveLia.Data.Db.Farm.Connection.GetConnection))
             {
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
@@ -191,7 +191,7 @@ namespace RalveLia.Cattle.TbTestItems
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            this.batchtype = RalveLia.Data.Entities.BatchItem.LayoutType.TbTest;
+            this.batchtype = RalveLia.Data.Common.Enums.BatchType.CattleTbTest;
 
             switch (loadArgs.LoadType)
             {

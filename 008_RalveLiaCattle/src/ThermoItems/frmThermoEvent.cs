@@ -144,7 +144,7 @@ namespace RalveLia.Cattle.ThermoItems
       // the last two years. Any other nonzero LoadType loads nothing here and leaves mSource as it
       // was.
       if (loadArgs.LoadType == 1)
-        mSource = EventFactory.LoadTemperaturesSince(System.DateTime.Today.AddYears(-ParameterFactory.Settings.RecentYears));
+        mSource = EventFactory.LoadTemperaturesSince(System.DateTime.Today.AddYears(-RalveLia.Data.Settings.Cattle.RecentYears));
 
       // mSource must be loaded before it is wrapped here.
       MainList = new BindingListView<Event>(mSource);

@@ -603,7 +603,7 @@ namespace RalveLia.Cattle.TradeItems
 					ManagementTag = reader.MTag,
 					DateOfBirth = reader.DateOfBirth,
 					Breed = reader.Breed,
-					Sex = reader.CattleStatus.IsMale() ? "M" : "F",
+					Sex = RalveLia.Data.Cattle.Enums.CattleStatus.IsMale(reader.CattleStatus) ? "M" : "F",
 					GeneticDam = reader.GeneticDam,
 					Sire = reader.Sire
 				};
@@ -687,7 +687,7 @@ namespace RalveLia.Cattle.TradeItems
 			if (barcode.HighDensity)
 			{
 				newAnimal.DateOfBirth = barcode.DateOfBirth;
-				newAnimal.Sex = barcode.Status.IsMale() ? "M" : "F";
+				newAnimal.Sex = RalveLia.Data.Cattle.Enums.CattleStatus.IsMale(barcode.Status) ? "M" : "F";
 				newAnimal.Breed = barcode.Breed;
 			}
 

@@ -221,7 +221,7 @@ namespace RalveLia.Cattle.TradeItems
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            this.batchtype = BatchType.Trade;
+            this.batchtype = RalveLia.Data.Common.Enums.BatchType.CattleTrade;
             switch (this.loadArgs.LoadType)
             {
                 case FormLoadArgs.LoadTypes.All:

@@ -170,15 +170,15 @@ namespace RalveLia.Cattle.TreatmentItems
         #region Misc events
         private void picFindMedicine_Click(object sender, System.EventArgs e)
         {
-            using (var frm = new frmFindMedicine(Settings.Medical.FavouriteMedicines, Settings.Medical.VmdFindWarning))
+            using (var frm = new frmFindMedicine(RalveLia.Data.Settings.Medical.FavouriteMedicines, RalveLia.Data.Settings.Medical.VmdFindWarning))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                     ddMedicineName.Text = frm.Selected.Name;
 
                 // Stored even when the search is cancelled, so the warning choice is kept either
                 // way.
-                Settings.Medical.VmdFindWarning = frm.ShowWarning;
-                Settings.Medical.Save();
+                RalveLia.Data.Settings.Medical.VmdFindWarning = frm.ShowWarning;
+                RalveLia.Data.Settings.Medical.Save();
             }
         }
         private void ddReason_ValueChanged(object sender, EventArgs e)
@@ -500,7 +500,7 @@ namespace RalveLia.Cattle.TreatmentItems
             numDose.Padding = new Padding(0, 0, 34, 0);
             numDose.Size = new System.Drawing.Size(200, 23);
             numDose.TabIndex = 3;
-            numDose.Unit = Unit.None;
+            numDose.Unit = Units.General;
             // 
             // lblMedicineName
             // 

@@ -825,8 +825,8 @@ namespace RalveLia.Cattle.TreatmentItems
             // 
             this.ddAdministeredBy.Location = new System.Drawing.Point(128, 32);
             this.ddAdministeredBy.Name = "ddAdministeredBy";
-            this.ddAdministeredBy.PersonFilter = ((RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum)(((RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.ShowEmployee | RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.ShowVetTech) 
-            | RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.ShowVet)));
+            this.ddAdministeredBy.PersonFilter = ((RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum)(((RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Employee | RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Inseminator) 
+            | RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Vets)));
             this.ddAdministeredBy.Size = new System.Drawing.Size(232, 23);
             this.ddAdministeredBy.TabIndex = 2;
             this.ddAdministeredBy.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

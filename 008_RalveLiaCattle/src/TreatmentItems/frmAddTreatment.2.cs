@@ -1,4 +1,7 @@
 using RalveLia.Cattle.AnimalItems;
+using Treatment = RalveLia.Data.Cattle.Treatment;
+using BatchType = RalveLia.Data.Common.Enums.BatchType;
+using frmBatchListing = ValraLin.Dialogs.Batching.frmBatchListing;
 using RalveLia.Cattle.Charts.Schemes;
 using RalveLia.Cattle.Reports;
 using RalveLia.Cattle.Reports.Treatments;
@@ -191,7 +194,7 @@ namespace RalveLia.Cattle.TreatmentItems
                     t.UpdateMedicineFields();
                 }
 
-                chkBatch.SaveBatch(connection, (int)BatchingType.Weight, extensions.Select(item => item.AnimalId));
+                chkBatch.SaveBatch(connection, BatchType.CattleTreatment, extensions.Select(item => item.AnimalId));
                 connection.Commit();
 
             }
@@ -260,7 +263,7 @@ namespace RalveLia.Cattle.TreatmentItems
                         {
                             var pu = new ProductUsage
                             {
-                                OperationType = (int)ProductOperationTypes.Addition,
+                                OperationType = RalveLia.Data.Stock.ProductUsageOperation.OperationTypes.Treatment,
                                 QtyUsed = panel.Dose,
                                 QtyUsedUnit = panel.DoseUnit,
                                 Offset = o
@@ -356,7 +359,7 @@ namespace RalveLia.Cattle.TreatmentItems
                     t.UpdateMedicineFields();
                 }
 
-                chkBatch.SaveBatch(connection, (int)BatchingType.Weight, extensions.Select(item => item.AnimalId));
+                chkBatch.SaveBatch(connection, BatchType.CattleTreatment, extensions.Select(item => item.AnimalId));
                 connection.Commit();
 
             }
@@ -437,7 +440,7 @@ namespace RalveLia.Cattle.TreatmentItems
 
                 ProgressEnd();
 
-                chkBatch.SaveBatch(connection, (int)BatchingType.Weight, extensions.Select(item => item.AnimalId));
+                chkBatch.SaveBatch(connection, BatchType.CattleTreatment, extensions.Select(item => item.AnimalId));
                 connection.Commit();
 
             }
@@ -577,7 +580,7 @@ namespace RalveLia.Cattle.TreatmentItems
         {
             base.OnWizardBetweenNavigation(e);
 
-            switch (e.PageEntering)
+            switch (e.NextPage)
             {
                 case (int)WizardPage.BasicDetails:
                     ReSizeForm(384);
@@ -861,7 +864,7 @@ namespace RalveLia.Cattle.TreatmentItems
             if (ClearAnimals() == DialogResult.Cancel)
                 return;
 
-            using (var frm = new frmBatchListing((int)BatchingType.Weight, Db.Farm.Connection.GetConnection))
+            using (var frm = new frmBatchListing(BatchType.CattleTreatment, Db.Farm.Connection.GetConnection))
             {
 
                 if (frm.ShowDialog() == DialogResult.OK)

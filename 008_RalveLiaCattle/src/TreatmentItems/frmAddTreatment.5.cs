@@ -52,6 +52,21 @@ namespace RalveLia.Cattle.TreatmentItems
             public const int Summary       = 8;
         }
 
+        /// <summary>
+        /// The page indexes under the names the other parts of this form use.
+        /// </summary>
+        private enum WizardPage
+        {
+            BasicDetails = Page.BasicDetails, CourseDetails = Page.Course, DairyDetails = Page.Milk, Animals = Page.Animals,
+            Medicine = Page.Stock, VetMedicine = Page.Vet, Notes = Page.Notes, Summary = Page.Summary
+        }
+
+        private enum WizardPageType
+        {
+            Treatment = Page.TreatmentType, BasicDetails = Page.BasicDetails, Animals = Page.Animals, Stock = Page.Stock,
+            VetMedicine = Page.Vet, Notes = Page.Notes, Summary = Page.Summary
+        }
+
         #endregion
     }
 }

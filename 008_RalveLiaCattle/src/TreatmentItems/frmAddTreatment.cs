@@ -1,4 +1,5 @@
 using System;
+using ValraLin.Data.Json;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -295,7 +296,7 @@ namespace RalveLia.Cattle.TreatmentItems {
             }
 
             // Spot treatments are always recorded as standard, whatever the imported data says.
-            panel.TreatmentType = TreatEnums.Treatment.Standard;
+            panel.TreatmentType = RalveLia.Data.Cattle.TreatmentType.Medicine;
 
             if (!calving.BatchNumber.Empty() && checker.IsMatch(10)) {
                 panel.OnlyBatchNumber(calving.BatchNumber);

@@ -457,7 +457,7 @@ namespace RalveLia.Cattle.TreatmentItems
             // Missing free text for reason 0 is only a warning.
             if (this.ddTreatmentReason.Value == 0 && this.ddOtherReason.Empty())
             {
-                this.AddError(Page.BasicDetails, ValidationMessage.MissingEnter("Other reason", ValidationType.Warning), this.ddOtherReason, this.lblOtherReason);
+                this.AddError(Page.BasicDetails, ValidationMessage.MissingEnter("Other reason", ValidationItem.Severities.Warning), this.ddOtherReason, this.lblOtherReason);
             }
         }
 
@@ -472,11 +472,11 @@ namespace RalveLia.Cattle.TreatmentItems
 
             if (this.ddLocation.Empty)
             {
-                this.AddError(Page.BasicDetails, ValidationMessage.MissingSelect("Location", ValidationType.Warning), this.ddLocation, this.lblLocation);
+                this.AddError(Page.BasicDetails, ValidationMessage.MissingSelect("Location", ValidationItem.Severities.Warning), this.ddLocation, this.lblLocation);
             }
             else if (this.ddLocation.HoldingId == -1)
             {
-                this.AddError(Page.BasicDetails, new ValidationItem("The selected location is off farm", ValidationType.Warning), this.ddLocation, this.lblLocation);
+                this.AddError(Page.BasicDetails, new ValidationItem("The selected location is off farm", ValidationItem.Severities.Warning), this.ddLocation, this.lblLocation);
             }
         }
 
@@ -1196,7 +1196,7 @@ namespace RalveLia.Cattle.TreatmentItems
             // 
             this.ddAdministeredBy.Location = new System.Drawing.Point(128, 104);
             this.ddAdministeredBy.Name = "ddAdministeredBy";
-            this.ddAdministeredBy.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Users;
+            this.ddAdministeredBy.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Employees;
             this.ddAdministeredBy.Size = new System.Drawing.Size(232, 23);
             this.ddAdministeredBy.TabIndex = 2;
             this.ddAdministeredBy.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

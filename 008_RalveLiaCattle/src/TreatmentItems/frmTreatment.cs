@@ -155,7 +155,7 @@ namespace RalveLia.Cattle.TreatmentItems
                     heading = "All Treatments ";
                     mSource = TreatmentFactory.LoadAll();
                     break;
-                case (int)TreatmentListingType.DairyCheck:
+                case 2:
                     heading = "Treatments Needing Dairy Check ";
                     mSource = TreatmentFactory.LoadDairyNeedChecking();
                     break;

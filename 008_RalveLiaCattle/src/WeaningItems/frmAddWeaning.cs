@@ -1,4 +1,5 @@
 using Infragistics.Win;
+using frmBatchListing = ValraLin.Dialogs.Batching.frmBatchListing;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinSchedule.CalendarCombo;
@@ -284,7 +285,7 @@ namespace RalveLia.Cattle.WeaningItems
                 ProgressEnd();
                 // The batch holds the AnimalId of every entry in extensions, filtered or not,
                 // under the Weanings batch type that btnBatch_Click lists from.
-                chkBatch.SaveBatch(conn, (int)BatchTypes.Weanings, extensions.Select(item => item.AnimalId).ToList());
+                chkBatch.SaveBatch(conn, RalveLia.Data.Common.Enums.BatchType.CattleWeaning, extensions.Select(item => item.AnimalId).ToList());
                 conn.Commit();
             }
         }
@@ -296,7 +297,7 @@ namespace RalveLia.Cattle.WeaningItems
         protected GridLayoutTable DefaultLayout()
         {
             var layout = new GridLayoutTable();
-            layout.Add(nameof(WeaningExtension.Errors), false, layout.Count, 24, string.Empty);
+            layout.Add("Errors", false, layout.Count, 24, string.Empty);
             layout.Add(nameof(WeaningExtension.Eartag), false, layout.Count, 135, "Eartag");
             layout.Add(nameof(WeaningExtension.ManagementTag), true, layout.Count, 75, "MTag");
             layout.Add(nameof(WeaningExtension.DateOfBirth), true, layout.Count, 95, "DOB");
@@ -304,7 +305,7 @@ namespace RalveLia.Cattle.WeaningItems
             layout.Add(nameof(WeaningExtension.Breed), true, layout.Count, 55, "Breed");
             layout.Add(nameof(WeaningExtension.Weight), false, layout.Count, 75, "Weight");
             layout.Add(nameof(WeaningExtension.Temperature), true, layout.Count, 75, "Temp");
-            layout.Add(nameof(WeaningExtension.Remove), false, layout.Count, 24, string.Empty);
+            layout.Add("Remove", false, layout.Count, 24, string.Empty);
             return layout;
         }
 
@@ -519,7 +520,7 @@ namespace RalveLia.Cattle.WeaningItems
             {
                 return;
             }
-            using (var dialog = new frmBatchListing((int) BatchTypes.Weanings, RalveLia.Data.Db.Farm.Connection.GetConnection))
+            using (var dialog = new frmBatchListing(RalveLia.Data.Common.Enums.BatchType.CattleWeaning, RalveLia.Data.Db.Farm.Connection.GetConnection))
             {
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
@@ -579,7 +580,7 @@ namespace RalveLia.Cattle.WeaningItems
 
         private void btnGridSetup_Click(object sender, EventArgs e)
         {
-            using (var setup = new frmSetup(gridAnimals, ftrAnimals, DefaultLayout, false, nameof(WeaningExtension.Errors), nameof(WeaningExtension.Remove)))
+            using (var setup = new frmSetup(gridAnimals, ftrAnimals, DefaultLayout, false, "Errors", "Remove"))
             {
                 setup.ShowDialog();
             }
@@ -620,7 +621,7 @@ namespace RalveLia.Cattle.WeaningItems
                 nameof(WeaningExtension.DateOfBirth), 
                 nameof(WeaningExtension.CattleStatus), 
                 nameof(WeaningExtension.Breed));
-            e.Layout.PinColumnsRight(nameof(WeaningExtension.Remove));
+            e.Layout.PinColumnsRight("Remove");
             e.Layout.AutoFitStyle = AutoFitStyle.ResizeAllColumns;
             // The stored layout is loaded after the columns are set up, with DefaultLayout passed
             // in as well.
@@ -630,7 +631,7 @@ namespace RalveLia.Cattle.WeaningItems
 
         private void gridAnimals_ClickCell(object sender, ClickCellEventArgs e)
         {
-            if (e.Cell.Column.Key == nameof(WeaningExtension.Remove))
+            if (e.Cell.Column.Key == "Remove")
             {
                 var item = (WeaningExtension)e.Cell.Row.ListObject;
                 if (PhsMessageDialog.Show("Remove", "Are you sure you want to remove animal " + item.Eartag + " from the weaning list?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)

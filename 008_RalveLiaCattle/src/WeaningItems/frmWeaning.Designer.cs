@@ -54,9 +54,9 @@ namespace RalveLia.Cattle.WeaningItems
       protected override void OnLoad(System.EventArgs e)
       {
          base.OnLoad(e);
-         this.batchtype = RalveLia.Data.BatchSummary.BatchTypes.CalvingEdit;
+         this.batchtype = RalveLia.Data.Common.Enums.BatchType.CattleWeaning;
 
-         if (loadArgs.LoadType == ValraLin.Forms.LoadTypes.All)
+         if (loadArgs.LoadType == ValraLin.Forms.FormLoadArgs.LoadTypes.All)
          {
             heading = "All Weanings ";
             mSource = RalveLia.Data.Cattle.WeaningFactory.LoadAll();

@@ -128,7 +128,7 @@ namespace RalveLia.Cattle.WeightItems
 			//Must not be before the date of birth
 			if (this.Weight.Animal.DateOfBirth > dtpWeight.Value)
 			{
-				AddError(-1, ValidationMessage.DateBefore("Date weighed", "Date of birth", ValidationMessage.OnEqual.DateMustBe),
+				AddError(-1, ValidationMessage.DateBefore("Date weighed", "Date of birth"),
 					dtpWeight, lblWeightDate);
 			}
 		}

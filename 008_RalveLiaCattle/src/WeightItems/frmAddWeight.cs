@@ -1,13 +1,11 @@
 namespace RalveLia.Cattle.WeightItems
 {
     using BatchItems;
+    using RalveLia.Cattle.CsvItems;
     using Charts;
     using Common.Cattle;
     using Common.Cattle.AnimalItems;
     using Controls;
-    using Controls.Buttons;
-    using Controls.Container;
-    using Controls.Labels;
     using CsvItems;
     using Data;
     using Data.Cattle;
@@ -197,7 +195,7 @@ namespace RalveLia.Cattle.WeightItems
             // overrides this default.
             dtpWeight.Value = DateTime.Today;
 
-            batchCreator.Preparation(BatchScheme.WeightEvents, BatchType.Animal);
+            batchCreator.Preparation(RalveLia.Data.Cattle.Enums.EventType.Weight, RalveLia.Data.Common.Enums.BatchType.CattleWeight);
 
             // Panel indices must match the Page constants used in the validation and navigation
             // switches.
@@ -322,7 +320,7 @@ namespace RalveLia.Cattle.WeightItems
                     weight.Update();
                     weight.Animal.ReSync();
 
-                    SchemeManager.CattleEventAdded(weight);
+                    Globals.SchemeManager.CattleEventAdded(weight);
                     ProgressOne();
                 }
 
@@ -591,7 +589,7 @@ namespace RalveLia.Cattle.WeightItems
             if (ClearAnimals() == DialogResult.Cancel)
                 return;
 
-            using (var frm = new frmBatchListing(BatchScheme.AnimalsToWeigh, Farm.Connection.GetConnection))
+            using (var frm = new frmBatchListing(RalveLia.Data.Common.Enums.BatchType.CattleAnimal, Farm.Connection.GetConnection))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                     AddBatch(AnimalBatchFactory.LoadBatch(frm.Selected.BatchId));

@@ -1,4 +1,6 @@
 using RalveLia.Data;
+using Size20x20 = ValraLin.Images.Size20x20;
+using Size24x24 = ValraLin.Images.Size24x24;
 using RalveLia.Data.Cattle;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -378,7 +380,7 @@ namespace RalveLia.Cattle.WeightItems
                 ReadItem item = (ReadItem)e.Cell.Row.ListObject;
 
                 //Find the animal.
-                using (frmFindAnimal dialog = new frmFindAnimal(AnimalFactory.LoadFindOnFarm(item.EarTag, true), DialogTabs.All))
+                using (frmFindAnimal dialog = new frmFindAnimal(AnimalFactory.LoadFindOnFarm(item.EarTag, true), ValraLin.Data.Enums.CyvirenSex.Unknown))
                 {
                     //Check the user found the animal.
                     if (dialog.ShowDialog() == DialogResult.OK)

@@ -1,4 +1,5 @@
 using System;
+using EventType = RalveLia.Data.Cattle.Enums.EventType;
 using System.Linq;
 using System.Windows.Forms;
 using RalveLia.Cattle.BreedSocietyItems;
@@ -211,8 +212,8 @@ namespace RalveLia.Cattle.WeightItems
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            batchtype = BatchType.Weight;
-            if (loadArgs.LoadType == FormLoadType.All)
+            batchtype = RalveLia.Data.Common.Enums.BatchType.CattleWeight;
+            if (loadArgs.LoadType == FormLoadArgs.LoadTypes.All)
             {
                 heading = "All Weights ";
                 mSource = EventFactory.LoadWeights();

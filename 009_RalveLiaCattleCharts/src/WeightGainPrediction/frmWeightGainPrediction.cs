@@ -1,6 +1,8 @@
+using System.Collections.Generic;
 using System.Windows.Forms;
+using RalveLia.Data.Cattle;
 
-namespace RalveLia.Cattle.Charts.WeightGainPrediction
+namespace RalveLia.Cattle.Reports.WeightGainPrediction
 {
     public class frmWeightGainPrediction : ValraLin.Forms.EditForm
 	{
@@ -14,6 +16,14 @@ namespace RalveLia.Cattle.Charts.WeightGainPrediction
 		private Infragistics.Win.Misc.UltraLabel ultraLabel4;
 		private Infragistics.Win.Misc.UltraLabel lblHelpPredictions;
 		private Infragistics.Win.Misc.UltraLabel lblHelpInterval;
+
+		private readonly List<Animal> animals;
+
+		/// <summary>Asks for the intervals, then predicts the weights of the animals given.</summary>
+		public frmWeightGainPrediction(List<Animal> animals) : this()
+		{
+			this.animals = animals;
+		}
 
 		public frmWeightGainPrediction()
 		{
@@ -39,6 +49,13 @@ namespace RalveLia.Cattle.Charts.WeightGainPrediction
 			RalveLia.Data.Settings.CattleReports.WeightGainPrediction.PredictionCount = numPredictions.AsInteger;
 			// Must follow both assignments, or the new values are not stored.
 			RalveLia.Data.Settings.CattleReports.Save();
+		}
+
+		protected override void OnFormClosed(FormClosedEventArgs e)
+		{
+			base.OnFormClosed(e);
+			if (DialogResult == DialogResult.OK && animals != null)
+				Create.WeightGainPrediction(animals);
 		}
 
 		/// <summary>

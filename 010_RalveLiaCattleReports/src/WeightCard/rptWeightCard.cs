@@ -284,7 +284,7 @@ namespace RalveLia.Cattle.Reports.WeightCard
                     break;
 
                 case 2:
-                    this.lines = this.lines.OrderBy(item => item.Animal.FullEartagNoCheckDigit).ThenBy(item => item.Animal.AnimalId).ThenBy(item => item.Date).ToList();
+                    this.lines = this.lines.OrderBy(item => item.Animal.EartagNumberNoCheckDigit).ThenBy(item => item.Animal.AnimalId).ThenBy(item => item.Date).ToList();
                     break;
 
                 case 3:

@@ -49,6 +49,9 @@ namespace RalveLia.Data.Cattle
         protected DateTime aiDate;
         protected string aiRef;
         protected string colour;
+        protected string dnaNumber, customText1, customText2;
+        protected DateTime customDate1;
+        protected decimal customNumber1, customNumber2;
         protected int polled;
         protected string herd;
         protected string animalNotes;
@@ -127,6 +130,8 @@ namespace RalveLia.Data.Cattle
             this.aiDate = Constants.BLANK_DATE;
             this.aiRef = string.Empty;
             this.colour = string.Empty;
+            this.dnaNumber = this.customText1 = this.customText2 = string.Empty;
+            this.customDate1 = Constants.BLANK_DATE;
             this.polled = 0;
             this.herd = string.Empty;
             this.animalNotes = string.Empty;
@@ -579,6 +584,19 @@ namespace RalveLia.Data.Cattle
                 dirty = true;
             }
         }
+
+        /// <summary>The animal's DNA sample or profile number.</summary>
+        public string DnaNumber { get { return dnaNumber; } set { if (dnaNumber == value) return; dnaNumber = value; dirty = true; } }
+
+        /// <summary>
+        /// The user's own columns; their captions come from Settings.Cattle.CustomColumn or the
+        /// animal list's grid layout.
+        /// </summary>
+        public string CustomText1 { get { return customText1; } set { if (customText1 == value) return; customText1 = value; dirty = true; } }
+        public string CustomText2 { get { return customText2; } set { if (customText2 == value) return; customText2 = value; dirty = true; } }
+        public DateTime CustomDate1 { get { return customDate1; } set { if (customDate1 == value) return; customDate1 = value; dirty = true; } }
+        public decimal CustomNumber1 { get { return customNumber1; } set { if (customNumber1 == value) return; customNumber1 = value; dirty = true; } }
+        public decimal CustomNumber2 { get { return customNumber2; } set { if (customNumber2 == value) return; customNumber2 = value; dirty = true; } }
 
         public string Colour
         {
@@ -2054,6 +2072,38 @@ namespace RalveLia.Data.Cattle
             }
         }
 
+        /// <summary>
+        /// Days on farm counted from the purchase date, or from birth for a calf born here, and
+        /// from the arrival date when neither is recorded, up to the departure date or today.
+        /// </summary>
+        public int DaysOnFarmTransactional
+        {
+            get
+            {
+                DateTime from = Extra.PurchaseDate != Constants.BLANK_DATE ? Extra.PurchaseDate : Extra.BornOnFarm ? dateOfBirth : Extra.ArrivalDate;
+                DateTime to = Extra.DepartureDate == Constants.BLANK_FUTURE_DATE ? DateTime.Today : Extra.DepartureDate;
+                return (int)to.Subtract(from).TotalDays;
+            }
+        }
+
+        public decimal TotalDailyRateTransactional => DaysOnFarmTransactional * dailyRate;
+
+        /// <summary>Age in months on the departure date, or today for an animal still on farm.</summary>
+        public int AgeInMonthsAtDeparture => dateOfBirth.Difference(Extra.DepartureDate == Constants.BLANK_FUTURE_DATE ? DateTime.Today : Extra.DepartureDate, 1).Months;
+
+        public string FullEartagSpaced => TagParser.ToSpaced(eartag, " ", 0);
+
+        /// <summary>The eartag with the check digit left out, for sorting tags by herd and number.</summary>
+        public string FullEartagNoCheckDigit => CountryCode + HerdNumber + EartagNumberNoCheckDigit;
+
+        private int? purchasePreviousOwner;
+
+        /// <summary>
+        /// The previous owner (contact id) on the animal's latest purchase, or -1 when it was not
+        /// bought; read from the purchase once per loaded animal.
+        /// </summary>
+        public int PurchasePreviousOwner => purchasePreviousOwner ?? (purchasePreviousOwner = PurchaseFactory.LoadAnimalMostRecent(animalId)?.PreviousOwner ?? -1).Value;
+
         public decimal BasicProfit
         {
             get
@@ -3113,6 +3163,12 @@ namespace RalveLia.Data.Cattle
             this.myostatin = (string)reader["Myostatin"];
             this.scrotalDate = (DateTime)reader["ScrotalDate"];
             this.scrotalSize = (decimal)reader["ScrotalSize"];
+            this.dnaNumber = (string)reader["DnaNumber"];
+            this.customText1 = (string)reader["CustomText1"];
+            this.customText2 = (string)reader["CustomText2"];
+            this.customDate1 = (DateTime)reader["CustomDate1"];
+            this.customNumber1 = (decimal)reader["CustomNumber1"];
+            this.customNumber2 = (decimal)reader["CustomNumber2"];
 
             // Must run last, otherwise the fields set above would count as unsaved changes.
             AcceptChanges();
@@ -3181,6 +3237,12 @@ namespace RalveLia.Data.Cattle
             cmd.AddParameter("@Myostatin", DbType.String).Value = this.myostatin;
             cmd.AddParameter("@ScrotalDate", DbType.DateTime).Value = this.scrotalDate;
             cmd.AddParameter("@ScrotalSize", DbType.Decimal).Value = this.scrotalSize;
+            cmd.AddParameter("@DnaNumber", DbType.String).Value = this.dnaNumber;
+            cmd.AddParameter("@CustomText1", DbType.String).Value = this.customText1;
+            cmd.AddParameter("@CustomText2", DbType.String).Value = this.customText2;
+            cmd.AddParameter("@CustomDate1", DbType.DateTime).Value = this.customDate1;
+            cmd.AddParameter("@CustomNumber1", DbType.Decimal).Value = this.customNumber1;
+            cmd.AddParameter("@CustomNumber2", DbType.Decimal).Value = this.customNumber2;
         }
 
         /// <summary>

@@ -42,6 +42,19 @@ namespace RalveLia.Data.Cattle
 			return factory.LoadFirst(pa, CreateQuery(factory.SelectAll, factory.WhereEartag));
 		}
 
+		/// <summary>
+		/// The first animal with that pedigree prefix and name and of that sex (CyvirenSex).
+		/// </summary>
+		public static Animal LoadNameSex(string pedigreePrefix, string pedigreeName, int sex)
+		{
+			DbParameterList pa = new DbParameterList();
+			pa.Add("@PedigreePrefix", DbType.String, pedigreePrefix);
+			pa.Add("@PedigreeName", DbType.String, pedigreeName);
+			// Statuses below 100 are male and above 100 female, as WhereMaleOnFarm takes them.
+			string status = sex == ValraLin.Data.Enums.CyvirenSex.Male ? "< 100" : "> 100";
+			return factory.LoadFirst(pa, CreateQuery(factory.SelectAll, $"WHERE [{factory.DbTableName}].[PedigreePrefix] = @PedigreePrefix AND [{factory.DbTableName}].[PedigreeName] = @PedigreeName AND [{factory.DbTableName}].[CattleStatus] {status}"));
+		}
+
 		public static Animal LoadManagementTag(string managementTag)
 		{
 			DbParameterList pa = new DbParameterList();
@@ -440,6 +453,36 @@ INNER JOIN (CattleAnimal INNER JOIN [CattleAnimalExtra] ON [CattleAnimal].[Anima
 			pa.Add("@Cows", DbType.Int32, CattleStatus.Cow);
 			pa.Add("@Limit", DbType.Int32, calvingInterval);
 			return factory.Load(pa, CreateQuery(factory.SelectAll, factory.WhereCowsOnFarmCalvingIntervalOver));
+		}
+
+		/// <summary>
+		/// Cows on farm whose last calving interval (Animal.LastCalvingInterval) is over the limit;
+		/// cows without two calvings have none and are left out.
+		/// </summary>
+		public static BatchableList<Animal> LoadCowsOnFarmLastCalvingIntervalOver(int calvingInterval)
+		{
+			BatchableList<Animal> cows = LoadCowsOnFarm(true);
+			cows.RemoveAll(item => item.LastCalvingInterval <= calvingInterval);
+			return cows;
+		}
+
+		/// <summary>The count of the cows LoadCowsOnFarmLastCalvingIntervalOver lists, on or off farm.</summary>
+		public static int CountCowOnFarmLastCalvingIntervalAbove(bool onFarm, int days)
+		{
+			return LoadCowsOnFarm(onFarm).Count(item => item.LastCalvingInterval > days);
+		}
+
+		private static BatchableList<Animal> LoadCowsOnFarm(bool onFarm)
+		{
+			DbParameterList pa = new DbParameterList();
+			pa.Add("@Cows", DbType.Int32, CattleStatus.Cow);
+			return factory.Load(pa, CreateQuery(factory.SelectAll, $"WHERE [{factory.DbTableName}].[CattleStatus] = @Cows AND [CattleAnimalExtra].[OnFarm] IN {OnFarmList(onFarm)}"));
+		}
+
+		/// <summary>The animals of all the given batches.</summary>
+		public static BatchableList<Animal> LoadBatches(List<int> batchIds)
+		{
+			return factory.LoadBatchItems(batchIds);
 		}
 
 		public static BatchableList<Animal> LoadBreedOnFarm(string breed)
@@ -1427,6 +1470,12 @@ WHERE CattleAnimal.AnimalId IN (" +
 					"Myostatin",
 					"ScrotalDate",
 					"ScrotalSize",
+					"DnaNumber",
+					"CustomText1",
+					"CustomText2",
+					"CustomDate1",
+					"CustomNumber1",
+					"CustomNumber2",
 				};
 			}
 		}
@@ -1765,6 +1814,12 @@ WHERE CattleAnimal.AnimalId IN (" +
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("Myostatin", 250));
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateDateTime("ScrotalDate", Constants.BLANK_DATE));
 			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateDecimal("ScrotalSize", 9, 3));
+			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("DnaNumber", 50));
+			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("CustomText1", 250));
+			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateString("CustomText2", 250));
+			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateDateTime("CustomDate1", Constants.BLANK_DATE));
+			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateDecimal("CustomNumber1"));
+			builder.AddColumn(factory.DbTableName, PhsDbColumn.CreateDecimal("CustomNumber2"));
 
 			// Columns no longer used are removed from existing tables during setup.
 			builder.DropColumn(factory.DbTableName, "EidChipNumber");

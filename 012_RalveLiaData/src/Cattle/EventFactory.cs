@@ -216,6 +216,15 @@ namespace RalveLia.Data.Cattle
             }, Farm.Connection.DbConnection);
         }
 
+        /// <summary>
+        /// The animal's cattle status at its last event on or before the date, or -1 when it has no
+        /// event by then.
+        /// </summary>
+        public static int GetCattleStatusAt(int animalId, DateTime date)
+        {
+            return LoadAnimalCattleStatusBefore(animalId, date)?.NewCattleStatus ?? -1;
+        }
+
         public static Dictionary<int, int> CountEventTypes(DateTime from, DateTime to)
         {
             var parameters = new DbParameterList();

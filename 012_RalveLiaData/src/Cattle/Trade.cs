@@ -14,6 +14,13 @@ namespace RalveLia.Data.Cattle
 	/// </summary>
 	public class Trade : AnimalBase
 	{
+		/// <summary>MovementDirection of a trade: a sale goes off (0), a purchase comes on (1).</summary>
+		public static class DirectionTypes
+		{
+			public const int Off = 0;
+			public const int On = 1;
+		}
+
 		#region [ ~ ] Constructors [ ~ ]
 
 		public Trade()

@@ -39,6 +39,14 @@ namespace RalveLia.Data.Common
             return points?.Where(item => item.Boundary <= value).OrderBy(item => item.Boundary).LastOrDefault();
         }
 
+        /// <summary>
+        /// The highlight colour of the value's draft point; white where no point covers it.
+        /// </summary>
+        public static Color FindColour(this List<DraftPoint> points, decimal value)
+        {
+            return points.FindDraftPoint(value)?.HighlightColour ?? Color.White;
+        }
+
         public static RotateFlipType DirectionToRotation(this int direction)
         {
             return RelativeDirection.DirectionToRotation(direction);

@@ -217,6 +217,16 @@ namespace RalveLia.Data.Contacts
             set { if (holdingNotes == value) { return; } holdingNotes = value; dirty = true; }
         }
 
+        /// <summary>
+        /// The holding's name and address, one trimmed, non-blank part per line, as Location
+        /// builds its official address; the postcode last when asked for.
+        /// </summary>
+        public string BuildOfficialAddress(bool includePostcode)
+        {
+            var parts = new[] { holdingName, address1, address2, address3, address4, address5, includePostcode ? postcode : null };
+            return string.Join(Environment.NewLine, parts.Where(part => !string.IsNullOrWhiteSpace(part)).Select(part => part.Trim()));
+        }
+
         public string FormattedHoldingNumber
         {
             get { return ValraLin.Data.HoldingNumber.Format(holdingNumber, '/'); }

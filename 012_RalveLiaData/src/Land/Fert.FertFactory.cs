@@ -261,7 +261,7 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                var field = new FieldFactory();
+                var @field = new FieldFactory();
                 var crop = new CropFactory();
                 var operation = new OperationFactory();
 
@@ -270,7 +270,7 @@ namespace RalveLia.Data.Land
                                   new DataFactorySelectArgs(DbTableName, DbSelectColumns),
                                   new DataFactorySelectArgs(operation.DbTableName, operation.DbSelectColumns),
                                   new DataFactorySelectArgs(crop.DbTableName, crop.DbSelectColumns),
-                                  new DataFactorySelectArgs(field.DbTableName, field.DbSelectColumns)
+                                  new DataFactorySelectArgs(@field.DbTableName, @field.DbSelectColumns)
                               };
 
                 // Each join links a column already in scope (fkOperationId on LandFert, fkCropId
@@ -280,7 +280,7 @@ namespace RalveLia.Data.Land
                             {
                                 new DataFactoryJoinArgs(operation.DbTableName, "fkOperationId", operation.DbKeyColumn),
                                 new DataFactoryJoinArgs(crop.DbTableName, "fkCropId", crop.DbKeyColumn),
-                                new DataFactoryJoinArgs(field.DbTableName, "fkFieldId", field.DbKeyColumn)
+                                new DataFactoryJoinArgs(@field.DbTableName, "fkFieldId", @field.DbKeyColumn)
                             };
 
                 return $@"SELECT {SelectStatement(selects)} FROM {FromStatement(DbTableName, joins)}";
@@ -291,7 +291,7 @@ namespace RalveLia.Data.Land
         {
             get
             {
-                var field = new FieldFactory();
+                var @field = new FieldFactory();
                 var crop = new CropFactory();
                 var operation = new OperationFactory();
 
@@ -299,7 +299,7 @@ namespace RalveLia.Data.Land
                             {
                                 new DataFactoryJoinArgs(operation.DbTableName, "fkOperationId", operation.DbKeyColumn),
                                 new DataFactoryJoinArgs(crop.DbTableName, "fkCropId", crop.DbKeyColumn),
-                                new DataFactoryJoinArgs(field.DbTableName, "fkFieldId", field.DbKeyColumn)
+                                new DataFactoryJoinArgs(@field.DbTableName, "fkFieldId", @field.DbKeyColumn)
                             };
 
                 // The joins match SelectAll, so a WHERE clause written for the select, with its

@@ -59,8 +59,8 @@ namespace RalveLia.Data.Land
         /// Replacing the field does not mark this item dirty; the saved link is read from whichever
         /// Field is held when Parameters runs.
         /// </summary>
-        public Field Field { get => field; set => field = value; }
-        public string FieldName => field.FieldName;
+        public Field Field { get => this.field; set => this.field = value; }
+        public string FieldName => this.field.FieldName;
 
         public DateTime LerapDate { get => lerapDate; set { if (lerapDate == value) return; lerapDate = value; dirty = true; } }
         public string Reason { get => reason; set { if (reason == value) return; reason = value; dirty = true; } }

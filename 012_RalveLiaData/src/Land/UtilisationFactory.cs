@@ -84,6 +84,31 @@ namespace RalveLia.Data.Land
                 return list;
             }, Db.Farm.Connection.DbConnection);
         }
+
+        /// <summary>
+        /// Same as LoadAll, limited to the fields whose name, grid reference or number holds the
+        /// text (FieldFactory.LoadFind).
+        /// </summary>
+        public static ValraLin.Data.EntityList.BatchableList<Utilisation> LoadFindField(string strFind)
+        {
+            return ValraLin.Data.Db.Execute.DbExecute(() =>
+            {
+                var list = new ValraLin.Data.EntityList.BatchableList<Utilisation>();
+                var fields = FieldFactory.LoadFind(strFind);
+
+                foreach (var crop in CropFactory.LoadActive().Where(item => fields.Exists(f => f.FieldId == item.FieldId)))
+                {
+                    list.Add(new Utilisation(crop.Field, crop));
+                }
+
+                foreach (var field in fields.Where(item => !list.Exists(u => u.FieldId == item.FieldId)))
+                {
+                    list.Add(new Utilisation(field));
+                }
+
+                return list;
+            }, Db.Farm.Connection.DbConnection);
+        }
         #endregion
 
         #region Overridden Methods

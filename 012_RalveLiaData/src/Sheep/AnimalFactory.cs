@@ -29,6 +29,16 @@ namespace RalveLia.Data.Sheep
         }
         public static BatchableList<Animal> LoadAll() { return factory.LoadAllItems(); }
         public static BatchableList<Animal> LoadBatch(int batchId) { return factory.LoadBatchItems(batchId); }
+        public static BatchableList<Animal> LoadList(List<int> ids) { return factory.LoadListItems(ids); }
+
+        /// <summary>The animals with the eartags.</summary>
+        public static BatchableList<Animal> LoadList(List<string> eartags)
+        {
+            DbParameterList parameters = new DbParameterList();
+            for (int i = 0; i < eartags.Count; i++) parameters.Add("@Tag" + i, DbType.String, eartags[i]);
+            string list = eartags.Count == 0 ? "''" : string.Join(",", eartags.Select((t, i) => "@Tag" + i));
+            return factory.Load(parameters, CreateQuery(factory.SelectAll, $"WHERE [SheepAnimal].[Eartag] IN ({list})"));
+        }
 
         /// <summary>The animals whose eartag, management tag or pedigree prefix or name holds the text.</summary>
         public static BatchableList<Animal> LoadFind(string find)

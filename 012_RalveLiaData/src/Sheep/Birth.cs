@@ -27,6 +27,8 @@ namespace RalveLia.Data.Sheep
         public int BirthType { get { return birthType; } set { if (birthType == value) { return; } birthType = value; dirty = true; } }
         /// <summary>The number of ewes that lambed.</summary>
         public int Breeders { get { return breeders; } set { if (breeders == value) { return; } breeders = value; dirty = true; } }
+        /// <summary>Lambs born per hundred ewes that lambed; -1 where no ewes are recorded.</summary>
+        public decimal LambingPercentage => breeders > 0 ? (decimal)Qty * 100 / breeders : -1;
 
         protected override void DbInsert()
         {

@@ -22,6 +22,12 @@ namespace RalveLia.Data.Sheep
             animal.Eartag = visualTag = eartag;
         }
 
+        /// <summary>The birth record of a lamb already saved, tagged with its own eartag.</summary>
+        public LambBirth(Animal lamb) : this(lamb.Eartag)
+        {
+            animal = lamb;
+        }
+
 
 
         protected override void DbInsert()

@@ -72,6 +72,12 @@ namespace RalveLia.Data.Sheep
         public static ManagementGroup Load(int identifier) { return factory.LoadItem(identifier); }
         public static BatchableList<ManagementGroup> LoadAll() { return factory.LoadAllItems(); }
 
+        /// <summary>Every group, each with the number of sheep in it.</summary>
+        public static BatchableList<ManagementGroup> LoadAllWithCount()
+        {
+            return factory.Load((DbParameterList)null, "SELECT " + factory.JoinFullSelectString() + ", (SELECT COUNT(*) FROM [SheepAnimal] WHERE [SheepAnimal].[ManagementGroup] = [SheepManagementGroup].[ManagementGroupId]) AS [AnimalCount] FROM [SheepManagementGroup]");
+        }
+
         public override string[] DbSelectColumns { get { return new string[] { DbKeyColumn }.Union(DbModifyColumns).ToArray(); } }
         public override string[] DbModifyColumns { get { return new string[] { "GroupName" }; } }
         public override string DbTableName { get { return "SheepManagementGroup"; } }
@@ -88,5 +94,17 @@ namespace RalveLia.Data.Sheep
             builder.AddColumn(factory.DbTableName, CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
         }
         #endregion
+    }
+
+    /// <summary>
+    /// Lookups on lists of sheep management groups.
+    /// </summary>
+    public static class ManagementGroupExtensions
+    {
+        /// <summary>The name of the group with the id, or an empty string where none has it.</summary>
+        public static string FindName(this IEnumerable<ManagementGroup> list, int groupId)
+        {
+            return list.FirstOrDefault(item => item.ManagementGroupId == groupId)?.GroupName ?? string.Empty;
+        }
     }
 }

@@ -64,6 +64,19 @@ namespace RalveLia.Data.Sheep
             return factory.Load(parms, CreateQuery(factory.SelectAll, factory.WhereHoldingBetween));
         }
 
+        /// <summary>
+        /// The tag that replaced the original in a retag, or null where it was never replaced.
+        /// OriginalTags is a text column, so it is matched with LIKE.
+        /// </summary>
+        public static string FindReplaceNewTagFromOriginal(string originalTag)
+        {
+            DbParameterList parms = new DbParameterList();
+
+            parms.Add("@OriginalTags", DbType.String, originalTag);
+
+            return factory.LoadFirst(parms, CreateQuery(factory.SelectAll, "WHERE [SheepTagReplacement].[OriginalTags] LIKE @OriginalTags"))?.ReplacementTags;
+        }
+
         public override string[] DbSelectColumns
         {
             get { return DbModifyColumns; }

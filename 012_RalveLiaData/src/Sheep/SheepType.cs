@@ -131,5 +131,11 @@ namespace RalveLia.Data.Sheep
             foreach (SheepType item in list) { pairs.Add(item.TypeId, item.TypeName); }
             return pairs;
         }
+
+        /// <summary>The name of the type with the id, or an empty string where none has it.</summary>
+        public static string ToString(this List<SheepType> list, int typeId)
+        {
+            return list.Find(item => item.TypeId == typeId)?.TypeName ?? string.Empty;
+        }
     }
 }

@@ -177,6 +177,22 @@ namespace RalveLia.Data.Sheep
             return factory.Load(parameters, CreateQuery(factory.SelectAll, EventFactory.WhereAnimal(factory.DbTableName, factory.DbKeyColumn)));
         }
 
+        /// <summary>
+        /// One event of each movement group moved on the day in the direction (0 on, 1 off) whose
+        /// events hold the animal total between them: the candidates for a Livestock Information
+        /// movement.
+        /// </summary>
+        public static List<Transport> LoadLivestockInformationMatch(DateTime day, int animalTotal, int direction)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@Day", DbType.DateTime, day.Date);
+            parameters.Add("@NextDay", DbType.DateTime, day.Date.AddDays(1));
+            parameters.Add("@Direction", DbType.Int32, direction);
+            parameters.Add("@Total", DbType.Int32, animalTotal);
+            return factory.Load(parameters, CreateQuery(factory.SelectAll, "WHERE [SheepTransport].[MovementDirection] = @Direction AND [SheepTransport].[MovementDate] >= @Day AND [SheepTransport].[MovementDate] < @NextDay AND [SheepEvent].[GroupId] IN (SELECT [GroupId] FROM [SheepEvent] GROUP BY [GroupId] HAVING SUM([Qty]) = @Total)"))
+                .GroupBy(item => item.GroupId).Select(group => group.First()).ToList();
+        }
+
         public override string[] DbSelectColumns { get { return DbModifyColumns; } }
         public override string[] DbModifyColumns { get { return new string[] { "fkEventId", "MovedFrom", "MovedTo", "MovementDate", "Haulier", "HaulierRegNo", "HaulageCost", "MovementDirection", "ExemptionCode", "DestinationSeparationUnit", "LoadingDate", "LoadingTime", "DepartureTime", "JourneyDuration", "UnloadingDate", "UnloadingTime", "HaulierType", "TransitDate", "WithinBusiness" }; } }
         public override string[] DbTableHierarchy { get { return new string[] { DbTableName, new EventFactory().DbTableName }; } }

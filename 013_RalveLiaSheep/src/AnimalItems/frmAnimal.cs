@@ -55,6 +55,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Images = RalveLia.Common.Images;
+using DeviceType = ValraLin.Data.Hardware.Enums.HardwareDevice;
 
 namespace RalveLia.Sheep.AnimalItems{
     /// <summary>
@@ -1010,7 +1011,7 @@ namespace RalveLia.Sheep.AnimalItems{
             Animal animal = SelectedObject();
 
             // The animal is handed over by id and ear tag to the events report.
-            Navigate(new FormNavigationItem(FormType.Sheep.Reporting.Events, new FormLoadArgs(1, animal.AnimalId, animal.Eartag)));
+            Navigate(new FormNavigationItem(MenuSections.Sheep_Events_Index, new FormLoadArgs(1, animal.AnimalId, animal.Eartag)));
         }
 
         private void ViewMovements() {
@@ -1020,7 +1021,7 @@ namespace RalveLia.Sheep.AnimalItems{
 
             Animal animal = SelectedObject();
 
-            Navigate(new FormNavigationItem(FormType.Sheep.Reporting.Movements, new FormLoadArgs(1, animal.AnimalId, animal.Eartag)));
+            Navigate(new FormNavigationItem(MenuSections.Sheep_CombinedMoves_Index, new FormLoadArgs(1, animal.AnimalId, animal.Eartag)));
         }
 
         private void HardwareGallagherDraftList() {
@@ -1039,7 +1040,7 @@ namespace RalveLia.Sheep.AnimalItems{
         }
 
         private void HardwareAwr300ControlPanel() {
-            Navigate(new FormNavigationItem(FormType.Hardware.Sheep.Agrident.Awr300.ControlPanel));
+            Navigate(new FormNavigationItem(MenuSections.HardwareAgridentAwr300Index));
         }
 
         private void HardwareAwr300SetAlerts() {
@@ -1049,7 +1050,7 @@ namespace RalveLia.Sheep.AnimalItems{
 
             // The reader must be connected before the alert form opens. A cancelled connection
             // ends the action.
-            using (frmConnect form = new frmConnect(DeviceType.AgridentAwr300)) {
+            using (frmConnect form = new frmConnect(DeviceType.Awr300)) {
                 if (form.ShowDialog() != DialogResult.OK) {
                     return;
                 }
@@ -1063,12 +1064,12 @@ namespace RalveLia.Sheep.AnimalItems{
         }
 
         private void HardwareAwr300ManageAlerts() {
-            using (frmConnect form = new frmConnect(DeviceType.AgridentAwr300)) {
+            using (frmConnect form = new frmConnect(DeviceType.Awr300)) {
                 if (form.ShowDialog() != DialogResult.OK) {
                     return;
                 }
 
-                using (Awr300Alerts.frmAlerts manage = new Awr300Alerts.frmAlerts(showSave: false)) {
+                using (Awr300Alerts.frmAlerts manage = new Awr300Alerts.frmAlerts(selectable: false)) {
                     manage.ShowDialog();
                 }
             }
@@ -1088,7 +1089,7 @@ namespace RalveLia.Sheep.AnimalItems{
         }
 
         private void HardwareTruTestXrsControlPanel() {
-            Navigate(new FormNavigationItem(FormType.Hardware.Sheep.TruTest.Xrs.XrsWand));
+            Navigate(new FormNavigationItem(MenuSections.HardwareTruTestXrs2Index));
         }
 
         private void HardwareTruTestXrsSetAlerts() {
@@ -1096,7 +1097,7 @@ namespace RalveLia.Sheep.AnimalItems{
                 return;
             }
 
-            using (frmConnect form = new frmConnect(DeviceType.TruTestXrs)) {
+            using (frmConnect form = new frmConnect(DeviceType.TruTest)) {
                 if (form.ShowDialog() != DialogResult.OK) {
                     return;
                 }
@@ -1108,7 +1109,7 @@ namespace RalveLia.Sheep.AnimalItems{
         }
 
         private void HardwareTruTestXrsManageAlerts() {
-            using (frmConnect form = new frmConnect(DeviceType.TruTestXrs)) {
+            using (frmConnect form = new frmConnect(DeviceType.TruTest)) {
                 if (form.ShowDialog() != DialogResult.OK) {
                     return;
                 }
@@ -1120,7 +1121,7 @@ namespace RalveLia.Sheep.AnimalItems{
         }
 
         private void HardwareTruTestXrs2ControlPanel() {
-            Navigate(new FormNavigationItem(FormType.Hardware.Sheep.TruTest.Xrs.XrsWand));
+            Navigate(new FormNavigationItem(MenuSections.HardwareTruTestXrs2Index));
         }
 
         private void HardwareTruTestXrs2SetAlerts() {
@@ -1128,7 +1129,7 @@ namespace RalveLia.Sheep.AnimalItems{
                 return;
             }
 
-            using (frmConnect form = new frmConnect(DeviceType.TruTestXrs)) {
+            using (frmConnect form = new frmConnect(DeviceType.TruTest)) {
                 if (form.ShowDialog() != DialogResult.OK) {
                     return;
                 }
@@ -1140,7 +1141,7 @@ namespace RalveLia.Sheep.AnimalItems{
         }
 
         private void HardwareTruTestXrs2ManageAlerts() {
-            using (frmConnect form = new frmConnect(DeviceType.TruTestXrs)) {
+            using (frmConnect form = new frmConnect(DeviceType.TruTest)) {
                 if (form.ShowDialog() != DialogResult.OK) {
                     return;
                 }

@@ -93,12 +93,12 @@ namespace RalveLia.Sheep.BcsItems
         {
             base.OnLoad(e);
 
-            batchtype = (int)PhsConstants.ejScanTreatmentBatch;
+            batchtype = RalveLia.Data.Common.Enums.BatchType.SheepBodyCondition;
 
             switch (loadArgs.LoadType)
             {
-                case ValraLin.Forms.FormLoadType.ejLoadDefault:
-                case ValraLin.Forms.FormLoadType.ejLoadContext:
+                case Data.Sheep.LoadType.BodyConditionListing.All:
+                case Data.Sheep.LoadType.BodyConditionListing.BcsGroup:
                     break;
             }
 

@@ -119,7 +119,7 @@ namespace RalveLia.Sheep.BcsItems
 
             this.batchtype = 320; 
 
-            BcsEventLoadType LOAD_TYPE = (BcsEventLoadType)this.loadArgs.LoadType;
+            int LOAD_TYPE = this.loadArgs.LoadType;
 
                     heading = "All Body Condition Scores ";
                     this.mSource = BcsEventFactory.LoadAll();

@@ -141,7 +141,7 @@ namespace RalveLia.Sheep.Controls
             if (numBirthYear.AsInteger == 1000 || numBirthYear.AsInteger == 3000) 
             {
                 this.AddError(ValidationPage,
-                              new ValidationItem("Please check the birth year is correct", (int)ErrorType.CheckThis),
+                              new ValidationItem("Please check the birth year is correct", ValraLin.Data.Validation.Severity.Warning),
                               numBirthYear,
                               lblBirthYear);
             }

@@ -207,7 +207,7 @@ namespace RalveLia.Sheep.CsvItems
             band.Columns["DateOfBirth"].StaticWidth(95);
             band.Columns["Gender"].StaticWidth(70);
             // The value list limits displayed gender values to the eligible pairs from PhsSex.
-            band.Columns["Gender"].CreateValueList(PhsSex.ValuePairs(eligibleOnly: true), null);
+            band.Columns["Gender"].CreateValueList(PhsSex.ValuePairs(true), null);
 
             band.Columns["EarTag"].Header.Caption = "Eartag";
             band.Columns["SprayNumber"].Header.Caption = "Spray Num";

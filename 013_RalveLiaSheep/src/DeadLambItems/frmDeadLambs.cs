@@ -120,7 +120,7 @@ namespace RalveLia.Sheep.DeadLambItems
         {
             base.OnLoad(e);
 
-            batchtype = (int)PhsBatches.Deaths;
+            batchtype = RalveLia.Data.Common.Enums.BatchType.SheepDeadLamb;
 
             heading = "All Deaths ";
 

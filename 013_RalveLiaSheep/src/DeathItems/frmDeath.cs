@@ -78,7 +78,7 @@ namespace RalveLia.Sheep.DeathItems
         {
             base.OnLoad(e);
 
-            batchtype = BatchTypes.RalveLia.Sheep.Deaths;
+            batchtype = RalveLia.Data.Common.Enums.BatchType.SheepDeath;
             switch (loadArgs.LoadType)
             {
                 default:

@@ -50,6 +50,11 @@ namespace RalveLia.Sheep.DiagnosticItems
 			}
 		}
 
+		/// <summary>Raised for a check's link; the screen that opened the dialog shows the listing.</summary>
+		public event FormNavigatorEventHandler NavigatorCall;
+
+		private void Navigate(FormNavigationItem navigationItem) => NavigatorCall?.Invoke(this, navigationItem);
+
 		private void Goto(FormNavigationItem navigationItem)
 		{
 			Navigate(navigationItem);

@@ -37,7 +37,7 @@ namespace RalveLia.Sheep.DiscreteItems
 			}
 			// The selected row must be an AnimalBase; the editor receives its Animal, and a row of
 			// another type throws here.
-			using (var editForm = new frmEditAnimal(((AnimalBase)SelectedObject()).Animal))
+			using (var editForm = new frmEditAnimal(((IndividualTag)SelectedObject()).Animal))
 			{
 				if (editForm.ShowDialog() == DialogResult.OK)
 				{

@@ -235,7 +235,7 @@ namespace RalveLia.Sheep.EidItems
                 {
                     ReadError(new TimeoutException());
                 }
-                else if (result.ResultType == ResultType.Failure)
+                else if (result.ResultType == ResultType.Exception)
                 {
                     ReadError(result.Exception);
                 }

@@ -190,7 +190,7 @@ namespace RalveLia.Sheep.EventItems
         {
             if (SelectedRowCount() != 1) { return; }
 
-            Navigate(new FormNavigationItem((int)Tabs.Animal, new FormLoadArgs(FormLoadArgs.LoadTypes.Group, SelectedObject().GroupId)));
+            Navigate(new FormNavigationItem(RalveLia.Common.MenuSections.Sheep_Animals_Index, new FormLoadArgs(FormLoadArgs.LoadTypes.Group, SelectedObject().GroupId)));
         }
         private void Toolbars_ToolClick(object sender, ToolClickEventArgs e)
         {

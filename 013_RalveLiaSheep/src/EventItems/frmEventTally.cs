@@ -433,7 +433,7 @@ namespace RalveLia.Sheep.EventItems
 	        // change differ.
 	        this.ftrResults
 		        .FindFilter(this.grid.DisplayLayout.Bands[0].Columns["ChangeMatch"])
-		        .SetFilter(new FilterItem("ChangeMatch", FilterComparisonOperator.Equals, CheckState.Unchecked));
+		        .SetFilter(new FilterItem("ChangeMatch", FilterType.IsEqual, CheckState.Unchecked));
         }
 
         private void btnFilterClear_Click(object sender, EventArgs e)
@@ -806,7 +806,7 @@ namespace RalveLia.Sheep.EventItems
 					// it from view. UpdateView reapplies the filter after the item changed.
 					this.ftrResults.FindFilter(this.grid.DisplayLayout.Bands[0].Columns["ManualHide"])
 						   .SetFilter(new FilterItem("ManualHide",
-							   FilterComparisonOperator.Equals,
+							   FilterType.IsEqual,
 							   CheckState.Unchecked));
 
 					this.tallyItemsView.UpdateView();

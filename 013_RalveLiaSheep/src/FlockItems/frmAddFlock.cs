@@ -178,7 +178,7 @@ namespace RalveLia.Sheep.FlockItems
 
             if (txtFlockName.Empty())
             {
-                AddError(-1, ValidationMessage.MissingEnter("Flock name", ValidationMessage.MessageType.Error), 
+                AddError(-1, ValidationMessage.MissingEnter("Flock name", ValraLin.Data.Validation.Severity.Error), 
                     txtFlockName, lblFlock);
             }
         }
@@ -189,7 +189,7 @@ namespace RalveLia.Sheep.FlockItems
 
             if (ddHolding.Empty)
             {
-                AddError(-1, ValidationMessage.MissingEnter("Initial holding", ValidationMessage.MessageType.Error),
+                AddError(-1, ValidationMessage.MissingEnter("Initial holding", ValraLin.Data.Validation.Severity.Error),
                     ddHolding, lblStartHolding);
             }
         }

@@ -402,7 +402,7 @@ namespace RalveLia.Sheep.LivestockInformation
             // Marks the grid as sorted by time, oldest first.
             band.Columns["Timestamp"].SortIndicator = SortIndicator.Ascending;
 
-            band.Columns["MessageType"].CreateValueList(Enums.LiMessageType.Sheep.ValuePairs());
+            band.Columns["MessageType"].CreateValueList(RalveLia.Data.WebServices.LivestockInformation.Enums.LiMessageType.Sheep.ValuePairs());
 
             band.ViewOnly();
 

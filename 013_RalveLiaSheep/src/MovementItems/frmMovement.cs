@@ -246,7 +246,7 @@ namespace RalveLia.Sheep.MovementItems
 
             //Header & other display text
             this.batchtype = 305;
-            LoadType lListingType = this.loadArgs.LoadType;
+            int lListingType = this.loadArgs.LoadType;
 
             heading = "All Movements ";
 

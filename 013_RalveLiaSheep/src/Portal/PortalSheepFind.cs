@@ -72,9 +72,9 @@ namespace RalveLia.Sheep.Portal
         /// Pairs each note with its animal; notes for the same animal are all kept, unlike
         /// FindAnimals.
         /// </summary>
-        public static bool FindNotes(List<PortalSheepNote> notes, out List<(PortalSheepNote, Animal)> output)
+        public static bool FindNotes(List<PortalSheepNote> notes, out List<(PortalSheepNote Note, Animal Animal)> output)
         {
-            output = new List<(PortalSheepNote, Animal)>();
+            output = new List<(PortalSheepNote Note, Animal Animal)>();
 
             var unknownAnimals = new List<string>();
 

@@ -192,7 +192,7 @@ namespace RalveLia.Sheep.Portal
         protected override void AddDeath()
         {
             // ensure we can edit the data
-            if (Membership.Authentication.IsReadOnly())
+            if (RalveLia.Common.Membership.Authentication.IsReadOnly())
             {
                 return;
             }

@@ -129,7 +129,7 @@ namespace RalveLia.Sheep.Portal
 
             #region Keyed Value Lists
 
-            band.Columns["DoseUnit"].CreateValueList(Units.ValuePairsPlusEmpty());
+            band.Columns["DoseUnit"].CreateValueList(Units.ValuePairsPlusEmpty(" "));
             band.Columns["AdministeredBy"].ValueList = ValueLists.PersonsValueList.Populate();
             band.Columns["TreatmentLocation"].ValueList = ValueLists.LocationFullValueList.Populate();
 

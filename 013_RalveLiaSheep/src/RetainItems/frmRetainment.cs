@@ -71,7 +71,7 @@ namespace RalveLia.Sheep.RetainItems
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            batchtype = EventTypeValues.RETAIN;
+            batchtype = RalveLia.Data.Common.Enums.BatchType.SheepRetainment;
             var loadType = loadArgs.LoadType;
             heading = "All Retainments ";
 

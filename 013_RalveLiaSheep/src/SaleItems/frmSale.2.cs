@@ -46,7 +46,7 @@ namespace RalveLia.Sheep.SaleItems
 
             this.batchtype = 304;
 
-            ValraLin.Forms.LoadTypes loadType = loadArgs.LoadType;
+            int loadType = loadArgs.LoadType;
 
             this.heading = @"All Sales ";
 

@@ -77,7 +77,7 @@ namespace RalveLia.Sheep.ScanItems
             }
             if (!scans.Any())
             {
-                this.AddError(-1, new ValidationItem("There are no individual scans", ValidationItem.ItemImportance.Definitely));
+                this.AddError(-1, new ValidationItem("There are no individual scans", ValraLin.Data.Validation.Severity.Error));
             }
             return this.CheckAllValidation();
         }

@@ -102,7 +102,7 @@ namespace RalveLia.Sheep.ScanItems
         {
             base.OnLoad(e);
 
-            batchtype = BatchFactory.BatchType.Scan;
+            batchtype = RalveLia.Data.Common.Enums.BatchType.SheepScan;
 
             // Load type 1 expects Parameters to be a List<object> whose first item is the
             // ScanEvent; any other shape throws on the casts. Every other load type lists all

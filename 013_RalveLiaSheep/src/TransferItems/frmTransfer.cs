@@ -88,7 +88,7 @@ namespace RalveLia.Sheep.TransferItems
         {
             base.OnLoad(e);
             // setup the batchtype
-            batchtype = (int)BatchTypes.Transfer;
+            batchtype = RalveLia.Data.Common.Enums.BatchType.SheepTransfer;
 
             var loadType = loadArgs.LoadType;
 

@@ -69,7 +69,7 @@ namespace RalveLia.Sheep.TransportItems
                     var submission = new LiApplication()
                     {
                         GroupId = groupId,
-                        ApplicationType = (int) ApplicationType.Property
+                        ApplicationType = RalveLia.Data.WebServices.LivestockInformation.Sheep.Enums.LiApplicationType.Off
                     };
 
                     submission.Update();

@@ -293,7 +293,7 @@ namespace RalveLia.Sheep.TransportItems
             // In a constrained load, Parameters[0] must be an int passed to LoadAnimal, and an
             // optional Parameters[1] string names the animal in the heading. A value of the wrong
             // type makes the cast throw.
-            if( loadArgs.LoadType == LoadType.Constrained )
+            if( loadArgs.LoadType == Data.Sheep.LoadType.TransportListing.Animal )
             {
                 heading = loadArgs.Parameters.Count > 1 ? "Movements for " + (string) loadArgs.Parameters[1] + " " : "Movements ";
                 mSource = Data.Sheep.TransportFactory.LoadAnimal( (int) loadArgs.Parameters[0] );

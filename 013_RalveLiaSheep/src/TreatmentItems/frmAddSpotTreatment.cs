@@ -243,7 +243,7 @@ namespace RalveLia.Sheep.TreatmentItems
                 var treatment = new Treatment();
                 var usage = new ProductUsage
                 {
-                    OperationType = ProductOperationType.Use,
+                    OperationType = RalveLia.Data.Stock.Enums.UsageOperation.SheepTreatment,
                     QtyUsed = item.Dose,
                     QtyUsedUnit = item.DoseUnit
                 };

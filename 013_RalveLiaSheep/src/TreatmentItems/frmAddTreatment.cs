@@ -43,6 +43,18 @@ namespace RalveLia.Sheep.TreatmentItems
             AddTags(treatments.Select(item => item.Eartag));
         }
 
+        /// <summary>Spot treatments sent from the portal: their tags, and the date, medicine, dose and reason of the first.</summary>
+        public frmAddTreatment(List<RalveLia.Data.Portal.PortalSheepSpotTreatment> treatments) : this((string)null, null)
+        {
+            var first = treatments.First();
+            dtpDate.Value = first.TreatmentDate.Date;
+            // Values that differ between the treatments are left for the user.
+            if (treatments.All(item => item.MedicineName == first.MedicineName)) ddMedicine.Text = first.MedicineName;
+            if (treatments.All(item => item.Dose == first.Dose)) numDose.Value = first.Dose;
+            if (treatments.All(item => item.TreatmentReason == first.TreatmentReason)) ddReason.Text = first.TreatmentReason;
+            AddTags(treatments.Select(item => item.AnimalEartag));
+        }
+
         public frmAddTreatment(List<Awr300Treatment> treatments, string stockMedicine) : this(treatments)
         {
             ddMedicine.Text = stockMedicine;

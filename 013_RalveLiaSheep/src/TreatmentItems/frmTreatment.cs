@@ -167,10 +167,10 @@ namespace RalveLia.Sheep.TreatmentItems
 		/// </summary>
 		protected override void OnLoad(EventArgs e)
 		{
-            this.batchtype = CustomBatchType.Treatments;
+            this.batchtype = RalveLia.Data.Common.Enums.BatchType.SheepTreatment;
 
             //Heading
-            this.heading = "All Treatments " + this.HeadingExtra;
+            this.heading = "All Treatments ";
 
             //Create list
             this.mSource = TreatmentFactory.LoadAll();

@@ -89,7 +89,7 @@ namespace RalveLia.Sheep.WeightItems
             if (base.SelectedRowCount() == 1)
             {
                 // The selected event is passed as the only object in the load arguments.
-                Navigate(new FormNavigationItem(FormId.Weight_SingleEntry, new FormLoadArgs(FormLoadType.Primary, new List<object> { base.SelectedObject() })));
+                Navigate(new FormNavigationItem(RalveLia.Common.MenuSections.SheepIndividualWeightsIndex, new FormLoadArgs(Data.Sheep.LoadType.WeightListing.WeightGroup, new List<object> { base.SelectedObject() })));
             }
         }
         protected override GridLayoutTable DefaultLayout()
@@ -141,7 +141,7 @@ namespace RalveLia.Sheep.WeightItems
 
             switch (loadArgs.LoadType)
             {
-                case FormLoadType.Primary:
+                default:
                     heading = "All Weights ";
 
                     mSource = WeightEventFactory.LoadAll();

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using RalveLia.Cattle.AnimalItems;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using ValraLin;
@@ -192,43 +193,43 @@ namespace RalveLia.Home.Cattle
         }
 
         /// <summary>
-        /// Each row type opens the Cattle home page with its own page and arguments. Rows 1 and 2
-        /// go to the same calving status page with the argument 102.
+        /// Each row type opens the cattle list with its own filter and arguments. Rows 1 and 2
+        /// go to the same status filter with the argument 102.
         /// </summary>
         private void gridHome_ClickCell(object sender, ClickCellEventArgs e)
         {
             switch (((Result)e.Cell.Row.ListObject).RowType)
             {
                 case 1:
-                    Navigate(new FormNavigationItem(Keys.Modules.Cattle.Home, 
-                        new ValraLin.Forms.FormLoadArgs(FormHomePage.CalvingStatus, new List<object>() { 102 })));                    
+                    Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Animals_Index, 
+                        new ValraLin.Forms.FormLoadArgs((int)FilterHistoric.Current, new List<object>() { 102 })));                    
                     break;
                 case 2:
-                    Navigate(new FormNavigationItem(Keys.Modules.Cattle.Home,
-                        new ValraLin.Forms.FormLoadArgs(FormHomePage.CalvingStatus, new List<object>() { 102 })));
+                    Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Animals_Index,
+                        new ValraLin.Forms.FormLoadArgs((int)FilterHistoric.Current, new List<object>() { 102 })));
                     break;
                 case 3:
-                    Navigate(new FormNavigationItem(Keys.Modules.Cattle.Home,
+                    Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Animals_Index,
                         new FormLoadArgs(
-                            FormHomePage.CalvingIntervalAverageOver,
+                            (int)FilterHistoric.CowsAverageCalvingIntervalOver,
                             new List<object> { Data.Settings.Cattle.Tiles.CalvingIntervalWarningDays })));
                     break;
                 case 4:
-                    Navigate(new FormNavigationItem(Keys.Modules.Cattle.Home,
-                        new FormLoadArgs(FormHomePage.CalvingIntervalLastOver,
+                    Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Animals_Index,
+                        new FormLoadArgs((int)FilterHistoric.CowsLastCalvingIntervalOver,
                             new List<object> { Data.Settings.Cattle.Tiles.LastCalvingIntervalWarningDays })));
                     break;
                 // The cow list takes an on-farm flag and a date cutoff worked out the same way as
                 // in DoWork, so the list matches the count.
                 case 5:
-                    Navigate(new FormNavigationItem(Keys.Modules.Cattle.Home,
+                    Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Animals_Index,
                         new FormLoadArgs(
-                            FormHomePage.CowList,
+                            (int)FilterHistoric.Uncalved,
                             new List<object> { true, DateTime.Today.AddDays(-Settings.Cattle.Tiles.CalvingInterval410WarningDays) })));
                     break;
                 case 6:
-                    Navigate(new FormNavigationItem(Keys.Modules.Cattle.Home,
-                        new FormLoadArgs(FormHomePage.CowList,
+                    Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Animals_Index,
+                        new FormLoadArgs((int)FilterHistoric.Uncalved,
                             new List<object> { true, DateTime.Today.AddDays(-410) })));
                     break;
             }

@@ -8,6 +8,7 @@ using RalveLia.Data.Cattle.Enums;
 using RalveLia.Home.Cattle.Dialogs;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin;
+using ValraLin.Forms;
 
 namespace RalveLia.Home.Cattle
 {
@@ -119,6 +120,14 @@ namespace RalveLia.Home.Cattle
             // Every cell in every row navigates, including "-" rows. The status and start date
             // passed on match the period the tile queried.
             Navigate(MenuItems.Cattle.Purchases, (int)CattleFormLoadType.PurchaseStatus, row.Status, DateTime.Today.AddDays(-Settings.Cattle.Tiles.PurchaseBreakdownDays));
+        }
+
+        /// <summary>
+        /// Opens a screen by its menu code with a load type and its parameters.
+        /// </summary>
+        private void Navigate(int formType, int loadType, params object[] parameters)
+        {
+            Navigate(new FormNavigationItem(formType, new FormLoadArgs(loadType, parameters)));
         }
 
         protected override void Dispose(bool disposing)

@@ -107,7 +107,7 @@ namespace RalveLia.Home.Cattle
             {
                 // The filter start date must match the date used in DoWork, or the opened list
                 // will not agree with the count shown on the tile.
-                Navigate(new FormNavigationItem((int)TopicType.Cattle / 100 + 1,
+                Navigate(new FormNavigationItem(MenuSections.Cattle_Sales_Index,
                                                 new FormLoadArgs((int)SaleFilterType.DateRange, DateTime.Today.AddDays(-Settings.Cattle.Tiles.SaleDays))));
             }
         }

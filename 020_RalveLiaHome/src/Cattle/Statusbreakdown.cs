@@ -96,7 +96,7 @@ namespace RalveLia.Home.Cattle
             // the animal list by.
             var result = (Result)e.Cell.Row.ListObject;
 
-            Navigate(new ValraLin.Forms.FormNavigationItem((int)Animals.API.Keys.AnimalList, new FormLoadArgs((int)Animals.API.AnimalList.SelectionMethod.StatusId, new object[] { result.Status })));
+            Navigate(new ValraLin.Forms.FormNavigationItem(Common.MenuSections.Cattle_Animals_Index, new FormLoadArgs((int)RalveLia.Cattle.AnimalItems.FilterHistoric.Current, new object[] { result.Status })));
         }
 
         /// <summary>

@@ -1255,7 +1255,7 @@ namespace RalveLia.Land.CropItems
             // 
             this.ddOperator.Location = new System.Drawing.Point(128, 32);
             this.ddOperator.Name = "ddOperator";
-            this.ddOperator.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.EmployersOperators;
+            this.ddOperator.PersonFilter = ((RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum)(192));
             this.ddOperator.Size = new System.Drawing.Size(232, 23);
             this.ddOperator.TabIndex = 2;
             this.ddOperator.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

@@ -77,7 +77,7 @@ namespace RalveLia.Land.CropItems
             // 
             this.ddSowOperator.Location = new System.Drawing.Point(128, 8);
             this.ddSowOperator.Name = "ddSowOperator";
-            this.ddSowOperator.PersonFilter = ((RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum)((RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Staff | RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Temps)));
+            this.ddSowOperator.PersonFilter = ((RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum)((RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Staff | RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Contractor)));
             this.ddSowOperator.Size = new System.Drawing.Size(216, 23);
             this.ddSowOperator.TabIndex = 1;
             this.ddSowOperator.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

@@ -419,13 +419,13 @@ public partial class frmAddImplementation : WizardForm {
 
     // Create a default layout - used on first use or if user resets to defaults
     protected GridLayoutTable DefaultLayout() {
-        GridLayoutTable layout = [];
+        GridLayoutTable layout = new GridLayoutTable();
 
-        layout.Add("Errors", visible: false, layout.Count, width: 24);
-        layout.Add("FieldName", false, layout.Count, width: 135, header: "Field Name");
-        layout.Add("TotalArea", false, layout.Count, width: 80, header: "Total Area");
-        layout.Add("CropArea", false, layout.Count, width: 80, header: "Crop Area");
-        layout.Add("SoilCategory", true, layout.Count, width: 100, header: "Soil Category");
+        layout.Add("Errors", hidden: false, layout.Count, width: 24);
+        layout.Add("FieldName", false, layout.Count, width: 135, caption: "Field Name");
+        layout.Add("TotalArea", false, layout.Count, width: 80, caption: "Total Area");
+        layout.Add("CropArea", false, layout.Count, width: 80, caption: "Crop Area");
+        layout.Add("SoilCategory", true, layout.Count, width: 100, caption: "Soil Category");
         layout.Add("Remove", false, layout.Count, width: 24);
 
         return layout;

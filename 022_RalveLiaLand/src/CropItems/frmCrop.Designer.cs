@@ -147,14 +147,14 @@ namespace RalveLia.Land.CropItems
 		protected override void OnLoad(EventArgs e)
 		{
 			base.OnLoad(e);
-			batchtype = (int)RalveLia.RalveLiaEnum.BatchTypes.CropActivity;
-			if (loadArgs.LoadType == (int)ValraLin.Forms.FormLoad.FormLoadType.Custom)
+			batchtype = 401;
+			if (loadArgs.LoadType == ValraLin.Forms.FormLoadArgs.LoadTypes.FromParent)
 			{
 				//Display crops for chosen field
 				this.heading = "Crops for " + loadArgs.Parameters[1] + " ";
 				mSource = RalveLia.Data.Land.CropFactory.LoadField((int)loadArgs.Parameters[0]);
 			}
-			else if (loadArgs.LoadType == (int)ValraLin.Forms.FormLoad.FormLoadType.Search)
+			else if (loadArgs.LoadType == ValraLin.Forms.FormLoadArgs.LoadTypes.Purpose)
 			{
 				//Get search results from passed parameters
 				this.heading = "Crop Search Results ";

@@ -272,7 +272,7 @@ namespace RalveLia.Land.CropItems
             // cropType is assigned above this line. If this raises ValueChanged,
             // ddPreviousCrop_ValueChanged reads cropType to decide on pnlLey.
             ddPreviousCrop.TypeId = previousCrop;
-            ddGrassClover.Value = (int)Enums.Sns.CloverCoverage.GreaterThan50PercentAreaClover;
+            ddGrassClover.Value = (int)SnsBands.CloverCoverage.GreaterThan50PercentAreaClover;
 
             #endregion
 
@@ -792,60 +792,60 @@ namespace RalveLia.Land.CropItems
             // ModerateToGood uses this table, and every other class goes to the else table. Each
             // band offers three rates, highest first. ModerateToGood with less than 2 tonnes
             // offers 3.5, 3.1 and 2.8.
-            if (ddDairyGrowthClass.Value == (int)Enums.Sns.GrassGrowth.ModerateToGood) // Good
+            if (ddDairyGrowthClass.Value == (int)SnsBands.GrassGrowth.ModerateToGood) // Good
             {
                 switch (ddDairyConcentrate.Value)
                 {
-                    case (int)Enums.Sns.DairyConcentrate.LessThan2Tonnes:
+                    case (int)SnsBands.DairyConcentrate.LessThan2Tonnes:
                         {
                             optDairyStockingRate.Items.Add(3.5m, "3.5");
                             optDairyStockingRate.Items.Add(3.1m, "3.1");
                             optDairyStockingRate.Items.Add(2.8m, "2.8");
                             break;
                         }
-                    case (int)Enums.Sns.DairyConcentrate.Between2And3Tonnes:
+                    case (int)SnsBands.DairyConcentrate.Between2And3Tonnes:
                         {
                             optDairyStockingRate.Items.Add(2.6m, "2.6");
                             optDairyStockingRate.Items.Add(2.4m, "2.4");
                             optDairyStockingRate.Items.Add(2.2m, "2.2");
                             break;
                         }
-                    case (int)Enums.Sns.DairyConcentrate.MoreThan3Tonnes:
+                    case (int)SnsBands.DairyConcentrate.MoreThan3Tonnes:
                         {
                             optDairyStockingRate.Items.Add(2.3m, "2.3");
                             optDairyStockingRate.Items.Add(2.1m, "2.1");
                             optDairyStockingRate.Items.Add(1.8m, "1.8");
                             break;
                         }
-                    case (int)Enums.Sns.DairyConcentrate.MoreThan3TonnesWithClover:
+                    case (int)SnsBands.DairyConcentrate.MoreThan3TonnesWithClover:
                         {
                             optDairyStockingRate.Items.Add(1.9m, "1.9");
                             optDairyStockingRate.Items.Add(1.7m, "1.7");
                             optDairyStockingRate.Items.Add(1.5m, "1.5");
                             break;
                         }
-                    case (int)Enums.Sns.DairyConcentrate.MoreThan3TonnesSuckler:
+                    case (int)SnsBands.DairyConcentrate.MoreThan3TonnesSuckler:
                         {
                             optDairyStockingRate.Items.Add(1.7m, "1.7");
                             optDairyStockingRate.Items.Add(1.5m, "1.5");
                             optDairyStockingRate.Items.Add(1.3m, "1.3");
                             break;
                         }
-                    case (int)Enums.Sns.DairyConcentrate.ExtensiveLowerYield:
+                    case (int)SnsBands.DairyConcentrate.ExtensiveLowerYield:
                         {
                             optDairyStockingRate.Items.Add(2.1m, "2.1");
                             optDairyStockingRate.Items.Add(1.9m, "1.9");
                             optDairyStockingRate.Items.Add(1.7m, "1.7");
                             break;
                         }
-                    case (int)Enums.Sns.DairyConcentrate.ExtensiveLowerYieldSuckler:
+                    case (int)SnsBands.DairyConcentrate.ExtensiveLowerYieldSuckler:
                         {
                             optDairyStockingRate.Items.Add(1.9m, "1.9");
                             optDairyStockingRate.Items.Add(1.7m, "1.7");
                             optDairyStockingRate.Items.Add(1.5m, "1.5");
                             break;
                         }
-                    case (int)Enums.Sns.DairyConcentrate.ExtensiveLowerYieldWithClover:
+                    case (int)SnsBands.DairyConcentrate.ExtensiveLowerYieldWithClover:
                         {
                             optDairyStockingRate.Items.Add(2.2m, "2.2");
                             optDairyStockingRate.Items.Add(2.0m, "2.0");
@@ -861,56 +861,56 @@ namespace RalveLia.Land.CropItems
             {
                 switch (ddDairyConcentrate.Value)
                 {
-                    case (int)Enums.Sns.DairyConcentrate.LessThan2Tonnes:
+                    case (int)SnsBands.DairyConcentrate.LessThan2Tonnes:
                         {
                             optDairyStockingRate.Items.Add(4.0m, "4.0");
                             optDairyStockingRate.Items.Add(3.5m, "3.5");
                             optDairyStockingRate.Items.Add(3.0m, "3.0");
                             break;
                         }
-                    case (int)Enums.Sns.DairyConcentrate.Between2And3Tonnes:
+                    case (int)SnsBands.DairyConcentrate.Between2And3Tonnes:
                         {
                             optDairyStockingRate.Items.Add(3.0m, "3.0");
                             optDairyStockingRate.Items.Add(2.6m, "2.6");
                             optDairyStockingRate.Items.Add(2.2m, "2.2");
                             break;
                         }
-                    case (int)Enums.Sns.DairyConcentrate.MoreThan3Tonnes:
+                    case (int)SnsBands.DairyConcentrate.MoreThan3Tonnes:
                         {
                             optDairyStockingRate.Items.Add(2.6m, "2.6");
                             optDairyStockingRate.Items.Add(2.2m, "2.2");
                             optDairyStockingRate.Items.Add(1.8m, "1.8");
                             break;
                         }
-                    case (int)Enums.Sns.DairyConcentrate.MoreThan3TonnesWithClover:
+                    case (int)SnsBands.DairyConcentrate.MoreThan3TonnesWithClover:
                         {
                             optDairyStockingRate.Items.Add(2.2m, "2.2");
                             optDairyStockingRate.Items.Add(1.8m, "1.8");
                             optDairyStockingRate.Items.Add(1.6m, "1.6");
                             break;
                         }
-                    case (int)Enums.Sns.DairyConcentrate.MoreThan3TonnesSuckler:
+                    case (int)SnsBands.DairyConcentrate.MoreThan3TonnesSuckler:
                         {
                             optDairyStockingRate.Items.Add(1.9m, "1.9");
                             optDairyStockingRate.Items.Add(1.7m, "1.7");
                             optDairyStockingRate.Items.Add(1.5m, "1.5");
                             break;
                         }
-                    case (int)Enums.Sns.DairyConcentrate.ExtensiveLowerYield:
+                    case (int)SnsBands.DairyConcentrate.ExtensiveLowerYield:
                         {
                             optDairyStockingRate.Items.Add(2.4m, "2.4");
                             optDairyStockingRate.Items.Add(2.1m, "2.1");
                             optDairyStockingRate.Items.Add(1.8m, "1.8");
                             break;
                         }
-                    case (int)Enums.Sns.DairyConcentrate.ExtensiveLowerYieldSuckler:
+                    case (int)SnsBands.DairyConcentrate.ExtensiveLowerYieldSuckler:
                         {
                             optDairyStockingRate.Items.Add(2.1m, "2.1");
                             optDairyStockingRate.Items.Add(1.9m, "1.9");
                             optDairyStockingRate.Items.Add(1.7m, "1.7");
                             break;
                         }
-                    case (int)Enums.Sns.DairyConcentrate.ExtensiveLowerYieldWithClover:
+                    case (int)SnsBands.DairyConcentrate.ExtensiveLowerYieldWithClover:
                         {
                             optDairyStockingRate.Items.Add(2.5m, "2.5");
                             optDairyStockingRate.Items.Add(2.2m, "2.2");
@@ -940,21 +940,21 @@ namespace RalveLia.Land.CropItems
             {
                 switch (ddBeefGrazing.Value)
                 {
-                    case (int)Enums.Sns.BeefConcentrate.Low:
+                    case (int)SnsBands.BeefConcentrate.Low:
                         {
                             optBeefStockingRate.Items.Add(2.2m, "2.2");
                             optBeefStockingRate.Items.Add(1.9m, "1.9");
                             optBeefStockingRate.Items.Add(1.6m, "1.6");
                             break;
                         }
-                    case (int)Enums.Sns.BeefConcentrate.LowWithClover:
+                    case (int)SnsBands.BeefConcentrate.LowWithClover:
                         {
                             optBeefStockingRate.Items.Add(1.4m, "1.4");
                             optBeefStockingRate.Items.Add(1.2m, "1.2");
                             optBeefStockingRate.Items.Add(1.0m, "1.0");
                             break;
                         }
-                    case (int)Enums.Sns.BeefConcentrate.ExtensiveLowerYield:
+                    case (int)SnsBands.BeefConcentrate.ExtensiveLowerYield:
                         {
                             // LowWithClover and ExtensiveLowerYield offer the same rates under
                             // every growth class. Only Low changes with the class.
@@ -965,25 +965,25 @@ namespace RalveLia.Land.CropItems
                         }
                 }
             }
-            else if (ddBeefGrowthClass.Value == (int)Enums.Sns.GrassGrowth.ModerateToGood) //Medium
+            else if (ddBeefGrowthClass.Value == (int)SnsBands.GrassGrowth.ModerateToGood) //Medium
             {
                 switch (ddBeefGrazing.Value)
                 {
-                    case (int)Enums.Sns.BeefConcentrate.Low:
+                    case (int)SnsBands.BeefConcentrate.Low:
                         {
                             optBeefStockingRate.Items.Add(2.0m, "2.0");
                             optBeefStockingRate.Items.Add(1.8m, "1.8");
                             optBeefStockingRate.Items.Add(1.6m, "1.6");
                             break;
                         }
-                    case (int)Enums.Sns.BeefConcentrate.LowWithClover:
+                    case (int)SnsBands.BeefConcentrate.LowWithClover:
                         {
                             optBeefStockingRate.Items.Add(1.4m, "1.4");
                             optBeefStockingRate.Items.Add(1.2m, "1.2");
                             optBeefStockingRate.Items.Add(1.0m, "1.0");
                             break;
                         }
-                    case (int)Enums.Sns.BeefConcentrate.ExtensiveLowerYield:
+                    case (int)SnsBands.BeefConcentrate.ExtensiveLowerYield:
                         {
                             optBeefStockingRate.Items.Add(0.9m, "0.9");
                             optBeefStockingRate.Items.Add(0.5m, "0.5");
@@ -996,21 +996,21 @@ namespace RalveLia.Land.CropItems
             {
                 switch (ddBeefGrazing.Value)
                 {
-                    case (int)Enums.Sns.BeefConcentrate.Low:
+                    case (int)SnsBands.BeefConcentrate.Low:
                         {
                             optBeefStockingRate.Items.Add(1.6m, "1.6");
                             optBeefStockingRate.Items.Add(1.4m, "1.4");
                             optBeefStockingRate.Items.Add(1.2m, "1.2");
                             break;
                         }
-                    case (int)Enums.Sns.BeefConcentrate.LowWithClover:
+                    case (int)SnsBands.BeefConcentrate.LowWithClover:
                         {
                             optBeefStockingRate.Items.Add(1.4m, "1.4");
                             optBeefStockingRate.Items.Add(1.2m, "1.2");
                             optBeefStockingRate.Items.Add(1.0m, "1.0");
                             break;
                         }
-                    case (int)Enums.Sns.BeefConcentrate.ExtensiveLowerYield:
+                    case (int)SnsBands.BeefConcentrate.ExtensiveLowerYield:
                         {
                             optBeefStockingRate.Items.Add(0.9m, "0.9");
                             optBeefStockingRate.Items.Add(0.5m, "0.5");
@@ -1035,21 +1035,21 @@ namespace RalveLia.Land.CropItems
             {
                 switch (ddSheepGrazing.Value)
                 {
-                    case (int)Enums.Sns.SheepConcentrate.Low:
+                    case (int)SnsBands.SheepConcentrate.Low:
                         {
                             optSheepStockingRate.Items.Add(2.1m, "2.1");
                             optSheepStockingRate.Items.Add(1.7m, "1.7");
                             optSheepStockingRate.Items.Add(1.2m, "1.2");
                             break;
                         }
-                    case (int)Enums.Sns.SheepConcentrate.LowWithClover:
+                    case (int)SnsBands.SheepConcentrate.LowWithClover:
                         {
                             optSheepStockingRate.Items.Add(1.0m, "1.0");
                             optSheepStockingRate.Items.Add(0.7m, "0.7");
                             optSheepStockingRate.Items.Add(0.5m, "0.5");
                             break;
                         }
-                    case (int)Enums.Sns.SheepConcentrate.ExtensiveLowerYield:
+                    case (int)SnsBands.SheepConcentrate.ExtensiveLowerYield:
                         {
                             optSheepStockingRate.Items.Add(0.2m, "0.2");
                             optSheepStockingRate.Items.Add(0.1m, "0.1");
@@ -1060,25 +1060,25 @@ namespace RalveLia.Land.CropItems
                         }
                 }
             }
-            else if (ddSheepGrowthClass.Value == (int)Enums.Sns.GrassGrowth.ModerateToGood) // Medium
+            else if (ddSheepGrowthClass.Value == (int)SnsBands.GrassGrowth.ModerateToGood) // Medium
             {
                 switch (ddSheepGrazing.Value)
                 {
-                    case (int)Enums.Sns.SheepConcentrate.Low:
+                    case (int)SnsBands.SheepConcentrate.Low:
                         {
                             optSheepStockingRate.Items.Add(2.0m, "2.0");
                             optSheepStockingRate.Items.Add(1.5m, "1.5");
                             optSheepStockingRate.Items.Add(1.0m, "1.0");
                             break;
                         }
-                    case (int)Enums.Sns.SheepConcentrate.LowWithClover:
+                    case (int)SnsBands.SheepConcentrate.LowWithClover:
                         {
                             optSheepStockingRate.Items.Add(0.9m, "0.9");
                             optSheepStockingRate.Items.Add(0.7m, "0.7");
                             optSheepStockingRate.Items.Add(0.5m, "0.5");
                             break;
                         }
-                    case (int)Enums.Sns.SheepConcentrate.ExtensiveLowerYield:
+                    case (int)SnsBands.SheepConcentrate.ExtensiveLowerYield:
                         {
                             optSheepStockingRate.Items.Add(0.2m, "0.2");
                             optSheepStockingRate.Items.Add(0.1m, "0.1");
@@ -1091,21 +1091,21 @@ namespace RalveLia.Land.CropItems
             {
                 switch (ddSheepGrazing.Value)
                 {
-                    case (int)Enums.Sns.SheepConcentrate.Low:
+                    case (int)SnsBands.SheepConcentrate.Low:
                         {
                             optSheepStockingRate.Items.Add(1.4m, "1.4");
                             optSheepStockingRate.Items.Add(1.2m, "1.2");
                             optSheepStockingRate.Items.Add(1.0m, "1.0");
                             break;
                         }
-                    case (int)Enums.Sns.SheepConcentrate.LowWithClover:
+                    case (int)SnsBands.SheepConcentrate.LowWithClover:
                         {
                             optSheepStockingRate.Items.Add(0.9m, "0.9");
                             optSheepStockingRate.Items.Add(0.7m, "0.7");
                             optSheepStockingRate.Items.Add(0.5m, "0.5");
                             break;
                         }
-                    case (int)Enums.Sns.SheepConcentrate.ExtensiveLowerYield:
+                    case (int)SnsBands.SheepConcentrate.ExtensiveLowerYield:
                         {
                             optSheepStockingRate.Items.Add(0.2m, "0.2");
                             optSheepStockingRate.Items.Add(0.1m, "0.1");
@@ -1225,7 +1225,7 @@ namespace RalveLia.Land.CropItems
 
             switch (ddGrassProductionType.Value)
             {
-                case (int)Enums.Sns.GrassProductionType.RunningAndNew:
+                case (int)SnsBands.GrassProductionType.RunningAndNew:
                     pnlGrassEstablishment.Visible = true;
                     break;
                 case (int)Enums.Sns.GrassProductionType.Hay:
@@ -1580,7 +1580,7 @@ namespace RalveLia.Land.CropItems
         {
             ClearError(Page.Grass, ddGrassEstablishmentSeason);
 
-            if (ddGrassProductionType.Value == (int)Enums.Sns.GrassProductionType.RunningAndNew && ddGrassEstablishmentSeason.Empty)
+            if (ddGrassProductionType.Value == (int)SnsBands.GrassProductionType.RunningAndNew && ddGrassEstablishmentSeason.Empty)
             {
                 AddError(Page.Grass, ValidationMessage.MissingSelect("Grass establishment", 0), ddGrassEstablishmentSeason, lblGrassEstablishmentSeason);
             }
@@ -3109,5 +3109,53 @@ namespace RalveLia.Land.CropItems
         }
 
         #endregion
+
+        /// <summary>
+        /// The finer SNS bands this finder names, as ids of this version's lists (Enums.Sns), each
+        /// band matched to the one whose stocking rates rank the same.
+        /// </summary>
+        private static class SnsBands
+        {
+            public static class DairyConcentrate
+            {
+                public const int LessThan2Tonnes = Enums.Sns.DairyConcentrate.FourPointFour;
+                public const int Between2And3Tonnes = Enums.Sns.DairyConcentrate.ThreePointSeven;
+                public const int MoreThan3Tonnes = Enums.Sns.DairyConcentrate.TwoPointTwo;
+                public const int ExtensiveLowerYieldWithClover = Enums.Sns.DairyConcentrate.OnePointFive;
+                public const int ExtensiveLowerYield = Enums.Sns.DairyConcentrate.ZeroPointNine_Six;
+                public const int MoreThan3TonnesWithClover = Enums.Sns.DairyConcentrate.ZeroPointNine_Four;
+                public const int ExtensiveLowerYieldSuckler = Enums.Sns.DairyConcentrate.ZeroPointFive_Four;
+                public const int MoreThan3TonnesSuckler = Enums.Sns.DairyConcentrate.ZeroPointFive_Five;
+            }
+
+            public static class BeefConcentrate
+            {
+                public const int Low = Enums.Sns.BeefConcentrate.Intensive;
+                public const int LowWithClover = Enums.Sns.BeefConcentrate.Moderate;
+                public const int ExtensiveLowerYield = Enums.Sns.BeefConcentrate.Extensive;
+            }
+
+            public static class SheepConcentrate
+            {
+                public const int Low = Enums.Sns.SheepConcentrate.Intensive;
+                public const int LowWithClover = Enums.Sns.SheepConcentrate.Moderate;
+                public const int ExtensiveLowerYield = Enums.Sns.SheepConcentrate.Extensive;
+            }
+
+            public static class GrassGrowth
+            {
+                public const int ModerateToGood = Enums.Sns.GrassGrowth.Average;
+            }
+
+            public static class CloverCoverage
+            {
+                public const int GreaterThan50PercentAreaClover = Enums.Sns.CloverCoverage.High;
+            }
+
+            public static class GrassProductionType
+            {
+                public const int RunningAndNew = Enums.Sns.GrassProductionType.Establishment;
+            }
+        }
     }
 }

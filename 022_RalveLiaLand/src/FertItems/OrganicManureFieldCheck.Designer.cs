@@ -125,7 +125,7 @@ namespace RalveLia.Land.FertItems
             this.picPassed.Size = new System.Drawing.Size(40, 40);
             this.picPassed.TabIndex = 704;
             this.picPassed.Tick = true;
-            this.picPassed.Value = 1F;
+            this.picPassed.Value = 1;
             this.picPassed.Visible = false;
             // 
             // TileToolTipManager

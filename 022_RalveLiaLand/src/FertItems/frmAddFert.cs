@@ -162,7 +162,7 @@ namespace RalveLia.Land.FertItems
                 }
 
                 // info for summary page
-                if (isNvz && closedPeriodCount > 0) AddError(Page.Area, new ValidationItem("Application date inside the standard closed period for spreading", Severity.Info));
+                if (isNvz && closedPeriodCount > 0) AddError(Page.Area, new ValidationItem("Application date inside the standard closed period for spreading", ValraLin.Data.Validation.Severity.None));
             }
 
             Status = string.Empty;

@@ -221,7 +221,7 @@ namespace RalveLia.Land.FertItems
             // 
             this.ddOperator.Location = new System.Drawing.Point(128, 8);
             this.ddOperator.Name = "ddOperator";
-            this.ddOperator.PersonFilter = (Contacts.PersonItems.PersonDropDown.PersonFilterEnum)(Contacts.PersonItems.PersonDropDown.PersonFilterEnum.ExcludeContactPeople | Contacts.PersonItems.PersonDropDown.PersonFilterEnum.ExcludeFamilyMembers);
+            this.ddOperator.PersonFilter = (Contacts.PersonItems.PersonDropDown.PersonFilterEnum)(Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Staff | Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Contractor);
             this.ddOperator.Size = new System.Drawing.Size(216, 23);
             this.ddOperator.TabIndex = 3;
             this.ddOperator.KeyUp += OnNavigateControl;

@@ -268,7 +268,7 @@ namespace RalveLia.Land.FertItems
                 fert.Fert.Incorporation = this.ddIncorporation.Value;
                 // The delay is only kept when the incorporation method allows one; otherwise -1 is
                 // stored in its place.
-                fert.Fert.IncorporationDelay = this.ddIncorporation.Value.AllowDelay() ?
+                fert.Fert.IncorporationDelay = RalveLia.Data.Land.Enums.Incorporation.AllowDelay(this.ddIncorporation.Value) ?
                     this.ddIncorporationDelay.Value : -1;
 
                 // Nvz
@@ -465,7 +465,7 @@ namespace RalveLia.Land.FertItems
             {
                 // The organic manure check only runs in NVZ mode. Outside it, the panel keeps
                 // whatever visibility it already has.
-                if (this.ddFertiliserType.Value.IsOrganic())
+                if (RalveLia.Data.Stock.Enums.FertiliserType.IsOrganic(this.ddFertiliserType.Value))
                 {
                     this.pnlOrganicManureWarning.Visible = true;
                     this.pnlOrganicManureWarning.Run(this.ferts, this.dtpApplication.Value, this.rteQty.Rate, this.rteQty.Unit, this.numNitrogen.AsDecimal);
@@ -822,7 +822,7 @@ namespace RalveLia.Land.FertItems
             this.ClearError(0, this.ddIncorporationDelay);
 
             // A missing delay is only an error when the chosen incorporation allows a delay.
-            if (this.ddIncorporation.Value.AllowDelay() && this.ddIncorporationDelay.Empty)
+            if (RalveLia.Data.Land.Enums.Incorporation.AllowDelay(this.ddIncorporation.Value) && this.ddIncorporationDelay.Empty)
             {
                 this.AddError(0, ValidationMessage.MissingSelect("Incorporation delay"), this.ddIncorporationDelay, this.lblIncorporationDelay);
             }

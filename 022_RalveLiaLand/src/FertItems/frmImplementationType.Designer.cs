@@ -304,7 +304,7 @@ namespace RalveLia.Land.FertItems
 			// 
 			this.ddPerformedBy.Location = new System.Drawing.Point(152, 0);
 			this.ddPerformedBy.Name = "ddPerformedBy";
-			this.ddPerformedBy.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.EmployeeOrContractor;
+			this.ddPerformedBy.PersonFilter = ((RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum)(192));
 			this.ddPerformedBy.Size = new System.Drawing.Size(232, 23);
 			this.ddPerformedBy.TabIndex = 3;
 			this.ddPerformedBy.ValueChanged += new System.EventHandler(this.Options_ValueChanged);

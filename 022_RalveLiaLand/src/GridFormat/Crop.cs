@@ -33,7 +33,7 @@ namespace RalveLia.Land.GridFormat
         /// Runs the common setup, then replaces several of its settings, so the order of steps
         /// matters.
         /// </summary>
-        public static void Utilisation(ValraLin.Grid.PhsGrid grid)
+        public static void Utilisation(ValraLin.Grid.CyvirenGrid grid)
         {
             var band = grid.DisplayLayout.Bands[0];
             Shared(band);

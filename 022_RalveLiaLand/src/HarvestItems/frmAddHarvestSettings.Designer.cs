@@ -155,7 +155,7 @@ namespace RalveLia.Land.HarvestItems
             // 
             this.ddPerformedBy.Location = new System.Drawing.Point(128, 8);
             this.ddPerformedBy.Name = "ddPerformedBy";
-            this.ddPerformedBy.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Worker;
+            this.ddPerformedBy.PersonFilter = ((RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum)(192));
             this.ddPerformedBy.Size = new System.Drawing.Size(216, 23);
             this.ddPerformedBy.TabIndex = 1;
             this.ddPerformedBy.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

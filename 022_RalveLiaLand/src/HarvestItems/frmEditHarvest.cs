@@ -284,7 +284,7 @@ namespace RalveLia.Land.HarvestItems
 
             ddPerformedBy.Location = new System.Drawing.Point(128, 56);
             ddPerformedBy.Name = "ddPerformedBy";
-            ddPerformedBy.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.EmployeeOrContractor;
+            ddPerformedBy.PersonFilter = ((RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum)(192));
             ddPerformedBy.Size = new System.Drawing.Size(232, 23);
             ddPerformedBy.TabIndex = 3;
             ddPerformedBy.KeyUp += OnNavigateControl;

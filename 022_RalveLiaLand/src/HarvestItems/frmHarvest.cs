@@ -106,7 +106,7 @@ namespace RalveLia.Land.HarvestItems
             //Add the Load specific code here.  This should come after the OnLoad.
 
             batchtype = 410;
-            LoadType lt = loadArgs.LoadType;
+            int lt = loadArgs.LoadType;
             heading = "All Harvests ";
 
             mSource = HarvestFactory.LoadAll();

@@ -79,7 +79,7 @@ namespace RalveLia.Land.HarvestStorageItems
             // 
             this.ddCheckedBy.Location = new System.Drawing.Point(128, 56);
             this.ddCheckedBy.Name = "ddCheckedBy";
-            this.ddCheckedBy.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.AnyQualified;
+            this.ddCheckedBy.PersonFilter = ((RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum)(192));
             this.ddCheckedBy.Size = new System.Drawing.Size(232, 23);
             this.ddCheckedBy.TabIndex = 3;
             this.ddCheckedBy.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

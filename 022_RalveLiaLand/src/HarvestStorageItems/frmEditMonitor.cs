@@ -562,8 +562,8 @@ namespace RalveLia.Land.HarvestStorageItems
             // 
             this.ddCheckedBy.Location = new System.Drawing.Point(128, 32);
             this.ddCheckedBy.Name = "ddCheckedBy";
-            this.ddCheckedBy.PersonFilter = ((RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum)(((RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Individuals | RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Current) 
-            | RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Names)));
+            this.ddCheckedBy.PersonFilter = ((RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum)(((RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Staff | RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Contractor) 
+            | RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Contractor)));
             this.ddCheckedBy.Size = new System.Drawing.Size(232, 23);
             this.ddCheckedBy.TabIndex = 3;
             this.ddCheckedBy.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

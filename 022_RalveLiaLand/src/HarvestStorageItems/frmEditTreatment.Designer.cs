@@ -327,7 +327,7 @@ namespace RalveLia.Land.HarvestStorageItems
          // 
          this.ddPerformedBy.Location = new System.Drawing.Point(128, 32);
          this.ddPerformedBy.Name = "ddPerformedBy";
-         this.ddPerformedBy.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.CurrentEmployee | RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Contractor;
+         this.ddPerformedBy.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Staff | RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Contractor;
          this.ddPerformedBy.Size = new System.Drawing.Size(232, 23);
          this.ddPerformedBy.TabIndex = 4;
          this.ddPerformedBy.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

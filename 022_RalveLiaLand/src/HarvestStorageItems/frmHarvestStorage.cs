@@ -134,7 +134,7 @@ namespace RalveLia.Land.HarvestStorageItems
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            batchtype = (int)BatchTypes.HarvestStorage;
+            batchtype = 414;
             var p = loadArgs.LoadType;
             heading = "All Harvest Stores ";
 

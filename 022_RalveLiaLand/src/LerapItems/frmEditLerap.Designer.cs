@@ -258,7 +258,7 @@ namespace RalveLia.Land.LerapItems
             // 
             this.ddCarriedOutBy.Location = new System.Drawing.Point(128, 56);
             this.ddCarriedOutBy.Name = "ddCarriedOutBy";
-            this.ddCarriedOutBy.PersonFilter = ( (RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum)( ( RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Position | RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Employees )) );
+            this.ddCarriedOutBy.PersonFilter = ( (RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum)( ( RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Contractor | RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Employees )) );
             this.ddCarriedOutBy.Size = new System.Drawing.Size(232, 23);
             this.ddCarriedOutBy.TabIndex = 3;
             this.ddCarriedOutBy.KeyUp += new System.Windows.Forms.KeyEventHandler( this.OnNavigateControl );

@@ -117,7 +117,7 @@ namespace RalveLia.Land.LerapItems
             base.OnLoad(e);
 
             //-- set up page layout
-            batchtype = (int)Batch.OjbectType.Lerap;
+            batchtype = 409;
             int loadIdent = loadArgs.LoadType;
 
             //==== set heading based on load type ==========================================

@@ -149,7 +149,7 @@ namespace RalveLia.Land.OperationItems
                 Navigate(new FormNavigationItem( 
                         70100, 
                         new FormLoadArgs(
-                            FormLoadType.Filter, 
+                            FormLoadArgs.LoadTypes.FromParent, 
                             operation.OperationId, 
                             RalveLia.Data.Land.Enums.OperationType.ToUsageOperation(operation.OperationType)
                             )));

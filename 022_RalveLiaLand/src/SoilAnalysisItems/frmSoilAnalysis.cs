@@ -99,10 +99,10 @@ namespace RalveLia.Land.SoilAnalysisItems
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            batchtype = BatchType.All;
+            batchtype = 406;
             var grdtype = this.loadArgs.LoadType;
             heading = "All Soil Analysis Records ";
-            // Every record is loaded, matching BatchType.All and the heading.
+            // Every record is loaded, matching the heading.
             mSource = SoilAnalysisFactory.LoadAll();
             this.MainList = new BindingListView<SoilAnalysis>(mSource);
             base.SetContextMenu(Toolbars);

@@ -248,12 +248,12 @@ namespace RalveLia.Land.SowItems
 		{
 			var result = new GridLayoutTable();
 			// Using result.Count as the position places each column in the order it is added.
-			result.Add("Errors", visible: false, position: result.Count, width: 24);
-			result.Add("FieldName", visible: false, position: result.Count, width: 135, caption: "Field Name");
-			result.Add("CropType", visible: true, position: result.Count, width: 140, caption: "Crop");
-			result.Add("TotalArea", visible: false, position: result.Count, width: 95, caption: "Total Area");
-			result.Add("AreaApplied", visible: false, position: result.Count, width: 95, caption: "Area Applied");
-			result.Add("Remove", visible: false, position: result.Count, width: 24,  caption: String.Empty);
+			result.Add("Errors", hidden: false, position: result.Count, width: 24);
+			result.Add("FieldName", hidden: false, position: result.Count, width: 135, caption: "Field Name");
+			result.Add("CropType", hidden: true, position: result.Count, width: 140, caption: "Crop");
+			result.Add("TotalArea", hidden: false, position: result.Count, width: 95, caption: "Total Area");
+			result.Add("AreaApplied", hidden: false, position: result.Count, width: 95, caption: "Area Applied");
+			result.Add("Remove", hidden: false, position: result.Count, width: 24,  caption: String.Empty);
 			return result;
 		}
 

@@ -279,7 +279,7 @@ namespace RalveLia.Land.SowItems
 			// 
 			this.ddPerformedBy.Location = new System.Drawing.Point( 128, 128 );
 			this.ddPerformedBy.Name = "ddPerformedBy";
-			this.ddPerformedBy.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.EmployeesOnly;
+			this.ddPerformedBy.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Staff;
 			this.ddPerformedBy.Size = new System.Drawing.Size( 232, 23 );
 			this.ddPerformedBy.TabIndex = 2;
 			this.ddPerformedBy.KeyUp += new System.Windows.Forms.KeyEventHandler( this.OnNavigateControl );

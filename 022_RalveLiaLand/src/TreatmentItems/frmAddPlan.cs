@@ -189,7 +189,7 @@ namespace RalveLia.Land.TreatmentItems
                     product.Update();
                 });
                 // Save Batch
-                this.chkBatch.SaveBatch(transaction, RalveLia.Data.TableType.TreatmentPlan, this.crops.Select(item => Tuple.Create(item.FieldId, item.CropId)));
+                this.chkBatch.SaveBatch(transaction, 411, this.crops.Select(item => Tuple.Create(item.FieldId, item.CropId)));
                 // Commit
                 transaction.Commit();
             }

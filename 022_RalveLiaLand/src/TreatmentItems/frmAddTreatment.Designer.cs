@@ -325,7 +325,7 @@ namespace RalveLia.Land.TreatmentItems
 			// 
 			this.ddPerformedBy.Location = new System.Drawing.Point(128, 80);
 			this.ddPerformedBy.Name = "ddPerformedBy";
-			this.ddPerformedBy.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Both;
+			this.ddPerformedBy.PersonFilter = ((RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum)(192));
 			this.ddPerformedBy.Size = new System.Drawing.Size(232, 23);
 			this.ddPerformedBy.TabIndex = 4;
 			this.ddPerformedBy.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

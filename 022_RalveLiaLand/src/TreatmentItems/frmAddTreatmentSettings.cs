@@ -318,7 +318,7 @@ namespace RalveLia.Land.TreatmentItems
             // 
             this.ddPerformedBy.Location = new System.Drawing.Point(128, 8);
             this.ddPerformedBy.Name = "ddPerformedBy";
-            this.ddPerformedBy.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Both;
+            this.ddPerformedBy.PersonFilter = ((RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum)(192));
             this.ddPerformedBy.Size = new System.Drawing.Size(216, 23);
             this.ddPerformedBy.TabIndex = 1;
             this.ddPerformedBy.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

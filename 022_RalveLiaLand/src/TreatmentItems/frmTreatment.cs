@@ -140,7 +140,7 @@ namespace RalveLia.Land.TreatmentItems
 
             // Parameters must be a List<object> holding the field id (int) at index 0 and the
             // field name (string) at index 1, or these casts throw.
-            if (loadArgs.LoadType == FormLoadReason.Field)
+            if (loadArgs.LoadType == FormLoadArgs.LoadTypes.FromParent)
             {
                 heading = "Treatments in " + (string)((List<object>)loadArgs.Parameters)[1] + " ";
                 mSource = TreatmentFactory.LoadField((int)((List<object>)loadArgs.Parameters)[0]);

@@ -187,9 +187,9 @@ namespace RalveLia.Land.TreatmentItems
 		{
 			base.OnLoad( e );
 
-			batchtype = BtExtra.Treatment;
+			batchtype = 413;
 
-			if ( loadArgs.LoadType == FormLoadArgs.PLANS_ALL )
+			if ( loadArgs.LoadType == FormLoadArgs.LoadTypes.All )
 			{
 				heading = "All Treatment Plans ";
 				mSource = TreatmentPlanFactory.LoadAll();

@@ -325,7 +325,7 @@ namespace RalveLia.Land.UtilisationItems
 				return;
 			}
 
-			using (var frm = new frmAddImplementation(crops))
+			using (var frm = new CropItems.frmAddImplementation(crops))
 			{
 				if (frm.ShowDialog() != DialogResult.OK) return;
 

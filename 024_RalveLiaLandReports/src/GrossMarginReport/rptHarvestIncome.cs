@@ -91,7 +91,7 @@ namespace RalveLia.Land.Reports.GrossMarginReport
             // populate fields from the data object final value is the EOF flag
             Fields["Date"].Value = e.OperationDate.ToShortDateString();
             Fields["ProductName"].Value = e.ProductOrAction;
-            Fields["Purchaser"].Value = Globals.Contacts.FindContactName(e.SalePurchaser,  string.Empty );
+            Fields["Purchaser"].Value = Globals.Contacts.FindId(e.SalePurchaser)?.ContactName ?? string.Empty;
             // Kept as a decimal, not text, because the footer grand total sums this same field.
             Fields["CostCombinedTotal"].Value = totalIncome;
             // Income per area is the total divided by the applied area converted to areaUnit,

@@ -25,7 +25,7 @@ namespace RalveLia.Nvz.CheckupItems
 
             // The designer gets no loading animation or load.
             if (LicenseManager.UsageMode == LicenseUsageMode.Designtime) return;
-            this.picPassed.Image = Images.Size48x48.Animation.Loading;
+            this.picPassed.Image = ValraLin.Images.Size48x48.Animation.Loading;
         }
 
         #region public properties

@@ -40,7 +40,7 @@ namespace RalveLia.Nvz.CheckupItems
             // The designer gets no loading animation. At run time it stays until the worker
             // finishes.
             if (LicenseManager.UsageMode == LicenseUsageMode.Designtime) return;
-            this.picPassed.Image = Images.Size48x48.Animation.Loading;
+            this.picPassed.Image = ValraLin.Images.Size48x48.Animation.Loading;
         }
 
         #region public properties

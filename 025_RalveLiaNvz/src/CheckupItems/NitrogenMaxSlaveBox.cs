@@ -28,7 +28,7 @@ namespace RalveLia.Nvz.CheckupItems
             // The designer gets no loading animation. At run time the tile shows it until a limit
             // is assigned.
             if (LicenseManager.UsageMode == LicenseUsageMode.Designtime) return;
-            this.picPassed.Image = Images.Size48x48.Animation.Loading;
+            this.picPassed.Image = ValraLin.Images.Size48x48.Animation.Loading;
         }
 
         #region public properties
@@ -93,7 +93,7 @@ namespace RalveLia.Nvz.CheckupItems
         public void Loading()
         {
             this.BackColor = Color.White;
-            this.picPassed.Image = Images.Size48x48.Animation.Loading;
+            this.picPassed.Image = ValraLin.Images.Size48x48.Animation.Loading;
         }
 
         public void Error()

@@ -314,7 +314,7 @@ namespace RalveLia.Nvz.FarmLimitItems
             // 
             this.ddSupplier.Location = new System.Drawing.Point(128, 104);
             this.ddSupplier.Name = "ddSupplier";
-            this.ddSupplier.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.NotOwnerOccupier;
+            this.ddSupplier.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Supplier;
             this.ddSupplier.Size = new System.Drawing.Size(232, 23);
             this.ddSupplier.TabIndex = 5;
             this.ddSupplier.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

@@ -187,7 +187,7 @@ namespace RalveLia.Nvz.FarmLimitItems
         {
             base.OnLoad(e);
 
-            BatchType = BatchTypes.All_Archive;
+            batchtype = 801;
             // Only the default branch exists, so every load type lists all calculations.
             switch (loadArgs.LoadType)
             {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Shared;
 using RalveLia.Nvz.Manure;
 using RalveLia.Nvz;
 using ValraLin;

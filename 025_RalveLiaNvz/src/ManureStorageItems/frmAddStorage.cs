@@ -197,7 +197,7 @@ namespace RalveLia.Nvz.ManureStorageItems
 
             // Rainfall is prefilled only when a record is found. Otherwise the six monthly editors
             // keep their designer defaults.
-            var rainfall = Rainfall.Find(RalveLia.Data.Globals.BusinessDetails.Telephone);
+            var rainfall = Rainfall.Find(RalveLia.Data.Globals.BusinessDetails.Postcode);
             if (rainfall != null)
             {
                 numRainfallOct.Value = rainfall.Oct;
@@ -277,7 +277,7 @@ namespace RalveLia.Nvz.ManureStorageItems
                 {
                     // A "yes" answer with a total cattle quantity of zero is an error, whether
                     // there are no rows or every row has Qty 0.
-                    if (livestock.Where(item => item.LivestockType.IsCattle()).Sum(item => item.Qty) == 0)
+                    if (livestock.Where(item => LivestockExcreta.IsCattle(item.LivestockType)).Sum(item => item.Qty) == 0)
                     {
                         AddError(1, new ValidationItem("You have not entered any cattle", 1));
                     }
@@ -295,7 +295,7 @@ namespace RalveLia.Nvz.ManureStorageItems
 
                 if (chkPigs.Value)
                 {
-                    if (livestock.Where(item => item.LivestockType.IsPig()).Sum(item => item.Qty) == 0)
+                    if (livestock.Where(item => LivestockExcreta.IsPig(item.LivestockType)).Sum(item => item.Qty) == 0)
                     {
                         AddError(2, new ValidationItem("You have not entered any pigs", 1));
                     }
@@ -313,7 +313,7 @@ namespace RalveLia.Nvz.ManureStorageItems
             // answers are.
             if (ddStorageType.Value == 1)
             {
-                if (livestock.Where(item => item.LivestockType.IsPoultry()).Sum(item => item.Qty) == 0)
+                if (livestock.Where(item => LivestockExcreta.IsPoultry(item.LivestockType)).Sum(item => item.Qty) == 0)
                 {
                     AddError(3, new ValidationItem("You have not entered any poultry", 1));
                 }
@@ -330,7 +330,7 @@ namespace RalveLia.Nvz.ManureStorageItems
 
                 if (chkLivestockOther.Value)
                 {
-                    if (livestock.Where(item => item.LivestockType.IsOther()).Sum(item => item.Qty) == 0)
+                    if (livestock.Where(item => LivestockExcreta.IsOther(item.LivestockType)).Sum(item => item.Qty) == 0)
                     {
                         AddError(4, new ValidationItem("You have not entered any livestock", 1));
                     }
@@ -402,15 +402,15 @@ namespace RalveLia.Nvz.ManureStorageItems
                 // Cattle excreta is multiplied by 5 and pig excreta by 6. For example, a row with
                 // TotalExcreta 100 adds 500 for cattle or 600 for pigs. Each group is counted only
                 // when its yes/no answer is yes.
-                production += livestock.List.Where(item => item.LivestockType.IsCattle()).Sum(item => item.TotalExcreta * 5);
+                production += livestock.List.Where(item => LivestockExcreta.IsCattle(item.LivestockType)).Sum(item => item.TotalExcreta * 5);
             }
             if (chkPigs.Value)
             {
-                production += livestock.List.Where(item => item.LivestockType.IsPig()).Sum(item => item.TotalExcreta * 6);
+                production += livestock.List.Where(item => LivestockExcreta.IsPig(item.LivestockType)).Sum(item => item.TotalExcreta * 6);
             }
             if (chkLivestockOther.Value)
             {
-                production += livestock.List.Where(item => item.LivestockType.IsOther()).Sum(item => item.TotalExcreta * 5);
+                production += livestock.List.Where(item => LivestockExcreta.IsOther(item.LivestockType)).Sum(item => item.TotalExcreta * 5);
             }
 
             // Pig rain area and pig wash water count as zero when pigs are answered "no", even if

@@ -105,7 +105,7 @@ namespace RalveLia.Nvz.ManureStorageItems
             pnlCircle.Visible = (ddShape.Value == VesselShape.Circle);
             pnlRectangle.Visible = (ddShape.Value == VesselShape.Rectangle);
             // The capacity panel also shows when no shape is chosen, so the form is never blank.
-            pnlIrregular.Visible = (ddShape.Empty || ddShape.Value == VesselShape.Irregular);
+            pnlIrregular.Visible = (ddShape.Empty || ddShape.Value == VesselShape.Other);
         }
 
         private void CalculateCircle()
@@ -250,7 +250,7 @@ namespace RalveLia.Nvz.ManureStorageItems
         private void Capacity_Validation()
         {
             ClearError(-1, numCapacity);
-            if (ddShape.Value == VesselShape.Irregular && numCapacity.Value == 0)
+            if (ddShape.Value == VesselShape.Other && numCapacity.Value == 0)
             {
                 AddError(-1, ValidationMessage.MissingEnter("Store capacity"), numCapacity, lblCapacity);
             }

@@ -82,6 +82,22 @@ namespace ValraLin.Forms
         protected UltraToolTipManager ToolTipController { get; }
         protected UltraToolTipManager InfoToolTipManager { get; }
 
+        /// <summary>The skin's warning background, for cells that warn, as on the validatable panels.</summary>
+        protected Infragistics.Win.Appearance WarningAppearance => warningAppearance ?? (warningAppearance = new Infragistics.Win.Appearance { BackColor = Skins.Runtime.GetResourceBackColor("Y2Background") });
+        private Infragistics.Win.Appearance warningAppearance;
+
+        /// <summary>The skin's error background, as on the validatable panels.</summary>
+        protected Infragistics.Win.Appearance ErrorAppearance => errorAppearance ?? (errorAppearance = new Infragistics.Win.Appearance { BackColor = Skins.Runtime.GetResourceBackColor("R1Background") });
+        private Infragistics.Win.Appearance errorAppearance;
+
+        /// <summary>Raised when a save changes what the notification panel counts.</summary>
+        public event EventHandler NotificationChange;
+
+        protected virtual void OnNotificationChange()
+        {
+            NotificationChange?.Invoke(this, EventArgs.Empty);
+        }
+
         [DefaultValue(MotifType.None)]
         public MotifType Motif { get; set; } = MotifType.None;
 

@@ -824,7 +824,7 @@ namespace ValraLin.Forms
             this.UpdateView();
         }
 
-        public void ReplaceDataItem(IList<T> items)
+        public void ReplaceDataItem(IEnumerable<T> items)
         {
             foreach (var item in items)
             {

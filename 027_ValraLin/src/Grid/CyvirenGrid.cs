@@ -44,6 +44,10 @@ namespace ValraLin.Grid
         [DefaultValue(false)]
         public bool AllowRowDelete { get; set; }
 
+        /// <summary>Whether the user's changes to the shown layout are saved when it is switched.</summary>
+        [DefaultValue(true)]
+        public bool AutoUpdateGridSettings { get; set; } = true;
+
         [DefaultValue(false)]
         public GridLayoutSet CyvirenLayout { get; set; }
 
@@ -80,7 +84,7 @@ namespace ValraLin.Grid
         {
             // The outgoing layout is saved before switching, so the user's edits to it are kept.
             // The initial load skips this because there is nothing on screen to save yet.
-            if (saveFirst) SaveLayout();
+            if (saveFirst && AutoUpdateGridSettings) SaveLayout();
 
             // An unknown key leaves CurrentName unchanged, so the previous current layout is shown
             // again.

@@ -104,7 +104,16 @@ namespace ValraLin.Update
                 arguments += " -server=\"" + ServerUrl + "\"";
             }
             process.StartInfo.Arguments = arguments;
-            process.Start();
+            // A missing update tool is logged, as in ForceUpdate, and no result is reported.
+            try
+            {
+                process.Start();
+            }
+            catch (Win32Exception ex)
+            {
+                checking = false;
+                Logs.Error.Add(ex);
+            }
         }
 
         private void Process_Exited(object? sender, EventArgs e)

@@ -2,9 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Resources;
 using ValraLin.Data;
 using DDCssLib;
+using RalveLia.Data.Sheep;
 using RalveLia.Data.WebServices.LivestockInformation.Sheep.Entities;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
@@ -17,6 +19,14 @@ namespace RalveLia.Sheep.Reports.LivestockInformation
         private int record;
 
         public rptTags(List<LiTag> tags) : this(tags, "Tags")
+        {
+        }
+
+        /// <summary>
+        /// A bundle's tags, one entry per line of its tag string: the individual tags, then each
+        /// slaughter tag's quantity and flock mark.
+        /// </summary>
+        public rptTags(TagBundle tags) : this(tags.TagString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries).Select(tag => new LiTag { TagNumber = tag }).ToList())
         {
         }
 

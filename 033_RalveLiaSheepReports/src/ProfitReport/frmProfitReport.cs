@@ -37,7 +37,7 @@ namespace RalveLia.Sheep.Reports.ProfitReport {
             // handler is wired in InitializeComponent, so this can also set which fields show.
             ddFormat.Value = RalveLia.Data.Settings.SheepReports.ProfitReport.Format;
 
-            dtpFrom.Value = DateTime.Today.PreviousYears();
+            dtpFrom.Value = DateTime.Today.PreviousYears(1);
             dtpTo.Value = DateTime.Today;
 
             ActiveControl = ddFormat;

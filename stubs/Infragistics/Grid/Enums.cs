@@ -37,4 +37,5 @@ namespace Infragistics.Win.UltraWinGrid
     public enum TipStyle { Default, Show, Hide }
     public enum RowLayoutStyle { None, ColumnLayout, GroupLayout }
     public enum RowSizing { Default, Fixed, Free, AutoFixed, AutoFree }
+    public enum PropertyIds { Layout, Band, Width, ColSizingPolicyDefault }
 }

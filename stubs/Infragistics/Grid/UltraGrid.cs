@@ -373,6 +373,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal override void CancelEdit() { if (view.IsCurrentCellInEditMode) view.CancelEdit(); }
         internal override bool IsInEditMode(UltraGridCell cell) => view.IsCurrentCellInEditMode && ActiveCell == cell;
         internal override string GetEditText(UltraGridCell cell) => IsInEditMode(cell) ? view.EditingControl?.Text : null;
+        internal override TextBoxBase GetEditBox(UltraGridCell cell) => IsInEditMode(cell) ? view.EditingControl as TextBoxBase : null;
 
         internal override UIElement ElementAt(Point point)
         {
@@ -680,6 +681,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (grid.syncing || e.Column.Index >= grid.shownColumns.Count) return;
                 var column = grid.shownColumns[e.Column.Index];
                 column.SetWidthQuietly(e.Column.Width);
+                grid.OnColumnWidthChanged(column);
             }
 
             protected override void OnColumnDisplayIndexChanged(DataGridViewColumnEventArgs e)

@@ -171,6 +171,13 @@ namespace Infragistics.Win.UltraWinGrid
         internal virtual void CancelEdit() { }
         internal virtual bool IsInEditMode(UltraGridCell cell) => false;
         internal virtual string GetEditText(UltraGridCell cell) => null;
+
+        /// <summary>Raised when the user sizes a column: the layout's band's column width changed.</summary>
+        public event Infragistics.Win.PropertyChangedEventHandler PropertyChanged;
+
+        internal void OnColumnWidthChanged(UltraGridColumn column) =>
+            PropertyChanged?.Invoke(this, new Infragistics.Win.PropertyChangedEventArgs(new PropChangeInfo(this, PropertyIds.Layout, new PropChangeInfo(column.Band, PropertyIds.Band, new PropChangeInfo(column, PropertyIds.Width, null)))));
+        internal virtual System.Windows.Forms.TextBoxBase GetEditBox(UltraGridCell cell) => null;
         internal virtual void FireAfterRowUpdate(UltraGridRow row) { }
         internal virtual bool DeleteRows(UltraGridRow[] rows, bool displayPrompt) => false;
         /// <summary>The grid's element under a point of the control, for GetContext.</summary>

@@ -59,6 +59,9 @@ namespace Infragistics.Win.UltraWinGrid
                     if (sizeHiddenColumns || !column.Hidden)
                         column.PerformAutoResize(autoSizeType);
         }
+
+        public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType autoSizeType, bool includeHeader) =>
+            PerformAutoResizeColumns(sizeHiddenColumns, autoSizeType);
     }
 
     public class UltraGridOverride

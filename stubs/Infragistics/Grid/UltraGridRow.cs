@@ -133,9 +133,11 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridRow Row { get; }
         public UltraGridColumn Column { get; }
         public UltraGridBand Band => Row.Band;
-        public Appearance Appearance { get; set; } = new Appearance();
+        // Setting an appearance to null resets it: the next read gives a new, empty one.
+        public Appearance Appearance { get { return appearance ?? (appearance = new Appearance()); } set { appearance = value; } }
         public Appearance ActiveAppearance { get; set; } = new Appearance();
-        public Appearance SelectedAppearance { get; set; } = new Appearance();
+        public Appearance SelectedAppearance { get { return selectedAppearance ?? (selectedAppearance = new Appearance()); } set { selectedAppearance = value; } }
+        private Appearance appearance, selectedAppearance;
         public Appearance ButtonAppearance { get; set; } = new Appearance();
         public Activation Activation { get; set; }
         public DefaultableBoolean TabStop { get; set; }
@@ -166,6 +168,13 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public string Text => Row.Grid.GetEditText(this) ?? Column.GetText(Value);
+
+        /// <summary>The caret position in the cell's editor while it is edited; past the end puts it last.</summary>
+        public int SelStart
+        {
+            get { return Row.Grid.GetEditBox(this)?.SelectionStart ?? 0; }
+            set { var box = Row.Grid.GetEditBox(this); if (box != null) box.SelectionStart = Math.Min(value, box.TextLength); }
+        }
 
         public void SetValue(object value, bool storeInUndoStatck) => Value = value;
         public bool Activate() { Row.Grid.ActiveCell = this; return Row.Grid.ActiveCell == this; }

@@ -68,6 +68,7 @@ namespace Infragistics.Win
             int x = a.ImageHAlign == HAlign.Center ? bounds.X + (bounds.Width - size.Width) / 2 : a.ImageHAlign == HAlign.Right ? bounds.Right - size.Width : bounds.X;
             int y = a.ImageVAlign == VAlign.Top ? bounds.Y : a.ImageVAlign == VAlign.Bottom ? bounds.Bottom - size.Height : bounds.Y + (bounds.Height - size.Height) / 2;
             var r = new Rectangle(new Point(x, y), size);
+            if (size.Width <= 0 || size.Height <= 0) return r;
             if (enabled) g.DrawImage(img, r); else ControlPaint.DrawImageDisabled(g, new Bitmap(img, size), x, y, Color.Transparent);
             return r;
         }

@@ -23,6 +23,8 @@ using Movement = RalveLia.Data.Cattle.Movement;
 using Purchase = RalveLia.Data.Sheep.Purchase;
 using Sale = RalveLia.Data.Sheep.Sale;
 using DataSecurity = RalveLia.Common.DataSecurity;
+using ContactType = RalveLia.Data.Contacts.Enums.ContactType;
+using SheepEnums = RalveLia.Data.Sheep.Enums;
 
 namespace RalveLia.Importer.Agridata
 {
@@ -414,7 +416,7 @@ namespace RalveLia.Importer.Agridata
 							{
 								ProductName = name,
 								PurchaseDate = reader.IsDBNull( "BOUGHT_DTE" ) ? Constants.BLANK_DATE : ((DateTime)reader[ "BOUGHT_DTE" ]).Date,
-								Supplier = FindOrCreatePerson( reader.IsDBNull( "SUPPLIER" ) ? string.Empty : (string)reader[ "SUPPLIER" ], ValraLin.Data.Enums.Org.Supplier ),
+								Supplier = FindOrCreatePerson( reader.IsDBNull( "SUPPLIER" ) ? string.Empty : (string)reader[ "SUPPLIER" ], ContactType.ProductSupplier ),
 								BatchNumber = reader.IsDBNull( "BATCH" ) ? string.Empty : (string)reader[ "BATCH" ],
 								PurchaseQty = purchaseQty,
 								Qty = Math.Min( Math.Max( decimal.Zero, qty ), purchaseQty ),
@@ -592,7 +594,7 @@ namespace RalveLia.Importer.Agridata
 								EventGroup = cattleGroupId++,
 								EventDate = HasDate( reader, "DATEST" ) ? ((DateTime)reader[ "DATEST" ]).Date : Constants.BLANK_DATE,
 								TreatmentReason = reader.IsDBNull( "PROBLEM" ) ? string.Empty : ((string)reader[ "PROBLEM" ]).Trim().Truncate( 50 ),
-								AdministeredBy = FindOrCreatePerson( reader.IsDBNull( "ADMIN" ) ? string.Empty : (string)reader[ "ADMIN" ], ValraLin.Data.Enums.Org.Staff ),
+								AdministeredBy = FindOrCreatePerson( reader.IsDBNull( "ADMIN" ) ? string.Empty : (string)reader[ "ADMIN" ], ContactType.Staff ),
 								IsOrganic = true
 							};
 
@@ -632,7 +634,7 @@ namespace RalveLia.Importer.Agridata
 								{
 									ProductName = medication.MedicineName,
 									PurchaseDate = HasDate( reader, "DATEPUR" ) ? ((DateTime)reader[ "DATEPUR" ]).Date : medication.EventDate,
-									Supplier = FindOrCreatePerson( reader.IsDBNull( "SUPPLIER" ) ? string.Empty : (string)reader[ "SUPPLIER" ], ValraLin.Data.Enums.Org.Supplier ),
+									Supplier = FindOrCreatePerson( reader.IsDBNull( "SUPPLIER" ) ? string.Empty : (string)reader[ "SUPPLIER" ], ContactType.ProductSupplier ),
 									BatchNumber = reader.IsDBNull( "BATCH" ) ? "-" : ((string)reader[ "BATCH" ]).Trim().Truncate( 30 ),
 									PurchaseQty = medication.Dose,
 									Qty = 0,
@@ -650,7 +652,7 @@ namespace RalveLia.Importer.Agridata
 								{
 									ProductId = product.ProductId,
 									OperationId = medication.EventId,
-									OperationType = (int)OperationType.Cattle,
+									OperationType = Data.Stock.Enums.UsageOperation.CattleTreatment,
 									QtyUsed = product.PurchaseQty,
 									QtyUsedUnit = qty.Unit
 								}.Update();
@@ -786,8 +788,8 @@ namespace RalveLia.Importer.Agridata
 				EventGroup = cattleGroupId++,
 				EventDate = (DateTime)reader[ "MISSING" ],
 				EventNotes = $"Created from AgriData import ({DateTime.Today:dd/MM/yyyy hh:mm})",
-				MovementDirection = (int)MovementDirection.Out,
-				EventType = (int)OperationType.Missing,
+				MovementDirection = (int)MovementDirection.Off,
+				EventType = EventType.MovementOff,
 			};
 
 			movement.CattleStatusAtEvent = RalveLia.Data.Cattle.Enums.CattleStatus.DecodeAt( movement.EventDate, animal.DateOfBirth, animal.IsMale() );
@@ -1051,7 +1053,7 @@ namespace RalveLia.Importer.Agridata
 							EventLocation = mainLocation.LocationId,
 							FlockName = flock.Flock.FlockName,
 							TreatmentReason = reader.IsDBNull( "PROBLEM" ) ? string.Empty : ((string)reader[ "PROBLEM" ]).Trim().Truncate( 50 ),
-							AdministeredBy = FindOrCreatePerson( reader.IsDBNull( "ADMIN" ) ? string.Empty : (string)reader[ "ADMIN" ], ValraLin.Data.Enums.Org.Staff ),
+							AdministeredBy = FindOrCreatePerson( reader.IsDBNull( "ADMIN" ) ? string.Empty : (string)reader[ "ADMIN" ], ContactType.Staff ),
 							IsOrganic = true
 						};
 
@@ -1074,7 +1076,7 @@ namespace RalveLia.Importer.Agridata
 							{
 								ProductName = medication.MedicineName,
 								PurchaseDate = HasDate( reader, "DATEPUR" ) ? ((DateTime)reader[ "DATEPUR" ]).Date : medication.EventDate,
-								Supplier = FindOrCreatePerson( reader.IsDBNull( "SUPPLIER" ) ? string.Empty : (string)reader[ "SUPPLIER" ], ValraLin.Data.Enums.Org.Supplier ),
+								Supplier = FindOrCreatePerson( reader.IsDBNull( "SUPPLIER" ) ? string.Empty : (string)reader[ "SUPPLIER" ], ContactType.ProductSupplier ),
 								BatchNumber = reader.IsDBNull( "BATCH" ) ? "-" : ((string)reader[ "BATCH" ]).Trim().Truncate( 30 ),
 								PurchaseQty = (medication.Dose * medication.Qty),
 								Qty = 0,
@@ -1092,7 +1094,7 @@ namespace RalveLia.Importer.Agridata
 							{
 								ProductId = product.ProductId,
 								OperationId = medication.EventId,
-								OperationType = (int)OperationType.Sheep,
+								OperationType = Data.Stock.Enums.UsageOperation.SheepTreatment,
 								QtyUsed = product.PurchaseQty,
 								QtyUsedUnit = qty.Unit
 							}.Update();
@@ -1173,7 +1175,7 @@ namespace RalveLia.Importer.Agridata
 				MovementDate = reader.IsDBNull( "EVENT_DATE" ) ? Constants.BLANK_DATE : ((DateTime)reader[ "EVENT_DATE" ]).Date,
 				Haulier = unknownHaulier.ContactId,
 				HaulierRegNo = string.Empty,
-				HaulierType = (int)OrgMovementType.Slaughterhouse,
+				HaulierType = SheepEnums.HaulierType.Haulier,
 				Price = FixDecimal( reader, "PRICE" ),
 				LotNumber = reader.IsDBNull( "LOTNO" ) ? string.Empty : ((string)reader[ "LOTNO" ]).Trim().Truncate( 50 )
 			};
@@ -1262,7 +1264,7 @@ namespace RalveLia.Importer.Agridata
 				MovementDate = reader.IsDBNull( "EVENT_DATE" ) ? Constants.BLANK_DATE : ((DateTime)reader[ "EVENT_DATE" ]).Date,
 				Haulier = unknownHaulier.ContactId,
 				HaulierRegNo = string.Empty,
-				HaulierType = (int)OrgMovementType.Slaughterhouse,
+				HaulierType = SheepEnums.HaulierType.Haulier,
 				DeathReason = reader.IsDBNull( "REASON" ) ? string.Empty : ((string)reader[ "REASON" ]).Trim().Truncate( 50 )
 			};
 
@@ -1308,7 +1310,7 @@ namespace RalveLia.Importer.Agridata
 				MovementDate = reader.IsDBNull( "EVENT_DATE" ) ? Constants.BLANK_DATE : ((DateTime)reader[ "EVENT_DATE" ]).Date,
 				Haulier = unknownHaulier.ContactId,
 				HaulierRegNo = string.Empty,
-				HaulierType = (int)OrgMovementType.Slaughterhouse,
+				HaulierType = SheepEnums.HaulierType.Haulier,
 				Price = FixDecimal( reader, "PRICE" ),
 				LotNumber = reader.IsDBNull( "LOTNO" ) ? string.Empty : ((string)reader[ "LOTNO" ]).Trim().Truncate( 50 )
 			};
@@ -1377,7 +1379,7 @@ namespace RalveLia.Importer.Agridata
 		{
 			var adjustment = new Event
 			{
-				EventType = (int)OperationType.Adjustment,
+				EventType = SheepEnums.EventType.Adjustment,
 				GroupId = Guid.NewGuid().ToString( "N" ),
 				FlockId = flock.Flock.FlockId,
 				EventDate = reader.IsDBNull( "EVENT_DATE" ) ? Constants.BLANK_DATE : ((DateTime)reader[ "EVENT_DATE" ]).Date,
@@ -1512,9 +1514,9 @@ namespace RalveLia.Importer.Agridata
 							Holding = holdingId,
 							OsGridReference = reader.IsDBNull( "OS_REF" ) ? string.Empty : ( (string)reader[ "OS_REF" ] ).Trim().Truncate( 10 ),
 							NgFieldNumber = reader.IsDBNull( "NG_REF" ) ? string.Empty : ( (string)reader[ "NG_REF" ] ).Trim().Truncate( 10 ),
-							NvZone = (int)NvZone.Zone1,
-							SoilType = (int)SoilType.OtherSoil,
-							SoilCategory = (int)SoilCategory.Vulnerable,
+							NvZone = Data.Land.Enums.NvzActionProgramme.InNvz,
+							SoilType = Data.Land.Enums.SoilType.LoamySand,
+							SoilCategory = Data.Land.Enums.SoilCategory.SandyShallow,
 							TotalArea = FixDecimal( reader, "TOTAREA" ),
 							CroppableArea = FixDecimal( reader, "PARTSIZE" )
 						};
@@ -1606,7 +1608,7 @@ namespace RalveLia.Importer.Agridata
 		{
 			var adjustment = new Event
 			{
-				EventType = (int)OperationType.Adjustment,
+				EventType = SheepEnums.EventType.Adjustment,
 				GroupId = Guid.NewGuid().ToString( "N" ),
 				FlockId = flock.FlockId,
 				EventDate = Constants.BLANK_DATE,
@@ -1766,19 +1768,19 @@ namespace RalveLia.Importer.Agridata
 
 			switch ( contactType )
 			{
-				case ValraLin.Data.Enums.Org.Staff:
+				case ContactType.Staff:
 					person.IsStaff = true;
 					break;
 
-				case ValraLin.Data.Enums.Org.Vet:
+				case ContactType.Vet:
 					person.IsVet = true;
 					break;
 
-				case ValraLin.Data.Enums.Org.Haulier:
+				case ContactType.Haulier:
 					person.IsHaulier = true;
 					break;
 
-				case ValraLin.Data.Enums.Org.Supplier:
+				case ContactType.ProductSupplier:
 					person.IsProductSupplier = true;
 					break;
 			}

@@ -418,11 +418,11 @@ namespace RalveLia.Importer.Herdsman
 
                         switch (reader.IsDBNull("dimension") ? string.Empty : (string)reader["dimension"])
                         {
-                            case "ml": herdDrug.DoseUnit = (int)DoseUnit.Millilitres; break;
-                            case "g": herdDrug.DoseUnit = (int)DoseUnit.Grams; break;
+                            case "ml": herdDrug.DoseUnit = Units.Millilitre; break;
+                            case "g": herdDrug.DoseUnit = Units.Gram; break;
                             // Any dimension other than exactly "ml" or "g", including an empty
                             // one, has no dose unit.
-                            default: herdDrug.DoseUnit = (int)DoseUnit.None; break;
+                            default: herdDrug.DoseUnit = Units.General; break;
                         }
 
                         if (herdDrug.DrugName.Empty())
@@ -659,7 +659,7 @@ namespace RalveLia.Importer.Herdsman
                                 treatment.MeatWithdrawal = medicine.WithdrawalCattleMeat;
                                 treatment.DairyWithdrawal = medicine.WithdrawalCattleMilk;
                                 treatment.TreatmentLocation = holdingLocation;
-                                treatment.TreatmentReasonId = (int)TreatmentReasonType.Other;
+                                treatment.TreatmentReasonId = TreatmentReason.Other;
                                 treatment.TreatmentType = (int)TreatmentType.Individual;
                                 treatment.CattleStatusAtEvent = CattleStatus.DecodeAt(treatment.EventDate, animal.DateOfBirth, animal.IsMale());
 
@@ -826,7 +826,7 @@ namespace RalveLia.Importer.Herdsman
             death.MovedTo = movement.Location;
             death.MovementDate = animal.DepartureDate;
             death.Haulier = unknownPerson.ContactId;
-            death.ReasonId = (int)DeathReasonType.Unknown;
+            death.ReasonId = DeathReason.Unknown;
             death.Reason = movement.CullReason.Empty() ? "Unknown" : movement.CullReason;
             death.CattleStatusAtEvent = CattleStatus.DecodeAt(death.EventDate, animal.DateOfBirth, animal.IsMale());
             death.Update();

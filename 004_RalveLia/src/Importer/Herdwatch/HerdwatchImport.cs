@@ -949,7 +949,7 @@ namespace RalveLia.Importer.Herdwatch
             {
                 case "ml":
                 case "mls":
-                    return (int) Units.MilliLitre;
+                    return Units.Millilitre;
                 case "lt":
                 case "ltr":
                 case "l":

@@ -45,28 +45,28 @@ namespace RalveLia.Importer.Herdwatch
 
             if (fullManagementReport.Empty())
             {
-                AddError(-1, new ValidationItem("Please select the Full Management Report file", ValidationItem.ErrorTypes.NotValidated));
+                AddError(-1, new ValidationItem("Please select the Full Management Report file", ValraLin.Data.Validation.Severity.Error));
             }
 
             if (animalSalesReport.Empty())
             {
-                AddError(-1, new ValidationItem("Please select the Animal Sales Report file", ValidationItem.ErrorTypes.NotValidated));
+                AddError(-1, new ValidationItem("Please select the Animal Sales Report file", ValraLin.Data.Validation.Severity.Error));
             }
 
             if (recordOfMovements.Empty())
             {
-                AddError(-1, new ValidationItem("Please select the Record Of Movements Report file", ValidationItem.ErrorTypes.NotValidated));
+                AddError(-1, new ValidationItem("Please select the Record Of Movements Report file", ValraLin.Data.Validation.Severity.Error));
             }
 
             if (animalBornOnFarmReport.Empty())
             {
-                AddError(-1, new ValidationItem("Please select the Animals Born On Farm Report file", ValidationItem.ErrorTypes.NotValidated));
+                AddError(-1, new ValidationItem("Please select the Animals Born On Farm Report file", ValraLin.Data.Validation.Severity.Error));
             }
 
             // Check that a holding has been selected
             if (ddLocation.Empty)
             {
-                AddError(-1, new ValidationItem("Please select the holding location", ValidationItem.ErrorTypes.NotValidated));
+                AddError(-1, new ValidationItem("Please select the holding location", ValraLin.Data.Validation.Severity.Error));
             }
 
             return CheckAllValidation();

@@ -610,7 +610,7 @@ namespace RalveLia.Importer.Livestockdata
                 MovedFrom = this.locationLookup.TryGetValue((Guid)reader["mvTPFromId"], out var location) ? location.LocationId : this.UnknownLocation.LocationId,
                 MovedTo = this.locationLookup.TryGetValue((Guid)reader["mvTPToId"], out location) ? location.LocationId : this.UnknownLocation.LocationId,
                 MovementDate = cow.DateOfBirth,
-                CattleStatusAtEvent = cow.IsMale() ? (int) CattleStatus.TL_SingleMale : (int) CattleStatus.SingleCow,
+                CattleStatusAtEvent = cow.IsMale() ? CattleStatus.BullCalf : CattleStatus.HeiferCalf,
                 CalvingResult = cow.Eartag == " =  DIED NOTAG" ? (int)CalvingResult.DiedBeforeTag : cow.Eartag == " = STILL  BORN" ? (int)CalvingResult.Stillborn : (int)CalvingResult.Live,
             };
 

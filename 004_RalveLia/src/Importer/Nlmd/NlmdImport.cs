@@ -1094,7 +1094,7 @@ namespace RalveLia.Importer.Nlmd
         }
 
         /// <summary>
-        /// Records a TB test; the test method is not in the file, so it is stored as unknown.
+        /// Records a TB test; the test method is not in the file, so it is stored as legacy.
         /// </summary>
         private void CreateCattleTbTest(NmldTreatment nmldTreatment, Animal animal)
         {
@@ -1103,7 +1103,7 @@ namespace RalveLia.Importer.Nlmd
             statusTest.EventGroup = this.eventGroup++;
             statusTest.EventDate = nmldTreatment.StartDate;
             statusTest.CattleStatusAtEvent = Enums.CattleStatus.DecodeAt(statusTest.EventDate, animal.DateOfBirth, animal.IsMale());
-            statusTest.TbTestMethod = (int)TbTestMethod.Unknown;
+            statusTest.TbTestMethod = Enums.TbTestMethod.Legacy;
             statusTest.TbTestLocation = this.FindOrCreateLocation(string.Empty, nmldTreatment.Location);
             statusTest.TbProductUsed = nmldTreatment.MedicineName;
             statusTest.TbProductBatchNumber = nmldTreatment.MedicineBatch;
@@ -1131,7 +1131,7 @@ namespace RalveLia.Importer.Nlmd
             death.Haulier = this.FindOrCreatePerson(nmldDeath.Disposal, true, false, false);
             death.Reason = nmldDeath.Reason;
             // The free-text reason is kept, and the reason type is set to unknown.
-            death.ReasonId = (int)DeathType.Unknown;
+            death.ReasonId = Enums.DeathReason.Unknown;
             death.Update();
 
             this.cattleStatusReconciler.Add(animal.AnimalId, death.CattleStatusAtEvent, death.EventDate);

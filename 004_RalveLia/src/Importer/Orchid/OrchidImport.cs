@@ -382,7 +382,7 @@ namespace RalveLia.Importer.Orchid
                         // DEAD rows get the fixed marker eartag " =  DIED NOTAG". ImportBirth and
                         // CreateMissingDeath compare against this exact string, so it must stay
                         // identical in all three places.
-                        animal.Eartag = eartag.Trim() == "DEAD" ? " =  DIED NOTAG" : Eartag.TagParser.ParseTag(eartag).Wysiwyg;
+                        animal.Eartag = eartag.Trim() == "DEAD" ? " =  DIED NOTAG" : ValraLin.Data.Eartag.TagParser.ParseTag(eartag).Wysiwyg;
                         animal.ManagementTag = rec.DataValues[ordinals["BrandNumber"]].ToString();
                         var parts = NameTools.SplitName(rec.DataValues[ordinals["Name"]].ToString());
                         animal.PedigreePrefix = parts.Item1;
@@ -512,7 +512,7 @@ namespace RalveLia.Importer.Orchid
             item.EventDate = DateTime.Parse(rec.DataValues[ordinals["Date"]].ToString(), new CultureInfo("en-GB"));
             item.EventNotes = rec.DataValues[ordinals["Notes"]].ToString();
 
-            item.CattleStatusAtEvent = animal.IsMale() ? CattleStatus.BullBorn : CattleStatus.UnweanedHeiferCalf;
+            item.CattleStatusAtEvent = animal.IsMale() ? CattleStatus.BullCalf : CattleStatus.HeiferCalf;
             // Premises that cannot be resolved fall back to the unknown location.
             item.MovedTo = _locations.TryGetValue(Convert.ToInt32(rec.DataValues[ordinals["PremisesReference"]]), out Data.Contacts.Location location) ? location.LocationId : _unknownLocation.LocationId;
             item.MovementDate = item.EventDate;
@@ -559,7 +559,7 @@ namespace RalveLia.Importer.Orchid
             item.ChangeDate = DateTime.Parse(rec.DataValues[ordinals["Date"]].ToString(), new CultureInfo("en-GB"));
             // Heifer-to-cow events are stored as status alterations, not as events, so they take
             // no group ID.
-            item.NewCattleStatus = (int)CattleStatus.HeiferCalving;
+            item.NewCattleStatus = (int)CattleStatus.Cow;
             item.ChangeReason = 6;
             item.Update();
 
@@ -572,7 +572,7 @@ namespace RalveLia.Importer.Orchid
             item.Animal = animal;
             item.EventGroup = _eventGroupId++;
             item.EventDate = DateTime.Parse(rec.DataValues[ordinals["Date"]].ToString(), new CultureInfo("en-GB"));
-            item.EventType = EventType.MovedOn;
+            item.EventType = EventType.MovementOn;
             item.EventNotes = rec.DataValues[ordinals["Notes"]].ToString();
 
             item.CattleStatusAtEvent = CattleStatus.DecodeAt(item.EventDate, animal.DateOfBirth, animal.IsMale());
@@ -581,7 +581,7 @@ namespace RalveLia.Importer.Orchid
             item.MovementDate = item.EventDate;
             item.Haulier = _hauliers.TryGetValue(int.TryParse(rec.DataValues[ordinals["Haulier"]].ToString(), out int haulierId) ? haulierId : -1, out Person haulier) ? haulier.ContactId : _unknownHaulier.ContactId;
             item.HaulierRegNo = "Unknown";
-            item.MovementDirection = (int)MovementDirection.In;
+            item.MovementDirection = (int)MovementDirection.On;
             item.Update();
 
             _cattleStatusReconciler.Add(animal.AnimalId, item.CattleStatusAtEvent, item.EventDate);
@@ -593,7 +593,7 @@ namespace RalveLia.Importer.Orchid
             item.Animal = animal;
             item.EventGroup = _eventGroupId++;
             item.EventDate = DateTime.Parse(rec.DataValues[ordinals["Date"]].ToString(), new CultureInfo("en-GB"));
-            item.EventType = EventType.MovedOff;
+            item.EventType = EventType.MovementOff;
             item.EventNotes = rec.DataValues[ordinals["Notes"]].ToString();
 
             item.CattleStatusAtEvent = CattleStatus.DecodeAt(item.EventDate, animal.DateOfBirth, animal.IsMale());
@@ -602,7 +602,7 @@ namespace RalveLia.Importer.Orchid
             item.MovementDate = item.EventDate;
             item.Haulier = _hauliers.TryGetValue(int.TryParse(rec.DataValues[ordinals["Haulier"]].ToString(), out int haulierId) ? haulierId : -1, out Person haulier) ? haulier.ContactId : _unknownHaulier.ContactId;
             item.HaulierRegNo = "Unknown";
-            item.MovementDirection = (int)MovementDirection.Out;
+            item.MovementDirection = (int)MovementDirection.Off;
             item.Update();
 
             _cattleStatusReconciler.Add(animal.AnimalId, item.CattleStatusAtEvent, item.EventDate);
@@ -845,22 +845,22 @@ namespace RalveLia.Importer.Orchid
             {
                 case "AI":
                 case "DB":
-                    return (int)CattleStatus.BreedingBull;
+                    return (int)CattleStatus.Bull;
 
                 case "BB":
-                    return (int)CattleStatus.MilkingBull;
+                    return (int)CattleStatus.StockBull;
 
                 case "BS":
-                    return (int)CattleStatus.StirkOrGrowingBull;
+                    return (int)CattleStatus.BullBeef;
 
                 case "DC":
-                    return (int)CattleStatus.SpringOrAutumnCowCalf;
+                    return (int)CattleStatus.Cow;
 
                 case "DH":
-                    return (int)CattleStatus.SpringOrAutumnHeiferCalf;
+                    return (int)CattleStatus.Heifer;
 
                 case "BF":
-                    return ValraLin.Data.Enums.CyvirenSex.Parse(rec.DataValues[dictionary["Sex"]].ToString()) == 1 ? (int)CattleStatus.WinteringBullCalf : (int)CattleStatus.UnweanedHeiferCalf;
+                    return ValraLin.Data.Enums.CyvirenSex.Parse(rec.DataValues[dictionary["Sex"]].ToString()) == 1 ? (int)CattleStatus.BullCalf : (int)CattleStatus.HeiferCalf;
 
                 default:
                     return (int)RalveLia.Data.Cattle.Enums.CattleStatus.Decode(dateOfBirth, ValraLin.Data.Enums.CyvirenSex.Parse(rec.DataValues[dictionary["Sex"]].ToString()) == 1);

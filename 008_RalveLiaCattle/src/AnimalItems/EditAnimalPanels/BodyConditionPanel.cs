@@ -38,7 +38,7 @@ namespace RalveLia.Cattle.AnimalItems.EditAnimalPanels
       InitializeComponent();
       this.animal = animal;
 
-      btnPrintBodyConditions.LoadImages(Images.Size20x20.Light.Print, Images.Size20x20.Normal.Print);
+      btnPrintBodyConditions.LoadImages(ValraLin.Images.Size20x20.Light.Print, ValraLin.Images.Size20x20.Normal.Print);
 
       LoadData();
     }

@@ -62,7 +62,7 @@ namespace RalveLia.Cattle.AnimalItems.EditAnimalPanels {
 
             // SomaticCellCount is right-aligned here but given no Format, so it shows in the
             // column's default format.
-            band.CellAppearance(Right, new[] { "MilkYield", "ButterfatPercent", "ProteinPercent", "LactosePercent", "SomaticCellCount" });
+            band.CellAppearance(HAlign.Right, new[] { "MilkYield", "ButterfatPercent", "ProteinPercent", "LactosePercent", "SomaticCellCount" });
 
             band.ViewOnly();
 

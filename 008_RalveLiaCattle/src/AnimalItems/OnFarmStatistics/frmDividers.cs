@@ -27,7 +27,7 @@ namespace RalveLia.Cattle.AnimalItems.OnFarmStatistics
             SetHeader("On Farm Stats Dividers");
             gridStats.DataSource = this.stats = new BindingListView<OnFarmStat>(stats);
             btnAddDivider.LoadImages(Images.Size24x24.Normal.Add, Images.Size24x24.Hot.Add);
-            btnDefault.LoadImages(Images.Size24x24.Normal.UndoBlue, Images.Size24x24.Hot.UndoBlue);
+            btnDefault.LoadImages(ValraLin.Images.Size24x24.Normal.UndoBlue, ValraLin.Images.Size24x24.Hot.UndoBlue);
             btnClear.LoadImages(Images.Size24x24.Normal.Clear, Images.Size24x24.Hot.Clear);
         }
         

@@ -172,7 +172,7 @@ namespace RalveLia.Cattle.BatchItems.Weight
 
                     chart.LoadGraph();
 
-                    this.ChartZoom.Invoke(this, new EventHandlers.ImageClickEventArgs(chart.DrawToBitmap(566, 382)));
+                    this.ChartZoom.Invoke(this, new ValraLin.Data.EventHandlers.ImageClickEventArgs(chart.DrawToBitmap(566, 382)));
                 }
             }
         }

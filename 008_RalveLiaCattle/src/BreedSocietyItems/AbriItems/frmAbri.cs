@@ -90,8 +90,8 @@ namespace RalveLia.Cattle.BreedSocietyItems.AbriItems
 
             // The grids bind to views over these lists. Later code removes items from the lists
             // themselves and then calls UpdateView to refresh the grid.
-            gridApplication.DataSource = applicationsView = new BindingListView<AbriApplication>(applications = AbriApplicationFactory.LoadApplicationStatus(society.Society));
-            gridWeight.DataSource = weightsView = new BindingListView<AbriWeight>(weights = AbriWeightFactory.LoadApplicationStatus(society.Society));
+            gridApplication.DataSource = applicationsView = new BindingListView<AbriApplication>(applications = AbriApplicationFactory.LoadApplicationStatus(society.Society, Data.WebServices.Abri.Enums.AbriApplicationStatus.Unsent));
+            gridWeight.DataSource = weightsView = new BindingListView<AbriWeight>(weights = AbriWeightFactory.LoadApplicationStatus(society.Society, Data.WebServices.Abri.Enums.AbriApplicationStatus.Unsent));
 
             // This picks the starting tab from the loaded lists and the scheme membership.
             RefreshCount();
@@ -411,7 +411,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.AbriItems
                 con.Open(true);
                 foreach (var item in selected)
                 {
-                    item.ApplicationStatus = AbriApplicationFactory.StatusCancelled;
+                    item.ApplicationStatus = Data.WebServices.Abri.Enums.AbriApplicationStatus.Cancelled;
                     item.Update();
                      
                     applications.Remove(item);
@@ -438,7 +438,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.AbriItems
                 {
                     // Weights are marked with the application factory's cancelled status value
                     // too.
-                    item.ApplicationStatus = AbriApplicationFactory.StatusCancelled;
+                    item.ApplicationStatus = Data.WebServices.Abri.Enums.AbriApplicationStatus.Cancelled;
                     item.Update();
 
                     weights.Remove(item);

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.WebServices.Abri;
+using AbriMessageTypes = RalveLia.Data.WebServices.Abri.Enums.AbriMessageType;
 using ValraLin;
 using ValraLin.Data;
 using ValraLin.Data.Binding;

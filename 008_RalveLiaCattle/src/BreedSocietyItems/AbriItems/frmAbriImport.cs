@@ -410,8 +410,8 @@ namespace RalveLia.Cattle.BreedSocietyItems.AbriItems
 
             var sires = new List<string>();
 
-            var maleStatus   = DecodeStatus.DefaultMale;
-            var femaleStatus = DecodeStatus.DefaultFemale;
+            var maleStatus   = BusinessDetails.Cattle.DecodeStatus.DefaultMale;
+            var femaleStatus = BusinessDetails.Cattle.DecodeStatus.DefaultFemale;
 
             using(var sr = new StreamReader(filename))
             using(var csv =

@@ -12,6 +12,7 @@ using ValraLin.Data;
 using ValraLin.Data.Cryptology;
 using ValraLin.Data.Net;
 using ValraLin.Validation;
+using Enums = RalveLia.Data.Cattle.Enums;
 
 namespace RalveLia.Cattle.BreedSocietyItems.AbriItems
 {

@@ -41,8 +41,8 @@ namespace RalveLia.Cattle.BreedSocietyItems.AbriItems
 
             SetHeader(society.SocietyFullName);
 
-            imgError = Images.Size16x16.Normal.Error;
-            imgWarning = Images.Size16x16.Normal.Warning;
+            imgError = ValraLin.Images.Size16x16.Normal.Error;
+            imgWarning = ValraLin.Images.Size16x16.Normal.Warning;
         }
 
         protected override void OnShown(EventArgs e)
@@ -153,7 +153,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.AbriItems
                 column.StaticWidth(24);
                 column.CellActivation = Activation.ActivateOnly;
                 column.TabStop = false;
-                column.CellAppearance.ImageHAlign = HAlign.Center;
+                column.CellAppearance.ImageHAlign = Infragistics.Win.HAlign.Center;
                 column.CellAppearance.Cursor = Cursors.Hand;
             }
 

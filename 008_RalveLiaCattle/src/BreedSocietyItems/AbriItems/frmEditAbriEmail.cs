@@ -41,7 +41,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.AbriItems
 
 			this.email = email;
 			SetHeader("Add Email Address");
-			this.btnClear.LoadImages(Images.Size20x20.Normal.Clear, Images.Size20x20.Hot.Clear);
+			this.btnClear.LoadImages(ValraLin.Images.Size20x20.Normal.Clear, ValraLin.Images.Size20x20.Hot.Clear);
 
 			this.lblSocietyData.Text = RalveLia.Data.Cattle.Enums.BreedSociety.ToString(email.Society);
 			this.lblMessageTypeData.Text = RalveLia.Data.WebServices.Abri.Enums.AbriMessageType.ToString(email.MessageType);
@@ -99,7 +99,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.AbriItems
 			// Empty input is accepted because it means "use the default".
 			if (!txtEmail.Empty() && ValraLin.Data.Net.Email.IsEmail(txtEmail.Text) == false)
 			{
-				AddError(-1, new ValidationItem("Please enter a valid email address", ValidationItem.ValidationType.Critical), txtEmail, lblEmail);
+				AddError(-1, new ValidationItem("Please enter a valid email address", ValidationItem.Severities.Error), txtEmail, lblEmail);
 			}
 		}
 

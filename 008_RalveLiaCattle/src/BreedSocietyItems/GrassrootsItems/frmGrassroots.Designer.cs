@@ -62,7 +62,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems
             this.picLogo4 = new Infragistics.Win.UltraWinEditors.UltraPictureBox();
             this.lnkLogin = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
             this.tpUnsentCalvings = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
-            this.gridApplication = new ValraLin.Grid.CyvirenGrid();
+            this.gridApplication = new ValraLin.Grid.PhsGrid();
             this.ftrApplication = new ValraLin.Filter.Strip();
             this.ultraPanel5 = new Infragistics.Win.Misc.UltraPanel();
             this.btnSendAll = new ValraLin.Controls.Buttons.ImageButton();
@@ -744,7 +744,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tpDisabled;
         private Infragistics.Win.Misc.UltraPanel ultraPanel1;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tpUnsentCalvings;
-        private ValraLin.Grid.CyvirenGrid gridApplication;
+        private ValraLin.Grid.PhsGrid gridApplication;
         protected ValraLin.Filter.Strip ftrApplication;
         private Infragistics.Win.Misc.UltraPanel pnlCtsPassportToolbar;
         protected Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel hdrMovements;

@@ -7,6 +7,7 @@ using RalveLia.Cattle.AnimalItems;
 using RalveLia.Common;
 using RalveLia.Common.Controls.ColourPanels;
 using RalveLia.Common.Images;
+using Size24x24 = RalveLia.Common.Images.Size24x24;
 using RalveLia.Common.Membership;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
@@ -48,8 +49,8 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems
 
             society = GrassrootsOrganisation.GetOrganisation(loadArgs.LoadType);
 
-            mainheader.Replace("[SOCIETY]", society.Society.ToFullName());
-            lnkLogin.Replace("[SOCIETY]", society.Society.ToFullName());
+            mainheader.Replace("[SOCIETY]", BreedSociety.ToFullName(society.Society));
+            lnkLogin.Replace("[SOCIETY]", BreedSociety.ToFullName(society.Society));
 
             picLogo.Image = BreedSocietyLogo.GetMotif(society.Society);
             picLogo3.Image = picLogo4.Image = BreedSocietyLogo.GetBanner(society.Society);
@@ -58,7 +59,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems
             btnHistory.LoadImages(Size24x24.Normal.Receipt, Size24x24.Hot.Receipt);
             btnSettings.LoadImages(ValraLin.Images.Size24x24.Normal.Options, ValraLin.Images.Size24x24.Hot.Options);
 
-            var registrationTypes = society.Society.GetRegistrationTypes();
+            var registrationTypes = BreedSociety.GetRegistrationTypes(society.Society, false, false);
             btnLegend.Populate("Registration Type Legend",
                 registrationTypes.Select(item => new LegendItem
                 {
@@ -88,7 +89,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems
             RefreshCount();
         }
 
-        private bool IsSociety => SchemeManager.IsSociety(society.Society);
+        private bool IsSociety => Globals.SchemeManager.IsSociety(society.Society);
         /// <summary>
         /// The count panels switch to the Applications tab only for a society user with at least
         /// one pending application. Otherwise RefreshCount's choice of the Welcome or Complete tab
@@ -382,7 +383,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems
         {
             base.OnLoad(e);
 
-            Text = society.Society.ToFullName();
+            Text = BreedSociety.ToFullName(society.Society);
 
             // This subscription is paired with the Unsubscribe in OnDispose, so animal change
             // events stop once the form is gone.
@@ -495,7 +496,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems
             // The layout name contains the society's string form, so each society saves and loads
             // its own grid layout.
             gridApplication.LayoutName = $"{GetType()}.Application{society}";
-            gridApplication.LoadLayout(defaultLayout: DefaultLayoutApplication);
+            gridApplication.LoadLayout(false, defaultLayout: DefaultLayoutApplication);
 
             GridFormat.Animal.Load(gridApplication);
             GridFormat.Grassroots.GrassrootsApplication.Load(gridApplication);

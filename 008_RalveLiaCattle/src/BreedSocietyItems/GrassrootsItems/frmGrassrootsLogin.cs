@@ -7,6 +7,7 @@ using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.WebServices.Grassroots;
 using RalveLia.Common;
 using RalveLia.Common.Images;
+using Size24x24 = RalveLia.Common.Images.Size24x24;
 using ValraLin;
 using ValraLin.Data;
 using ValraLin.Data.Cryptology;

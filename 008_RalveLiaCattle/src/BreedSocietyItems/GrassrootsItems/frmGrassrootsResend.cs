@@ -34,7 +34,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems
 			SetHeader("Resend");
 			this.message = message;
 			picLogo.Image = BreedSocietyLogo.GetBanner(message.MessageSociety);
-			hdrSociety.Title = message.MessageSociety.ToFullName();
+			hdrSociety.Title = BreedSociety.ToFullName(message.MessageSociety);
 		}
 
 		protected override void OnSaveClick(EventArgs e)
@@ -55,7 +55,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems
 			var credential = GrassrootsCredentialFactory.Load(message.MessageSociety);
 			// An exception thrown here reaches RunWorkerCompleted as e.Error, so a missing login
 			// ends in the error branch without calling the service.
-			if (credential == null) throw new Exception("There are no credentials available for " + message.MessageSociety.ToFullName());
+			if (credential == null) throw new Exception("There are no credentials available for " + BreedSociety.ToFullName(message.MessageSociety));
 
 			e.Result = org.ResendApplicationEmail(credential, message, pnlNotes.Notes);
 		}
@@ -78,7 +78,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems
 			else
 			{
 				// The resource text's [SOCIETY] placeholder becomes the society's full name.
-				NotifyError(Resources.Abri_SendApplicationError.Replace("[SOCIETY]", message.MessageSociety.ToFullName()), e.Error);
+				NotifyError(Resources.Abri_SendApplicationError.Replace("[SOCIETY]", BreedSociety.ToFullName(message.MessageSociety)), e.Error);
 			}
 
 			CancelText = "Close";

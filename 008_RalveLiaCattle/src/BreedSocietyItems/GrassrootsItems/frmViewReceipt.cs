@@ -5,6 +5,7 @@ using ValraLin.Data.Logs;
 using ValraLin.Forms;
 using ValraLin.Grid.Layout;
 using ValraLin.Images;
+using Size24x24 = ValraLin.Images.Size24x24;
 using ValraLin.Print;
 using System;
 using System.Data;

@@ -161,7 +161,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.RalleTo
 
         private void EditAnimal(PedigreePlusApplication application)
         {
-            using (var frm = new AnimalItems.frmEditAnimal(application.Animal, animaltypes.NONE, true))
+            using (var frm = new AnimalItems.frmEditAnimal(application.Animal, 0, true))
             {
                 // Abort means the edit form asked to navigate elsewhere, so the view is not
                 // updated. Counts are refreshed either way.
@@ -369,7 +369,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.RalleTo
             // The filter config is saved under the grid's layout name, so the two are restored
             // together.
             gridAnimals.SaveLayout();
-            ftrAnimals.SaveConfig(gridAnimals.LayoutName);
+            ftrAnimals.SaveConfig(gridAnimals.LayoutName, false);
         }
 
         protected override void OnDispose(bool disposing)

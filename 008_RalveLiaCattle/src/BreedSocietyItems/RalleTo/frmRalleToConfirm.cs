@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using RalveLia.Cattle.Properties;
 using RalveLia.Common;
 using RalveLia.Data.WebServices.PedigreePlus;
+using RalveLia.Data.WebServices.PedigreePlus.Enums;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin;
 using ValraLin.Data;
@@ -113,14 +114,14 @@ namespace RalveLia.Cattle.BreedSocietyItems.RalleTo
                             //Rejected
                             case RegistrationStatusEnum.Rejected:
                                 {
-                                    application.ApplicationStatus = ApplicationStatusEnum.Failed;
+                                    application.ApplicationStatus = PedigreePlusApplicationStatus.Failed;
                                     application.ReplyFileId = internalId;
                                     break;
                                 }
                             //Approved
                             case RegistrationStatusEnum.Approved:
                                 {
-                                    application.ApplicationStatus = ApplicationStatusEnum.Success;
+                                    application.ApplicationStatus = PedigreePlusApplicationStatus.Complete;
                                     application.ReplyFileId = internalId;
 
                                     // We need to set the BreedSociety, BreedSocietyStatus and the PedigreeNumber on the animals

@@ -13,6 +13,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.RalleTo
     using ValraLin;
     using ValraLin.Forms;
     using ValraLin.Images;
+    using Size16x16 = ValraLin.Images.Size16x16;
     using System.Drawing;
     using static ValraLin.Extensions;
 

@@ -7,6 +7,7 @@ using ValraLin.Forms;
 
 using PedigreePlusError = ValraLin.Data.PedigreePlus.PedigreePlusError;
 using RegistrationResult = ValraLin.Data.PedigreePlus.RegistrationResult;
+using MessageSeverity = ValraLin.Data.Validation.Severity;
 
 namespace RalveLia.Cattle.BreedSocietyItems.RalleTo
 {

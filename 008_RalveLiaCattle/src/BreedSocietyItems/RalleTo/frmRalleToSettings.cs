@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using RalveLia.Common.Images;
+using Size24x24 = RalveLia.Common.Images.Size24x24;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using static RalveLia.Data.Globals;

@@ -27,7 +27,7 @@ namespace RalveLia.Cattle.ConsoleItems.Inputs
         {
             InitializeComponent();
 
-            panelType = InputPanelTypes.BodyCondition;
+            panelType = InputCreator.BodyCondition;
 
             includeHalves = Settings.Cattle.Console.BodyConditionIncludeHalves;
             score = 0M;

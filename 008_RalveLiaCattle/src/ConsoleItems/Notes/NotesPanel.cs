@@ -1,9 +1,9 @@
 namespace RalveLia.Cattle.ConsoleItems.Notes
 {
     /// <summary>
-    /// The cattle console's animal notes section: the same widget as the sheep console's.
+    /// The cattle console's animal notes section: the consoles' shared widget (Common.Console.NotesPanel).
     /// </summary>
-    public class NotesPanel : RalveLia.Sheep.ConsoleItems.Notes.NotesPanel
+    public class NotesPanel : RalveLia.Common.Console.NotesPanel
     {
     }
 }

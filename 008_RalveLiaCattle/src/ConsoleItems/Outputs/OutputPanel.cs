@@ -113,6 +113,33 @@ namespace RalveLia.Cattle.ConsoleItems.Outputs
         {
         }
 
+        private UltraPanel pnlDetailRows;
+        private int detailRowCount;
+
+        /// <summary>
+        /// Adds a caption and value row under the previous one and returns the value label; the
+        /// detail panels (animal, calving, treatment, flags) build their content with it.
+        /// </summary>
+        protected UltraLabel AddDetailRow(string caption)
+        {
+            if (pnlDetailRows == null)
+            {
+                pnlDetailRows = new UltraPanel { Dock = DockStyle.Fill };
+                Controls.Add(pnlDetailRows);
+                Controls.SetChildIndex(pnlDetailRows, 0);
+            }
+
+            int y = 8 + 24 * detailRowCount++;
+            pnlDetailRows.ClientArea.Controls.Add(new UltraLabel { Text = caption, Location = new Point(8, y), Size = new Size(120, 20), StyleSetName = "DialogPanelCustom" });
+            var value = new UltraLabel { Location = new Point(128, y), Size = new Size(150, 20), Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right, StyleSetName = "DialogPanelCustom" };
+            pnlDetailRows.ClientArea.Controls.Add(value);
+            Height = y + 32;
+            return value;
+        }
+
+        /// <summary>A date as short text; the blank dates show as "-".</summary>
+        protected static string DateText(DateTime date) => date == ValraLin.Data.Constants.BLANK_DATE || date == ValraLin.Data.Constants.BLANK_FUTURE_DATE ? "-" : date.ToShortDateString();
+
         protected void OnDraftPointsChanged()
         {
             DraftPointsChanged?.Invoke(this, EventArgs.Empty);

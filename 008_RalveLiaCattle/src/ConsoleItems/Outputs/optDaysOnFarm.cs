@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using ConsoleSettings = RalveLia.Common.Console.ConsoleSettings;
 using RalveLia.Cattle.ConsoleItems.Outputs.Dialogs;
 using RalveLia.Common.Console;
 using RalveLia.Common.Helpers;

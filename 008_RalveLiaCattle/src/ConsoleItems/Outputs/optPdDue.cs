@@ -65,8 +65,8 @@ namespace RalveLia.Cattle.ConsoleItems.Outputs
 			int gestationPeriod = Globals.BusinessDetails.Cattle.Gestation.GetGestationPeriod(activeAnimal.Breed);
 			// The due date is today plus the breed's gestation days, minus ConsolePdDays units of
 			// ConsolePdPeriod already elapsed at the scan.
-			DateTime dueDate = DateTime.Today.AddDays(gestationPeriod).Add(activeAnimal.ConsolePdPeriod.ToPhsDatePart(), -activeAnimal.ConsolePdDays);
-			Duration remaining = DateTime.Today.Difference(dueDate, Grade.Month);
+			DateTime dueDate = DateTime.Today.AddDays(gestationPeriod).Add(ServicePdPeriod.ToPhsDatePart(activeAnimal.ConsolePdPeriod), -activeAnimal.ConsolePdDays);
+			Duration remaining = DateTime.Today.Difference(dueDate, ValraLin.Data.Enums.DateInterval.Month);
 
 			lblDueDate.Text = dueDate.ToShortDateString();
 			// Years are folded into months, so 1 year, 2 months, 3 days shows as "14m 3d".

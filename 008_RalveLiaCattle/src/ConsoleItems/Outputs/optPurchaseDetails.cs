@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using ConsoleSettings = RalveLia.Common.Console.ConsoleSettings;
 
 using Infragistics.Win.Misc;
 

@@ -7,6 +7,8 @@ using ValraLin.Data;
 using RalveLia.Data.Communication;
 using RalveLia.Data.Bcms.ProductionService;
 using RalveLia.Data.WebServices.Cts;
+using RalveLia.Data.WebServices.Cts.Enums;
+using EventType = RalveLia.Data.Cattle.Enums.EventType;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Cattle;
 using RalveLia.Data;
@@ -28,7 +30,7 @@ namespace RalveLia.Cattle.Cts.Messengers
       this.Credentials = credentials;
       this.Applications = applications;
     }
-    public override int ApplicationType { get { return MovementType.MovementMessenger; } }
+    public override int ApplicationType { get { return CtsApplicationType.Movement; } }
 
     public override int Send()
     {
@@ -43,7 +45,7 @@ namespace RalveLia.Cattle.Cts.Messengers
       // than costing a round trip.
       ValidateApplications();
       if (Errors.Any())
-        return Result = (int)MessengerResult.ValidationFailed;
+        return Result = CtsResultType.Invalid;
 
       //submit movements
       OnStatusChanged("Sending Submission");
@@ -93,7 +95,7 @@ namespace RalveLia.Cattle.Cts.Messengers
         connection.Commit();
       }
 
-      return Result = (int)MessengerResult.Success;
+      return Result = CtsResultType.Success;
     }
     private void ValidateApplications()
     {
@@ -208,11 +210,11 @@ namespace RalveLia.Cattle.Cts.Messengers
         // Lookup is by the row number set in CreateSubmission; an unmatched row throws and rolls
         // back the transaction.
         CtsApplication app = Applications.First(item => item.TransactionRow == accept);
-        app.Status = Status.Succeeded;
+        app.Status = CtsApplicationStatus.Sent;
         app.SubmissionDate = DateTime.Now.RemoveMilliseconds();
-        app.ApplicationMethod = ApplicationMethodType.CTS;
+        app.ApplicationMethod = CtsApplicationMethod.Ctws;
         app.ReceiptNumber = receipt.ReceiptNumber;
-        app.ReceiptType = ReceiptType.Real;
+        app.ReceiptType = CtsReceiptType.Database;
         app.Update();
         ++Succeeded;
       }
@@ -222,11 +224,11 @@ namespace RalveLia.Cattle.Cts.Messengers
       foreach (CtsReject reject in results.Rejected)
       {
         CtsApplication app = Applications.First(item => item.TransactionRow == reject.Row);
-        app.Status = Status.Failed;
+        app.Status = CtsApplicationStatus.Rejected;
         app.SubmissionDate = DateTime.Now.RemoveMilliseconds();
-        app.ApplicationMethod = ApplicationMethodType.CTS;
+        app.ApplicationMethod = CtsApplicationMethod.Ctws;
         app.ReceiptNumber = receipt.ReceiptNumber;
-        app.ReceiptType = ReceiptType.Real;
+        app.ReceiptType = CtsReceiptType.Database;
 
         foreach (CtsError error in reject.Errors)
         {
@@ -236,7 +238,7 @@ namespace RalveLia.Cattle.Cts.Messengers
 
         // The replacement copies the event and application type only, so it goes out again as a
         // new pending application with no receipt.
-        CtsApplication replacement = new CtsApplication(app.Event) { Status = Status.Pending, ApplicationType = app.ApplicationType };
+        CtsApplication replacement = new CtsApplication(app.Event) { Status = CtsApplicationStatus.Unsent, ApplicationType = app.ApplicationType };
         replacement.Update();
 
         Replacements.Add(replacement);

@@ -5,6 +5,7 @@ using ValraLin.Data;
 using RalveLia.Data.Communication;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.WebServices.Cts;
+using RalveLia.Data.WebServices.Cts.Enums;
 using RalveLia.Data.Bcms.ProductionService;
 using RalveLia.Data;
 using RalveLia.Data.Db;
@@ -31,7 +32,7 @@ namespace RalveLia.Cattle.Cts.Messengers
       this.Applications = pending.Applications;
       Receipt = new CtsReceipt() { ReceiptNumber = pending.ReceiptNumber };
     }
-    public override int ApplicationType { get { return MovementType.MovementMessenger; } }
+    public override int ApplicationType { get { return CtsApplicationType.Movement; } }
     public override int Send()
     {
       OnStatusChanged("Validating");
@@ -39,7 +40,7 @@ namespace RalveLia.Cattle.Cts.Messengers
       CtsApplication app = Applications.First();
       // A move off is recorded against the destination, any other direction against the source;
       // that location's holding decides whose credentials are loaded.
-      int locationId = app.Transport_MovementDirection == Direction.MovedOff ? ((Event)app.Event).MovedTo : ((Event)app.Event).MovedFrom;
+      int locationId = app.Transport_MovementDirection == (int)RalveLia.Data.Cattle.Enums.MovementDirection.Off ? ((Event)app.Event).MovedTo : ((Event)app.Event).MovedFrom;
       Location loc;
       int owner;
       // An unknown location or holding gives owner -1, which is still passed to the credential
@@ -94,7 +95,7 @@ namespace RalveLia.Cattle.Cts.Messengers
         connection.Commit();
       }
 
-      return Result = (int)MessengerResult.Success;
+      return Result = CtsResultType.Success;
     }
     private bool SendResults(string receiptNumber, out string responseMessage)
     {
@@ -122,8 +123,8 @@ namespace RalveLia.Cattle.Cts.Messengers
         // First throws if the service returns a row that no loaded application carries, which
         // rolls back the whole batch.
         CtsApplication app = Applications.First(item => item.TransactionRow == accept);
-        app.Status = Status.Succeeded;
-        app.ReceiptType = ReceiptType.Real;
+        app.Status = CtsApplicationStatus.Sent;
+        app.ReceiptType = CtsReceiptType.Database;
         app.Update();
         ++Succeeded;
       }
@@ -133,8 +134,8 @@ namespace RalveLia.Cattle.Cts.Messengers
       foreach (CtsReject reject in results.Rejected)
       {
         CtsApplication app = Applications.First(item => item.TransactionRow == reject.Row);
-        app.Status = Status.Failed;
-        app.ReceiptType = ReceiptType.Real;
+        app.Status = CtsApplicationStatus.Rejected;
+        app.ReceiptType = CtsReceiptType.Database;
 
         foreach (CtsError error in reject.Errors)
         {
@@ -144,7 +145,7 @@ namespace RalveLia.Cattle.Cts.Messengers
 
         // The failed application keeps its status for the record; a fresh pending application for
         // the same event lets the movement be sent again.
-        CtsApplication replacement = new CtsApplication(app.Event) { Status = Status.Pending, ApplicationType = app.ApplicationType };
+        CtsApplication replacement = new CtsApplication(app.Event) { Status = CtsApplicationStatus.Unsent, ApplicationType = app.ApplicationType };
         replacement.Update();
 
         Replacements.Add(replacement);

@@ -7,6 +7,7 @@ namespace RalveLia.Cattle.EventItems.Overlay
 
     using ValraLin.Data;
     using ValraLin.Drawing;
+    using Settings = ValraLin.Data.Settings;
 
     /// <summary>
     /// Display settings for the cattle event overlay: whether it is shown, its mode and position,

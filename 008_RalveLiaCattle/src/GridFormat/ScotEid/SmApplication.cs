@@ -9,6 +9,7 @@ using ValraLin.Grid.DataFilters;
 
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Enums;
+using RalveLia.Data.WebServices.ScotEid.ScotMoves;
 using ValraLin.Grid;
 
 namespace RalveLia.Cattle.GridFormat.ScotEid

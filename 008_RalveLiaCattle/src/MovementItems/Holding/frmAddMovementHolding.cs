@@ -1,4 +1,5 @@
 using System;
+using frmBatchListing = ValraLin.Dialogs.Batching.frmBatchListing;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -300,7 +301,7 @@ namespace RalveLia.Cattle.MovementItems.Holding
                     // The animal must have an on-farm record on the movement date, and its
                     // direction must be 0, the same direction Save gives the on event. Without a
                     // record there is no destination to test, so the holding check is skipped.
-                    if (!onFarmAtLocationList.TryGetValue(animal.AnimalId, out OnFarmStatusLocation onFarm) || onFarm.EventType.ToMovementDirection() != 0)
+                    if (!onFarmAtLocationList.TryGetValue(animal.AnimalId, out OnFarmStatusLocation onFarm) || EventType.ToMovementDirection(onFarm.EventType) != 0)
                     {
                         AddError(Page.Animals, new ValraLin.Validation.ValidationItem(animal.Eartag + " - Was not on farm on " + dtpMovement.ShortDate, 1));
                         gridAnimals.AddError(row, 1, $"The animal was not on farm on {dtpMovement.ShortDate}", "Errors");
@@ -946,7 +947,7 @@ namespace RalveLia.Cattle.MovementItems.Holding
             }
 
             numHaulageCost.RawValue = haulier.HaulageCostCattle;
-            numHaulageCost.Mode = haulier.HaulageCostCattleEach ? PriceEditor.PriceMode.PriceEach : PriceEditor.PriceMode.PriceTotal;
+            numHaulageCost.Mode = haulier.HaulageCostCattleEach ? PriceEditor.PriceMode.Each : PriceEditor.PriceMode.Total;
         }
 
         private void ftrAnimals_FilterChanged(object sender, ValraLin.Filter.FilterChangeEventArgs e)

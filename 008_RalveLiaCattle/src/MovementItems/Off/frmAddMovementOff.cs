@@ -1,4 +1,8 @@
 using RalveLia.Cattle.AnimalItems;
+using EventType = RalveLia.Data.Cattle.Enums.EventType;
+using MovementDirection = RalveLia.Data.Cattle.Enums.MovementDirection;
+using ValraLin.Data.Json;
+using frmBatchListing = ValraLin.Dialogs.Batching.frmBatchListing;
 using RalveLia.Cattle.Charts;
 using RalveLia.Common.Cattle.AnimalItems;
 using RalveLia.Contacts.LocationItems;
@@ -271,7 +275,7 @@ namespace RalveLia.Cattle.MovementItems.Off {
 					// An animal counts as on farm only if the lookup has an entry for it and that
 					// entry's event direction is On; an animal missing from the lookup fails the
 					// same way as one whose last event moved it off.
-					if (!atDate.TryGetValue(buffer.AnimalId, out check) || check.EventType.ToMovementDirection() != MovementDirection.On) {
+					if (!atDate.TryGetValue(buffer.AnimalId, out check) || EventType.ToMovementDirection(check.EventType) != (int)MovementDirection.On) {
 						AddError(Page.Animals, new ValidationItem(buffer.Eartag + " - Was not on farm on " + dtpMovement.ShortDate, 1));
 						gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpMovement.ShortDate, "Errors");
 					} else {
@@ -750,7 +754,7 @@ namespace RalveLia.Cattle.MovementItems.Off {
 			if (person.HaulageCostCattle == 0) { return; }
 			numHaulageCost.RawValue = person.HaulageCostCattle;
 			// The contact's flag chooses whether the stored cost is per animal or a total.
-			numHaulageCost.Mode = person.HaulageCostCattleEach ? PriceEditor.PriceMode.EachBase : PriceEditor.PriceMode.TotalBase;
+			numHaulageCost.Mode = person.HaulageCostCattleEach ? PriceEditor.PriceMode.Each : PriceEditor.PriceMode.Total;
 		}
 		#endregion Control Events
 		private void ftrAnimals_FilterChanged(object sender, ValraLin.Filter.FilterChangeEventArgs e) {

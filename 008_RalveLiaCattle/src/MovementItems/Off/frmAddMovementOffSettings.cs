@@ -152,7 +152,7 @@ namespace RalveLia.Cattle.MovementItems.Off
 			// 
 			this.ddHaulier.Location = new System.Drawing.Point(128, 8);
 			this.ddHaulier.Name = "ddHaulier";
-			this.ddHaulier.PersonFilter = Contacts.PersonItems.PersonDropDown.PersonFilterEnum.DefaultSyndicated;
+			this.ddHaulier.PersonFilter = Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Hauliers;
 			this.ddHaulier.Size = new System.Drawing.Size(216, 23);
 			this.ddHaulier.TabIndex = 3;
 			this.ddHaulier.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

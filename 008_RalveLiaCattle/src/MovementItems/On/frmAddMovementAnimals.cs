@@ -62,7 +62,7 @@ namespace RalveLia.Cattle.MovementItems.On
 			if (chkUseSelected.IsEmpty)
 			{
 				AddError(-1,
-					new ValidationItem("Please select whether to use the pre-selected animals", ValidationMethodType.NotZero), chkUseSelected, null);
+					new ValidationItem("Please select whether to use the pre-selected animals", ValidationItem.Severities.Error), chkUseSelected, null);
 			}
 		}
 

@@ -1,5 +1,6 @@
 namespace RalveLia.Cattle.MovementItems.On {
     using RalveLia.Cattle.AnimalItems;
+    using frmBatchListing = ValraLin.Dialogs.Batching.frmBatchListing;
     using RalveLia.Cattle.CsvItems;
     using RalveLia.Cattle.EidItems;
     using RalveLia.Cattle.TransportItems;
@@ -93,7 +94,7 @@ namespace RalveLia.Cattle.MovementItems.On {
             }
 
             HubCattleSessionMovement additional;
-            if (session != null && TryParseJson(session.ExtendedDetails, out additional) && additional != null) {
+            if (session != null && ValraLin.Data.Json.Serialization.TryParseJson(session.ExtendedDetails, out additional) && additional != null) {
                 // -1 means the session recorded no haulier, and the default haulier is kept.
                 if (additional.Haulier != -1) {
                     this.ddHaulier.ContactId = additional.Haulier;
@@ -148,7 +149,7 @@ namespace RalveLia.Cattle.MovementItems.On {
             this.btnGridSetup.LoadImages(RalveLia.Common.Images.Size24x24.Normal.GridSetup, RalveLia.Common.Images.Size24x24.Hot.GridSetup);
             this.btnClear.LoadImages(ValraLin.Images.Size24x24.Normal.Clear, ValraLin.Images.Size24x24.Hot.Clear);
             this.btnPopulate.LoadImages(RalveLia.Common.Images.Size24x24.Normal.Fill, RalveLia.Common.Images.Size24x24.Hot.Fill);
-            this.btnDefaulting.LoadImages(RalveLia.Common.Images.Size24x24.Normal.FormSettings, RalveLia.Common.Images.Size24x24.Hot.FormSettings);
+            this.btnDefaulting.LoadImages(ValraLin.Images.Size24x24.Normal.Options, ValraLin.Images.Size24x24.Hot.Options);
 
             this.dtpMovement.Value = DateTime.Today;
 
@@ -263,7 +264,7 @@ namespace RalveLia.Cattle.MovementItems.On {
                 Movement item = extension.Commit();
 
                 item.EventType = EventType.MovementOn;
-                item.MovementDirection = MovementDirection.In;
+                item.MovementDirection = (int)MovementDirection.On;
                 item.EventGroup = eventGroup;
                 item.EventDate = this.dtpMovement.Value;
                 item.EventNotes = this.pnlNotes.Notes;

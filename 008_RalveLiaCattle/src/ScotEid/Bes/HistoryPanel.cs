@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using RalveLia.Data.WebServices.ScotEid.Bes;
+using RalveLia.Data.WebServices.ScotEid.Bes.Enums;
 
 namespace RalveLia.Cattle.ScotEid.Bes
 	{

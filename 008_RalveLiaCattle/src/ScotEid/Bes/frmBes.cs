@@ -8,6 +8,8 @@ using RalveLia.Cattle.ScotEid.Credentials;
 using RalveLia.Cattle.WeaningItems;
 using RalveLia.Cattle.WeightItems;
 using RalveLia.Common.Images;
+using Logos = RalveLia.Common.Images.Logos;
+using Size24x24 = RalveLia.Common.Images.Size24x24;
 using RalveLia.Data;
 using ValraLin.Data.Dates;
 using RalveLia.Data.Db.Farm;

@@ -10,7 +10,7 @@ namespace RalveLia.Cattle.ScotEid.Bes
 {
     public class frmBesToolboxCalving : Form
     {
-        private PhsGrid grid;
+        private CyvirenGrid grid;
         private Strip filter;
         private IContainer components;
         private UltraLabel lblIneligible;
@@ -24,7 +24,7 @@ namespace RalveLia.Cattle.ScotEid.Bes
         private UltraLabel ultraLabel1;
         private UltraLabel lblAll;
 
-        public frmBesToolboxCalving(PhsGrid grid, Strip filter)
+        public frmBesToolboxCalving(CyvirenGrid grid, Strip filter)
         {
             InitializeComponent();
             this.grid = grid;
@@ -93,10 +93,10 @@ namespace RalveLia.Cattle.ScotEid.Bes
 
             var persons = list.List.Where(item => item.DateOfBirth >= period.StartDate && item.DateOfBirth <= period.EndDate).ToList();
 
-            lblWeightSent.Text = $"Weight Sent ({persons.Count(item => item.SbesStatus == (int)Data.Enums.SbesStatus.WeightSent)})";
-            lblCalvingSent.Text = $"Calving Sent ({persons.Count(item => item.SbesStatus == (int)Data.Enums.SbesStatus.DatesSent)})";
-            lblUnsent.Text = $"Unsent ({persons.Count(item => item.SbesStatus == (int)Data.Enums.SbesStatus.NotInSbesYet)})";
-            lblIneligible.Text = $"Ineligible ({persons.Count(item => item.SbesStatus == (int)Data.Enums.SbesStatus.IneligibleWithdrawn)})";
+            lblWeightSent.Text = $"Weight Sent ({persons.Count(item => item.SbesStatus == (int)Data.Cattle.Enums.SbesCalvingStatus.WeightSent)})";
+            lblCalvingSent.Text = $"Calving Sent ({persons.Count(item => item.SbesStatus == (int)Data.Cattle.Enums.SbesCalvingStatus.CalvingSent)})";
+            lblUnsent.Text = $"Unsent ({persons.Count(item => item.SbesStatus == (int)Data.Cattle.Enums.SbesCalvingStatus.None)})";
+            lblIneligible.Text = $"Ineligible ({persons.Count(item => item.SbesStatus == (int)Data.Cattle.Enums.SbesCalvingStatus.Ineligible)})";
             lblAll.Text = $"Total ({persons.Count})";
             Height = 182;
         }
@@ -104,28 +104,28 @@ namespace RalveLia.Cattle.ScotEid.Bes
         private void lblWeightSent_Click(object sender, System.EventArgs e)
         {
             filter.SetFilterState(new ValraLin.Data.Filter.FilterCollection(
-                    new ValraLin.Data.Filter.FilterItem("SbesStatus", ValraLin.Data.Filter.FilterOperator.In, ((int)Data.Enums.SbesStatus.WeightSent))),
+                    new ValraLin.Data.Filter.FilterItem("SbesStatus", ValraLin.Data.Filter.FilterOperator.In, ((int)Data.Cattle.Enums.SbesCalvingStatus.WeightSent))),
                     true, true);
         }
 
         private void lblCalvingSent_Click(object sender, System.EventArgs e)
         {
             filter.SetFilterState(new ValraLin.Data.Filter.FilterCollection(
-                    new ValraLin.Data.Filter.FilterItem("SbesStatus", ValraLin.Data.Filter.FilterOperator.In, ((int)Data.Enums.SbesStatus.DatesSent))),
+                    new ValraLin.Data.Filter.FilterItem("SbesStatus", ValraLin.Data.Filter.FilterOperator.In, ((int)Data.Cattle.Enums.SbesCalvingStatus.CalvingSent))),
                     true, true);
         }
 
         private void lblUnsent_Click(object sender, System.EventArgs e)
         {
             filter.SetFilterState(new ValraLin.Data.Filter.FilterCollection(
-                    new ValraLin.Data.Filter.FilterItem("SbesStatus", ValraLin.Data.Filter.FilterOperator.In, ((int)Data.Enums.SbesStatus.NotInSbesYet))),
+                    new ValraLin.Data.Filter.FilterItem("SbesStatus", ValraLin.Data.Filter.FilterOperator.In, ((int)Data.Cattle.Enums.SbesCalvingStatus.None))),
                     true, true);
         }
 
         private void lblIneligible_Click(object sender, System.EventArgs e)
         {
             filter.SetFilterState(new ValraLin.Data.Filter.FilterCollection(
-                    new ValraLin.Data.Filter.FilterItem("SbesStatus", ValraLin.Data.Filter.FilterOperator.In, ((int)Data.Enums.SbesStatus.IneligibleWithdrawn))),
+                    new ValraLin.Data.Filter.FilterItem("SbesStatus", ValraLin.Data.Filter.FilterOperator.In, ((int)Data.Cattle.Enums.SbesCalvingStatus.Ineligible))),
                     true, true);
         }
 

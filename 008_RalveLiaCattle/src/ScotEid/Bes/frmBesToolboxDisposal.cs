@@ -17,7 +17,7 @@ namespace RalveLia.Cattle.ScotEid.Bes
     {
         #region Members
         
-        private PhsGrid grid;
+        private CyvirenGrid grid;
         private Strip filter;
 
         private System.ComponentModel.IContainer components;
@@ -34,7 +34,7 @@ namespace RalveLia.Cattle.ScotEid.Bes
 
         #region Constructor
 
-        public frmBesToolboxDisposal(PhsGrid grid, Strip filter)
+        public frmBesToolboxDisposal(CyvirenGrid grid, Strip filter)
         {
             InitializeComponent();
 

@@ -2,6 +2,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using RalveLia.Data.WebServices.ScotEid.Bes;
+using Enums = RalveLia.Data.WebServices.ScotEid.Bes.Enums;
 using ValraLin;
 using ValraLin.Forms;
 using Images = RalveLia.Common.Images;
@@ -22,7 +23,7 @@ namespace RalveLia.Cattle.ScotEid.Bes
             this.ddWeightType.Populate(Enums.BesWeightType.ValuePairs());
             this.ddCreepFed.Items.Add(1, "Yes");
             this.ddCreepFed.Items.Add(2, "No");
-            this.picInfo.Image = Images.Size32x32.Normal.Info;
+            this.picInfo.Image = ValraLin.Images.Size32x32.Normal.Info;
 
             // Start blank: Save skips an empty field, so that value stays as it was on each
             // record.

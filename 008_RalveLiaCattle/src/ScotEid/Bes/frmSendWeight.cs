@@ -21,6 +21,8 @@ using ValraLin.Grid;
 using ValraLin.Validation;
 using RalveLia.Common;
 using RalveLia.Common.Images;
+using Size16x16 = RalveLia.Common.Images.Size16x16;
+using Size24x24 = RalveLia.Common.Images.Size24x24;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Bases;
 using static RalveLia.Data.Settings;
@@ -54,7 +56,7 @@ namespace RalveLia.Cattle.ScotEid.Bes
             {
                 // Only eligible animals with a recorded weaning date are pre-filled. BLANK_DATE
                 // marks a date that was never set.
-                if (weight.Animal.SbesStatus != (int)BesStatus.eligible || weight.Animal.WeaningDate == Constants.BLANK_DATE) { continue; }
+                if (weight.Animal.SbesStatus != RalveLia.Data.Cattle.Enums.SbesCalvingStatus.CalvingSent || weight.Animal.WeaningDate == Constants.BLANK_DATE) { continue; }
 
                 // Weights are whole numbers to match the integer editor on the Weight column.
                 // Math.Round uses banker's rounding, so 250.5 becomes 250 and 251.5 becomes 252.
@@ -113,14 +115,14 @@ namespace RalveLia.Cattle.ScotEid.Bes
                     // allowed: 119 and 401 days fail, 120 and 400 pass.
                     var age = item.Animal.AgeInDaysOn((DateTime)item.WeightDate);
 
-                    if (item.Animal.SbesStatus == (int)BesStatus.eligible && age < 120)
+                    if (item.Animal.SbesStatus == RalveLia.Data.Cattle.Enums.SbesCalvingStatus.CalvingSent && age < 120)
                     {
                         // The number after the message is the error category. Category 1 is a
                         // missing field and category 2 is an age outside the range. The summaries
                         // below count each category separately.
                         gridAnimals.AddError(row, 1, "A weight between 120-400 days must also be submitted", 2, "Errors");
                     }
-                    else if (item.Animal.SbesStatus == (int)BesStatus.eligible && age > 400)
+                    else if (item.Animal.SbesStatus == RalveLia.Data.Cattle.Enums.SbesCalvingStatus.CalvingSent && age > 400)
                     {
                         gridAnimals.AddError(row, 1, "A weight between 120-400 days must also be submitted", 2, "Errors");
                     }

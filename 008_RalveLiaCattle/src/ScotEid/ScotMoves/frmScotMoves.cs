@@ -9,6 +9,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Bases;
 using RalveLia.Data.WebServices.ScotEid;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves;
+using SmStatusType = RalveLia.Data.WebServices.ScotEid.ScotMoves.SmApplicationStatus;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Enums;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.EventHandlers;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Interfaces;
@@ -70,7 +71,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves
 
             // The list must be filled before TraderCheck and the tab selection below. Selecting a
             // tab builds its panel from this list.
-            applications = SmApplicationFactory.LoadActive().ToList();
+            applications = SmApplicationFactory.LoadActive().ToList<ISmApplication>();
 
             // This runs before RefreshUI so trade applications are already in the list when the
             // trade count is worked out.

@@ -8,6 +8,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves
     using Infragistics.Win.UltraWinGrid;
     using ValraLin;
     using ValraLin.Data.Enums;
+    using RalveLia.Data.WebServices.ScotEid.ScotMoves.Enums;
     using ValraLin.Grid.Layout;
     using Messengers;
 
@@ -96,11 +97,11 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves
             {
                 this.NotifyError(ScotEidError.TranslateMessage(e.Error), e.Error);
             }
-            else if (this.messenger.Result == SmMessenger.ResultType.Exception)
+            else if (this.messenger.Result == SmResultType.Exception)
             {
                 this.NotifyError(ScotEidError.TranslateMessage(this.messenger.Exception), this.messenger.Exception);
             }
-            else if (this.messenger.Result == SmMessenger.ResultType.Validation)
+            else if (this.messenger.Result == SmResultType.Validation)
             {
                 // pnlRejected docks Fill, so hiding the accepted panel lets the rejected message
                 // take the full width.
@@ -109,7 +110,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves
                 this.gridAnimals.DataSource = this.messenger.Errors;
                 this.Status = string.Empty;
             }
-            else if (this.messenger.Result == SmMessenger.ResultType.Ok)
+            else if (this.messenger.Result == SmResultType.Ok)
             {
                 // If both counts are zero, this branch still wins, and the message reads
                 // "Successfully sent 0 applications".

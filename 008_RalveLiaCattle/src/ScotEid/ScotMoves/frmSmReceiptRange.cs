@@ -61,7 +61,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves
 			base.Save();
             this.Applications = new List<ISmApplication>();
             // Every factory load runs inside this block, while the connection is open.
-            using (ValraLin.Data.PhsConnection connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            using (ValraLin.Data.CyvirenConnection connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
             {
                 connection.Open();
                 // Order of the result: receiptable applications, then active ones, then

@@ -93,7 +93,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves
                 {
                     // The change is dated today, not on any register date, and is tagged as coming
                     // from a ScotMoves load.
-                    StatusAlteration.RecordStatusChange(difference.RalveLiaAnimal.AnimalId, DateTime.Today, difference.RalveLiaAnimal.CattleStatus, StatusLoadType.ScotMoves);
+                    StatusAlteration.RecordStatusChange(difference.RalveLiaAnimal.AnimalId, DateTime.Today, difference.RalveLiaAnimal.CattleStatus, RalveLia.Data.Cattle.Enums.StatusAlterationReason.ScotMovesCrossCheck);
                 }
 
                 difference.RalveLiaAnimal.ReSync();

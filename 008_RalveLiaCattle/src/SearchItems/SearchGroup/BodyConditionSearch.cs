@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using static RalveLia.Data.Settings;
+using Settings = RalveLia.Data.Settings;
 using ValraLin.Data.Search;
 using ValraLin.Search;
 using ValraLin.Search.Panels;

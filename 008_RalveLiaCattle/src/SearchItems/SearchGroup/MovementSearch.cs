@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Contacts;
-using static RalveLia.Data.Settings;
+using Settings = RalveLia.Data.Settings;
 using ValraLin.Data.Search;
 using ValraLin.Search;
 using ValraLin.Search.Panels;

@@ -1,7 +1,8 @@
 using System.Collections.Generic;
 using RalveLia.Data.Cattle.Enums;
+using TreatmentType = RalveLia.Data.Medical.Enums.TreatmentType;
 using RalveLia.Data.Contacts;
-using static RalveLia.Data.Settings;
+using Settings = RalveLia.Data.Settings;
 using ValraLin.Search;
 using ValraLin.Search.Panels;
 using ValraLin.Data.Search;

@@ -35,7 +35,7 @@ namespace RalveLia.Data.Bcms.ProductionService
         
         /// <remarks/>
         public DefraDataTransferPublicNWSE() {
-            this.Url = "https://webservice.secure.ddts.defra.gov.uk/DefraDataTransferPublicNWSE.asmx";
+            this.Url = System.Configuration.ConfigurationManager.AppSettings["CtsServer"] ?? "https://webservice.secure.ddts.defra.gov.uk/DefraDataTransferPublicNWSE.asmx";
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;

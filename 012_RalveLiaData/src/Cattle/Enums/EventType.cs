@@ -55,6 +55,17 @@ namespace RalveLia.Data.Cattle.Enums
         public const int TbResult = 1002;
 
         /// <summary>
+        /// Other names the screens use: Movement is a movement on, Arrival and ConvertedDummyOn the
+        /// dummy on, FirstMovementOff, MovementOffExport and Export the owned off-movement, MovedFrom the purchase, MovedTo the
+        /// movement off, MovementHolding the holding to holding
+        /// movement (909, see Movement.MovementType.Parked).
+        /// </summary>
+        public const int Movement = MovementOn, Arrival = DummyOn, ConvertedDummyOn = DummyOn, FirstMovementOff = MovementOffOwned, MovementOffExport = MovementOffOwned, Export = MovementOffOwned,
+            MovedFrom = Purchase, MovedTo = MovementOff,
+            MovementHolding = Retag, Weighing = Weight, Wean = Weaning, Temperature = Thermo, Tb01 = TbTest, Bvd01 = BvdTest,
+            Bvd01Result = BvdResult, Johnes = JohnesTest;
+
+        /// <summary>
         /// Uses "Empty" as the label for the Empty value.
         /// </summary>
         public static string ToString(int val)

@@ -15,6 +15,7 @@ namespace RalveLia.Data.Cattle.Enums
         public const int AKStoddart = 5;
         public const int Mirotia = 6;
         public const int Kepak = 7;
+        public const int WarrendaleWagyu = 8;
 
         public static string ToString(int val)
         {
@@ -36,6 +37,8 @@ namespace RalveLia.Data.Cattle.Enums
                     return "Mirotia";
                 case Kepak:
                     return "Kepak";
+                case WarrendaleWagyu:
+                    return "Warrendale Wagyu";
                 default:
                     return "Unknown";
             }

@@ -118,6 +118,7 @@ namespace RalveLia.Data.ScotEid.Api {
         public string SireID { get; set; }
         public string BirthCPH { get; set; }
         public string CurrentCPH { get; set; }
+        public DateTime DateOnMainCPH { get; set; }
     }
     [XmlType(Namespace="http://api.scoteid.com/api/")]
     public class SMCreateCattleMovementsRequest_Structure : ApiRequest_Structure {
@@ -207,6 +208,8 @@ namespace RalveLia.Data.ScotEid.Api {
         public DateTime DOB { get; set; }
         public DateTime DateOfDeath { get; set; }
         public string SireID { get; set; }
+        public string DamID { get; set; }
+        public string GeneticDamID { get; set; }
     }
     [XmlType(Namespace="http://api.scoteid.com/api/")]
     public class CancelCompleteLotByReferenceRequest_Structure { }
@@ -221,9 +224,19 @@ namespace RalveLia.Data.ScotEid.Api {
     [XmlType(Namespace="http://api.scoteid.com/api/")]
     public class CompleteLotWithReferenceResponse_Structure { }
     [XmlType(Namespace="http://api.scoteid.com/api/")]
-    public class CreateBESCalvingRequest_Structure { }
+    public class CreateBESCalvingRequest_Structure : ApiRequest_Structure {
+        public BESCalving_Structure BESCalving { get; set; }
+    }
     [XmlType(Namespace="http://api.scoteid.com/api/")]
-    public class CreateBESCalvingResponse_Structure { }
+    public class BESCalving_Structure {
+        public string AnimalID { get; set; }
+        public string DamID { get; set; }
+        public DateTime CalvingDate { get; set; }
+    }
+    [XmlType(Namespace="http://api.scoteid.com/api/")]
+    public class CreateBESCalvingResponse_Structure {
+        public string RecordID { get; set; }
+    }
     [XmlType(Namespace="http://api.scoteid.com/api/")]
     public class CreateBESWeightRequest_Structure : ApiRequest_Structure {
         public BESWeight_Structure BESWeight { get; set; }

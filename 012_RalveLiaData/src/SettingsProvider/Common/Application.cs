@@ -146,6 +146,9 @@ namespace RalveLia.Data.SettingsProvider.Common
         public bool CattleSaleReportsAutoClose { get; set; }
 
         [DefaultValue(true)]
+        public bool CattlePurchaseReportsAutoClose { get; set; }
+
+        [DefaultValue(true)]
         public bool LandUtilisationReportsAutoClose { get; set; }
 
         [DefaultValue(true)]

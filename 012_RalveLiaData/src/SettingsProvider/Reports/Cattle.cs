@@ -16,6 +16,8 @@ namespace RalveLia.Data.SettingsProvider.Reports
         /// away.
         /// </summary>
         public List<int> FavouritesAnimal { get; set; } = new List<int>();
+        public List<int> FavouritesSale { get; set; } = new List<int>();
+        public List<int> FavouritesPurchase { get; set; } = new List<int>();
         #endregion
 
         #region Classes

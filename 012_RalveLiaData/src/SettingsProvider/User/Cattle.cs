@@ -5,6 +5,7 @@ using System.Drawing;
 using Newtonsoft.Json;
 using ValraLin.Data;
 using ValraLin.Data.Settings;
+using ValraLin.Data.Search;
 using RalveLia.Data.Common;
 using RalveLia.Data.Membership;
 
@@ -127,9 +128,11 @@ namespace RalveLia.Data.SettingsProvider.User
         public MovementOnDefaultingSettings MovementOnDefaulting { get; set; } = new MovementOnDefaultingSettings();
         public MovementOnDefaultingSettings PurchaseDefaulting { get; set; } = new MovementOnDefaultingSettings();
         public OverlaySettings Overlay { get; set; } = new OverlaySettings();
+        public PdCsvSettings PdCsv { get; set; } = new PdCsvSettings();
         public PedigreeCsvSettings PedigreeCsv { get; set; } = new PedigreeCsvSettings();
         public PortalSettings Portal { get; set; } = new PortalSettings();
         public SaleValidationSettings SaleValidation { get; set; } = new SaleValidationSettings();
+        public SearchAnimalSettings SearchAnimal { get; set; } = new SearchAnimalSettings();
         public ScotEidSettings ScotEid { get; set; } = new ScotEidSettings();
         public TagBucketCsvSettings TagBucketCsv { get; set; } = new TagBucketCsvSettings();
         public TilesSettings Tiles { get; set; } = new TilesSettings();
@@ -315,6 +318,17 @@ namespace RalveLia.Data.SettingsProvider.User
             public Color UnderWithdrawalColour { get; set; } = Color.LightSalmon;
         }
 
+        /// <summary>The columns of the last pregnancy diagnosis file imported, offered again next time.</summary>
+        public class PdCsvSettings
+        {
+            [DefaultValue("")] public string IdColumn { get; set; } = string.Empty;
+            [DefaultValue("")] public string PdColumn { get; set; } = string.Empty;
+            [DefaultValue(-1)] public int PdPeriod { get; set; } = -1;
+            [DefaultValue("")] public string NotInCalf { get; set; } = string.Empty;
+            [DefaultValue("")] public string CullColumn { get; set; } = string.Empty;
+            [DefaultValue("")] public string CullReasonColumn { get; set; } = string.Empty;
+        }
+
         public class PedigreeCsvSettings
         {
             [DefaultValue(false)] public bool OverwriteIfEmpty { get; set; } = false;
@@ -335,6 +349,14 @@ namespace RalveLia.Data.SettingsProvider.User
             [DefaultValue(false)] public bool ValidateMaxAge { get; set; } = false;
             [DefaultValue(30)] public int MaxAgeMonths { get; set; } = 30;
             [DefaultValue(false)] public bool ValidateOnFarmNinety { get; set; } = false;
+        }
+
+        /// <summary>
+        /// The default comparators of the animal search; queries are written for the current profile's database.
+        /// </summary>
+        public class SearchAnimalSettings : SearchSettings
+        {
+            public override int DatabaseType => Globals.Profile.DatabaseType;
         }
 
         public class ScotEidSettings

@@ -189,6 +189,7 @@ namespace RalveLia.Data.SettingsProvider.User
             [DefaultValue(true)] public bool SaleLoading { get; set; } = true;
             [DefaultValue(true)] public bool SaleNotes { get; set; } = true;
             [DefaultValue(true)] public bool TaggingNotes { get; set; } = true;
+            [DefaultValue(true)] public bool TransferNotes { get; set; } = true;
             [DefaultValue(true)] public bool TreatmentNotes { get; set; } = true;
         }
     }

@@ -558,6 +558,31 @@ namespace RalveLia.Data.Sheep.Enums
     }
 
     /// <summary>
+    /// ValuePairs with its own labels for Retainment and Transfer, and Empty first when includeEmpty.
+    /// </summary>
+    public static DisplayPairList<int> ValuePairs(bool includeEmpty, string retainment, string transfer)
+    {
+      DisplayPairList<int> dpl = WithEmpty(includeEmpty, ValuePairs());
+      foreach (DisplayPair<int> pair in dpl)
+      {
+        if (pair.DataValue == Retainment) pair.DisplayValue = retainment;
+        if (pair.DataValue == Transfer) pair.DisplayValue = transfer;
+      }
+      return dpl;
+    }
+
+    /// <summary>EventTallyPairs, with Empty first when includeEmpty.</summary>
+    public static DisplayPairList<int> EventTallyPairs(bool includeEmpty) { return WithEmpty(includeEmpty, EventTallyPairs()); }
+
+    private static DisplayPairList<int> WithEmpty(bool includeEmpty, DisplayPairList<int> pairs)
+    {
+      DisplayPairList<int> dpl = new DisplayPairList<int>();
+      if (includeEmpty) dpl.Add(Empty, "Empty");
+      dpl.AddRange(pairs);
+      return dpl;
+    }
+
+    /// <summary>
     /// Same entries as ValuePairs, but both holding-to-holding codes carry the label "Movement
     /// Holding", so tallies show one name for the on and off directions.
     /// </summary>

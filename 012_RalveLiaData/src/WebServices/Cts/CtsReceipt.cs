@@ -11,6 +11,9 @@ namespace RalveLia.Data.WebServices.Cts
     /// </summary>
     public class CtsReceipt
     {
+        /// <summary>The advice shown for an authentication failure (CTWS800).</summary>
+        public const string AuthenticationFailureMessage = "Authentication failure, please ensure you have entered your user ID and password correctly via View->Credentials->CTS Web Services. If this problem persists contact BCMS 0345 050 1234";
+
         public CtsReceipt()
         {
             ReceiptNumber = string.Empty;
@@ -71,7 +74,7 @@ namespace RalveLia.Data.WebServices.Cts
                 // CTWS800 is an authentication failure and is replaced with advice on entering
                 // credentials.
                 if (rows.Current.GetAttribute("ExNum", string.Empty) == "CTWS800")
-                    ret.ErrorMessage = "Authentication failure, please ensure you have entered your user ID and password correctly via View->Credentials->CTS Web Services. If this problem persists contact BCMS 0345 050 1234";
+                    ret.ErrorMessage = AuthenticationFailureMessage;
                 else
                     ret.ErrorMessage = rows.Current.GetAttribute("ExMsg", string.Empty);
             }

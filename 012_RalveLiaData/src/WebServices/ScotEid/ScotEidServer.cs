@@ -11,6 +11,11 @@ namespace RalveLia.Data.WebServices.ScotEid
 		{
 			get
 			{
+				// The program's config (appSettings ScotEidServer) names the server where it sets one.
+				var configured = System.Configuration.ConfigurationManager.AppSettings["ScotEidServer"];
+				if (string.IsNullOrEmpty(configured) == false)
+					return configured;
+
 				// Return the test address if we are in test mode.
 				if (Globals.TestMode == true)
 					return "http://api.test.scoteid.com/api/";

@@ -37,7 +37,7 @@ namespace RalveLia.Sheep.ConsoleItems.Inputs
         /// </summary>
         public override StackLayout Default(int columnIndex) => new StackLayout
         {
-            LayoutIndex = (int)LayoutItemType.Stack,
+            LayoutIndex = 4,
             LayoutColumnIndex = columnIndex,
             Stack = {
                 ShowPanelType = false,

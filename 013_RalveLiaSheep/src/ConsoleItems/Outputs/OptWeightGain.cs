@@ -27,7 +27,7 @@ namespace RalveLia.Sheep.ConsoleItems.Outputs
 
             // Settings are keyed by the type's full name, so renaming or moving the nested class
             // loses saved choices.
-            settings = ConsoleSettings.SettingsAdapter.Load<Settings>(typeof(Settings).ToString());
+            settings = RalveLia.Common.Console.ConsoleSettings.SettingsAdapter.Load<Settings>(typeof(Settings).ToString());
         }
 
         public override bool RequiresWeight

@@ -6,6 +6,7 @@ namespace RalveLia.Sheep.ConsoleItems.Outputs
   using Common;
   using Common.Console.ConsoleSettings;
   using Data;
+  using Data.Sheep;
   using Data.Sheep.Bases;
   using Data.Sheep.Interfaces;
   using ValraLin.Data;

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using RalveLia.Common.Console;
 using RalveLia.Common.Images;
+using Size128x128 = RalveLia.Common.Images.Size128x128;
 using RalveLia.Data.Common;
 using RalveLia.Data.Common.Enums;
 using RalveLia.Sheep.ConsoleItems.Outputs.Dialogs;

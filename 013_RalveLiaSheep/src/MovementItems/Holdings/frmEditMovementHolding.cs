@@ -242,7 +242,7 @@ namespace RalveLia.Sheep.MovementItems.Holdings
 
             this.pnlEartags.HighlightRow(highlight);
 
-            this.pnlHaulier.Preparation(-1, HaulierMode.MovementOrSaleOrDeath);
+            this.pnlHaulier.Preparation(-1, Enums.MovementType.Off);
             this.dtpDeparture.Value = move.EventDate;
             this.dtpArrival.Value = move.TransitDate;
             this.ddBreed.Text = move.Breed;

@@ -46,9 +46,13 @@ namespace RalveLia.Common.Controls.ColourPanels
 
 		public Color ForeColourFalse { get { return foreColourFalse; } set { foreColourFalse = value; UpdateColours(); } }
 
+		/// <summary>Once set, picks the true or false colours in place of whether there is a note.</summary>
+		public bool State { get { return state ?? !string.IsNullOrEmpty(lblNote.Text); } set { state = value; UpdateColours(); } }
+		private bool? state;
+
 		private void UpdateColours()
 		{
-			bool hasNote = !string.IsNullOrEmpty(lblNote.Text);
+			bool hasNote = State;
 			BackColor = hasNote ? backColourTrue : backColourFalse;
 			lblDescription.ForeColor = lblNote.ForeColor = hasNote ? foreColourTrue : foreColourFalse;
 		}

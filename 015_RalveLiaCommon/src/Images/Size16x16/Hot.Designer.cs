@@ -11,5 +11,6 @@ namespace RalveLia.Common.Images.Size16x16
 		public static System.Drawing.Bitmap MagicWand { get { return new System.Drawing.Bitmap(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("RalveLia.Common.Images.Size16x16.Hot.MagicWand.png")); } }
 		public static System.Drawing.Bitmap ArrowTurnLeft { get { return new System.Drawing.Bitmap(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("RalveLia.Common.Images.Size16x16.Hot.ArrowTurnLeft.png")); } }
 		public static System.Drawing.Bitmap ArrowTurnRight { get { return new System.Drawing.Bitmap(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("RalveLia.Common.Images.Size16x16.Hot.ArrowTurnRight.png")); } }
+		public static System.Drawing.Bitmap ArrowRight { get { return ImageLoader.GetImage("RalveLia.Common.Images.Size16x16.Hot", "ArrowRight.png"); } }
 	}
 }

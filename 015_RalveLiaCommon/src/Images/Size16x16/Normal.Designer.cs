@@ -25,5 +25,6 @@ namespace RalveLia.Common.Images.Size16x16
 		public static System.Drawing.Bitmap Calendar { get { return ImageLoader.GetImage(domain, "Calendar.png"); } }
 		public static System.Drawing.Bitmap TagYellow { get { return ImageLoader.GetImage(domain, "TagYellow.png"); } }
 		public static System.Drawing.Bitmap MeasuringGlass { get { return ImageLoader.GetImage(domain, "MeasuringGlass.png"); } }
+		public static System.Drawing.Bitmap ArrowRight { get { return ImageLoader.GetImage(domain, "ArrowRight.png"); } }
 	}
 }

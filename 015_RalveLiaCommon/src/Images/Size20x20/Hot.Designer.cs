@@ -29,5 +29,6 @@ namespace RalveLia.Common.Images.Size20x20
 		public static System.Drawing.Bitmap Calculator { get { return ImageLoader.GetImage(domain, "Calculator.png"); } }
 		public static System.Drawing.Bitmap TagYellowTwo { get { return ImageLoader.GetImage(domain, "TagYellowTwo.png"); } }
 		public static System.Drawing.Bitmap Rotate { get { return ImageLoader.GetImage(domain, "Rotate.png"); } }
+		public static System.Drawing.Bitmap Cards { get { return ImageLoader.GetImage(domain, "Cards.png"); } }
 	}
 }

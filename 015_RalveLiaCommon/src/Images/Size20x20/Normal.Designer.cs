@@ -34,5 +34,6 @@ namespace RalveLia.Common.Images.Size20x20
 		public static System.Drawing.Bitmap StarYellow { get { return ImageLoader.GetImage(domain, "StarYellow.png"); } }
 		public static System.Drawing.Bitmap StarGrey { get { return ImageLoader.GetImage(domain, "StarGrey.png"); } }
 		public static System.Drawing.Bitmap Counter { get { return ImageLoader.GetImage(domain, "Counter.png"); } }
+		public static System.Drawing.Bitmap Cards { get { return ImageLoader.GetImage(domain, "Cards.png"); } }
 	}
 }

@@ -96,5 +96,6 @@ namespace RalveLia.Common.Images.Size24x24
         public static Bitmap Print => ValraLin.Images.Size24x24.Hot.Print;
         public static Bitmap Warning => ValraLin.Images.Size24x24.Hot.Warning;
         public static Bitmap Refresh => ValraLin.Images.Size24x24.Hot.Refresh;
+        public static Bitmap TabControl => ImageLoader.GetImage( domain, "TabControl.png" );
     }
 }

@@ -105,5 +105,6 @@ namespace RalveLia.Common.Images.Size24x24
         public static Bitmap Print => ValraLin.Images.Size24x24.Normal.Print;
         public static Bitmap Warning => ValraLin.Images.Size24x24.Normal.Warning;
         public static Bitmap Refresh => ValraLin.Images.Size24x24.Normal.Refresh;
+        public static Bitmap TabControl => ImageLoader.GetImage( domain, "TabControl.png" );
     }
 }

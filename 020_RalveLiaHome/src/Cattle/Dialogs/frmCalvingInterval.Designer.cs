@@ -91,7 +91,7 @@ namespace RalveLia.Home.Cattle.Dialogs {
             ultraToolTipInfo1.ToolTipImage = Infragistics.Win.ToolTipImage.Info;
             ultraToolTipInfo1.ToolTipTextFormatted = "<span style=\"color:Black; font-family:Arial; font-size:10pt;\"><br/>Includes all cows who have not calved<br/>in the previous X days, where X is the<br/>value entered</span>";
             ultraToolTipInfo1.ToolTipTitle = "Approaching 410";
-            RalveLia.InfoToolTipManager.SetUltraToolTip(this.ultraLabel2, ultraToolTipInfo1);
+            this.InfoToolTipManager.SetUltraToolTip(this.ultraLabel2, ultraToolTipInfo1);
             // 
             // infoTruTestOffspringSire
             // 
@@ -103,7 +103,7 @@ namespace RalveLia.Home.Cattle.Dialogs {
             ultraToolTipInfo4.ToolTipImage = Infragistics.Win.ToolTipImage.Info;
             ultraToolTipInfo4.ToolTipTextFormatted = resources.GetString("ultraToolTipInfo3.ToolTipTextFormatted");
             ultraToolTipInfo4.ToolTipTitle = "Life Average";
-            RalveLia.InfoToolTipManager.SetUltraToolTip(this.infoTruTestOffspringSire, ultraToolTipInfo4);
+            this.InfoToolTipManager.SetUltraToolTip(this.infoTruTestOffspringSire, ultraToolTipInfo4);
             // 
             // ultraLabel1
             // 
@@ -227,7 +227,7 @@ namespace RalveLia.Home.Cattle.Dialogs {
             ultraToolTipInfo2.ToolTipTextFormatted = "<span style=\"color:Black; font-family:Arial; font-size:10pt;\"><br/>Includes all cows whose <span style=\"text-decoration: underline;\">last</span> calving" +
     "<br/>interval is greater than this value</span>";
             ultraToolTipInfo2.ToolTipTitle = "Last Above";
-            RalveLia.InfoToolTipManager.SetUltraToolTip(this.ultraLabel4, ultraToolTipInfo2);
+            this.InfoToolTipManager.SetUltraToolTip(this.ultraLabel4, ultraToolTipInfo2);
             // 
             // frmCalvingInterval
             // 

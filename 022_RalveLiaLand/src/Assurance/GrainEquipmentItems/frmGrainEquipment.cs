@@ -105,7 +105,7 @@ namespace RalveLia.Land.Assurance.GrainEquipmentItems {
         protected override void OnLoad(EventArgs e) {
             base.OnLoad(e);
 
-            this.batchtype = (int)Data.BatchTypes.GrainHandlingEquipment;
+            this.batchtype = 452;
             int LoadType = this.loadArgs.LoadType;
             this.heading = "All Grain Handling Equipment Records ";
             this.mSource = GrainEquipmentFactory.LoadAll(); 

@@ -149,7 +149,7 @@ namespace RalveLia.Land.Assurance.MoistureMeterItems {
             // 
             this.ddCheckedBy.Location = new System.Drawing.Point(128, 80);
             this.ddCheckedBy.Name = "ddCheckedBy";
-            this.ddCheckedBy.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.ActiveEmployee;
+            this.ddCheckedBy.PersonFilter = RalveLia.Contacts.PersonItems.PersonDropDown.PersonFilterEnum.Staff;
             this.ddCheckedBy.Size = new System.Drawing.Size(232, 23);
             this.ddCheckedBy.TabIndex = 5;
             this.ddCheckedBy.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);

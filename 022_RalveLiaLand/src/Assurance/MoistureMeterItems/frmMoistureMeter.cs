@@ -93,7 +93,7 @@ namespace RalveLia.Land.Assurance.MoistureMeterItems
             GridLayoutTable l = new GridLayoutTable();
 
             //      name            visible idx  width  caption             align               sortdir                 column group
-            l.Add("DateCalibrated", false, l.Count, 120, "Date Calibrated", sortIndicator: Infragistics.Win.UltraWinGrid.SortIndicator.Descending);
+            l.Add("DateCalibrated", false, l.Count, 120, "Date Calibrated", sort: Infragistics.Win.UltraWinGrid.SortIndicator.Descending);
             l.Add("EquipmentType", false, l.Count, 150, "Equipment Type");
             l.Add("EquipmentMake", false, l.Count, 150, "Equipment Make");
             l.Add("CheckedBy", false, l.Count, 150, "Checked By");
@@ -124,7 +124,7 @@ namespace RalveLia.Land.Assurance.MoistureMeterItems
         {
             base.OnLoad(e);
 
-            batchtype = BatchTypes.MoistureMeterReading;
+            batchtype = 451;
 
             var initialState = loadArgs.LoadType;
 

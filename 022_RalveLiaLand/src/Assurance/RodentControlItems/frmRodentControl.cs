@@ -137,7 +137,7 @@ namespace RalveLia.Land.Assurance.RodentControlItems
 
             batchtype = 450;
 
-            FormLoadTypes loadType = loadArgs.LoadType;
+            int loadType = loadArgs.LoadType;
 
             heading = "All Rodent Control Records ";
 

@@ -110,7 +110,7 @@ namespace RalveLia.Nvz.Reports.ManureStorage.FarmyardStorage
       // groups of 2.0 and 1.5 give 17.5. Poultry rows still print but add nothing here, and an
       // empty list gives 0.
       this.total = (from item in livestock
-                    where item.LivestockType.IsNotPoultry()
+                    where RalveLia.Data.Nvz.Enums.LivestockExcreta.IsNotPoultry(item.LivestockType)
                     select item.TotalExcreta * 5m).Sum();
     }
 

@@ -19,5 +19,14 @@ namespace ValraLin.Controls.Sliders
         public Size TrackerSize { get; set; } = new Size(16, 16);
         [DefaultValue(MACBorderStyle.None)] public MACBorderStyle BorderStyle { get; set; }
         [DefaultValue(false)] public bool AllowRangeChange { get; set; }
+
+        /// <summary>Raised with the new value whenever the value changes.</summary>
+        public new event ValueChangedHandler ValueChanged;
+
+        protected override void OnValueChanged(System.EventArgs e)
+        {
+            base.OnValueChanged(e);
+            ValueChanged?.Invoke(this, Value);
+        }
     }
 }

@@ -41,7 +41,7 @@ namespace ValraLin.Grid.Layout
         /// Looks in the shared store first, then the local .grp file; any failure, including bad
         /// JSON, falls back to the default, and that default is null when no factory is given.
         /// </summary>
-        public static GridLayoutSet Load(string layoutName, Func<GridLayoutTable> defaultLayout)
+        public static GridLayoutSet Load(string layoutName, Func<GridLayoutTable> defaultLayout = null)
         {
             try
             {

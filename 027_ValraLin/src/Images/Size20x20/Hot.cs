@@ -23,7 +23,7 @@ namespace ValraLin.Images.Size20x20 {
                 // Each call builds a new Bitmap from a fresh resource stream, so callers own the
                 // result and should dispose it. The stream is left open because GDI+ may read from
                 // it for as long as the image lives.
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.Find.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.Find.png");
             }
         }
 
@@ -32,10 +32,8 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Add {
             get {
-                // GetManifestResourceStream returns null when the name does not match exactly,
-                // case included. The failure then shows up when FromStream is given the null
-                // stream, not here.
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.Add.png"));
+                // A name that does not match exactly, case included, gives a blank 20x20 image.
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.Add.png");
             }
         }
 
@@ -46,7 +44,7 @@ namespace ValraLin.Images.Size20x20 {
             get {
                 // The name must match the embedded file's namespace path exactly. A renamed PNG
                 // breaks this getter only at run time, never at compile time.
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.AlignLeft.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.AlignLeft.png");
             }
         }
 
@@ -57,7 +55,7 @@ namespace ValraLin.Images.Size20x20 {
             get {
                 // A new image is built on every read. Cache the value when it is drawn repeatedly,
                 // for example in a paint handler, rather than reading this property each time.
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.Email.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.Email.png");
             }
         }
 
@@ -66,7 +64,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Internet {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.Internet.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.Internet.png");
             }
         }
 
@@ -76,7 +74,7 @@ namespace ValraLin.Images.Size20x20 {
         public static Bitmap Clipboard {
             get {
                 // Clipboard here is only an image name. It does not touch the system clipboard.
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.Clipboard.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.Clipboard.png");
             }
         }
 
@@ -85,7 +83,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Grid {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.Grid.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.Grid.png");
             }
         }
 
@@ -94,7 +92,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap CheckAll {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.CheckAll.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.CheckAll.png");
             }
         }
 
@@ -105,7 +103,7 @@ namespace ValraLin.Images.Size20x20 {
             get {
                 // The hot Print image pairs with Normal.Print and Light.Print in the same size.
                 // All three must stay 20x20 so a button does not resize when it swaps state.
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.Print.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.Print.png");
             }
         }
 
@@ -114,7 +112,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Spreadsheet {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.Spreadsheet.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.Spreadsheet.png");
             }
         }
 
@@ -123,7 +121,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Options {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.Options.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.Options.png");
             }
         }
 
@@ -132,7 +130,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Save {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.Save.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.Save.png");
             }
         }
 
@@ -143,7 +141,7 @@ namespace ValraLin.Images.Size20x20 {
             get {
                 // SaveAs and Save are separate resources. Changing one image does not change the
                 // other.
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.SaveAs.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.SaveAs.png");
             }
         }
 
@@ -152,7 +150,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Backup {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.Backup.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.Backup.png");
             }
         }
 
@@ -161,7 +159,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Refresh {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.Refresh.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.Refresh.png");
             }
         }
 
@@ -170,7 +168,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap JigsawBlue {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.JigsawBlue.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.JigsawBlue.png");
             }
         }
 
@@ -179,7 +177,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Download {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.Download.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.Download.png");
             }
         }
 
@@ -188,7 +186,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Upload {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.Upload.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.Upload.png");
             }
         }
 
@@ -197,7 +195,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap NewPage {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.NewPage.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.NewPage.png");
             }
         }
 
@@ -206,7 +204,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap RepairDatabase {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.RepairDatabase.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.RepairDatabase.png");
             }
         }
 
@@ -215,7 +213,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Folder {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.Folder.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.Folder.png");
             }
         }
 
@@ -226,7 +224,7 @@ namespace ValraLin.Images.Size20x20 {
             get {
                 // This is the hot-state close image. Callers swap it with Normal.Close on hover,
                 // so the two names must stay in step.
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.Close.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.Close.png");
             }
         }
 
@@ -235,7 +233,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap SortClear {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.SortClear.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.SortClear.png");
             }
         }
 
@@ -244,7 +242,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Edit {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Hot.Edit.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Hot.Edit.png");
             }
         }
 

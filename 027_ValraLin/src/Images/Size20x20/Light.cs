@@ -15,7 +15,7 @@ namespace ValraLin.Images.Size20x20 {
             get {
                 // Only Print has a light variant at this size. The name must match the embedded
                 // Light folder exactly, or the load fails at run time.
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Light.Print.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Light.Print.png");
             }
         }
 

@@ -21,7 +21,7 @@ namespace ValraLin.Images.Size20x20 {
             get {
                 // A new Bitmap and stream come back on each read. The caller owns and disposes the
                 // Bitmap.
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.Find.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.Find.png");
             }
         }
 
@@ -30,9 +30,8 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Add {
             get {
-                // A mismatched resource name gives a null stream, and the failure appears only
-                // when the image is built.
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.Add.png"));
+                // A missing resource gives a blank 20x20 image.
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.Add.png");
             }
         }
 
@@ -41,7 +40,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap AlignLeft {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.AlignLeft.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.AlignLeft.png");
             }
         }
 
@@ -50,7 +49,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Email {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.Email.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.Email.png");
             }
         }
 
@@ -59,7 +58,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Internet {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.Internet.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.Internet.png");
             }
         }
 
@@ -68,7 +67,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Clipboard {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.Clipboard.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.Clipboard.png");
             }
         }
 
@@ -77,7 +76,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Grid {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.Grid.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.Grid.png");
             }
         }
 
@@ -86,7 +85,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap CheckAll {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.CheckAll.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.CheckAll.png");
             }
         }
 
@@ -97,7 +96,7 @@ namespace ValraLin.Images.Size20x20 {
             get {
                 // The normal Print image is the resting state paired with Hot.Print and
                 // Light.Print. All three share the 20x20 size.
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.Print.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.Print.png");
             }
         }
 
@@ -106,7 +105,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Spreadsheet {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.Spreadsheet.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.Spreadsheet.png");
             }
         }
 
@@ -115,7 +114,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Options {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.Options.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.Options.png");
             }
         }
 
@@ -124,7 +123,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Save {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.Save.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.Save.png");
             }
         }
 
@@ -134,7 +133,7 @@ namespace ValraLin.Images.Size20x20 {
         public static Bitmap SaveAs {
             get {
                 // SaveAs is a separate file from Save. Both must exist in the Normal folder.
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.SaveAs.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.SaveAs.png");
             }
         }
 
@@ -143,7 +142,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Backup {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.Backup.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.Backup.png");
             }
         }
 
@@ -152,7 +151,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Refresh {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.Refresh.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.Refresh.png");
             }
         }
 
@@ -161,7 +160,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap JigsawBlue {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.JigsawBlue.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.JigsawBlue.png");
             }
         }
 
@@ -170,7 +169,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Download {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.Download.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.Download.png");
             }
         }
 
@@ -179,7 +178,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Upload {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.Upload.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.Upload.png");
             }
         }
 
@@ -188,7 +187,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap NewPage {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.NewPage.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.NewPage.png");
             }
         }
 
@@ -198,7 +197,7 @@ namespace ValraLin.Images.Size20x20 {
         public static Bitmap RepairDatabase {
             get {
                 // RepairDatabase only supplies an image. Showing it triggers no database action.
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.RepairDatabase.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.RepairDatabase.png");
             }
         }
 
@@ -207,7 +206,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Folder {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.Folder.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.Folder.png");
             }
         }
 
@@ -217,7 +216,7 @@ namespace ValraLin.Images.Size20x20 {
         public static Bitmap Close {
             get {
                 // This is the resting-state close image that pairs with Hot.Close.
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.Close.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.Close.png");
             }
         }
 
@@ -226,7 +225,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap SortClear {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.SortClear.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.SortClear.png");
             }
         }
 
@@ -235,7 +234,7 @@ namespace ValraLin.Images.Size20x20 {
         /// </summary>
         public static Bitmap Edit {
             get {
-                return (Bitmap) Bitmap.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ValraLin.Images.Size20x20.Normal.Edit.png"));
+                return ImageLoader.GetImage(Assembly.GetExecutingAssembly(), "ValraLin.Images.Size20x20.Normal.Edit.png");
             }
         }
 

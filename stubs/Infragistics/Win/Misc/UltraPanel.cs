@@ -16,6 +16,27 @@ namespace Infragistics.Win.Misc
             BackColor = Color.Transparent;
             Dock = DockStyle.Fill;
         }
+
+        // Mono's scrolling gives a scroll bar a range of -1 while an auto-scrolling area is narrower
+        // than a scroll bar, and then throws on its next layout; the range is kept at 0 or more.
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            KeepScrollRanges();
+        }
+
+        protected override void AdjustFormScrollbars(bool displayScrollbars)
+        {
+            KeepScrollRanges();
+            base.AdjustFormScrollbars(displayScrollbars);
+            KeepScrollRanges();
+        }
+
+        private void KeepScrollRanges()
+        {
+            if (HorizontalScroll.Maximum < 0) HorizontalScroll.Maximum = 0;
+            if (VerticalScroll.Maximum < 0) VerticalScroll.Maximum = 0;
+        }
     }
 
     public class UltraPanel : UltraControlBase

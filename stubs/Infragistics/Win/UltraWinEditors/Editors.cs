@@ -283,8 +283,11 @@ namespace Infragistics.Win.UltraWinEditors
     public class UltraNumericEditor : NumericUpDown { }
 
     /// <summary>A cell editor made of two controls: one draws cells, the other edits them; each shows the cell value through the named property.</summary>
-    public class UltraControlContainerEditor : Component, IProvidesEmbeddableEditor
+    public class UltraControlContainerEditor : Component, IProvidesEmbeddableEditor, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         public UltraControlContainerEditor() { }
         public UltraControlContainerEditor(IContainer container) { container?.Add(this); }
 

@@ -26,6 +26,7 @@ namespace Infragistics.Win.UltraWinEditors
         public int DropDownListWidth { get { return DropDownWidth; } set { if (value > 0) DropDownWidth = value; } }
         public new AutoCompleteMode AutoCompleteMode { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance ItemAppearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyle { get; set; }
         public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
         public string NullText { get; set; } = string.Empty;
@@ -34,6 +35,15 @@ namespace Infragistics.Win.UltraWinEditors
         public DefaultableBoolean UseOsThemes { get; set; }
         public IUIElementDrawFilter DrawFilter { get; set; }
         public EmbeddableEditorBase Editor { get; } = new EmbeddableEditorBase();
+        public CharacterCasing CharacterCasing { get; set; }
+
+        /// <summary>Typed letters take the CharacterCasing.</summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (CharacterCasing == CharacterCasing.Upper) e.KeyChar = char.ToUpper(e.KeyChar);
+            else if (CharacterCasing == CharacterCasing.Lower) e.KeyChar = char.ToLower(e.KeyChar);
+            base.OnKeyPress(e);
+        }
 
         [DefaultValue(DropDownStyle.DropDown)]
         public new virtual DropDownStyle DropDownStyle

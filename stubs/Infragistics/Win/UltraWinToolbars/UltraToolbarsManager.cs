@@ -76,15 +76,20 @@ namespace Infragistics.Win.UltraWinToolbars
             if (OpenLeaf.Key != null && OpenLeaf.Value != null) FillItems(OpenLeaf.Key, OpenLeaf.Value);
         }
 
-        /// <summary>Gives the control the popup menu of that key as its context menu (none for a null key).</summary>
+        /// <summary>Gives the control the popup menu of that key as its context menu (none for a null key).
+        /// The menu is found by its key when it opens, and filled again once the manager is initialised,
+        /// so a designer may set it before it adds the menu's tool.</summary>
         public void SetContextMenuUltra(Control control, string key)
         {
             if (control == null) return;
-            if (string.IsNullOrEmpty(key) || !(Tools[key] is PopupMenuTool menu)) { control.ContextMenuStrip = null; return; }
+            if (string.IsNullOrEmpty(key) || !initializing && !(Tools[key] is PopupMenuTool)) { control.ContextMenuStrip = null; return; }
             var strip = new ContextMenuStrip();
-            FillItems(strip.Items, menu);
+            FillItems(strip.Items, Tools[key] as PopupMenuTool);
+            if (initializing) pendingMenus.Add(new KeyValuePair<ContextMenuStrip, string>(strip, key));
             strip.Opening += (s, e) =>
             {
+                var menu = Tools[key] as PopupMenuTool;
+                if (menu == null) { e.Cancel = true; return; }
                 var args = new BeforeToolDropdownEventArgs(menu, strip.SourceControl ?? control);
                 OnBeforeToolDropdown(args);
                 FillItems(strip.Items, menu);
@@ -93,6 +98,8 @@ namespace Infragistics.Win.UltraWinToolbars
             };
             control.ContextMenuStrip = strip;
         }
+
+        private readonly List<KeyValuePair<ContextMenuStrip, string>> pendingMenus = new List<KeyValuePair<ContextMenuStrip, string>>();
 
         /// <summary>Shows the popup menu of that key at the mouse.</summary>
         public void ShowPopup(string key) { ShowPopup(key, DockWithinContainer, Cursor.Position); }
@@ -165,7 +172,13 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         public void BeginInit() { initializing = true; }
-        public void EndInit() { initializing = false; BuildToolbars(); }
+        public void EndInit()
+        {
+            initializing = false;
+            foreach (var pending in pendingMenus) FillItems(pending.Key.Items, Tools[pending.Value] as PopupMenuTool);
+            pendingMenus.Clear();
+            BuildToolbars();
+        }
     }
 
     /// <summary>The strip along one edge of the form that holds the manager's toolbars.</summary>

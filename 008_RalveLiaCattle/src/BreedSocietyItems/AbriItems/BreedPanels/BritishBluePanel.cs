@@ -21,7 +21,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.AbriItems.BreedPanels
         public BritishBluePanel()
         {
             InitializeComponent();
-            Society = RalveLia.Data.WebServices.Abri.Enums.Organisation.BritishBlue;
+            Society = RalveLia.Data.Cattle.Enums.BreedSociety.BritishBlue;
             // The registration options come from the society's registration types. The caesarean
             // options are loaded once here, before any data is bound.
             optRegistration.LoadOptions(BreedSocietyRegistrationType.ToTuples(Society, true, false));

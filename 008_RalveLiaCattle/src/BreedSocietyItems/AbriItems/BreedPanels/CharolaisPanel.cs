@@ -161,7 +161,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.AbriItems.BreedPanels
             OnClearError(new ClearErrorEventArgs { Editor = this.optRegistration, Label = this.lblRegistration });
 
             if (this.optRegistration.IsEmpty)
-                OnAddError(new AddErrorEventArgs { Error = new ValidationItem("Please select registration", ErrorIcon.Empty, this.optRegistration, this.lblRegistration) });
+                OnAddError(new AddErrorEventArgs { Error = new ValidationItem("Please select registration", ValidationItem.Severities.Error, this.optRegistration, this.lblRegistration) });
         }
 
         private void optRegistration_Validating(object sender, CancelEventArgs e)

@@ -24,7 +24,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.AbriItems.BreedPanels
 		{
 			InitializeComponent();
 
-			Society = SocietyId.French;
+			Society = RalveLia.Data.Cattle.Enums.BreedSociety.Salers;
 
 			// Registration options must be loaded after InitializeComponent, because the designer
 			// adds placeholder items that this list replaces.

@@ -25,7 +25,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.AbriItems.BreedPanels
 		{
 			InitializeComponent();
 
-			Society = SocietyId.SouthDevon;
+			Society = RalveLia.Data.Cattle.Enums.BreedSociety.SouthDevon;
 
 			// Registration options must be loaded after InitializeComponent, because the designer
 			// adds placeholder items that this list replaces.

@@ -22,7 +22,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems.BreedPanels
         public DexterPanel()
         {
             InitializeComponent();
-            Society = GrassrootsOrganisation.SocietyIdentifier.DexterCattleSociety;
+            Society = RalveLia.Data.Cattle.Enums.BreedSociety.Dexter;
             
             // The options must be loaded after Society is set, because the list depends on the
             // society.

@@ -22,7 +22,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems.BreedPanels
         public GloucesterPanel()
         {
             InitializeComponent();
-            Society = GrassrootsOrganisation.SocietyIdentifier.GloucesterCattleSociety;
+            Society = RalveLia.Data.Cattle.Enums.BreedSociety.Gloucester;
             
             // The options must be loaded after Society is set, because the list depends on the
             // society.

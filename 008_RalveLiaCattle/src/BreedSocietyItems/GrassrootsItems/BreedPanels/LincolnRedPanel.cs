@@ -7,6 +7,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Search;
 using RalveLia.Data.WebServices.Grassroots;
 using RalveLia.Data.WebServices.Interfaces;
+using CalvingEase = RalveLia.Data.Cattle.Enums.CalvingEase;
 using ValraLin.Data.Validation;
 using ValraLin.Validation;
 
@@ -24,7 +25,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems.BreedPanels
             InitializeComponent();
             // Society must be set before the registration options load, because the option list is
             // built for this society.
-            Society = RalveLia.Data.WebServices.Grassroots.GrassrootsOrganisation.OrganisationId.LincolnRed;
+            Society = RalveLia.Data.Cattle.Enums.BreedSociety.LincolnRed;
 
             // load registration types
             optRegistration.LoadOptions(Data.Cattle.Enums.BreedSocietyRegistrationType.ToTuples(Society, true, false));
@@ -85,10 +86,10 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems.BreedPanels
                 var app = new GrassrootsApplication {
                     Animal = Calf,
                     Society = Society,
-                    ApplicationStatus = RalveLia.Data.WebServices.Grassroots.Grassroots.ApplicationStatus.New,
+                    ApplicationStatus = ApplicationStatus.New,
                     RegistrationType = optRegistration.Value,
                     ApplyForDnaTest = radApplyDnaTest.Value,
-                    CaesareanType = (Calf.CalvingEase == Dams.CalvingEase_CaesareanRequired) ? (radCaesareanType.Value ? 1 : 2) : 0
+                    CaesareanType = (Calf.CalvingEase == CalvingEase.L5) ? (radCaesareanType.Value ? 1 : 2) : 0
                 };
                 // The society's own rules decide the errors. Each run replaces the earlier list
                 // instead of adding to it.
@@ -108,13 +109,13 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems.BreedPanels
             // visible
             var visible = !optRegistration.IsEmpty && optRegistration.Value != 0;
             pnlDetail.Visible = visible;
-            pnlCaesarean.Visible = visible && Calf.CalvingEase == Dams.CalvingEase_CaesareanRequired;
+            pnlCaesarean.Visible = visible && Calf.CalvingEase == CalvingEase.L5;
             // Top-docked panels stack in z-order. Bringing this one to the front makes it dock
             // last, so it sits below the DNA row.
             pnlCaesarean.BringToFront();
 
             // resize
-            if (visible && Calf.CalvingEase == Dams.CalvingEase_CaesareanRequired) {
+            if (visible && Calf.CalvingEase == CalvingEase.L5) {
                 // must have 3 rows
                 pnlContent.Height = 120;
             } else {
@@ -146,10 +147,10 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems.BreedPanels
             var app = new GrassrootsApplication {
                 Animal = Calf,
                 Society = Society,
-                ApplicationStatus = RalveLia.Data.WebServices.Grassroots.Grassroots.ApplicationStatus.New,
+                ApplicationStatus = ApplicationStatus.New,
                 RegistrationType = optRegistration.Value,
                 ApplyForDnaTest = radApplyDnaTest.Value,
-                CaesareanType = (Calf.CalvingEase == Dams.CalvingEase_CaesareanRequired) ? (radCaesareanType.Value ? 1 : 2) : 0
+                CaesareanType = (Calf.CalvingEase == CalvingEase.L5) ? (radCaesareanType.Value ? 1 : 2) : 0
             };
             return app;
         }
@@ -179,7 +180,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems.BreedPanels
             app.ApplyForDnaTest = radApplyDnaTest.Value;
             // Matches the mapping in CreateApplication and Evaluate, so the three must change
             // together.
-            app.CaesareanType = (Calf.CalvingEase == Dams.CalvingEase_CaesareanRequired) ? (radCaesareanType.Value ? 1 : 2) : 0;
+            app.CaesareanType = (Calf.CalvingEase == CalvingEase.L5) ? (radCaesareanType.Value ? 1 : 2) : 0;
         }
 
         // =========================================================================
@@ -235,7 +236,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems.BreedPanels
 
             // The caesarean type is required only when the calf's calving ease is "caesarean
             // required". This is the same condition that shows the row.
-            if (!optRegistration.IsEmpty && optRegistration.Value != 0 && Calf.CalvingEase == Dams.CalvingEase_CaesareanRequired && radCaesareanType.IsEmpty) {
+            if (!optRegistration.IsEmpty && optRegistration.Value != 0 && Calf.CalvingEase == CalvingEase.L5 && radCaesareanType.IsEmpty) {
                 OnAddError(new AddErrorEventArgs() { Error = new ValidationItem("Please select caesarean type", 0, radCaesareanType, lblCaesarean) });
             }
         }

@@ -210,7 +210,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems.BreedPanels
             OnClearError(new ClearErrorEventArgs() { Editor = optRegistration, Label = lblRegistration });
 
             if (optRegistration.IsEmpty)
-                OnAddError(new AddErrorEventArgs() { Error = new ValidationItem("Please select registration", (int)ValidationLevel.Error, optRegistration, lblRegistration) });
+                OnAddError(new AddErrorEventArgs() { Error = new ValidationItem("Please select registration", ValidationItem.Severities.Error, optRegistration, lblRegistration) });
         }
 
         /********************************************************************************/
@@ -220,7 +220,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems.BreedPanels
 
             // The DNA test is required only once a registration other than 0 is chosen.
             if (!optRegistration.IsEmpty && optRegistration.Value != 0 && radApplyDnaTest.IsEmpty)
-                OnAddError(new AddErrorEventArgs() { Error = new ValidationItem("Please select DNA test", (int)ValidationLevel.Error, radApplyDnaTest, lblApplyDnaTest) });
+                OnAddError(new AddErrorEventArgs() { Error = new ValidationItem("Please select DNA test", ValidationItem.Severities.Error, radApplyDnaTest, lblApplyDnaTest) });
         }
 
         /********************************************************************************/
@@ -231,7 +231,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems.BreedPanels
             // A caesarean type is required only when a registration other than 0 is chosen and
             // CalvingEase is 5, which matches when its panel is shown.
             if (!optRegistration.IsEmpty && optRegistration.Value != 0 && Calf.CalvingEase == 5 && radCaesareanType.IsEmpty)
-                OnAddError(new AddErrorEventArgs() { Error = new ValidationItem("Please select caesarean type", (int)ValidationLevel.Error, radCaesareanType, lblCaesarean) });
+                OnAddError(new AddErrorEventArgs() { Error = new ValidationItem("Please select caesarean type", ValidationItem.Severities.Error, radCaesareanType, lblCaesarean) });
         }
 
         /********************************************************************************/
@@ -241,7 +241,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems.BreedPanels
 
             // A beef certificate answer is required only for registration type 3.
             if (optRegistration.Value == 3 && radBeefCert.IsEmpty)
-                OnAddError(new AddErrorEventArgs() { Error = new ValidationItem("Please select beef certificate", (int)ValidationLevel.Error, radBeefCert, lblBeefCert) });
+                OnAddError(new AddErrorEventArgs() { Error = new ValidationItem("Please select beef certificate", ValidationItem.Severities.Error, radBeefCert, lblBeefCert) });
         }
 
         /********************************************************************************/

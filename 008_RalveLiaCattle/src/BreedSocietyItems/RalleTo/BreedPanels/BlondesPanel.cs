@@ -103,7 +103,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.RalleTo.BreedPanels
 
 			// This application is built for checking only. Save builds its own through
 			// CreateApplication.
-			PedigreePlusApplication application = new PedigreePlusApplication { Animal = Calf, Society = Society, ApplicationStatus = PedigreePlusApplicationStatusType.ApplicationRequested, RegistrationType = optRegistration.Value };
+			PedigreePlusApplication application = new PedigreePlusApplication { Animal = Calf, Society = Society, ApplicationStatus = PedigreePlusApplicationStatus.Unsent, RegistrationType = optRegistration.Value };
 
 			List<PhsError> evaluation = PedigreePlusOrganisation.GetOrganisation(Society).ValidateApplication(application);
 
@@ -146,7 +146,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.RalleTo.BreedPanels
 		/// </summary>
 		public override DataItem CreateApplication()
 		{
-			PedigreePlusApplication application = new PedigreePlusApplication { Animal = Calf, Society = 102, ApplicationStatus = PedigreePlusApplicationStatusType.ApplicationRequested, RegistrationType = optRegistration.Value };
+			PedigreePlusApplication application = new PedigreePlusApplication { Animal = Calf, Society = 102, ApplicationStatus = PedigreePlusApplicationStatus.Unsent, RegistrationType = optRegistration.Value };
 
 			return application;
 			

@@ -31,7 +31,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.RalleTo.BreedPanels
 
             // Society must be set before the options load, because the list of registration types
             // depends on it.
-            this.Society = BreedSocieties.HI;
+            this.Society = BreedSociety.Highland;
             this.optRegistration.LoadOptions(BreedSocietyRegistrationType.ToTuples(this.Society, true, false));
         }
 
@@ -93,7 +93,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.RalleTo.BreedPanels
                 {
                     Animal = this.Calf,
                     Society = this.Society,
-                    ApplicationStatus = (int)EApplicationStatus.Pending,
+                    ApplicationStatus = RalveLia.Data.WebServices.PedigreePlus.Enums.PedigreePlusApplicationStatus.Unsent,
                     RegistrationType = this.optRegistration.Value,
                 };
 
@@ -134,8 +134,8 @@ namespace RalveLia.Cattle.BreedSocietyItems.RalleTo.BreedPanels
             return new PedigreePlusApplication()
             {
                 Animal = this.Calf,
-                Society = BreedSocieties.HI,
-                ApplicationStatus = (int)EApplicationStatus.Pending,
+                Society = BreedSociety.Highland,
+                ApplicationStatus = RalveLia.Data.WebServices.PedigreePlus.Enums.PedigreePlusApplicationStatus.Unsent,
                 RegistrationType = this.optRegistration.Value,
             };
         }
@@ -170,7 +170,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.RalleTo.BreedPanels
             {
                 this.OnAddError(new AddErrorEventArgs
                 {
-                    Error = new ValidationItem("Please select registration", EValidationItemType.Error, this.optRegistration, this.lblRegistration)
+                    Error = new ValidationItem("Please select registration", ValidationItem.Severities.Error, this.optRegistration, this.lblRegistration)
                 });
             }
         }

@@ -101,7 +101,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.RalleTo.BreedPanels
 
 			// This application exists only for checking and is not saved. Save builds its own
 			// through CreateApplication.
-			PedigreePlusApplication application = new PedigreePlusApplication { Animal = Calf, Society = Society, ApplicationStatus = PedigreePlusApplicationStatusType.ApplicationRequested, RegistrationType = optRegistration.Value };
+			PedigreePlusApplication application = new PedigreePlusApplication { Animal = Calf, Society = Society, ApplicationStatus = PedigreePlusApplicationStatus.Unsent, RegistrationType = optRegistration.Value };
 
 			List<PhsError> evaluation = PedigreePlusOrganisation.GetOrganisation(Society).ValidateApplication(application);
 
@@ -139,7 +139,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.RalleTo.BreedPanels
 
 		public override DataItem CreateApplication()
 		{
-			PedigreePlusApplication application = new PedigreePlusApplication { Animal = Calf, Society = Society, ApplicationStatus = PedigreePlusApplicationStatusType.ApplicationRequested, RegistrationType = optRegistration.Value};
+			PedigreePlusApplication application = new PedigreePlusApplication { Animal = Calf, Society = Society, ApplicationStatus = PedigreePlusApplicationStatus.Unsent, RegistrationType = optRegistration.Value};
 
 			return application;
 		}

@@ -1,6 +1,7 @@
 #region Imports
 
 using System.Windows.Forms;
+using ConsoleSettings = RalveLia.Common.Console.ConsoleSettings;
 
 using ValraLin.Forms;
 using ValraLin.Data.Dates;

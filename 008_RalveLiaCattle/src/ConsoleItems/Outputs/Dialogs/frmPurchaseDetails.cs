@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using ConsoleSettings = RalveLia.Common.Console.ConsoleSettings;
 using Infragistics.Win.Misc;
 using ValraLin;
 using ValraLin.Forms;

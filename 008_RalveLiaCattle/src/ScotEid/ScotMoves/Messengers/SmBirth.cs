@@ -14,6 +14,7 @@ using RalveLia.Data.Db.Farm;
 using RalveLia.Data.ScotEid.Api;
 using RalveLia.Data.WebServices.ScotEid;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves;
+using RalveLia.Data.WebServices.ScotEid.ScotMoves.Enums;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Interfaces;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.SoapBehaviors;
 using Farm = RalveLia.Data.Db.Farm;
@@ -199,22 +200,22 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves.Messengers
                         application.TransactionRow = result.Row;
                         if (result.Status == CattleRequestResultStatus_Type.Completed)
                         {
-                            application.ApplicationStatus = (short)SmApplication.Statuses.Sent;
+                            application.ApplicationStatus = (short)SmApplicationStatus.Sent;
                             application.DateSent = DateTime.Now.RemoveMilliseconds();
                             // The "N" format writes 32 hex digits with no hyphens. It ties each
                             // application to this send and to the endpoint behaviour built with
                             // the same id.
                             application.InternalId = InternalId.ToString("N");
-                            application.SubmissionMethod = (short)SmApplication.SubmissionMethods.AutomaticWeb;
+                            application.SubmissionMethod = (short)SmSubmissionMethod.AutomaticWeb;
                             application.AppendNotes($"ScotMoves Ref: {result.MovementReference}");
                             Succeeded++;
                         }
                         else
                         {
-                            application.ApplicationStatus = (short)SmApplication.Statuses.Failed;
+                            application.ApplicationStatus = (short)SmApplicationStatus.Failed;
                             application.DateSent = DateTime.Now.RemoveMilliseconds();
                             application.InternalId = InternalId.ToString("N");
-                            application.SubmissionMethod = (short)SmApplication.SubmissionMethods.AutomaticWeb;
+                            application.SubmissionMethod = (short)SmSubmissionMethod.AutomaticWeb;
                             Failed++;
                             // A failed result may carry no Errors array; the empty array lets the
                             // loop run zero times.
@@ -232,9 +233,9 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves.Messengers
                             // A failed application keeps its Failed status and gets a fresh
                             // application for the same movement, status None, so the birth can be
                             // corrected and resent.
-                            var replacement = new SmApplication(application.Movement)
+                            var replacement = new SmApplication(((SmApplication)application).Movement)
                             {
-                                ApplicationStatus = (short)SmApplication.Statuses.None,
+                                ApplicationStatus = (short)SmApplicationStatus.None,
                                 ApplicationType = application.ApplicationType
                             };
                             replacement.Update();
@@ -275,7 +276,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves.Messengers
                     AnimalID = application.Eartag,
                     MainCPH = Globals.BusinessDetails.FormattedHoldingNumber,
                     BirthCPH = locations.FindId(application.MovedTo).FormattedHoldingNumber,
-                    Sex = application.Animal.IsMale() ? Sex_Type.Male : Sex_Type.Female,
+                    Sex = application.Animal.IsMale() ? RalveLia.Data.ScotEid.Api.Sex_Type.Male : RalveLia.Data.ScotEid.Api.Sex_Type.Female,
                     DOB = application.DateOfBirth,
                     BreedCode = application.Breed,
                     SireID = application.Sire.Empty() ? "UNKNOWN" : application.Sire,

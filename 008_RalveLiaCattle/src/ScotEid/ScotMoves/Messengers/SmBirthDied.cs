@@ -13,6 +13,9 @@ using RalveLia.Data.WebServices.ScotEid;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Interfaces;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.SoapBehaviors;
+using ApplicationStatus = RalveLia.Data.WebServices.ScotEid.ScotMoves.SmApplicationStatus;
+using TransmissionResult = RalveLia.Data.WebServices.ScotEid.ScotMoves.Enums.SmResultType;
+using SubmissionMethod = RalveLia.Data.WebServices.ScotEid.ScotMoves.Enums.SmSubmissionMethod;
 using Extensions = ValraLin.Data.Extensions;      
 using Farm = RalveLia.Data.Db.Farm;
 

@@ -177,7 +177,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves.Messengers
                             // Each rejection gets a new pending (status 0) application for the
                             // same movement, so it can be corrected and sent again without
                             // changing the rejected record.
-                            var replacement = new SmApplication(application.Movement)
+                            var replacement = new SmApplication(((SmApplication)application).Movement)
                             {
                                 ApplicationStatus = 0,
                                 ApplicationType = application.ApplicationType

@@ -145,7 +145,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves.Messengers
 
                             // A new pending (status 0) application is created so the rejected
                             // movement can be resent.
-                            var replacement = new SmApplication(application.Movement)
+                            var replacement = new SmApplication(((SmApplication)application).Movement)
                             {
                                 ApplicationStatus = 0,
                                 ApplicationType = application.ApplicationType

@@ -14,6 +14,7 @@ using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Listeners;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves;
+using RalveLia.Data.WebServices.ScotEid.ScotMoves.Enums;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.EventHandlers;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Interfaces;
 using Infragistics.Win;
@@ -31,6 +32,7 @@ using BandEventArgs = Infragistics.Win.UltraWinGrid.BandEventArgs;
 using Control = System.Windows.Forms.Control;
 using MouseEventArgs = System.Windows.Forms.MouseEventArgs;
 using PhsGrid = ValraLin.Grid.PhsGrid;
+using EventTypes = RalveLia.Data.Cattle.Enums.EventType;
 using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Cattle.ScotEid.ScotMoves.Panels
@@ -107,7 +109,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves.Panels
             // DoubleClickRow calls this too.
             if (Grid.Selected.Rows.Count != 1) return;
 
-            using (var frm = new frmEditAnimal(((ISmApplication)Grid.Selected.Rows[0].ListObject).Animal, 0, true))
+            using (var frm = new AnimalItems.frmEditAnimal(((ISmApplication)Grid.Selected.Rows[0].ListObject).Animal, 0, true))
             {
                 // Abort from the edit form means the user asked to jump to another screen, so the
                 // navigation item is passed to listeners.
@@ -230,7 +232,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves.Panels
         /// </summary>
         protected virtual void InitializeRow(InitializeRowEventArgs e)
         {
-            switch ((SmApplicationStatus)e.Row.GetCellValue("ApplicationStatus"))
+            switch ((int)e.Row.GetCellValue("ApplicationStatus"))
             {
                 case SmApplicationStatus.Pending:
                     e.Row.Cells["StatusClr"].Appearance = rowAppearances["PinkRow"];

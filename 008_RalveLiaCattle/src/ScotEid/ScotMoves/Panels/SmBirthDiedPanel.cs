@@ -16,6 +16,7 @@ using ValraLin.Grid;
 using ValraLin.Data.Select;
 using ValraLin.Data.Schema;
 using ValraLin.Images;
+using Size32x32 = ValraLin.Images.Size32x32;
 using RalveLia.Data.Schema;
 using ValraLin.Data.Binding;
 
@@ -28,6 +29,8 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinToolbars;
 
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Interfaces;
+using SmApplicationTypes = RalveLia.Data.WebServices.ScotEid.ScotMoves.SmApplicationType;
+using RalveLia.Data.WebServices.ScotEid.ScotMoves;
 using RalveLia.Data.Schema.LookUpTables.PassPorts;
 
 #endregion

@@ -8,6 +8,7 @@ using RalveLia.Data.Db.ScotEid;
 using RalveLia.Data.Lup.Cattle;
 using RalveLia.Data.Lup.ScotEid.ScotMoves.Interfaces;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Interfaces;
+using RalveLia.Data.WebServices.ScotEid.ScotMoves;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Responses;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
@@ -51,7 +52,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves.Panels
             // together.
             pnlPassportLate.Visible = applications.Any(item => item.ApplicationType == SmApplicationType.Birth && item.ApplicationStatus == SmApplicationStatus.Sent && item.DateSent.AddDays(28) < DateTime.Today);
 
-            btnLegend.Appearance.Image = Images.Size32x32.Normal.Legend;
+            btnLegend.Appearance.Image = ValraLin.Images.Size32x32.Normal.Legend;
             // The fixed filter always limits the grid to birth applications with a status code of
             // 99 or lower. Any filter the user picks is combined with this.
             ftrBirth.FixedFilter = $"ApplicationType = {(int)SmApplicationType.Birth} AND ApplicationStatus <= 99";
@@ -115,7 +116,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves.Panels
 
                     // The passport is still marked received for animals that are off farm. They
                     // are only listed to the user afterwards.
-                    if (application.Animal.OnFarm != Answer.Yes) offFarm.Add(application.Eartag);
+                    if (application.Animal.OnFarm != 1) offFarm.Add(application.Eartag);
                 }
                 cn.Commit();
             }

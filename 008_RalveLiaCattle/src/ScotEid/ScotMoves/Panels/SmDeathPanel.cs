@@ -7,6 +7,8 @@ using ValraLin.Data;
 using ValraLin.Data.Binding;
 using RalveLia.Cattle.Reports;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves;
+using ScotMovesApplicationType = RalveLia.Data.WebServices.ScotEid.ScotMoves.SmApplicationType;
+using ApplicationStatus = RalveLia.Data.WebServices.ScotEid.ScotMoves.SmApplicationStatus;
 using RalveLia.Data.WebServices.ScotEid.ScotMoves.Interfaces;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Db;
@@ -46,7 +48,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves.Panels
             // The grid binds to a view over the caller's list and does not copy it. The send
             // button later reads that same list, including rows hidden by the filter.
             gridMovement.DataSource = viewApplications = new BindingListView<ISmApplication>(applications);
-            btnLegend.Appearance.Image = Images.Size32x32.Normal.Legend;
+            btnLegend.Appearance.Image = ValraLin.Images.Size32x32.Normal.Legend;
 
             // The fixed filter is always combined with whatever the user picks in the strip, so
             // the grid only shows death applications with a status of 99 or less.

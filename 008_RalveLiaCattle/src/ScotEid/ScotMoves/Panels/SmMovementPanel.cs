@@ -36,7 +36,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves.Panels
             this.gridMovement.DataSource =
                    this.viewApplications = new BindingListView<ISmApplication>(applications);
 
-            this.btnLegend.Appearance.Image = Images.Size32x32.Normal.Legend;
+            this.btnLegend.Appearance.Image = ValraLin.Images.Size32x32.Normal.Legend;
 
             // The fixed filter keeps the grid to type 100 with status no higher than 99. The send
             // button uses a narrower rule: status 0 only.

@@ -30,7 +30,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves.Panels
             // applications and ignores the filter applied to the view.
             gridMovement.DataSource = viewApplications = new BindingListView<ISmApplication>(applications = applicationList);
 
-            btnLegend.Appearance.Image = Images.Size32x32.Normal.Legend;
+            btnLegend.Appearance.Image = ValraLin.Images.Size32x32.Normal.Legend;
             // The fixed filter restricts the grid to application types 1000 and 1001 with a status
             // of 99 or less; it cannot be cleared from the filter strip.
             ftrMovement.FixedFilter = string.Format("ApplicationType >= {0} AND ApplicationType <= {1} AND ApplicationStatus <= 99", 1000, 1001);

@@ -121,7 +121,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves.Panels
             // 
             // gridMovement
             // 
-            this.ToolbarsManager.SetContextMenuUltra((System.ComponentModel.Component)(this.gridMovement) , "MovementMenu");
+            this.ToolbarsManager.SetContextMenuUltra(this.gridMovement, "MovementMenu");
             this.gridMovement.DisplayLayout.CaptionVisible = DefaultableBoolean.False;
             appearance11.BackColor = System.Drawing.SystemColors.ActiveBorder;
             appearance11.BackColor2 = System.Drawing.SystemColors.ControlDark;

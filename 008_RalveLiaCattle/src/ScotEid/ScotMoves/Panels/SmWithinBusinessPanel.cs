@@ -12,6 +12,7 @@ using ValraLin.Data.Binding;
 using ValraLin.Filter;
 using ValraLin.Grid;
 using ValraLin.Images;
+using Size32x32 = ValraLin.Images.Size32x32;
 
 namespace RalveLia.Cattle.ScotEid.ScotMoves.Panels
 {

@@ -9,6 +9,7 @@ namespace RalveLia.Data.WebServices.Abri.Enums
     {
         public const int Application = 0;
         public const int Weight = 1;
+        public const int ApplicationWrapper = Application, WeightWrapper = Weight;
 
         public static string ToString(int val)
         {

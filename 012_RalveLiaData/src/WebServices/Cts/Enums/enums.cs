@@ -252,6 +252,8 @@ namespace RalveLia.Data.WebServices.Cts.Enums
         public const int Passport = 0;
         public const int Movement = 100;
         public const int Death = 200;
+        /// <summary>The same types under the names of the receipts printed for them.</summary>
+        public const int PassportApplication = Passport, MovementNotification = Movement, DeathNotification = Death;
 
         public static string ToString(int val)
         {

@@ -18,6 +18,9 @@ namespace RalveLia.Data.WebServices.ScotEid.ScotMoves
     /// </summary>
     public class SmApplication : ISmApplication
     {
+        /// <summary>The application types of a trade moving on (a purchase) and off (a sale).</summary>
+        public const int TypeMoveOn = SmApplicationType.TradeRequest, TypeMoveOff = SmApplicationType.TradeGathering;
+
         #region Constructors
 
         public SmApplication()
@@ -323,6 +326,16 @@ namespace RalveLia.Data.WebServices.ScotEid.ScotMoves
 
             // SelectLeft keeps applications whose transport, event or animal rows are missing.
             return factory.Load(parameters, CreateQuery(factory.SelectLeft, factory.WhereReceiptableBetween));
+        }
+
+        /// <summary>
+        /// The application made for the event, or null when it has none.
+        /// </summary>
+        public static SmApplication LoadEventApplicationStatus(int eventId)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@EventId", System.Data.DbType.Int32).Value = eventId;
+            return factory.LoadFirst(parameters, CreateQuery(factory.SelectAll, "WHERE [" + factory.DbTableName + "].[fkEventId] = @EventId"));
         }
 
         public static int CountApplicationStatus(int applicationStatus)

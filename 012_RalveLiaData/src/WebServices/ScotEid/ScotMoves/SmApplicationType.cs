@@ -15,6 +15,7 @@ namespace RalveLia.Data.WebServices.ScotEid.ScotMoves
 
         public const int NotifyDeath = 1;
         public const int BirthDeathNotification = NotifyDeath;
+        public const int BirthDeath = NotifyDeath;
 
         public const int Movement = 100;
         public const int Import = Movement;
@@ -76,12 +77,19 @@ namespace RalveLia.Data.WebServices.ScotEid.ScotMoves
         public const int Incomplete = Unsent;
         public const int ToSend = Unsent;
         public const int Ready = Unsent;
+        public const int NotSent = Unsent;
+        public const int NotSentToScotMoves = Unsent;
+        public const int None = Unsent;
 
         public const int Unknown = 50;
         public const int Sent = 100;
         public const int Rejected = 102;
+        public const int Failed = Rejected;
+        public const int WebServiceError = Rejected;
         public const int Received = 200;
+        public const int PassportReturned = Received;
         public const int Complete = 500;
+        public const int Completed = Complete;
         public const int ImmediateMovement = 501;
         public const int Cancelled = 602;
         public const int Removed = 603;

@@ -10,6 +10,13 @@ namespace RalveLia.Data.WebServices.ScotEid.ScotMoves
         public int Severity { get; set; }
         public string Code { get; set; } = string.Empty;
 
+        /// <summary>Severity values: a validation error, or information (a warning) only.</summary>
+        public static class Severities
+        {
+            public const int Validation = 0;
+            public const int Information = 1;
+        }
+
         /// <summary>
         /// Text fields default to empty strings rather than null.
         /// </summary>

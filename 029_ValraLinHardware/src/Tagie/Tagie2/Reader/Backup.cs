@@ -21,7 +21,7 @@ namespace ValraLin.Hardware.Tagie.Tagie2.Reader
         {
             // Ticks give each backup a distinct, sortable name; the Backup folder has to exist
             // beforehand, because WriteAllText does not create it.
-            string filename = Path.Combine(Constants.SoftwareUserDataFolder(), "Backup", $"{DateTime.Now.Ticks}.json");
+            string filename = Path.Combine(Constants.SoftwareUserDataFolder(12), "Backup", $"{DateTime.Now.Ticks}.json");
             // DefaultValueHandling.Ignore drops fields that are still null, so only the parts that
             // were set appear in the file.
             string json = JsonConvert.SerializeObject(this, Formatting.Indented, new JsonSerializerSettings {  DefaultValueHandling = DefaultValueHandling.Ignore });

@@ -431,7 +431,7 @@ namespace ValraLin.Hardware.Tagie.Tagie2.Reader
         private List<ReadItem> Parse2(string raw)
         {
             List<ReadItem> list = new List<ReadItem>();
-            var tags = Regex.Split(raw, "\r\n");
+            var tags = Regex.Split(raw, "\r?\n");
             foreach (var line in tags)
             {
                 if (line == string.Empty)
@@ -507,7 +507,7 @@ namespace ValraLin.Hardware.Tagie.Tagie2.Reader
         private List<ReadItem> Parse4(string raw)
         {
             List<ReadItem> list = new List<ReadItem>();
-            var tags = Regex.Split(raw, "\r\n");
+            var tags = Regex.Split(raw, "\r?\n");
             foreach (var line in tags)
             {
                 if (line == string.Empty) continue;
@@ -595,7 +595,7 @@ namespace ValraLin.Hardware.Tagie.Tagie2.Reader
             { Debug.Add(raw); };
 
             List<TagieLine2> list = new List<TagieLine2>();
-            foreach (var line in Regex.Split(raw, "\r\n"))
+            foreach (var line in Regex.Split(raw, "\r?\n"))
             {
                 if (line == string.Empty)
                     continue;
@@ -670,7 +670,7 @@ namespace ValraLin.Hardware.Tagie.Tagie2.Reader
 
             List<TagieLine4> list = new List<TagieLine4>();
 
-            var tags = Regex.Split(raw, "\r\n");
+            var tags = Regex.Split(raw, "\r?\n");
             foreach (var line in tags)
             {
                 if (line == string.Empty) continue;

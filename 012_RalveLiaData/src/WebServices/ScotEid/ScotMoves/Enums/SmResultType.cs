@@ -11,6 +11,8 @@ namespace RalveLia.Data.WebServices.ScotEid.ScotMoves.Enums
 	    public const int Success  = 0;
 	    public const int Invalid  = 1;
 	    public const int Failed   = 2;
+	    // The same values under the names the messengers and the send screen use.
+	    public const int Ok = Success, Validation = Invalid, ValidationFailed = Invalid, Exception = Failed;
 	    
 	    /// <summary>
 	    /// Any value other than 0, 1 or 2 reads as "Unknown".

@@ -1,0 +1,13 @@
+using System.Drawing;
+
+namespace RalveLia.Cattle.ScotEid.ScotMoves.Legends
+{
+    /// <summary>The colours SmBasePanel gives the status cell of a movement.</summary>
+    public class MovementLegend : StatusLegend
+    {
+        public MovementLegend()
+            : base("ScotMoves Movements", (Color.FromArgb(215, 255, 215), "Sent"), (Color.Yellow, "Unknown"), (Color.FromArgb(255, 181, 181), "Unsent"))
+        {
+        }
+    }
+}

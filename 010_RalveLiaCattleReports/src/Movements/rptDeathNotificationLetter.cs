@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using System.Linq;
+using RalveLia.Data.Cattle;
+using RalveLia.Data.Cattle.Enums;
+using RalveLia.Data.Cattle.Interfaces;
+
+namespace RalveLia.Cattle.Reports
+{
+    /// <summary>
+    /// The notice of deaths to the cattle tracing office of the farm's nation (9002: Scotland):
+    /// each animal with its date of death, reason and where the carcass went.
+    /// </summary>
+    public class rptDeathNotificationLetter : CattleListReport<Transport>
+    {
+        public rptDeathNotificationLetter(List<Transport> deaths, int country) : base("Death Notification",
+            ValraLin.Data.Enums.CountryCode.CountryCodeList.Find(code => code.Numeric == (country == 0 ? RalveLia.Data.Settings.CattleReports.DeathNotification.Country : country))?.Country, deaths.OrderBy(d => d.MovementDate),
+            d => new object[] { d.Eartag, D(d.DateOfBirth), d.Sex, d.Breed, D(d.MovementDate), (d as Death)?.Reason, Contact(d.MovedTo) },
+            ("Eartag", 1.4f), ("Born", 0.9f), ("Sex", 0.4f), ("Breed", 1f), ("Died", 0.9f), ("Reason", 1.4f), ("Disposal", 1.5f)) { }
+    }
+}

@@ -1,0 +1,81 @@
+// Stand-in for the outside web services: the program's start. One HTTP listener on 127.0.0.1
+// (port from --port N or WEBSERVICES_STUB_PORT, default 14331) answers each service under its own
+// path, as the program's config (012_RalveLiaData/App.config) names them:
+//   /scoteid/api/  ScotEID (ScotMoves and BES), SOAP 1.1 with XmlSerializer messages
+//   /cts/          the cattle tracing service's DefraDataTransferPublicNWSE, SOAP 1.1 (asmx)
+//   /farmservices/ the membership and subscription server, SOAP 1.1 with DataContract messages
+// What is stored lives for the run of the stand-in.
+using System.Net;
+using System.Text;
+using System.Xml.Linq;
+
+namespace WebServicesStub;
+
+static class Program
+{
+    static readonly Dictionary<string, Func<XElement, XElement>> Services = new()
+    {
+        ["scoteid"] = new ScotEid().Answer,
+        ["cts"] = new Cts().Answer,
+        ["farmservices"] = Membership.Answer,
+    };
+
+    static int Main(string[] args)
+    {
+        var i = Array.IndexOf(args, "--port");
+        var port = i >= 0 && i + 1 < args.Length ? args[i + 1] : Environment.GetEnvironmentVariable("WEBSERVICES_STUB_PORT");
+        if (string.IsNullOrEmpty(port)) port = "14331";
+
+        var listener = new HttpListener();
+        listener.Prefixes.Add($"http://127.0.0.1:{port}/");
+        listener.Start();
+        Console.WriteLine($"Web services stand-in listening on 127.0.0.1:{port}");
+        while (true)
+        {
+            var context = listener.GetContext();
+            ThreadPool.QueueUserWorkItem(_ => Serve(context));
+        }
+    }
+
+    static void Serve(HttpListenerContext context)
+    {
+        var service = context.Request.Url.AbsolutePath.Trim('/').Split('/')[0].ToLowerInvariant();
+        XElement reply;
+        var status = 200;
+        try
+        {
+            if (!Services.TryGetValue(service, out var answer)) { status = 404; reply = null; }
+            else
+            {
+                var envelope = XDocument.Load(context.Request.InputStream);
+                var body = envelope.Root.Elements().First(e => e.Name.LocalName == "Body").Elements().First();
+                lock (Services) reply = answer(body);
+            }
+        }
+        catch (SoapFault fault)
+        {
+            status = 500;
+            reply = new XElement(Soap + "Fault", new XElement("faultcode", "soap:Client"), new XElement("faultstring", fault.Message));
+        }
+        catch (Exception ex)
+        {
+            status = 500;
+            reply = new XElement(Soap + "Fault", new XElement("faultcode", "soap:Server"), new XElement("faultstring", ex.Message));
+        }
+
+        context.Response.StatusCode = status;
+        if (reply != null)
+        {
+            var bytes = Encoding.UTF8.GetBytes(new XDocument(new XElement(Soap + "Envelope",
+                new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", reply))).ToString(SaveOptions.DisableFormatting));
+            context.Response.ContentType = "text/xml; charset=utf-8";
+            context.Response.OutputStream.Write(bytes);
+        }
+        context.Response.Close();
+    }
+
+    public static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
+}
+
+/// <summary>A request the service refuses: answered as a SOAP fault whose text is the message.</summary>
+class SoapFault(string message) : Exception(message);
