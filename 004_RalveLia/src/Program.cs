@@ -66,8 +66,8 @@ namespace RalveLia
         }
 
         /// <summary>
-        /// A server business whose database is not there yet gets an empty one, which the update
-        /// then builds as it does an older database.
+        /// A server business whose database is not there yet gets one, built as adding a business
+        /// builds its new database.
         /// </summary>
         private static void CreateDatabase(DbProfile profile)
         {
@@ -81,6 +81,7 @@ namespace RalveLia
                 {
                     cmd.CommandText = "CREATE DATABASE [" + profile.Id.Replace("]", "]]") + "]";
                     cmd.ExecuteNonQuery();
+                    Data.Database.Build();
                 }
             }
         }

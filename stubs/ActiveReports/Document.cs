@@ -112,7 +112,8 @@ namespace GrapeCity.ActiveReports.Document.Section
         public RectangleF ImageBounds()
         {
             RectangleF box = this.Bounds;
-            float w = this.Image.Width / this.Image.HorizontalResolution, h = this.Image.Height / this.Image.VerticalResolution;
+            // Mono gives some bitmaps 0 dpi: those are taken at 96.
+            float w = this.Image.Width / (this.Image.HorizontalResolution > 0 ? this.Image.HorizontalResolution : 96), h = this.Image.Height / (this.Image.VerticalResolution > 0 ? this.Image.VerticalResolution : 96);
             if (this.SizeMode == SizeModes.Zoom)
             {
                 float scale = Math.Min(box.Width / w, box.Height / h);

@@ -4,6 +4,7 @@
 //   /scoteid/api/  ScotEID (ScotMoves and BES), SOAP 1.1 with XmlSerializer messages
 //   /cts/          the cattle tracing service's DefraDataTransferPublicNWSE, SOAP 1.1 (asmx)
 //   /farmservices/ the membership and subscription server, SOAP 1.1 with DataContract messages
+//   /hub/          the program's hub (portal downloads), SOAP 1.1 with DataContract messages
 // What is stored lives for the run of the stand-in.
 using System.Net;
 using System.Text;
@@ -13,11 +14,13 @@ namespace WebServicesStub;
 
 static class Program
 {
+    static readonly ScotEid scotEid = new();
     static readonly Dictionary<string, Func<XElement, XElement>> Services = new()
     {
-        ["scoteid"] = new ScotEid().Answer,
+        ["scoteid"] = scotEid.Answer,
         ["cts"] = new Cts().Answer,
         ["farmservices"] = Membership.Answer,
+        ["hub"] = new Hub().Answer,
     };
 
     static int Main(string[] args)
@@ -44,12 +47,25 @@ static class Program
         var status = 200;
         try
         {
+            // ScotEID takes its user by HTTP basic authentication: a request without one is challenged.
+            var basic = context.Request.Headers["Authorization"] is string header && header.StartsWith("Basic ")
+                ? Encoding.UTF8.GetString(Convert.FromBase64String(header.Substring(6))).Split(':', 2) : null;
             if (!Services.TryGetValue(service, out var answer)) { status = 404; reply = null; }
+            else if (service == "scoteid" && basic == null)
+            {
+                status = 401;
+                reply = null;
+                context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"ScotEID\"");
+            }
             else
             {
                 var envelope = XDocument.Load(context.Request.InputStream);
                 var body = envelope.Root.Elements().First(e => e.Name.LocalName == "Body").Elements().First();
-                lock (Services) reply = answer(body);
+                lock (Services)
+                {
+                    if (service == "scoteid") scotEid.SignIn(basic[0], basic[1]);
+                    reply = answer(body);
+                }
             }
         }
         catch (SoapFault fault)

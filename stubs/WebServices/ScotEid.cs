@@ -8,15 +8,24 @@ class ScotEid
 {
     static readonly XNamespace Api = "http://api.scoteid.com/api/";
 
-    // BES records by kind (BESDisposal, BESWeight, BESCalving), each carrying its RecordID.
+    // Each user's password, known from the first request that named the user.
+    readonly Dictionary<string, string> passwords = new();
+    string user;
+    // BES records by user and kind (BESDisposal, BESWeight, BESCalving), each carrying its RecordID.
     readonly Dictionary<string, List<XElement>> records = new();
     // Registered cattle by AnimalID: their SMAnimal_Structure element, CurrentCPH kept up to date.
     readonly Dictionary<string, XElement> cattle = new();
+    // Each user's holdings: the main CPHs named in the births, movements and deaths the user sent, with the first date.
+    readonly Dictionary<string, Dictionary<string, string>> holdings = new();
     int nextId = 1000;
+    // The reply's outer element takes the namespace that the request's had (Mono's client sends and
+    // reads it without one).
+    XNamespace outer;
 
     public XElement Answer(XElement request)
     {
         var operation = request.Name.LocalName.Replace("Request", "");
+        outer = request.Name.Namespace;
         var kind = operation.Contains("BES") ? operation.Substring(operation.IndexOf("BES")).TrimEnd('s') : "";
         switch (operation)
         {
@@ -57,6 +66,7 @@ class ScotEid
                 {
                     var id = (string)birth.Element(Api + "AnimalID");
                     if (cattle.ContainsKey(id)) return $"{id} is already registered";
+                    Holding((string)birth.Element(Api + "MainCPH") ?? (string)birth.Element(Api + "BirthCPH"), (string)birth.Element(Api + "DOB"));
                     cattle[id] = new XElement(Api + "SMAnimal_Structure",
                         new XElement(Api + "AnimalID", id), Copy(birth, "BreedCode"), Copy(birth, "Sex"), Copy(birth, "DOB"),
                         Copy(birth, "DamID"), Copy(birth, "GeneticDamID"), Copy(birth, "SireID"), Copy(birth, "BirthCPH"),
@@ -72,10 +82,25 @@ class ScotEid
                     var from = (string)move.Element(Api + "DepartureLocation");
                     if (!string.IsNullOrEmpty(from) && from != (string)animal.Element(Api + "CurrentCPH"))
                         return $"{id} is not on {from}";
+                    Holding((string)move.Element(Api + (move.Element(Api + "MoveDirection")?.Value == "Out" ? "DepartureMainCPH" : "DestinationMainCPH")), (string)move.Element(Api + "MoveDate"));
                     animal.Element(Api + "CurrentCPH").Value = (string)move.Element(Api + "DestinationLocation") ?? "";
                     animal.Element(Api + "DateOnMainCPH").Value = (string)move.Element(Api + "MoveDate");
                     return null;
                 });
+            case "SMECreateUnregisteredCalfDeaths":
+                return Results(operation, request.Element(Api + "UnregisteredCalfDeaths"), death =>
+                {
+                    var dam = (string)death.Element(Api + "DamID");
+                    if (!string.IsNullOrEmpty(dam) && !cattle.ContainsKey(dam)) return $"Dam {dam} is not registered";
+                    Holding((string)death.Element(Api + "MainCPH"), (string)death.Element(Api + "DOB"));
+                    return null;
+                });
+            case "SMGetCattleHoldings":
+                return Reply(operation, new XElement(Api + "Holdings", Holdings().Select(h => new XElement(Api + "SMHolding_Structure",
+                    new XElement(Api + "MainCPH", h.Key), new XElement(Api + "CPH", h.Key), new XElement(Api + "StartDate", h.Value), new XElement(Api + "EndDate", "9999-12-31T00:00:00")))));
+            case "SMGetCattleOnHoldings":
+                return Reply(operation, new XElement(Api + "Animals",
+                    cattle.Values.Where(a => Holdings().ContainsKey((string)a.Element(Api + "CurrentCPH"))).Select(a => new XElement(a))));
             case "SMECreateCattleDeaths":
                 return Results(operation, request.Element(Api + "CattleDeaths"), death =>
                 {
@@ -93,14 +118,30 @@ class ScotEid
         }
     }
 
-    List<XElement> Records(string kind) => records.TryGetValue(kind, out var list) ? list : records[kind] = new List<XElement>();
+    /// <summary>The user of the request that follows; a password other than the user's first is refused.</summary>
+    public void SignIn(string name, string password)
+    {
+        if (name == "" || password == "" || passwords.TryGetValue(name, out var known) && known != password)
+            throw new SoapFault("The username or password is incorrect");
+        passwords[name] = password;
+        user = name;
+    }
+
+    Dictionary<string, string> Holdings() => holdings.TryGetValue(user, out var list) ? list : holdings[user] = new Dictionary<string, string>();
+
+    void Holding(string cph, string date)
+    {
+        if (!string.IsNullOrEmpty(cph)) Holdings().TryAdd(cph, date);
+    }
+
+    List<XElement> Records(string kind) => records.TryGetValue(user + "/" + kind, out var list) ? list : records[user + "/" + kind] = new List<XElement>();
 
     static XElement Copy(XElement from, string name) => new XElement(Api + name, (string)from.Element(Api + name));
 
-    static XElement Reply(string operation, params object[] content) => new XElement(Api + operation + "Response", content);
+    XElement Reply(string operation, params object[] content) => new XElement(outer + operation + "Response", content);
 
     /// <summary>One CattleRequestResult a row: Succeeded when apply returns no error text.</summary>
-    static XElement Results(string operation, XElement rows, Func<XElement, string> apply)
+    XElement Results(string operation, XElement rows, Func<XElement, string> apply)
     {
         var results = new XElement(Api + "Results");
         foreach (var row in rows?.Elements() ?? [])

@@ -27,6 +27,7 @@ namespace RalveLia.Contacts.PersonItems {
             ArablePurchaser = 256,
             All = None,
             Vets = Vet,
+            VetPractice = Vet,
             Hauliers = Haulier,
             Suppliers = LivestockSupplier,
             Customer = Purchaser,

@@ -15,6 +15,8 @@ namespace RalveLia.Data.Cattle
         public static void ReSync(IResyncableAnimal animal)
         {
             var extra = animal.Extra;
+            // A new animal's extra row is written first, since its events are read joined to it.
+            if (extra.State == (int)DataStates.New) extra.Update(animal.AnimalId);
             // Oldest first; on the same date the event entered last counts as the later one.
             var events = EventFactory.LoadAnimal(animal.AnimalId).OrderBy(item => item.EventDate).ThenBy(item => item.EventId).ToList();
 
@@ -61,6 +63,8 @@ namespace RalveLia.Data.Cattle
             }
 
             extra.Update(animal.AnimalId);
+            // Listings are told, as the animal may now belong in another (on or off farm).
+            if (animal is Animal edited) Listeners.AnimalChangeListener.EditAnimal(edited);
         }
     }
 }

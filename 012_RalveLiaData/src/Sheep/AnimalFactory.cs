@@ -50,6 +50,17 @@ namespace RalveLia.Data.Sheep
 
         public static void Resync(string eartag) { Load(eartag)?.ReSync(); }
 
+        /// <summary>Recomputes every animal's summary fields from its events.</summary>
+        public static void ReSyncAll() { foreach (var animal in LoadAll()) animal.ReSync(); }
+
+        /// <summary>The number of animals LoadFind gives.</summary>
+        public static int CountFind(string find)
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@Find", DbType.String, $"%{find}%");
+            return factory.LoadScalar<int>(parameters, CreateQuery(factory.SelectCount, "WHERE [SheepAnimal].[Eartag] LIKE @Find OR [SheepAnimal].[ManagementTag] LIKE @Find OR [SheepAnimal].[PedigreePrefix] LIKE @Find OR [SheepAnimal].[PedigreeName] LIKE @Find"), 0);
+        }
+
         /// <summary>The animals on the farm at the end of the date: arrived by then and not yet gone.</summary>
         public static BatchableList<Animal> LoadOnFarmAt(DateTime date)
         {
@@ -81,6 +92,16 @@ namespace RalveLia.Data.Sheep
             DbParameterList parameters = new DbParameterList();
             parameters.Add("@SixtyDays", DbType.DateTime, DateTime.Today.AddDays(-60));
             return factory.Load(parameters, CreateQuery(factory.SelectAll, "WHERE [SheepAnimal].[OnFarm] = 1 AND [SheepAnimal].[AssuranceScheme] = 0 AND [SheepAnimal].[ArrivalDate] <= @SixtyDays"));
+        }
+
+        /// <summary>The numbers of animals LoadAssuranceOnFarm and LoadAssuranceEligible give, and of those on farm without a scheme.</summary>
+        public static int CountAssuranceOnFarm() { return factory.LoadScalar<int>((DbParameterList)null, CreateQuery(factory.SelectCount, "WHERE [SheepAnimal].[OnFarm] = 1 AND [SheepAnimal].[AssuranceScheme] <> 0"), 0); }
+        public static int CountNoAssuranceOnFarm() { return factory.LoadScalar<int>((DbParameterList)null, CreateQuery(factory.SelectCount, "WHERE [SheepAnimal].[OnFarm] = 1 AND [SheepAnimal].[AssuranceScheme] = 0"), 0); }
+        public static int CountAssuranceEligible()
+        {
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@SixtyDays", DbType.DateTime, DateTime.Today.AddDays(-60));
+            return factory.LoadScalar<int>(parameters, CreateQuery(factory.SelectCount, "WHERE [SheepAnimal].[OnFarm] = 1 AND [SheepAnimal].[AssuranceScheme] = 0 AND [SheepAnimal].[ArrivalDate] <= @SixtyDays"), 0);
         }
 
         /// <summary>The animals tagged in the event group.</summary>

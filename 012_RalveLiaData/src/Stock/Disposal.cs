@@ -11,12 +11,12 @@ using ValraLin.Data.EntityList;
 namespace RalveLia.Data.Stock
 {
     /// <summary>
-    /// An amount of a stock product thrown away, with when, how much and by whom.
+    /// An amount of a stock product thrown away, with when, how much and by whom; loaded with
+    /// the product's own details, which the disposals list shows.
     /// </summary>
-    public class Disposal : DataItem
+    public class Disposal : Product
     {
         protected int disposalId;
-        protected int productId;
         protected DateTime disposalDate;
         protected decimal disposedQty;
         protected int disposedQtyUnit;
@@ -36,7 +36,7 @@ namespace RalveLia.Data.Stock
 
         public override int PrimaryKey { get { return disposalId; } set { disposalId = value; } }
         public int DisposalId { get { return disposalId; } }
-        public int ProductId { get { return productId; } set { if (productId == value) { return; } productId = value; dirty = true; } }
+        public new int ProductId { get { return productId; } set { if (productId == value) { return; } productId = value; dirty = true; } }
         public DateTime DisposalDate { get { return disposalDate; } set { if (disposalDate == value) { return; } disposalDate = value; dirty = true; } }
         public decimal DisposedQty { get { return disposedQty; } set { if (disposedQty == value) { return; } disposedQty = value; dirty = true; } }
         public int DisposedQtyUnit { get { return disposedQtyUnit; } set { if (disposedQtyUnit == value) { return; } disposedQtyUnit = value; dirty = true; } }
@@ -61,6 +61,7 @@ namespace RalveLia.Data.Stock
 
         public override void DataReader(DbDataReader reader)
         {
+            base.DataReader(reader);
             disposalId = (int)reader["DisposalId"];
             productId = (int)reader["fkProductId"];
             disposalDate = (DateTime)reader["DisposalDate"];

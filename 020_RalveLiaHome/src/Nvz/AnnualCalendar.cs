@@ -22,7 +22,7 @@ namespace RalveLia.Home.Nvz
     /// </summary>
     public class AnnualCalendar : Tile
     {
-        private readonly PhsEditGrid gridHome = new PhsEditGrid { Dock = DockStyle.Fill, StyleSetName = "HomeGrid" };
+        private readonly PhsEditGrid gridHome = new PhsEditGrid { Location = new System.Drawing.Point(48, 30), Size = new System.Drawing.Size(272, 106), Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right, StyleSetName = "HomeGrid" };
 
         public AnnualCalendar()
         {
@@ -30,6 +30,7 @@ namespace RalveLia.Home.Nvz
             Title = string.Format("NVZ Annual Calendar {0}", Settings.Nvz.HomePageYear);
             Button(Images.Size32x32.Normal.Warehouse, Images.Size32x32.Hot.Warehouse);
             ButtonToolTip("NVZ Annual Calendar", "Displays the organic and manufactured nitrogen applied in each month of the given crop year. Click this button to change the year.");
+            Size = new System.Drawing.Size(336, 144);
             gridHome.InitializeLayout += gridHome_InitializeLayout;
             pnlContent.ClientArea.Controls.Add(gridHome);
         }

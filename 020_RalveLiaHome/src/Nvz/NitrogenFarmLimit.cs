@@ -19,7 +19,7 @@ namespace RalveLia.Home.Nvz
     /// </summary>
     public class NitrogenFarmLimit : Tile
     {
-        private readonly PhsEditGrid gridHome = new PhsEditGrid { Dock = DockStyle.Fill, StyleSetName = "HomeGrid" };
+        private readonly PhsEditGrid gridHome = new PhsEditGrid { Location = new System.Drawing.Point(48, 30), Size = new System.Drawing.Size(272, 106), Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right, StyleSetName = "HomeGrid" };
 
         public NitrogenFarmLimit()
         {
@@ -27,6 +27,7 @@ namespace RalveLia.Home.Nvz
             Title = string.Format("NVZ Farm Limit {0}", Settings.Nvz.HomePageYear);
             Button(Images.Size32x32.Normal.FarmFence, Images.Size32x32.Hot.FarmFence);
             ButtonToolTip("NVZ Farm Limit", "Displays the nitrogen produced by livestock and imported against the farm limit in the active calculation of the year. Click this button to change the year.");
+            Size = new System.Drawing.Size(336, 144);
             gridHome.InitializeLayout += gridHome_InitializeLayout;
             pnlContent.ClientArea.Controls.Add(gridHome);
         }

@@ -21,7 +21,7 @@ namespace RalveLia.Home.Nvz
     /// </summary>
     public class NitrogenMaxLimit : Tile
     {
-        private readonly PhsEditGrid gridHome = new PhsEditGrid { Dock = DockStyle.Fill, StyleSetName = "HomeGrid" };
+        private readonly PhsEditGrid gridHome = new PhsEditGrid { Location = new System.Drawing.Point(48, 30), Size = new System.Drawing.Size(272, 106), Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right, StyleSetName = "HomeGrid" };
 
         public NitrogenMaxLimit()
         {
@@ -29,6 +29,7 @@ namespace RalveLia.Home.Nvz
             Title = string.Format("NVZ N Max Limit {0}", Settings.Nvz.HomePageYear);
             Button(Images.Size32x32.Normal.FarmFence, Images.Size32x32.Hot.FarmFence);
             ButtonToolTip("NVZ N Max Limit", "Displays the nitrogen applied to each crop group against its N max limit in the given crop year. Click this button to change the year.");
+            Size = new System.Drawing.Size(336, 144);
             gridHome.InitializeLayout += gridHome_InitializeLayout;
             pnlContent.ClientArea.Controls.Add(gridHome);
         }

@@ -56,18 +56,6 @@ namespace ValraLin.Dialogs
             }
         }
 
-        /// <summary>
-        /// After the delete, Close keeps the OK result: Mono closes the dialog as soon as the cancel
-        /// button sets its result, before this click runs.
-        /// </summary>
-        protected override void OnCancelClick(EventArgs e)
-        {
-            if (this.closeResult == DialogResult.OK)
-                this.DialogResult = this.closeResult;
-            else
-                base.OnCancelClick(e);
-        }
-
         protected override void OnSaveClick(EventArgs e)
         {
             if (!this.taskWorker.IsBusy)

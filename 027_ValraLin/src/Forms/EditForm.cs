@@ -145,8 +145,20 @@ namespace ValraLin.Forms
         protected virtual void OnCancelClick(EventArgs e)
         {
             // Cancel and Escape do nothing while saving, so the dialog cannot close mid-save.
-            if (!IsSaving)
+            // Under Mono the cancel button's own result closes the dialog before this click runs;
+            // the result its closing chose then stays.
+            if (closedResult != DialogResult.None)
+                DialogResult = closedResult;
+            else if (!IsSaving)
                 DialogResult = DialogResult.Cancel;
+        }
+
+        private DialogResult closedResult;
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            closedResult = DialogResult;
+            base.OnFormClosed(e);
         }
 
         protected virtual void SetAcceptButton(bool saveElseCancel)

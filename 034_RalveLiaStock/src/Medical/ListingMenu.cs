@@ -16,7 +16,7 @@ namespace RalveLia.Medical
             var toolbars = new UltraToolbarsManager(components) { DesignerFlags = 1, DockWithinContainer = form, DockWithinContainerBaseType = baseType, MdiMergeable = false, ShowFullMenusDelay = 500 };
             var grid = new PopupMenuTool("GridMenu");
             toolbars.Tools.Add(grid);
-            Add(toolbars, grid, "EditItem", "View/Edit " + noun + "...").SharedProps.AppearancesSmall.Appearance.FontData.BoldAsString = "True";
+            Add(toolbars, grid, "EditItem", "View/Edit " + noun + "...").SharedProps.AppearancesSmall.Appearance = new Infragistics.Win.Appearance { FontData = { BoldAsString = "True" } };
             Add(toolbars, grid, "AddItem", "Add " + noun + "...");
             Add(toolbars, grid, "DeleteItem", "Delete " + noun + "...");
             for (int i = 0; i + 1 < tools.Length; i += 2)

@@ -33,9 +33,13 @@ namespace RalveLia.Data.Bcms.ProductionService
         
         private bool useDefaultCredentialsSetExplicitly;
         
+        // The address the program's config names (appSettings CtsServer), read before the base constructor:
+        // under Mono, in an AppDomain of its own, that hands the domain's config over to System.Web's.
+        private static readonly string configuredUrl = System.Configuration.ConfigurationManager.AppSettings["CtsServer"];
+        
         /// <remarks/>
         public DefraDataTransferPublicNWSE() {
-            this.Url = System.Configuration.ConfigurationManager.AppSettings["CtsServer"] ?? "https://webservice.secure.ddts.defra.gov.uk/DefraDataTransferPublicNWSE.asmx";
+            this.Url = configuredUrl ?? "https://webservice.secure.ddts.defra.gov.uk/DefraDataTransferPublicNWSE.asmx";
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;

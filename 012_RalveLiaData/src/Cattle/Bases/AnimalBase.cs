@@ -126,6 +126,7 @@ namespace RalveLia.Data.Cattle.Bases {
         public decimal TotalMilkPowderConsumption { get { return Animal.TotalMilkPowderConsumption; } set { Animal.TotalMilkPowderConsumption = value; } }
         public int BreedSocietyStatus { get { return Animal.BreedSocietyStatus; } set { Animal.BreedSocietyStatus = value; } }
         public int BreedSociety { get { return Animal.BreedSociety; } set { Animal.BreedSociety = value; } }
+        public int ParentageVerified { get { return Animal.ParentageVerified; } set { Animal.ParentageVerified = value; } }
         public int DataOrigin { get { return Animal.DataOrigin; } set { Animal.DataOrigin = value; } }
         /// <summary>
         /// ManagementTagColour is a System.Drawing.Color, which is why this data class needs the
@@ -231,6 +232,13 @@ namespace RalveLia.Data.Cattle.Bases {
         public DateTime SaleDate { get { return Animal.SaleDate; } }
         public int DaysOnFarm { get { return Animal.DaysOnFarm; } }
         public decimal TotalDailyRate { get { return Animal.TotalDailyRate; } }
+        public int DaysOnFarmTransactional { get { return Animal.DaysOnFarmTransactional; } }
+        public decimal TotalDailyRateTransactional { get { return Animal.TotalDailyRateTransactional; } }
+        public int AgeInMonthsAtDeparture { get { return Animal.AgeInMonthsAtDeparture; } }
+        public int PurchasePreviousOwner { get { return Animal.PurchasePreviousOwner; } }
+        public DateTime CustomDate1 { get { return Animal.CustomDate1; } set { Animal.CustomDate1 = value; } }
+        public string FullEartagSpaced { get { return Animal.FullEartagSpaced; } }
+        public string FullEartagNoCheckDigit { get { return Animal.FullEartagNoCheckDigit; } }
         public decimal LastWeight { get { return Animal.LastWeight; } }
         public DateTime LastCalved { get { return Animal.LastCalved; } }
         public string SireName { get { return Animal.SireName; } }

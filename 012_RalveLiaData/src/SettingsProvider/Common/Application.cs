@@ -106,6 +106,10 @@ namespace RalveLia.Data.SettingsProvider.Common
         [DefaultValue("")]
         public string UpdateServer3 { get; set; }
 
+        /// <summary>Whether the JalleVo import runs in one transaction, so a failure keeps nothing.</summary>
+        [DefaultValue(false)]
+        public bool JalleVoImportDbTransaction { get; set; }
+
         [DefaultValue(true)]
         public bool CancelDialog { get; set; }
 
@@ -166,7 +170,7 @@ namespace RalveLia.Data.SettingsProvider.Common
         [DefaultValue(false)]
         public bool UseProxy { get; set; }
 
-        public ProxySettings Proxy { get; set; }
+        public ProxySettings Proxy { get; set; } = new ProxySettings();
 
         public VideoDeviceSettings VideoDevice { get; set; }
 

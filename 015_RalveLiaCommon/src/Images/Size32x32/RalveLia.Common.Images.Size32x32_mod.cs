@@ -56,6 +56,7 @@ namespace RalveLia.Common.Images.Size32x32
 		/// </summary>
 		public const string domain = "RalveLia.Common.Images.Size32x32.Normal";
 		public static System.Drawing.Bitmap CowHead => ImageLoader.GetImage(domain, "CowHead.png");
+		public static System.Drawing.Bitmap Calendar => ImageLoader.GetImage(domain, "Calendar.png");
 		public static System.Drawing.Bitmap Fertility => ImageLoader.GetImage(domain, "Fertility.png");
 		public static System.Drawing.Bitmap Delivery => ImageLoader.GetImage(domain, "Delivery.png");
 		public static System.Drawing.Bitmap Gauge => ImageLoader.GetImage(domain, "Gauge.png");

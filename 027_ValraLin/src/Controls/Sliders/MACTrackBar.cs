@@ -23,6 +23,9 @@ namespace ValraLin.Controls.Sliders
         /// <summary>Raised with the new value whenever the value changes.</summary>
         public new event ValueChangedHandler ValueChanged;
 
+        // Its designers give it a transparent back colour, which a plain TrackBar refuses.
+        public MACTrackBar() => SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+
         protected override void OnValueChanged(System.EventArgs e)
         {
             base.OnValueChanged(e);

@@ -1,16 +1,21 @@
 using System;
+using System.Linq;
 using Infragistics.Win.UltraWinEditors;
 using ValraLin;
 using ValraLin.Data;
 using ValraLin.Forms;
 using ValraLin.Validation;
 using RalveLia.Data.Medical;
+using RalveLia.Data.Stock;
+using RalveLia.Stock.Controls;
+using RalveLia.Stock.MedicineItems;
 using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Medical.TreatmentItems
 {
     /// <summary>
-    /// Adds or edits one misc treatment; the record is written when Save is clicked.
+    /// Adds or edits one misc treatment; the record is written when Save is clicked. A new
+    /// treatment takes its dose from the stock of that medicine, oldest purchase first.
     /// </summary>
     public class frmEditTreatment : EditForm
     {
@@ -57,10 +62,23 @@ namespace RalveLia.Medical.TreatmentItems
             treatment.MeatWithdrawal = (int)numMeat.Value;
             treatment.TreatmentReason = txtReason.Text;
             treatment.Notes = txtNotes.Text;
+            var stock = treatment.TreatmentId != -1 ? null : MedicineFactory.LoadName(treatment.MedicineName).OrderBy(item => item.PurchaseDate).ToList();
+            ProductManager manager = null;
+            if (stock?.Count > 0)
+            {
+                treatment.DoseUnit = stock[0].UsageUnit;
+                manager = new ProductManager(stock.Select(item => (IProduct)new MedicineExtension(item)).ToList(), Data.Stock.Enums.UsageOperation.MiscTreatment, treatment.DoseUnit);
+                manager.Use(treatment.Dose, treatment);
+            }
             using (CyvirenConnection c = Farm.Connection.DbConnection)
             {
                 c.Open(true);
                 treatment.Update();
+                if (manager != null)
+                {
+                    manager.Update();
+                    treatment.UpdateMedicineFields();
+                }
                 c.Commit();
             }
         }

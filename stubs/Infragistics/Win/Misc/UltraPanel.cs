@@ -93,5 +93,15 @@ namespace Infragistics.Win.Misc
             base.OnLayout(levent);
             Invalidate();
         }
+
+        // Mono drops a layout that fell due under SuspendLayout once ResumeLayout(false) ends it (as
+        // designer code does), leaving the client area and its children at their first size; the
+        // panel and its client area are laid out again when created.
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            PerformLayout();
+            ClientArea.PerformLayout();
+        }
     }
 }

@@ -4,6 +4,7 @@ namespace ValraLin.Hardware.Chainway.C71.Listener
 
     using System;
     using System.IO.Ports;
+    using SerialPort = ValraLin.Hardware.SerialPort;
     using System.Text;
 
     using Settings = ValraLin.Data.Hardware.Settings;

@@ -2,6 +2,7 @@ namespace ValraLin.Hardware.Renvalia.Sdl400.Listener
 {
     using System.Diagnostics;
     using System.IO.Ports;
+    using SerialPort = ValraLin.Hardware.SerialPort;
     using System.Text;
     using ValraLin.Data.Hardware;
     using ValraLin.Data.Hardware.Handlers;

@@ -1,0 +1,54 @@
+using System.Linq;
+using System.Windows.Forms;
+using RalveLia.Common;
+using RalveLia.Contacts.HoldingItems;
+using RalveLia.Data.Contacts;
+using RalveLia.Tests.Data;
+using Xunit;
+
+namespace RalveLia.Tests.Contacts
+{
+    public class HoldingEditDeleteTests : IClassFixture<FarmDatabase>
+    {
+        private static string Text(Form form, string name) => form.Controls.Find(name, true)[0].Text;
+
+        [Fact]
+        public void HoldingIsEditedAndDeletedThroughTheHoldingsScreen()
+        {
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                new Holding { HoldingName = "Hill Farm", HoldingNumber = "123456789" }.Update();
+                connection.Commit();
+            }
+            RalveLia.Data.Globals.ResetHoldings();
+            var item = MenuSections.LoadArgs(MenuSections.Contacts_Holdings_Index);
+            using (var screen = new frmHolding(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = screen.GetMainGrid();
+                // The first click of the double-click selects the row.
+                grid.Rows.Single().Selected = true;
+                Ui.Working<frmEditHolding>(edit =>
+                {
+                    Assert.Equal("Hill Farm", Text(edit, "txtLocationName"));
+                    edit.Controls.Find("txtLocationName", true)[0].Text = "High Hill Farm";
+                    edit.Controls.Find("txtAddress1", true)[0].Text = "Fell Lane";
+                    Ui.Click(edit, "btnSave");
+                }, () => Ui.DoubleClickRow(grid, grid.Rows.Single().Index));
+                Assert.Equal("High Hill Farm", grid.Rows.Single().Cells["HoldingName"].Value);
+                Assert.Equal("Fell Lane", HoldingFactory.LoadAll().Single().Address1);
+
+                grid.Rows.Single().Selected = true;
+                Ui.Working<frmDeleteHolding>(delete =>
+                {
+                    ((Button)delete.Controls.Find("btnSave", true)[0]).PerformClick();
+                    Ui.WaitFor(() => Text(delete, "btnCancel") == "Close");
+                    ((Button)delete.Controls.Find("btnCancel", true)[0]).PerformClick();
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Management", "Delete Holding..."));
+                Assert.Empty(HoldingFactory.LoadAll());
+                Assert.Empty(grid.Rows);
+            }
+        }
+    }
+}

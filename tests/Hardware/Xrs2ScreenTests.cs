@@ -1,0 +1,100 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using RalveLia.Common;
+using RalveLia.Data.Cattle;
+using RalveLia.Data.Hardware.TruTest.Xrs2;
+using RalveLia.Tests.Data;
+using RalveLia.TruTest.Xrs2Items;
+using RalveLia.TruTest.Xrs2Items.SessionItems;
+using ValraLin.Data.Hardware;
+using ValraLin.Hardware.DeviceReader;
+using ValraLin.Validation;
+using Xunit;
+using frmAddWeight = RalveLia.Cattle.WeightItems.frmAddWeight;
+
+namespace RalveLia.Tests.Hardware
+{
+    public class Xrs2ScreenTests : IClassFixture<FarmDatabase>
+    {
+        /// <summary>Opens the Tru-Test screen as the Hardware menu does, downloads the reader's session
+        /// through the connect and download dialogs and opens the session's window on the steps.</summary>
+        private static void Download(Action<frmXrs2, UltraGrid> steps)
+        {
+            // As the program's start does, when no settings are saved; the connect dialog is
+            // accepted with the port saved here.
+            Settings.Instance = Settings.Instance ?? new Settings();
+            Settings.Instance.TruTestXrs2.ComPort = 49;
+            var item = MenuSections.LoadArgs(MenuSections.HardwareTruTestXrs2Index);
+            using (new SerialDevice("TruTestXrs2", 49, "session,3,Weaning,2026-12-10,EID,VID,Date:D,Time:T,Weight:N",
+                "826000123456781,101,2026-12-10,09:30,245.5", "826000123456782,102,2026-12-10,09:31,251.0"))
+            using (var screen = new frmXrs2(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                Ui.Working<frmDownload>(download =>
+                {
+                    Ui.WaitFor(() => download.Controls.Find("pnlSuccess", true)[0].Visible);
+                    Ui.Click(download, "btnCancel");
+                }, () => Ui.Answering<frmConnect>(DialogResult.OK, () => ((Button)screen.Controls.Find("btnDownload", true)[0]).PerformClick()));
+                steps(screen, (UltraGrid)screen.Controls.Find("grid", true)[0]);
+            }
+        }
+
+        [Fact]
+        public void DownloadFromTheScreenListsTheSessionWithItsTagsAndWeights()
+        {
+            (string, decimal)[] animals = null;
+            Download((screen, grid) =>
+            {
+                Assert.Equal(new[] { ("Weaning", 2) }, grid.Rows.Select(row => (Xrs2Session)row.ListObject).Select(session => (session.SessionName, session.SessionCount)));
+                Ui.Working<frmStandard>(session =>
+                {
+                    animals = ((UltraGrid)session.Controls.Find("gridAnimals", true)[0]).Rows.Select(row => (Xrs2Row)row.ListObject).Select(row => (row.Eartag, row.Weight)).ToArray();
+                    session.Close();
+                }, () => Ui.DoubleClickRow(grid, 0));
+            });
+            Assert.Equal(new[] { ("UK000123456781", 245.5m), ("UK000123456782", 251.0m) }, animals);
+        }
+
+        [Fact]
+        public void WeightsOfTheSessionAreSavedForTheKnownAnimalAndTheUnknownTagIsLeftOut()
+        {
+            var animal = new Animal { Eartag = "UK000123456781", Breed = "AA", DateOfBirth = new DateTime(2025, 3, 1) };
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                animal.Update();
+                animal.ReSync();
+                connection.Commit();
+            }
+
+            string[] unknown = null;
+            Download((screen, grid) => Ui.Working<frmStandard>(session =>
+            {
+                var animals = (UltraGrid)session.Controls.Find("gridAnimals", true)[0];
+                foreach (var row in animals.Rows)
+                    row.Selected = true;
+                Ui.Working<frmCheckCattle>(check =>
+                {
+                    unknown = check.Controls.OfType<ListBox>().Single().Items.Cast<string>().ToArray();
+                    Ui.Click(check, "btnSave");
+                }, () => Ui.Working<frmAddWeight>(add =>
+                {
+                    // The animal has no movement on: its warning is ignored, as a user may.
+                    Ui.Answering<ErrorDialog>(DialogResult.Ignore, () =>
+                    {
+                        for (int page = 0; page < 3; page++)
+                            ((Button)add.Controls.Find("btnSave", true)[0]).PerformClick();
+                        Ui.Click(add, "btnSave");
+                    });
+                }, () => Ui.Menu(animals.ContextMenuStrip, "Cattle", "Events", "Add Weight...")));
+                session.Close();
+            }, () => Ui.DoubleClickRow(grid, 0)));
+
+            Assert.Equal(new[] { "UK000123456782" }, unknown);
+            Assert.Equal(new[] { (animal.AnimalId, 245.5m, new DateTime(2026, 12, 10)) },
+                WeightFactory.LoadAll().Select(weight => (weight.Animal.AnimalId, weight.Weight, weight.EventDate)));
+        }
+    }
+}

@@ -1,0 +1,86 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using RalveLia.Common;
+using RalveLia.Contacts.PersonItems;
+using RalveLia.Data.Contacts;
+using RalveLia.Data.Stock;
+using RalveLia.Stock.FeedItems;
+using RalveLia.Tests.Data;
+using ValraLin.Controls.DropDowns;
+using ValraLin.Controls.NumberEditors;
+using ValraLin.Dialogs.RangeFinder;
+using Xunit;
+using Globals = RalveLia.Data.Globals;
+
+namespace RalveLia.Tests.Stock
+{
+    public class FeedTests : IClassFixture<FarmDatabase>
+    {
+        private static void AddIngredient(Form recipe, string name, decimal amount) =>
+            Ui.Working<frmAddIngredient>(add =>
+            {
+                add.Controls.Find("ddIngredientName", true)[0].Text = name;
+                ((NumberEditor)add.Controls.Find("numAmount", true)[0]).Value = amount;
+                Ui.Click(add, "btnSave");
+            }, () => ((Button)recipe.Controls.Find("btnAddIngredient", true)[0]).PerformClick());
+
+        [Fact]
+        public void MixMadeFromARecipeTakesItsIngredientsFromFeedStock()
+        {
+            var barley = new Feed { ProductName = "Barley", PurchaseDate = DateTime.Today.AddDays(-10), BatchNumber = "B1", Qty = 10, PurchaseQty = 10, PurchaseUnit = 104, Expiry = DateTime.Today.AddYears(1) };
+            var soya = new Feed { ProductName = "Soya", PurchaseDate = DateTime.Today.AddDays(-10), BatchNumber = "S1", Qty = 5, PurchaseQty = 5, PurchaseUnit = 104, Expiry = DateTime.Today.AddYears(1) };
+            var miller = new Person { ContactName = "Mill Hand", ShowInDropDown = true };
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                barley.Update();
+                soya.Update();
+                miller.Update();
+                connection.Commit();
+            }
+            Globals.ResetContacts();
+
+            var recipes = MenuSections.LoadArgs(MenuSections.StockFeedMixRecipesIndex);
+            using (var screen = new frmRecipe(recipes.FormArgs) { FormIndex = recipes.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                Ui.Working<frmAddRecipe>(add =>
+                {
+                    add.Controls.Find("txtRecipeName", true)[0].Text = "Winter Ration";
+                    AddIngredient(add, "Barley", 60);
+                    AddIngredient(add, "Soya", 40);
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Recipe"));
+                Assert.Equal("Winter Ration", screen.GetMainGrid().Rows.Single().Cells["RecipeName"].Value);
+            }
+
+            var mixes = MenuSections.LoadArgs(MenuSections.Stock_Feed_Mixes_Index);
+            using (var screen = new frmMix(mixes.FormArgs) { FormIndex = mixes.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                Ui.Working<frmAddMix>(add =>
+                {
+                    ((UltraCheckEditor)add.Controls.Find("chkUseStock", true)[0]).Checked = true;
+                    ((UltraCheckEditor)add.Controls.Find("chkCreateStock", true)[0]).Checked = false;
+                    ((IntDropDown)add.Controls.Find("ddRecipe", true)[0]).Value = FeedRecipeFactory.LoadAll().Single().RecipeId;
+                    ((PersonDropDown)add.Controls.Find("ddProducedBy", true)[0]).ContactId = miller.ContactId;
+                    var qty = (QuantityEditor)add.Controls.Find("numQty", true)[0];
+                    qty.Unit = 104;
+                    qty.Value = 5;
+                    // Details, ingredients, notes, summary.
+                    MedicineTests.Next(add, 3);
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Mix..."));
+                Assert.Equal("Winter Ration", screen.GetMainGrid().Rows.Single().Cells["RecipeName"].Value);
+
+                var text = Ui.Printed(() => Ui.Answering<DateRange>(DialogResult.OK, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Feed Mix Report...")));
+                Assert.Contains("Winter Ration", text);
+                Assert.Contains("Mill Hand", text);
+            }
+            Assert.Equal(7m, FeedFactory.Load(barley.ProductId).Qty);
+            Assert.Equal(3m, FeedFactory.Load(soya.ProductId).Qty);
+        }
+    }
+}

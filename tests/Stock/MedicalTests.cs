@@ -1,0 +1,134 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using RalveLia.Common;
+using RalveLia.Data.Cattle;
+using RalveLia.Data.Medical;
+using RalveLia.Medical.HealthPlanItems;
+using RalveLia.Medical.Pelrivo;
+using RalveLia.Medical.TreatmentItems;
+using RalveLia.Stock.PrescriptionItems;
+using RalveLia.Tests.Data;
+using ValraLin.Controls.DropDowns;
+using ValraLin.Dialogs.RangeFinder;
+using Xunit;
+using CalvingResult = RalveLia.Data.Cattle.Enums.CalvingResult;
+using Globals = RalveLia.Data.Globals;
+
+namespace RalveLia.Tests.Stock
+{
+    public class MedicalTests : IClassFixture<FarmDatabase>
+    {
+        private static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(All(child)));
+
+        /// <summary>The dialog's text boxes in the order they show.</summary>
+        private static List<UltraTextEditor> Texts(Form form) => All(form).OfType<UltraTextEditor>().ToList();
+
+        [Fact]
+        public void MiscTreatmentTakesItsDoseFromStockAndIsPrintedInTheMedicineBook()
+        {
+            var wormer = new Medicine { ProductName = "Canine Wormer", PurchaseDate = DateTime.Today.AddDays(-9), BatchNumber = "CW1", Qty = 10, PurchaseQty = 10, PurchaseUnit = 200, UsageUnit = 200, Expiry = DateTime.Today.AddYears(1) };
+            wormer.Update();
+            var item = MenuSections.LoadArgs(MenuSections.Medical_MiscTreatments_Index);
+            using (var screen = new frmTreatment(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                Ui.Working<frmEditTreatment>(add =>
+                {
+                    var texts = Texts(add);
+                    texts[0].Text = "Farm dog Bess";
+                    texts[1].Text = "Canine Wormer";
+                    texts[3].Text = "Worming";
+                    All(add).OfType<UltraNumericEditor>().First().Value = 2m;
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Misc Treatment..."));
+                var row = screen.GetMainGrid().Rows.Single();
+                Assert.Equal(("Canine Wormer", "CW1"), ((string)row.Cells["MedicineName"].Value, (string)row.Cells["BatchNumber"].Value));
+            }
+            Assert.Equal(8m, MedicineFactory.Load(wormer.ProductId).Qty);
+
+            item = MenuSections.LoadArgs(MenuSections.Medical_CombinedTreatments_Index);
+            using (var screen = new frmCombined(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                Assert.Contains(screen.GetMainGrid().Rows, r => (string)r.Cells["MedicineName"].Value == "Canine Wormer");
+                var text = Ui.Printed(() => Ui.Answering<DateRange>(DialogResult.OK, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Medicine Book...")));
+                Assert.Contains("Canine Wormer", text);
+                Assert.Contains("Farm dog Bess", text);
+            }
+        }
+
+        [Fact]
+        public void HealthPlanMonthIsAddedAndTheBiosecurityPolicyIsKept()
+        {
+            var item = MenuSections.LoadArgs(MenuSections.Medical_HealthPlan_Index);
+            using (var screen = new frmHealthPlan(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                Ui.Working<frmEditHealthPlan>(add =>
+                {
+                    Texts(add)[0].Text = "Clostridial booster";
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Health Plan Month..."));
+                Assert.Equal("Clostridial booster", screen.GetMainGrid().Rows.Single().Cells["Vaccinations"].Value);
+            }
+
+            item = MenuSections.LoadArgs(MenuSections.Medical_HealthPlan_Biosecurity_Index);
+            using (var screen = new frmBiosecurityPolicy(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                Texts(screen)[0].Text = "Bought-in stock isolated for 28 days";
+                All(screen).OfType<UltraButton>().Single(b => b.Text == "Save").PerformClick();
+            }
+            using (var screen = new frmBiosecurityPolicy(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                Assert.Equal("Bought-in stock isolated for 28 days", Texts(screen)[0].Text);
+        }
+
+        [Fact]
+        public void PrescriptionIsAddedAndListed()
+        {
+            var item = MenuSections.LoadArgs(MenuSections.MedicalPrescriptionsIndex);
+            using (var screen = new frmPrescription(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                Ui.Working<frmAddPrescription>(add =>
+                {
+                    Texts(add)[0].Text = "Lameness";
+                    All(add).OfType<IntDropDown>().First().Value = ValraLin.Data.Enums.Species.Cattle;
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Prescription..."));
+                Assert.Equal("Lameness", screen.GetMainGrid().Rows.Single().Cells["PrescriptionName"].Value);
+            }
+        }
+
+        [Fact]
+        public void CalvingBenchmarkingCountsTheCalvesOfThePeriodByResult()
+        {
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                int tag = 100001;
+                foreach (var (born, result) in new[] { (-5, CalvingResult.Live), (-4, CalvingResult.Live), (-3, CalvingResult.Stillborn), (-1000, CalvingResult.Live) })
+                {
+                    var calf = new Animal { Eartag = "UK123456" + tag++, Breed = "AA", DateOfBirth = DateTime.Today.AddDays(born) };
+                    calf.Update();
+                    calf.ReSync();
+                    new Birth { Animal = calf, EventDate = calf.DateOfBirth, CalvingResult = result }.Update();
+                }
+                connection.Commit();
+            }
+            var text = Ui.Printed(() => Ui.Working<frmPelrivoCalving>(dialog => Ui.Click(dialog, "btnSave"), () =>
+            {
+                using (var report = new frmPelrivoCalving())
+                    report.ShowDialog();
+            }));
+            Assert.Matches(@"Live\s+2\s+66\.7", text);
+            Assert.Matches(@"Stillborn\s+1\s+33\.3", text);
+            Assert.Matches(@"Total\s+3\s+100\.0", text);
+        }
+    }
+}
