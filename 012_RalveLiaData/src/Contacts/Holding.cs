@@ -362,9 +362,10 @@ namespace RalveLia.Data.Contacts
         /// </summary>
         public static int CountMismatchCtwsCredentials()
         {
-            using (PhsConnection connection = factory.DatabaseConnection)
+            // Counted on the farm connection that the notification checks hold open, like the
+            // other counts they make.
             {
-                connection.Open();
+                PhsConnection connection = factory.DatabaseConnection;
                 using (DbCommand cmd = connection.CreateCommand())
                 {
                     cmd.CommandText = "SELECT COUNT(*) FROM [ContactsHolding] INNER JOIN [WsCattleCtsCredential] ON [ContactsHolding].[CtwsCredentials] = [WsCattleCtsCredential].[CredentialId] " +

@@ -236,7 +236,11 @@ namespace RalveLia.Data.Cattle.Bases {
         public decimal TotalDailyRateTransactional { get { return Animal.TotalDailyRateTransactional; } }
         public int AgeInMonthsAtDeparture { get { return Animal.AgeInMonthsAtDeparture; } }
         public int PurchasePreviousOwner { get { return Animal.PurchasePreviousOwner; } }
+        public string CustomText1 { get { return Animal.CustomText1; } set { Animal.CustomText1 = value; } }
+        public string CustomText2 { get { return Animal.CustomText2; } set { Animal.CustomText2 = value; } }
         public DateTime CustomDate1 { get { return Animal.CustomDate1; } set { Animal.CustomDate1 = value; } }
+        public decimal CustomNumber1 { get { return Animal.CustomNumber1; } set { Animal.CustomNumber1 = value; } }
+        public decimal CustomNumber2 { get { return Animal.CustomNumber2; } set { Animal.CustomNumber2 = value; } }
         public string FullEartagSpaced { get { return Animal.FullEartagSpaced; } }
         public string FullEartagNoCheckDigit { get { return Animal.FullEartagNoCheckDigit; } }
         public decimal LastWeight { get { return Animal.LastWeight; } }

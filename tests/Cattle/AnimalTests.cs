@@ -1,0 +1,64 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using RalveLia.Cattle.AnimalItems;
+using RalveLia.Cattle.PurchaseItems;
+using RalveLia.Common;
+using RalveLia.Common.Cattle.BreedItems;
+using RalveLia.Common.Cattle.EartagItems;
+using RalveLia.Contacts.LocationItems;
+using RalveLia.Contacts.PersonItems;
+using RalveLia.Data.Cattle;
+using RalveLia.Data.Cattle.Enums;
+using RalveLia.Tests.Data;
+using ValraLin.Controls.DropDowns;
+using ValraLin.Controls.Editors;
+using ValraLin.Validation;
+using Xunit;
+using static RalveLia.Tests.Cattle.CattleFarm;
+
+namespace RalveLia.Tests.Cattle
+{
+    public class AnimalTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void CowPurchasedThroughTheAnimalsScreenIsOnFarm()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                int refused = -1;
+                Ui.Working<frmAddPurchase>(purchase =>
+                {
+                    // Leaving the purchase date for the next field, as a user does.
+                    purchase.ActiveControl = Find<LocationDropDown>(purchase, "ddMovedFrom");
+                    Find<LocationDropDown>(purchase, "ddMovedFrom").LocationId = farm.Market.LocationId;
+                    Find<LocationDropDown>(purchase, "ddMovedTo").LocationId = farm.Home.LocationId;
+                    Find<PersonDropDown>(purchase, "ddHaulier").ContactId = farm.Haulier.ContactId;
+                    Next(purchase);
+                    Ui.Working<frmAddAnimal>(add =>
+                    {
+                        Find<EartagEditor>(add, "tagEartag").Eartag = "UK123456100001";
+                        Find<IntDropDown>(add, "ddStatus").Value = CattleStatus.Cow;
+                        Find<BreedDropDown>(add, "ddBreed").Text = "LIM";
+                        Find<EartagEditor>(add, "tagDam").Eartag = "UK654321300001";
+                        // No date of birth: refused with the error dialog.
+                        refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Ui.Click(add, "btnSave"));
+                        Find<DateEditor>(add, "dtpBirthDate").Value = DateTime.Today.AddYears(-4);
+                        Ui.Click(add, "btnSave");
+                    }, () => Find<Button>(purchase, "btnAddAnimal").PerformClick());
+                    Next(purchase);
+                    Next(purchase);
+                    Ui.Click(purchase, "btnSave");
+                }, () => Find<Button>(screen, "btnAddPurchase").PerformClick());
+                Assert.Equal(1, refused);
+                var cow = AnimalFactory.LoadAll().Single();
+                Assert.Equal(CattleStatus.Cow, cow.CattleStatus);
+                Ui.WaitFor(() => screen.GetMainGrid().Rows.Any());
+                Assert.Contains(screen.GetMainGrid().Rows, r => ((Animal)r.ListObject).AnimalId == cow.AnimalId);
+            }
+        }
+    }
+}

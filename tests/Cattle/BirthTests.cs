@@ -1,0 +1,55 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using RalveLia.Cattle.AnimalItems;
+using RalveLia.Cattle.BirthItems;
+using RalveLia.Common;
+using RalveLia.Common.Cattle.EartagItems;
+using RalveLia.Data.Cattle;
+using RalveLia.Data.Cattle.Enums;
+using RalveLia.Tests.Data;
+using ValraLin.Controls.DropDowns;
+using ValraLin.Validation;
+using Xunit;
+using static RalveLia.Tests.Cattle.CattleFarm;
+
+namespace RalveLia.Tests.Cattle
+{
+    public class BirthTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void CalfBornToACowIsListedUnderBirths()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                farm.Purchase(screen, "UK123456100001", CattleStatus.Cow, DateTime.Today.AddYears(-4));
+                var grid = screen.GetMainGrid();
+                Ui.WaitFor(() => grid.Rows.Any());
+                grid.Rows.Single().Selected = true;
+                int refused = -1;
+                Ui.Working<frmAddBirth>(birth =>
+                {
+                    Next(birth);
+                    Find<EartagEditor>(birth, "tagCalf").Eartag = "UK123456200002";
+                    // No sex chosen: refused with the error dialog.
+                    refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Next(birth));
+                    Find<UltraOptionSet>(birth, "optSex").Value = 2;
+                    Find<IntDropDown>(birth, "ddTwinStatus").Value = TwinStatus.Single;
+                    Finish(birth);
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Calving... (C)"));
+                Assert.Equal(1, refused);
+                Ui.WaitFor(() => grid.Rows.Count == 2);
+                Assert.Contains(grid.Rows, r => ((Animal)r.ListObject).Eartag == "UK123456200002");
+            }
+
+            var births = MenuSections.LoadArgs(MenuSections.Cattle_Births_Index);
+            using (var list = new frmBirth(births.FormArgs) { FormIndex = births.FormType })
+            using (Ui.ShowAsSection(list))
+                Assert.Equal("UK123456200002", ((Birth)list.GetMainGrid().Rows.Single().ListObject).Eartag);
+        }
+    }
+}

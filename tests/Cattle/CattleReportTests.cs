@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GrapeCity.ActiveReports.Export.Pdf.Section;
+using GrapeCity.ActiveReports.Viewer.Win;
+using RalveLia.Data.Cattle;
+using RalveLia.Tests.Data;
+using ValraLin.Print;
+using Xunit;
+
+namespace RalveLia.Tests.Cattle
+{
+    public class CattleReportTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void ProgenyReportPrintsTheCalvesOfTheCowChosen()
+        {
+            var cow = new Animal { Eartag = "UK123456300003", Breed = "LIM", DateOfBirth = new DateTime(2019, 4, 2), CattleStatus = 102 };
+            var calf = new Animal { Eartag = "UK123456400004", Breed = "LIMX", DateOfBirth = new DateTime(2024, 5, 6), GeneticDam = cow.Eartag, CattleStatus = 104 };
+            // Saved as the screens save an animal: the animal, then its derived details.
+            foreach (var animal in new[] { cow, calf })
+                using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+                {
+                    connection.Open(true);
+                    animal.Update();
+                    animal.ReSync();
+                    connection.Commit();
+                }
+            var pdf = Path.Combine(Path.GetTempPath(), "ralvelia-progeny.pdf");
+
+            RalveLia.Cattle.Reports.Create.ProgenyReport(new List<Animal> { AnimalFactory.Load(cow.Eartag) });
+            var preview = Application.OpenForms.OfType<Preview>().Single();
+            var viewer = (Viewer)typeof(Preview).GetField("viewer", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(preview);
+            Ui.WaitFor(() => viewer.Document != null);
+            using (var export = new PdfExport())
+                export.Export(viewer.Document, pdf);
+            preview.Close();
+
+            var text = Process.Start(new ProcessStartInfo("pdftotext", $"-layout \"{pdf}\" -") { RedirectStandardOutput = true, UseShellExecute = false }).StandardOutput.ReadToEnd();
+            Assert.Matches(@"UK123456300003\s+UK123456400004\s+06/05/2024\s+F\s+LIMX", text);
+            Assert.Contains("Heifer Calf", text);
+        }
+    }
+}
