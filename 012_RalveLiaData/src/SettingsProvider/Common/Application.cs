@@ -172,7 +172,7 @@ namespace RalveLia.Data.SettingsProvider.Common
 
         public ProxySettings Proxy { get; set; } = new ProxySettings();
 
-        public VideoDeviceSettings VideoDevice { get; set; }
+        public VideoDeviceSettings VideoDevice { get; set; } = new VideoDeviceSettings();
 
         /// <summary>
         /// A path that matches the default path, ignoring case and leading or trailing backslashes,
