@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using RalveLia.Cattle.AnimalItems;
 using RalveLia.Cattle.BirthItems;
+using RalveLia.Cattle.DamCalfItems;
 using RalveLia.Common;
 using RalveLia.Common.Cattle.EartagItems;
 using RalveLia.Data.Cattle;
@@ -19,7 +20,7 @@ namespace RalveLia.Tests.Cattle
     public class BirthTests : IClassFixture<FarmDatabase>
     {
         [Fact]
-        public void CalfBornToACowIsListedUnderBirths()
+        public void CalfBornToACowIsListedUnderBirthsAndAtFoot()
         {
             var farm = new CattleFarm();
             var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
@@ -50,6 +51,14 @@ namespace RalveLia.Tests.Cattle
             using (var list = new frmBirth(births.FormArgs) { FormIndex = births.FormType })
             using (Ui.ShowAsSection(list))
                 Assert.Equal("UK123456200002", ((Birth)list.GetMainGrid().Rows.Single().ListObject).Eartag);
+
+            var atFoot = MenuSections.LoadArgs(MenuSections.Cattle_Animals_CalvesAtFoot_Index);
+            using (var list = new frmDamCalf(atFoot.FormArgs) { FormIndex = atFoot.FormType })
+            using (Ui.ShowAsSection(list))
+            {
+                var pair = (DamCalfPair)list.GetMainGrid().Rows.Single().ListObject;
+                Assert.Equal(("UK123456100001", "UK123456200002"), (pair.Dam_Eartag, pair.Calf_Eartag));
+            }
         }
     }
 }

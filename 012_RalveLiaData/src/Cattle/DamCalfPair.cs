@@ -12,6 +12,7 @@ namespace RalveLia.Data.Cattle
     /// <summary>
     /// A calf with the dam it is with, as the dam/calf listing shows them.
     /// </summary>
+    [System.ComponentModel.TypeDescriptionProvider(typeof(DamCalfPairDescriptionProvider))]
     public class DamCalfPair : CalvesAtFoot
     {
         public int Dam_AnimalId => Dam.AnimalId;

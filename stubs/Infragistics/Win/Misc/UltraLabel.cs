@@ -91,11 +91,11 @@ namespace Infragistics.Win.Misc
             }
             var font = AppearanceDraw.Font(Appearance, Font);
             var fore = AppearanceDraw.Fore(shown, AppearanceDraw.Fore(Appearance, ForeColor));
-            var align = AppearanceDraw.Align(Appearance.TextHAlign, Appearance.TextVAlign, ContentAlignment.TopLeft);
+            var align = AppearanceDraw.Align(Appearance?.TextHAlign ?? HAlign.Default, Appearance?.TextVAlign ?? VAlign.Default, ContentAlignment.TopLeft);
             var flags = AppearanceDraw.Flags(align, WrapText, AutoEllipsis);
             if (UseMnemonic) flags &= ~TextFormatFlags.NoPrefix;
             TextRenderer.DrawText(e.Graphics, Text, font, r, Enabled ? fore : SystemColors.GrayText, flags);
-            AppearanceDraw.DrawBorder(e.Graphics, new Rectangle(0, 0, Width - 1, Height - 1), BorderStyleOuter, Appearance.BorderColor);
+            AppearanceDraw.DrawBorder(e.Graphics, new Rectangle(0, 0, Width - 1, Height - 1), BorderStyleOuter, Appearance?.BorderColor ?? Color.Empty);
             if (font != Font) font.Dispose();
             base.OnPaint(e);
         }
