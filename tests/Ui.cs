@@ -144,5 +144,18 @@ namespace RalveLia.Tests
             preview.Close();
             return Process.Start(new ProcessStartInfo("pdftotext", $"\"{pdf}\" -") { RedirectStandardOutput = true, UseShellExecute = false }).StandardOutput.ReadToEnd();
         }
+
+        /// <summary>The text of every cell of an exported workbook's sheet (the first, or the one
+        /// named), read back with NPOI.</summary>
+        public static List<string> WorkbookCells(string file, string sheetName = null)
+        {
+            using (var stream = File.OpenRead(file))
+            {
+                var workbook = new NPOI.HSSF.UserModel.HSSFWorkbook(stream);
+                var sheet = sheetName == null ? workbook.GetSheetAt(0) : workbook.GetSheet(sheetName);
+                return Enumerable.Range(0, sheet.LastRowNum + 1).Select(sheet.GetRow).Where(r => r != null)
+                    .SelectMany(r => r.Cells).Select(c => c.ToString()).ToList();
+            }
+        }
     }
 }

@@ -22,6 +22,7 @@ namespace RalveLia
 
             UserProfile.Instance.SoftwareId = SoftwareId.RalveLia;
             UserProfile.Instance.Version = Settings.Software.Version;
+            ValraLin.Data.Hardware.Settings.Instance = ValraLin.Data.Settings.DataAdapter.Load<ValraLin.Data.Hardware.Settings>();
 
             using (var splash = new frmSplash())
             {

@@ -158,7 +158,7 @@ namespace RalveLia
             // eid
             ddEidReader.Value = Data.Settings.Eid.Reader;
             chkEidDebugMode.Checked = Data.Settings.Eid.DebugMode;
-            chkEidDebugMode.Checked = Data.Settings.Eid.SkipBadReads;
+            chkEidSkipBadReads.Checked = Data.Settings.Eid.SkipBadReads;
 
             // admin
             chkAdminBackupReminder.Checked = Data.Settings.Backup.ShowBackupReminder;
@@ -269,7 +269,7 @@ namespace RalveLia
             // eid
             Data.Settings.Eid.Reader = ddEidReader.Value;
             Data.Settings.Eid.DebugMode = chkEidDebugMode.Checked;
-            Data.Settings.Eid.SkipBadReads = chkEidDebugMode.Checked;
+            Data.Settings.Eid.SkipBadReads = chkEidSkipBadReads.Checked;
 
             // admin
             Data.Settings.Backup.ShowBackupReminder = chkAdminBackupReminder.Checked;

@@ -69,15 +69,15 @@ namespace RalveLia.Agrident.Awr300Items
                     Hashcode = item.HashCodeSha1()
                 };
             }).ToList();
-            var lambLinking = Connection.DownloadLambLinking().Select(item => new Awr300LambLinking(item)).ToList();
-            var lambPerformance = Connection.DownloadLambPerformance().Select(item => new Awr300LambPerformance(item)).ToList();
-            var notes = Connection.DownloadNote().Select(item => new Awr300Note(item)).ToList();
-            var deaths = Connection.DownloadDeath().Select(item => new Awr300Death(item)).ToList();
-            var treatments = Connection.DownloadTreatment().Select(item => new Awr300Treatment(item)).ToList();
-            var scans = Connection.DownloadScanning().Select(item => new Awr300Scan(item)).ToList();
-            var retags = Connection.DownloadRetag().Select(item => new Awr300Retag(item)).ToList();
-            var weights = Connection.DownloadWeight().Select(item => new Awr300Weight(item)).ToList();
-            var managementTags = Connection.DownloadManagementTag().Select(item => new Awr300ManagementTag(item)).ToList();
+            var lambLinking = OrNone(Connection.DownloadLambLinking()).Select(item => new Awr300LambLinking(item)).ToList();
+            var lambPerformance = OrNone(Connection.DownloadLambPerformance()).Select(item => new Awr300LambPerformance(item)).ToList();
+            var notes = OrNone(Connection.DownloadNote()).Select(item => new Awr300Note(item)).ToList();
+            var deaths = OrNone(Connection.DownloadDeath()).Select(item => new Awr300Death(item)).ToList();
+            var treatments = OrNone(Connection.DownloadTreatment()).Select(item => new Awr300Treatment(item)).ToList();
+            var scans = OrNone(Connection.DownloadScanning()).Select(item => new Awr300Scan(item)).ToList();
+            var retags = OrNone(Connection.DownloadRetag()).Select(item => new Awr300Retag(item)).ToList();
+            var weights = OrNone(Connection.DownloadWeight()).Select(item => new Awr300Weight(item)).ToList();
+            var managementTags = OrNone(Connection.DownloadManagementTag()).Select(item => new Awr300ManagementTag(item)).ToList();
 
             Status = "Saving Data";
             saved = 0;
@@ -97,6 +97,9 @@ namespace RalveLia.Agrident.Awr300Items
                 conn.Commit();
             }
         }
+
+        /// <summary>The reader gives null for a kind of task it does not hold: no records.</summary>
+        private static IEnumerable<T> OrNone<T>(List<T> items) => items ?? Enumerable.Empty<T>();
 
         /// <summary>Saves the records whose hashcode is not stored yet, once each; returns how many.</summary>
         private static int Store<T>(List<T> items, Func<T, string> hashcode, List<string> stored) where T : DataItem

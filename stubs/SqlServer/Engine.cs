@@ -35,8 +35,50 @@ sealed class Engine : IDisposable
 
     public void Dispose()
     {
-        try { if (inTran) Exec("ROLLBACK"); } catch { }
-        con?.Dispose();
+        try { Rollback(); } catch { }
+        lock (gate) con?.Dispose();
+    }
+
+    // Writers side by side: SQLite locks the whole file for a transaction, where SQL Server locks
+    // rows, so another session may write other rows meanwhile. Here a session outside a transaction
+    // that writes while another session holds one on the same database runs that write, and what
+    // it runs after it until that transaction ends, inside the holder's transaction; should the
+    // holder roll back, those writes are run again on their own.
+    static readonly Dictionary<string, Engine> Holders = new();
+    readonly object gate = new();
+    string file;
+    List<(string Sql, (string, object)[] Prms)> guests = new(), recording;
+    (Engine Host, object Tran) guestOf;
+
+    Engine Host(List<Tok> t)
+    {
+        if (inTran || t[0].U == "USE") return null;
+        lock (Holders)
+        {
+            if (!Holders.TryGetValue(file, out var h) || h == this) return null;
+            if (guestOf.Host == h && guestOf.Tran == h.guests) return h;
+            if (!(t[0].U is "INSERT" or "UPDATE" or "DELETE" or "TRUNCATE" or "MERGE")) return null;
+            guestOf = (h, h.guests);
+            return h;
+        }
+    }
+
+    void AsGuest(Engine h, List<Tok> t)
+    {
+        lock (h.gate)
+        {
+            if (!h.inTran) { Statement(t); return; }
+            var own = con;
+            con = h.con;
+            recording = t[0].U is "SELECT" ? null : h.guests;
+            try { Statement(t); }
+            finally { con = own; recording = null; }
+        }
+    }
+
+    void Hold(bool on)
+    {
+        lock (Holders) { if (on) Holders[file] = this; else if (Holders.TryGetValue(file, out var h) && h == this) Holders.Remove(file); }
     }
 
     // ---- databases and sessions ----
@@ -69,6 +111,7 @@ sealed class Engine : IDisposable
         Exec("PRAGMA journal_mode=WAL; PRAGMA busy_timeout=30000;");
         Functions();
         Database = Path.GetFileNameWithoutExtension(file);
+        this.file = file;
         schema.Clear();
     }
 
@@ -80,14 +123,37 @@ sealed class Engine : IDisposable
 
     public void Begin()
     {
-        if (inTran) throw new SqlError(50000, "A transaction is already open on this connection.");
-        Exec("BEGIN IMMEDIATE");
-        inTran = true;
+        lock (gate)
+        {
+            if (inTran) throw new SqlError(50000, "A transaction is already open on this connection.");
+            Exec("BEGIN IMMEDIATE");
+            inTran = true;
+            guests = new();
+            Hold(true);
+        }
     }
 
-    public void Commit() { if (inTran) { inTran = false; Exec("COMMIT"); } }
+    public void Commit() { lock (gate) if (inTran) { inTran = false; Hold(false); Exec("COMMIT"); } }
 
-    public void Rollback() { if (inTran) { inTran = false; Exec("ROLLBACK"); } }
+    public void Rollback()
+    {
+        lock (gate)
+        {
+            if (!inTran) return;
+            inTran = false;
+            Hold(false);
+            Exec("ROLLBACK");
+            foreach (var (sql, prms) in guests)
+                try
+                {
+                    using var cmd = con.CreateCommand();
+                    cmd.CommandText = sql;
+                    foreach (var (n, v) in prms) cmd.Parameters.AddWithValue(n, v);
+                    cmd.ExecuteNonQuery();
+                }
+                catch (SqliteException) { }
+        }
+    }
 
     void Functions()
     {
@@ -136,7 +202,7 @@ sealed class Engine : IDisposable
         var tokens = TSql.Tokenize(sql);
         // A procedure (the query notification listener's) is taken and not kept.
         if (tokens.Count > 1 && tokens[0].Is("CREATE") && tokens[1].U is "PROC" or "PROCEDURE") return;
-        foreach (var s in TSql.Parse(tokens)) Run(s);
+        lock (gate) foreach (var s in TSql.Parse(tokens)) Run(s);
     }
 
     public object Variable(string name) => vars.TryGetValue(name, out var v) ? v : null;
@@ -150,7 +216,9 @@ sealed class Engine : IDisposable
                 if (TSql.ToLong(Eval($"CASE WHEN {Tr(i.Cond)} THEN 1 ELSE 0 END")) != 0) { if (i.Then != null) Run(i.Then); }
                 else if (i.Else != null) Run(i.Else);
                 break;
-            case Simple x: Statement(x.T); break;
+            case Simple x:
+                if (Host(x.T) is { } h) AsGuest(h, x.T); else Statement(x.T);
+                break;
         }
     }
 
@@ -232,6 +300,7 @@ sealed class Engine : IDisposable
             cmd.Parameters.AddWithValue(name.ToLowerInvariant(), TSql.ToStore(v));
         }
         used.Clear();
+        recording?.Add((sql, cmd.Parameters.Cast<SqliteParameter>().Select(p => (p.ParameterName, p.Value)).ToArray()));
         return cmd;
     }
 

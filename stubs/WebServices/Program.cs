@@ -5,6 +5,8 @@
 //   /cts/          the cattle tracing service's DefraDataTransferPublicNWSE, SOAP 1.1 (asmx)
 //   /farmservices/ the membership and subscription server, SOAP 1.1 with DataContract messages
 //   /hub/          the program's hub (portal downloads), SOAP 1.1 with DataContract messages
+//   /tfp/, /li/, /li-ext/  Livestock Information's sign-in (https) and its sheep api, JSON (LivestockInformation.cs)
+// The port itself is FrontDoor's, which hands each connection (after TLS for https) to the listener.
 // What is stored lives for the run of the stand-in.
 using System.Net;
 using System.Text;
@@ -15,6 +17,7 @@ namespace WebServicesStub;
 static class Program
 {
     static readonly ScotEid scotEid = new();
+    static readonly LivestockInformation livestockInformation = new();
     static readonly Dictionary<string, Func<XElement, XElement>> Services = new()
     {
         ["scoteid"] = scotEid.Answer,
@@ -29,9 +32,14 @@ static class Program
         var port = i >= 0 && i + 1 < args.Length ? args[i + 1] : Environment.GetEnvironmentVariable("WEBSERVICES_STUB_PORT");
         if (string.IsNullOrEmpty(port)) port = "14331";
 
+        var free = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+        free.Start();
+        var inner = ((IPEndPoint)free.LocalEndpoint).Port;
+        free.Stop();
         var listener = new HttpListener();
-        listener.Prefixes.Add($"http://127.0.0.1:{port}/");
+        listener.Prefixes.Add($"http://127.0.0.1:{inner}/");
         listener.Start();
+        FrontDoor.Open(int.Parse(port), inner);
         Console.WriteLine($"Web services stand-in listening on 127.0.0.1:{port}");
         while (true)
         {
@@ -43,6 +51,12 @@ static class Program
     static void Serve(HttpListenerContext context)
     {
         var service = context.Request.Url.AbsolutePath.Trim('/').Split('/')[0].ToLowerInvariant();
+        if (service is "tfp" or "li" or "li-ext")
+        {
+            try { lock (Services) livestockInformation.Serve(context); }
+            catch (Exception ex) { Console.WriteLine(ex); context.Response.StatusCode = 500; context.Response.Close(); }
+            return;
+        }
         XElement reply;
         var status = 200;
         try
@@ -50,7 +64,7 @@ static class Program
             // ScotEID takes its user by HTTP basic authentication: a request without one is challenged.
             var basic = context.Request.Headers["Authorization"] is string header && header.StartsWith("Basic ")
                 ? Encoding.UTF8.GetString(Convert.FromBase64String(header.Substring(6))).Split(':', 2) : null;
-            if (!Services.TryGetValue(service, out var answer)) { status = 404; reply = null; }
+            if (!Services.TryGetValue(service, out var answer)) { status = 404; reply = null; Console.WriteLine($"404 {context.Request.HttpMethod} {context.Request.Url}"); }
             else if (service == "scoteid" && basic == null)
             {
                 status = 401;

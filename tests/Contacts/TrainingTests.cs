@@ -80,13 +80,9 @@ namespace RalveLia.Tests.Contacts
                 // The list's rows go to a workbook, read back with the served package.
                 var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString("N") + ".xls");
                 Ui.Answering<ValraLin.CyvirenMessageDialog>(DialogResult.No, () => grid.ExcelExport(file));
-                using (var stream = System.IO.File.OpenRead(file))
-                {
-                    var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
-                    var cells = Enumerable.Range(0, sheet.LastRowNum + 1).Select(sheet.GetRow).Where(r => r != null).SelectMany(r => r.Cells).Select(c => c.ToString()).ToList();
-                    Assert.Contains("A Herdsman", cells);
-                    Assert.Contains("Foot care", cells);
-                }
+                var cells = Ui.WorkbookCells(file);
+                Assert.Contains("A Herdsman", cells);
+                Assert.Contains("Foot care", cells);
 
                 var text = Ui.Printed(() => Ui.Answering<DateRange>(DialogResult.OK, () => Ui.Menu(grid.ContextMenuStrip, "Reports", "Training Records...")));
                 Assert.True(text.IndexOf("A Herdsman") < text.IndexOf("B Stockman"), text);

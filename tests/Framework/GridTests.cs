@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using NPOI.HSSF.UserModel;
 using ValraLin;
 using ValraLin.Grid;
 using Xunit;
@@ -42,14 +41,9 @@ namespace RalveLia.Tests.Framework
                 // The export asks whether to open the file: the answer is No.
                 Assert.Equal(1, Ui.Answering<CyvirenMessageDialog>(DialogResult.No, () => grid.ExcelExport(file)));
             }
-            using (var stream = File.OpenRead(file))
-            {
-                var sheet = new HSSFWorkbook(stream).GetSheet("Export Grid");
-                var cells = Enumerable.Range(0, sheet.LastRowNum + 1).Select(sheet.GetRow).Where(r => r != null)
-                    .SelectMany(r => r.Cells).Select(c => c.ToString()).ToList();
-                Assert.Contains("UK123456200002", cells);
-                Assert.Contains("388", cells);
-            }
+            var cells = Ui.WorkbookCells(file, "Export Grid");
+            Assert.Contains("UK123456200002", cells);
+            Assert.Contains("388", cells);
         }
     }
 }

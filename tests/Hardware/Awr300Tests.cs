@@ -12,8 +12,6 @@ namespace RalveLia.Tests.Hardware
     {
         private static SerialDevice Reader()
         {
-            // As the program's start does, when no settings are saved.
-            Settings.Instance = Settings.Instance ?? new Settings();
             Settings.Instance.AgridentAwr300.ComPort = 45;
             return new SerialDevice("AgridentAwr300", 45,
                 "group,1,Ewes",

@@ -11,8 +11,6 @@ namespace RalveLia.Tests.Hardware
         [Fact]
         public void PollerReadsEachWeightWithTheLastStableOne()
         {
-            // As the program's start does, when no settings are saved.
-            Settings.Instance = Settings.Instance ?? new Settings();
             Settings.Instance.Poller = 12;
             Settings.Instance.TruTestEziWeigh7.ComPort = 48;
             Settings.Instance.TruTestEziWeigh7.PollDelay = 100;

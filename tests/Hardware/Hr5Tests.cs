@@ -11,8 +11,6 @@ namespace RalveLia.Tests.Hardware
     {
         private static SerialDevice Reader()
         {
-            // As the program's start does, when no settings are saved.
-            Settings.Instance = Settings.Instance ?? new Settings();
             Settings.Instance.GallagherHr5.ComPort = 44;
             return new SerialDevice("GallagherHr5", 44,
                 "session,1001,Weaning,2026-12-13",

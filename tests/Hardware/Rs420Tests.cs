@@ -9,8 +9,6 @@ namespace RalveLia.Tests.Hardware
         [Fact]
         public void DownloadReadsTheTagsOfEverySession()
         {
-            // As the program's start does, when no settings are saved.
-            Settings.Instance = Settings.Instance ?? new Settings();
             Settings.Instance.AllflexRs420.ComPort = 41;
             using (new SerialDevice("AllflexRs420", 41,
                 "S1,13/12/2026,09:01:02,826,12345678901",

@@ -9,8 +9,6 @@ namespace RalveLia.Tests.Hardware
         [Fact]
         public void DownloadReadsTheTagsTheReaderSends()
         {
-            // As the program's start does, when no settings are saved.
-            Settings.Instance = Settings.Instance ?? new Settings();
             Settings.Instance.RealTraceRt100.ComPort = 47;
             using (new SerialDevice("RealTraceRt100", 47, true, "826,123456781,2026-12-13 09:30:00", "826,123456782,2026-12-13 09:31:00"))
             {

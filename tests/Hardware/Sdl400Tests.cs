@@ -11,8 +11,6 @@ namespace RalveLia.Tests.Hardware
     {
         private static SerialDevice Reader()
         {
-            // As the program's start does, when no settings are saved.
-            Settings.Instance = Settings.Instance ?? new Settings();
             Settings.Instance.RenvaliaSdl400.ComPort = 42;
             return new SerialDevice("RenvaliaSdl400", 42,
                 "982000123456781,Ewes,2026-12-13 09:30:05",

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading;
+using ValraLin.Data.Hardware;
 
 namespace RalveLia.Tests.Hardware
 {
@@ -41,6 +42,10 @@ namespace RalveLia.Tests.Hardware
             Environment.CurrentDirectory = folder;
         }
 
+        /// <summary>The device settings, loaded once as the program's start (Program.Main) loads them.</summary>
+        [ModuleInitializer]
+        internal static void LoadSettings() => Settings.Instance = ValraLin.Data.Settings.DataAdapter.Load<Settings>();
+
         /// <summary>The work tree, two folders above this file.</summary>
         private static string Root([CallerFilePath] string here = "") => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", ".."));
 
@@ -59,5 +64,14 @@ namespace RalveLia.Tests.Hardware
             socat.Dispose();
             Directory.Delete(folder, true);
         }
+    }
+}
+
+namespace System.Runtime.CompilerServices
+{
+    /// <summary>Marks a method run when the test assembly loads (the attribute is not in net48).</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    internal sealed class ModuleInitializerAttribute : Attribute
+    {
     }
 }

@@ -11,8 +11,6 @@ namespace RalveLia.Tests.Hardware
     {
         private static SerialDevice Handset(int model, params string[] lines)
         {
-            // As the program's start does, when no settings are saved.
-            Settings.Instance = Settings.Instance ?? new Settings();
             Settings.Instance.Tagie2.ComPort = Settings.Instance.TagieHandheld.ComPort = 46;
             return new SerialDevice("Tagie", 46, new[] { "handset," + model, "batch,1,Ewes", "batch,2,Hoggs" }.Concat(lines).ToArray());
         }

@@ -22,9 +22,6 @@ namespace RalveLia.Tests.Hardware
         /// through the connect and download dialogs and opens the session's window on the steps.</summary>
         private static void Download(Action<frmXrs2, UltraGrid> steps)
         {
-            // As the program's start does, when no settings are saved; the connect dialog is
-            // accepted with the port saved here.
-            Settings.Instance = Settings.Instance ?? new Settings();
             Settings.Instance.TruTestXrs2.ComPort = 49;
             var item = MenuSections.LoadArgs(MenuSections.HardwareTruTestXrs2Index);
             using (new SerialDevice("TruTestXrs2", 49, "session,3,Weaning,2026-12-10,EID,VID,Date:D,Time:T,Weight:N",

@@ -12,8 +12,6 @@ namespace RalveLia.Tests.Hardware
     {
         private static SerialDevice Reader()
         {
-            // As the program's start does, when no settings are saved.
-            Settings.Instance = Settings.Instance ?? new Settings();
             Settings.Instance.TruTestXrs2.ComPort = 43;
             return new SerialDevice("TruTestXrs2", 43,
                 "session,3,Weaning,2026-12-13,EID,VID,WEIGHT:N,SEX:O",
@@ -56,7 +54,6 @@ namespace RalveLia.Tests.Hardware
         [Fact]
         public void FirstXrsDownloadReadsEachSessionsTags()
         {
-            Settings.Instance = Settings.Instance ?? new Settings();
             Settings.Instance.TruTestXrs2.ComPort = 43;
             using (new SerialDevice("TruTestXrs2", 43, "model,XRS", "session,1,Weaning,2026-12-13,EID,VID,TIME", "982000123456781,101,09:30", "session,2,Tupping,2026-12-14,EID,VID", "982000123456783,103"))
             {

@@ -15,7 +15,7 @@ namespace RalveLia.Tests.Land
     public class FarmLimitTests : IClassFixture<FarmDatabase>
     {
         [Fact]
-        public void FarmLimitIsWorkedOutFromTheFieldsAndTheCattleEntered()
+        public void FarmLimitIsWorkedOutFromTheFieldsAndTheCattleEnteredAndPrinted()
         {
             using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
             {
@@ -46,11 +46,16 @@ namespace RalveLia.Tests.Land
                     Find<Button>("btnSave").PerformClick();
                     loading = Find<ValraLin.Controls.Labels.PaddedDataLabel>("lblSummaryTotalLoading").Text;
                     capacity = Find<ValraLin.Controls.Labels.PaddedDataLabel>("lblSummaryTotalCapacity").Text;
-                    // Left unsaved: Save writes the business details on a second connection inside
-                    // its transaction, which the SQL Server stand-in (one SQLite writer) refuses.
-                    Ui.Click(add, "btnCancel");
+                    Ui.Click(add, "btnSave");
                 }, () => screen.GetMainGrid().ContextMenuStrip.Items.OfType<ToolStripItem>().First(m => m.Text == "Add Calculation...").PerformClick());
 
+                // The saved calculation's report prints the figures its calculation made.
+                screen.GetMainGrid().Rows.Single().Selected = true;
+                var text = Ui.Printed(() => Ui.Answering<RalveLia.Nvz.Reports.NitrogenFarmLimit.frmNitrogenFarmLimit>(DialogResult.OK,
+                    () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "N Farm Limit Calculation...")));
+                Assert.Contains("770.00", text);
+                Assert.Contains("2,700.00", text);
+                Assert.Contains("PASSED", text);
                 // 10 x 77 kg of N against 10 ha in the zone at 170 and 4 ha outside at 250.
                 Assert.Equal(("770.00", "2,700.00"), (loading, capacity));
             }

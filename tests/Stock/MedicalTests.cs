@@ -45,7 +45,7 @@ namespace RalveLia.Tests.Stock
                     All(add).OfType<UltraNumericEditor>().First().Value = 2m;
                     Ui.Click(add, "btnSave");
                 }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Misc Treatment..."));
-                var row = screen.GetMainGrid().Rows.Single();
+                var row = screen.GetMainGrid().Rows.Single(r => (string)r.Cells["MedicineName"].Value == "Canine Wormer");
                 Assert.Equal(("Canine Wormer", "CW1"), ((string)row.Cells["MedicineName"].Value, (string)row.Cells["BatchNumber"].Value));
             }
             Assert.Equal(8m, MedicineFactory.Load(wormer.ProductId).Qty);
@@ -58,6 +58,37 @@ namespace RalveLia.Tests.Stock
                 var text = Ui.Printed(() => Ui.Answering<DateRange>(DialogResult.OK, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Medicine Book...")));
                 Assert.Contains("Canine Wormer", text);
                 Assert.Contains("Farm dog Bess", text);
+            }
+        }
+
+        [Fact]
+        public void AntibioticGivenAsAMiscTreatmentIsTotalledInTheAntibioticUsageReport()
+        {
+            var medicine = new Medicine { ProductName = "Tetra Spray", PurchaseDate = DateTime.Today.AddDays(-9), BatchNumber = "TS4", Qty = 50, PurchaseQty = 50, PurchaseUnit = 200, UsageUnit = 200,
+                Expiry = DateTime.Today.AddYears(1), AntibioticIngredient = "Oxytetracycline", AntibioticConcentration = 40 };
+            medicine.Update();
+            var item = MenuSections.LoadArgs(MenuSections.Medical_MiscTreatments_Index);
+            using (var screen = new frmTreatment(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                Ui.Working<frmEditTreatment>(add =>
+                {
+                    var texts = Texts(add);
+                    texts[0].Text = "Pet lamb Dot";
+                    texts[1].Text = "Tetra Spray";
+                    texts[3].Text = "Foot scald";
+                    var numbers = All(add).OfType<UltraNumericEditor>().ToList();
+                    numbers[0].Value = 2.5m;
+                    numbers[1].Value = 1;
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Misc Treatment..."));
+
+            item = MenuSections.LoadArgs(MenuSections.Medical_CombinedTreatments_Index);
+            using (var screen = new frmCombined(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var text = Ui.Printed(() => Ui.Answering<DateRange>(DialogResult.OK, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Antibiotic Usage...")));
+                // 2.5 ml at 40 mg/ml.
+                Assert.Matches(@"Oxytetracycline\s+1\s+100\s+2\.50 ml", text);
             }
         }
 

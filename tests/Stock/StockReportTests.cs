@@ -1,6 +1,11 @@
 using System;
 using System.Windows.Forms;
+using RalveLia.Common;
 using RalveLia.Data.Stock;
+using RalveLia.Stock.Reports.SeedPurchase;
+using RalveLia.Stock.SeedItems;
+using ValraLin.Controls.DropDowns;
+using ValraLin.Controls.Editors;
 using RalveLia.Tests.Data;
 using ValraLin.Dialogs.RangeFinder;
 using Xunit;
@@ -36,6 +41,32 @@ namespace RalveLia.Tests.Stock
             Assert.Contains(bought.ProductName, text);
             Assert.Contains(kind.ToUpper() + "-7", text);
             Assert.DoesNotContain(old.ProductName, text);
+        }
+
+        /// <summary>The seed screen's purchase report, in each of its formats, prints the seeds
+        /// bought between the dialog's dates.</summary>
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        public void SeedPurchaseReportPrintsTheSeedsBoughtBetweenItsDates(int format)
+        {
+            var name = "Spring Barley " + format;
+            new Seed { ProductName = name, Variety = "Laureate", Organic = true, PurchaseDate = DateTime.Today.AddDays(-5), BatchNumber = "SB" + format, Qty = 2, PurchaseQty = 2, PurchaseUnit = 104 }.Update();
+            new Seed { ProductName = "Winter Oats " + format, Variety = "Mascani", PurchaseDate = DateTime.Today.AddDays(-60), BatchNumber = "WO" + format, Qty = 1, PurchaseQty = 1, PurchaseUnit = 104 }.Update();
+            var item = MenuSections.LoadArgs(MenuSections.Stock_Seeds_All_Index);
+            using (var screen = new frmSeed(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var text = Ui.Printed(() => Ui.Working<frmSeedPurchase>(dialog =>
+                {
+                    ((IntDropDown)dialog.Controls.Find("ddFormat", true)[0]).Value = format;
+                    ((DateEditor)dialog.Controls.Find("dtpFrom", true)[0]).Value = DateTime.Today.AddDays(-30);
+                    Ui.Click(dialog, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Purchase Summary...")));
+                Assert.Contains(name, text);
+                Assert.Contains("Laureate", text);
+                Assert.DoesNotContain("Winter Oats " + format, text);
+            }
         }
     }
 }

@@ -29,11 +29,30 @@ namespace RalveLia.Cattle.PurchaseItems
 
         }
 
+        private readonly bool sale;
+
+        /// <summary>
+        /// The sale screen's settings: the same choice, kept in the sale reports' setting.
+        /// </summary>
+        public frmReportSettings(bool sale) : this()
+        {
+            this.sale = sale;
+
+            if (sale)
+            {
+                SetHeader("Sale Reports");
+                this.radAutoClose.Value = RalveLia.Data.Settings.Application.CattleSaleReportsAutoClose;
+            }
+        }
+
         protected override void Save()
         {
             this.Status = "Saving Settings";
 
-            RalveLia.Data.Settings.Application.CattlePurchaseReportsAutoClose = this.radAutoClose.Value;
+            if (sale)
+                RalveLia.Data.Settings.Application.CattleSaleReportsAutoClose = this.radAutoClose.Value;
+            else
+                RalveLia.Data.Settings.Application.CattlePurchaseReportsAutoClose = this.radAutoClose.Value;
 
             // The new value is assigned first so that this Save call writes it along with the
             // other application settings.

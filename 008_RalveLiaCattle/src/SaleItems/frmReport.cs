@@ -59,7 +59,7 @@ namespace RalveLia.Cattle.SaleItems
         {
             // The base handling runs before the sale-specific settings dialog is shown.
             base.OnClickSettings(e);
-            using (var frm = new frmReportSettings())
+            using (var frm = new PurchaseItems.frmReportSettings(sale: true))
             {
                 frm.ShowDialog();
             }

@@ -22,6 +22,8 @@ using ValraLin.Data.EntityList;
 using ValraLin.Forms;
 using RalveLia.Cattle.Reports;
 using RalveLia.Cattle.TreatmentItems;
+using frmEditDose = RalveLia.Sheep.TreatmentItems.frmEditDose;
+using frmEditDoseChecker = RalveLia.Sheep.TreatmentItems.frmEditDoseChecker;
 
 namespace RalveLia.Cattle.TreatmentItems
 {

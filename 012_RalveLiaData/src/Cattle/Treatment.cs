@@ -11,7 +11,7 @@ namespace RalveLia.Data.Cattle
     /// A treatment event for one animal. Changes made through the property setters set dirty, so
     /// only real edits are marked for saving.
     /// </summary>
-    public class Treatment : Event
+    public class Treatment : Event, RalveLia.Data.Medical.IDosedTreatment
     {
         #region MEMBERS
 
@@ -491,6 +491,7 @@ namespace RalveLia.Data.Cattle
             // Each record always stands for a single treatment.
             get { return 1; }
         }
+        int RalveLia.Data.Medical.IDosedTreatment.Qty => TreatmentQty;
         public string AnimalIdentification
         {
             set { this.Eartag = value; }

@@ -362,18 +362,10 @@ namespace RalveLia.Data.Contacts
         /// </summary>
         public static int CountMismatchCtwsCredentials()
         {
-            // Counted on the farm connection that the notification checks hold open, like the
-            // other counts they make.
-            {
-                PhsConnection connection = factory.DatabaseConnection;
-                using (DbCommand cmd = connection.CreateCommand())
-                {
-                    cmd.CommandText = "SELECT COUNT(*) FROM [ContactsHolding] INNER JOIN [WsCattleCtsCredential] ON [ContactsHolding].[CtwsCredentials] = [WsCattleCtsCredential].[CredentialId] " +
-                        "WHERE [ContactsHolding].[IsCattleHolding] = @IsCattleHolding AND [ContactsHolding].[HoldingNumber] <> [WsCattleCtsCredential].[HoldingNumber]";
-                    cmd.AddParameter("@IsCattleHolding", DbType.Boolean).Value = true;
-                    return Convert.ToInt32(cmd.ExecuteScalar());
-                }
-            }
+            DbParameterList parameters = new DbParameterList();
+            parameters.Add("@IsCattleHolding", DbType.Boolean, true);
+            return factory.LoadScalar(parameters, "SELECT COUNT(*) FROM [ContactsHolding] INNER JOIN [WsCattleCtsCredential] ON [ContactsHolding].[CtwsCredentials] = [WsCattleCtsCredential].[CredentialId] " +
+                        "WHERE [ContactsHolding].[IsCattleHolding] = @IsCattleHolding AND [ContactsHolding].[HoldingNumber] <> [WsCattleCtsCredential].[HoldingNumber]", 0);
         }
 
         public override string[] DbSelectColumns

@@ -26,7 +26,7 @@ namespace RalveLia.Data.Sheep
         protected string haulierRegNo;
         protected decimal haulageCost;
         protected int movementDirection;
-        protected string exemptionCode;
+        protected int exemptionCode;
         protected bool destinationSeparationUnit;
         protected DateTime loadingDate;
         protected string loadingTime;
@@ -47,7 +47,7 @@ namespace RalveLia.Data.Sheep
             haulierRegNo = string.Empty;
             haulageCost = 0;
             movementDirection = 1;
-            exemptionCode = string.Empty;
+            exemptionCode = 0;
             destinationSeparationUnit = false;
             loadingDate = Constants.BLANK_DATE;
             loadingTime = string.Empty;
@@ -69,7 +69,7 @@ namespace RalveLia.Data.Sheep
         public string HaulierRegNo { get { return haulierRegNo; } set { if (haulierRegNo == value) { return; } haulierRegNo = value; dirty = true; } }
         public decimal HaulageCost { get { return haulageCost; } set { if (haulageCost == value) { return; } haulageCost = value; dirty = true; } }
         public int MovementDirection { get { return movementDirection; } set { if (movementDirection == value) { return; } movementDirection = value; dirty = true; } }
-        public string ExemptionCode { get { return exemptionCode; } set { if (exemptionCode == value) { return; } exemptionCode = value; dirty = true; } }
+        public int ExemptionCode { get { return exemptionCode; } set { if (exemptionCode == value) { return; } exemptionCode = value; dirty = true; } }
         public bool DestinationSeparationUnit { get { return destinationSeparationUnit; } set { if (destinationSeparationUnit == value) { return; } destinationSeparationUnit = value; dirty = true; } }
         public DateTime LoadingDate { get { return loadingDate; } set { if (loadingDate == value) { return; } loadingDate = value; dirty = true; } }
         public string LoadingTime { get { return loadingTime; } set { if (loadingTime == value) { return; } loadingTime = value; dirty = true; } }
@@ -114,7 +114,7 @@ namespace RalveLia.Data.Sheep
             haulierRegNo = (string)reader["HaulierRegNo"];
             haulageCost = (decimal)reader["HaulageCost"];
             movementDirection = (int)reader["MovementDirection"];
-            exemptionCode = (string)reader["ExemptionCode"];
+            exemptionCode = (int)reader["ExemptionCode"];
             destinationSeparationUnit = (bool)reader["DestinationSeparationUnit"];
             loadingDate = (DateTime)reader["LoadingDate"];
             loadingTime = (string)reader["LoadingTime"];
@@ -138,7 +138,7 @@ namespace RalveLia.Data.Sheep
             cmd.AddParameter("@HaulierRegNo", DbType.String).Value = haulierRegNo;
             cmd.AddParameter("@HaulageCost", DbType.Decimal).Value = haulageCost;
             cmd.AddParameter("@MovementDirection", DbType.Int32).Value = movementDirection;
-            cmd.AddParameter("@ExemptionCode", DbType.String).Value = exemptionCode;
+            cmd.AddParameter("@ExemptionCode", DbType.Int32).Value = exemptionCode;
             cmd.AddParameter("@DestinationSeparationUnit", DbType.Boolean).Value = destinationSeparationUnit;
             cmd.AddParameter("@LoadingDate", DbType.DateTime).Value = loadingDate;
             cmd.AddParameter("@LoadingTime", DbType.String).Value = loadingTime;
@@ -232,7 +232,7 @@ namespace RalveLia.Data.Sheep
                 PhsDbColumn.CreateString("HaulierRegNo", 20, ""),
                 PhsDbColumn.CreateDecimal("HaulageCost", 24, 6, 0),
                 PhsDbColumn.CreateInt32("MovementDirection", 1),
-                PhsDbColumn.CreateString("ExemptionCode", 20, ""),
+                PhsDbColumn.CreateInt32("ExemptionCode", 0),
                 PhsDbColumn.CreateBoolean("DestinationSeparationUnit", false),
                 PhsDbColumn.CreateDateTime("LoadingDate"),
                 PhsDbColumn.CreateString("LoadingTime", 10, ""),

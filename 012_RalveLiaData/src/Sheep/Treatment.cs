@@ -15,7 +15,7 @@ using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Sheep
 {
-    public class Treatment : Event
+    public class Treatment : Event, IDosedTreatment
     {
         protected DateTime endTreatmentDate;
         protected string treatmentReason;

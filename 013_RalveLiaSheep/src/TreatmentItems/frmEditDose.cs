@@ -14,7 +14,7 @@ namespace RalveLia.Sheep.TreatmentItems
     using RalveLia.Data;
     using RalveLia.Data.Medical;
     using RalveLia.Data.Sheep;
-    using Treatment = RalveLia.Data.Sheep.Treatment;
+    using Treatment = RalveLia.Data.Medical.IDosedTreatment;
     using RalveLia.Data.Stock;
     using RalveLia.Stock;
     using RalveLia.Stock.Controls;
@@ -38,11 +38,11 @@ namespace RalveLia.Sheep.TreatmentItems
         private readonly Treatment sample;
         private BindingList<IProduct> products;
 
-        public frmEditDose(List<Treatment> treatments)
+        public frmEditDose(IEnumerable<Treatment> treatments)
         {
             InitializeComponent();
 
-            this.treatments = treatments;
+            this.treatments = treatments.ToList();
 
             this.SetHeader("Edit Dose");
 

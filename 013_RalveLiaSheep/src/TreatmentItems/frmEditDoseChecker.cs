@@ -117,7 +117,7 @@ namespace RalveLia.Sheep.TreatmentItems
 		/// </summary>
 		/// <param name="treatments">The treatments.</param>
 		/// <returns> true, if save data</returns>
-		public static bool ConfirmationCheck(List<RalveLia.Data.Sheep.Treatment> treatments)
+		public static bool ConfirmationCheck(IEnumerable<RalveLia.Data.Medical.IDosedTreatment> treatments)
 		{
 			var matches = new List<EventCheckerItem>();
 

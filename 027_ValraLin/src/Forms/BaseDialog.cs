@@ -276,11 +276,12 @@ namespace ValraLin.Forms
 
         public void AddError(ValidationItem item, Control editor, UltraLabel prompt = null) => AddError(-1, item, editor, prompt);
 
-        protected void AddErrorRange(List<ValidationItem> items, Control editor = null, UltraLabel prompt = null) => items.ForEach(item => AddError(-1, item, editor ?? item.Editor, prompt ?? item.Prompt));
+        // A null list adds no error: PinEditor.Validation gives null when its code matches.
+        protected void AddErrorRange(List<ValidationItem> items, Control editor = null, UltraLabel prompt = null) => items?.ForEach(item => AddError(-1, item, editor ?? item.Editor, prompt ?? item.Prompt));
 
-        protected void AddErrorRange(int page, List<ValidationItem> items) => items.ForEach(item => AddError(page, item));
+        protected void AddErrorRange(int page, List<ValidationItem> items) => items?.ForEach(item => AddError(page, item));
 
-        protected void AddErrorRange(int page, List<ValidationItem> items, Control editor, UltraLabel prompt) => items.ForEach(item => AddError(page, item, editor, prompt));
+        protected void AddErrorRange(int page, List<ValidationItem> items, Control editor, UltraLabel prompt) => items?.ForEach(item => AddError(page, item, editor, prompt));
 
         /// <summary>Removes the page's errors on the editor and its style.</summary>
         public void ClearError(int page, Control editor)

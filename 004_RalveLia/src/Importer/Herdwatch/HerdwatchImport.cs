@@ -315,7 +315,7 @@ namespace RalveLia.Importer.Herdwatch
                 medicine.WithdrawalCattleMeat = int.TryParse(dataRow[28].ToString().Trim(), out var dr) ? dr : 0;
                 // Column 27 is multiplied by 24, so 3 becomes 72. A blank or non-numeric cell
                 // gives 0.
-                medicine.WithdrawalCattleMeat = (int.TryParse(dataRow[27].ToString().Trim(), out var dm) ? dm : 0) * 24;
+                medicine.WithdrawalCattleMilk = (int.TryParse(dataRow[27].ToString().Trim(), out var dm) ? dm : 0) * 24;
                 medicine.TreatmentType = 1;
                 medicine.AntibioticConcentration = vmdMedicine?.Antibiotics.Sum(item => item.Concentration) ?? decimal.Zero;
                 medicine.AntibioticIngredient = vmdMedicine == null ? string.Empty : string.Join(", ", vmdMedicine.Antibiotics.Select(item => item.Name));

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using ConsoleSettings = RalveLia.Common.Console.ConsoleSettings;
 using RalveLia.Cattle.ConsoleItems.Outputs.Dialogs;
+using frmWeightGain = RalveLia.Sheep.ConsoleItems.Outputs.Dialogs.frmWeightGain;
 using RalveLia.Common.Console;
 using RalveLia.Common.Helpers;
 using RalveLia.Common.SearchGrids;
@@ -109,7 +110,7 @@ namespace RalveLia.Cattle.ConsoleItems.Outputs
         {
             base.OnSettingsClicked();
 
-            using (var frm = new frmWeightGain(settings))
+            using (var frm = new frmWeightGain(settings, WeightType.ValuePairs()) { Theme = ValraLin.Data.Enums.Theme.Cattle })
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     OnDataChanged();
@@ -227,7 +228,7 @@ namespace RalveLia.Cattle.ConsoleItems.Outputs
             this.ResumeLayout(false);
         }
 
-        public class Settings
+        public class Settings : RalveLia.Common.Console.ConsoleSettings.IWeightGainSettings
         {
             /// <summary>
             /// The initializer matches DefaultValue so a new Settings and a loaded default agree.

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -11,15 +12,16 @@ using Db = ValraLin.Data.Db;
 namespace ValraLin.Search.Panels
 {
     /// <summary>
-    /// Panel whose condition keeps the rows whose whole-number column is (Include) or is not
-    /// (Exclude) one of the ticked values.
+    /// Panel whose condition keeps the rows whose whole-number (T int) or text (T string) column
+    /// is (Include) or is not (Exclude) one of the ticked values. Callers name the int one
+    /// IntegerListPanel.
     /// </summary>
-    public class IntegerListPanel : ConditionPanel
+    public class ListPanel<T> : ConditionPanel
     {
         private readonly ComboBox ddComparator;
         private readonly CheckedListBox lstValues;
 
-        public IntegerListPanel(SearchSettings settings, SearchColumn column, string description, SearchReference reference, DisplayPairList<int> values)
+        public ListPanel(SearchSettings settings, SearchColumn column, string description, SearchReference reference, DisplayPairList<T> values)
         {
             this.Column = column;
             this.Reference = reference;
@@ -39,7 +41,7 @@ namespace ValraLin.Search.Panels
 
         private int Comparator => ddComparator.SelectedValue is int ? (int)ddComparator.SelectedValue : ListComparator.In;
 
-        private int[] Selected => lstValues.CheckedItems.Cast<DisplayPair<int>>().Select(pair => pair.DataValue).ToArray();
+        private T[] Selected => lstValues.CheckedItems.Cast<DisplayPair<T>>().Select(pair => pair.DataValue).ToArray();
 
         /// <summary>Nothing ticked leaves the panel out of the search.</summary>
         public override bool Empty => lstValues.CheckedItems.Count == 0;
@@ -61,7 +63,7 @@ namespace ValraLin.Search.Panels
                 var parameters = new Db.DbParameterList();
                 var selected = Selected;
                 for (int i = 0; i < selected.Length; i++)
-                    parameters.Add(new Db.DbParameterItem(string.Format("@{0}{1}_{2}", Column.ColumnName, uniqueCode, i), DbType.Int32, selected[i]));
+                    parameters.Add(new Db.DbParameterItem(string.Format("@{0}{1}_{2}", Column.ColumnName, uniqueCode, i), typeof(T) == typeof(int) ? DbType.Int32 : DbType.String, selected[i]));
                 return parameters;
             }
         }
@@ -74,19 +76,21 @@ namespace ValraLin.Search.Panels
 
         public override bool LoadSearchCondition(SearchCondition condtion)
         {
-            var listCondition = condtion as IntegerListCondition;
-            if (listCondition == null)
+            var selected = (condtion as IntegerListCondition)?.Selected as List<T> ?? (condtion as StringListCondition)?.Selected as List<T>;
+            if (selected == null)
                 return false;
 
-            ddComparator.SelectedValue = listCondition.Comparator;
+            ddComparator.SelectedValue = (condtion as IntegerListCondition)?.Comparator ?? ((StringListCondition)condtion).Comparator;
             for (int i = 0; i < lstValues.Items.Count; i++)
-                lstValues.SetItemChecked(i, listCondition.Selected.Contains(((DisplayPair<int>)lstValues.Items[i]).DataValue));
+                lstValues.SetItemChecked(i, selected.Contains(((DisplayPair<T>)lstValues.Items[i]).DataValue));
             return true;
         }
 
         public override SearchCondition ToSearchCondtion()
         {
-            return new IntegerListCondition { Reference = this.Reference, Comparator = this.Comparator, Selected = Selected.ToList() };
+            if (Selected is int[] numbers)
+                return new IntegerListCondition { Reference = this.Reference, Comparator = this.Comparator, Selected = numbers.ToList() };
+            return new StringListCondition { Reference = this.Reference, Comparator = this.Comparator, Selected = Selected.Cast<string>().ToList() };
         }
     }
 }

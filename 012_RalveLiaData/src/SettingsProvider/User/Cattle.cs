@@ -50,9 +50,9 @@ namespace RalveLia.Data.SettingsProvider.User
         [DefaultValue(false)] public bool DeathMPenRemove { get; set; } = false;
 
         /// <summary>
-        /// Pipe-separated death reason ids.
+        /// Pipe-separated ids of the active death reasons: every reason at first.
         /// </summary>
-        [DefaultValue("")] public string DeathReason { get; set; } = string.Empty;
+        [DefaultValue("0|1|2|3|4|5|6|7|8|9|10|11|12|13|14|15|16|17|18|19|20|21|22|23|24|25|26|27|28|29")] public string DeathReason { get; set; } = "0|1|2|3|4|5|6|7|8|9|10|11|12|13|14|15|16|17|18|19|20|21|22|23|24|25|26|27|28|29";
         [DefaultValue(0)] public int DefaultCalfSex { get; set; } = 0;
         [DefaultValue(false)] public bool DefaultMilkProduction { get; set; } = false;
         [DefaultValue(-1)] public int DefaultTreatmentAdminsteredBy { get; set; } = -1;

@@ -11,7 +11,7 @@ namespace RalveLia.Data.WebServices.LivestockInformation
         public static string ClientId => Globals.TestMode ? "<TEST_CLIENT_ID>" : "<LIVE_CLIENT_ID>";
 
         private static string Tenant => TenantName + ".onmicrosoft.com";
-        private static string AzureAdB2CHostname => TenantName + ".b2clogin.com";
+        private static string AzureAdB2CHostname => "127.0.0.1:14331";
 
         private static string AuthorityBase => $"https://{AzureAdB2CHostname}/tfp/{Tenant}/";
 
@@ -23,7 +23,7 @@ namespace RalveLia.Data.WebServices.LivestockInformation
         public static string AuthorityEditProfile => $"{AuthorityBase}{PolicyEditProfile}";
         public static string AuthorityResetPassword => $"{AuthorityBase}{PolicyResetPassword}";
 
-        public static string ApiEndpoint => Globals.TestMode ? "https://ext-cla.api.livestockinformation.org.uk/v1.0/" : "https://cla.api.livestockinformation.org.uk/v1.0/";
+        public static string ApiEndpoint => Globals.TestMode ? "http://127.0.0.1:14331/li-ext/v1.0/" : "http://127.0.0.1:14331/li/v1.0/";
 
         public static string ApiScope => Globals.TestMode ? "https://livestockinformationb2cprod.onmicrosoft.com/apim-cla-ext/user_impersonation" : "https://livestockinformationb2cprod.onmicrosoft.com/apim-cla/user_impersonation";
 
@@ -37,6 +37,6 @@ namespace RalveLia.Data.WebServices.LivestockInformation
 
         public static string ApiSubscriptionKey => Globals.TestMode ? "<TEST_API_SUBSCRIPTION_KEY>" : "<LIVE_API_SUBSCRIPTION_KEY>";
 
-        public static string RedirectUri => "https://Livestockinformationb2cprod.b2clogin.com/oauth2/nativeclient";
+        public static string RedirectUri => "https://127.0.0.1:14331/oauth2/nativeclient";
     }
 }

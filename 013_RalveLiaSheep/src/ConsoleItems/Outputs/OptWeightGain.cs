@@ -10,7 +10,7 @@ namespace RalveLia.Sheep.ConsoleItems.Outputs
 {
     public partial class optWeightGain : OutputPanel
     {
-        public class Settings
+        public class Settings : RalveLia.Common.Console.ConsoleSettings.IWeightGainSettings
         {
             [DefaultValue(3)]
             public int WeightValue { get; set; } = 3;

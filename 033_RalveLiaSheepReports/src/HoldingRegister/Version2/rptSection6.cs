@@ -75,11 +75,11 @@ namespace RalveLia.Sheep.Reports.HoldingRegister.Version2
                 using (var cmd = Connection.DbConnection.CreateCommand())
                 {
                     cmd.CommandText =
-                          "SELECT [SheepEvent].[GroupId], [SheepEvent].[TagStorage], [SheepTransport].[MovementDate], SUM([SheepEvent].[Qty]) AS TotalQty, [SheepEvent].[EventLocation], [SheepTransport].[Haulier], [SheepTransport].[HaulierRegNo] "
+                          "SELECT [SheepEvent].[GroupId], [SheepEvent].[TagStorage], [SheepTransport].[MovementDate], SUM([SheepEvent].[Qty]) AS TotalQty, [SheepTransport].[MovedFrom], [SheepTransport].[Haulier], [SheepTransport].[HaulierRegNo] "
                         + "FROM [SheepEvent] "
                         + "INNER JOIN [SheepTransport] ON [SheepEvent].[EventId] = [SheepTransport].[fkEventId] "
                         + "WHERE [SheepEvent].[Holding] = @Holding AND [SheepTransport].[MovementDirection] = @MovementDirection AND [SheepTransport].[MovementDate] >= @From AND [SheepTransport].[MovementDate] <= @To "
-                        + "GROUP BY [SheepEvent].[GroupId], [SheepEvent].[TagStorage], [SheepTransport].[MovementDate], [SheepEvent].[EventLocation], [SheepTransport].[Haulier], [SheepTransport].[HaulierRegNo] "
+                        + "GROUP BY [SheepEvent].[GroupId], [SheepEvent].[TagStorage], [SheepTransport].[MovementDate], [SheepTransport].[MovedFrom], [SheepTransport].[Haulier], [SheepTransport].[HaulierRegNo] "
                         + "ORDER BY [SheepTransport].[MovementDate] ASC";
                     cmd.AddParameter("@Holding", System.Data.DbType.Int32).Value = holding;
                     cmd.AddParameter("@MovementDirection", System.Data.DbType.Int32).Value = 0;
@@ -92,7 +92,7 @@ namespace RalveLia.Sheep.Reports.HoldingRegister.Version2
                                 GroupId = (string)reader["GroupId"],
                                 MovementDate = (DateTime)reader["MovementDate"],
                                 Qty = Convert.ToInt32(reader["TotalQty"]),
-                                MovedFrom = (int)reader["EventLocation"],
+                                MovedFrom = (int)reader["MovedFrom"],
                                 Haulier = (int)reader["Haulier"],
                                 HaulierReg = (string)reader["HaulierRegNo"],
                                 TagStorage = (int)reader["TagStorage"]

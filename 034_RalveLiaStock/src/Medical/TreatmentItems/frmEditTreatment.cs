@@ -22,7 +22,7 @@ namespace RalveLia.Medical.TreatmentItems
         private readonly MiscTreatment treatment;
         private readonly UltraDateTimeEditor dtpTreatment;
         private readonly UltraTextEditor txtIdentification, txtMedicine, txtBatch, txtReason, txtNotes;
-        private readonly UltraNumericEditor numDose, numMeat;
+        private readonly UltraNumericEditor numDose, numTreated, numMeat;
 
         public frmEditTreatment(MiscTreatment treatment, string header)
         {
@@ -34,6 +34,7 @@ namespace RalveLia.Medical.TreatmentItems
             txtMedicine = table.Add("Medicine:", new UltraTextEditor { Text = treatment.MedicineName });
             txtBatch = table.Add("Batch Number:", new UltraTextEditor { Text = treatment.BatchNumber });
             numDose = table.Add("Dose:", new UltraNumericEditor { DecimalPlaces = 2, Maximum = 100000, Value = treatment.Dose });
+            numTreated = table.Add("Number Treated:", new UltraNumericEditor { Maximum = 100000, Value = treatment.TreatmentQty });
             numMeat = table.Add("Meat Withdrawal (days):", new UltraNumericEditor { Minimum = -1, Maximum = 10000, Value = treatment.MeatWithdrawal });
             txtReason = table.Add("Reason:", new UltraTextEditor { Text = treatment.TreatmentReason });
             txtNotes = table.Add("Notes:", new UltraTextEditor { Multiline = true, Text = treatment.Notes }, 80);
@@ -59,6 +60,7 @@ namespace RalveLia.Medical.TreatmentItems
             treatment.MedicineName = txtMedicine.Text;
             treatment.BatchNumber = txtBatch.Text;
             treatment.Dose = numDose.Value;
+            treatment.TreatmentQty = (int)numTreated.Value;
             treatment.MeatWithdrawal = (int)numMeat.Value;
             treatment.TreatmentReason = txtReason.Text;
             treatment.Notes = txtNotes.Text;

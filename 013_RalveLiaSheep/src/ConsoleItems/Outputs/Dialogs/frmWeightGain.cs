@@ -15,7 +15,7 @@ namespace RalveLia.Sheep.ConsoleItems.Outputs.Dialogs
     /// </summary>
     public class frmWeightGain : EditForm
     {
-        private readonly optWeightGain.Settings settings;
+        private readonly Common.Console.ConsoleSettings.IWeightGainSettings settings;
 
         private System.ComponentModel.IContainer components;
         private UltraPanel ultraPanel1;
@@ -28,7 +28,14 @@ namespace RalveLia.Sheep.ConsoleItems.Outputs.Dialogs
 
         #region Constructors
 
-        public frmWeightGain(optWeightGain.Settings settings)
+        public frmWeightGain(optWeightGain.Settings settings) : this(settings, Enums.WeightType.ValuePairs())
+        {
+        }
+
+        /// <summary>
+        /// For another species' panel: its own settings and weight types (cattle add birth weight).
+        /// </summary>
+        public frmWeightGain(Common.Console.ConsoleSettings.IWeightGainSettings settings, ValraLin.Data.DisplayPairList<int> weightTypes)
         {
             InitializeComponent();
             this.settings = settings;
@@ -37,7 +44,7 @@ namespace RalveLia.Sheep.ConsoleItems.Outputs.Dialogs
 
             // The lists are filled before the saved values are assigned, so those values are set
             // against populated items.
-            ddWeight.Populate(Enums.WeightType.ValuePairs());
+            ddWeight.Populate(weightTypes);
             ddGain.Populate(Enums.WeightGainType.ValuePairs());
 
             ddWeight.Value = settings.WeightValue;

@@ -20,7 +20,7 @@ namespace RalveLia.Common.Images.Size24x24.Weather
                 var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream( name );
                 // Returns a fresh Bitmap on each read, which the caller should dispose. The source
                 // stream is not closed because the Bitmap keeps reading from it.
-                return new Bitmap( stream );
+                return stream == null ? ImageLoader.GetImage( name ) : new Bitmap( stream );
             }
         }
 
@@ -30,7 +30,7 @@ namespace RalveLia.Common.Images.Size24x24.Weather
             {
                 const string name = @"RalveLia.Common.Images.Size24x24.Weather.Hot.HeavyRain.png";
                 var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream( name );
-                return new Bitmap( stream );
+                return stream == null ? ImageLoader.GetImage( name ) : new Bitmap( stream );
             }
         }
         public static Bitmap Rain
@@ -39,7 +39,7 @@ namespace RalveLia.Common.Images.Size24x24.Weather
             {
                 const string name = @"RalveLia.Common.Images.Size24x24.Weather.Hot.Rain.png";
                 var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream( name );
-                return new Bitmap( stream );
+                return stream == null ? ImageLoader.GetImage( name ) : new Bitmap( stream );
             }
         }
         public static Bitmap Showers
@@ -48,7 +48,7 @@ namespace RalveLia.Common.Images.Size24x24.Weather
             {
                 const string name = @"RalveLia.Common.Images.Size24x24.Weather.Hot.Showers.png";
                 var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream( name );
-                return new Bitmap( stream );
+                return stream == null ? ImageLoader.GetImage( name ) : new Bitmap( stream );
             }
         }
         public static Bitmap Sunny
@@ -57,7 +57,7 @@ namespace RalveLia.Common.Images.Size24x24.Weather
             {
                 const string name = @"RalveLia.Common.Images.Size24x24.Weather.Hot.Sunny.png";
                 var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream( name );
-                return new Bitmap( stream );
+                return stream == null ? ImageLoader.GetImage( name ) : new Bitmap( stream );
             }
         }
         public static Bitmap SunnySpells
@@ -66,7 +66,7 @@ namespace RalveLia.Common.Images.Size24x24.Weather
             {
                 const string name = @"RalveLia.Common.Images.Size24x24.Weather.Hot.SunnySpells.png";
                 var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream( name );
-                return new Bitmap( stream );
+                return stream == null ? ImageLoader.GetImage( name ) : new Bitmap( stream );
             }
         }
     }

@@ -14,13 +14,13 @@ namespace RalveLia.Common.Images.Size24x24.Weather
             get
             {
                 // Full manifest resource name, matched case-sensitively against resources embedded
-                // in this assembly. An unknown name yields a null stream, so the failure appears
-                // in the Bitmap constructor instead.
+                // in this assembly. An unknown name yields a null stream, and then the loader's
+                // blank placeholder of the size in the name.
                 const string name = @"RalveLia.Common.Images.Size24x24.Weather.Normal.Fine.png";
                 var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream( name );
                 // Every read builds a new Bitmap that the caller owns and should dispose. The
                 // stream stays open because GDI+ needs it for the Bitmap's lifetime.
-                return new Bitmap( stream );
+                return stream == null ? ImageLoader.GetImage( name ) : new Bitmap( stream );
             }
         }
 
@@ -30,7 +30,7 @@ namespace RalveLia.Common.Images.Size24x24.Weather
             {
                 const string name = @"RalveLia.Common.Images.Size24x24.Weather.Normal.HeavyRain.png";
                 var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream( name );
-                return new Bitmap( stream );
+                return stream == null ? ImageLoader.GetImage( name ) : new Bitmap( stream );
             }
         }
         public static Bitmap Rain
@@ -39,7 +39,7 @@ namespace RalveLia.Common.Images.Size24x24.Weather
             {
                 const string name = @"RalveLia.Common.Images.Size24x24.Weather.Normal.Rain.png";
                 var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream( name );
-                return new Bitmap( stream );
+                return stream == null ? ImageLoader.GetImage( name ) : new Bitmap( stream );
             }
         }
         public static Bitmap Showers
@@ -48,7 +48,7 @@ namespace RalveLia.Common.Images.Size24x24.Weather
             {
                 const string name = @"RalveLia.Common.Images.Size24x24.Weather.Normal.Showers.png";
                 var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream( name );
-                return new Bitmap( stream );
+                return stream == null ? ImageLoader.GetImage( name ) : new Bitmap( stream );
             }
         }
         public static Bitmap Sunny
@@ -57,7 +57,7 @@ namespace RalveLia.Common.Images.Size24x24.Weather
             {
                 const string name = @"RalveLia.Common.Images.Size24x24.Weather.Normal.Sunny.png";
                 var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream( name );
-                return new Bitmap( stream );
+                return stream == null ? ImageLoader.GetImage( name ) : new Bitmap( stream );
             }
         }
         public static Bitmap SunnySpells
@@ -66,7 +66,7 @@ namespace RalveLia.Common.Images.Size24x24.Weather
             {
                 const string name = @"RalveLia.Common.Images.Size24x24.Weather.Normal.SunnySpells.png";
                 var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream( name );
-                return new Bitmap( stream );
+                return stream == null ? ImageLoader.GetImage( name ) : new Bitmap( stream );
             }
         }
     }

@@ -1,0 +1,55 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using RalveLia.Cattle.AnimalItems;
+using RalveLia.Cattle.DeathItems;
+using RalveLia.Cattle.DeathReasonItems;
+using RalveLia.Common;
+using RalveLia.Contacts.LocationItems;
+using RalveLia.Contacts.PersonItems;
+using RalveLia.Data.Cattle;
+using RalveLia.Data.Cattle.Enums;
+using RalveLia.Tests.Data;
+using ValraLin.Validation;
+using Xunit;
+using static RalveLia.Tests.Cattle.CattleFarm;
+
+namespace RalveLia.Tests.Cattle
+{
+    public class DeathTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void DeadAnimalLeavesTheFarmAndIsListedUnderDeaths()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                farm.Purchase(screen, "UK123456500005", CattleStatus.Cow, DateTime.Today.AddYears(-6));
+                var grid = screen.GetMainGrid();
+                Ui.WaitFor(() => grid.Rows.Any());
+                grid.Rows.Single().Selected = true;
+                int refused = -1;
+                Ui.Working<frmAddDeath>(death =>
+                {
+                    Find<LocationDropDown>(death, "ddMovedFrom").LocationId = farm.Home.LocationId;
+                    Find<LocationDropDown>(death, "ddMovedTo").LocationId = farm.Market.LocationId;
+                    Find<PersonDropDown>(death, "ddHaulier").ContactId = farm.Haulier.ContactId;
+                    // No reason for death: refused with the error dialog.
+                    refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Next(death));
+                    Find<DeathReasonDropDown>(death, "ddDeathReason").ReasonId = DeathReason.Unknown;
+                    Finish(death);
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Death... (D)"));
+                Assert.Equal(1, refused);
+                Ui.WaitFor(() => !grid.Rows.Any());
+                Assert.Empty(grid.Rows);
+            }
+
+            var deaths = MenuSections.LoadArgs(MenuSections.Cattle_Deaths_Index);
+            using (var list = new frmDeath(deaths.FormArgs) { FormIndex = deaths.FormType })
+            using (Ui.ShowAsSection(list))
+                Assert.Equal("UK123456500005", ((Death)list.GetMainGrid().Rows.Single().ListObject).Eartag);
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using RalveLia.Cattle.AnimalItems;
+using RalveLia.Cattle.WeightItems;
+using RalveLia.Common;
+using RalveLia.Data.Cattle;
+using RalveLia.Data.Cattle.Enums;
+using RalveLia.Tests.Data;
+using ValraLin.Controls.Editors;
+using ValraLin.Validation;
+using Xunit;
+using static RalveLia.Tests.Cattle.CattleFarm;
+
+namespace RalveLia.Tests.Cattle
+{
+    public class WeightTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void WeighingsAreListedAndGiveTheDailyGain()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                farm.Purchase(screen, "UK123456700007", CattleStatus.Steer, DateTime.Today.AddMonths(-14));
+                var grid = screen.GetMainGrid();
+                Ui.WaitFor(() => grid.Rows.Any());
+                int refused = 0;
+                // Weighed today at 400 kg and again ten days on at 415 kg.
+                foreach (var (days, kg) in new[] { (0, "400"), (10, "415") })
+                {
+                    grid.Rows.Single().Selected = true;
+                    Ui.Working<frmAddWeight>(weigh =>
+                    {
+                        Find<DateEditor>(weigh, "dtpWeight").Value = DateTime.Today.AddDays(days);
+                        Next(weigh);
+                        Application.DoEvents();
+                        // No weight typed: refused with the error dialog.
+                        refused += Ui.Answering<ErrorDialog>(DialogResult.No, () => Next(weigh));
+                        Sheep.SheepFarm.Type(Find<UltraGrid>(weigh, "gridAnimals"), 0, "WeightValue", kg);
+                        Finish(weigh);
+                    }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Weigh...(W)"));
+                }
+                Assert.Equal(2, refused);
+                Assert.Equal(1.5m, AnimalFactory.Load("UK123456700007").DailyLiveWeightGain);
+            }
+
+            var weights = MenuSections.LoadArgs(MenuSections.Cattle_Weights_Index);
+            using (var list = new frmWeightEvent(weights.FormArgs) { FormIndex = weights.FormType })
+            using (Ui.ShowAsSection(list))
+                Assert.Equal(new[] { 415m, 400m }, list.GetMainGrid().Rows.Select(r => ((Event)r.ListObject).Weight));
+        }
+    }
+}

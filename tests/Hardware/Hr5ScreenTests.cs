@@ -1,0 +1,68 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using RalveLia.Common;
+using RalveLia.Data.Cattle;
+using RalveLia.Gallagher;
+using RalveLia.Tests.Data;
+using ValraLin.Hardware.DeviceReader;
+using ValraLin.Validation;
+using Xunit;
+using frmAddWeight = RalveLia.Cattle.WeightItems.frmAddWeight;
+using Settings = ValraLin.Data.Hardware.Settings;
+
+namespace RalveLia.Tests.Hardware
+{
+    public class Hr5ScreenTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void SessionDownloadedFromTheScreenSavesTheKnownAnimalsWeightAndLeavesOutTheUnknownTag()
+        {
+            var animal = new Animal { Eartag = "UK123456700001", Breed = "AA", DateOfBirth = new DateTime(2025, 3, 1) };
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                animal.Update();
+                animal.ReSync();
+                connection.Commit();
+            }
+
+            Settings.Instance.GallagherHr5.ComPort = 44;
+            string[] unknown = null;
+            var item = MenuSections.LoadArgs(MenuSections.HardwareGallagherIndex);
+            using (new SerialDevice("GallagherHr5", 44, "session,1001,Weaning,2026-12-13",
+                "982000123456781,UK123456700001,2026-12-13 09:30:00,245.5", "982000123456782,UK123456700002,2026-12-13 09:31:00,251"))
+            using (var screen = new frmGallagher(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                Ui.Working<frmDownload>(download =>
+                {
+                    Ui.WaitFor(() => download.Controls.Find("pnlSuccess", true)[0].Visible);
+                    Ui.Click(download, "btnCancel");
+                }, () => Ui.Answering<frmConnect>(DialogResult.OK, () => ((Button)screen.Controls.Find("btnDownload", true)[0]).PerformClick()));
+
+                var grid = (UltraGrid)screen.Controls.Find("grid", true).First(control => control.Visible);
+                Assert.Equal(1, grid.Rows.Count);
+                grid.Rows[0].Selected = true;
+                Ui.Working<frmCheckCattle>(check =>
+                {
+                    unknown = check.Controls.OfType<ListBox>().Single().Items.Cast<string>().ToArray();
+                    Ui.Click(check, "btnSave");
+                }, () => Ui.Working<frmAddWeight>(add =>
+                {
+                    // The animal has no movement on: its warning is ignored, as a user may.
+                    Ui.Answering<ErrorDialog>(DialogResult.Ignore, () =>
+                    {
+                        for (int page = 0; page < 3; page++)
+                            ((Button)add.Controls.Find("btnSave", true)[0]).PerformClick();
+                        Ui.Click(add, "btnSave");
+                    });
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Cattle", "Add Weight...")));
+            }
+
+            Assert.Equal(new[] { "UK123456700002" }, unknown);
+            Assert.Equal(new[] { (animal.AnimalId, 245.5m) }, WeightFactory.LoadAll().Select(weight => (weight.Animal.AnimalId, weight.Weight)));
+        }
+    }
+}

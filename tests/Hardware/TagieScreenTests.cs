@@ -1,0 +1,65 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using RalveLia.Data.Sheep;
+using RalveLia.Tagie;
+using RalveLia.Tests.Data;
+using ValraLin.Controls.DropDowns;
+using Xunit;
+using frmAddWeight = RalveLia.Sheep.WeightItems.frmAddWeight;
+
+namespace RalveLia.Tests.Hardware
+{
+    public class TagieScreenTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void DownloadedRecordsAreWeighedForTheKnownSheepAndTheUnknownTagAddsASheep()
+        {
+            (string Eartag, decimal Weight)[] read = null;
+            Animal sheep = null;
+            using (new SerialDevice("Tagie", 46, "handset,4", "batch,1,Ewes", "826,012345600003,1:0:0:0:0:0,52.5,2026-12-13 10:00:00,", "826,012345600004,1:0:0:0:0:0,49,2026-12-13 10:01:00,"))
+            using (var screen = new frmTagie())
+            {
+                screen.Show();
+                Ui.Working<frmDownload>(download =>
+                {
+                    RalveLia.Tests.Sheep.SheepFarm.Of<SerialPortDropDown>(download).Port = 46;
+                    Ui.Click(download, "btnSave");
+                }, () => ((Button)screen.Controls.Find("btnDownload", true)[0]).PerformClick());
+
+                var grid = (UltraGrid)screen.Controls.Find("gridData", true)[0];
+                read = grid.Rows.Select(row => ((string)row.GetCellValue("Eartag"), Convert.ToDecimal(row.GetCellValue("Weight1")))).ToArray();
+                sheep = new Animal(read[0].Eartag);
+                using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+                {
+                    connection.Open(true);
+                    sheep.Update();
+                    connection.Commit();
+                }
+
+                foreach (var row in grid.Rows)
+                    row.Selected = true;
+                Ui.Working<frmAddWeight>(add =>
+                {
+                    // The handset's weights are typed in as the dialog asks for them.
+                    var weights = (UltraGrid)add.Controls.Find("gridIndividual", true)[0];
+                    for (int i = 0; i < weights.Rows.Count; i++)
+                    {
+                        weights.Rows[i].Cells["WeightValue"].Value = read[i].Weight;
+                        weights.ActiveCell = weights.Rows[i].Cells["WeightValue"];
+                        weights.PerformAction(UltraGridAction.EnterEditMode);
+                        weights.PerformAction(UltraGridAction.ExitEditMode);
+                    }
+                    for (int page = 0; page < 3; page++)
+                        ((Button)add.Controls.Find("btnSave", true)[0]).PerformClick();
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Sheep", "Weigh..."));
+            }
+
+            Assert.Equal(new[] { 52.5m, 49m }, read.Select(item => item.Weight));
+            Assert.Equal(read, WeightFactory.LoadAll().Select(weight => (weight.Animal.Eartag, weight.WeightValue)).OrderBy(weight => weight.Eartag));
+            Assert.Equal(sheep.AnimalId, WeightFactory.LoadAll().Single(weight => weight.WeightValue == 52.5m).Animal.AnimalId);
+        }
+    }
+}

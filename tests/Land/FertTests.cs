@@ -1,0 +1,73 @@
+using System.Linq;
+using System.Windows.Forms;
+using RalveLia.Common;
+using RalveLia.Contacts.PersonItems;
+using RalveLia.Data.Contacts;
+using RalveLia.Data.Land;
+using RalveLia.Land.FertItems;
+using RalveLia.Land.UtilisationItems;
+using RalveLia.Tests.Data;
+using ValraLin.Controls.DropDowns;
+using ValraLin.Controls.Editors;
+using ValraLin.Validation;
+using Xunit;
+
+namespace RalveLia.Tests.Land
+{
+    public class FertTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void FertiliserApplicationIsAddedToACropAndListed()
+        {
+            var spreader = new Person { ContactName = "Farm Hand", ShowInDropDown = true };
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                var holding = new Holding { HoldingName = "Home Farm", HoldingNumber = "123456789" };
+                holding.Update();
+                spreader.Update();
+                var field = new Field { FieldName = "Long Meadow", Holding = holding.HoldingId, TotalArea = 10m, CroppableArea = 8m, SpreadableArea = 8m };
+                field.Update();
+                new Crop { Field = field, CropArea = 8m, CropType = -100, CroppingYear = 2026, CropStatus = 2 }.Update();
+                connection.Commit();
+            }
+            RalveLia.Data.Globals.ResetContacts();
+
+            var item = MenuSections.LoadArgs(MenuSections.Land_Utilisation_Index);
+            using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                screen.GetMainGrid().Rows.Single().Selected = true;
+                int refused = -1;
+                Ui.Working<frmAddFert>(add =>
+                {
+                    T Find<T>(string name) where T : Control => (T)add.Controls.Find(name, true)[0];
+                    // Nobody named as the one who spread it: the first page is refused.
+                    refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Find<Button>("btnSave").PerformClick());
+                    Find<PersonDropDown>("ddPerformedBy").ContactId = spreader.ContactId;
+                    Find<MemoryDropDown>("ddApplicationMethod").Text = "Spinner";
+                    Find<YesNoRadio>("radStockCupboard").Value = false;
+                    Find<IntDropDown>("ddFertiliserType").Value = RalveLia.Data.Stock.Enums.FertiliserType.SolidManufactured;
+                    Find<MemoryDropDown>("ddProductName").Text = "Ammonium Nitrate";
+                    var qty = Find<RalveLia.Common.Controls.RateEditor>("rteQty");
+                    qty.IsRate = false;
+                    qty.Total = 400m;
+                    for (int page = 0; page < 6 && add.Visible; page++)
+                    {
+                        Find<Button>("btnSave").PerformClick();
+                        Application.DoEvents();
+                    }
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Events", "Fertiliser Application... (F)"));
+                Assert.Equal(1, refused);
+            }
+
+            item = MenuSections.LoadArgs(MenuSections.Land_Ferts_All_Index);
+            using (var screen = new frmFert(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var fert = (Fert)screen.GetMainGrid().Rows.Single().ListObject;
+                Assert.Equal(("Ammonium Nitrate", 8m, 400m, spreader.ContactId), (fert.ProductOrAction, fert.AreaApplied, fert.QtyApplied, fert.PerformedBy));
+            }
+        }
+    }
+}
