@@ -689,7 +689,10 @@ namespace Infragistics.Win.UltraWinGrid
                 base.OnColumnDisplayIndexChanged(e);
                 if (grid.syncing || e.Column.Index >= grid.shownColumns.Count) return;
                 var column = grid.shownColumns[e.Column.Index];
-                column.Header.VisiblePosition = e.Column.DisplayIndex;
+                // The shown columns in the order the user left them, then the hidden ones.
+                var band = column.Band;
+                band.SetOrder(Columns.Cast<DataGridViewColumn>().OrderBy(shown => shown.DisplayIndex).Select(shown => grid.shownColumns[shown.Index])
+                    .Concat(band.OrderedColumns.Where(other => !grid.shownColumns.Contains(other))).ToList());
                 grid.AfterColPosChanged?.Invoke(grid, new AfterColPosChangedEventArgs(PosChanged.Moved, new[] { column.Header }));
             }
 

@@ -36,6 +36,13 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Columns in the order they show: by VisiblePosition, then by index.</summary>
         internal List<UltraGridColumn> OrderedColumns =>
             Columns.Cast<UltraGridColumn>().OrderBy(c => c.Header.VisiblePosition).ThenBy(c => c.Index).ToList();
+
+        /// <summary>Numbers the columns' VisiblePositions from 0 in the given order and has the grid show them so.</summary>
+        internal void SetOrder(List<UltraGridColumn> order)
+        {
+            for (int i = 0; i < order.Count; i++) order[i].Header.SetPositionQuietly(i);
+            Layout?.Grid.OnLayoutChanged();
+        }
     }
 
     public class GroupsCollection : List<UltraGridGroup>
@@ -59,7 +66,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class HeaderBase
     {
         public string Caption { get; set; }
-        public int VisiblePosition { get; set; }
+        public virtual int VisiblePosition { get; set; }
         public bool Fixed { get; set; }
         public DefaultableBoolean FixOnRight { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
@@ -80,6 +87,23 @@ namespace Infragistics.Win.UltraWinGrid
     {
         internal ColumnHeader(UltraGridColumn column) { Column = column; }
         public UltraGridColumn Column { get; }
+
+        /// <summary>Setting it moves the column there; the columns from there on move one place on.</summary>
+        public override int VisiblePosition
+        {
+            get { return base.VisiblePosition; }
+            set
+            {
+                var band = Column.Band;
+                if (band == null || band.Columns.IndexOf(Column) < 0) { base.VisiblePosition = value; return; }
+                var order = band.OrderedColumns;
+                order.Remove(Column);
+                order.Insert(Math.Max(0, Math.Min(value, order.Count)), Column);
+                band.SetOrder(order);
+            }
+        }
+
+        internal void SetPositionQuietly(int position) => base.VisiblePosition = position;
     }
 
     public class RowLayoutColumnInfo
@@ -174,9 +198,9 @@ namespace Infragistics.Win.UltraWinGrid
         public object Tag { get; set; }
         public RowLayoutColumnInfo RowLayoutColumnInfo { get; } = new RowLayoutColumnInfo();
         public System.ComponentModel.Component EditorComponent { get; set; }
-        /// <summary>The editor set, else the one of the EditorComponent.</summary>
-        public EmbeddableEditorBase Editor { get { return editor ?? (EditorComponent as IProvidesEmbeddableEditor)?.Editor; } set { editor = value; } }
-        private EmbeddableEditorBase editor;
+        /// <summary>The editor set, else the one of the EditorComponent, else the column's own default editor.</summary>
+        public EmbeddableEditorBase Editor { get { return editor ?? (EditorComponent as IProvidesEmbeddableEditor)?.Editor ?? (defaultEditor ??= new EmbeddableEditorBase()); } set { editor = value; } }
+        private EmbeddableEditorBase editor, defaultEditor;
 
         internal object GetValue(UltraGridRow row)
         {
