@@ -113,7 +113,7 @@ string Dechunk(string chunked)
 (string, XElement) Answer(string method, string path, string body)
 {
     var summary = (string name, int done) => new XElement(ads + name, new XElement(ads + "responseSummary",
-        new XElement(ads + "numberSucceeded", done), new XElement(ads + "numberFailed", 0), new XElement(ads + "returnCode", 0), new XElement(ads + "returnMessage", done + " processed")));
+        new XElement(ads + "numberSucceeded", done), new XElement(ads + "numberFailed", 0), new XElement(ads + "returnCode", 0), new XElement(ads + "returnMessage", "Done")));
     XElement Animals(IEnumerable<Animal> list) => new XElement(ads + "animals", new XAttribute("count", list.Count()),
         list.Select(animal => new XElement(ads + "animal", new XElement(ads + "eid", animal.Eid), new XElement(ads + "tag", animal.Tag),
             new XElement(ads + "customLifeTimeDatas", animal.LifeTime.Select(item => new XElement(ads + "customLifeTimeData", new XElement(ads + "name", item.Item1), new XElement(ads + "value", item.Item2)))))));

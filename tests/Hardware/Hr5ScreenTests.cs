@@ -2,10 +2,15 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using RalveLia.Cattle.AnimalItems;
 using RalveLia.Common;
 using RalveLia.Data.Cattle;
+using RalveLia.Data.Cattle.Enums;
+using RalveLia.Gallagher.LifeDataItems;
 using RalveLia.Gallagher;
+using RalveLia.Tests.Cattle;
 using RalveLia.Tests.Data;
+using ValraLin.Hardware.Gallagher.Hr5.Reader;
 using ValraLin.Hardware.DeviceReader;
 using ValraLin.Validation;
 using Xunit;
@@ -63,6 +68,33 @@ namespace RalveLia.Tests.Hardware
 
             Assert.Equal(new[] { "UK123456700002" }, unknown);
             Assert.Equal(new[] { (animal.AnimalId, 245.5m) }, WeightFactory.LoadAll().Select(weight => (weight.Animal.AnimalId, weight.Weight)));
+        }
+
+        [Fact]
+        public void LifeDataUploadFromTheScreenSendsTheCowBoughtIn()
+        {
+            var farm = new CattleFarm();
+            var cattle = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var animals = new frmAnimal(cattle.FormArgs) { FormIndex = cattle.FormType })
+            using (Ui.ShowAsSection(animals))
+                farm.Purchase(animals, "UK123456300003", CattleStatus.Cow, DateTime.Today.AddYears(-4));
+
+            Settings.Instance.GallagherHr5.ComPort = 44;
+            var item = MenuSections.LoadArgs(MenuSections.HardwareGallagherIndex);
+            using (new SerialDevice("GallagherHr5", 44))
+            {
+                using (var screen = new frmGallagher(item.FormArgs) { FormIndex = item.FormType })
+                using (Ui.ShowAsSection(screen))
+                    Ui.Working<frmLifeData>(upload =>
+                    {
+                        Ui.Click(upload, "btnSave");
+                        for (int wait = 0; wait < 3 && upload.CancelText != "Close"; wait++)
+                            Ui.WaitFor(() => upload.CancelText == "Close");
+                        Ui.Click(upload, "btnCancel");
+                    }, () => Ui.Answering<frmConnect>(DialogResult.OK, () => ((Button)screen.Controls.Find("btnLifeData", true)[0]).PerformClick()));
+
+                Assert.Contains("UK123456300003", new Connection().GetAnimals().animals.animal.Select(animal => animal.tag.Value));
+            }
         }
     }
 }

@@ -7,7 +7,7 @@ using ValraLin.Data;
 namespace RalveLia.Data.Cattle
 {
     /// <summary>
-    /// Works out an animal's derived details (where it is, its movement, death, weight and calving
+    /// Works out an animal's derived details (where it is, its movement, death, weight, service and calving
     /// dates) again from its own events and calves, and saves them to its extra row.
     /// </summary>
     public static class AnimalReSync
@@ -51,6 +51,11 @@ namespace RalveLia.Data.Cattle
             extra.ThirdLastWeightDate = weights.Count > 2 ? weights[2].EventDate : Constants.BLANK_DATE;
             extra.FirstWeight = weights.Count > 0 ? weights.Last().Weight : 0;
             extra.FirstWeightDate = weights.Count > 0 ? weights.Last().EventDate : Constants.BLANK_DATE;
+
+            // The last service, and the calf due from it.
+            var lastService = events.LastOrDefault(item => item.EventType == EventType.Service);
+            extra.LastServiceDate = lastService?.EventDate ?? Constants.BLANK_DATE;
+            extra.CalfDueDate = lastService == null ? Constants.BLANK_DATE : ServiceFactory.Load(lastService.EventId).DueDate;
 
             // Calving dates come from the calves that name this animal as their genetic dam; twins
             // share one date.

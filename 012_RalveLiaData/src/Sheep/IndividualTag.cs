@@ -15,6 +15,7 @@ namespace RalveLia.Data.Sheep
     /// One animal's visual tag read in an event group; per-animal records (weights, lambings,
     /// scans) hang off its IndividualTagId.
     /// </summary>
+    [System.ComponentModel.TypeDescriptionProvider(typeof(IndividualTagDescriptionProvider))]
     public class IndividualTag : DataItem
     {
         protected int individualTagId;
