@@ -173,6 +173,14 @@ sealed class TdsSession
         string Field(int at) => Encoding.Unicode.GetString(d, BitConverter.ToUInt16(d, at), BitConverter.ToUInt16(d, at + 2) * 2);
         var database = Field(68);
         if (database == "") database = "master";
+        // Windows sign-in (SSPI): the client's SPNEGO token carries an NTLM NEGOTIATE; a challenge
+        // goes back and its AUTHENTICATE is taken as signed in (a plain sign-in stand-in).
+        if ((d[25] & 0x80) != 0 && BitConverter.ToUInt16(d, 80) > 0)
+        {
+            Token(0xED, () => WBytes(Challenge()));
+            Send();
+            if (!ReadMessage(out var sspiType, out _, out _) || sspiType != 0x11) return false;
+        }
         if (!engine.Open(database))
         {
             Error(new SqlError(4060, $"Cannot open database \"{database}\" requested by the login. The login failed."));
@@ -191,6 +199,36 @@ sealed class TdsSession
         Done(0, 0, 0);
         Send();
         return true;
+    }
+
+    // SPNEGO NegTokenResp (accept-incomplete, NTLM) holding an NTLM CHALLENGE for domain FARM.
+    static byte[] Challenge()
+    {
+        var name = Encoding.Unicode.GetBytes("FARM");
+        var info = new MemoryStream();
+        foreach (var (id, value) in new[] { (2, name), (1, Encoding.Unicode.GetBytes("SQL")), (7, BitConverter.GetBytes(DateTime.UtcNow.ToFileTimeUtc())), (0, Array.Empty<byte>()) })
+        {
+            info.Write(BitConverter.GetBytes((ushort)id)); info.Write(BitConverter.GetBytes((ushort)value.Length)); info.Write(value);
+        }
+        var ntlm = new MemoryStream();
+        void Fields(int length, int offset) { ntlm.Write(BitConverter.GetBytes((ushort)length)); ntlm.Write(BitConverter.GetBytes((ushort)length)); ntlm.Write(BitConverter.GetBytes(offset)); }
+        ntlm.Write(Encoding.ASCII.GetBytes("NTLMSSP\0")); ntlm.Write(BitConverter.GetBytes(2));
+        Fields(name.Length, 56);
+        ntlm.Write(BitConverter.GetBytes(0xE28A8235u));
+        ntlm.Write(Guid.NewGuid().ToByteArray(), 0, 8); ntlm.Write(new byte[8]);
+        Fields((int)info.Length, 56 + name.Length);
+        ntlm.Write(new byte[] { 6, 1, 0, 0, 0, 0, 0, 15 });
+        ntlm.Write(name); ntlm.Write(info.ToArray());
+        byte[] Der(int tag, params byte[][] parts)
+        {
+            var body = parts.SelectMany(x => x).ToArray();
+            var len = body.Length < 128 ? new[] { (byte)body.Length } : new byte[] { 0x82, (byte)(body.Length >> 8), (byte)body.Length };
+            return new[] { (byte)tag }.Concat(len).Concat(body).ToArray();
+        }
+        return Der(0xA1, Der(0x30,
+            Der(0xA0, new byte[] { 0x0A, 1, 1 }),
+            Der(0xA1, new byte[] { 0x06, 10, 0x2B, 6, 1, 4, 1, 0x82, 0x37, 2, 2, 10 }),
+            Der(0xA2, Der(0x04, ntlm.ToArray()))));
     }
 
     // ---- requests ----

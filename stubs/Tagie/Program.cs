@@ -5,12 +5,14 @@
 // The Tagie 2 and 4 speak the protocol that the program's reader
 // (029_ValraLinHardware/src/Tagie/Tagie2/Reader/Connection.cs) uses: frames "\x02,<length>,<type>,
 // <record>,<fields...>,<checksum>,\x03", the length counting the whole frame and the checksum being
-// the sum of its characters before the last five, modulo 256 (0 counts as 1), as three digits. A frame
+// the sum of its characters before the last five, modulo 256 (0 counts as 1), as three digits just
+// before the closing ",\x03" (an m frame's history runs into them with no comma between). A frame
 // whose checksum does not match is not answered. Types: A (poll: answers the model and version, as
 // "Tagie-4:1.0"), t<n> (Tagie 4: the n-th page of batches, id and name pairs), G<n> (record n: "H"
 // records on the Tagie 2, "r" on the Tagie 4, carrying the number of records; "Z" when there are
 // none), w<n> (Tagie 4: the note of record n, a "v" frame), h<n> (writes record n, laid out as an "r"
-// record); other frames (m and the like, which write to the handset) are kept in order. Writes are
+// record); other frames (m and the like, which write to the handset) are kept in order, one a line in
+// "<session file>.written" beside the session file. Writes are
 // acknowledged by a frame of their type. Weights are held
 // in tenths. The handset holds what the session file given (argument 1) lists: "handset,1", "handset,2"
 // or "handset,4"; "batch,<id>,<name>"; records "<country code>,<national id>,<batch ids a:b:c:d:e:f or
@@ -75,7 +77,7 @@ while ((c = input.Read()) >= 0)
         frame.Append((char)c);
     var text = frame.Append('\u0003').ToString();
     var parts = text.Split(',');
-    if (parts.Length < 5 || parts[parts.Length - 2] != CheckSum(text).ToString("000"))
+    if (parts.Length < 5 || text.Substring(text.Length - 5, 3) != CheckSum(text).ToString("000"))
         continue;
     output.Write(Answer(parts[2], int.TryParse(parts[3], out int number) ? number : 0, text));
 }
@@ -139,6 +141,7 @@ string Answer(string type, int number, string text)
             return Frame(type, number.ToString("0000"), "0001", "OK");
         default:
             written.Add(text);
+            File.WriteAllLines(args[0] + ".written", written);
             return Frame(type, number.ToString("0000"), "0001", "OK");
     }
 }

@@ -24,6 +24,10 @@ static class Program
         ["cts"] = new Cts().Answer,
         ["farmservices"] = Membership.Answer,
         ["hub"] = new Hub().Answer,
+        ["blondes"] = new PedigreePlus("BlondeRegistration", "BL").Answer,
+        ["highland"] = new PedigreePlus("HighlandRegistration", "HC").Answer,
+        ["lowline"] = new PedigreePlus("LowlineRegistration", "LL").Answer,
+        ["sussex"] = new PedigreePlus("SussexRegistration", "SU").Answer,
     };
 
     static int Main(string[] args)
@@ -51,6 +55,7 @@ static class Program
     static void Serve(HttpListenerContext context)
     {
         var service = context.Request.Url.AbsolutePath.Trim('/').Split('/')[0].ToLowerInvariant();
+        Console.WriteLine($"{DateTime.Now:HH:mm:ss} {context.Request.HttpMethod} {context.Request.Url.AbsolutePath}");
         if (service is "tfp" or "li" or "li-ext")
         {
             try { lock (Services) livestockInformation.Serve(context); }

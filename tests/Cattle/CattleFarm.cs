@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using RalveLia.Cattle.AnimalItems;
 using RalveLia.Cattle.PurchaseItems;
 using RalveLia.Common.Cattle.BreedItems;
 using RalveLia.Common.Cattle.EartagItems;
@@ -8,6 +9,7 @@ using RalveLia.Contacts.LocationItems;
 using RalveLia.Contacts.PersonItems;
 using ValraLin.Controls.DropDowns;
 using ValraLin.Controls.Editors;
+using ValraLin.Grid;
 using RalveLia.Data.Contacts;
 using Globals = RalveLia.Data.Globals;
 
@@ -76,6 +78,17 @@ namespace RalveLia.Tests.Cattle
                 }, () => Find<Button>(purchase, "btnAddAnimal").PerformClick());
                 Finish(purchase);
             }, () => Find<Button>(screen, "btnAddPurchase").PerformClick());
+        }
+
+        /// <summary>Buys in an animal on the animals screen and selects its row, as a user does
+        /// before entering one of its events; gives the screen's grid.</summary>
+        public CyvirenGrid PurchaseAndSelect(frmAnimal screen, string eartag, int status, DateTime born)
+        {
+            Purchase(screen, eartag, status, born);
+            var grid = screen.GetMainGrid();
+            Ui.WaitFor(() => grid.Rows.Any());
+            grid.Rows.Single().Selected = true;
+            return grid;
         }
     }
 }

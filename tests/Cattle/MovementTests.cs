@@ -28,10 +28,7 @@ namespace RalveLia.Tests.Cattle
             using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
             using (Ui.ShowAsSection(screen))
             {
-                farm.Purchase(screen, "UK123456300003", CattleStatus.Steer, DateTime.Today.AddMonths(-20));
-                var grid = screen.GetMainGrid();
-                Ui.WaitFor(() => grid.Rows.Any());
-                grid.Rows.Single().Selected = true;
+                var grid = farm.PurchaseAndSelect(screen, "UK123456300003", CattleStatus.Steer, DateTime.Today.AddMonths(-20));
                 int refused = -1;
                 Ui.Working<frmAddMovementOff>(off =>
                 {

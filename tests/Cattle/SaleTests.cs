@@ -25,10 +25,7 @@ namespace RalveLia.Tests.Cattle
             using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
             using (Ui.ShowAsSection(screen))
             {
-                farm.Purchase(screen, "UK123456600006", CattleStatus.Steer, DateTime.Today.AddMonths(-22));
-                var grid = screen.GetMainGrid();
-                Ui.WaitFor(() => grid.Rows.Any());
-                grid.Rows.Single().Selected = true;
+                var grid = farm.PurchaseAndSelect(screen, "UK123456600006", CattleStatus.Steer, DateTime.Today.AddMonths(-22));
                 int refused = -1;
                 Ui.Working<frmAddSale>(sale =>
                 {

@@ -24,10 +24,7 @@ namespace RalveLia.Tests.Cattle
             using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
             using (Ui.ShowAsSection(screen))
             {
-                farm.Purchase(screen, "UK123456200009", CattleStatus.Cow, DateTime.Today.AddYears(-4));
-                var grid = screen.GetMainGrid();
-                Ui.WaitFor(() => grid.Rows.Any());
-                grid.Rows.Single().Selected = true;
+                var grid = farm.PurchaseAndSelect(screen, "UK123456200009", CattleStatus.Cow, DateTime.Today.AddYears(-4));
                 int refused = -1;
                 Ui.Working<frmAddService>(service =>
                 {

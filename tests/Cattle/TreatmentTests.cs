@@ -26,10 +26,7 @@ namespace RalveLia.Tests.Cattle
             using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
             using (Ui.ShowAsSection(screen))
             {
-                farm.Purchase(screen, "UK123456100008", CattleStatus.Cow, DateTime.Today.AddYears(-5));
-                var grid = screen.GetMainGrid();
-                Ui.WaitFor(() => grid.Rows.Any());
-                grid.Rows.Single().Selected = true;
+                var grid = farm.PurchaseAndSelect(screen, "UK123456100008", CattleStatus.Cow, DateTime.Today.AddYears(-5));
                 int refused = -1;
                 Ui.Working<frmAddTreatment>(treat =>
                 {

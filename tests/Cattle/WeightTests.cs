@@ -2,7 +2,9 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
 using RalveLia.Cattle.AnimalItems;
+using RalveLia.Cattle.Charts.WeightCharts;
 using RalveLia.Cattle.WeightItems;
 using RalveLia.Common;
 using RalveLia.Data.Cattle;
@@ -46,6 +48,18 @@ namespace RalveLia.Tests.Cattle
                 }
                 Assert.Equal(2, refused);
                 Assert.Equal(1.5m, AnimalFactory.Load("UK123456700007").DailyLiveWeightGain);
+
+                // The animal's weight tab charts the weighings in date order.
+                decimal[] charted = null;
+                grid.Rows.Single().Selected = true;
+                Ui.Working<frmEditAnimal>(edit =>
+                {
+                    var tabs = Find<UltraTabControl>(edit, "tbcTabs");
+                    tabs.SelectedTab = tabs.Tabs["Weight"];
+                    charted = Find<WeightColumnChart>(edit, "chrtWeight").Weights.Select(w => w.Weight).ToArray();
+                    edit.Close();
+                }, () => Ui.Menu(grid.ContextMenuStrip, "View/Edit Animal(s)..."));
+                Assert.Equal(new[] { 400m, 415m }, charted);
             }
 
             var weights = MenuSections.LoadArgs(MenuSections.Cattle_Weights_Index);

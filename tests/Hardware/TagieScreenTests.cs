@@ -6,6 +6,7 @@ using RalveLia.Data.Sheep;
 using RalveLia.Tagie;
 using RalveLia.Tests.Data;
 using ValraLin.Controls.DropDowns;
+using ValraLin.Controls.Editors;
 using Xunit;
 using frmAddWeight = RalveLia.Sheep.WeightItems.frmAddWeight;
 
@@ -60,6 +61,53 @@ namespace RalveLia.Tests.Hardware
             Assert.Equal(new[] { 52.5m, 49m }, read.Select(item => item.Weight));
             Assert.Equal(read, WeightFactory.LoadAll().Select(weight => (weight.Animal.Eartag, weight.WeightValue)).OrderBy(weight => weight.Eartag));
             Assert.Equal(sheep.AnimalId, WeightFactory.LoadAll().Single(weight => weight.WeightValue == 52.5m).Animal.AnimalId);
+        }
+    }
+
+    public class TagieLifeDataScreenTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void LifeDataUploadFromTheHardwareTileWritesTheSheepOnFarmToTheHandset()
+        {
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                new Animal("UK012345600003") { OnFarm = 1 }.Update();
+                new Animal("UK012345600005") { OnFarm = 1 }.Update();
+                connection.Commit();
+            }
+
+            string[] written, held;
+            using (new SerialDevice("Tagie", 46, "handset,4", "batch,1,Ewes", "826,012345600003,1:0:0:0:0:0,52.5,2026-12-13 10:00:00,"))
+            using (var home = new Form { Width = 400, Height = 300 })
+            {
+                var tile = new global::RalveLia.Home.Hardware.Tagie { Dock = DockStyle.Fill };
+                home.Controls.Add(tile);
+                home.Show();
+                Ui.Working<frmLifeData>(upload =>
+                {
+                    ((YesNoRadio)upload.Controls.Find("optSpecies", true)[0]).Value = false;
+                    RalveLia.Tests.Sheep.SheepFarm.Of<SerialPortDropDown>(upload).Port = 46;
+                    ((Infragistics.Win.UltraWinEditors.UltraComboEditor)upload.Controls.Find("ddSheepCol1", true)[0]).Value = "Eartag";
+                    // The other columns are cleared with the Delete key, as the dialog lets the user.
+                    for (int column = 2; column <= 6; column++)
+                        typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                            .Invoke(upload.Controls.Find("ddSheepCol" + column, true)[0], new object[] { new KeyEventArgs(Keys.Delete) });
+                    Ui.Click(upload, "btnSave");
+                    for (int wait = 0; wait < 4 && upload.CancelText != "Close"; wait++)
+                        Ui.WaitFor(() => upload.CancelText == "Close");
+                    Ui.Click(upload, "btnCancel");
+                }, () => typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(tile.Controls.Find("btnLifeData", true)[0], new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) }));
+
+                written = System.IO.File.ReadAllLines("session.txt.written");
+                held = new ValraLin.Hardware.Tagie.Tagie2.Reader.Connection().Read().Items.Select(item => item.Eid).ToArray();
+            }
+
+            // The sheep not on the handset is added as a record, and each sheep's history is written to its record.
+            Assert.Equal(new[] { "0826012345600003", "0826012345600005" }, held);
+            Assert.Equal(new[] { "m,0001", "m,0002" }, written.Select(frame => frame.Split(',')[2] + "," + frame.Split(',')[3]));
+            Assert.All(written, frame => Assert.Contains("Earta: UK", frame));
         }
     }
 }

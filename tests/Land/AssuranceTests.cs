@@ -34,5 +34,39 @@ namespace RalveLia.Tests.Land
                 Assert.Equal("Boom sprayer", ApplicationEquipmentFactory.LoadAll().Single().EquipmentType);
             }
         }
+
+        [Fact]
+        public void GrainEquipmentAndMoistureMetersAreAddedThroughTheirScreens()
+        {
+            var item = MenuSections.LoadArgs(MenuSections.Land_Assurance_MoistureMeters_Index);
+            using (var screen = new RalveLia.Land.Assurance.MoistureMeterItems.frmMoistureMeter(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                int refused = -1;
+                Ui.Working<RalveLia.Land.Assurance.MoistureMeterItems.frmAddMoistureMeter>(add =>
+                {
+                    // No type of meter: refused.
+                    refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => ((Button)add.Controls.Find("btnSave", true)[0]).PerformClick());
+                    add.Controls.Find("ddType", true)[0].Text = "Moisture meter";
+                    add.Controls.Find("ddMake", true)[0].Text = "Sinar";
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Moisture Meter..."));
+                Assert.Equal(1, refused);
+                var meter = (MoistureMeter)screen.GetMainGrid().Rows.Single().ListObject;
+                Assert.Equal(("Moisture meter", "Sinar"), (meter.EquipmentType, meter.EquipmentMake));
+            }
+
+            item = MenuSections.LoadArgs(MenuSections.Land_Assurance_GrainEquipment_Index);
+            using (var screen = new RalveLia.Land.Assurance.GrainEquipmentItems.frmGrainEquipment(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                Ui.Working<RalveLia.Land.Assurance.GrainEquipmentItems.frmAddGrainEquipment>(add =>
+                {
+                    add.Controls.Find("ddType", true)[0].Text = "Grain dryer";
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Grain Handling Equipment..."));
+                Assert.Equal("Grain dryer", ((GrainEquipment)screen.GetMainGrid().Rows.Single().ListObject).EquipmentType);
+            }
+        }
     }
 }

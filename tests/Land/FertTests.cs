@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using RalveLia.Common;
@@ -68,6 +69,62 @@ namespace RalveLia.Tests.Land
                 var fert = (Fert)screen.GetMainGrid().Rows.Single().ListObject;
                 Assert.Equal(("Ammonium Nitrate", 8m, 400m, spreader.ContactId), (fert.ProductOrAction, fert.AreaApplied, fert.QtyApplied, fert.PerformedBy));
             }
+        }
+    }
+
+    public class FertPlanTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void FertiliserPlanIsAddedAndListedWithThePlansOfItsYear()
+        {
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                var holding = new Holding { HoldingName = "Home Farm", HoldingNumber = "123456789" };
+                holding.Update();
+                var field = new Field { FieldName = "Long Meadow", Holding = holding.HoldingId, TotalArea = 10m, CroppableArea = 8m, SpreadableArea = 8m };
+                field.Update();
+                new Crop { Field = field, CropArea = 8m, CropType = -100, CroppingYear = 2026, CropStatus = 2 }.Update();
+                connection.Commit();
+            }
+
+            var item = MenuSections.LoadArgs(MenuSections.Land_Utilisation_Index);
+            using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                screen.GetMainGrid().Rows.Single().Selected = true;
+                int refused = -1;
+                Ui.Working<frmAddPlan>(add =>
+                {
+                    T Find<T>(string name) where T : Control => (T)add.Controls.Find(name, true)[0];
+                    // No application method: the first page is refused.
+                    Find<MemoryDropDown>("ddApplicationMethod").Text = "";
+                    refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Find<Button>("btnSave").PerformClick());
+                    Find<MemoryDropDown>("ddApplicationMethod").Text = "Spinner";
+                    Find<IntDropDown>("ddIncorporation").Value = RalveLia.Data.Land.Enums.Incorporation.Surface;
+                    for (int page = 0; page < 2; page++) { Find<Button>("btnSave").PerformClick(); Application.DoEvents(); }
+                    Find<IntDropDown>("ddFertiliserType").Value = RalveLia.Data.Stock.Enums.FertiliserType.SolidManufactured;
+                    Find<MemoryDropDown>("ddProductName").Text = "Ammonium Nitrate";
+                    var qty = Find<RalveLia.Common.Controls.RateEditor>("rteQty");
+                    qty.IsRate = false;
+                    qty.Total = 400m;
+                    Find<ValraLin.Controls.NumberEditors.NumberEditor>("numNitrogen").Value = 34.5m;
+                    for (int page = 0; page < 4 && add.Visible; page++) { Find<Button>("btnSave").PerformClick(); Application.DoEvents(); }
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Plans", "Fertiliser Application Plan..."));
+                Assert.Equal(1, refused);
+            }
+
+            foreach (var (index, parameters) in new[] { (MenuSections.Land_Ferts_Plans_Index, (List<object>)null), (MenuSections.Land_Ferts_Plans_Year_Index, new List<object> { 2026 }) })
+            {
+                item = MenuSections.LoadArgs(index, parameters);
+                using (var screen = new frmFert(item.FormArgs) { FormIndex = item.FormType })
+                using (Ui.ShowAsSection(screen))
+                {
+                    var fert = (Fert)screen.GetMainGrid().Rows.Single().ListObject;
+                    Assert.Equal(("Ammonium Nitrate", 8m, 400m, 1), (fert.ProductOrAction, fert.AreaApplied, fert.QtyApplied, fert.OperationStatus));
+                }
+            }
+            Assert.Empty(FertFactory.LoadPlansYear(2025));
         }
     }
 }

@@ -12,6 +12,10 @@ using RalveLia.Sheep.MovementItems.Off;
 using RalveLia.Sheep.Reports.MovementLicence;
 using RalveLia.Sheep.TaggingItems;
 using RalveLia.Tests.Data;
+using Infragistics.Win.UltraWinEditors;
+using RalveLia.Data.Sheep.Enums.Reports;
+using ValraLin.Controls.DropDowns;
+using ValraLin.Dialogs.InputValue;
 using ValraLin.Validation;
 using Xunit;
 using static RalveLia.Tests.Sheep.SheepFarm;
@@ -69,6 +73,31 @@ namespace RalveLia.Tests.Sheep
             using (var list = new frmAnimal(offFarm.FormArgs) { FormIndex = offFarm.FormType })
             using (Ui.ShowAsSection(list))
                 Assert.Equal(tags.Select(tag => tag.Replace(" ", "")), list.GetMainGrid().Rows.Select(row => (string)row.Cells["Eartag"].Value).OrderBy(tag => tag));
+
+            // From the movements list the movement document prints in the Welsh layout with its tag sheet (the
+            // Scottish one is refused), and the tags print on their own.
+            string welsh, sheet;
+            int scottish = -1;
+            var movements = MenuSections.LoadArgs(MenuSections.Sheep_Movements_Index);
+            using (var list = new frmMovement(movements.FormArgs) { FormIndex = movements.FormType })
+            using (Ui.ShowAsSection(list))
+            {
+                var grid = list.GetMainGrid();
+                grid.Rows.Single().Selected = true;
+                welsh = Ui.Printed(() => Ui.Working<frmMovementLicence>(form =>
+                {
+                    var format = (IntDropDown)form.Controls.Find("ddFormat", true)[0];
+                    format.Value = MovementLicenceFormat.Scotland;
+                    scottish = Ui.Answering<ErrorDialog>(DialogResult.No, () => Ui.Click(form, "btnSave"));
+                    format.Value = MovementLicenceFormat.Wales;
+                    ((UltraCheckEditor)form.Controls.Find("chkTags", true)[0]).Checked = true;
+                    Ui.Click(form, "btnSave");
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Reports", "Movement Document...")));
+                sheet = Ui.Printed(() => Ui.Answering<NumberInput>(DialogResult.OK, () => Ui.Menu(grid.ContextMenuStrip, "Reports", "Tags...")));
+            }
+            Assert.Equal(1, scottish);
+            Assert.Contains("EID Cymru", welsh);
+            Assert.All(tags, tag => Assert.True(welsh.Contains(tag.Replace(" ", "")) && sheet.Contains(tag.Replace(" ", ""))));
         }
     }
 }

@@ -11,6 +11,7 @@ using RalveLia.Common;
 using RalveLia.Contacts.LocationItems;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Contacts;
+using Globals = RalveLia.Data.Globals;
 using RalveLia.Cattle.ScotEid.ScotMoves;
 using RalveLia.Data.WebServices.ScotEid;
 using RalveLia.Importer.Herdwatch;
@@ -55,7 +56,7 @@ namespace RalveLia.Tests.Start
             }
         }
 
-        private static void Link(Form form, string name) =>
+        internal static void Link(Form form, string name) =>
             typeof(UltraFormattedLinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(Find<UltraFormattedLinkLabel>(form, name), new object[] { new Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs("import") });
 
@@ -95,9 +96,9 @@ namespace RalveLia.Tests.Start
         }
 
         /// <summary>The cattle on the farm, as the Cattle section's animals screen lists them.</summary>
-        private static string[] CattleListed()
+        private static string[] CattleListed(int list = MenuSections.Cattle_Animals_OnFarm_Index)
         {
-            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            var item = MenuSections.LoadArgs(list);
             using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
             using (Ui.ShowAsSection(screen))
             {
@@ -278,6 +279,94 @@ namespace RalveLia.Tests.Start
             Assert.Equal(DialogResult.OK, imported);
             Assert.Contains(tag, CattleListed());
             Assert.Equal((new DateTime(2025, 3, 3), "AA"), AnimalFactory.LoadAll().Where(a => a.Eartag == tag).Select(a => (a.DateOfBirth, a.Breed)).Single());
+        }
+
+        [Fact]
+        public void BcmsImportDownloadsTheCattleOfTheHolding()
+        {
+            var farm = new CattleFarm();
+            var tag = "UK12" + new Random().Next(100000, 1000000) + "0044";
+            // A holding without CTS credentials yet, and a birth its keeper registered with CTS.
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                var holding = new Holding { HoldingName = "Low Farm", HoldingNumber = "121230001" };
+                holding.Update();
+                new Location { LocationName = "Low Farm", HoldingNumber = "121230001", PremisesActivity = "AGH", Holding = holding.HoldingId }.Update();
+                connection.Commit();
+            }
+            Globals.ResetHoldings();
+            Globals.ResetLocations();
+            Assert.Equal("accepted", new RalveLia.Tests.WebServices.CtsCalls().RegisterBirth("121230001", "secret", tag));
+            var imported = DialogResult.None;
+            Import<frmCtwsImport>("chkImportBcms", dialog =>
+            {
+                Find<Button>(dialog, "btnCtwsYes").PerformClick();
+                if (AnimalFactory.CountAll() > 0)
+                {
+                    Find<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(dialog, "chkAcceptAnimals").Checked = true;
+                    Next(dialog);
+                }
+                Find<RalveLia.Contacts.HoldingItems.HoldingDropDown>(dialog, "ddHolding").HoldingId = Globals.Holdings.Single(h => h.HoldingNumber == "121230001").HoldingId;
+                Find<LocationDropDown>(dialog, "ddLocation").LocationId = Globals.Locations.Single(l => l.LocationName == "Low Farm").LocationId;
+                Find<RalveLia.Common.Cattle.Cts.CtwsUsernameEditor>(dialog, "txtCtwsUsername").Username = "121230001";
+                Find<Infragistics.Win.UltraWinEditors.UltraTextEditor>(dialog, "txtCtwsPassword").Text = "secret";
+                Finish(dialog);
+                imported = dialog.DialogResult;
+            });
+            Assert.Equal(DialogResult.OK, imported);
+            Assert.Contains(tag, CattleListed());
+        }
+
+        [Fact]
+        public void LivestockdataImportReadsItsDatabaseOnThisMachinesSqlExpress()
+        {
+            var farm = new CattleFarm();
+            var database = "Ld" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            var (cow, breed, colour) = (Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid());
+            // Its database as that program keeps it on SQL Express here, reached with Windows sign-in.
+            const string server = @"Data Source=localhost\SQLEXPRESS;Integrated Security=SSPI;Initial Catalog=";
+            using (var master = new System.Data.SqlClient.SqlConnection(server + "master"))
+            {
+                master.Open();
+                new System.Data.SqlClient.SqlCommand("CREATE DATABASE " + database, master).ExecuteNonQuery();
+            }
+            using (var source = new System.Data.SqlClient.SqlConnection(server + database))
+            {
+                source.Open();
+                void Sql(string text, params object[] values)
+                {
+                    var command = new System.Data.SqlClient.SqlCommand(text, source);
+                    for (var i = 0; i < values.Length; i++) command.Parameters.AddWithValue("@p" + i, values[i]);
+                    command.ExecuteNonQuery();
+                }
+                foreach (var table in new[] { "lsMovSalesPurchases (spMovId uniqueidentifier)", "lsMovSalesReturns (srMovId uniqueidentifier)", "lsOfficialBodys (obDesc nvarchar(20))",
+                    "lsThirdFunctions (tfTpId uniqueidentifier)", "lsThirds (tpId uniqueidentifier)", "lsBreedCodes (brId uniqueidentifier, brCode nvarchar(10))",
+                    "lsCodeLists (clId uniqueidentifier, clCode nvarchar(10), clDesc nvarchar(50))", "lsWeighings (wId uniqueidentifier, wAnimalId uniqueidentifier, wDate datetime, wWeight decimal(9,2))",
+                    "lsMovements (mvId uniqueidentifier, mvType int, mvAnimalId uniqueidentifier, mvDate datetime, mvComment nvarchar(50), mvTPFromId uniqueidentifier, mvTPToId uniqueidentifier)",
+                    "lsAnimalRecords (arId uniqueidentifier, arOffTag nvarchar(20), arName nvarchar(100), arEarNo nvarchar(20), arBreedId uniqueidentifier, arDOB datetime, arSex int, arColourId uniqueidentifier, " +
+                    "arHerdBookNo nvarchar(20), arSireId uniqueidentifier, arDamId uniqueidentifier, arSurDamId uniqueidentifier, arComment nvarchar(50), arCastDate datetime, arWeanedDate datetime)" })
+                    Sql("CREATE TABLE " + table);
+                Sql("INSERT INTO lsBreedCodes VALUES (@p0, @p1)", breed, "LIM");
+                Sql("INSERT INTO lsCodeLists VALUES (@p0, @p1, @p2)", colour, "R", "Red");
+                var none = new DateTime(1901, 1, 1);
+                Sql("INSERT INTO lsAnimalRecords VALUES (@p0, @p1, NULL, @p2, @p3, @p4, 2, @p5, NULL, @p6, @p6, @p6, NULL, @p7, @p7)", cow, "UK123456600006", "66", breed, new DateTime(2024, 2, 1), colour, Guid.Empty, none);
+                Sql("INSERT INTO lsMovements VALUES (@p0, 2, @p1, @p2, NULL, @p3, @p3)", Guid.NewGuid(), cow, new DateTime(2024, 2, 1), Guid.Empty);
+                Sql("INSERT INTO lsWeighings VALUES (@p0, @p1, @p2, @p3)", Guid.NewGuid(), cow, new DateTime(2024, 6, 1), 180.5m);
+            }
+            string error = "not run";
+            Import<RalveLia.Importer.Livestockdata.frmLivestockdataImport>("lnkImportLivestockdata", dialog =>
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraTextEditor>(dialog, "txtDatabaseName").Text = database;
+                Find<RalveLia.Contacts.HoldingItems.HoldingDropDown>(dialog, "ddHolding").HoldingId = farm.Home.Holding;
+                Next(dialog);
+                error = Finished(dialog);
+            });
+            Assert.Null(error);
+            var imported = AnimalFactory.LoadAll().Single(a => a.Eartag == "UK123456600006");
+            Assert.Equal(("LIM", "Red", new DateTime(2024, 2, 1)), (imported.Breed, imported.Colour, imported.DateOfBirth));
+            Assert.Contains(WeightFactory.LoadAll(), w => w.AnimalId == imported.AnimalId && w.Weight == 180.5m);
+            Assert.Contains("UK123456600006", CattleListed(MenuSections.Cattle_Animals_All_Index));
         }
 
         [Fact]

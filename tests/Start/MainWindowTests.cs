@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
@@ -9,6 +10,7 @@ using RalveLia.Cattle.AnimalItems;
 using RalveLia.Data.Cattle;
 using RalveLia.QuickSearch;
 using RalveLia.Tests.Data;
+using ValraLin.Controls.MenuStrip;
 using Xunit;
 
 namespace RalveLia.Tests.Start
@@ -18,24 +20,54 @@ namespace RalveLia.Tests.Start
     public class MainWindowTests : IClassFixture<FarmDatabase>
     {
         [Fact]
-        public void EachMenuSectionOpensItsScreen()
+        public void EachMenuSectionAndItemOpensItsScreen()
         {
             using (var main = new frmRalveLia())
             {
                 main.Show();
                 var tabs = (UltraTabControl)main.Controls.Find("tbcSectionMenu", true)[0];
+                var menu = (HoverPanel)main.Controls.Find("mnuSub", true)[0];
+                var itemClick = typeof(frmRalveLia).GetMethod("mnuSubMenu_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic);
                 var opened = new Dictionary<string, string>();
                 foreach (var tab in tabs.Tabs.Cast<UltraTab>().Where(t => t.Visible).ToList())
                 {
                     // A click on the section's tab, as the user makes it.
                     tabs.SelectedTab = tab;
-                    for (var until = DateTime.Now.AddSeconds(1); DateTime.Now < until;)
-                        Application.DoEvents();
+                    Idle();
                     opened[tab.Key] = main.ActiveMdiChild?.GetType().Name;
+                    // Then each item of its menu (the dialogs some items ask first are cancelled).
+                    var items = menu.ClientArea.Controls.OfType<HoverButton>()
+                        .SelectMany(b => b.SubItems.Count == 0 ? new[] { b.Index } : b.SubItems.Select(s => s.Index)).ToList();
+                    foreach (var index in items)
+                    {
+                        ThreadExceptionEventHandler failed = (o, e) => Failed(opened, index, e.Exception);
+                        Application.ThreadException += failed;
+                        try
+                        {
+                            Ui.Answering<Form>(DialogResult.Cancel, () => { itemClick.Invoke(main, new object[] { menu, new ItemClickArgs(index) }); Idle(); });
+                        }
+                        catch (TargetInvocationException e)
+                        {
+                            Failed(opened, index, e.InnerException);
+                        }
+                        Application.ThreadException -= failed;
+                    }
                 }
                 Assert.True(opened.Count >= 9, string.Join(", ", opened.Keys));
                 Assert.All(opened, section => Assert.NotNull(section.Value));
             }
+        }
+
+        static void Failed(Dictionary<string, string> opened, int index, Exception e)
+        {
+            opened[index.ToString()] = null;
+            Console.WriteLine(index + ": " + e);
+        }
+
+        static void Idle()
+        {
+            for (var until = DateTime.Now.AddSeconds(0.5); DateTime.Now < until;)
+                Application.DoEvents();
         }
 
         [Fact]
@@ -64,6 +96,61 @@ namespace RalveLia.Tests.Start
         }
 
         [Fact]
+        public void ToolboxPointsALocationOfADeletedHoldingAtAnother()
+        {
+            var farm = new RalveLia.Tests.Cattle.CattleFarm();
+            var orphan = new RalveLia.Data.Contacts.Location { LocationName = "Far Field", HoldingNumber = "123456789", PremisesActivity = "AGH", Holding = 99999 };
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                orphan.Update();
+                connection.Commit();
+            }
+            using (var main = new frmRalveLia())
+            {
+                main.Show();
+                Ui.Working<frmOptions>(options =>
+                {
+                    var tabs = (UltraTabControl)options.Controls.Find("tbcTabs", true)[0];
+                    tabs.SelectedTab = tabs.Tabs["Admin"];
+                    Ui.Working<frmToolbox>(toolbox =>
+                    {
+                        Ui.Working<RalveLia.Contacts.HoldingItems.frmReplaceHolding>(replace =>
+                        {
+                            ((UltraTextEditor)replace.Controls.Find("numOriginal", true)[0]).Text = "99999";
+                            ((RalveLia.Contacts.HoldingItems.HoldingDropDown)replace.Controls.Find("ddHolding", true)[0]).HoldingId = farm.Home.Holding;
+                            Ui.Click(replace, "btnSave");
+                        }, () => ImporterTests.Link(toolbox, "lnkContactsOrphanHolding"));
+                        Ui.Click(toolbox, "btnCancel");
+                    }, () => ImporterTests.Link(options, "lblAdminToolbox"));
+                    Ui.Click(options, "btnCancel");
+                }, () => Ui.Menu(main, "&Tools", "&Options..."));
+            }
+            Assert.Equal(farm.Home.Holding, RalveLia.Data.Contacts.LocationFactory.LoadAll().Single(l => l.LocationId == orphan.LocationId).Holding);
+        }
+
+        [Fact]
+        public void HelpShowsTheSystemSummaryAndTheVersion()
+        {
+            string Label(Form form, string name) => form.Controls.Find(name, true)[0].Text;
+            string database = null, created = null, version = null;
+            using (var main = new frmRalveLia())
+            {
+                main.Show();
+                Ui.Working<frmSystem>(summary =>
+                {
+                    (database, created) = (Label(summary, "lblDatabaseId"), Label(summary, "lblDatabaseCreated"));
+                    summary.Close();
+                }, () => Ui.Menu(main, "&Help", "System Summary..."));
+                Ui.Working<frmAbout>(about => { version = Label(about, "lblVersion"); about.Close(); }, () => Ui.Menu(main, "&Help", "About", "AboutSoftware"));
+            }
+            // The business's database, stamped when Main created it.
+            Assert.Equal(RalveLia.Data.Globals.Profile.Id, database);
+            Assert.StartsWith(DateTime.Today.ToString("yyyy-MM-dd"), created);
+            Assert.Equal("Version " + RalveLia.Data.Settings.Software.Version, version);
+        }
+
+        [Fact]
         public void OptionsSavesAChangeThatStaysAfterARestart()
         {
             var saved = DialogResult.None;
@@ -73,6 +160,12 @@ namespace RalveLia.Tests.Start
                 Ui.Working<frmOptions>(options =>
                 {
                     var tabs = (UltraTabControl)options.Controls.Find("tbcTabs", true)[0];
+                    // Each page in turn, then the change on the Medical page.
+                    foreach (var page in tabs.Tabs.Cast<UltraTab>().ToList())
+                    {
+                        tabs.SelectedTab = page;
+                        Idle();
+                    }
                     tabs.SelectedTab = tabs.Tabs["Medical"];
                     ((UltraTextEditor)options.Controls.Find("txtMedicalPelrivoEmail", true)[0]).Text = "vet@farm.test";
                     Ui.Click(options, "btnSave");

@@ -93,6 +93,34 @@ namespace RalveLia.Tests.Stock
         }
 
         [Fact]
+        public void AllTreatmentsListsTheCattleAndSheepTreatmentsAndTheMedicineBookPrintsThem()
+        {
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                var cow = new Animal { Eartag = "UK123456400004", Breed = "HOL", DateOfBirth = new DateTime(2019, 5, 1) };
+                cow.Update();
+                cow.ReSync();
+                new RalveLia.Data.Cattle.Treatment { Animal = cow, EventDate = DateTime.Today.AddDays(-2), TreatmentReason = "Mastitis", MedicineName = "Udder Tube" }.Update();
+                var flock = new RalveLia.Data.Sheep.Flock { FlockName = "Ewe Flock", DateCreated = DateTime.Today };
+                flock.Update();
+                new RalveLia.Data.Sheep.Treatment { FlockId = flock.FlockId, Qty = 40, EventDate = DateTime.Today.AddDays(-1), TreatmentReason = "Scab", MedicineName = "Scab Pour-on" }.Update();
+                connection.Commit();
+            }
+            var item = MenuSections.LoadArgs(MenuSections.Medical_CombinedTreatments_Index);
+            using (var screen = new frmCombined(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var rows = screen.GetMainGrid().Rows.Select(r => (RalveLia.Data.Medical.Treatment)r.ListObject).ToList();
+                Assert.Contains(rows, t => (t.MedicineName, t.Identification, t.NumberTreated) == ("Udder Tube", "UK123456400004", 1));
+                Assert.Contains(rows, t => (t.MedicineName, t.TreatmentReason, t.NumberTreated) == ("Scab Pour-on", "Scab", 40));
+                var text = Ui.Printed(() => Ui.Answering<DateRange>(DialogResult.OK, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Medicine Book...")));
+                Assert.Contains("Udder Tube", text);
+                Assert.Contains("Scab Pour-on", text);
+            }
+        }
+
+        [Fact]
         public void HealthPlanMonthIsAddedAndTheBiosecurityPolicyIsKept()
         {
             var item = MenuSections.LoadArgs(MenuSections.Medical_HealthPlan_Index);

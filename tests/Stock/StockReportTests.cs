@@ -68,5 +68,30 @@ namespace RalveLia.Tests.Stock
                 Assert.DoesNotContain("Winter Oats " + format, text);
             }
         }
+
+        /// <summary>The medicines screen's Medicine Purchase Book and the products screen's Purchase
+        /// Summary print what was bought in the period.</summary>
+        [Fact]
+        public void MedicinePurchaseBookAndProductPurchaseSummaryPrintThePurchases()
+        {
+            new RalveLia.Data.Medical.Medicine { ProductName = "Calcium Borogluconate", PurchaseDate = DateTime.Today.AddDays(-4), BatchNumber = "CB20", Qty = 6, PurchaseQty = 6, PurchaseUnit = 200, Expiry = DateTime.Today.AddYears(1) }.Update();
+            new Misc { ProductName = "Foot Bath Salts", PurchaseDate = DateTime.Today.AddDays(-4), BatchNumber = "FB3", Qty = 25, PurchaseQty = 25, PurchaseUnit = 103 }.Update();
+            var item = MenuSections.LoadArgs(MenuSections.Stock_Medicines_All_Index);
+            using (var screen = new RalveLia.Stock.MedicineItems.frmMedicine(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var text = Ui.Printed(() => Ui.Answering<DateRange>(DialogResult.OK, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Medicine Purchase Book...")));
+                Assert.Contains("Calcium Borogluconate", text);
+                Assert.Contains("CB20", text);
+            }
+            item = MenuSections.LoadArgs(MenuSections.Stock_Products_All_Index);
+            using (var screen = new RalveLia.Stock.ProductItems.frmProduct(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var text = Ui.Printed(() => Ui.Answering<DateRange>(DialogResult.OK, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Purchase Summary...")));
+                Assert.Contains("Foot Bath Salts", text);
+                Assert.Contains("Calcium Borogluconate", text);
+            }
+        }
     }
 }

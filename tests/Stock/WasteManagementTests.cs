@@ -1,4 +1,6 @@
 using System.Linq;
+using RalveLia.Data.Contacts;
+using Step = RalveLia.Data.Stock.Enums.WasteManagementPlanStep;
 using System.Windows.Forms;
 using RalveLia.Common;
 using RalveLia.Stock.WasteManagementItems;
@@ -35,6 +37,40 @@ namespace RalveLia.Tests.Stock
                 Assert.Contains("Empty drench containers", text);
                 Assert.Contains("Licensed waste carrier", text);
             }
+        }
+
+        [Fact]
+        public void WasteManagementPlanStepIsDescribedAndPrinted()
+        {
+            new Holding { HoldingName = "Low Farm", HoldingNumber = "987654321" }.Update();
+            RalveLia.Data.Globals.ResetHoldings();
+            var item = MenuSections.LoadArgs(MenuSections.StockWasteManagementPlanIndex);
+            using (var screen = new frmWasteManagementPlan(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = screen.GetMainGrid();
+                Ui.Menu(grid.ContextMenuStrip, "Add Waste Management Plan...");
+                Assert.Equal(Step.FieldsLowRiskRunoff + 1, grid.Rows.Count());
+                grid.Rows.Single(r => (int)r.Cells["Steps"].Value == Step.ManureStorage).Selected = true;
+                // The step's own dialog: its description typed and OK pressed.
+                using (var timer = new Timer { Interval = 200 })
+                {
+                    timer.Tick += (o, e) =>
+                    {
+                        var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                        if (dialog == null) return;
+                        timer.Stop();
+                        dialog.Controls.OfType<TextBox>().Single().Text = "Composted in windrows on the yard";
+                        dialog.Controls.OfType<Button>().Single().PerformClick();
+                    };
+                    timer.Start();
+                    Ui.Menu(grid.ContextMenuStrip, "View/Edit Waste Management Plan...");
+                }
+                var text = Ui.Printed(() => Ui.Menu(grid.ContextMenuStrip, "Waste Management Plan Report..."));
+                Assert.Contains("987654321", text);
+                Assert.Contains("Composted in windrows on the yard", text);
+            }
+            Assert.Equal("Composted in windrows on the yard", RalveLia.Data.Stock.WasteManagementPlanFactory.LoadAll().Single().Description);
         }
     }
 }

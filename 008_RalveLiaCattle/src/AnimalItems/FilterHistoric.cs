@@ -2,8 +2,9 @@ namespace RalveLia.Cattle.AnimalItems
 {
     /// <summary>
     /// Load types of the cattle listing (form 20100). The values other forms navigate with are
-    /// fixed by them: 4 and 5 calved and not calved, 11, 14, 20 and 21 the assurance rows, 15
-    /// and 16 males and females, 23 and 24 the BVD rows, 30 TB, 31 ancestors, 32 find. Any value
+    /// fixed by them: 4 and 5 calved and not calved, 9 and 10 the menu's on farm at and aged
+    /// between, 11, 14, 20 and 21 the assurance rows, 15 and 16 males and females, 23 and 24 the
+    /// BVD rows, 30 TB, 31 ancestors, 32 find, 40 a sale batch's animals. Any value
     /// not listed (e.g. 1) opens the cattle on farm.
     /// </summary>
     public enum FilterHistoric
@@ -15,8 +16,8 @@ namespace RalveLia.Cattle.AnimalItems
         Uncalved = 5,
         BornBetween = 6,
         DiedBetween = 7,
-        At = 8,
-        Aged = 9,
+        At = 9,
+        Aged = 10,
         AssuranceEligible = 11,
         MeatWithdrawal = 12,
         DairyWithdrawal = 13,
@@ -44,8 +45,8 @@ namespace RalveLia.Cattle.AnimalItems
         OnFarmAtAge = 35,
         OnFarmAtAgeSex = 36,
         Batches = 37,
-        ExplicitIdList = 38,
+        ExplicitIdList = 40,
         ManagementGroups = 39,
-        ManagementPens = 40
+        ManagementPens = 38
     }
 }

@@ -177,7 +177,7 @@ namespace RalveLia.Cattle.CastrationItems
                 castration.EventNotes = pnlNotes.Notes;
                 castration.CattleStatusAtEvent = BusinessDetails.Cattle.CastrationAllowSteerCalf &&
                                                  castration.Animal.AgeInMonths < BusinessDetails.Cattle.CastrationSteerAge
-                    ? CattleStatus.Steer
+                    ? CattleStatus.SteerCalf
                     : CattleStatus.Steer;
                 castration.Animal.CattleStatus = castration.CattleStatusAtEvent;
             }

@@ -85,8 +85,8 @@ namespace RalveLia.Cattle.LactationItems
             buttonTool3});
             appearance2.FontData.BoldAsString = "True";
             buttonTool4.SharedProps.AppearancesSmall.Appearance = appearance2;
-            buttonTool4.SharedProps.Caption = "View/Edit Castration...";
-            buttonTool5.SharedProps.Caption = "Undo Castration...";
+            buttonTool4.SharedProps.Caption = "View/Edit Lactation...";
+            buttonTool5.SharedProps.Caption = "Undo Lactation...";
             buttonTool6.SharedProps.Caption = "Grid Setup...";
             buttonTool7.SharedProps.Caption = "View/Edit Animal...";
             popupMenuTool3.SharedProps.Caption = "Management";

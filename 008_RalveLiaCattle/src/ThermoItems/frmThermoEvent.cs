@@ -140,10 +140,9 @@ namespace RalveLia.Cattle.ThermoItems
       else
         heading = "Temperatures ";
       
-      // LoadType 1 keeps readings taken since the same day RecentYears ago. For example, 2 means
-      // the last two years. Any other nonzero LoadType loads nothing here and leaves mSource as it
-      // was.
-      if (loadArgs.LoadType == 1)
+      // Any other LoadType keeps readings taken since the same day RecentYears ago. For example, 2
+      // means the last two years.
+      if (loadArgs.LoadType != 0)
         mSource = EventFactory.LoadTemperaturesSince(System.DateTime.Today.AddYears(-RalveLia.Data.Settings.Cattle.RecentYears));
 
       // mSource must be loaded before it is wrapped here.

@@ -34,5 +34,6 @@ namespace RalveLia.Cattle.Reports
         protected static string N(decimal value) => value.ToString("#,##0.00");
 
         protected static string Contact(int contactId) => Globals.Contacts.FindContactName(contactId);
+        protected static string Location(int locationId) => Globals.Locations.FindLocationName(locationId);
     }
 }

@@ -126,7 +126,7 @@ namespace RalveLia.Data.Cattle
         /// </summary>
         public static Dictionary<int, Dictionary<string, object>> GroupValuesPriceStatus(DateTime from, DateTime to) {
             return factory.LoadValuesCollection(Between(from, to),
-                    CreateQuery(factory.SelectValuesPrice + ", [CattleEvent].[CattleStatusAtEvent] AS Status", factory.WhereBetween, "GROUP BY [CattleEvent].[CattleStatusAtEvent]"), "Status")
+                    CreateQuery(factory.SelectValuesPrice.Replace(factory.From, ", [CattleEvent].[CattleStatusAtEvent] AS Status" + factory.From), factory.WhereBetween, "GROUP BY [CattleEvent].[CattleStatusAtEvent]"), "Status")
                 .ToDictionary(item => Convert.ToInt32(item.Key), item => item.Value);
         }
 

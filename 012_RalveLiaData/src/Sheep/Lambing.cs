@@ -8,6 +8,7 @@ namespace RalveLia.Data.Sheep
     /// <summary>
     /// One ewe's lambing in a birth event: lambs born alive and dead, by sex, with grade, ram and average weight.
     /// </summary>
+    [System.ComponentModel.TypeDescriptionProvider(typeof(LambingDescriptionProvider))]
     public class Lambing : IndividualTag
     {
         protected Birth birth;
@@ -54,6 +55,8 @@ namespace RalveLia.Data.Sheep
         public DateTime LambingDate { get { return lambingDate; } set { if (lambingDate == value) { return; } lambingDate = value; dirty = true; } }
         public int EventId { get { return birth.EventId; } set { if (birth.EventId == value) { return; } birth.PrimaryKey = value; dirty = true; } }
         public DateTime EventDate { get { return birth.EventDate; } }
+        /// <summary>The year of the birth event, by which the lambing lists take a year.</summary>
+        public int BreedingYear { get { return birth.EventDate.Year; } }
         /// <summary>Every lamb born, live or dead.</summary>
         public int TotalLambs { get { return qtyLive + qtyDied; } }
 

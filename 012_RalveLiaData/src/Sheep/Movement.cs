@@ -95,6 +95,29 @@ namespace RalveLia.Data.Sheep
         }
 
         /// <summary>
+        /// Joins the relocate row to its SheepEvent row (whose columns the entity reads and whose
+        /// [SheepEvent] the Where strings name) and adds FlockName through the event's FlockId.
+        /// </summary>
+        public override string SelectAll
+        {
+            get
+            {
+                var eventsFactory = new EventFactory();
+                var flockFactory = new FlockFactory();
+                return "SELECT " + SelectStatement(new System.Collections.Generic.List<DataFactorySelectArgs>
+                {
+                    new DataFactorySelectArgs(DbTableName, DbSelectColumns),
+                    new DataFactorySelectArgs(eventsFactory.DbTableName, eventsFactory.DbSelectColumns),
+                    new DataFactorySelectArgs(flockFactory.DbTableName, new[] { "FlockName" })
+                }) + " FROM " + FromStatement(DbTableName, new System.Collections.Generic.List<DataFactoryJoinArgs>
+                {
+                    new DataFactoryJoinArgs(eventsFactory.DbTableName, DbKeyColumn, eventsFactory.DbKeyColumn),
+                    new DataFactoryJoinArgs(flockFactory.DbTableName, "FlockId", flockFactory.DbKeyColumn)
+                });
+            }
+        }
+
+        /// <summary>
         /// (string[]) The table hierarchy for deleting
         /// </summary>
         public override string[] DbTableHierarchy

@@ -77,7 +77,7 @@ namespace RalveLia.Sheep.EventItems
             ddBreed = new MemoryDropDown { Key = "SheepBreed" };
             AddRow("Breed", ddBreed);
 
-            ddFlock.FlockId = Settings.Sheep.Flock;
+            if (Settings.Sheep.Flock != -1) ddFlock.FlockId = Settings.Sheep.Flock;
             ddBreed.Text = Settings.Sheep.Breed;
             ddFlock.ValueChanged += (o, e) => pnlEartags.FlockId = ddFlock.FlockId;
             dtpDate.ValueChanged += (o, e) => pnlEartags.EventDate = dtpDate.Value;

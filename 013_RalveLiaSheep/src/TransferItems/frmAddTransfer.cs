@@ -8,8 +8,9 @@ using ValraLin.Validation;
 namespace RalveLia.Sheep.TransferItems
 {
     /// <summary>
-    /// Sheep moved from one flock to another at the same location: each sheep type gets a transfer (7) off
-    /// the flock from and, as its partner, a transfer dummy onto the flock to.
+    /// Sheep moved from one flock to another at the same location: each sheep type gets a transfer (7) onto
+    /// the flock to, keeping the flock from as its original flock, and, as its partner, a transfer dummy off
+    /// the flock from (as the flock management record reads them).
     /// </summary>
     public class frmAddTransfer : frmSheepEvent
     {
@@ -20,7 +21,7 @@ namespace RalveLia.Sheep.TransferItems
         {
             ddMovedTo.LocationId = movedTo;
             if (flockFrom != -1) ddFlock.FlockId = flockFrom;
-            ddFlockTo.FlockId = flockTo;
+            if (flockTo != -1) ddFlockTo.FlockId = flockTo;
         }
 
         protected frmAddTransfer(string groupId, string highlight) : base("Transfer", 7, -1, groupId, highlight)
@@ -59,7 +60,8 @@ namespace RalveLia.Sheep.TransferItems
 
         protected override void Fill(Event record, int role, EventQty qty)
         {
-            if (role == 0) return;
+            if (role == 1) return;
+            ((Transfer)record).OriginalFlock = ddFlock.FlockId;
             record.FlockId = ddFlockTo.FlockId;
             record.FlockName = ddFlockTo.Text;
             record.Multiplier = 1;
@@ -74,8 +76,8 @@ namespace RalveLia.Sheep.TransferItems
 
         protected override void ShowRecord(Event record)
         {
-            var dummy = Dummys.FirstOrDefault();
-            if (dummy != null) ddFlockTo.FlockId = dummy.FlockId;
+            ddFlockTo.FlockId = record.FlockId;
+            ddFlock.FlockId = ((Transfer)record).OriginalFlock;
         }
     }
 

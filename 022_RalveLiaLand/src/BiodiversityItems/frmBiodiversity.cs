@@ -88,7 +88,7 @@ namespace RalveLia.Land.BiodiversityItems
 			// Rows bind to the same objects held in lines, so grid edits land in lines and are
 			// kept when switching holdings until saved. Only the chosen holding's rows show, in
 			// habitat order.
-			grid.DataSource = new BindingSource { DataSource = lines.Where(item => item.Holding == hnum).OrderBy(item => item.Habitat) };
+			grid.DataSource = new BindingSource { DataSource = lines.Where(item => item.Holding == hnum).OrderBy(item => item.Habitat).ToList() };
 		}
 
 		/// <summary>

@@ -23,9 +23,14 @@ namespace RalveLia.Sheep.Reports.ProfitReport
                 ("", "Line", 2F), ("Number of Sheep", "Qty", 1.5F), ("Value", "Value", 1.5F));
             ReportStart += (sender, e) =>
             {
+                // The preview passes no connection getter, so the report opens its own for the totals.
+                using (var connection = Connection.DbConnection)
+                {
+                connection.Open();
                 var purchases = Total("SheepPurchase");
                 var sales = Total("SheepSale");
                 lines = new List<(string, int, decimal)> { ("Purchases", purchases.Qty, purchases.Value), ("Sales", sales.Qty, sales.Value), ("Profit", sales.Qty - purchases.Qty, sales.Value - purchases.Value) };
+                }
                 record = 0;
             };
             FetchData += (sender, eArgs) =>

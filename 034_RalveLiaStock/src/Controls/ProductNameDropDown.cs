@@ -15,6 +15,8 @@ namespace RalveLia.Stock.Controls
     public class ProductNameDropDown : UltraComboEditor
     {
         private Func<IEnumerable<Product>> source = () => MedicineFactory.LoadAvailable();
+        // A name given before the list is filled, chosen once Reload fills it.
+        private string wanted;
 
         public ProductNameDropDown()
         {
@@ -32,12 +34,12 @@ namespace RalveLia.Stock.Controls
         /// <summary>True when no product is chosen.</summary>
         public bool Empty => Value == null || string.IsNullOrEmpty(Value.ToString());
 
-        /// <summary>The chosen name; a name not in the list leaves the list with no choice.</summary>
+        /// <summary>The chosen name; a name not in the list leaves the list with no choice until a reload lists it.</summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public string StockName
         {
             get => Empty ? string.Empty : Value.ToString();
-            set => Value = ProductNameExists(value) ? value : null;
+            set { wanted = value; Value = ProductNameExists(value) ? value : null; }
         }
 
         public bool ProductNameExists(string name) => Items.Any(item => Equals(item.DataValue, name));
@@ -58,7 +60,7 @@ namespace RalveLia.Stock.Controls
 
         private void Reload()
         {
-            string name = StockName;
+            string name = Empty ? wanted ?? string.Empty : StockName;
             Items.Clear();
             foreach (string productName in source().Select(item => item.ProductName).Distinct())
                 Items.Add(productName, productName);

@@ -451,11 +451,11 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell == null) return;
-            object image = cell.Appearance.Image ?? cell.Row.CellAppearance.Image ?? cell.Column.CellAppearance.Image ?? (cell.Value as Image);
+            object image = cell.Appearance?.Image ?? cell.Row.CellAppearance?.Image ?? cell.Column.CellAppearance?.Image ?? (cell.Value as Image);
             var picture = image as Image;
             if (picture == null) return;
             e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0);
-            var align = cell.Appearance.ImageHAlign != HAlign.Default ? cell.Appearance.ImageHAlign : cell.Column.CellAppearance.ImageHAlign;
+            var align = cell.Appearance != null && cell.Appearance.ImageHAlign != HAlign.Default ? cell.Appearance.ImageHAlign : cell.Column.CellAppearance?.ImageHAlign ?? HAlign.Default;
             var bounds = e.CellBounds;
             int size = Math.Min(picture.Height, bounds.Height - 2);
             int width = picture.Height == 0 ? 0 : picture.Width * size / picture.Height;

@@ -36,7 +36,17 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Set to work out the columns' formulas.</summary>
         public UltraWinCalcManager.UltraCalcManager CalcManager { get; set; }
 
-        public event InitializeLayoutEventHandler InitializeLayout;
+        private InitializeLayoutEventHandler initializeLayout;
+        private bool layoutPending;
+
+        /// <summary>Raised when the grid lays out the list bound to it. A grid bound before any handler
+        /// is attached (a form that gives its list before its base load attaches the handler) lays the
+        /// list out again for the first handler, as the grid's own layout comes once the form shows.</summary>
+        public event InitializeLayoutEventHandler InitializeLayout
+        {
+            add { initializeLayout += value; if (layoutPending) { layoutPending = false; Bind(); } }
+            remove { initializeLayout -= value; }
+        }
         public event InitializeRowEventHandler InitializeRow;
         public event UIElementEventHandler MouseEnterElement;
         public event UIElementEventHandler MouseLeaveElement;
@@ -105,7 +115,8 @@ namespace Infragistics.Win.UltraWinGrid
 
             Rows.Load(boundList, band);
             ActiveRow = null;
-            InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
+            layoutPending = dataSource != null && initializeLayout == null;
+            initializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
             Rows.ApplySortAndFilter();
             foreach (var row in Rows) FireInitializeRow(row, false);
             OnBound();

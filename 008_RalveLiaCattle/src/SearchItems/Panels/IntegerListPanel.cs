@@ -13,15 +13,15 @@ namespace ValraLin.Search.Panels
 {
     /// <summary>
     /// Panel whose condition keeps the rows whose whole-number (T int) or text (T string) column
-    /// is (Include) or is not (Exclude) one of the ticked values. Callers name the int one
-    /// IntegerListPanel.
+    /// is (Include) or is not (Exclude) one of the ticked values. IntegerListPanel and StringListPanel
+    /// give the parameters' type and the saved condition.
     /// </summary>
-    public class ListPanel<T> : ConditionPanel
+    public abstract class ListPanel<T> : ConditionPanel
     {
         private readonly ComboBox ddComparator;
         private readonly CheckedListBox lstValues;
 
-        public ListPanel(SearchSettings settings, SearchColumn column, string description, SearchReference reference, DisplayPairList<T> values)
+        protected ListPanel(SearchSettings settings, SearchColumn column, string description, SearchReference reference, DisplayPairList<T> values)
         {
             this.Column = column;
             this.Reference = reference;
@@ -39,9 +39,12 @@ namespace ValraLin.Search.Panels
             Height = Math.Min(160, 40 + 16 * ((values.Count + 2) / 3));
         }
 
-        private int Comparator => ddComparator.SelectedValue is int ? (int)ddComparator.SelectedValue : ListComparator.In;
+        protected int Comparator => ddComparator.SelectedValue is int ? (int)ddComparator.SelectedValue : ListComparator.In;
 
-        private T[] Selected => lstValues.CheckedItems.Cast<DisplayPair<T>>().Select(pair => pair.DataValue).ToArray();
+        protected T[] Selected => lstValues.CheckedItems.Cast<DisplayPair<T>>().Select(pair => pair.DataValue).ToArray();
+
+        /// <summary>The parameters' type: the column's.</summary>
+        protected abstract DbType ValueType { get; }
 
         /// <summary>Nothing ticked leaves the panel out of the search.</summary>
         public override bool Empty => lstValues.CheckedItems.Count == 0;
@@ -63,7 +66,7 @@ namespace ValraLin.Search.Panels
                 var parameters = new Db.DbParameterList();
                 var selected = Selected;
                 for (int i = 0; i < selected.Length; i++)
-                    parameters.Add(new Db.DbParameterItem(string.Format("@{0}{1}_{2}", Column.ColumnName, uniqueCode, i), typeof(T) == typeof(int) ? DbType.Int32 : DbType.String, selected[i]));
+                    parameters.Add(new Db.DbParameterItem(string.Format("@{0}{1}_{2}", Column.ColumnName, uniqueCode, i), ValueType, selected[i]));
                 return parameters;
             }
         }
@@ -74,23 +77,36 @@ namespace ValraLin.Search.Panels
                 lstValues.SetItemChecked(i, false);
         }
 
-        public override bool LoadSearchCondition(SearchCondition condtion)
+        /// <summary>Shows a saved condition's comparator and ticks its values.</summary>
+        protected bool LoadSearchCondition(int comparator, List<T> selected)
         {
-            var selected = (condtion as IntegerListCondition)?.Selected as List<T> ?? (condtion as StringListCondition)?.Selected as List<T>;
-            if (selected == null)
-                return false;
-
-            ddComparator.SelectedValue = (condtion as IntegerListCondition)?.Comparator ?? ((StringListCondition)condtion).Comparator;
+            ddComparator.SelectedValue = comparator;
             for (int i = 0; i < lstValues.Items.Count; i++)
                 lstValues.SetItemChecked(i, selected.Contains(((DisplayPair<T>)lstValues.Items[i]).DataValue));
             return true;
         }
+    }
+
+    /// <summary>
+    /// Panel whose condition keeps the rows whose whole-number column is (Include) or is not
+    /// (Exclude) one of the ticked values.
+    /// </summary>
+    public class IntegerListPanel : ListPanel<int>
+    {
+        public IntegerListPanel(SearchSettings settings, SearchColumn column, string description, SearchReference reference, DisplayPairList<int> values)
+            : base(settings, column, description, reference, values) { }
+
+        protected override DbType ValueType => DbType.Int32;
+
+        public override bool LoadSearchCondition(SearchCondition condtion)
+        {
+            var listCondition = condtion as IntegerListCondition;
+            return listCondition != null && LoadSearchCondition(listCondition.Comparator, listCondition.Selected);
+        }
 
         public override SearchCondition ToSearchCondtion()
         {
-            if (Selected is int[] numbers)
-                return new IntegerListCondition { Reference = this.Reference, Comparator = this.Comparator, Selected = numbers.ToList() };
-            return new StringListCondition { Reference = this.Reference, Comparator = this.Comparator, Selected = Selected.Cast<string>().ToList() };
+            return new IntegerListCondition { Reference = this.Reference, Comparator = this.Comparator, Selected = Selected.ToList() };
         }
     }
 }

@@ -7,7 +7,6 @@ namespace RalveLia.Cattle.SearchItems.SearchGroup
     using RalveLia.Data.Contacts;
     using ValraLin.Data.Search;
     using ValraLin.Search.Panels;
-    using IntegerListPanel = ValraLin.Search.Panels.ListPanel<int>;
     using System.Collections.Generic;
     using Settings = RalveLia.Data.Settings;
 
@@ -137,7 +136,7 @@ namespace RalveLia.Cattle.SearchItems.SearchGroup
                 case "Breed (List)":
                     // Searches the same Breed column as "Breed Code", but through a picklist of
                     // breed names and codes rather than free text.
-                    return new ListPanel<string>(Settings.Cattle.SearchAnimal, new SearchColumn("CattleAnimal", "Breed"), column, searchReference, ValraLin.Data.Cattle.Breeds.NameAndCodePairs());
+                    return new StringListPanel(Settings.Cattle.SearchAnimal, new SearchColumn("CattleAnimal", "Breed"), column, searchReference, ValraLin.Data.Cattle.Breeds.NameAndCodePairs());
                 case "Sire":
                     return new StringPanel(Settings.Cattle.SearchAnimal, new SearchColumn("CattleAnimal", "Sire"), column, searchReference);
                 case "Genetic Dam":

@@ -6,7 +6,6 @@ namespace RalveLia.Cattle.SearchItems.SearchGroup
     using RalveLia.Data.Contacts;
     using ValraLin.Data.Search;
     using ValraLin.Search.Panels;
-    using IntegerListPanel = ValraLin.Search.Panels.ListPanel<int>;
     using System.Collections.Generic;
     using Settings = RalveLia.Data.Settings;
 

@@ -5,7 +5,6 @@ using RalveLia.Data.Contacts;
 using static RalveLia.Data.Settings;
 using ValraLin.Data.Search;
 using ValraLin.Search.Panels;
-using IntegerListPanel = ValraLin.Search.Panels.ListPanel<int>;
 
 namespace RalveLia.Cattle.SearchItems.SearchGroup
 {

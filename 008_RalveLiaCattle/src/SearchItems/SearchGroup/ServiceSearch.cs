@@ -6,7 +6,6 @@ using static RalveLia.Data.Settings;
 using ValraLin.Data.Cattle.Enums;
 using ValraLin.Data.Search;
 using ValraLin.Search.Panels;
-using IntegerListPanel = ValraLin.Search.Panels.ListPanel<int>;
 
 namespace RalveLia.Cattle.SearchItems.SearchGroup
 {

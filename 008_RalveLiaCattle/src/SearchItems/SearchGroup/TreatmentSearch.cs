@@ -5,7 +5,6 @@ using RalveLia.Data.Contacts;
 using Settings = RalveLia.Data.Settings;
 using ValraLin.Search;
 using ValraLin.Search.Panels;
-using IntegerListPanel = ValraLin.Search.Panels.ListPanel<int>;
 using ValraLin.Data.Search;
 using ValraLin.Data.Enums;
 

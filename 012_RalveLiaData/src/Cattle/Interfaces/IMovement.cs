@@ -104,6 +104,18 @@ namespace RalveLia.Data.Cattle.Interfaces
          int BirthVigour { get; set; }
          int BirthSize { get; set; }
          int BirthCowTemperament { get; set; }
+         int ParentageVerified { get; set; }
+         int DaysOnFarmTransactional { get; }
+         decimal TotalDailyRateTransactional { get; }
+         int AgeInMonthsAtDeparture { get; }
+         int PurchasePreviousOwner { get; }
+         string FullEartagSpaced { get; }
+         string FullEartagNoCheckDigit { get; }
+         string CustomText1 { get; set; }
+         string CustomText2 { get; set; }
+         DateTime CustomDate1 { get; set; }
+         decimal CustomNumber1 { get; set; }
+         decimal CustomNumber2 { get; set; }
          int SbesStatus { get; set; }
          bool CropEar { get; set; }
          int TwinStatus { get; set; }

@@ -75,7 +75,7 @@ namespace RalveLia.Data.WebServices.LivestockInformation
 
                     // Only a task that has already faulted is caught here; otherwise res.Result
                     // blocks until sign-in ends, and a later failure surfaces as an
-                    // AggregateException caught by the outer handler.
+                    // AggregateException, answered below as the outer handler answers.
                     if (res.IsFaulted)
                     {
                         return new LiTokenResponse
@@ -97,6 +97,10 @@ namespace RalveLia.Data.WebServices.LivestockInformation
                         ErrorCode = msalex.ErrorCode,
                         ErrorMessage = msalex.ErrorCode,
                     };
+                }
+                catch (AggregateException ex)
+                {
+                    return new LiTokenResponse { Success = false, ErrorCode = "unknown_error", ErrorMessage = ex.Message };
                 }
             }
             catch (Exception ex)

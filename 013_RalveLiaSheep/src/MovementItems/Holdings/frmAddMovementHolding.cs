@@ -24,7 +24,7 @@ namespace RalveLia.Sheep.MovementItems.Holdings
             AddNotes();
             ShowSettings = true;
             if (flockFrom != -1) ddFlock.FlockId = flockFrom;
-            ddFlockTo.FlockId = flockTo;
+            if (flockTo != -1) ddFlockTo.FlockId = flockTo;
         }
 
         public List<Movement> Movements => Records.Cast<Movement>().ToList();

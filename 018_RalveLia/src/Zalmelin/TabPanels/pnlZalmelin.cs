@@ -368,7 +368,6 @@ namespace RalveLia.Gallagher.TabPanels
       {
         IncrementActionCount( rows );
       }
-      IncrementActionCount( rows );
     }
 
     protected virtual void AddSheepMovement()
@@ -378,7 +377,6 @@ namespace RalveLia.Gallagher.TabPanels
       {
         IncrementActionCount( rows );
       }
-      IncrementActionCount( rows );
     }
 
     protected virtual void AddSheepMissing()
@@ -388,7 +386,6 @@ namespace RalveLia.Gallagher.TabPanels
       {
         IncrementActionCount( rows );
       }
-      IncrementActionCount( rows );
     }
     protected virtual void AddSheepFound()
     {
@@ -397,7 +394,6 @@ namespace RalveLia.Gallagher.TabPanels
       {
         IncrementActionCount( rows );
       }
-      IncrementActionCount( rows );
     }
 
 
@@ -408,7 +404,6 @@ namespace RalveLia.Gallagher.TabPanels
       {
         IncrementActionCount( rows );
       }
-      IncrementActionCount( rows );
     }
 
     protected virtual void AddSheepTreatment()
@@ -418,7 +413,6 @@ namespace RalveLia.Gallagher.TabPanels
       {
         IncrementActionCount( rows );
       }
-      IncrementActionCount( rows );
     }
 
     protected virtual void AddSheepWeight()
@@ -431,7 +425,6 @@ namespace RalveLia.Gallagher.TabPanels
       {
         IncrementActionCount( rows );
       }
-      IncrementActionCount( rows );
     }
 
     protected virtual void AddSheepScan()
@@ -441,7 +434,6 @@ namespace RalveLia.Gallagher.TabPanels
       {
         IncrementActionCount( rows );
       }
-      IncrementActionCount( rows );
     }
 
     protected virtual void AddSheepBcs()
@@ -452,7 +444,6 @@ namespace RalveLia.Gallagher.TabPanels
       {
         IncrementActionCount( rows );
       }
-      IncrementActionCount( rows );
     }
 
     protected virtual void AddSheepBatch()

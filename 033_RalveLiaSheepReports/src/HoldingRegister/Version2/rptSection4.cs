@@ -765,7 +765,7 @@ namespace RalveLia.Sheep.Reports.HoldingRegister.Version2 {
 				using (System.Data.Common.DbCommand command = RalveLia.Data.Db.Farm.Connection.DbConnection.CreateCommand()) {
 					// The inner join drops events that have no SheepTransport row, and both date
 					// bounds are inclusive.
-					command.CommandText = "SELECT [SheepEvent].[GroupId], [SheepEvent].[EventDate], [SheepEvent].[Breed], [SheepEvent].[TagStorage], SUM([SheepEvent].[Qty]) AS TotalQty, [SheepEvent].[EventLocation] FROM [SheepEvent] INNER JOIN [SheepTransport] ON [SheepEvent].[EventId] = [SheepTransport].[fkEventId] WHERE [SheepEvent].[Holding] = @Holding AND [SheepEvent].[EventType] = @EventType AND [SheepEvent].[EventDate] >= @From AND [SheepEvent].[EventDate] <= @To GROUP BY [SheepEvent].[GroupId], [SheepEvent].[EventDate], [SheepEvent].[Breed], [SheepEvent].[TagStorage], [SheepEvent].[EventLocation] ORDER BY [SheepEvent].[EventDate] ASC";
+					command.CommandText = "SELECT [SheepEvent].[GroupId], [SheepEvent].[EventDate], [SheepEvent].[Breed], [SheepEvent].[TagStorage], SUM([SheepEvent].[Qty]) AS TotalQty, [SheepTransport].[MovedTo] FROM [SheepEvent] INNER JOIN [SheepTransport] ON [SheepEvent].[EventId] = [SheepTransport].[fkEventId] WHERE [SheepEvent].[Holding] = @Holding AND [SheepEvent].[EventType] = @EventType AND [SheepEvent].[EventDate] >= @From AND [SheepEvent].[EventDate] <= @To GROUP BY [SheepEvent].[GroupId], [SheepEvent].[EventDate], [SheepEvent].[Breed], [SheepEvent].[TagStorage], [SheepTransport].[MovedTo] ORDER BY [SheepEvent].[EventDate] ASC";
 					command.AddParameter("@Holding", System.Data.DbType.Int32).Value = holding;
 					command.AddParameter("@EventType", System.Data.DbType.Int32).Value = 100;
 					command.AddParameter("@From", System.Data.DbType.DateTime).Value = from;
@@ -781,7 +781,7 @@ namespace RalveLia.Sheep.Reports.HoldingRegister.Version2 {
 							// Convert is used because the type returned for SUM depends on the
 							// provider rather than being fixed as int.
 							line.Qty = System.Convert.ToInt32(reader["TotalQty"]);
-							line.MovedTo = (int)reader["EventLocation"];
+							line.MovedTo = (int)reader["MovedTo"];
 							line.TagStorage = (int)reader["TagStorage"];
 							list.Add(line);
 						}

@@ -119,12 +119,12 @@ namespace RalveLia.Sheep.Reports.HoldingRegister.Version2
                     // and note are summed into one row, so several batches to the same place on
                     // one day print as a single line. Rows come out oldest first.
                     cmd.CommandText =
-                          "SELECT [SheepEvent].[EventType], [SheepEvent].[GroupId], [SheepEvent].[TagStorage], [SheepTransport].[MovementDate], SUM([SheepEvent].[Qty]) AS TotalQty, [SheepEvent].[EventLocation], [SheepTransport].[Haulier], [SheepTransport].[HaulierRegNo], [SheepEvent].[RegisterNote] "
+                          "SELECT [SheepEvent].[EventType], [SheepEvent].[GroupId], [SheepEvent].[TagStorage], [SheepTransport].[MovementDate], SUM([SheepEvent].[Qty]) AS TotalQty, [SheepTransport].[MovedTo], [SheepTransport].[Haulier], [SheepTransport].[HaulierRegNo], [SheepEvent].[RegisterNote] "
                         + "FROM [SheepEvent] "
                         + "INNER JOIN [SheepTransport] ON [SheepEvent].[EventId] = [SheepTransport].[fkEventId] "
                         + "WHERE [SheepEvent].[Holding] = @Holding AND [SheepTransport].[MovementDirection] = @MovementDirection AND [SheepTransport].[MovementDate] >= @From AND [SheepTransport].[MovementDate] <= @To "
                         + "AND [SheepEvent].[EventType] <> " + 100.ToString() + " "
-                        + "GROUP BY [SheepEvent].[EventType], [SheepEvent].[GroupId], [SheepEvent].[TagStorage], [SheepTransport].[MovementDate], [SheepEvent].[EventLocation], [SheepTransport].[Haulier], [SheepTransport].[HaulierRegNo], [SheepEvent].[RegisterNote] "
+                        + "GROUP BY [SheepEvent].[EventType], [SheepEvent].[GroupId], [SheepEvent].[TagStorage], [SheepTransport].[MovementDate], [SheepTransport].[MovedTo], [SheepTransport].[Haulier], [SheepTransport].[HaulierRegNo], [SheepEvent].[RegisterNote] "
                         + "ORDER BY [SheepTransport].[MovementDate] ASC";
 
                     cmd.AddParameter("@Holding", System.Data.DbType.Int32).Value = holding;
@@ -147,7 +147,7 @@ namespace RalveLia.Sheep.Reports.HoldingRegister.Version2
                             // Convert.ToInt32 is used instead of a cast, which would throw on a
                             // boxed long or decimal.
                             line.Qty = Convert.ToInt32(reader["TotalQty"]);
-                            line.MovedTo = (int)reader["EventLocation"];
+                            line.MovedTo = (int)reader["MovedTo"];
                             line.Haulier = (int)reader["Haulier"];
                             line.HaulierReg = (string)reader["HaulierRegNo"];
                             line.TagStorage = (int)reader["TagStorage"];

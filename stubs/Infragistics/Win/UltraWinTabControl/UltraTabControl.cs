@@ -70,7 +70,14 @@ namespace Infragistics.Win.UltraWinTabControl
         public UltraTab this[string key] { get { return Find(t => t.Key == key); } }
         public bool Exists(string key) { return this[key] != null; }
         public new UltraTab Add(UltraTab tab) { tab.Owner = owner; base.Add(tab); owner.TabsChanged(); return tab; }
-        public UltraTab Add(string key, string text) { return Add(new UltraTab(key) { Text = text }); }
+        /// <summary>A tab added in code gets its own page on a tab control (a tab strip shares one).</summary>
+        public UltraTab Add(string key, string text)
+        {
+            var tab = new UltraTab(key) { Text = text };
+            if (owner is UltraTabControl control && !(owner is UltraTabStripControl))
+                control.Controls.Add(tab.TabPage = new UltraTabPageControl());
+            return Add(tab);
+        }
         public void AddRange(UltraTab[] tabs) { foreach (var t in tabs) { t.Owner = owner; base.Add(t); } owner.TabsChanged(); }
     }
 

@@ -1,0 +1,61 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using RalveLia.Cattle.AnimalItems;
+using RalveLia.Common;
+using RalveLia.Common.Cattle.BreedItems;
+using RalveLia.Common.Cattle.ManagementTagItems;
+using RalveLia.Data.Cattle;
+using RalveLia.Data.Cattle.Enums;
+using RalveLia.Tests.Data;
+using ValraLin.Controls.DropDowns;
+using ValraLin.Controls.Editors;
+using ValraLin.Validation;
+using Xunit;
+using static RalveLia.Tests.Cattle.CattleFarm;
+
+namespace RalveLia.Tests.Cattle
+{
+    public class AnimalEditTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void AnimalEditedAndDeletedFromTheAnimalsList()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = farm.PurchaseAndSelect(screen, "UK123456100001", CattleStatus.Cow, DateTime.Today.AddYears(-5));
+                int refused = -1;
+                Ui.Working<frmEditAnimal>(edit =>
+                {
+                    // No cattle status: refused with the error dialog.
+                    Find<IntDropDown>(edit, "ddStatus").SelectedIndex = -1;
+                    refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Ui.Click(edit, "btnSave"));
+                    Find<IntDropDown>(edit, "ddStatus").Value = CattleStatus.Cow;
+                    Find<BreedDropDown>(edit, "ddBreed").Text = "LIMX";
+                    Find<ManagementTagEditor>(edit, "txtMTag").Text = "Daisy";
+                    Ui.Click(edit, "btnSave");
+                }, () => Ui.Menu(grid.ContextMenuStrip, "View/Edit Animal(s)..."));
+                Assert.Equal(1, refused);
+                var cow = AnimalFactory.Load("UK123456100001");
+                Assert.Equal(("LIMX", "Daisy"), (cow.Breed, cow.ManagementTag));
+
+                grid.Rows.Single().Selected = true;
+                Ui.Working<frmDeleteAnimal>(delete =>
+                {
+                    // A wrong security code: refused with the error dialog.
+                    Find<PinEditor>(delete, "txtPinCode").Text = "x";
+                    refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Ui.Click(delete, "btnSave"));
+                    Find<PinEditor>(delete, "txtPinCode").Text = Find<PinEditor>(delete, "txtPinCode").PinCode;
+                    Ui.Click(delete, "btnSave");
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Management", "Delete Animal..."));
+                Assert.Equal(1, refused);
+                Ui.WaitFor(() => !grid.Rows.Any());
+                Assert.Empty(grid.Rows);
+            }
+            Assert.Empty(AnimalFactory.LoadAll());
+        }
+    }
+}

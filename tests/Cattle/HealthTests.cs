@@ -1,0 +1,253 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using RalveLia.Cattle.AnimalItems;
+using RalveLia.Cattle.BodyConditionItems;
+using RalveLia.Cattle.BvdTestItems;
+using RalveLia.Cattle.JohnesTestItems;
+using RalveLia.Cattle.LactationItems;
+using RalveLia.Cattle.NourishItems;
+using RalveLia.Cattle.ThermoItems;
+using RalveLia.Common;
+using RalveLia.Data.Cattle.Enums;
+using RalveLia.Tests.Data;
+using ValraLin.Controls.DropDowns;
+using ValraLin.Controls.Editors;
+using ValraLin.Controls.NumberEditors;
+using ValraLin.Dialogs;
+using ValraLin.Validation;
+using Xunit;
+using static RalveLia.Tests.Cattle.CattleFarm;
+using static RalveLia.Tests.Sheep.SheepFarm;
+
+namespace RalveLia.Tests.Cattle
+{
+    /// <summary>Buys a cow in on the animals screen, enters a health record for her through the
+    /// screen's menu, and opens the record's list as the main window opens it.</summary>
+    internal static class Health
+    {
+        public static void Enter<T>(string eartag, string[] menu, Action<T> steps, int status = CattleStatus.Cow) where T : Form
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                farm.Purchase(screen, eartag, status, DateTime.Today.AddYears(-4));
+                var grid = screen.GetMainGrid();
+                Ui.WaitFor(() => grid.Rows.Any(r => (string)r.Cells["Eartag"].Value == eartag));
+                grid.Rows.Single(r => (string)r.Cells["Eartag"].Value == eartag).Selected = true;
+                Ui.Working<T>(steps, () => Ui.Menu(grid.ContextMenuStrip, menu));
+            }
+        }
+
+        public static void List<T>(int index, Action<T, UltraGrid> check) where T : ValraLin.Forms.SubForm
+        {
+            var args = MenuSections.LoadArgs(index);
+            using (var list = (T)Activator.CreateInstance(typeof(T), args.FormArgs))
+            {
+                list.FormIndex = args.FormType;
+                using (Ui.ShowAsSection(list))
+                    check(list, (UltraGrid)typeof(T).GetMethod("GetMainGrid").Invoke(list, null));
+            }
+        }
+
+        public static void Delete<T>(UltraGrid grid, params string[] menu) where T : Form
+        {
+            grid.Rows.Single().Selected = true;
+            Ui.Working<T>(delete =>
+            {
+                Next(delete);
+                Ui.WaitFor(() => Find<Button>(delete, "btnCancel").Text == "Close");
+                Find<Button>(delete, "btnCancel").PerformClick();
+            }, () => Ui.Menu(grid.ContextMenuStrip, menu));
+            Ui.WaitFor(() => !grid.Rows.Any());
+            Assert.Empty(grid.Rows);
+        }
+    }
+
+    public class BvdTestTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void BvdTestIsListedGivenItsResultAndPrintsOnTheJobSheet()
+        {
+            int refused = 0;
+            Health.Enter<frmAddBvdTest>("UK123456400011", new[] { "Testing", "BVD Test..." }, test =>
+            {
+                Next(test);
+                Application.DoEvents();
+                Type(Find<UltraGrid>(test, "gridAnimals"), 0, "BvdNumber", "BVD-77");
+                Finish(test);
+            });
+            Health.List<frmBvdTest>(MenuSections.CattleBvdTestIndex, (list, grid) =>
+            {
+                Assert.Equal("BVD-77", grid.Rows.Single().Cells["BvdTestTagNumber"].Value);
+                grid.Rows.Single().Selected = true;
+                Ui.Working<frmEditBvdTest>(edit =>
+                {
+                    Find<IntDropDown>(edit, "ddTestResult").Value = BvdTestResult.Negative;
+                    Find<DateEditor>(edit, "dtpTestDate").Value = DateTime.Today.AddYears(-5);
+                    // Tested before she was born: refused with the error dialog.
+                    refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Next(edit));
+                    Find<DateEditor>(edit, "dtpTestDate").Value = DateTime.Today;
+                    Ui.Click(edit, "btnSave");
+                }, () => Ui.Menu(grid.ContextMenuStrip, "View/Edit BVD Test..."));
+                Assert.Equal(BvdTestResult.Negative, grid.Rows.Single().Cells["BvdTestResult"].Value);
+                Assert.Contains("UK123456400011", Ui.Printed(() => Ui.Menu(grid.ContextMenuStrip, "Reports", "Job Sheet...")));
+                Health.Delete<frmDelete>(grid, "Management", "Delete BVD Test...");
+            });
+            Assert.Equal(1, refused);
+        }
+    }
+
+    public class JohnesTestTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void JohnesTestNeedsItsTypeAndIsListed()
+        {
+            int refused = 0;
+            Health.Enter<frmAddJohnesTest>("UK123456100022", new[] { "Testing", "Johne's Test... (J)" }, test =>
+            {
+                Find<IntDropDown>(test, "ddTestType").Value = 0;
+                // No test type: refused with the error dialog.
+                refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Next(test));
+                Find<IntDropDown>(test, "ddTestType").Value = JohnesTestType.Elisa;
+                Find<TextBox>(test, "txtReference").Text = "JT-5";
+                Finish(test);
+            });
+            Assert.Equal(1, refused);
+            Health.List<frmJohnesTest>(MenuSections.CattleJohnesTestIndex, (list, grid) =>
+            {
+                Assert.Equal("JT-5", grid.Rows.Single().Cells["TestReference"].Value);
+                grid.Rows.Single().Selected = true;
+                Ui.Working<frmEditJohnesResults>(edit =>
+                {
+                    Type(Find<UltraGrid>(edit, "gridAnimals"), 0, "OpticalDensity", "0.5");
+                    Ui.Click(edit, "btnSave");
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Edit Test Results..."));
+                Assert.Equal(0.5m, grid.Rows.Single().Cells["OpticalDensity"].Value);
+                Health.Delete<frmDelete>(grid, "Management", "Delete Johne's Test...");
+            });
+        }
+    }
+
+    public class ThermoTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void TemperatureIsListed()
+        {
+            int refused = 0;
+            Health.Enter<frmAddThermo>("UK123456500033", new[] { "Events", "Temperature..." }, add =>
+            {
+                Next(add);
+                Application.DoEvents();
+                // No temperature typed: refused with the error dialog.
+                refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Next(add));
+                Type(Find<UltraGrid>(add, "gridAnimals"), 0, "Temperature", "39.2");
+                Finish(add);
+            });
+            Assert.Equal(1, refused);
+            Health.List<frmThermoEvent>(MenuSections.CattleThermoIndex, (list, grid) =>
+            {
+                Assert.Equal(39.2m, grid.Rows.Single().Cells["Temperature"].Value);
+                // The toolbar's Print prints the list.
+                Assert.Contains("39.2", Ui.Printed(() => Ui.Answering<ValraLin.Grid.Print.frmSetup>(DialogResult.OK, list.Print)));
+                Health.Delete<RalveLia.Cattle.EventItems.frmDeleteMetric>(grid, "Management", "Delete Temperature...");
+            });
+        }
+    }
+
+    public class LactationTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void LactationOfACowIsListedAndASteerIsRefused()
+        {
+            int refused = 0;
+            Health.Enter<frmAddLactation>("UK123456200044", new[] { "Events", "Lactation..." }, add =>
+            {
+                Next(add);
+                Application.DoEvents();
+                // A steer does not lactate: refused with the error dialog.
+                refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Next(add));
+                Ui.Click(add, "btnCancel");
+            }, CattleStatus.Steer);
+            Assert.Equal(1, refused);
+            Health.Enter<frmAddLactation>("UK123456600055", new[] { "Events", "Lactation..." }, add =>
+            {
+                Next(add);
+                Application.DoEvents();
+                Type(Find<UltraGrid>(add, "gridAnimals"), 0, "MilkYield", "8200");
+                Finish(add);
+            });
+            Health.List<frmLactation>(MenuSections.CattleLactationIndex, (list, grid) =>
+            {
+                Assert.Equal(8200m, grid.Rows.Single().Cells["MilkYield"].Value);
+                grid.Rows.Single().Selected = true;
+                Ui.Working<frmEditLactation>(edit =>
+                {
+                    Find<ValraLin.Controls.NumberEditors.PaddedEditor>(edit, "numMilkYield").Value = 8400;
+                    Ui.Click(edit, "btnSave");
+                }, () => Ui.Menu(grid.ContextMenuStrip, "View/Edit Lactation..."));
+                Assert.Equal(8400m, grid.Rows.Single().Cells["MilkYield"].Value);
+                Health.Delete<frmDelete>(grid, "Management", "Undo Lactation...");
+            });
+        }
+    }
+
+    public class BodyConditionTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void BodyConditionScoreIsListed()
+        {
+            int refused = 0;
+            Health.Enter<frmAddBodyCondition>("UK123456300066", new[] { "Events", "Body Condition Score..." }, add =>
+            {
+                Next(add);
+                Application.DoEvents();
+                // No score clicked: refused with the error dialog.
+                refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Next(add));
+                var view = Of<DataGridView>(Find<UltraGrid>(add, "gridAnimals"));
+                typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(view, new object[] { new DataGridViewCellEventArgs(view.Columns["Three"].Index, 0) });
+                Finish(add);
+            });
+            Assert.Equal(1, refused);
+            Health.List<frmBodyCondition>(MenuSections.CattleBodyConditionIndex, (list, grid) =>
+            {
+                Assert.Equal(3m, grid.Rows.Single().Cells["Score"].Value);
+                Health.Delete<frmDelete>(grid, "Management", "Undo Body Condition Score...");
+            });
+        }
+    }
+
+    public class NourishTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void FeedIsListedWithItsDailyQuantity()
+        {
+            int refused = 0;
+            Health.Enter<frmAddNourish>("UK123456700077", new[] { "Events", "Feed... (F)" }, add =>
+            {
+                Find<YesNoRadio>(add, "optStockType").Value = false;
+                Find<DateEditor>(add, "dtpEnd").Value = DateTime.Today.AddDays(-1);
+                // The feed ends before it starts: refused with the error dialog.
+                refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Next(add));
+                Find<DateEditor>(add, "dtpEnd").Value = DateTime.Today.AddDays(30);
+                Next(add);
+                Next(add);
+                Application.DoEvents();
+                Find<MemoryDropDown>(add, "ddProductName").Text = "Rolled barley";
+                Find<QuantityEditor>(add, "numQty").Value = 3;
+                Finish(add);
+            });
+            Assert.Equal(1, refused);
+            Health.List<frmNourish>(MenuSections.Cattle_Nourishs_Index, (list, grid) =>
+            {
+                var row = grid.Rows.Single();
+                Assert.Equal(new object[] { "Rolled barley", 3m }, new[] { row.Cells["FeedName"].Value, row.Cells["Dose"].Value });
+                Health.Delete<frmDelete>(grid, "Management", "Undo Feed...");
+            });
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using RalveLia.Common;
+using RalveLia.Common.Sheep.FlockItems;
+using RalveLia.Contacts.LocationItems;
+using RalveLia.Sheep.BirthItems;
+using RalveLia.Sheep.FlockItems;
+using RalveLia.Sheep.PerformanceItems;
+using RalveLia.Tests.Data;
+using Xunit;
+using static RalveLia.Tests.Sheep.SheepFarm;
+using Globals = RalveLia.Data.Globals;
+
+namespace RalveLia.Tests.Sheep
+{
+    public class LambingTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void EweLambingAddedToItsBirthIsListedInThisSeasonsLambing()
+        {
+            var farm = new SheepFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Sheep_Flocks_Index);
+            using (var screen = new frmSheep(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                Ui.Working<frmAddBirth>(add =>
+                {
+                    add.AddTags(new[] { "UK0123456 00511", "UK0123456 00512" });
+                    Of<FlockDropDown>(add).FlockId = Globals.SheepFlocks.Single().FlockId;
+                    Of<LocationDropDown>(add).LocationId = farm.Home.LocationId;
+                    Qty(add, "Lambs", 2);
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(FlockGrid(screen).ContextMenuStrip, "Events", "Births...(B)"));
+
+            // The ewe's lambing is added on the birth's Performance tab, switched on through its mode.
+            var births = MenuSections.LoadArgs(MenuSections.Sheep_Births_Index);
+            using (var list = new frmBirth(births.FormArgs) { FormIndex = births.FormType })
+            using (Ui.ShowAsSection(list))
+            {
+                list.GetMainGrid().Rows.Single().Selected = true;
+                Ui.Working<frmEditBirth>(edit =>
+                {
+                    Ui.WaitFor(() => edit.Controls.Find("btnChangeMode", true)[0].Enabled);
+                    Ui.Working<frmChangeBirthMode>(mode => Ui.Click(mode, "btnPerformanceActivate"),
+                        () => ((Button)edit.Controls.Find("btnChangeMode", true)[0]).PerformClick());
+                    var performance = (PerformancePanel)edit.Controls.Find("pnlPerformance", true)[0];
+                    performance.AddTags(new[] { "UK0123456 00501" });
+                    Type((UltraGrid)performance.Controls.Find("gridIndividual", true)[0], 0, "QtyLive", "2");
+                    Ui.Click(edit, "btnSave");
+                }, () => Ui.Menu(list.GetMainGrid().ContextMenuStrip, "View/Edit Birth..."));
+            }
+            Assert.Equal(new object[] { "UK012345600501" }, Listed<frmPerformance>(MenuSections.SheepLambingBirthsCurrentIndex, "VisualTag"));
+            Assert.Equal(new object[] { 2 }, Listed<frmPerformance>(MenuSections.Sheep_Lambing_Births_Index, "QtyLive"));
+            Assert.Empty(Listed<frmPerformance>(MenuSections.SheepLambingBirthsLastIndex, "VisualTag"));
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using RalveLia.Tests.Data;
+using Xunit;
+
+namespace RalveLia.Tests.Start
+{
+    /// <summary>The Home screens' tiles, as the layout setup offers them and each section's Home shows them.</summary>
+    public class HomeTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void EveryTileOfferedLoadsItsFiguresWithoutError()
+        {
+            var manager = new RalveLia.Home.TileManager();
+            using (var home = new Form { Width = 400, Height = 800, AutoScroll = true })
+            {
+                home.Show();
+                // Each tile the layout setup offers, created and loaded as TileForm.SetLayout and Reload do.
+                var tiles = manager.GetList().Select(item => (item.DisplayName, Tile: manager.Create(item.Key))).Where(t => t.Tile != null).ToList();
+                foreach (var (_, tile) in tiles)
+                {
+                    tile.Dock = DockStyle.Top;
+                    home.Controls.Add(tile);
+                    tile.Reload();
+                }
+                string Header(Control tile) => tile.Controls.Find("lblHeader", true)[0].Text;
+                Ui.WaitFor(() => tiles.All(t => !Header(t.Tile).EndsWith("(Loading…)")));
+                Assert.True(tiles.Count > 50, tiles.Count.ToString());
+                Assert.Empty(tiles.Where(t => Header(t.Tile).EndsWith("(ERROR)")).Select(t => t.DisplayName));
+            }
+        }
+    }
+}
