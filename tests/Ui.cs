@@ -40,6 +40,7 @@ namespace RalveLia.Tests
         /// dialog with the given steps.</summary>
         public static void Working<T>(Action<T> steps, Action open) where T : Form
         {
+            Exception failed = null;
             using (var timer = new Timer { Interval = 200 })
             {
                 timer.Tick += (o, e) =>
@@ -47,11 +48,14 @@ namespace RalveLia.Tests
                     var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(item => item.Visible);
                     if (dialog == null) return;
                     timer.Stop();
-                    steps(dialog);
+                    // A failing step closes its dialog, so the dialog's modal loop ends as it should.
+                    try { steps(dialog); }
+                    catch (Exception error) { failed = error; dialog.Close(); }
                 };
                 timer.Start();
                 open();
             }
+            if (failed != null) throw new InvalidOperationException("A step in " + typeof(T).Name + " failed", failed);
         }
 
         /// <summary>Clicks the named button and lets the window work until it closes (at most 5 s).</summary>

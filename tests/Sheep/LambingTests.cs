@@ -40,7 +40,7 @@ namespace RalveLia.Tests.Sheep
                 list.GetMainGrid().Rows.Single().Selected = true;
                 Ui.Working<frmEditBirth>(edit =>
                 {
-                    Ui.WaitFor(() => edit.Controls.Find("btnChangeMode", true)[0].Enabled);
+                    Ui.WaitFor(() => edit.Controls.Find("btnChangeMode", true)[0].Visible);
                     Ui.Working<frmChangeBirthMode>(mode => Ui.Click(mode, "btnPerformanceActivate"),
                         () => ((Button)edit.Controls.Find("btnChangeMode", true)[0]).PerformClick());
                     var performance = (PerformancePanel)edit.Controls.Find("pnlPerformance", true)[0];
