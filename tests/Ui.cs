@@ -58,11 +58,12 @@ namespace RalveLia.Tests
             if (failed != null) throw new InvalidOperationException("A step in " + typeof(T).Name + " failed", failed);
         }
 
-        /// <summary>Clicks the named button and lets the window work until it closes (at most 5 s).</summary>
+        /// <summary>Clicks the named button and lets the window work until it closes or has its
+        /// result (at most 5 s).</summary>
         public static void Click(Form form, string button)
         {
             ((Button)form.Controls.Find(button, true)[0]).PerformClick();
-            for (var until = DateTime.Now.AddSeconds(5); form.Visible && DateTime.Now < until;)
+            for (var until = DateTime.Now.AddSeconds(5); form.Visible && form.DialogResult == DialogResult.None && DateTime.Now < until;)
                 Application.DoEvents();
         }
 

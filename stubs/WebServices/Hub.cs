@@ -1,7 +1,7 @@
 // Stand-in for the program's hub (RalveLiaHub.IRalveLiaHub): keeps the submissions sent for each
 // farm database (HubSubmission elements in a SubmitAssortment) until the program downloads them:
 // CountAssortment counts them, GetAssortment locks and returns them, GetAssortmentConfirm drops
-// the ones it locked.
+// the ones it locked. A submission's members are kept in name order, the order of its data contract.
 using System.Xml.Linq;
 
 namespace WebServicesStub;
@@ -31,7 +31,7 @@ class Hub
         {
             case "SubmitAssortment":
                 var sent = request.Descendants().Where(e => e.Name.LocalName == "HubSubmission").ToList();
-                list.AddRange(sent.Select(s => (new XElement(Hubs + "HubSubmission", s.Elements().Select(m => new XElement(Hubs + m.Name.LocalName, m.Value))), "")));
+                list.AddRange(sent.Select(s => (new XElement(Hubs + "HubSubmission", s.Elements().OrderBy(m => m.Name.LocalName, StringComparer.Ordinal).Select(m => new XElement(Hubs + m.Name.LocalName, m.Value))), "")));
                 return Result(operation, Answered(), new XElement(Responses + "AssortmentId", $"{database}-{list.Count}"));
             case "CountAssortment":
                 return Result(operation, Answered(), new XElement(Responses + "Count", list.Count));

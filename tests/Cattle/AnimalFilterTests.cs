@@ -6,7 +6,18 @@ using RalveLia.Common;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Tests.Data;
+using RalveLia.Cattle.EbvItems;
+using RalveLia.Cattle.SbcsItems;
+using RalveLia.Cattle.TagBucketItems;
+using ValraLin.Controls.Editors;
+using ValraLin.Controls.MenuStrip;
+using ValraLin.Controls.NumberEditors;
+using ValraLin.Validation;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
+using static RalveLia.Tests.Cattle.CattleFarm;
 
 namespace RalveLia.Tests.Cattle
 {
@@ -39,6 +50,76 @@ namespace RalveLia.Tests.Cattle
                 using (Ui.ShowAsSection(list))
                     Assert.Equal(eartags, list.GetMainGrid().Rows.Select(r => ((Animal)r.ListObject).Eartag).OrderBy(e => e));
             }
+        }
+    }
+
+    /// <summary>The filters that open screens of their own (a farm of its own, so the lists above stay as they are).</summary>
+    public class AnimalFilterScreenTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void SchemeTagBucketAndEbvScreensShowTheHerdsRecords()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                farm.Purchase(screen, "UK123456300003", CattleStatus.Steer, DateTime.Today.AddMonths(-20));
+            var animal = AnimalFactory.Load("UK123456300003");
+
+            // Support scheme: its terms are refused until agreed to; the check then finds the
+            // bought-in steer ineligible (not born on the farm) and the screen lists it.
+            using (var main = new frmRalveLia())
+            {
+                main.Show();
+                int refused = -1;
+                Ui.Working<frmDisclaimer>(terms =>
+                {
+                    refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Ui.Click(terms, "btnSave"));
+                    Find<YesNoRadio>(terms, "optAgree").Value = true;
+                    Ui.Click(terms, "btnSave");
+                }, () => typeof(frmRalveLia).GetMethod("mnuSubMenu_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(main, new object[] { null, new ItemClickArgs(MenuSections.Cattle_Animals_Sbcs_Index) }));
+                Assert.Equal(1, refused);
+                var scheme = Assert.IsType<frmSbcs>(main.ActiveMdiChild);
+                Assert.Contains("UK123456300003", scheme.GetMainGrid().Rows.Select(r => ((Animal)r.ListObject).Eartag));
+                Assert.Equal(ScottishBeefCalfScheme.Ineligible, AnimalFactory.Load("UK123456300003").ScottishCalfScheme);
+            }
+
+            // Tag bucket: a reader's file of eartags and chip numbers imported.
+            var file = Path.Combine(Path.GetTempPath(), "bucket.csv");
+            File.WriteAllText(file, "UK123456300003,826000123456789\r\nUK123456400004,826000123456790\r\n");
+            var bucket = MenuSections.LoadArgs(MenuSections.Cattle_Animals_TagBucket_Index);
+            using (var list = new frmTagBucket(bucket.FormArgs) { FormIndex = bucket.FormType })
+            using (Ui.ShowAsSection(list))
+            {
+                Ui.Working<frmAddTagBucket>(import =>
+                {
+                    Ui.WaitFor(() => Find<Control>(import, "btnCancel").Text == "Close");
+                    Ui.Click(import, "btnCancel");
+                }, () => ChooseFile(file, () => Ui.Menu(list.GetMainGrid().ContextMenuStrip, "Import Tag Bucket...")));
+                Assert.Equal(new[] { "0826000123456789", "0826000123456790" }, list.GetMainGrid().Rows.Select(r => ((TagBucket)r.ListObject).EidChipNumber).OrderBy(e => e));
+            }
+
+            // EBVs: the steer's, as the Signet import saves it, listed and edited.
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                new Ebv(animal) { BirthWeightEbv = 1.5m }.Update();
+                connection.Commit();
+            }
+            var ebvs = MenuSections.LoadArgs(MenuSections.Cattle_Animals_Ebv_Index);
+            using (var list = new frmEbv(ebvs.FormArgs) { FormIndex = ebvs.FormType })
+            using (Ui.ShowAsSection(list))
+            {
+                var grid = list.GetMainGrid();
+                grid.Rows.Single(r => ((Ebv)r.ListObject).Animal.Eartag == "UK123456300003").Selected = true;
+                Ui.Working<frmEditEbv>(edit =>
+                {
+                    Find<NumberEditor>(edit, "numEbvBirthWeight").Value = 2.25m;
+                    Ui.Click(edit, "btnSave");
+                }, () => Ui.Menu(grid.ContextMenuStrip, "View/Edit EBV..."));
+            }
+            Assert.Equal(2.25m, EbvFactory.LoadAll().Single(e => e.Animal.Eartag == "UK123456300003").BirthWeightEbv);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using RalveLia.Cattle.AnimalItems;
 using RalveLia.Cattle.PurchaseItems;
@@ -44,6 +45,29 @@ namespace RalveLia.Tests.Cattle
 
         public static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
 
+        /// <summary>Runs the action that opens a file dialog and chooses the file in it, as a user types its name and clicks Open.</summary>
+        public static void ChooseFile(string file, Action open)
+        {
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (o, e) =>
+                {
+                    var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
+                    if (form == null) return;
+                    timer.Stop();
+                    // Lets the dialog finish listing its folder (a thread of its own) first.
+                    for (var until = DateTime.Now.AddSeconds(2); DateTime.Now < until;)
+                        Application.DoEvents();
+                    var dialog = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                    T Field<T>(string name) => (T)typeof(FileDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                    Field<ComboBox>("fileNameComboBox").Text = file;
+                    Field<Button>("openSaveButton").PerformClick();
+                };
+                timer.Start();
+                open();
+            }
+        }
+
         public static void Next(Form wizard) => ((Button)wizard.Controls.Find("btnSave", true)[0]).PerformClick();
 
         /// <summary>Clicks Next through the wizard's pages and Finish, and waits for it to save and close.</summary>
@@ -54,7 +78,7 @@ namespace RalveLia.Tests.Cattle
                 Next(wizard);
                 Application.DoEvents();
             }
-            Ui.WaitFor(() => !wizard.Visible);
+            Ui.WaitFor(() => !wizard.Visible || wizard.DialogResult != DialogResult.None);
         }
 
         /// <summary>Buys in an animal from the market through the animals screen's purchase dialog.</summary>
@@ -86,8 +110,8 @@ namespace RalveLia.Tests.Cattle
         {
             Purchase(screen, eartag, status, born);
             var grid = screen.GetMainGrid();
-            Ui.WaitFor(() => grid.Rows.Any());
-            grid.Rows.Single().Selected = true;
+            Ui.WaitFor(() => grid.Rows.Any(r => (string)r.Cells["Eartag"].Value == eartag));
+            grid.Rows.Single(r => (string)r.Cells["Eartag"].Value == eartag).Selected = true;
             return grid;
         }
     }

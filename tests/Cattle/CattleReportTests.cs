@@ -10,6 +10,11 @@ using GrapeCity.ActiveReports.Viewer.Win;
 using RalveLia.Data.Cattle;
 using RalveLia.Tests.Data;
 using ValraLin.Print;
+using Infragistics.Win.UltraWinTabControl;
+using RalveLia.Cattle.AnimalItems;
+using RalveLia.Common;
+using RalveLia.Data.Cattle.Enums;
+using ValraLin.Controls.Buttons;
 using Xunit;
 
 namespace RalveLia.Tests.Cattle
@@ -44,5 +49,41 @@ namespace RalveLia.Tests.Cattle
             Assert.Matches(@"UK123456300003\s+UK123456400004\s+06/05/2024\s+F\s+LIMX", text);
             Assert.Contains("Heifer Calf", text);
         }
+
+        [Fact]
+        public void RegisterAndMedicineReportsPrintFromTheReportChooser()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            var printed = new Dictionary<string, string>();
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                farm.PurchaseAndSelect(screen, "UK123456100001", CattleStatus.Steer, new DateTime(2024, 3, 1));
+                using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+                {
+                    connection.Open(true);
+                    new Treatment { Animal = AnimalFactory.Load("UK123456100001"), EventDate = DateTime.Today, MedicineName = "Alamycin LA", BatchNumber = "B4471", TreatmentReason = "Lameness" }.Update();
+                    connection.Commit();
+                }
+                // The chooser's Inspection and Medical tabs, each report picked by its button.
+                Ui.Working<RalveLia.Cattle.AnimalItems.frmReport>(chooser =>
+                {
+                    var tabs = CattleFarm.Find<UltraTabControl>(chooser, "tbcTabs");
+                    foreach (var (tab, report) in new[] { ("Inspection", 135), ("Medical", 132) })
+                    {
+                        tabs.SelectedTab = tabs.Tabs[tab];
+                        var button = All<ImageButton>(tabs.Tabs[tab].TabPage).First(b => (int)b.Tag == report);
+                        printed[tab] = Ui.Printed(button.PerformClick);
+                    }
+                    chooser.Close();
+                }, () => CattleFarm.Find<Button>(screen, "btnReports").PerformClick());
+            }
+            Assert.Matches(@"UK123456100001\s+01/03/2024", printed["Inspection"]);
+            Assert.Contains("Alamycin LA", printed["Medical"]);
+            Assert.Contains("B4471", printed["Medical"]);
+        }
+
+        static IEnumerable<T> All<T>(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => (c is T t ? new[] { t } : new T[0]).Concat(All<T>(c)));
     }
 }

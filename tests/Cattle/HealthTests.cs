@@ -34,10 +34,7 @@ namespace RalveLia.Tests.Cattle
             using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
             using (Ui.ShowAsSection(screen))
             {
-                farm.Purchase(screen, eartag, status, DateTime.Today.AddYears(-4));
-                var grid = screen.GetMainGrid();
-                Ui.WaitFor(() => grid.Rows.Any(r => (string)r.Cells["Eartag"].Value == eartag));
-                grid.Rows.Single(r => (string)r.Cells["Eartag"].Value == eartag).Selected = true;
+                var grid = farm.PurchaseAndSelect(screen, eartag, status, DateTime.Today.AddYears(-4));
                 Ui.Working<T>(steps, () => Ui.Menu(grid.ContextMenuStrip, menu));
             }
         }

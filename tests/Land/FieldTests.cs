@@ -35,7 +35,9 @@ namespace RalveLia.Tests.Land
                     add.Controls.Find("txtFieldName", true)[0].Text = "Long Meadow";
                     ((ValraLin.Controls.NumberEditors.QuantityEditor)add.Controls.Find("numTotalArea", true)[0]).Value = 12.5m;
                     ((ValraLin.Controls.DropDowns.IntDropDown)add.Controls.Find("ddSoilType", true)[0]).Value = RalveLia.Data.Land.Enums.SoilType.Loam;
-                    ((ValraLin.Controls.DropDowns.IntDropDown)add.Controls.Find("ddSoilCategory", true)[0]).Value = RalveLia.Data.Land.Enums.SoilCategory.SandyLoam;
+                    // The soil category is found from the chart: a click on its medium soils.
+                    Ui.Working<frmFindSoilCategory>(find => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(find.Controls.Find("lblMedium", true)[0], new object[] { System.EventArgs.Empty }), () => ((Button)add.Controls.Find("btnFindSoilCategory", true)[0]).PerformClick());
                     for (int page = 0; page < 2; page++)
                         ((Button)add.Controls.Find("btnSave", true)[0]).PerformClick();
                     Ui.Click(add, "btnSave");
@@ -43,7 +45,7 @@ namespace RalveLia.Tests.Land
 
                 Assert.Equal(1, refused);
                 var row = screen.GetMainGrid().Rows.Single();
-                Assert.Equal(("Long Meadow", 12.5m), (row.Cells["FieldName"].Value, ((Field)row.ListObject).TotalArea));
+                Assert.Equal(("Long Meadow", 12.5m, RalveLia.Data.Land.Enums.SoilCategory.SandyLoam), (row.Cells["FieldName"].Value, ((Field)row.ListObject).TotalArea, ((Field)row.ListObject).SoilCategory));
                 Assert.Equal("Long Meadow", FieldFactory.LoadAll().Single().FieldName);
             }
         }

@@ -53,6 +53,24 @@ namespace RalveLia.Tests.Land
         }
 
         [Fact]
+        public void CropDistributionReportPrintsTheAreaOfEachCrop()
+        {
+            TwoYears();
+            var item = MenuSections.LoadArgs(MenuSections.Land_Utilisation_Year_Index, new List<object> { 2026 });
+            using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                screen.GetMainGrid().Rows.First().Selected = true;
+                var text = Ui.Printed(() => Ui.Working<frmReport>(reports =>
+                {
+                    ((Button)reports.Controls.Find("btnCropDistribution", true)[0]).PerformClick();
+                    reports.Close();
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Select Report...")));
+                Assert.Matches(@"Wheat, autumn[\s\S]*Area\s+5\.00", text);
+            }
+        }
+
+        [Fact]
         public void BiodiversityPlanKeepsWhatIsEntered()
         {
             TwoYears();

@@ -64,6 +64,8 @@ namespace RalveLia.Tests.Land
             {
                 var lerap = (Lerap)screen.GetMainGrid().Rows.Single().ListObject;
                 Assert.Equal(("Brook Side", "Roundup", 4, assessor.ContactId), (lerap.FieldName, lerap.Products, lerap.BufferZone, lerap.CarriedOutBy));
+                // The field's columns pass through to its field.
+                Assert.Equal(6m, screen.GetMainGrid().Rows.Single().Cells["TotalArea"].Value);
             }
         }
     }

@@ -16,6 +16,38 @@ namespace RalveLia.Tests.Land
 {
     public class ManureStorageTests : IClassFixture<FarmDatabase>
     {
+        /// <summary>On the add dialog's first pages: the year and store type, then ten cattle and no other livestock.</summary>
+        /// <summary>Adds a rectangular store of 10 m x 5 m, 2.3 m deep (100 m³ under its freeboard), and goes on to the summary.</summary>
+        internal static void Store(frmAddStorage add, string description)
+        {
+            T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
+            Ui.Working<frmAddVessel>(store =>
+            {
+                Find<IntDropDown>(store, "ddShape").Value = 2;
+                Find<Control>(store, "txtDescription").Text = description;
+                Find<PaddedEditor>(store, "numRectLength").Value = 10m;
+                Find<PaddedEditor>(store, "numRectWidth").Value = 5m;
+                Find<PaddedEditor>(store, "numRectHeight").Value = 2.3m;
+                Ui.Click(store, "btnSave");
+            }, () => Find<Button>(add, "btnAddVessel").PerformClick());
+            for (int page = 0; page < 2; page++)
+                Find<Button>(add, "btnSave").PerformClick();
+        }
+
+        internal static void TenCattle(frmAddStorage add, int storageType)
+        {
+            T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
+            Find<NumberEditor>(add, "numYear").Value = 2026;
+            Find<IntDropDown>(add, "ddStorageType").Value = storageType;
+            Find<YesNoRadio>(add, "chkRedutions").Value = false;
+            Find<YesNoRadio>(add, "chkCattle").Value = true;
+            Find<YesNoRadio>(add, "chkPigs").Value = false;
+            Find<YesNoRadio>(add, "chkLivestockOther").Value = false;
+            Find<Button>(add, "btnSave").PerformClick();
+            Find<CyvirenGrid>(add, "gridLivestock").Rows.First().Cells["Qty"].Value = 10m;
+            Find<Button>(add, "btnSave").PerformClick();
+        }
+
         [Fact]
         public void FarmyardStorageCapacityComesFromTheStoreEnteredAndPrints()
         {
@@ -27,27 +59,9 @@ namespace RalveLia.Tests.Land
                 Ui.Working<frmAddStorage>(add =>
                 {
                     T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
-                    Find<NumberEditor>(add, "numYear").Value = 2026;
-                    Find<IntDropDown>(add, "ddStorageType").Value = 2;
-                    Find<YesNoRadio>(add, "chkRedutions").Value = false;
-                    Find<YesNoRadio>(add, "chkCattle").Value = true;
-                    Find<YesNoRadio>(add, "chkPigs").Value = false;
-                    Find<YesNoRadio>(add, "chkLivestockOther").Value = false;
-                    Find<Button>(add, "btnSave").PerformClick();
-                    Find<CyvirenGrid>(add, "gridLivestock").Rows.First().Cells["Qty"].Value = 10m;
-                    Find<Button>(add, "btnSave").PerformClick();
+                    TenCattle(add, 2);
                     // A rectangular midden of 10 m x 5 m, 2.3 m deep less 0.3 m freeboard: 100 m³.
-                    Ui.Working<frmAddVessel>(store =>
-                    {
-                        Find<IntDropDown>(store, "ddShape").Value = 2;
-                        Find<Control>(store, "txtDescription").Text = "Midden";
-                        Find<PaddedEditor>(store, "numRectLength").Value = 10m;
-                        Find<PaddedEditor>(store, "numRectWidth").Value = 5m;
-                        Find<PaddedEditor>(store, "numRectHeight").Value = 2.3m;
-                        Ui.Click(store, "btnSave");
-                    }, () => Find<Button>(add, "btnAddVessel").PerformClick());
-                    for (int page = 0; page < 2; page++)
-                        Find<Button>(add, "btnSave").PerformClick();
+                    Store(add, "Midden");
                     capacity = Find<ValraLin.Controls.Labels.PaddedDataLabel>(add, "lblStorageCapacity").Text;
                     Ui.Click(add, "btnSave");
                 }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Manure Storage Calculation..."));
@@ -83,17 +97,7 @@ namespace RalveLia.Tests.Land
                     // 10 caged laying hens (3.5 each) for six months at 90%: 189 m³.
                     Find<CyvirenGrid>(add, "gridLivestock").Rows.Single(r => ((Livestock)r.ListObject).LivestockType == 2002).Cells["Qty"].Value = 10m;
                     Find<Button>(add, "btnSave").PerformClick();
-                    Ui.Working<frmAddVessel>(store =>
-                    {
-                        Find<IntDropDown>(store, "ddShape").Value = 2;
-                        Find<Control>(store, "txtDescription").Text = "Shed";
-                        Find<PaddedEditor>(store, "numRectLength").Value = 10m;
-                        Find<PaddedEditor>(store, "numRectWidth").Value = 5m;
-                        Find<PaddedEditor>(store, "numRectHeight").Value = 2.3m;
-                        Ui.Click(store, "btnSave");
-                    }, () => Find<Button>(add, "btnAddVessel").PerformClick());
-                    for (int page = 0; page < 2; page++)
-                        Find<Button>(add, "btnSave").PerformClick();
+                    ManureStorageTests.Store(add, "Shed");
                     hens = Find<ValraLin.Controls.Labels.PaddedDataLabel>(add, "lblPoultryHens").Text;
                     capacity = Find<ValraLin.Controls.Labels.PaddedDataLabel>(add, "lblStorageCapacity").Text;
                     Ui.Click(add, "btnSave");
@@ -106,6 +110,44 @@ namespace RalveLia.Tests.Land
                 var text = Ui.Printed(() => Ui.Answering<RalveLia.Nvz.Reports.ManureStorage.PoultryStorage.frmPoultryStorage>(DialogResult.OK,
                     () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Manure Storage Calculation...")));
                 Assert.Contains("189", text);
+            }
+        }
+    }
+
+    public class SlurryStorageTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void SlurryStorageAddsExcretaRainAndWashWaterAndPrints()
+        {
+            var item = MenuSections.LoadArgs(MenuSections.Nvz_ManureStorage_Index);
+            using (var screen = new frmStorage(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                string[] figures = null;
+                Ui.Working<frmAddStorage>(add =>
+                {
+                    T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
+                    // 10 cattle over a year (2.1 m³ a month) for five months: 105 m³.
+                    ManureStorageTests.TenCattle(add, 0);
+                    // 200 m² of yard under 100 mm a month for five months: 100 m³; 10 m³ of wash a month: 50 m³.
+                    foreach (var month in new[] { "Oct", "Nov", "Dec", "Jan", "Feb", "Mar" })
+                        Find<NumberEditor>(add, "numRainfall" + month).Value = 100;
+                    Find<PaddedEditor>(add, "numRainLivestockArea").Value = 200m;
+                    Find<PaddedEditor>(add, "numWashLivestock").Value = 10m;
+                    Find<Button>(add, "btnSave").PerformClick();
+                    ManureStorageTests.Store(add, "Lagoon");
+                    figures = new[] { "lblSlurryProduced", "lblSlurryRain", "lblSlurryWash", "lblTotalRequired", "lblStorageCapacity" }
+                        .Select(name => Find<ValraLin.Controls.Labels.PaddedDataLabel>(add, name).Text).ToArray();
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Manure Storage Calculation..."));
+
+                Assert.Equal(new[] { "105", "100", "50", "255", "100" }, figures);
+                var row = screen.GetMainGrid().Rows.Single();
+                Assert.Equal((0, 255m, false), (((Calculation)row.ListObject).StorageType, ((Calculation)row.ListObject).NitrogenProduction, ((Calculation)row.ListObject).IsPass));
+                row.Selected = true;
+                var text = Ui.Printed(() => Ui.Answering<RalveLia.Nvz.Reports.ManureStorage.SlurryStorage.frmSlurryStorage>(DialogResult.OK,
+                    () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Manure Storage Calculation...")));
+                Assert.Contains("255", text);
             }
         }
     }

@@ -40,6 +40,9 @@ namespace RalveLia.Tests.Land
                 Assert.Equal(1, refused);
                 var check = (RodentControl)screen.GetMainGrid().Rows.Single().ListObject;
                 Assert.Equal(("Brodifacoum", "Grain store"), (check.BaitType, check.Station));
+                var text = Ui.Printed(() => Ui.Answering<ValraLin.Dialogs.RangeFinder.DateRange>(DialogResult.OK,
+                    () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Rodent Control Report...")));
+                Assert.Contains("Brodifacoum", text);
 
                 Ui.Working<frmMap>(map =>
                 {
@@ -89,6 +92,9 @@ namespace RalveLia.Tests.Land
                 var arrival = ArrivalFactory.LoadStore(store.StoreId).Single();
                 Assert.Equal(("Long Meadow", 30m, -100), (arrival.FieldName, arrival.Qty, arrival.CropType));
                 Assert.Equal(("Mill", 12m), (DepartureFactory.LoadStore(store.StoreId).Single().Destination, DepartureFactory.LoadStore(store.StoreId).Single().Qty));
+                var text = Ui.Printed(() => Ui.Answering<RalveLia.Land.Reports.HarvestStorage.frmHarvestStorage>(DialogResult.OK,
+                    () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Storage Report...")));
+                Assert.Contains("Mill", text);
             }
         }
 

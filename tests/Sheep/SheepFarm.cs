@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
@@ -9,6 +10,8 @@ using RalveLia.Contacts.LocationItems;
 using RalveLia.Contacts.PersonItems;
 using RalveLia.Data.Contacts;
 using RalveLia.Sheep.FlockItems;
+using RalveLia.Sheep.MovementItems;
+using RalveLia.Sheep.MovementItems.On;
 using RalveLia.Sheep.PurchaseItems;
 using RalveLia.Sheep.Reports.MovementLicence;
 using ValraLin.Validation;
@@ -59,6 +62,23 @@ namespace RalveLia.Tests.Sheep
             }, () => Ui.Menu(FlockGrid(screen).ContextMenuStrip, "Events", "Purchase...(P)")));
             return refused;
         }
+
+        /// <summary>Moves the ewes of the tags on from the market to the flock on the flock screen, as the movement
+        /// type dialog suggests, printing no licence.</summary>
+        public void MoveOn(Form screen, params string[] tags) =>
+            Ui.Answering<frmMovementLicence>(DialogResult.Cancel, () => Ui.Working<frmAddMovementOn>(on =>
+            {
+                on.AddTags(tags);
+                Qty(on, "Ewes", tags.Length);
+                Of<PersonDropDown>(on).ContactId = Haulier.ContactId;
+                Ui.Click(on, "btnSave");
+            }, () => Ui.Working<frmMovementType>(type =>
+            {
+                ((LocationDropDown)type.Controls.Find("ddMovedFrom", true)[0]).LocationId = Market.LocationId;
+                ((LocationDropDown)type.Controls.Find("ddMovedTo", true)[0]).LocationId = Home.LocationId;
+                ((FlockDropDown)type.Controls.Find("ddFlockTo", true)[0]).FlockId = Globals.SheepFlocks.Single().FlockId;
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(type.Controls.Find("lblResult", true)[0], new object[] { EventArgs.Empty });
+            }, () => Ui.Menu(FlockGrid(screen).ContextMenuStrip, "Events", "Movement...(M)"))));
 
         /// <summary>The number of sheep of the type that the flock screen shows.</summary>
         public static object Count(Form screen, string type) =>

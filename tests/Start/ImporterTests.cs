@@ -60,27 +60,6 @@ namespace RalveLia.Tests.Start
             typeof(UltraFormattedLinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(Find<UltraFormattedLinkLabel>(form, name), new object[] { new Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs("import") });
 
-        /// <summary>Runs the action that opens a file dialog, and picks the file in it.</summary>
-        private static void Pick(string file, Action open)
-        {
-            using (var timer = new Timer { Interval = 200 })
-            {
-                timer.Tick += (o, e) =>
-                {
-                    var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
-                    if (dialog == null) return;
-                    timer.Stop();
-                    // Lets the dialog finish listing its folder (a thread of its own) first.
-                    for (var until = DateTime.Now.AddSeconds(2); DateTime.Now < until;)
-                        Application.DoEvents();
-                    Controls(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                    Controls(dialog).OfType<Button>().First(b => b.Text == "Open").PerformClick();
-                };
-                timer.Start();
-                open();
-            }
-        }
-
         private static Control[] Controls(Control parent) =>
             parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c))).ToArray();
 
@@ -178,7 +157,7 @@ namespace RalveLia.Tests.Start
             {
                 Import<frmOrchidImport>("lnkImportOrchid", dialog =>
                 {
-                    Pick(backup, () => Next(dialog));
+                    ChooseFile(backup, () => Next(dialog));
                     error = Finished(dialog);
                 });
             }
@@ -234,7 +213,7 @@ namespace RalveLia.Tests.Start
             {
                 Find<LocationDropDown>(dialog, "ddLocation").LocationId = farm.Home.LocationId;
                 foreach (var (link, file) in new[] { ("lnkFullManagementReport", management), ("lnkAnimalSalesReport", sales), ("lnkRecordOfMovements", movements), ("lnkAnimalsBornOnFarmReport", births) })
-                    Pick(file, () => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Control>(dialog, link), new object[] { EventArgs.Empty }));
+                    ChooseFile(file, () => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Control>(dialog, link), new object[] { EventArgs.Empty }));
                 Next(dialog);
                 error = Finished(dialog);
             });
@@ -389,7 +368,7 @@ namespace RalveLia.Tests.Start
             {
                 if (Find<Control>(dialog, "pnlAnimals").Visible) Find<Button>(dialog, "btnIgnoreWarning").PerformClick();
                 Find<LocationDropDown>(dialog, "ddLocation").LocationId = farm.Home.LocationId;
-                Pick(file, () => Next(dialog));
+                ChooseFile(file, () => Next(dialog));
                 error = Finished(dialog);
             });
             Assert.Null(error);

@@ -18,7 +18,7 @@ namespace RalveLia.Tests.WebServices
     {
         /// <summary>The user trusts the stand-in's certificate as Mono keeps trust (cert-sync), and signs in once through the
         /// program's sign-in client: under Mono its embedded sign-in page (Internet Explorer) can't show, so by name and password.</summary>
-        private static string SignIn()
+        internal static string SignIn()
         {
             using (var client = new TcpClient("127.0.0.1", 14331))
             using (var tls = new SslStream(client.GetStream(), false, (s, certificate, c, e) => true))

@@ -11,7 +11,7 @@ namespace RalveLia.Cattle.Reports
     {
         public rptTradeSaleReport(List<Sale> sales) : this(sales.Select(s => new object[] { D(s.MovementDate), s.Eartag, s.Breed, s.Sex, Contact(s.Purchaser), s.LotNo, N(s.Weight), N(s.Price) })) { }
 
-        public rptTradeSaleReport(List<Trade> trades) : this(trades.Select(t => new object[] { D(t.MovementDate), t.Eartag, t.Breed, t.Sex, Contact(t.MovedTo), t.TradeReference, N(t.Animal.SaleWeight), N(t.TradePrice) })) { }
+        public rptTradeSaleReport(List<Trade> trades) : this(trades.Select(t => new object[] { D(t.MovementDate), t.Eartag, t.Breed, t.Sex, Location(t.MovedTo), t.TradeReference, N(t.Animal.SaleWeight), N(t.TradePrice) })) { }
 
         private rptTradeSaleReport(IEnumerable<object[]> rows) : base("Sale Report", string.Empty, rows, row => row,
             ("Date", 0.8f), ("Eartag", 1.3f), ("Breed", 0.8f), ("Sex", 0.4f), ("To", 1.6f), ("Lot / Ref", 0.9f), ("Weight", 0.8f), ("Price", 0.9f)) { }

@@ -13,6 +13,7 @@ namespace RalveLia.Data.Land
     /// A Local Environment Risk Assessment for Pesticides made for one field: the spray, dose,
     /// nozzle and watercourse it was made for, and the buffer zone that follows from them.
     /// </summary>
+    [System.ComponentModel.TypeDescriptionProvider(typeof(LerapDescriptionProvider))]
     public class Lerap : DataItem
     {
         protected int lerapId;
@@ -61,25 +62,6 @@ namespace RalveLia.Data.Land
         /// </summary>
         public Field Field { get => this.field; set => this.field = value; }
         public string FieldName => this.field.FieldName;
-        // The field's columns, as the LERAP list formats them (GridFormat.Field).
-        public int FieldId => this.field.FieldId;
-        public int Holding => this.field.Holding;
-        public int NvZone => this.field.NvZone;
-        public int SoilType => this.field.SoilType;
-        public int SoilCategory => this.field.SoilCategory;
-        public int Watercourse => this.field.Watercourse;
-        public decimal TotalArea => this.field.TotalArea;
-        public decimal CroppableArea => this.field.CroppableArea;
-        public decimal SpreadableArea => this.field.SpreadableArea;
-        public decimal SpreadableAreaOrganic => this.field.SpreadableAreaOrganic;
-        public decimal SprayableArea => this.field.SprayableArea;
-        public decimal PrecisionTotalArea => this.field.PrecisionTotalArea;
-        public decimal PrecisionCroppableArea => this.field.PrecisionCroppableArea;
-        public decimal TotalAcres => this.field.TotalAcres;
-        public decimal CroppableAcres => this.field.CroppableAcres;
-        public decimal SpreadableAcres => this.field.SpreadableAcres;
-        public decimal SpreadableAcresOrganic => this.field.SpreadableAcresOrganic;
-        public decimal SprayableAcres => this.field.SprayableAcres;
 
         public DateTime LerapDate { get => lerapDate; set { if (lerapDate == value) return; lerapDate = value; dirty = true; } }
         public string Reason { get => reason; set { if (reason == value) return; reason = value; dirty = true; } }

@@ -25,8 +25,19 @@ namespace ValraLin.Filter
         public event FilterChangeEventHandler FilterChanged;
         public event EventHandler FilterCleared;
 
+        /// <summary>The screen's own part of the filter; a change is applied as the boxes' are.</summary>
         [DefaultValue("")]
-        public string FixedFilter { get; set; } = string.Empty;
+        public string FixedFilter
+        {
+            get { return fixedFilter; }
+            set
+            {
+                if (fixedFilter == (value ?? string.Empty)) return;
+                fixedFilter = value ?? string.Empty;
+                OnFilterChanged();
+            }
+        }
+        private string fixedFilter = string.Empty;
 
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public UltraGrid Grid

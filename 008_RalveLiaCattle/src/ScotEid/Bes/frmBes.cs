@@ -610,7 +610,7 @@ namespace RalveLia.Cattle.ScotEid.Bes
 			UltraGridRow row = gridDisposals.Selected.Rows[0];
 			Transport disposal = (Transport)row.ListObject;
 
-			if (disposals.Any(item => item.SbesDisposal == 1))
+			if (disposal.SbesDisposal == 1)
 			{
 				CyvirenMessageDialog.Show("Submit Disposal", "Already submitted disposals cannot be sumbitted");
 				return;
@@ -622,9 +622,9 @@ namespace RalveLia.Cattle.ScotEid.Bes
 				return;
 			}
 
-			// The send form opens straight away when every disposal in the list is still at 0;
+			// The send form opens straight away when the selected disposal is still at 0;
 			// otherwise the user must confirm first.
-			if (disposals.All(item => item.SbesDisposal == 0) || CyvirenMessageDialog.Show("Submit Disposal", "One or more cattle are marked as not disposed" + Environment.NewLine + "Are you sure you want to submit a disposal?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+			if (disposal.SbesDisposal == 0 || CyvirenMessageDialog.Show("Submit Disposal", "One or more cattle are marked as not disposed" + Environment.NewLine + "Are you sure you want to submit a disposal?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 			{
 				using (frmSendDisposal frm = new frmSendDisposal(disposal))
 				{

@@ -10,8 +10,8 @@ namespace ValraLin.Data.MailerSend.Email
     /// </summary>
     public class EmailMessage
     {
-        /// <summary>Address of the mail sending service; it runs beside the program.</summary>
-        public static string Endpoint { get; set; } = "http://127.0.0.1:8025/v1/email";
+        /// <summary>Address of the mail sending service: the config's appSetting MailerSendServer, else one beside the program.</summary>
+        public static string Endpoint { get; set; } = System.Configuration.ConfigurationManager.AppSettings["MailerSendServer"] ?? "http://127.0.0.1:8025/v1/email";
 
         public EmailAddress from { get; set; }
         public EmailAddress[] to { get; set; }
