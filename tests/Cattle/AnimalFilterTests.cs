@@ -10,6 +10,7 @@ using RalveLia.Cattle.EbvItems;
 using RalveLia.Cattle.SbcsItems;
 using RalveLia.Cattle.TagBucketItems;
 using ValraLin.Controls.Editors;
+using ValraLin.Controls.DropDowns;
 using ValraLin.Controls.MenuStrip;
 using ValraLin.Controls.NumberEditors;
 using ValraLin.Validation;
@@ -120,6 +121,62 @@ namespace RalveLia.Tests.Cattle
                 }, () => Ui.Menu(grid.ContextMenuStrip, "View/Edit EBV..."));
             }
             Assert.Equal(2.25m, EbvFactory.LoadAll().Single(e => e.Animal.Eartag == "UK123456300003").BirthWeightEbv);
+        }
+
+        [Fact]
+        public void CreateTagBucketPairsTheChipTheReaderSendsWithTheEartagTyped()
+        {
+            // The HR5 in listening mode: the stand-in reader sends its read unasked once the port
+            // opens, a line whose last 15 digits are the chip number, as the HR5 listener takes it.
+            ValraLin.Data.Hardware.Settings.Instance.Listener = 11;
+            ValraLin.Data.Hardware.Settings.Instance.GallagherHr5.ComPort = 50;
+            var bucket = MenuSections.LoadArgs(MenuSections.Cattle_Animals_TagBucket_Index);
+            using (new RalveLia.Tests.Hardware.SerialDevice("RealTraceRt100", 50, true, "826,123456781,2026-12-13 09:30:00"))
+            using (var list = new frmTagBucket(bucket.FormArgs) { FormIndex = bucket.FormType })
+            using (Ui.ShowAsSection(list))
+                Ui.Working<frmAddReaderBucket>(create =>
+                {
+                    Ui.Answering<ValraLin.Hardware.DeviceListener.frmConnect>(DialogResult.OK, () => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Control>(create, "lblEidConnection"), new object[] { EventArgs.Empty }));
+                    Ui.WaitFor(() => Find<Control>(create, "lblChipNumber").Text != "");
+                    Find<Control>(create, "txtEartag").Text = "UK123456500005";
+                    Find<Button>(create, "btnAdd").PerformClick();
+                    Ui.Click(create, "btnCancel");
+                }, () => Ui.Menu(list.GetMainGrid().ContextMenuStrip, "Management", "Create Tag Bucket..."));
+
+            // The screen reloads as the dialog's closing navigates to it.
+            using (var list = new frmTagBucket(bucket.FormArgs) { FormIndex = bucket.FormType })
+            using (Ui.ShowAsSection(list))
+                Assert.Contains(("UK123456500005", "0826000123456781"), list.GetMainGrid().Rows.Select(r => (TagBucket)r.ListObject).Select(t => (t.OfficialTag, t.EidChipNumber)));
+        }
+
+        [Fact]
+        public void AbriCsvFileImportSavesTheKnownAnimalsBirthWeightEbv()
+        {
+            var animal = new Animal { Eartag = "UK123456600006", Breed = "LIM", DateOfBirth = DateTime.Today.AddYears(-2) };
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                animal.Update();
+                animal.ReSync();
+                connection.Commit();
+            }
+            var file = Path.Combine(Path.GetTempPath(), "abri.csv");
+            File.WriteAllText(file, "UK Tag,Birth Wt EBV\r\nUK123456600006,3.5\r\nUK123456699999,1.0\r\n");
+            string status = null;
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                Ui.Working<frmAddSignet>(import =>
+                {
+                    Find<IntDropDown>(import, "ddDataSource").Value = EbvSource.AbriCsv;
+                    ChooseFile(file, () => Find<Button>(import, "btnSave").PerformClick());
+                    Ui.WaitFor(() => Find<Control>(import, "btnCancel").Text == "Close");
+                    status = import.Status;
+                    Ui.Click(import, "btnCancel");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Management", "Import", "Signet EBV..."));
+            // The row of a tag not in the herd is left out.
+            Assert.Equal("Successfully imported 1 EBV records", status);
+            Assert.Equal(new[] { (3.5m, 2) }, EbvFactory.LoadAll().Where(e => e.Animal.Eartag == "UK123456600006").Select(e => (e.BirthWeightEbv, e.EbvSource)));
         }
     }
 }
