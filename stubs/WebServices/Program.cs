@@ -7,6 +7,7 @@
 //   /hub/          the program's hub (portal downloads), SOAP 1.1 with DataContract messages
 //   /tfp/, /li/, /li-ext/  Livestock Information's sign-in (https) and its sheep api, JSON (LivestockInformation.cs)
 //   /mailersend/   the mail sending service's e-mail api, JSON (MailerSend.cs)
+//   /basco/        the breed societies' EBV search export, Excel 2003 XML (Basco.cs)
 // The port itself is FrontDoor's, which hands each connection (after TLS for https) to the listener.
 // What is stored lives for the run of the stand-in.
 using System.Net;
@@ -20,6 +21,7 @@ static class Program
     static readonly ScotEid scotEid = new();
     static readonly LivestockInformation livestockInformation = new();
     static readonly MailerSend mailerSend = new();
+    static readonly Basco basco = new();
     static readonly Dictionary<string, Func<XElement, XElement>> Services = new()
     {
         ["scoteid"] = scotEid.Answer,
@@ -58,9 +60,9 @@ static class Program
     {
         var service = context.Request.Url.AbsolutePath.Trim('/').Split('/')[0].ToLowerInvariant();
         Console.WriteLine($"{DateTime.Now:HH:mm:ss} {context.Request.HttpMethod} {context.Request.Url.AbsolutePath}");
-        if (service is "tfp" or "li" or "li-ext" or "mailersend")
+        if (service is "tfp" or "li" or "li-ext" or "mailersend" or "basco")
         {
-            try { lock (Services) if (service == "mailersend") mailerSend.Serve(context); else livestockInformation.Serve(context); }
+            try { lock (Services) if (service == "mailersend") mailerSend.Serve(context); else if (service == "basco") basco.Serve(context); else livestockInformation.Serve(context); }
             catch (Exception ex) { Console.WriteLine(ex); context.Response.StatusCode = 500; context.Response.Close(); }
             return;
         }

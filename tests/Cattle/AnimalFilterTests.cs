@@ -178,5 +178,42 @@ namespace RalveLia.Tests.Cattle
             Assert.Equal("Successfully imported 1 EBV records", status);
             Assert.Equal(new[] { (3.5m, 2) }, EbvFactory.LoadAll().Where(e => e.Animal.Eartag == "UK123456600006").Select(e => (e.BirthWeightEbv, e.EbvSource)));
         }
+
+        [Fact]
+        public void BascoDownloadSavesTheLiveAnimalsEbvsOfTheHerd()
+        {
+            var live = new Animal { Eartag = "UK123456600013", Breed = "LIM", DateOfBirth = DateTime.Today.AddYears(-2) };
+            var dead = new Animal { Eartag = "UK123456600020", Breed = "LIM", DateOfBirth = DateTime.Today.AddYears(-3) };
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                foreach (var animal in new[] { live, dead }) { animal.Update(); animal.ReSync(); }
+                connection.Commit();
+            }
+            // The society publishes its evaluations of the herd (prefix RLX): one animal live, one dead.
+            using (var http = new System.Net.Http.HttpClient())
+                foreach (var (eartag, status, bwt) in new[] { ("UK 123456 600013", "Live", 2.5m), ("UK 123456 600020", "Dead", 1.0m) })
+                    Assert.True(http.PostAsync("http://127.0.0.1:14331/basco/beef/evaluations", new System.Net.Http.StringContent(
+                        $"{{\"breedId\":1,\"herdPrefix\":\"RLX\",\"status\":\"{status}\",\"eartag\":\"{eartag}\",\"ebvs\":{{\"BWT\":{bwt},\"200D\":31}}}}")).Result.IsSuccessStatusCode);
+            string done = null;
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                Ui.Working<frmAddSignet>(import =>
+                {
+                    Find<IntDropDown>(import, "ddDataSource").Value = EbvSource.BascoWebsite;
+                    Find<IntDropDown>(import, "ddBreed").Value = SignetBreed.Limousin;
+                    Find<Control>(import, "txtHerdPrefix").Text = "RLX";
+                    Find<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(import, "chkLive").Checked = true;
+                    Find<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(import, "chkDead").Checked = false;
+                    Find<Button>(import, "btnSave").PerformClick();
+                    Ui.WaitFor(() => Find<Control>(import, "btnCancel").Text == "Close");
+                    done = import.Status;
+                    Ui.Click(import, "btnCancel");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Management", "Import", "Signet EBV..."));
+            Assert.Equal("Successfully imported 1 EBV records", done);
+            Assert.Equal(new[] { (live.Eartag, 2.5m, 31m, 1) }, EbvFactory.LoadAll().Where(e => e.Animal.Eartag == live.Eartag || e.Animal.Eartag == dead.Eartag)
+                .Select(e => (e.Animal.Eartag, e.BirthWeightEbv, e.DayGrowth200, e.EbvSource)));
+        }
     }
 }

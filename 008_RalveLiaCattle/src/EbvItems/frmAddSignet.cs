@@ -100,7 +100,8 @@ namespace RalveLia.Cattle.EbvItems
             // The status filters come from Settings, which OnSaveClick writes from the checkboxes
             // just before starting this worker. If none is ticked, no status filter is sent.
             // %5B%5D is a percent-encoded "[]", so each repeated pair adds one value to the list.
-            string url = String.Format("https://www.basco.org/beef/search/xmlexport?" +
+            // The site's address is the config's appSetting BascoServer, else the society's own.
+            string url = String.Format((System.Configuration.ConfigurationManager.AppSettings["BascoServer"] ?? "https://www.basco.org/") + "beef/search/xmlexport?" +
                                        "breedId={0}&" +
                                        "herdPrefix={1}&" +
                                        "resultView=details&" +
