@@ -73,7 +73,7 @@ namespace RalveLia.Tests.Cattle
         /// <summary>Clicks Next through the wizard's pages and Finish, and waits for it to save and close.</summary>
         public static void Finish(Form wizard)
         {
-            for (int page = 0; page < 12 && wizard.Visible; page++)
+            for (int page = 0; page < 12 && wizard.Visible && wizard.DialogResult == DialogResult.None; page++)
             {
                 Next(wizard);
                 Application.DoEvents();

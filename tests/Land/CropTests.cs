@@ -36,7 +36,7 @@ namespace RalveLia.Tests.Land
                     // No crop type: the first page is refused with the error dialog.
                     refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => ((Button)add.Controls.Find("btnSave", true)[0]).PerformClick());
                     ((RalveLia.Common.Land.CropTypeItems.CropTypeDropDown)add.Controls.Find("ddCropType", true)[0]).TypeId = -100;
-                    for (int page = 0; page < 5 && add.Visible; page++)
+                    for (int page = 0; page < 5 && add.Visible && add.DialogResult == DialogResult.None; page++)
                     {
                         ((Button)add.Controls.Find("btnSave", true)[0]).PerformClick();
                         Application.DoEvents();

@@ -45,7 +45,7 @@ namespace RalveLia.Tests.Land
                     refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Find<Button>("btnSave").PerformClick());
                     Find<MemoryDropDown>("ddOperation").Text = "Ploughed";
                     Find<PersonDropDown>("ddPerformedBy").ContactId = ploughman.ContactId;
-                    for (int page = 0; page < 4 && add.Visible; page++)
+                    for (int page = 0; page < 4 && add.Visible && add.DialogResult == DialogResult.None; page++)
                     {
                         Find<Button>("btnSave").PerformClick();
                         Application.DoEvents();

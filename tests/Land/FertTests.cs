@@ -53,7 +53,7 @@ namespace RalveLia.Tests.Land
                     var qty = Find<RalveLia.Common.Controls.RateEditor>("rteQty");
                     qty.IsRate = false;
                     qty.Total = 400m;
-                    for (int page = 0; page < 6 && add.Visible; page++)
+                    for (int page = 0; page < 6 && add.Visible && add.DialogResult == DialogResult.None; page++)
                     {
                         Find<Button>("btnSave").PerformClick();
                         Application.DoEvents();
@@ -109,7 +109,7 @@ namespace RalveLia.Tests.Land
                     qty.IsRate = false;
                     qty.Total = 400m;
                     Find<ValraLin.Controls.NumberEditors.NumberEditor>("numNitrogen").Value = 34.5m;
-                    for (int page = 0; page < 4 && add.Visible; page++) { Find<Button>("btnSave").PerformClick(); Application.DoEvents(); }
+                    for (int page = 0; page < 4 && add.Visible && add.DialogResult == DialogResult.None; page++) { Find<Button>("btnSave").PerformClick(); Application.DoEvents(); }
                 }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Plans", "Fertiliser Application Plan..."));
                 Assert.Equal(1, refused);
             }

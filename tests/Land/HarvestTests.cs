@@ -45,7 +45,7 @@ namespace RalveLia.Tests.Land
                     refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Find<Button>("btnSave").PerformClick());
                     Find<PersonDropDown>("ddPerformedBy").ContactId = combiner.ContactId;
                     Find<QuantityEditor>("numWetWeight").Value = 40m;
-                    for (int page = 0; page < 6 && add.Visible; page++)
+                    for (int page = 0; page < 6 && add.Visible && add.DialogResult == DialogResult.None; page++)
                     {
                         Find<Button>("btnSave").PerformClick();
                         Application.DoEvents();

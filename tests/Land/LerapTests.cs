@@ -53,7 +53,7 @@ namespace RalveLia.Tests.Land
                     // No product named: the details page is refused.
                     refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Find<Button>("btnSave").PerformClick());
                     Find<Control>("txtProductsUsed").Text = "Roundup";
-                    for (int page = 0; page < 3 && add.Visible; page++) { Find<Button>("btnSave").PerformClick(); Application.DoEvents(); }
+                    for (int page = 0; page < 3 && add.Visible && add.DialogResult == DialogResult.None; page++) { Find<Button>("btnSave").PerformClick(); Application.DoEvents(); }
                 }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Management", "Perform LERAP..."));
                 Assert.Equal((1, 4m), (refused, buffer));
             }

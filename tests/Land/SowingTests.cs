@@ -53,7 +53,7 @@ namespace RalveLia.Tests.Land
                     var panel = Find<SeedPage>("pnlSeed").Panels.Single();
                     panel.StockName = "Spring Barley";
                     panel.Qty = 120m;
-                    for (int page = 0; page < 4 && add.Visible; page++)
+                    for (int page = 0; page < 4 && add.Visible && add.DialogResult == DialogResult.None; page++)
                     {
                         Find<Button>("btnSave").PerformClick();
                         Application.DoEvents();

@@ -57,7 +57,7 @@ namespace RalveLia.Tests.Land
                     var qty = (RateEditor)panel.Controls.Find("rteQty", true)[0];
                     qty.IsRate = false;
                     qty.Total = 20m;
-                    for (int page = 0; page < 4 && add.Visible; page++) { Find<Button>("btnSave").PerformClick(); Application.DoEvents(); }
+                    for (int page = 0; page < 4 && add.Visible && add.DialogResult == DialogResult.None; page++) { Find<Button>("btnSave").PerformClick(); Application.DoEvents(); }
                 }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Plans", "Spray Treatment Plan..."));
             }
 
@@ -82,7 +82,7 @@ namespace RalveLia.Tests.Land
                     // The plan's spray and quantity are carried over.
                     var panel = Find<SprayPage>("pnlSprays").Panels.Single();
                     Assert.Equal(("Roundup", 20m), (panel.StockName, panel.Qty));
-                    for (int page = 0; page < 6 && add.Visible; page++) { Find<Button>("btnSave").PerformClick(); Application.DoEvents(); }
+                    for (int page = 0; page < 6 && add.Visible && add.DialogResult == DialogResult.None; page++) { Find<Button>("btnSave").PerformClick(); Application.DoEvents(); }
                 }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Implement Plan..."));
                 Assert.Equal(1, refused);
             }

@@ -84,7 +84,7 @@ namespace RalveLia.Tests.Stock
                     var sprays = (SprayPage)add.Controls.Find("pnlSprays", true)[0];
                     errors = Ui.Answering<ErrorDialog>(DialogResult.No, () =>
                     {
-                        for (int page = 0; page < 8 && add.Visible; page++)
+                        for (int page = 0; page < 8 && add.Visible && add.DialogResult == DialogResult.None; page++)
                         {
                             // The spray chosen once its page shows.
                             if (sprays.Visible && sprays.Panels.Single().Qty == 0)
