@@ -146,7 +146,7 @@ namespace RalveLia.Tests.Start
             }
             // The business's database, stamped when Main created it.
             Assert.Equal(RalveLia.Data.Globals.Profile.Id, database);
-            Assert.StartsWith(DateTime.Today.ToString("yyyy-MM-dd"), created);
+            Assert.InRange(DateTime.Parse(created), DateTime.Now.AddHours(-3), DateTime.Now);
             Assert.Equal("Version " + RalveLia.Data.Settings.Software.Version, version);
         }
 
