@@ -8,6 +8,7 @@ using RalveLia.Contacts.LocationItems;
 using RalveLia.Contacts.PersonItems;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
+using RalveLia.Stock.MedicineItems;
 using RalveLia.Tests.Data;
 using ValraLin.Controls.DropDowns;
 using ValraLin.Validation;
@@ -48,6 +49,41 @@ namespace RalveLia.Tests.Cattle
                 var given = (Treatment)list.GetMainGrid().Rows.Single().ListObject;
                 Assert.Equal(("UK123456100008", "Lameness"), (given.Eartag, given.TreatmentReason));
             }
+        }
+    }
+
+    public class MedicineTreatmentTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void MedicineFromStockIsTakenAndItsWithdrawalSet()
+        {
+            var farm = new CattleFarm();
+            var stock = new RalveLia.Data.Medical.Medicine { ProductName = "Hoofcare 50", PurchaseDate = DateTime.Today.AddDays(-9), BatchNumber = "HC50", Qty = 100, PurchaseQty = 100, PurchaseUnit = 200, UsageUnit = 200,
+                Expiry = DateTime.Today.AddYears(1), TreatmentType = RalveLia.Data.Medical.Enums.TreatmentType.Medicine, WithdrawalCattleMeat = 28, WithdrawalCattleMilk = 7 };
+            stock.Update();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = farm.PurchaseAndSelect(screen, "UK123456100015", CattleStatus.Cow, DateTime.Today.AddYears(-5));
+                Ui.Working<frmAddTreatment>(treat =>
+                {
+                    Find<Button>(treat, "btnStandard").PerformClick();
+                    Find<LocationDropDown>(treat, "ddLocation").LocationId = farm.Home.LocationId;
+                    Find<PersonDropDown>(treat, "ddAdministeredBy").ContactId = farm.Haulier.ContactId;
+                    var medicines = Find<MedicinePage>(treat, "pnlStock");
+                    for (int page = 0; page < 6 && !medicines.Visible; page++)
+                        Next(treat);
+                    var panel = medicines.Panels.Single();
+                    panel.StockName = "Hoofcare 50";
+                    panel.Dose = 15;
+                    panel.TreatmentReasonId = TreatmentReason.Lameness;
+                    Finish(treat);
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Treatment... (T)"));
+            }
+            Assert.Equal(85m, RalveLia.Data.Medical.MedicineFactory.Load(stock.ProductId).Qty);
+            var given = TreatmentFactory.LoadAll().Single(t => t.Eartag == "UK123456100015");
+            Assert.Equal(("Hoofcare 50", DateTime.Today.AddDays(28)), (given.MedicineName, given.MeatWithdrawalDate));
         }
     }
 }

@@ -12,6 +12,10 @@ using RalveLia.Medical.Pelrivo;
 using RalveLia.Medical.TreatmentItems;
 using RalveLia.Stock.PrescriptionItems;
 using RalveLia.Tests.Data;
+using RalveLia.Data.Stock;
+using RalveLia.Data.Stock.Enums;
+using ValraLin;
+using ValraLin.Dialogs;
 using ValraLin.Controls.DropDowns;
 using ValraLin.Dialogs.RangeFinder;
 using Xunit;
@@ -59,6 +63,40 @@ namespace RalveLia.Tests.Stock
                 Assert.Contains("Canine Wormer", text);
                 Assert.Contains("Farm dog Bess", text);
             }
+        }
+
+        [Fact]
+        public void DeletedMiscTreatmentGivesItsDoseBackToStock()
+        {
+            var medicine = new Medicine { ProductName = "Oxyfarm 100", PurchaseDate = DateTime.Today.AddDays(-9), BatchNumber = "OF100", Qty = 100, PurchaseQty = 100, PurchaseUnit = 200, UsageUnit = 200, Expiry = DateTime.Today.AddYears(1) };
+            medicine.Update();
+            var item = MenuSections.LoadArgs(MenuSections.Medical_MiscTreatments_Index);
+            using (var screen = new frmTreatment(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                Ui.Working<frmEditTreatment>(add =>
+                {
+                    var texts = Texts(add);
+                    texts[0].Text = "House cow Daisy";
+                    texts[1].Text = "Oxyfarm 100";
+                    All(add).OfType<UltraNumericEditor>().First().Value = 15m;
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Misc Treatment..."));
+                Assert.Equal(85m, MedicineFactory.Load(medicine.ProductId).Qty);
+                var grid = screen.GetMainGrid();
+                var row = grid.Rows.Single(r => (string)r.Cells["MedicineName"].Value == "Oxyfarm 100");
+                int treatmentId = ((MiscTreatment)row.ListObject).TreatmentId;
+                row.Selected = true;
+                Ui.Working<frmDelete>(delete =>
+                {
+                    ((Button)delete.Controls.Find("btnSave", true)[0]).PerformClick();
+                    Ui.WaitFor(() => delete.Controls.Find("btnCancel", true)[0].Text == "Close");
+                    ((Button)delete.Controls.Find("btnCancel", true)[0]).PerformClick();
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Delete Misc Treatment..."));
+                Assert.DoesNotContain(grid.Rows, r => (string)r.Cells["MedicineName"].Value == "Oxyfarm 100");
+                Assert.Empty(ProductUsageFactory.LoadOperation(treatmentId, UsageOperation.MiscTreatment));
+            }
+            Assert.Equal(100m, MedicineFactory.Load(medicine.ProductId).Qty);
         }
 
         [Fact]
@@ -117,6 +155,21 @@ namespace RalveLia.Tests.Stock
                 var text = Ui.Printed(() => Ui.Answering<DateRange>(DialogResult.OK, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Medicine Book...")));
                 Assert.Contains("Udder Tube", text);
                 Assert.Contains("Scab Pour-on", text);
+            }
+        }
+
+        [Fact]
+        public void AllTreatmentsAnswersThatDeleteIsNotAvailableHere()
+        {
+            new MiscTreatment { TreatmentDate = DateTime.Today, Identification = "Goat Nan", MedicineName = "Goat Drench" }.Update();
+            var item = MenuSections.LoadArgs(MenuSections.Medical_CombinedTreatments_Index);
+            using (var screen = new frmCombined(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = screen.GetMainGrid();
+                grid.Rows.First(r => (string)r.Cells["MedicineName"].Value == "Goat Drench").Selected = true;
+                Assert.Equal(1, Ui.Answering<CyvirenMessageDialog>(DialogResult.OK, () => Ui.Menu(grid.ContextMenuStrip, "Delete Treatment...")));
+                Assert.Contains(grid.Rows, r => (string)r.Cells["MedicineName"].Value == "Goat Drench");
             }
         }
 

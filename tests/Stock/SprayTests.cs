@@ -112,5 +112,29 @@ namespace RalveLia.Tests.Stock
             Assert.Equal(new[] { "Old Fungicide" }, Names(MenuSections.Stock_Sprays_Expired_Index));
             Assert.Equal(("Weedkill 360", 10m), TreatmentFactory.LoadAll().Select(t => (t.ProductOrAction, t.QtyApplied)).Single());
         }
+
+        [Fact]
+        public void SprayFoundOnTheHseListFillsThePurchase()
+        {
+            var item = MenuSections.LoadArgs(MenuSections.Stock_Sprays_Available_Index);
+            using (var screen = new frmSpray(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                (string, string, object, string) filled = default;
+                Ui.Working<frmAddSpray>(add =>
+                {
+                    Ui.Working<frmFindSpray>(find =>
+                    {
+                        find.Controls.OfType<UltraTextEditor>().Single().Text = "aphid";
+                        find.Controls.OfType<ListBox>().Single().SelectedIndex = 0;
+                        Ui.Click(find, "btnSave");
+                    }, () => ((Button)add.Controls.Find("picFindSpray", true)[0]).PerformClick());
+                    filled = (add.Controls.Find("ddProductName", true)[0].Text, add.Controls.Find("txtMapp", true)[0].Text,
+                        ((UltraOptionSet)add.Controls.Find("optLerap", true)[0]).Value, add.Controls.Find("ddActiveIngredient", true)[0].Text);
+                    add.Close();
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Purchase Spray... (P)"));
+                Assert.Equal(("Demofarm Aphidstop 100 CS", "90103", (object)'A', "100 g/l lambda-cyhalothrin"), filled);
+            }
+        }
     }
 }

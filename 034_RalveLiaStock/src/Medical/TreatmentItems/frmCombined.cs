@@ -1,8 +1,10 @@
 using System;
 using System.ComponentModel;
+using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
+using ValraLin;
 using ValraLin.Forms;
 using ValraLin.Grid;
 using ValraLin.Grid.DataFilters;
@@ -25,6 +27,14 @@ namespace RalveLia.Medical.TreatmentItems
             loadArgs = args;
             Toolbars = ListingMenu.Create(this, components, typeof(frmCombinedGeneric), "Treatment", "MedicineBook", "Medicine Book...", "AntibioticUsage", "Antibiotic Usage...");
             Toolbars.ToolClick += Toolbars_ToolClick;
+        }
+
+        /// <summary>
+        /// The list is read-only: as with Add, a treatment is deleted in its own section.
+        /// </summary>
+        protected override void DeleteItem()
+        {
+            CyvirenMessageDialog.Show("Delete", "Sorry, this functionality is not currently available", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         protected override GridLayoutTable DefaultLayout()

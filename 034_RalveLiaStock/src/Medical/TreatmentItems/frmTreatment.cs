@@ -14,6 +14,7 @@ using Infragistics.Win.UltraWinEditors;
 using RalveLia.Common.Membership;
 using Farm = RalveLia.Data.Db.Farm;
 using RalveLia.Data.Medical;
+using RalveLia.Data.Stock;
 
 namespace RalveLia.Medical.TreatmentItems
 {
@@ -62,11 +63,15 @@ namespace RalveLia.Medical.TreatmentItems
             if (SelectedRowCount() == 0)
                 return;
             var items = SelectedObjects().ToList();
+            // Each treatment's dose goes back to stock as it is deleted, in the delete's transaction.
+            EventHandler undoUsage = (sender, e) => ProductUsageFactory.UndoProductUsage(((MiscTreatment)sender).TreatmentId, Data.Stock.Enums.UsageOperation.MiscTreatment);
+            items.ForEach(item => item.DataItemDeleted += undoUsage);
             using (var frm = new frmDelete(() => Farm.Connection.GetConnection(), items, "Misc Treatment"))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                     UpdateView();
             }
+            items.ForEach(item => item.DataItemDeleted -= undoUsage);
         }
 
         protected override GridLayoutTable DefaultLayout()
