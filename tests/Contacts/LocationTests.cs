@@ -2,6 +2,7 @@ using System.Linq;
 using System.Windows.Forms;
 using RalveLia.Common;
 using RalveLia.Contacts.CountryItems;
+using RalveLia.Contacts.HoldingItems;
 using RalveLia.Contacts.LocationItems;
 using RalveLia.Data.Contacts;
 using RalveLia.Tests.Data;
@@ -41,6 +42,28 @@ namespace RalveLia.Tests.Contacts
                 var row = screen.GetMainGrid().Rows.Single(r => (string)r.Cells["LocationName"].Value == "Low Meadows");
                 Assert.Equal("12/345/6789", row.Cells["FormattedHoldingNumber"].Value);
             }
+        }
+
+        [Fact]
+        public void HoldingWizardsLocationIsListedOnce()
+        {
+            // As after a start: the locations are not loaded yet.
+            RalveLia.Data.Globals.ResetLocations();
+            var holdings = MenuSections.LoadArgs(MenuSections.Contacts_Holdings_Index);
+            using (var screen = new frmHolding(holdings.FormArgs) { FormIndex = holdings.FormType })
+            using (Ui.ShowAsSection(screen))
+                Ui.Working<frmAddHolding>(add =>
+                {
+                    add.Controls.Find("txtHoldingNumber", true)[0].Text = "12/345/6781";
+                    add.Controls.Find("txtLocationName", true)[0].Text = "Burnside";
+                    for (int page = 0; page < 3; page++)
+                        ((Button)add.Controls.Find("btnSave", true)[0]).PerformClick();
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Holding..."));
+            var item = MenuSections.LoadArgs(MenuSections.Contacts_Locations_Index);
+            using (var screen = new frmLocation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                Assert.Single(screen.GetMainGrid().Rows, r => (string)r.Cells["LocationName"].Value == "Burnside");
         }
 
         [Fact]

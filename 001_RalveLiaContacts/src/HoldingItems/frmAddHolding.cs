@@ -186,6 +186,10 @@ namespace RalveLia.Contacts.HoldingItems
                 };
             }
 
+            // The location cache is loaded before the save, so that a first load does not already
+            // hold the new location that is added to it below.
+            var locations = RalveLia.Data.Globals.Locations;
+
             // The holding and the optional location are saved on one connection and committed
             // together. If either Update throws, Commit is never reached.
             using (PhsConnection Scope = RalveLia.Data.Db.Farm.Connection.DbConnection)
@@ -203,7 +207,7 @@ namespace RalveLia.Contacts.HoldingItems
                     // row just written.
                     location.Holding = Holding.HoldingId;
                     location.Update();
-                    RalveLia.Data.Globals.Locations.Add(location);
+                    locations.Add(location);
                 }
 
                 // Nothing in this scope is committed until both writes have run.
