@@ -1089,6 +1089,10 @@ namespace RalveLia.Common
                     return new FormNavigationItem(index, new FormLoadArgs(9, parameters));
                 case Cattle_Animals_AgedBetween_Index:
                     return new FormNavigationItem(index, new FormLoadArgs(10, parameters));
+                // The born-between dialog saves its dates to the listing's settings; load type 1
+                // (ListingReadyToGo) lists the calves born between them.
+                case Cattle_Animals_CalvesAtFoot_Index:
+                    return new FormNavigationItem(index, new FormLoadArgs(1));
                 // EBV uses argument 1, the same value as On Farm.
                 case Cattle_Animals_Ebv_Index:
                     return new FormNavigationItem(index, new FormLoadArgs(1));

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using RalveLia.Cattle.AnimalItems;
@@ -11,6 +12,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Tests.Data;
 using ValraLin.Controls.DropDowns;
+using ValraLin.Controls.MenuStrip;
 using ValraLin.Validation;
 using Xunit;
 using static RalveLia.Tests.Cattle.CattleFarm;
@@ -49,12 +51,24 @@ namespace RalveLia.Tests.Cattle
             using (Ui.ShowAsSection(list))
                 Assert.Equal("UK123456200002", ((Birth)list.GetMainGrid().Rows.Single().ListObject).Eartag);
 
-            var atFoot = MenuSections.LoadArgs(MenuSections.Cattle_Animals_CalvesAtFoot_Index);
-            using (var list = new frmDamCalf(atFoot.FormArgs) { FormIndex = atFoot.FormType })
-            using (Ui.ShowAsSection(list))
+            // Cows With Calves At Foot from the main window's menu: the Born Between dialog's dates
+            // choose the calves listed (none born last year; this year's calf).
+            using (var main = new frmRalveLia())
             {
-                var pair = (DamCalfPair)list.GetMainGrid().Rows.Single().ListObject;
-                Assert.Equal(("UK123456100001", "UK123456200002"), (pair.Dam_Eartag, pair.Calf_Eartag));
+                main.Show();
+                foreach (var (button, year) in new[] { ("btnLastYear", DateTime.Today.Year - 1), ("btnThisYear", DateTime.Today.Year) })
+                {
+                    Ui.Working<frmDamCalfBornBetween>(dates =>
+                    {
+                        Ui.Click(dates, button);
+                        Ui.Click(dates, "btnSave");
+                    }, () => typeof(frmRalveLia).GetMethod("mnuSubMenu_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(main, new object[] { null, new ItemClickArgs(MenuSections.Cattle_Animals_CalvesAtFoot_Index) }));
+                    var list = Assert.IsType<frmDamCalf>(main.ActiveMdiChild);
+                    Assert.StartsWith($"Cows With Calves Born Between 01/01/{year} - 31/12/{year}", Find<Control>(list, "mainheader").Text);
+                    var pairs = list.GetMainGrid().Rows.Select(r => (DamCalfPair)r.ListObject).Select(p => (p.Dam_Eartag, p.Calf_Eartag));
+                    Assert.Equal(year < DateTime.Today.Year ? new (string, string)[0] : new[] { ("UK123456100001", "UK123456200002") }, pairs);
+                }
             }
         }
     }

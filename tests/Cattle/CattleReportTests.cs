@@ -63,7 +63,7 @@ namespace RalveLia.Tests.Cattle
                 using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
                 {
                     connection.Open(true);
-                    new Treatment { Animal = AnimalFactory.Load("UK123456100001"), EventDate = DateTime.Today, MedicineName = "Alamycin LA", BatchNumber = "B4471", TreatmentReason = "Lameness" }.Update();
+                    new Treatment { Animal = AnimalFactory.Load("UK123456100001"), EventDate = DateTime.Today, MedicineName = "Alamycin LA", BatchNumber = "B4471", TreatmentReason = "Lameness", AdministeredBy = farm.Haulier.ContactId }.Update();
                     connection.Commit();
                 }
                 // The chooser's Inspection and Medical tabs, each report picked by its button.
@@ -82,6 +82,8 @@ namespace RalveLia.Tests.Cattle
             Assert.Matches(@"UK123456100001\s+01/03/2024", printed["Inspection"]);
             Assert.Contains("Alamycin LA", printed["Medical"]);
             Assert.Contains("B4471", printed["Medical"]);
+            // Given by the haulier, named (not numbered) in the By column, which shows the name's first line.
+            Assert.Contains("Dale", printed["Medical"]);
         }
 
         static IEnumerable<T> All<T>(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => (c is T t ? new[] { t } : new T[0]).Concat(All<T>(c)));

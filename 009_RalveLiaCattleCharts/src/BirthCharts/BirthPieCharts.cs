@@ -33,7 +33,7 @@ namespace RalveLia.Cattle.Charts.BirthCharts.Mortality
             set
             {
                 calves = value;
-                var died = (calves ?? new List<Animal>()).Count(item => item.DeathDate != Constants.BLANK_DATE);
+                var died = (calves ?? new List<Animal>()).Count(item => item.DeathDate != Constants.BLANK_DATE && item.DeathDate != Constants.BLANK_FUTURE_DATE);
                 var table = new DataTable();
                 table.Columns.Add("Label", typeof(string));
                 table.Columns.Add("Calves", typeof(int));

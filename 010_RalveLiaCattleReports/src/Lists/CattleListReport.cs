@@ -29,7 +29,7 @@ namespace RalveLia.Cattle.Reports
         protected override IEnumerable<object[]> Rows() => items.Select(row);
 
         /// <summary>A date as 31/12/2024; blank for a date not set.</summary>
-        protected static string D(DateTime date) => date <= Constants.BLANK_DATE ? string.Empty : date.ToString("dd/MM/yyyy");
+        protected static string D(DateTime date) => date <= Constants.BLANK_DATE || date >= Constants.BLANK_FUTURE_DATE ? string.Empty : date.ToString("dd/MM/yyyy");
 
         protected static string N(decimal value) => value.ToString("#,##0.00");
 

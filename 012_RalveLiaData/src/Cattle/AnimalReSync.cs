@@ -7,8 +7,9 @@ using ValraLin.Data;
 namespace RalveLia.Data.Cattle
 {
     /// <summary>
-    /// Works out an animal's derived details (where it is, its movement, death, weight, service and calving
-    /// dates) again from its own events and calves, and saves them to its extra row.
+    /// Works out an animal's derived details (where it is, its movement, birth, death, weaning, weight,
+    /// withdrawal, service and calving dates) again from its own events and calves, and saves them to its
+    /// extra row.
     /// </summary>
     public static class AnimalReSync
     {
@@ -36,10 +37,21 @@ namespace RalveLia.Data.Cattle
                 extra.Location = lastPlace.MovedTo;
 
             extra.ArrivalDate = moves.LastOrDefault(item => EventType.ToMovementDirection(item.EventType) == 0)?.EventDate ?? Constants.BLANK_DATE;
-            extra.DepartureDate = lastMove != null && EventType.ToMovementDirection(lastMove.EventType) == 1 ? lastMove.EventDate : Constants.BLANK_DATE;
+            // An animal that has not left (or died) has the far-future blank, as a new extra row does.
+            extra.DepartureDate = lastMove != null && EventType.ToMovementDirection(lastMove.EventType) == 1 ? lastMove.EventDate : Constants.BLANK_FUTURE_DATE;
             extra.PurchaseDate = events.LastOrDefault(item => item.EventType == EventType.Purchase)?.EventDate ?? Constants.BLANK_DATE;
             extra.SaleDate = events.LastOrDefault(item => item.EventType == EventType.Sale)?.EventDate ?? Constants.BLANK_DATE;
-            extra.DeathDate = events.LastOrDefault(item => item.EventType == EventType.Death)?.EventDate ?? Constants.BLANK_DATE;
+            extra.DeathDate = events.LastOrDefault(item => item.EventType == EventType.Death)?.EventDate ?? Constants.BLANK_FUTURE_DATE;
+            extra.BornOnFarm = events.Any(item => item.EventType == EventType.Birth);
+
+            var weaning = events.LastOrDefault(item => item.EventType == EventType.Weaning);
+            extra.WeaningDate = weaning?.EventDate ?? Constants.BLANK_DATE;
+            extra.WeaningWeight = weaning?.Weight ?? 0;
+
+            // The withdrawals end with the treatment whose withdrawal ends last.
+            var treatments = TreatmentFactory.LoadAnimal(animal.AnimalId);
+            extra.MeatWithdrawalEnds = treatments.Select(item => item.MeatWithdrawalDate).DefaultIfEmpty(Constants.BLANK_DATE).Max();
+            extra.DairyWithdrawalEnds = treatments.Select(item => item.MilkWithdrawalDate).DefaultIfEmpty(Constants.BLANK_DATE).Max();
 
             // Newest first: [0] is the last weight, [1] the previous and [2] the third last.
             var weights = events.Where(item => item.EventType == EventType.Weight && item.Weight > 0).Reverse().ToList();

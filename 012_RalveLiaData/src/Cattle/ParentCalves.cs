@@ -30,6 +30,6 @@ namespace RalveLia.Data.Cattle
         }
 
         /// <summary>The percentage of the calves that have died; 0 without calves.</summary>
-        public decimal MortalityRate => Calves.Count == 0 ? 0m : Calves.Count(item => item.DeathDate != Constants.BLANK_DATE) * 100m / Calves.Count;
+        public decimal MortalityRate => Calves.Count == 0 ? 0m : Calves.Count(item => item.DeathDate != Constants.BLANK_DATE && item.DeathDate != Constants.BLANK_FUTURE_DATE) * 100m / Calves.Count;
     }
 }

@@ -11,6 +11,9 @@ namespace Infragistics.Win.UltraWinEditors
         private Appearance appearance = new Appearance();
         private UIElementBorderStyle borderStyle;
 
+        /// <summary>Takes a transparent back colour, as the real editor does (a plain TextBox refuses one).</summary>
+        public UltraTextEditor() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
+
         public Appearance Appearance { get { return appearance; } set { appearance = value ?? new Appearance(); ApplyAppearance(); } }
         public AppearanceBase NullTextAppearance { get; set; } = new Appearance();
         /// <summary>Shown greyed while the editor is empty.</summary>

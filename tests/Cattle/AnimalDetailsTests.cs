@@ -1,0 +1,162 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
+using RalveLia.Cattle.AnimalItems;
+using RalveLia.Cattle.BirthItems;
+using RalveLia.Cattle.SbcsItems;
+using RalveLia.Cattle.TreatmentItems;
+using RalveLia.Cattle.WeaningItems;
+using RalveLia.Common;
+using RalveLia.Common.Cattle.EartagItems;
+using RalveLia.Common.Cattle.ManagementTagItems;
+using RalveLia.Contacts.LocationItems;
+using RalveLia.Contacts.PersonItems;
+using RalveLia.Data.Cattle;
+using RalveLia.Data.Cattle.Enums;
+using RalveLia.Stock.MedicineItems;
+using RalveLia.Tests.Data;
+using ValraLin.Controls.Buttons;
+using ValraLin.Controls.DropDowns;
+using ValraLin.Controls.Editors;
+using ValraLin.Controls.MenuStrip;
+using ValraLin.Controls.NumberEditors;
+using ValraLin.Veterinary;
+using Xunit;
+using static RalveLia.Tests.Cattle.CattleFarm;
+
+namespace RalveLia.Tests.Cattle
+{
+    /// <summary>An animal's own details and those worked out from its events, as the screens show them.</summary>
+    public class AnimalDetailsTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void AnimalBoughtWithNoTagColourOpensFromTheAnimalsListAndSaves()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                farm.Purchase(screen, "UK123456100001", CattleStatus.Steer, DateTime.Today.AddMonths(-10));
+
+            // The animals screen opened again reads the steer back as saved; a double-click opens it.
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = screen.GetMainGrid();
+                var row = grid.Rows.ToList().FindIndex(r => ((Animal)r.ListObject).Eartag == "UK123456100001");
+                Ui.Working<frmEditAnimal>(edit =>
+                {
+                    Find<ManagementTagEditor>(edit, "txtMTag").Text = "Red 7";
+                    Ui.Click(edit, "btnSave");
+                }, () => { grid.Rows[row].Selected = true; Ui.DoubleClickRow(grid, row); });
+            }
+            Assert.Equal("Red 7", AnimalFactory.Load("UK123456100001").ManagementTag);
+        }
+
+        [Fact]
+        public void CalfBornWeanedAndCowTreatedHaveTheirDetailsWorkedOut()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            string weaned = null, reminder = null;
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = farm.PurchaseAndSelect(screen, "UK123456300003", CattleStatus.Cow, DateTime.Today.AddYears(-5));
+                // The cow treated today by the vet with a licensed medicine of 28 days' meat withdrawal.
+                Ui.Working<frmAddTreatment>(treat =>
+                {
+                    Find<Button>(treat, "btnVet").PerformClick();
+                    Find<LocationDropDown>(treat, "ddLocation").LocationId = farm.Home.LocationId;
+                    Find<PersonDropDown>(treat, "ddAdministeredBy").ContactId = farm.Haulier.ContactId;
+                    var vet = Find<VetPage>(treat, "pnlVet");
+                    for (int page = 0; page < 5 && !vet.Panels.Any(); page++)
+                    {
+                        Next(treat);
+                        Application.DoEvents();
+                    }
+                    var medicine = vet.Panels.Single();
+                    Ui.Working<frmFindMedicine>(find =>
+                    {
+                        var results = Find<UltraGrid>(find, "gridResults");
+                        Ui.DoubleClickRow(results, results.Rows.ToList().FindIndex(r => ((string)r.Cells["Name"].Value).StartsWith("Oxyfarm 200")));
+                    }, () => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Control>(medicine, "lblMedicineName"), new object[] { EventArgs.Empty }));
+                    Find<QuantityEditor>(medicine, "numQty").Value = 5;
+                    Find<IntDropDown>(medicine, "ddTreatmentType").Value = TreatmentType.Medicine;
+                    Find<IntDropDown>(medicine, "ddReason").Value = TreatmentReason.Lameness;
+                    Find<Control>(medicine, "txtBatchNumber").Text = "OX221";
+                    Find<PersonDropDown>(medicine, "ddSupplier").ContactId = farm.Haulier.ContactId;
+                    Find<DateEditor>(medicine, "dtpExpiry").Value = DateTime.Today.AddYears(1);
+                    Finish(treat);
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Treatment... (T)"));
+
+                // She calves today: a heifer calf born on the farm.
+                grid.Rows.Single(r => ((Animal)r.ListObject).Eartag == "UK123456300003").Selected = true;
+                Ui.Working<frmAddBirth>(birth =>
+                {
+                    Next(birth);
+                    Find<EartagEditor>(birth, "tagCalf").Eartag = "UK123456400004";
+                    Find<UltraOptionSet>(birth, "optSex").Value = 2;
+                    Find<IntDropDown>(birth, "ddTwinStatus").Value = TwinStatus.Single;
+                    Finish(birth);
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Calving... (C)"));
+                Ui.WaitFor(() => grid.Rows.Any(r => ((Animal)r.ListObject).Eartag == "UK123456400004"));
+
+                // The calf weaned today at 45 kg.
+                grid.Rows.Single(r => ((Animal)r.ListObject).Eartag == "UK123456400004").Selected = true;
+                Ui.Working<frmAddWeaning>(wean =>
+                {
+                    Next(wean);
+                    Application.DoEvents();
+                    Sheep.SheepFarm.Type(Find<UltraGrid>(wean, "gridAnimals"), 0, "Weight", "45");
+                    Finish(wean);
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Weaning... (N)"));
+
+                // The weaning report and reminder of the chooser's Breeding tab, for the animals listed.
+                foreach (var row in grid.Rows)
+                    row.Selected = true;
+                Ui.Working<RalveLia.Cattle.AnimalItems.frmReport>(chooser =>
+                {
+                    var tabs = Find<UltraTabControl>(chooser, "tbcTabs");
+                    tabs.SelectedTab = tabs.Tabs["Breeding"];
+                    ImageButton Report(int id) => All<ImageButton>(tabs.Tabs["Breeding"].TabPage).First(b => (int)b.Tag == id);
+                    weaned = Ui.Printed(Report(110).PerformClick);
+                    reminder = Ui.Printed(Report(111).PerformClick);
+                    chooser.Close();
+                }, () => Find<Button>(screen, "btnReports").PerformClick());
+            }
+
+            // The Scottish Suckler Beef Support Scheme's check, from the main window.
+            using (var main = new frmRalveLia())
+            {
+                main.Show();
+                Ui.Working<frmDisclaimer>(terms =>
+                {
+                    Find<YesNoRadio>(terms, "optAgree").Value = true;
+                    Ui.Click(terms, "btnSave");
+                }, () => typeof(frmRalveLia).GetMethod("mnuSubMenu_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(main, new object[] { null, new ItemClickArgs(MenuSections.Cattle_Animals_Sbcs_Index) }));
+                Assert.IsType<frmSbcs>(main.ActiveMdiChild);
+            }
+
+            var cow = AnimalFactory.Load("UK123456300003");
+            var calf = AnimalFactory.Load("UK123456400004");
+            // Both still on the farm, since today.
+            Assert.Equal((0, 0), (cow.DaysOnFarm, calf.DaysOnFarm));
+            Assert.Equal(ScottishBeefCalfScheme.TooYoung, calf.ScottishCalfScheme);
+            Assert.Equal((true, false), (calf.BornOnFarm, cow.BornOnFarm));
+            Assert.Equal((DateTime.Today, 45m), (calf.WeaningDate, calf.WeaningWeight));
+            Assert.Matches($@"UK123456400004[\s\S]*{DateTime.Today:dd/MM/yyyy}[\s\S]*45\.00", weaned);
+            Assert.DoesNotContain("UK123456400004", reminder);
+            Assert.Contains("UK123456300003", reminder);
+            Assert.True(cow.InMeatWithdrawal);
+            Assert.Equal(DateTime.Today.AddDays(28), cow.MeatWithdrawalEnds);
+        }
+
+        static System.Collections.Generic.IEnumerable<T> All<T>(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => (c is T t ? new[] { t } : new T[0]).Concat(All<T>(c)));
+    }
+}
