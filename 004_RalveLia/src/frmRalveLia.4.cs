@@ -42,8 +42,8 @@ namespace RalveLia
                     break;
 
                 case "FileExit":
-                    // Close raises the usual FormClosing and FormClosed events, so a closing
-                    // handler can still cancel the exit.
+                    // Close raises the usual FormClosing and FormClosed events, so the reminder
+                    // check in OnFormClosing can still cancel the exit.
                     Close();
                     break;
 
@@ -277,6 +277,13 @@ namespace RalveLia
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            // The Quick Search panel sits in its popup, not among the window's controls, so the
+            // window disposes it; left undisposed, its popup's host disposed it on the finalizer
+            // thread as the program ended.
+            if (disposing)
+            {
+                quickSearchPanel.Dispose();
             }
             // The base call comes last so owned components are released before the form frees its
             // own handle. It runs even when disposing is false, as the dispose pattern requires.

@@ -28,6 +28,13 @@ namespace RalveLia
         {
             InitializeComponent();
 
+            // Restart, Exit and the Screen Size dialog reach the main window through Management.
+            Management.Initialise(this);
+
+            // The window opens at the size and start-up state saved by Tools > Screen Size.
+            Size = new Size(Settings.Application.ScreenWidth, Settings.Application.ScreenHeight);
+            WindowState = Settings.Application.ScreenStartMaximized ? FormWindowState.Maximized : FormWindowState.Normal;
+
             // The notification panel is a main form component, shown from the bubble.
             notificationPanel = new NotificationPanel(btnNotifications) { Visible = false };
             notificationPanel.Navigate += Form_NavigatorCall;
@@ -54,6 +61,17 @@ namespace RalveLia
             mnuSub.Load(MenuSections.Home_Menu);
             LoadForm(MenuSections.LoadArgs(MenuSections.HomeHomeIndex));
             NotificationPanel.Instance?.PerformCheck();
+        }
+
+        /// <summary>
+        /// Pending reminders are shown before the program closes; one clicked there opens its
+        /// screen, and the program stays open on it.
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (Management.ReminderCheck())
+                e.Cancel = true;
+            base.OnFormClosing(e);
         }
 
         private static List<MenuData> SectionMenu(string key)

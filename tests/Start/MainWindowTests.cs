@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -7,10 +8,17 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using RalveLia.Cattle.AnimalItems;
+using RalveLia.Cattle.Cts;
+using RalveLia.Common;
+using RalveLia.Common.Dialogs;
+using RalveLia.Common.Notifications;
 using RalveLia.Data.Cattle;
+using RalveLia.Data.Cattle.Enums;
 using RalveLia.QuickSearch;
 using RalveLia.Tests.Data;
+using ValraLin.Controls.Editors;
 using ValraLin.Controls.MenuStrip;
+using ValraLin.Controls.NumberEditors;
 using Xunit;
 
 namespace RalveLia.Tests.Start
@@ -92,6 +100,50 @@ namespace RalveLia.Tests.Start
                 Ui.WaitFor(() => main.ActiveMdiChild is frmAnimal found && found.GetMainGrid().Rows.Any());
                 var screen = (frmAnimal)main.ActiveMdiChild;
                 Assert.Contains(screen.GetMainGrid().Rows, r => ((Animal)r.ListObject).AnimalId == animal.AnimalId);
+            }
+        }
+
+        [Fact]
+        public void ScreenSizeResizesTheWindowAndANewOneOpensAtIt()
+        {
+            using (var main = new frmRalveLia())
+            {
+                main.Show();
+                Ui.Working<frmScreenSize>(screen =>
+                {
+                    ((NumberEditor)screen.Controls.Find("numScreenWidth", true)[0]).Value = 1100;
+                    ((NumberEditor)screen.Controls.Find("numScreenHeight", true)[0]).Value = 800;
+                    ((YesNoRadio)screen.Controls.Find("radMaximized", true)[0]).Value = false;
+                    Ui.Click(screen, "btnSave");
+                }, () => Ui.Menu(main, "&Tools", "Screen Size..."));
+                Assert.Equal(new Size(1100, 800), main.Size);
+            }
+            using (var main = new frmRalveLia())
+            {
+                main.Show();
+                Assert.Equal((new Size(1100, 800), FormWindowState.Normal), (main.Size, main.WindowState));
+            }
+        }
+
+        [Fact]
+        public void ExitShowsAPendingReminderAndOneClickedKeepsTheWindowOnItsScreen()
+        {
+            // A cow bought in: her movement waits to be sent to BCMS.
+            var farm = new RalveLia.Tests.Cattle.CattleFarm();
+            var animals = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(animals.FormArgs) { FormIndex = animals.FormType })
+            using (Ui.ShowAsSection(screen))
+                farm.Purchase(screen, "UK123456400004", CattleStatus.Cow, DateTime.Today.AddYears(-5));
+            using (var main = new frmRalveLia())
+            {
+                main.Show();
+                Ui.Working<frmNotifications>(reminders =>
+                {
+                    var bcms = reminders.Controls.Find("picIcon", true).Single(icon => ((NotificationItem)icon.Parent).PanelType == NotificationPanelType.BcmsReady);
+                    typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bcms, new object[] { EventArgs.Empty });
+                }, () => Ui.Menu(main, "&File", "E&xit"));
+                Assert.True(main.Visible);
+                Assert.IsType<frmCtws>(main.ActiveMdiChild);
             }
         }
 

@@ -60,9 +60,13 @@ namespace RalveLia.Common.Dialogs
             RalveLia.Data.Settings.Application.Save();
 
             // Only width and height are applied to the running main form; the start-up state is
-            // stored but not applied here.
-            Management.MainForm.Width = numScreenWidth.AsInteger;
-            Management.MainForm.Height = numScreenHeight.AsInteger;
+            // stored but not applied here. Save runs on the dialog's save worker, so the main form
+            // is resized on its own thread.
+            Management.MainForm.Invoke((MethodInvoker)(() =>
+            {
+                Management.MainForm.Width = numScreenWidth.AsInteger;
+                Management.MainForm.Height = numScreenHeight.AsInteger;
+            }));
         }
 
         private void OnNavigateControl(object sender, KeyEventArgs e)
