@@ -156,7 +156,7 @@ namespace RalveLia
             ddLiSheepPremisesActivity.ActivityCode = BusinessDetails.WebServices.LiSheepPremisesActivity;
 
             // eid
-            ddEidReader.Value = Data.Settings.Eid.Reader;
+            ddEidReader.Value = ValraLin.Data.Hardware.Settings.Instance.Reader;
             chkEidDebugMode.Checked = Data.Settings.Eid.DebugMode;
             chkEidSkipBadReads.Checked = Data.Settings.Eid.SkipBadReads;
 
@@ -267,7 +267,8 @@ namespace RalveLia
             BusinessDetails.WebServices.LiSheepPremisesActivity = ddLiSheepPremisesActivity.ActivityCode;
 
             // eid
-            Data.Settings.Eid.Reader = ddEidReader.Value;
+            ValraLin.Data.Hardware.Settings.Instance.Reader = ddEidReader.Value;
+            ValraLin.Data.Hardware.Settings.Instance.Save();
             Data.Settings.Eid.DebugMode = chkEidDebugMode.Checked;
             Data.Settings.Eid.SkipBadReads = chkEidSkipBadReads.Checked;
 

@@ -128,8 +128,8 @@ namespace RalveLia.Tagie
                 
                 // The port passed to RunWorkerAsync is stored in the settings before the read, on
                 // every attempt, whatever its outcome.
-                Settings.Eid.Tagie2.ComPort = (int)e.Argument;
-                Settings.Eid.Save();
+                ValraLin.Data.Hardware.Settings.Instance.Tagie2.ComPort = (int)e.Argument;
+                ValraLin.Data.Hardware.Settings.Instance.Save();
 
                 var read = reader.ReadRaw();
 

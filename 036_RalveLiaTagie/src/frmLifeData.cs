@@ -184,8 +184,8 @@ namespace RalveLia.Tagie
 				this.Status = "Communicating with reader";
 				// The chosen port is saved here because the write phase reopens it from settings,
 				// not from the drop-down.
-				RalveLia.Data.Settings.Eid.Tagie2.ComPort = (int)e.Argument;
-				RalveLia.Data.Settings.Eid.Save();
+				ValraLin.Data.Hardware.Settings.Instance.Tagie2.ComPort = (int)e.Argument;
+				ValraLin.Data.Hardware.Settings.Instance.Save();
 
 				ReadResults results = c.ReadRaw();
 				switch (results.ResultType)
@@ -235,8 +235,8 @@ namespace RalveLia.Tagie
 			using (ValraLin.Hardware.Tagie.Tagie2.Reader.Connection c = new ValraLin.Hardware.Tagie.Tagie2.Reader.Connection())
 			{
 				this.Status = "Communicating with reader";
-				RalveLia.Data.Settings.Eid.Tagie2.ComPort = (int)e.Argument;
-				RalveLia.Data.Settings.Eid.Save();
+				ValraLin.Data.Hardware.Settings.Instance.Tagie2.ComPort = (int)e.Argument;
+				ValraLin.Data.Hardware.Settings.Instance.Save();
 
 				ReadResults results = c.ReadRaw();
 				switch (results.ResultType)
@@ -347,7 +347,7 @@ namespace RalveLia.Tagie
 			// connection is already disposed by this point.
 			using (ValraLin.Hardware.Tagie.Tagie2.Reader.Connection c = new ValraLin.Hardware.Tagie.Tagie2.Reader.Connection())
 			{
-				c.Open(RalveLia.Data.Settings.Eid.Tagie2.ComPort);
+				c.Open(ValraLin.Data.Hardware.Settings.Instance.Tagie2.ComPort);
 				c.Poll();
 				this.Status = "Writing to reader";
 				this.ProgressStart(writeCommands.Count);
@@ -422,7 +422,7 @@ namespace RalveLia.Tagie
 
 			using (ValraLin.Hardware.Tagie.Tagie2.Reader.Connection c = new ValraLin.Hardware.Tagie.Tagie2.Reader.Connection())
 			{
-				c.Open(RalveLia.Data.Settings.Eid.Tagie2.ComPort);
+				c.Open(ValraLin.Data.Hardware.Settings.Instance.Tagie2.ComPort);
 				c.Poll();
 				this.Status = "Writing to reader";
 				this.ProgressStart(writeCommands.Count);

@@ -8,6 +8,7 @@ using RalveLia.Allflex.Rs420Items.SessionItems;
 using RalveLia.Common;
 using RalveLia.Data.Cattle;
 using RalveLia.Tests.Data;
+using ValraLin.Controls.DropDowns;
 using ValraLin.Hardware.DeviceReader;
 using ValraLin.Validation;
 using Xunit;
@@ -19,6 +20,43 @@ namespace RalveLia.Tests.Hardware
     public class Rs420ScreenTests : IClassFixture<FarmDatabase>
     {
         internal static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(All(child)));
+
+        /// <summary>Runs the action that clears the reader (its Clear choice answered Yes), picks the
+        /// port in the connect dialog, types the security code the erase dialog shows and erases;
+        /// gives the erase dialog's status once it is the one awaited (at most 10 s), and closes it.</summary>
+        internal static string Erased(int port, string awaited, Action clear)
+        {
+            string status = null;
+            Ui.Working<frmErase>(erase =>
+            {
+                var code = System.Text.RegularExpressions.Regex.Match(All(erase).OfType<Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel>().Single().Value.ToString(), @"\d{4}").Value;
+                erase.Controls.Find("txtSecurityCode", true)[0].Text = code;
+                ((Button)erase.Controls.Find("btnSave", true)[0]).PerformClick();
+                Ui.WaitFor(() => erase.Status == awaited);
+                status = erase.Status;
+                Ui.Click(erase, "btnCancel");
+            }, () => Ui.Working<frmConnect>(connect =>
+            {
+                RalveLia.Tests.Sheep.SheepFarm.Of<SerialPortDropDown>(connect).Port = port;
+                Ui.Click(connect, "btnSave");
+            }, clear));
+            return status;
+        }
+
+        [Fact]
+        public void ClearingTheReaderFromTheScreenSaysItCannotBeClearedFromTheProgram()
+        {
+            const string cannot = "Allflex RS420 can't be cleared from the program: clear it on the reader itself";
+            string status;
+            var item = MenuSections.LoadArgs(MenuSections.HardwareAllflexIndex);
+            using (new SerialDevice("AllflexRs420", 41, "S1,13/12/2026,09:01:02,826,12345678901"))
+            using (var screen = new frmRs420(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                // The toolbar's first button, its tool tip "Clear Data".
+                status = Erased(41, cannot, () => Ui.Answering<frmClear>(DialogResult.Yes, () => All(screen).OfType<ValraLin.Controls.Buttons.ImageButton>().First(button => button.Dock == DockStyle.Right).PerformClick()));
+
+            Assert.Equal(cannot, status);
+        }
 
         [Fact]
         public void SessionDownloadedFromTheScreenWeighsTheKnownAnimalAndLeavesOutTheUnknownTag()

@@ -76,5 +76,31 @@ namespace RalveLia.Tests.Hardware
             Assert.Equal(new[] { "UK012345600002" }, unknown);
             Assert.Equal(new[] { (animal.AnimalId, 402m) }, WeightFactory.LoadAll().Select(weight => (weight.Animal.AnimalId, weight.Weight)));
         }
+
+        [Fact]
+        public void DownloadAfterTheReaderIsClearedFromTheScreenFindsNoTags()
+        {
+            string status;
+            bool downloaded = false;
+            string eartags = null;
+            var item = MenuSections.LoadArgs(MenuSections.HardwareRenvaliaSdl400Index);
+            using (new SerialDevice("RenvaliaSdl400", 42, "826012345600003,Heifers,2026-12-13 09:30:05"))
+            using (var screen = new frmSdl400(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                status = Rs420ScreenTests.Erased(42, "Erase Complete", () => Ui.Answering<frmClear>(DialogResult.Yes, () => ((Button)screen.Controls.Find("btnClear", true)[0]).PerformClick()));
+                Ui.Working<frmDownload>(download =>
+                {
+                    Ui.WaitFor(() => download.Controls.Find("pnlSuccess", true)[0].Visible);
+                    downloaded = download.Controls.Find("pnlSuccess", true)[0].Visible;
+                    eartags = download.Controls.Find("tdEartags", true)[0].Controls.Find("lblQty", true)[0].Text;
+                    Ui.Click(download, "btnCancel");
+                }, () => Ui.Answering<frmConnect>(DialogResult.OK, () => ((Button)screen.Controls.Find("btnDownload", true)[0]).PerformClick()));
+            }
+
+            Assert.Equal("Erase Complete", status);
+            Assert.True(downloaded);
+            Assert.Equal("0", eartags);
+        }
     }
 }

@@ -19,13 +19,13 @@ namespace RalveLia.Tests.Hardware
         {
             (string Eartag, decimal Weight)[] read = null;
             Animal sheep = null;
-            using (new SerialDevice("Tagie", 46, "handset,4", "batch,1,Ewes", "826,012345600003,1:0:0:0:0:0,52.5,2026-12-13 10:00:00,", "826,012345600004,1:0:0:0:0:0,49,2026-12-13 10:01:00,"))
+            using (new SerialDevice("Tagie", 50, "handset,4", "batch,1,Ewes", "826,012345600003,1:0:0:0:0:0,52.5,2026-12-13 10:00:00,", "826,012345600004,1:0:0:0:0:0,49,2026-12-13 10:01:00,"))
             using (var screen = new frmTagie())
             {
                 screen.Show();
                 Ui.Working<frmDownload>(download =>
                 {
-                    RalveLia.Tests.Sheep.SheepFarm.Of<SerialPortDropDown>(download).Port = 46;
+                    RalveLia.Tests.Sheep.SheepFarm.Of<SerialPortDropDown>(download).Port = 50;
                     Ui.Click(download, "btnSave");
                 }, () => ((Button)screen.Controls.Find("btnDownload", true)[0]).PerformClick());
 
@@ -78,7 +78,7 @@ namespace RalveLia.Tests.Hardware
             }
 
             string[] written, held;
-            using (new SerialDevice("Tagie", 46, "handset,4", "batch,1,Ewes", "826,012345600003,1:0:0:0:0:0,52.5,2026-12-13 10:00:00,"))
+            using (new SerialDevice("Tagie", 50, "handset,4", "batch,1,Ewes", "826,012345600003,1:0:0:0:0:0,52.5,2026-12-13 10:00:00,"))
             using (var home = new Form { Width = 400, Height = 300 })
             {
                 var tile = new global::RalveLia.Home.Hardware.Tagie { Dock = DockStyle.Fill };
@@ -87,7 +87,7 @@ namespace RalveLia.Tests.Hardware
                 Ui.Working<frmLifeData>(upload =>
                 {
                     ((YesNoRadio)upload.Controls.Find("optSpecies", true)[0]).Value = false;
-                    RalveLia.Tests.Sheep.SheepFarm.Of<SerialPortDropDown>(upload).Port = 46;
+                    RalveLia.Tests.Sheep.SheepFarm.Of<SerialPortDropDown>(upload).Port = 50;
                     ((Infragistics.Win.UltraWinEditors.UltraComboEditor)upload.Controls.Find("ddSheepCol1", true)[0]).Value = "Eartag";
                     // The other columns are cleared with the Delete key, as the dialog lets the user.
                     for (int column = 2; column <= 6; column++)

@@ -39,6 +39,19 @@ namespace RalveLia.Tests.Hardware
         }
 
         [Fact]
+        public void ClearingTheReaderFromTheScreenShowsEraseComplete()
+        {
+            string status;
+            var item = MenuSections.LoadArgs(MenuSections.HardwareTruTestXrs2Index);
+            using (new SerialDevice("TruTestXrs2", 49, "session,3,Weaning,2026-12-10,EID,VID,Date:D,Time:T,Weight:N", "826000123456781,101,2026-12-10,09:30,245.5"))
+            using (var screen = new frmXrs2(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                status = Rs420ScreenTests.Erased(49, "Erase Complete", () => Ui.Answering<frmClear>(DialogResult.Yes, () => ((Button)screen.Controls.Find("btnClear", true)[0]).PerformClick()));
+
+            Assert.Equal("Erase Complete", status);
+        }
+
+        [Fact]
         public void DownloadFromTheScreenListsTheSessionWithItsTagsAndWeights()
         {
             (string, decimal)[] animals = null;

@@ -10,7 +10,9 @@ using RalveLia.Cattle.AnimalItems;
 using RalveLia.Data.Cattle;
 using RalveLia.QuickSearch;
 using RalveLia.Tests.Data;
+using ValraLin.Controls.DropDowns;
 using ValraLin.Controls.MenuStrip;
+using ValraLin.Data.Hardware.Enums;
 using Xunit;
 
 namespace RalveLia.Tests.Start
@@ -175,6 +177,27 @@ namespace RalveLia.Tests.Start
             Assert.Equal(DialogResult.OK, saved);
             // A new start reads the settings from the settings folder.
             Assert.Equal("vet@farm.test", RalveLia.Data.SettingsProvider.User.Medical.Load().AlnorthumbriaEmail);
+        }
+
+        [Fact]
+        public void ReaderChosenInOptionsIsTheOneTheCattleAndSheepReadWizardsStartFrom()
+        {
+            int chosen = ValraLin.Data.Hardware.Settings.Instance.Reader == HardwareDevice.TruTestXrs2 ? HardwareDevice.AllflexRs420 : HardwareDevice.TruTestXrs2;
+            using (var main = new frmRalveLia())
+            {
+                main.Show();
+                Ui.Working<frmOptions>(options =>
+                {
+                    var tabs = (UltraTabControl)options.Controls.Find("tbcTabs", true)[0];
+                    tabs.SelectedTab = tabs.Tabs["Eid"];
+                    ((IntDropDown)options.Controls.Find("ddEidReader", true)[0]).Value = chosen;
+                    Ui.Click(options, "btnSave");
+                }, () => Ui.Menu(main, "&Tools", "&Options..."));
+            }
+
+            using (var cattle = new RalveLia.Cattle.EidItems.frmRead(true))
+            using (var sheep = new RalveLia.Sheep.EidItems.frmRead())
+                Assert.Equal(new[] { chosen, chosen }, new[] { cattle, (Form)sheep }.Select(wizard => ((IntDropDown)wizard.Controls.Find("ddDevice", true)[0]).Value));
         }
     }
 }

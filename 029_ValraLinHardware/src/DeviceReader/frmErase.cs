@@ -143,6 +143,9 @@ namespace ValraLin.Hardware.DeviceReader
                             "Retry"
                         );
                         break;
+                    case Data.Hardware.Enums.ResultType.NotSupported:
+                        ProgressComplete(Text + " can't be cleared from the program: clear it on the reader itself", "Close");
+                        break;
                     case Data.Hardware.Enums.ResultType.Erased:
                     // A cancelled erase ends the same way as a finished one: the dialog shows
                     // completion and offers Close.

@@ -52,6 +52,9 @@ namespace ValraLin.Hardware.Renvalia.Sdl400.Reader
 
                     ReportProgress("Opening Connection");
                     port.Open();
+                    // The "\r" that ends each reply follows the marker ReadLine stops at, so an earlier
+                    // reply's is still waiting; dropped here, it is not read as a record.
+                    port.DiscardInBuffer();
 
                     // ReadLine waits for this end marker and returns the text before it. If the
                     // marker does not arrive within the poll delay, it throws a timeout.

@@ -112,8 +112,7 @@ namespace ValraLin.Hardware.TruTest.Xrs2.Reader
                     Connection.SendCommand(sport, "CL");
                 }
 
-                // A successful erase returns a result holding 0.
-                return new ReadResults(0);
+                return new ReadResults(Data.Hardware.Enums.ResultType.Erased);
             }
             catch (Exception ex)
             {
