@@ -122,6 +122,7 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnBound() => Fill();
         internal override void OnRowsChanged() => Fill();
         internal override void OnLayoutChanged() => Fill();
+        internal override int RowHeight(UltraGridRow row) => box.ItemHeight;
 
         /// <summary>Fills the list with the filtered-in rows' texts, keeping the chosen value.</summary>
         private void Fill()

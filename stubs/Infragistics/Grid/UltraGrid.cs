@@ -217,6 +217,15 @@ namespace Infragistics.Win.UltraWinGrid
 
         private int ShownRowCount() => Rows.Count(row => !row.IsFilteredOut && !row.Hidden);
 
+        /// <summary>The row's height with its top and bottom borders, as the real grid gives it: the view draws one
+        /// border line a row, so a row and the one above share a line.</summary>
+        internal override int RowHeight(UltraGridRow row)
+        {
+            EnsureView();
+            int index = shownRows.IndexOf(row);
+            return (index < 0 ? view.RowTemplate.Height : view.Rows[index].Height) + 1;
+        }
+
         private void RefreshView()
         {
             refreshPending = false;

@@ -177,6 +177,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal virtual void ScrollRows(RowScrollAction action) { }
         internal virtual void ScrollRowIntoView(UltraGridRow row) { }
         internal virtual int RowScrollPosition { get => 0; set { } }
+        internal virtual int RowHeight(UltraGridRow row) => 0;
         internal virtual bool SortsRows(UltraGridBand band) => true;
         internal virtual void CommitEdit() { }
         internal virtual void CancelEdit() { }

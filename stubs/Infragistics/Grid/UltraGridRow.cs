@@ -32,7 +32,8 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance CellAppearance { get; set; } = new Appearance();
         public Appearance SelectedAppearance { get; set; } = new Appearance();
         public string ToolTipText { get; set; }
-        public int Height { get; set; }
+        /// <summary>The height the row is drawn at.</summary>
+        public int Height => Grid.RowHeight(this);
         public string Description { get; set; }
         public object Tag { get; set; }
         public bool IsFilteredOut { get; internal set; }

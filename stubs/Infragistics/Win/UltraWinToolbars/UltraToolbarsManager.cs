@@ -129,7 +129,8 @@ namespace Infragistics.Win.UltraWinToolbars
         /// <summary>Puts each toolbar in its dock area as a menu strip (the main menu bar) or a tool strip.</summary>
         private void BuildToolbars()
         {
-            var heights = new Dictionary<UltraToolbarsDockArea, int>();
+            // A top area that shows no strip is 0 tall.
+            var heights = dockAreas.Where(a => a.DockedPosition == DockedPosition.Top && !a.IsDisposed).ToDictionary(a => a, a => 0);
             foreach (var toolbar in Toolbars)
             {
                 var area = dockAreas.FirstOrDefault(a => a.DockedPosition == DockedPosition.Top && !a.IsDisposed);
