@@ -1,15 +1,20 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
+using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using RalveLia.Cattle.AnimalItems;
+using RalveLia.Common.Database;
 using RalveLia.Data.Cattle;
 using RalveLia.QuickSearch;
 using RalveLia.Tests.Data;
+using ValraLin.Backup;
 using ValraLin.Controls.MenuStrip;
 using Xunit;
 
@@ -175,6 +180,93 @@ namespace RalveLia.Tests.Start
             Assert.Equal(DialogResult.OK, saved);
             // A new start reads the settings from the settings folder.
             Assert.Equal("vet@farm.test", RalveLia.Data.SettingsProvider.User.Medical.Load().AlnorthumbriaEmail);
+        }
+
+        /// <summary>Opens Tools > Options > Network > (view & edit file locations) and works the data storage dialog.</summary>
+        static void DataStorage(Action<frmDatabasePath> steps)
+        {
+            using (var main = new frmRalveLia())
+            {
+                main.Show();
+                Ui.Working<frmOptions>(options =>
+                {
+                    var tabs = (UltraTabControl)options.Controls.Find("tbcTabs", true)[0];
+                    tabs.SelectedTab = tabs.Tabs["Network"];
+                    Ui.Working<frmDatabasePath>(paths =>
+                    {
+                        steps(paths);
+                        Ui.Click(paths, "btnCancel");
+                    }, () => ImporterTests.Link(options, "lnkNetworkEditPaths"));
+                    Ui.Click(options, "btnCancel");
+                }, () => Ui.Menu(main, "&Tools", "&Options..."));
+            }
+        }
+
+        static void Communication(frmDatabasePath paths, string button) =>
+            ((Button)paths.Controls.Find("pnlComminucation", true)[0].Controls.Find(button, true)[0]).PerformClick();
+
+        [Fact]
+        public void RestoreBackupShowsItsSecurityCode()
+        {
+            string code = null;
+            bool choices = false;
+            // The communication check's Restore opens the dialog of Database > Restore Backup... (a menu that a
+            // business on a server, as the tests' is, has off).
+            DataStorage(paths => Ui.Working<frmRestore>(restore =>
+            {
+                var message = (string)((UltraFormattedLinkLabel)restore.Controls.Find("lblConfirmationMessage", true)[0]).Value;
+                code = Regex.Match(message, @"<b>(\d{4})</b>").Groups[1].Value;
+                // The code entered, Continue shows the restore choices.
+                ((UltraTextEditor)restore.Controls.Find("txtSecurityCode", true)[0]).Text = code;
+                ((Button)restore.Controls.Find("btnSave", true)[0]).PerformClick();
+                choices = restore.Controls.Find("pnlType", true)[0].Visible;
+                Ui.Click(restore, "btnCancel");
+            }, () => Communication(paths, "btnRestore")));
+            Assert.Matches(@"^\d{4}$", code);
+            Assert.True(choices);
+        }
+
+        [Fact]
+        public void NetworkFindKeepsTheFolderPicked()
+        {
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "Communication")).FullName;
+            DataStorage(paths =>
+            {
+                using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    // The folder browser: the user opens My Computer and the folders down to the one wanted, selects it and clicks OK.
+                    timer.Tick += (o, e) =>
+                    {
+                        var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
+                        if (form == null) return;
+                        timer.Stop();
+                        var dialog = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                        object Field(string name) => typeof(FolderBrowserDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                        var tree = (TreeView)Field("folderBrowserTreeView");
+                        string RealPath(TreeNode node) => (string)node.GetType().GetProperty("RealPath", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(node);
+                        TreeNode Walk(TreeNodeCollection nodes)
+                        {
+                            foreach (TreeNode node in nodes)
+                            {
+                                var path = RealPath(node);
+                                if (path == folder) return node;
+                                if (node.Level == 0 || node.Text == "My Computer" || (path != null && path.StartsWith("/") && folder.StartsWith(path.TrimEnd('/') + "/")))
+                                {
+                                    node.Expand();
+                                    var found = Walk(node.Nodes);
+                                    if (found != null) return found;
+                                }
+                            }
+                            return null;
+                        }
+                        tree.SelectedNode = Walk(tree.Nodes);
+                        ((Button)Field("okButton")).PerformClick();
+                    };
+                    timer.Start();
+                    Communication(paths, "btnFind");
+                }
+            });
+            Assert.Equal(folder, RalveLia.Data.SettingsProvider.Common.Application.Load().CommunicationDirectory);
         }
     }
 }

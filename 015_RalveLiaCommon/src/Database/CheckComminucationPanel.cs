@@ -133,7 +133,7 @@ namespace RalveLia.Common.Database
                 // A cancelled dialog leaves the setting untouched and skips the re-check.
                 if (d.ShowDialog() == DialogResult.OK)
                 {
-                    Data.Settings.Application.CommunicationDirectory = Path.GetDirectoryName(d.SelectedPath);
+                    Data.Settings.Application.CommunicationDirectory = d.SelectedPath;
                     Data.Settings.Application.Save();
                     this.RunChecks();
                 }
