@@ -2,14 +2,19 @@
 // /highland/, /lowline/ and /sussex/: IBlondesService, IHighlandNet, ILowlineService, ISussexService, one
 // protocol), SOAP 1.1 with DataContract messages. Register takes each of the society's registrations
 // (BlondeRegistration, SussexRegistration …) and gives it a submission id (Sent); an eartag already
-// registered fails with an error, as the send screen shows a failed result. Confirm finds each submission by its id: Approved with its herd book
-// number, or Rejected when no such submission was made. A request without a username is refused.
+// registered fails with an error, as the send screen shows a failed result. A registration's enum members
+// (RegistrationType, Register, Sex, ServiceType, TwinCode, TwinGender) are taken by the names of the
+// society's contract; any other value is refused as the service's serializer refuses it. Confirm finds
+// each submission by its id: Approved with its herd book number, or Rejected when no such submission was
+// made. A request without a username is refused.
 using System.Xml.Linq;
 
 namespace WebServicesStub;
 
-class PedigreePlus(string registrationElement, string herdBookPrefix)
+class PedigreePlus(string registrationElement, string herdBookPrefix, params (string Member, string[] Names)[] enums)
 {
+    public static readonly (string, string[]) TwinCode = ("TwinCode", ["Single", "Twin", "Triplet", "Mixed"]);
+
     static readonly XNamespace Tempuri = "http://tempuri.org/";
     static readonly XNamespace Pp = "http://schemas.datacontract.org/2004/07/ValraLin.Data.PedigreePlus";
     static readonly XNamespace Responses = "http://schemas.datacontract.org/2004/07/ValraLin.Data.PedigreePlus.Responses";
@@ -23,7 +28,8 @@ class PedigreePlus(string registrationElement, string herdBookPrefix)
     public XElement Answer(XElement request)
     {
         var operation = request.Name.LocalName;
-        var credentials = request.Elements().FirstOrDefault(e => e.Name.LocalName == "credentials");
+        // The credentials parameter: IHighlandNet's Confirm names it credentialsRequest.
+        var credentials = request.Elements().FirstOrDefault(e => e.Name.LocalName is "credentials" or "credentialsRequest");
         var signedIn = credentials != null && Member(credentials, "Username") != "";
         if (!signedIn)
             return Result(operation, Fault(Responses + "Error", "Invalid username or password"), new XElement(Responses + (operation == "Confirm" ? "Processed" : "Success"), false));
@@ -33,6 +39,9 @@ class PedigreePlus(string registrationElement, string herdBookPrefix)
                 return Result(operation, new XElement(Responses + "Success", true));
             case "Register":
                 var sent = request.Descendants().Where(e => e.Name.LocalName == registrationElement).ToList();
+                foreach (var (member, names) in enums)
+                    foreach (var value in sent.Select(r => Member(r, member)).Where(v => !names.Contains(v)))
+                        throw new SoapFault($"Invalid enum value '{value}' for {registrationElement}.{member}");
                 return Result(operation, new XElement(Responses + "Results", sent.Select(Register)), new XElement(Responses + "Success", true));
             case "Confirm":
                 var asked = request.Descendants().Where(e => e.Name.LocalName == "ConfirmationResult").ToList();

@@ -28,9 +28,10 @@ static class Program
         ["cts"] = new Cts().Answer,
         ["farmservices"] = Membership.Answer,
         ["hub"] = new Hub().Answer,
-        ["blondes"] = new PedigreePlus("BlondeRegistration", "BL").Answer,
-        ["highland"] = new PedigreePlus("HighlandRegistration", "HC").Answer,
-        ["lowline"] = new PedigreePlus("LowlineRegistration", "LL").Answer,
+        ["blondes"] = new PedigreePlus("BlondeRegistration", "BL", PedigreePlus.TwinCode, ("RegistrationType", ["None", "Registration"])).Answer,
+        ["highland"] = new PedigreePlus("HighlandRegistration", "HC", PedigreePlus.TwinCode, ("Register", ["None", "Registration", "Notification"]),
+            ("Sex", ["Male", "Female"]), ("ServiceType", ["Natural", "Ai", "Et"]), ("TwinGender", ["None", "M", "F", "MM", "MF", "FF"])).Answer,
+        ["lowline"] = new PedigreePlus("LowlineRegistration", "LL", PedigreePlus.TwinCode).Answer,
         ["sussex"] = new PedigreePlus("SussexRegistration", "SU").Answer,
     };
 

@@ -82,7 +82,7 @@ namespace RalveLia.Tests.Cattle
         }
 
         /// <summary>Buys in an animal from the market through the animals screen's purchase dialog.</summary>
-        public void Purchase(Form screen, string eartag, int status, DateTime born)
+        public void Purchase(Form screen, string eartag, int status, DateTime born, string breed = "LIM")
         {
             Ui.Working<frmAddPurchase>(purchase =>
             {
@@ -95,7 +95,7 @@ namespace RalveLia.Tests.Cattle
                 {
                     Find<EartagEditor>(add, "tagEartag").Eartag = eartag;
                     Find<IntDropDown>(add, "ddStatus").Value = status;
-                    Find<BreedDropDown>(add, "ddBreed").Text = "LIM";
+                    Find<BreedDropDown>(add, "ddBreed").Text = breed;
                     Find<EartagEditor>(add, "tagDam").Eartag = "UK654321300001";
                     Find<DateEditor>(add, "dtpBirthDate").Value = born;
                     Ui.Click(add, "btnSave");
@@ -106,9 +106,9 @@ namespace RalveLia.Tests.Cattle
 
         /// <summary>Buys in an animal on the animals screen and selects its row, as a user does
         /// before entering one of its events; gives the screen's grid.</summary>
-        public CyvirenGrid PurchaseAndSelect(frmAnimal screen, string eartag, int status, DateTime born)
+        public CyvirenGrid PurchaseAndSelect(frmAnimal screen, string eartag, int status, DateTime born, string breed = "LIM")
         {
-            Purchase(screen, eartag, status, born);
+            Purchase(screen, eartag, status, born, breed);
             var grid = screen.GetMainGrid();
             Ui.WaitFor(() => grid.Rows.Any(r => (string)r.Cells["Eartag"].Value == eartag));
             grid.Rows.Single(r => (string)r.Cells["Eartag"].Value == eartag).Selected = true;

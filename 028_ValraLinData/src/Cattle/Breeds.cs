@@ -31,29 +31,42 @@ namespace ValraLin.Data.Cattle
         {
             // code, name, British
             new[] { "AA", "Aberdeen Angus", "Y" },
+            new[] { "ALL", "Lowline", "" },
             new[] { "BA", "Blonde d'Aquitaine", "" },
             new[] { "BB", "Belgian Blue", "" },
             new[] { "BF", "British Friesian", "Y" },
             new[] { "BH", "British Holstein", "" },
+            new[] { "BRB", "British Blue", "" },
             new[] { "BS", "Brown Swiss", "" },
+            new[] { "BSH", "Beef Shorthorn", "Y" },
             new[] { "CH", "Charolais", "" },
             new[] { "DEV", "Devon", "Y" },
+            new[] { "DEX", "Dexter", "Y" },
+            new[] { "GL", "Gloucester", "Y" },
             new[] { "GU", "Guernsey", "Y" },
             new[] { "HE", "Hereford", "Y" },
             new[] { "HF", "Holstein Friesian", "" },
+            new[] { "HI", "Highland", "Y" },
+            new[] { "LH", "Longhorn", "Y" },
             new[] { "LIM", "Limousin", "" },
+            new[] { "LR", "Lincoln Red", "Y" },
+            new[] { "LU", "Luing", "Y" },
             new[] { "MA", "Maine Anjou", "" },
             new[] { "MO", "Montbeliarde", "" },
+            new[] { "OD", "Other", "" },
             new[] { "RWFR", "Red and White Friesian", "" },
             new[] { "SA", "Salers", "" },
             new[] { "SD", "South Devon", "Y" },
-            new[] { "SM", "Simmental", "" }
+            new[] { "SM", "Simmental", "" },
+            new[] { "ST", "Stabiliser", "" },
+            new[] { "SU", "Sussex", "Y" },
+            new[] { "UNK", "Unknown", "" }
         };
 
         /// <summary>The dairy breeds, whose calves (and their crosses) the Scottish beef calf scheme leaves out.</summary>
         private static readonly string[] dairy = { "BF", "BH", "BS", "GU", "HF", "MO", "RWFR" };
 
-        private static readonly string[] crossed = { "AA", "BA", "BB", "CH", "DEV", "HE", "HF", "LIM", "SA", "SD", "SM" };
+        private static readonly string[] crossed = { "AA", "BA", "BB", "BRB", "BSH", "CH", "DEV", "DEX", "GL", "HE", "HF", "HI", "LH", "LIM", "LR", "LU", "SA", "SD", "SM", "ST", "SU" };
 
         public Breeds(string activeBreeds)
         {

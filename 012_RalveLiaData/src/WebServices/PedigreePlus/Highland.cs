@@ -1,8 +1,10 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel.Description;
 using RalveLia.Data.Cattle.Enums;
 using ValraLin.Data.PedigreePlus;
+using ValraLin.Data.PedigreePlus.Enums.Highland;
 using ValraLin.Data.PedigreePlus.Registrations;
 using ValraLin.Data.PedigreePlus.Requests;
 using ValraLin.Data.PedigreePlus.Responses;
@@ -29,10 +31,22 @@ namespace RalveLia.Data.WebServices.PedigreePlus
             {
                 RequestId = app.PedigreePlusApplicationId, IgnoreWarnings = app.IgnoreWarnings,
                 Name = app.PedigreeName, Eartag = app.Eartag, DateOfBirth = app.DateOfBirth, Colour = app.Colour,
+                Sex = CattleStatus.IsMale(app.CattleStatus) ? SexEnum.Male : SexEnum.Female,
                 TwinCode = (ValraLin.Data.PedigreePlus.Enums.Highland.TwinCodeEnum)TwinStatus.ToBlondeTwinCode(app.Animal),
+                TwinGender = TwinGenderOf(app),
+                ServiceType = app.Et ? ServiceTypeEnum.Et : app.Ai ? ServiceTypeEnum.Ai : ServiceTypeEnum.Natural,
                 ServiceDate = app.AiDate, Register = (ValraLin.Data.PedigreePlus.Enums.Highland.RegisterEnum)app.RegistrationType,
                 Sire = Pedigree(app.Sire), Dam = Pedigree(app.GeneticDam)
             }).ToList();
+        }
+
+        /// <summary>
+        /// The sex of the other calves of the set (TwinGender.ToOtherCode); None for a single calf.
+        /// </summary>
+        private static TwinGenderEnum TwinGenderOf(PedigreePlusApplication app)
+        {
+            var others = TwinGender.ToOtherCode(app.TwinGender, CattleStatus.IsMale(app.CattleStatus));
+            return others.Length == 0 ? TwinGenderEnum.None : (TwinGenderEnum)Enum.Parse(typeof(TwinGenderEnum), others);
         }
 
         public override BasicResponse CheckCredentials(Credentials credentials)

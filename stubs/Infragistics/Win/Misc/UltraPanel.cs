@@ -23,6 +23,11 @@ namespace Infragistics.Win.Misc
         {
             base.OnSizeChanged(e);
             KeepScrollRanges();
+            // Until it is shown the area is sized by the designer's code, after its children were
+            // placed: they keep the places the designer gave them, their anchors measured anew.
+            if (!IsHandleCreated)
+                foreach (Control child in Controls)
+                    LayoutEngine.InitLayout(child, BoundsSpecified.All);
         }
 
         protected override void AdjustFormScrollbars(bool displayScrollbars)
@@ -86,6 +91,15 @@ namespace Infragistics.Win.Misc
         {
             AppearanceDraw.DrawBorder(e.Graphics, new Rectangle(0, 0, Width - 1, Height - 1), BorderStyle, Appearance?.BorderColor ?? Color.Empty);
             base.OnPaint(e);
+        }
+
+        // The client area takes the panel's size as soon as it is set (designer code sets it under
+        // SuspendLayout, after the area's children are placed), not at the first layout when shown.
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            if (!ClientArea.IsHandleCreated)
+                ClientArea.Bounds = DisplayRectangle;
         }
 
         protected override void OnLayout(LayoutEventArgs levent)

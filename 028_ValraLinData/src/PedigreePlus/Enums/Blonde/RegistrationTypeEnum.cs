@@ -1,9 +1,12 @@
 namespace ValraLin.Data.PedigreePlus.Enums.Blonde
 {
     /// <summary>
-    /// Kind of registration sent to the Blonde society. No caller names a value yet.
+    /// Kind of registration sent to the Blonde society: the registration type the Blondes panel
+    /// offers (BreedSociety.GetRegistrationTypes), at its stored value, as Blondes casts it.
     /// </summary>
     public enum RegistrationTypeEnum
     {
+        None = 0,
+        Registration = 1
     }
 }

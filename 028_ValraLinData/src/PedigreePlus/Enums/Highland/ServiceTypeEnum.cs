@@ -1,9 +1,12 @@
 namespace ValraLin.Data.PedigreePlus.Enums.Highland
 {
     /// <summary>
-    /// How the dam was served. No caller names a value yet.
+    /// How the dam was served: naturally, by AI or by embryo transfer (the calf's Ai and Et).
     /// </summary>
     public enum ServiceTypeEnum
     {
+        Natural,
+        Ai,
+        Et
     }
 }

@@ -1,9 +1,11 @@
 namespace ValraLin.Data.PedigreePlus.Enums.Highland
 {
     /// <summary>
-    /// Sex of a Highland registration. No caller names a value yet.
+    /// Sex of a Highland registration.
     /// </summary>
     public enum SexEnum
     {
+        Male,
+        Female
     }
 }

@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using RalveLia.Cattle.AnimalItems;
+using RalveLia.Cattle.BreedSocietyItems;
+using RalveLia.Cattle.BreedSocietyItems.RalleTo;
+using RalveLia.Cattle.PurchaseItems;
+using RalveLia.Common;
+using RalveLia.Common.Cattle.BreedItems;
+using RalveLia.Common.Cattle.EartagItems;
+using RalveLia.Contacts.LocationItems;
+using RalveLia.Contacts.PersonItems;
+using RalveLia.Data.Cattle;
+using RalveLia.Data.Cattle.Enums;
+using RalveLia.Tests.Data;
+using ValraLin.Controls.DropDowns;
+using ValraLin.Controls.Editors;
+using ValraLin.Controls.OptionSet;
+using ValraLin.Data.PedigreePlus;
+using ValraLin.Data.PedigreePlus.Enums;
+using Xunit;
+using static RalveLia.Tests.Cattle.CattleFarm;
+
+namespace RalveLia.Tests.Cattle
+{
+    /// <summary>The breed societies' screens: a calf registered from the animals screen, sent and
+    /// confirmed from its society's screen (on the web services stand-in); calves of the societies'
+    /// breeds bought in; the All Breed Societies banners.</summary>
+    public class BreedSocietyTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void BlondesRegistrationIsSentAndConfirmed() =>
+            RegistrationIsSentAndConfirmed(MenuSections.CattleBreedSocietyBlondesIndex, "BA", "UK123456100001", BreedSocietyRegistrationType.Registration, "BL");
+
+        [Fact]
+        public void HighlandRegistrationIsSentAndConfirmed() =>
+            RegistrationIsSentAndConfirmed(MenuSections.CattleBreedSocietyHighlandIndex, "HI", "UK123456200002", BreedSocietyRegistrationType.Notification, "HC");
+
+        /// <summary>Signs in on the society's screen, registers a bought-in calf of the breed from the
+        /// animals screen, then sends and checks it on the society's screen.</summary>
+        private static void RegistrationIsSentAndConfirmed(int section, string breed, string eartag, int registration, string herdBook)
+        {
+            RalveLia.Data.Communication.Log.Prepare();   // as opening the business does
+            var farm = new CattleFarm();
+            var society = MenuSections.LoadArgs(section);
+            using (var screen = new frmRalleTo(society.FormArgs) { FormIndex = society.FormType })
+            using (Ui.ShowAsSection(screen))
+                Ui.Working<frmRalleToLogin>(login =>
+                {
+                    Find<UltraTextEditor>(login, "txtUsername").Text = "breeder";
+                    Find<UltraTextEditor>(login, "txtPassword").Text = "pw";
+                    Ui.Click(login, "btnSave");
+                }, () => Find<Button>(screen, "btnLogin").PerformClick());
+
+            var animals = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(animals.FormArgs) { FormIndex = animals.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = farm.PurchaseAndSelect(screen, eartag, CattleStatus.HeiferCalf, DateTime.Today.AddMonths(-1), breed);
+                Ui.Working<frmAddRegistration>(add =>
+                {
+                    Find<UltraTextEditor>(add, "txtPedName").Text = "Hill Rose";
+                    Find<IntegerOptionSet>(add, "optRegistration").Value = registration;
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Breed Society", "Register Animal..."));
+            }
+
+            using (var screen = new frmRalleTo(society.FormArgs) { FormIndex = society.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                RegistrationResult sent = null;
+                Ui.Working<frmRalleToSend>(send =>
+                {
+                    var results = Find<UltraGrid>(send, "gridResults");
+                    Ui.WaitFor(() => results.DataSource != null);
+                    sent = ((List<RegistrationResult>)results.DataSource).Single();
+                    send.Close();
+                }, () => Find<Button>(screen, "btnSend").PerformClick());
+                Assert.Equal((RegistrationStatusEnum.Sent, eartag), (sent.RegistrationStatus, sent.Eartag));
+
+                ConfirmationResult found = null;
+                Ui.Working<frmRalleToConfirm>(confirm =>
+                {
+                    var results = Find<UltraGrid>(confirm, "gridResults");
+                    Ui.WaitFor(() => results.DataSource != null);
+                    found = ((List<ConfirmationResult>)results.DataSource).Single();
+                    confirm.Close();
+                }, () => Find<Button>(screen, "btnCheck").PerformClick());
+                Assert.Equal(RegistrationStatusEnum.Approved, found.RegistrationStatus);
+            }
+
+            var calf = AnimalFactory.Load(eartag);
+            Assert.Equal((registration, herdBook), (calf.BreedSocietyStatus, calf.PedigreeNumber.Substring(0, 2)));
+        }
+
+        [Fact]
+        public void CalvesOfTheSocietiesBreedsAreBoughtIn()
+        {
+            var farm = new CattleFarm();
+            var breeds = new[] { "ALL", "BRB", "BSH", "DEX", "GL", "HI", "LH", "LR", "LU", "ST", "SU" };
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                Ui.Working<frmAddPurchase>(purchase =>
+                {
+                    purchase.ActiveControl = Find<LocationDropDown>(purchase, "ddMovedFrom");
+                    Find<LocationDropDown>(purchase, "ddMovedFrom").LocationId = farm.Market.LocationId;
+                    Find<LocationDropDown>(purchase, "ddMovedTo").LocationId = farm.Home.LocationId;
+                    Find<PersonDropDown>(purchase, "ddHaulier").ContactId = farm.Haulier.ContactId;
+                    Next(purchase);
+                    for (int n = 0; n < breeds.Length; n++)
+                        Ui.Working<frmAddAnimal>(add =>
+                        {
+                            Find<EartagEditor>(add, "tagEartag").Eartag = $"UK111222{long.Parse($"111222{n + 1:D5}") % 7 + 1}{n + 1:D5}";
+                            Find<IntDropDown>(add, "ddStatus").Value = CattleStatus.BullCalf;
+                            Find<BreedDropDown>(add, "ddBreed").Text = breeds[n];
+                            Find<DateEditor>(add, "dtpBirthDate").Value = DateTime.Today.AddMonths(-2);
+                            Ui.Click(add, "btnSave");
+                        }, () => Find<Button>(purchase, "btnAddAnimal").PerformClick());
+                    Finish(purchase);
+                }, () => Find<Button>(screen, "btnAddPurchase").PerformClick());
+
+            Assert.Equal(breeds, AnimalFactory.LoadAll().Where(a => a.Eartag.StartsWith("UK111222")).OrderBy(a => a.Eartag.Substring(9)).Select(a => a.Breed));
+        }
+
+        [Fact]
+        public void AllBreedSocietiesShowsTheBannersCentred()
+        {
+            var item = MenuSections.LoadArgs(MenuSections.CattleBreedSocietyAllIndex);
+            using (var screen = new frmBreedSociety(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                Application.DoEvents();
+                var floater = Find<UltraPanel>(screen, "pnlFloater");
+                var area = floater.Parent.ClientRectangle;
+                var shown = floater.Parent.RectangleToScreen(area);
+                // Every banner lies within the screen's scroll area, and the banners sit centred in it.
+                Assert.All(floater.ClientArea.Controls.OfType<UltraPictureBox>(), banner => Assert.True(shown.Contains(banner.RectangleToScreen(banner.ClientRectangle)), banner.Name + " off-screen"));
+                Assert.True(Math.Abs(floater.Left - (area.Width - floater.Right)) <= 1, $"{floater.Bounds} in {area}");
+            }
+        }
+    }
+}
