@@ -338,6 +338,8 @@ namespace GrapeCity.ActiveReports
                         box.Text = box.FormatValue(box.Value);
                     }
                 }
+                foreach (Label label in section.Controls.OfType<Label>().Where(label => !string.IsNullOrEmpty(label.DataField) && fields[label.DataField] != null))
+                    label.Text = Convert.ToString(fields[label.DataField].Value);
                 section.OnFormat();
             }
 
@@ -427,6 +429,8 @@ namespace GrapeCity.ActiveReports
                     };
                     if (text is ReportInfo info)
                         item.Info = info;
+                    else if (text is Label && blank && !string.IsNullOrEmpty(text.DataField))
+                        item.Text = string.Empty;
                     else if (text is TextBox box)
                     {
                         if (blank && !string.IsNullOrEmpty(box.DataField)) item.Text = string.Empty;

@@ -72,6 +72,59 @@ namespace RalveLia.Tests.Land
         }
     }
 
+    public class FertReportTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void CropReportListsTheCropsFertiliserApplication()
+        {
+            var spreader = new Person { ContactName = "Farm Hand", ShowInDropDown = true };
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                var holding = new Holding { HoldingName = "Home Farm", HoldingNumber = "123456789" };
+                holding.Update();
+                spreader.Update();
+                var field = new Field { FieldName = "Long Meadow", Holding = holding.HoldingId, TotalArea = 10m, CroppableArea = 8m, SpreadableArea = 8m };
+                field.Update();
+                new Crop { Field = field, CropArea = 8m, CropType = -100, CroppingYear = 2026, CropStatus = 2 }.Update();
+                connection.Commit();
+            }
+            RalveLia.Data.Globals.ResetContacts();
+
+            var item = MenuSections.LoadArgs(MenuSections.Land_Utilisation_Index);
+            using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                screen.GetMainGrid().Rows.Single().Selected = true;
+                Ui.Working<frmAddFert>(add =>
+                {
+                    T Find<T>(string name) where T : Control => (T)add.Controls.Find(name, true)[0];
+                    Find<PersonDropDown>("ddPerformedBy").ContactId = spreader.ContactId;
+                    Find<MemoryDropDown>("ddApplicationMethod").Text = "Spinner";
+                    Find<YesNoRadio>("radStockCupboard").Value = false;
+                    Find<IntDropDown>("ddFertiliserType").Value = RalveLia.Data.Stock.Enums.FertiliserType.SolidManufactured;
+                    Find<MemoryDropDown>("ddProductName").Text = "Ammonium Nitrate";
+                    var qty = Find<RalveLia.Common.Controls.RateEditor>("rteQty");
+                    qty.IsRate = false;
+                    qty.Total = 400m;
+                    for (int page = 0; page < 6 && add.Visible && add.DialogResult == DialogResult.None; page++)
+                    {
+                        Find<Button>("btnSave").PerformClick();
+                        Application.DoEvents();
+                    }
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Events", "Fertiliser Application... (F)"));
+
+                screen.GetMainGrid().Rows.Single().Selected = true;
+                var text = Ui.Printed(() => Ui.Working<RalveLia.Land.Reports.CropReport.frmCropReport>(print => Ui.Click(print, "btnSave"), () => Ui.Working<frmReport>(reports =>
+                {
+                    ((Button)reports.Controls.Find("btnCropReport", true)[0]).PerformClick();
+                    reports.Close();
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Select Report..."))));
+                Assert.Contains("Ammonium Nitrate", text);
+            }
+        }
+    }
+
     public class FertPlanTests : IClassFixture<FarmDatabase>
     {
         [Fact]

@@ -71,6 +71,26 @@ namespace RalveLia.Tests.Land
         }
 
         [Fact]
+        public void FieldHistoryReportHeadsEachFieldWithItsSoilAnalysis()
+        {
+            TwoYears();
+            var item = MenuSections.LoadArgs(MenuSections.Land_Utilisation_Year_Index, new List<object> { 2026 });
+            using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                screen.GetMainGrid().Rows.First().Selected = true;
+                var text = Ui.Printed(() => Ui.Answering<ValraLin.Dialogs.RangeFinder.DateRange>(DialogResult.OK, () => Ui.Working<frmReport>(reports =>
+                {
+                    ((Button)reports.Controls.Find("btnFieldHistory", true)[0]).PerformClick();
+                    reports.Close();
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Select Report..."))));
+                // A field with no analysis in its history: the heading the report gives it, not the design text.
+                Assert.Matches(@"Long Meadow[\s\S]*Soil Analysis", text);
+                Assert.DoesNotContain("83/80/0888", text);
+            }
+        }
+
+        [Fact]
         public void BiodiversityPlanKeepsWhatIsEntered()
         {
             TwoYears();

@@ -97,4 +97,60 @@ namespace RalveLia.Tests.Land
             Assert.Equal(30m, SprayFactory.Load(spray.ProductId).Qty);
         }
     }
+
+    public class SprayPlanReportTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void SprayPlanReportPrintsEachProductsRateAndLoadsFromItsTotal()
+        {
+            var sprayer = new Person { ContactName = "Sprayer", ShowInDropDown = true };
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                var holding = new Holding { HoldingName = "Home Farm", HoldingNumber = "123456789" };
+                holding.Update();
+                sprayer.Update();
+                var field = new Field { FieldName = "Long Meadow", Holding = holding.HoldingId, TotalArea = 4m, CroppableArea = 4m, SprayableArea = 4m };
+                field.Update();
+                new Crop { Field = field, CropArea = 4m, CropType = -100, CroppingYear = 2026, CropStatus = 2 }.Update();
+                connection.Commit();
+            }
+            RalveLia.Data.Globals.ResetContacts();
+
+            var item = MenuSections.LoadArgs(MenuSections.Land_Utilisation_Index);
+            using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                screen.GetMainGrid().Rows.Single().Selected = true;
+                Ui.Working<frmAddPlan>(add =>
+                {
+                    T Find<T>(string name) where T : Control => (T)add.Controls.Find(name, true)[0];
+                    Find<Control>("txtPlanReference").Text = "Wild oats";
+                    Find<PersonDropDown>("ddPerformedBy").ContactId = sprayer.ContactId;
+                    Find<ValraLin.Controls.NumberEditors.PaddedEditor>("numApplicationRate").Value = 100m;
+                    Find<ValraLin.Controls.NumberEditors.PaddedEditor>("numTankCapacity").Value = 1200m;
+                    for (int page = 0; page < 2; page++) { Find<Button>("btnSave").PerformClick(); Application.DoEvents(); }
+                    var sprays = Find<SprayPlanPage>("pnlSprays");
+                    var panel = sprays.Panels.FirstOrDefault() ?? sprays.AddTab();
+                    panel.Controls.Find("ddProductName", true)[0].Text = "Avadex";
+                    // The user picks litres, the one unit a spray's list offers.
+                    ((IntDropDown)panel.Controls.Find("ddUnit", true)[0]).SelectedIndex = 0;
+                    var qty = (RateEditor)panel.Controls.Find("rteQty", true)[0];
+                    qty.IsRate = false;
+                    qty.Total = 2m;
+                    for (int page = 0; page < 4 && add.Visible && add.DialogResult == DialogResult.None; page++) { Find<Button>("btnSave").PerformClick(); Application.DoEvents(); }
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Plans", "Spray Treatment Plan..."));
+            }
+
+            item = MenuSections.LoadArgs(MenuSections.LandTreatmentPlanAllIndex);
+            using (var screen = new frmTreatmentPlan(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                screen.GetMainGrid().Rows.Single().Selected = true;
+                var text = Ui.Printed(() => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Spray Treatment Plan..."));
+                // 2 lt over 4 ha: 0.50 lt/ha; a full tank covers 12 ha (6.00 lt), the partial tank the 4 ha.
+                Assert.Matches(@"Avadex\s+0\.50 lt/ha\s+6\.00 lt\s+2\.00 lt\s+2\.00 lt", text);
+            }
+        }
+    }
 }

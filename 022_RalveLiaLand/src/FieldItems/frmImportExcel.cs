@@ -58,6 +58,8 @@ namespace RalveLia.Land.FieldItems
 
 		protected override void OnSaveClick(EventArgs e)
 		{
+			if (!Validation()) return;
+
 			using (OpenFileDialog openFileDialog = new System.Windows.Forms.OpenFileDialog())
 			{
 				openFileDialog.Title = "Import Fields";

@@ -7,9 +7,9 @@ using ValraLin.Data;
 namespace RalveLia.Land.Reports.SprayPlan
 {
     /// <summary>
-    /// The plan's products: each one's rate per hectare and how much goes into a full tank, into
-    /// the partial tank and in all. A full tank covers the tank capacity over the application
-    /// rate; the partial tank covers what is left of the area.
+    /// The plan's products: each one's rate per hectare (its total used over the area) and how much
+    /// goes into a full tank, into the partial tank and in all. A full tank covers the tank
+    /// capacity over the application rate; the partial tank covers what is left of the area.
     /// </summary>
     public class rptProducts : TableReport
     {
@@ -17,7 +17,7 @@ namespace RalveLia.Land.Reports.SprayPlan
             {
                 decimal fullArea = plan.ApplicationRate == 0 ? 0 : plan.TankCapacity / plan.ApplicationRate;
                 decimal partialArea = area - fullLoads * fullArea;
-                string Amount(TreatmentPlanProduct item, decimal hectares) => (item.ProductUsed * hectares).ToString("#,##0.00") + " " + Units.ToString(item.ProductUsedUnit);
+                string Amount(TreatmentPlanProduct item, decimal hectares) => ((area == 0 ? 0 : item.ProductUsed / area) * hectares).ToString("#,##0.00") + " " + Units.ToString(item.ProductUsedUnit);
                 return products.Select(item => new object[] { item.ProductName, Amount(item, 1) + "/ha", Amount(item, fullArea), Amount(item, partialArea > 0 ? partialArea : 0), Amount(item, area) });
             },
             ("Product", 2.3f), ("Rate", 1.3f), ("Full Load", 1.3f), ("Partial Load", 1.3f), ("Total", 1.3f))
