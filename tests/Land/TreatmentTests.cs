@@ -133,8 +133,10 @@ namespace RalveLia.Tests.Land
                     var sprays = Find<SprayPlanPage>("pnlSprays");
                     var panel = sprays.Panels.FirstOrDefault() ?? sprays.AddTab();
                     panel.Controls.Find("ddProductName", true)[0].Text = "Avadex";
-                    // The user picks litres, the one unit a spray's list offers.
-                    ((IntDropDown)panel.Controls.Find("ddUnit", true)[0]).SelectedIndex = 0;
+                    // The new product's kg is not in a spray's list: the unit box holds none, and the user picks litres, the one it offers.
+                    var unit = (IntDropDown)panel.Controls.Find("ddUnit", true)[0];
+                    Assert.Null(((Infragistics.Win.UltraWinEditors.UltraComboEditor)unit).Value);
+                    unit.SelectedIndex = 0;
                     var qty = (RateEditor)panel.Controls.Find("rteQty", true)[0];
                     qty.IsRate = false;
                     qty.Total = 2m;

@@ -77,7 +77,8 @@ namespace Infragistics.Win.UltraWinEditors
                     }
                 }
                 finally { syncing = false; }
-                SetValue(item != null ? item.DataValue : value);
+                // A DropDownList editor keeps no value that none of its items has, as the real editor does.
+                SetValue(item != null ? item.DataValue : dropDownStyle == DropDownStyle.DropDownList ? null : value);
             }
         }
 
