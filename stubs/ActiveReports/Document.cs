@@ -220,14 +220,22 @@ namespace GrapeCity.ActiveReports.Document.Section
         }
     }
 
-    /// <summary>Measures text in inches on a 96 dpi bitmap.</summary>
+    /// <summary>Measures text in inches on a 96 dpi bitmap. libgdiplus lays text out with Pango, which is not
+    /// thread-safe: a report run on a worker thread while a viewer shows (the program's preview builds its report
+    /// so) is measured on the viewer's thread, where the windows paint their text.</summary>
     internal static class Measure
     {
         private const float Dpi = 96f;
         public static readonly Graphics Graphics = Graphics.FromImage(new Bitmap(1, 1));
 
+        /// <summary>The last viewer made.</summary>
+        public static Control Viewer;
+
         public static SizeF Size(string text, Font font, float width, StringFormat format)
         {
+            Control viewer = Viewer;
+            if (viewer != null && viewer.IsHandleCreated && !viewer.IsDisposed && viewer.InvokeRequired)
+                return (SizeF)viewer.Invoke(new Func<SizeF>(() => Size(text, font, width, format)));
             lock (Graphics)
             {
                 SizeF size = Graphics.MeasureString(string.IsNullOrEmpty(text) ? " " : text, font, new SizeF(Math.Max(width, 0.01f) * Dpi, float.MaxValue), format);

@@ -16,6 +16,7 @@ namespace GrapeCity.ActiveReports.Viewer.Win
 
         public Viewer()
         {
+            Measure.Viewer = this;
             this.Toolbar = new ViewerToolbar(this);
             this.scroller.Controls.Add(this.view);
             this.Controls.Add(this.scroller);
