@@ -21,6 +21,9 @@ namespace RalveLia.Common
             ForceRestart = true;
             MainForm?.Close();
             Application.Restart();
+            // Mono's Restart posts one quit, which the innermost modal loop (a dialog's) takes, so the
+            // main loop would never end: the old program ends here, as Main does after the main loop.
+            System.Environment.Exit(0);
         }
 
         public static void Exit(bool allowReminderCheck)

@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.UltraWinEditors;
 using RalveLia.Cattle.AnimalItems;
 using RalveLia.Cattle.BirthItems;
@@ -12,7 +14,9 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Tests.Data;
 using ValraLin.Controls.DropDowns;
+using ValraLin.Controls.Editors;
 using ValraLin.Controls.MenuStrip;
+using ValraLin.Controls.NumberEditors;
 using ValraLin.Validation;
 using Xunit;
 using static RalveLia.Tests.Cattle.CattleFarm;
@@ -70,6 +74,54 @@ namespace RalveLia.Tests.Cattle
                     Assert.Equal(year < DateTime.Today.Year ? new (string, string)[0] : new[] { ("UK123456100001", "UK123456200002") }, pairs);
                 }
             }
+        }
+
+        [Fact]
+        public void UndoCalvingOfTwoBirthsTakesTheSecurityCodeShownAndDeletesTheCalves()
+        {
+            var farm = new CattleFarm();
+            var calves = new[] { "UK123456300003", "UK123456300004" };
+            // Two calves born on the farm, each with its birth, as the ScotMoves import records them.
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                foreach (var tag in calves)
+                {
+                    var calf = new Animal { Eartag = tag, Breed = "AA", DateOfBirth = DateTime.Today.AddDays(-10), GeneticDam = "UK654321300009", CattleStatus = CattleStatus.HeiferCalf };
+                    calf.Extra.OnFarm = 1;
+                    calf.Extra.BornOnFarm = true;
+                    calf.Extra.Location = farm.Home.LocationId;
+                    calf.Update();
+                    new Birth { Animal = calf, EventDate = calf.DateOfBirth, MovedTo = farm.Home.LocationId, MovementDate = calf.DateOfBirth, CattleStatusAtEvent = 104 }.Update();
+                    calf.ReSync();
+                }
+                connection.Commit();
+            }
+            string question = null;
+            var result = DialogResult.None;
+            var births = MenuSections.LoadArgs(MenuSections.Cattle_Births_Index);
+            using (var list = new frmBirth(births.FormArgs) { FormIndex = births.FormType })
+            using (Ui.ShowAsSection(list))
+            {
+                var grid = list.GetMainGrid();
+                foreach (var row in grid.Rows.Where(r => calves.Contains(((Birth)r.ListObject).Eartag)))
+                    row.Selected = true;
+                Ui.Working<frmDeleteBirths>(undo =>
+                {
+                    question = (string)Find<UltraFormattedLinkLabel>(undo, "ultraFormattedLinkLabel1").Value;
+                    // The code the confirmation shows, typed in; the births counted and the calves deleted too.
+                    var code = Regex.Match((string)Find<UltraFormattedLinkLabel>(undo, "lblConfirmationMessage").Value, @"<b>(\d{4})</b>").Groups[1].Value;
+                    Find<PinEditor>(undo, "txtPinCode").Text = code;
+                    Find<NumberEditor>(undo, "numQty").Value = 2;
+                    Find<YesNoRadio>(undo, "chkDeleteAnimals").Value = true;
+                    Ui.Click(undo, "btnSave");
+                    result = undo.DialogResult;
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Management", "Undo Calving..."));
+            }
+            Assert.NotEmpty(question);
+            Assert.Equal(DialogResult.OK, result);
+            Assert.DoesNotContain(BirthFactory.LoadAll(), b => calves.Contains(b.Eartag));
+            Assert.DoesNotContain(AnimalFactory.LoadAll(), a => calves.Contains(a.Eartag));
         }
     }
 }

@@ -302,6 +302,38 @@ namespace RalveLia.Tests.Start
         }
 
         [Fact]
+        public void BackupIndicatorBacksUpToAFolder()
+        {
+            var file = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName, "Farm.zip");
+            string Text(Form form, string label) => (string)((UltraFormattedLinkLabel)form.Controls.Find(label, true)[0]).Value;
+            string[] choices = null;
+            string online = null;
+            bool success = false;
+            using (var main = new frmRalveLia())
+            {
+                main.Show();
+                // The Home screen's backup indicator, clicked.
+                var indicator = main.ActiveMdiChild.Controls.Find("lblMessage", true).Single(c => c.Parent is RalveLia.Home.Situation.BackupIndicator);
+                Ui.Working<frmBackup>(backup =>
+                {
+                    choices = new[] { "ultraFormattedLinkLabel1", "ultraFormattedLinkLabel2", "ultraFormattedLinkLabel3" }.Select(label => Text(backup, label)).ToArray();
+                    // Online asks first what its Continue does; cancelled.
+                    Ui.Working<frmBackupOnline>(dialog => { online = Text(dialog, "ultraFormattedLinkLabel3"); Ui.Click(dialog, "btnCancel"); },
+                        () => ((Button)backup.Controls.Find("btnOnline", true)[0]).PerformClick());
+                    RalveLia.Tests.Cattle.CattleFarm.ChooseFile(file, () => ((Button)backup.Controls.Find("btnFolder", true)[0]).PerformClick());
+                    Ui.WaitFor(() => backup.Success);
+                    success = backup.Success;
+                    Ui.Click(backup, "btnCancel");
+                }, () => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(indicator, new object[] { EventArgs.Empty }));
+            }
+            Assert.All(choices, choice => Assert.StartsWith("<b>Backup", choice));
+            Assert.Contains("Continue", online);
+            Assert.True(success);
+            using (var zip = Ionic.Zip.ZipFile.Read(file))
+                Assert.NotEmpty(zip.Entries);
+        }
+
+        [Fact]
         public void NetworkFindKeepsTheFolderPicked()
         {
             var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "Communication")).FullName;

@@ -41,7 +41,9 @@ namespace ValraLin.Backup
             }
 
             // Folders go under Root plus their own name, e.g. "C:\\x\\Data" with Root "\\b\\" is
-            // stored as "\\b\\Data".
+            // stored as "\\b\\Data". One a new install has not made yet (its error logs, communication
+            // logs, sheep documents) goes in empty, so that a restore finds it.
+            Directory.CreateDirectory(file.Source);
             zip.AddDirectory(file.Source, file.Root + new DirectoryInfo(file.Source).Name);
         }
 

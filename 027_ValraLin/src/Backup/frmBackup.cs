@@ -44,8 +44,8 @@ namespace ValraLin.Backup
             this.btnOnline.LoadImages(Size48x48.Normal.Globe, Size48x48.Hot.Globe);
             this.btnFolder.LoadImages(Size48x48.Normal.Open, Size48x48.Hot.Open);
 
-            // Exclude the drive that the OS is installed on.
-            string systemDrive = Path.GetPathRoot(Environment.GetFolderPath(Environment.SpecialFolder.System));
+            // Exclude the drive that the OS is installed on (Mono gives no system folder, whose root is then "/").
+            string systemDrive = Path.GetPathRoot(Environment.GetFolderPath(Environment.SpecialFolder.System) + Path.DirectorySeparatorChar);
 
             // Populate the usb drive ddl.
             foreach (var item in DriveInfo.GetDrives().Reverse().Where(item => item.IsReady && item.DriveType != DriveType.CDRom))

@@ -101,6 +101,11 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves
             Holding newHolding = null;
             var animalsToReSync = new List<Animal>();
 
+            // The holding and location caches are loaded before the save, so that a first load does not
+            // already hold the new holding and location that are added to them below.
+            var holdings = Globals.Holdings;
+            var locations = Globals.Locations;
+
             using (var conn = Farm.Connection.DbConnection)
             {
                 conn.Open(true);
@@ -123,7 +128,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves
                     };
 
                     newHolding.Update();
-                    Globals.Holdings.Add(newHolding);
+                    holdings.Add(newHolding);
                 }
 
                 // When a location was passed in, createLocation is false and CattleLocation keeps
@@ -141,7 +146,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves
                     };
 
                     this.CattleLocation.Update();
-                    Globals.Locations.Add(this.CattleLocation);
+                    locations.Add(this.CattleLocation);
                 }
 
                 foreach (var animal in this.cattle.Animals)
