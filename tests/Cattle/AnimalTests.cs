@@ -61,4 +61,21 @@ namespace RalveLia.Tests.Cattle
             }
         }
     }
+
+    public class AnimalListTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void LivingCowListsItsBlankDatesAndDaysAsTheirFiltersShowThem()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var row = farm.PurchaseAndSelect(screen, "UK123456100029", CattleStatus.Cow, DateTime.Today.AddYears(-4)).Rows.Single();
+                // Not yet left, never calved here: the departure date's "--" and the days' "-".
+                Assert.Equal(("--", "-"), (row.Cells["DepartureDate"].Text, row.Cells["DaysSinceLastCalved"].Text));
+            }
+        }
+    }
 }

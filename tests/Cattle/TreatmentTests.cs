@@ -1,6 +1,9 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinProgressBar;
 using RalveLia.Cattle.AnimalItems;
 using RalveLia.Cattle.TreatmentItems;
 using RalveLia.Common;
@@ -61,6 +64,7 @@ namespace RalveLia.Tests.Cattle
             var stock = new RalveLia.Data.Medical.Medicine { ProductName = "Hoofcare 50", PurchaseDate = DateTime.Today.AddDays(-9), BatchNumber = "HC50", Qty = 100, PurchaseQty = 100, PurchaseUnit = 200, UsageUnit = 200,
                 Expiry = DateTime.Today.AddYears(1), TreatmentType = RalveLia.Data.Medical.Enums.TreatmentType.Medicine, WithdrawalCattleMeat = 28, WithdrawalCattleMilk = 7 };
             stock.Update();
+            string remaining = null;
             var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
             using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
             using (Ui.ShowAsSection(screen))
@@ -78,9 +82,15 @@ namespace RalveLia.Tests.Cattle
                     panel.StockName = "Hoofcare 50";
                     panel.Dose = 15;
                     panel.TreatmentReasonId = TreatmentReason.Lameness;
+                    // The batch's Remaining cell is drawn with the stock left in it.
+                    var batches = Find<UltraGrid>(panel, "gridBreakdown");
+                    var bar = ((UltraControlContainerEditor)batches.DisplayLayout.Bands[0].Columns["Product"].EditorComponent).RenderingControl.Controls.OfType<UltraProgressBar>().Single();
+                    Ui.WaitFor(() => bar.Text != string.Empty);
+                    remaining = bar.Text;
                     Finish(treat);
                 }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Treatment... (T)"));
             }
+            Assert.Equal("85 ml", remaining);
             Assert.Equal(85m, RalveLia.Data.Medical.MedicineFactory.Load(stock.ProductId).Qty);
             var given = TreatmentFactory.LoadAll().Single(t => t.Eartag == "UK123456100015");
             Assert.Equal(("Hoofcare 50", DateTime.Today.AddDays(28)), (given.MedicineName, given.MeatWithdrawalDate));

@@ -121,6 +121,7 @@ namespace RalveLia.Tests.Stock
             using (Ui.ShowAsSection(screen))
             {
                 (string, string, object, string) filled = default;
+                (string, int) shown = default;
                 Ui.Working<frmAddSpray>(add =>
                 {
                     Ui.Working<frmFindSpray>(find =>
@@ -131,9 +132,14 @@ namespace RalveLia.Tests.Stock
                     }, () => ((Button)add.Controls.Find("picFindSpray", true)[0]).PerformClick());
                     filled = (add.Controls.Find("ddProductName", true)[0].Text, add.Controls.Find("txtMapp", true)[0].Text,
                         ((UltraOptionSet)add.Controls.Find("optLerap", true)[0]).Value, add.Controls.Find("ddActiveIngredient", true)[0].Text);
+                    // The category chosen shows: its item is not covered by another one.
+                    var items = add.Controls.Find("optLerap", true)[0].Controls.OfType<RadioButton>().ToList();
+                    var chosen = items.Single(button => button.Checked);
+                    shown = (chosen.Text, items.Count(button => button.Bounds.IntersectsWith(chosen.Bounds)));
                     add.Close();
                 }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Purchase Spray... (P)"));
                 Assert.Equal(("Demofarm Aphidstop 100 CS", "90103", (object)'A', "100 g/l lambda-cyhalothrin"), filled);
+                Assert.Equal(("A", 1), shown);
             }
         }
     }

@@ -455,11 +455,21 @@ namespace Infragistics.Win.UltraWinGrid
             e.FormattingApplied = true;
         }
 
-        /// <summary>Cells with an image (from their appearances or their value) are drawn here.</summary>
+        /// <summary>Cells of a control container editor (its rendering control) and cells with an image (from their
+        /// appearances or their value) are drawn here.</summary>
         private void PaintCell(DataGridViewCellPaintingEventArgs e)
         {
             var cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell == null) return;
+            if (cell.Column.EditorComponent is Infragistics.Win.UltraWinEditors.UltraControlContainerEditor container && container.RenderingControl != null)
+            {
+                e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0);
+                object value = cell.Value;
+                if (value != null && value != DBNull.Value) container.DrawCell(e.Graphics, e.CellBounds, value);
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.Border);
+                e.Handled = true;
+                return;
+            }
             object image = cell.Appearance?.Image ?? cell.Row.CellAppearance?.Image ?? cell.Column.CellAppearance?.Image ?? (cell.Value as Image);
             var picture = image as Image;
             if (picture == null) return;
@@ -496,6 +506,9 @@ namespace Infragistics.Win.UltraWinGrid
             if (before.Cancel) return;
             try
             {
+                // Typed text goes through the editor's data filter, as the real grid's editor takes it.
+                if (value is string typed && cell.Column.Editor.DataFilter != null)
+                    value = cell.Column.Editor.Convert(typed, ConversionDirection.OwnerToEditor);
                 cell.OriginalValue = cell.Value;
                 cell.Column.SetValue(cell.Row, value);
             }

@@ -232,14 +232,17 @@ namespace Infragistics.Win.UltraWinGrid
             else unboundValues[row] = value;
         }
 
-        /// <summary>The text the grid shows for a value: the value list's text, else the value formatted.</summary>
+        /// <summary>The text the grid shows for a value: the value list's text, else the text of the editor's data
+        /// filter, else the value formatted (a date with no format as a short date, as the grid's date editor shows it).</summary>
         internal string GetText(object value)
         {
             if (value == null || value == DBNull.Value) return string.Empty;
             string listText = ValueList?.GetText(value);
             if (listText != null) return listText;
+            if (Editor.DataFilter != null) return Editor.FilteredText(value);
             if (!string.IsNullOrEmpty(Format) && value is IFormattable formattable)
                 return formattable.ToString(Format, FormatInfo);
+            if (value is DateTime date) return date.ToString("d", FormatInfo ?? System.Globalization.CultureInfo.CurrentCulture);
             return Convert.ToString(value, FormatInfo ?? System.Globalization.CultureInfo.CurrentCulture);
         }
 

@@ -41,6 +41,14 @@ namespace Infragistics.Win
             if (DataFilter == null) return value;
             return DataFilter.Convert(new EditorDataFilterConvertArgs(value, direction));
         }
+
+        /// <summary>The text the data filter gives for a value: its EditorToOwner answer, or its EditorToDisplay one
+        /// where it refuses EditorToOwner (a filter throws an ApplicationException for a direction it does not take).</summary>
+        internal string FilteredText(object value)
+        {
+            try { return System.Convert.ToString(Convert(value, ConversionDirection.EditorToOwner)); }
+            catch (ApplicationException) { return System.Convert.ToString(Convert(value, ConversionDirection.EditorToDisplay)); }
+        }
     }
 
     /// <summary>A control or component whose editor a grid column can use (a column's EditorComponent).</summary>

@@ -110,7 +110,8 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 int index = i;
                 var rb = new RadioButton { Text = Items[i].DisplayText, AutoSize = true, Checked = i == checkedIndex, TabStop = i == 0, Tag = Items[i] };
-                var size = rb.GetPreferredSize(Size.Empty);
+                // Mono does not size an AutoSize radio button itself: it would keep its default width over the next items.
+                var size = rb.Size = rb.GetPreferredSize(Size.Empty);
                 if (x > ItemOrigin.X && x + size.Width > Width) { x = ItemOrigin.X; y += size.Height + ItemSpacingVertical; }
                 rb.Location = new Point(x, y);
                 x += size.Width + ItemSpacingHorizontal + 4;
@@ -298,6 +299,29 @@ namespace Infragistics.Win.UltraWinEditors
         public Control RenderingControl { get; set; }
         public string RenderingControlPropertyName { get; set; }
         public EmbeddableEditorBase Editor { get; } = new EmbeddableEditorBase();
+
+        /// <summary>Draws a cell as the editor does: the rendering control, given the cell's value through its
+        /// RenderingControlPropertyName and the cell's size, drawn in the cell's bounds.</summary>
+        internal void DrawCell(Graphics graphics, Rectangle bounds, object value)
+        {
+            RenderingControl.GetType().GetProperty(RenderingControlPropertyName).SetValue(RenderingControl, value);
+            // At 0,0: Mono's DrawToBitmap clips a control's drawing to its Bounds.
+            RenderingControl.Bounds = new Rectangle(Point.Empty, bounds.Size);
+            Draw(graphics, RenderingControl, bounds.Location);
+        }
+
+        /// <summary>Draws the control and over it its shown children (Mono's DrawToBitmap draws the control alone).</summary>
+        private static void Draw(Graphics graphics, Control control, Point at)
+        {
+            if (control.Width <= 0 || control.Height <= 0) return;
+            using (var image = new Bitmap(control.Width, control.Height))
+            {
+                control.DrawToBitmap(image, new Rectangle(Point.Empty, control.Size));
+                graphics.DrawImage(image, at);
+            }
+            for (int i = control.Controls.Count - 1; i >= 0; i--)
+                if (control.Controls[i].Visible) Draw(graphics, control.Controls[i], new Point(at.X + control.Controls[i].Left, at.Y + control.Controls[i].Top));
+        }
     }
 }
 
