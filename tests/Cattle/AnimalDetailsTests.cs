@@ -157,6 +157,99 @@ namespace RalveLia.Tests.Cattle
             Assert.Equal(DateTime.Today.AddDays(28), cow.MeatWithdrawalEnds);
         }
 
-        static System.Collections.Generic.IEnumerable<T> All<T>(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => (c is T t ? new[] { t } : new T[0]).Concat(All<T>(c)));
+        internal static System.Collections.Generic.IEnumerable<T> All<T>(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => (c is T t ? new[] { t } : new T[0]).Concat(All<T>(c)));
+    }
+
+    /// <summary>The details worked out from a bought cow's treatment and TB test, as the console, the lists and the search show them.</summary>
+    public class AnimalWorkedOutDetailsTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void BoughtCowTreatedTodayShowsItOnTheConsoleWithHerPurchaseWeight()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            string treated = null, bought = null;
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = farm.PurchaseAndSelect(screen, "UK123456500012", CattleStatus.Cow, DateTime.Today.AddYears(-4), weight: 512.5m);
+                Ui.Working<frmAddTreatment>(treat =>
+                {
+                    Find<Button>(treat, "btnOperation").PerformClick();
+                    Find<IntDropDown>(treat, "ddReason").Value = TreatmentReason.Lameness;
+                    Find<LocationDropDown>(treat, "ddLocation").LocationId = farm.Home.LocationId;
+                    Find<PersonDropDown>(treat, "ddAdministeredBy").ContactId = farm.Haulier.ContactId;
+                    Finish(treat);
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Treatment... (T)"));
+
+                // The console: her eartag found, and the column's layout given the Purchase Details panel.
+                Ui.Working<RalveLia.Cattle.ConsoleItems.frmConsole>(console =>
+                {
+                    Find<Control>(console, "txtEartag").Text = "UK123456500012";
+                    Find<Button>(console, "btnFind").PerformClick();
+                    Ui.Working<ValraLin.Stack.frmStackLayout>(layout =>
+                    {
+                        var panels = AnimalDetailsTests.All<DataGridView>(Find<UltraGrid>(layout, "gridColumns")).First();
+                        var row = panels.Rows.Cast<DataGridViewRow>().First(r => r.Cells.Cast<DataGridViewCell>().Any(c => Equals(c.FormattedValue, "Purchase Details"))).Index;
+                        typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panels, new object[] { new DataGridViewCellEventArgs(0, row) });
+                        Ui.Click(layout, "btnSave");
+                    }, () => Find<Button>(console, "btnLayout").PerformClick());
+                    Application.DoEvents();
+                    treated = string.Join("|", AnimalDetailsTests.All<Control>(AnimalDetailsTests.All<RalveLia.Cattle.ConsoleItems.Outputs.optTreatment>(console).Single()).Select(c => c.Text));
+                    bought = Find<Control>(AnimalDetailsTests.All<RalveLia.Cattle.ConsoleItems.Outputs.optPurchaseDetails>(console).Single(), "lblWeight").Text;
+                    console.Close();
+                }, () => Find<Button>(screen, "btnConsole").PerformClick());
+            }
+            Assert.Contains($"{DateTime.Today.ToShortDateString()} (0 days)", treated);
+            Assert.Equal("512.50", bought);
+        }
+
+        [Fact]
+        public void TbTestedCowIsListedAsPreMovementTestedAndFoundByHerEid()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = farm.PurchaseAndSelect(screen, "UK123456600013", CattleStatus.Cow, DateTime.Today.AddYears(-3));
+                // A skin test today, read and passed.
+                Ui.Working<RalveLia.Cattle.TbTestItems.frmAddTbTest>(test =>
+                {
+                    Find<IntDropDown>(test, "ddTestMethod").Value = TbTestMethod.Skin;
+                    Find<LocationDropDown>(test, "ddLocation").LocationId = farm.Home.LocationId;
+                    Find<PersonDropDown>(test, "ddVet").ContactId = farm.Haulier.ContactId;
+                    Ui.Working<frmFindMedicine>(find => Ui.DoubleClickRow(Find<UltraGrid>(find, "gridResults"), 0),
+                        () => Find<Button>(test, "picFindMedicine").PerformClick());
+                    Find<UltraCheckEditor>(test, "chkSkinResults").Checked = true;
+                    Next(test);
+                    Application.DoEvents();
+                    Find<UltraGrid>(test, "gridAnimals").Rows[0].Cells["TestResult"].Value = TbTestResult.Passed;
+                    Finish(test);
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Testing", "TB Test... (B)"));
+            }
+
+            // The home page's Pre-Movement Tested list.
+            using (var list = new frmAnimal(new ValraLin.Forms.FormLoadArgs(30)) { FormIndex = 20100 })
+            using (Ui.ShowAsSection(list))
+                Assert.Equal("UK123456600013", ((Animal)list.GetMainGrid().Rows.Single().ListObject).Eartag);
+            Assert.Equal(1, AnimalFactory.CountTbTestPreMovementValidOnFarm());
+
+            // The cattle search by her EID number.
+            using (var search = new RalveLia.Cattle.SearchItems.frmSearchAnimal())
+            {
+                var found = DialogResult.None;
+                Ui.Working<RalveLia.Cattle.SearchItems.frmSearchAnimal>(dialog =>
+                {
+                    Find<UltraComboEditor>(dialog, "ddColumn").Value = "EID Number";
+                    typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Control>(dialog, "picAdd"), new object[] { EventArgs.Empty });
+                    Find<Control>(AnimalDetailsTests.All<ValraLin.Search.Panels.StringPanel>(dialog).Single(p => p.Description == "EID Number"), "txtParameter").Text = "0826123456600013";
+                    Application.DoEvents();
+                    Find<Button>(dialog, "btnSearch").PerformClick();
+                }, () => found = search.ShowDialog());
+                Assert.Equal(DialogResult.OK, found);
+                Assert.Equal(new[] { "UK123456600013" }, AnimalFactory.LoadCommand(search.DatabaseCommand).Select(a => a.Eartag));
+            }
+        }
     }
 }

@@ -82,7 +82,7 @@ namespace RalveLia.Tests.Cattle
         }
 
         /// <summary>Buys in an animal from the market through the animals screen's purchase dialog.</summary>
-        public void Purchase(Form screen, string eartag, int status, DateTime born, string breed = "LIM")
+        public void Purchase(Form screen, string eartag, int status, DateTime born, string breed = "LIM", decimal weight = 0)
         {
             Ui.Working<frmAddPurchase>(purchase =>
             {
@@ -98,6 +98,7 @@ namespace RalveLia.Tests.Cattle
                     Find<BreedDropDown>(add, "ddBreed").Text = breed;
                     Find<EartagEditor>(add, "tagDam").Eartag = "UK654321300001";
                     Find<DateEditor>(add, "dtpBirthDate").Value = born;
+                    if (weight > 0) Find<ValraLin.Controls.NumberEditors.PaddedEditor>(add, "numWeight").Value = weight;
                     Ui.Click(add, "btnSave");
                 }, () => Find<Button>(purchase, "btnAddAnimal").PerformClick());
                 Finish(purchase);
@@ -106,9 +107,9 @@ namespace RalveLia.Tests.Cattle
 
         /// <summary>Buys in an animal on the animals screen and selects its row, as a user does
         /// before entering one of its events; gives the screen's grid.</summary>
-        public CyvirenGrid PurchaseAndSelect(frmAnimal screen, string eartag, int status, DateTime born, string breed = "LIM")
+        public CyvirenGrid PurchaseAndSelect(frmAnimal screen, string eartag, int status, DateTime born, string breed = "LIM", decimal weight = 0)
         {
-            Purchase(screen, eartag, status, born, breed);
+            Purchase(screen, eartag, status, born, breed, weight);
             var grid = screen.GetMainGrid();
             Ui.WaitFor(() => grid.Rows.Any(r => (string)r.Cells["Eartag"].Value == eartag));
             grid.Rows.Single(r => (string)r.Cells["Eartag"].Value == eartag).Selected = true;
