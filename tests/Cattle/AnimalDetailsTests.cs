@@ -157,6 +157,20 @@ namespace RalveLia.Tests.Cattle
             Assert.Equal(DateTime.Today.AddDays(28), cow.MeatWithdrawalEnds);
         }
 
+        [Fact]
+        public void LivingAnimalShowsNoAgeAtDeathOnTheAnimalsList()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = farm.PurchaseAndSelect(screen, "UK123456100036", CattleStatus.Cow, DateTime.Today.AddYears(-4));
+                var row = grid.Rows.Single(r => (string)r.Cells["Eartag"].Value == "UK123456100036");
+                Assert.Equal("-", row.Cells["AgeMonthDaysAtDeath"].Value);
+            }
+        }
+
         static System.Collections.Generic.IEnumerable<T> All<T>(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => (c is T t ? new[] { t } : new T[0]).Concat(All<T>(c)));
     }
 }

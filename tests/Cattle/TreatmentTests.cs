@@ -85,5 +85,53 @@ namespace RalveLia.Tests.Cattle
             var given = TreatmentFactory.LoadAll().Single(t => t.Eartag == "UK123456100015");
             Assert.Equal(("Hoofcare 50", DateTime.Today.AddDays(28)), (given.MedicineName, given.MeatWithdrawalDate));
         }
+
+        [Fact]
+        public void TreatmentUndoneFromTheTreatmentsListGivesItsMedicineBack()
+        {
+            var farm = new CattleFarm();
+            var stock = new RalveLia.Data.Medical.Medicine { ProductName = "Wormaway 10", PurchaseDate = DateTime.Today.AddDays(-9), BatchNumber = "WA10", Qty = 100, PurchaseQty = 100, PurchaseUnit = 200, UsageUnit = 200,
+                Expiry = DateTime.Today.AddYears(1), TreatmentType = RalveLia.Data.Medical.Enums.TreatmentType.Medicine, WithdrawalCattleMeat = 14 };
+            stock.Update();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = farm.PurchaseAndSelect(screen, "UK123456100022", CattleStatus.Cow, DateTime.Today.AddYears(-5));
+                Ui.Working<frmAddTreatment>(treat =>
+                {
+                    Find<Button>(treat, "btnStandard").PerformClick();
+                    Find<LocationDropDown>(treat, "ddLocation").LocationId = farm.Home.LocationId;
+                    Find<PersonDropDown>(treat, "ddAdministeredBy").ContactId = farm.Haulier.ContactId;
+                    var medicines = Find<MedicinePage>(treat, "pnlStock");
+                    for (int page = 0; page < 6 && !medicines.Visible; page++)
+                        Next(treat);
+                    var panel = medicines.Panels.Single();
+                    panel.StockName = "Wormaway 10";
+                    panel.Dose = 20;
+                    panel.TreatmentReasonId = TreatmentReason.Lameness;
+                    Finish(treat);
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Treatment... (T)"));
+            }
+            Assert.Equal(80m, RalveLia.Data.Medical.MedicineFactory.Load(stock.ProductId).Qty);
+            var given = TreatmentFactory.LoadAll().Single(t => t.Eartag == "UK123456100022");
+
+            var treatments = MenuSections.LoadArgs(MenuSections.Cattle_Treatments_Index);
+            using (var list = new frmTreatment(treatments.FormArgs) { FormIndex = treatments.FormType })
+            using (Ui.ShowAsSection(list))
+            {
+                var grid = list.GetMainGrid();
+                grid.Rows.Single(r => ((Treatment)r.ListObject).EventId == given.EventId).Selected = true;
+                Ui.Working<ValraLin.Forms.EditForm>(undo =>
+                {
+                    Find<Button>(undo, "btnSave").PerformClick();
+                    Ui.WaitFor(() => Find<Control>(undo, "btnCancel").Text == "Close");
+                    Ui.Click(undo, "btnCancel");
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Management", "Undo Treatment..."));
+            }
+            Assert.Equal(100m, RalveLia.Data.Medical.MedicineFactory.Load(stock.ProductId).Qty);
+            Assert.Empty(RalveLia.Data.Stock.ProductUsageFactory.LoadOperation(given.EventId, RalveLia.Data.Stock.ProductUsageOperation.OperationTypes.Treatment));
+            Assert.False(AnimalFactory.Load("UK123456100022").InMeatWithdrawal);
+        }
     }
 }

@@ -45,6 +45,20 @@ namespace RalveLia.Cattle.EventItems
             return SelectedObjects().Select(item => item.Animal).GroupBy(item => item.AnimalId).Select(g => g.First()).ToList();
         }
 
+        /// <summary>
+        /// Undoes the selected events as the Events list does: stock given back, usage rows gone, animals resynced.
+        /// </summary>
+        protected override void DeleteItem()
+        {
+            if (!AnySelectedRows()) return;
+            using (var frm = new frmDeleteEvent(SelectedObjects()))
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    UpdateView();
+                    OnNotificationChange();
+                }
+        }
+
         public virtual void AnimalAdded(Animal animal)
         {
         }

@@ -2536,7 +2536,7 @@ namespace RalveLia.Data.Cattle
         {
             get
             {
-                if (Extra.DeathDate == Constants.BLANK_DATE)
+                if (Extra.DeathDate == Constants.BLANK_DATE || Extra.DeathDate == Constants.BLANK_FUTURE_DATE)
                 {
                     return "-";
                 }
