@@ -5,6 +5,7 @@ using Infragistics.Win.UltraWinGrid;
 using RalveLia.Cattle.AnimalItems;
 using RalveLia.Cattle.BodyConditionItems;
 using RalveLia.Cattle.BvdTestItems;
+using RalveLia.Cattle.EventItems;
 using RalveLia.Cattle.JohnesTestItems;
 using RalveLia.Cattle.LactationItems;
 using RalveLia.Cattle.NourishItems;
@@ -15,7 +16,6 @@ using RalveLia.Tests.Data;
 using ValraLin.Controls.DropDowns;
 using ValraLin.Controls.Editors;
 using ValraLin.Controls.NumberEditors;
-using ValraLin.Dialogs;
 using ValraLin.Validation;
 using Xunit;
 using static RalveLia.Tests.Cattle.CattleFarm;
@@ -92,7 +92,7 @@ namespace RalveLia.Tests.Cattle
                 }, () => Ui.Menu(grid.ContextMenuStrip, "View/Edit BVD Test..."));
                 Assert.Equal(BvdTestResult.Negative, grid.Rows.Single().Cells["BvdTestResult"].Value);
                 Assert.Contains("UK123456400011", Ui.Printed(() => Ui.Menu(grid.ContextMenuStrip, "Reports", "Job Sheet...")));
-                Health.Delete<frmDelete>(grid, "Management", "Delete BVD Test...");
+                Health.Delete<frmDeleteEvent>(grid, "Management", "Delete BVD Test...");
             });
             Assert.Equal(1, refused);
         }
@@ -124,7 +124,7 @@ namespace RalveLia.Tests.Cattle
                     Ui.Click(edit, "btnSave");
                 }, () => Ui.Menu(grid.ContextMenuStrip, "Edit Test Results..."));
                 Assert.Equal(0.5m, grid.Rows.Single().Cells["OpticalDensity"].Value);
-                Health.Delete<frmDelete>(grid, "Management", "Delete Johne's Test...");
+                Health.Delete<frmDeleteEvent>(grid, "Management", "Delete Johne's Test...");
             });
         }
     }
@@ -187,7 +187,7 @@ namespace RalveLia.Tests.Cattle
                     Ui.Click(edit, "btnSave");
                 }, () => Ui.Menu(grid.ContextMenuStrip, "View/Edit Lactation..."));
                 Assert.Equal(8400m, grid.Rows.Single().Cells["MilkYield"].Value);
-                Health.Delete<frmDelete>(grid, "Management", "Undo Lactation...");
+                Health.Delete<frmDeleteEvent>(grid, "Management", "Undo Lactation...");
             });
         }
     }
@@ -213,7 +213,7 @@ namespace RalveLia.Tests.Cattle
             Health.List<frmBodyCondition>(MenuSections.CattleBodyConditionIndex, (list, grid) =>
             {
                 Assert.Equal(3m, grid.Rows.Single().Cells["Score"].Value);
-                Health.Delete<frmDelete>(grid, "Management", "Undo Body Condition Score...");
+                Health.Delete<frmDeleteEvent>(grid, "Management", "Undo Body Condition Score...");
             });
         }
     }
@@ -243,7 +243,7 @@ namespace RalveLia.Tests.Cattle
             {
                 var row = grid.Rows.Single();
                 Assert.Equal(new object[] { "Rolled barley", 3m }, new[] { row.Cells["FeedName"].Value, row.Cells["Dose"].Value });
-                Health.Delete<frmDelete>(grid, "Management", "Undo Feed...");
+                Health.Delete<frmDeleteEvent>(grid, "Management", "Undo Feed...");
             });
         }
     }
