@@ -73,8 +73,8 @@ namespace RalveLia.Tests.Cattle
             using (Ui.ShowAsSection(screen))
             {
                 var row = farm.PurchaseAndSelect(screen, "UK123456100029", CattleStatus.Cow, DateTime.Today.AddYears(-4)).Rows.Single();
-                // Not yet left, never calved here: the departure date's "--" and the days' "-".
-                Assert.Equal(("--", "-"), (row.Cells["DepartureDate"].Text, row.Cells["DaysSinceLastCalved"].Text));
+                // Not yet left, never calved here, not dead: the departure date's "--", the days' and the age at death's "-".
+                Assert.Equal(("--", "-", "-"), (row.Cells["DepartureDate"].Text, row.Cells["DaysSinceLastCalved"].Text, row.Cells["AgeMonthDaysAtDeath"].Text));
             }
         }
     }
