@@ -157,8 +157,8 @@ namespace RalveLia
 
             // eid
             ddEidReader.Value = ValraLin.Data.Hardware.Settings.Instance.Reader;
-            chkEidDebugMode.Checked = Data.Settings.Eid.DebugMode;
-            chkEidSkipBadReads.Checked = Data.Settings.Eid.SkipBadReads;
+            chkEidDebugMode.Checked = ValraLin.Data.Hardware.Settings.Instance.DebugMode;
+            chkEidSkipBadReads.Checked = ValraLin.Data.Hardware.Settings.Instance.SkipBadReads;
 
             // admin
             chkAdminBackupReminder.Checked = Data.Settings.Backup.ShowBackupReminder;
@@ -268,9 +268,9 @@ namespace RalveLia
 
             // eid
             ValraLin.Data.Hardware.Settings.Instance.Reader = ddEidReader.Value;
+            ValraLin.Data.Hardware.Settings.Instance.DebugMode = chkEidDebugMode.Checked;
+            ValraLin.Data.Hardware.Settings.Instance.SkipBadReads = chkEidSkipBadReads.Checked;
             ValraLin.Data.Hardware.Settings.Instance.Save();
-            Data.Settings.Eid.DebugMode = chkEidDebugMode.Checked;
-            Data.Settings.Eid.SkipBadReads = chkEidSkipBadReads.Checked;
 
             // admin
             Data.Settings.Backup.ShowBackupReminder = chkAdminBackupReminder.Checked;

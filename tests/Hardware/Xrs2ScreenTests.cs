@@ -38,6 +38,43 @@ namespace RalveLia.Tests.Hardware
             }
         }
 
+        /// <summary>Ticks or clears Tools > Options > Eid > Debug Mode and saves.</summary>
+        private static void DebugModeInOptions(bool ticked)
+        {
+            using (var main = new RalveLia.frmRalveLia())
+            {
+                main.Show();
+                Ui.Working<RalveLia.frmOptions>(options =>
+                {
+                    var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)options.Controls.Find("tbcTabs", true)[0];
+                    tabs.SelectedTab = tabs.Tabs["Eid"];
+                    ((CheckBox)options.Controls.Find("chkEidDebugMode", true)[0]).Checked = ticked;
+                    Ui.Click(options, "btnSave");
+                }, () => Ui.Menu(main, "&Tools", "&Options..."));
+            }
+        }
+
+        [Fact]
+        public void DebugModeTickedInOptionsWritesTheDownloadToTheDebugLog()
+        {
+            var log = System.IO.Path.Combine(ValraLin.Data.Constants.UserDataFolder, "Logs", "Debug", DateTime.Today.ToString("yyyy-MM-dd") + ".log");
+            var before = System.IO.File.Exists(log) ? System.IO.File.ReadAllText(log).Length : 0;
+            string written;
+            DebugModeInOptions(true);
+            try
+            {
+                Download((screen, grid) => { });
+                written = System.IO.File.Exists(log) ? System.IO.File.ReadAllText(log).Substring(before) : string.Empty;
+            }
+            finally
+            {
+                DebugModeInOptions(false);
+            }
+
+            // The reader's replies are logged, its name among them.
+            Assert.Contains("{ZN}", written);
+        }
+
         [Fact]
         public void ClearingTheReaderFromTheScreenShowsEraseComplete()
         {

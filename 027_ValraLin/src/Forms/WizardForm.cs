@@ -10,7 +10,7 @@ namespace ValraLin.Forms
     /// <summary>
     /// Dialog whose pages are panels added to wizard under page numbers and shown one at a time
     /// in number order. Next checks the page through OnWizardValidation; on the last page it
-    /// becomes Finish, which saves through OnWizardFinished.
+    /// becomes Finish, which checks the page the same way and saves through OnWizardFinished.
     /// </summary>
     public class WizardForm : EditForm
     {
@@ -40,7 +40,12 @@ namespace ValraLin.Forms
         protected override void OnSaveClick(EventArgs e)
         {
             if (IsSaving || !nextEnabled) return;
-            if (wizard.IsLast) OnWizardFinished(e);
+            if (wizard.IsLast)
+            {
+                var valid = new WizardValidationEventArgs(wizard.Current);
+                OnWizardValidation(valid);
+                if (valid.Passed) OnWizardFinished(e);
+            }
             else wizard.Next();
         }
 

@@ -118,7 +118,7 @@ namespace RalveLia.Gallagher.LifeDataItems
       /// </summary>
       private void workerCattle_DoWork(object sender, DoWorkEventArgs e)
       {
-         var debug = Settings.Eid.DebugMode;
+         var debug = ValraLin.Data.Hardware.Settings.Instance.DebugMode;
 
          Debug.Add("HR5 Starting Life Data");
          // Get the animals on the hr5

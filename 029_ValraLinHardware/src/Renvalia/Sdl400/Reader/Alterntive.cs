@@ -90,7 +90,7 @@ namespace ValraLin.Hardware.Renvalia.Sdl400.Reader
 
                 // Parsed after the port is disposed, so no further bytes can be appended to the
                 // output.
-                results.Items = this.Parse(output.ToString());
+                results.Items = this.Parse(output.ToString().Split(new[] { "(rS)" }, StringSplitOptions.None)[0]);
                 results.ResultType = 0;
                 return results;
             }
@@ -147,9 +147,8 @@ namespace ValraLin.Hardware.Renvalia.Sdl400.Reader
                         Thread.Sleep(this.pollDelay);
                     }
 
-                    // Result type 3 marks a confirmed erase, kept apart from the 0 that Read
-                    // returns with items.
-                    return new ReadResults(3);
+                    // A confirmed erase ends as Erased, the result frmErase waits for.
+                    return new ReadResults(Data.Hardware.Enums.ResultType.Erased);
                 }
             }
             catch (Exception ex)

@@ -92,6 +92,7 @@ namespace ValraLin.Hardware.Renvalia.Sdl400.Reader
 
                     ReportProgress("Opening Connection");
                     port.Open();
+                    port.DiscardInBuffer();
 
                     port.NewLine = "(eS)";
 
@@ -136,6 +137,7 @@ namespace ValraLin.Hardware.Renvalia.Sdl400.Reader
                 port.WriteTimeout = pollDelay;
 
                 port.Open();
+                port.DiscardInBuffer();
 
                 port.NewLine = "(tS)";
 
@@ -156,6 +158,7 @@ namespace ValraLin.Hardware.Renvalia.Sdl400.Reader
                 port.WriteTimeout = pollDelay;
 
                 port.Open();
+                port.DiscardInBuffer();
                 port.NewLine = "(sS)";
 
                 // Sends the clock as ddMMyyHHmmss, the same layout ParseDateTime reads. For
@@ -176,6 +179,7 @@ namespace ValraLin.Hardware.Renvalia.Sdl400.Reader
                 port.WriteTimeout = pollDelay;
 
                 port.Open();
+                port.DiscardInBuffer();
                 port.NewLine = "(vS)";
 
                 port.WriteLine("v"  + '\r');
