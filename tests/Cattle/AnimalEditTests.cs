@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using Infragistics.Win.FormattedLinkLabel;
 using RalveLia.Cattle.AnimalItems;
 using RalveLia.Common;
 using RalveLia.Common.Cattle.BreedItems;
@@ -48,7 +50,8 @@ namespace RalveLia.Tests.Cattle
                     // A wrong security code: refused with the error dialog.
                     Find<PinEditor>(delete, "txtPinCode").Text = "x";
                     refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Ui.Click(delete, "btnSave"));
-                    Find<PinEditor>(delete, "txtPinCode").Text = Find<PinEditor>(delete, "txtPinCode").PinCode;
+                    // The code the confirmation shows, typed in.
+                    Find<PinEditor>(delete, "txtPinCode").Text = Regex.Match((string)Find<UltraFormattedLinkLabel>(delete, "lblConfirmationMessage").Value, @"<b>(\d{4})</b>").Groups[1].Value;
                     Ui.Click(delete, "btnSave");
                 }, () => Ui.Menu(grid.ContextMenuStrip, "Management", "Delete Animal..."));
                 Assert.Equal(1, refused);
