@@ -40,13 +40,8 @@ namespace ValraLin.Forms
         protected override void OnSaveClick(EventArgs e)
         {
             if (IsSaving || !nextEnabled) return;
-            if (wizard.IsLast)
-            {
-                var valid = new WizardValidationEventArgs(wizard.Current);
-                OnWizardValidation(valid);
-                if (valid.Passed) OnWizardFinished(e);
-            }
-            else wizard.Next();
+            if (!wizard.IsLast) wizard.Next();
+            else if (wizard.Valid()) OnWizardFinished(e);
         }
 
         protected override void OnShown(EventArgs e)
@@ -118,11 +113,16 @@ namespace ValraLin.Forms
             public void Next()
             {
                 var next = panels.Keys.Where(p => p > current).DefaultIfEmpty(-1).First();
-                if (next < 0) return;
+                if (next < 0 || !Valid()) return;
+                Go(next, true);
+            }
+
+            /// <summary>Checks the page shown through OnWizardValidation, as Next and Finish do.</summary>
+            public bool Valid()
+            {
                 var valid = new WizardValidationEventArgs(current);
                 form.OnWizardValidation(valid);
-                if (!valid.Passed) return;
-                Go(next, true);
+                return valid.Passed;
             }
 
             public void Back()
