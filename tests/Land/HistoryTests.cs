@@ -2,12 +2,16 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using RalveLia.Common;
+using RalveLia.Contacts.PersonItems;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Land;
 using RalveLia.Land.BiodiversityItems;
 using RalveLia.Land.CropItems;
+using RalveLia.Land.FertItems;
 using RalveLia.Land.UtilisationItems;
 using RalveLia.Tests.Data;
+using ValraLin.Controls.DropDowns;
+using ValraLin.Controls.Editors;
 using Xunit;
 
 namespace RalveLia.Tests.Land
@@ -87,6 +91,60 @@ namespace RalveLia.Tests.Land
                 // A field with no analysis in its history: the heading the report gives it, not the design text.
                 Assert.Matches(@"Long Meadow[\s\S]*Soil Analysis", text);
                 Assert.DoesNotContain("83/80/0888", text);
+            }
+        }
+
+        [Fact]
+        public void FieldHistoryReportPrintsAFertiliserApplicationsFiguresFormatted()
+        {
+            var spreader = new Person { ContactName = "Farm Hand", ShowInDropDown = true };
+            var crop = new Crop { CropArea = 8m, CropType = -100, CroppingYear = 2026, CropStatus = 2 };
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                var holding = new Holding { HoldingName = "Hill Farm", HoldingNumber = "987654321" };
+                holding.Update();
+                spreader.Update();
+                crop.Field = new Field { FieldName = "Top Piece", Holding = holding.HoldingId, TotalArea = 10m, CroppableArea = 8m, SpreadableArea = 8m };
+                crop.Field.Update();
+                crop.Update();
+                connection.Commit();
+            }
+            RalveLia.Data.Globals.ResetContacts();
+
+            var item = MenuSections.LoadArgs(MenuSections.Land_Utilisation_Year_Index, new List<object> { 2026 });
+            using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                void Select() => screen.GetMainGrid().Rows.Single(r => ((Utilisation)r.ListObject).LandUse.CropId == crop.CropId).Selected = true;
+                Select();
+                Ui.Working<frmAddFert>(add =>
+                {
+                    T Find<T>(string name) where T : Control => (T)add.Controls.Find(name, true)[0];
+                    Find<PersonDropDown>("ddPerformedBy").ContactId = spreader.ContactId;
+                    Find<MemoryDropDown>("ddApplicationMethod").Text = "Spinner";
+                    Find<YesNoRadio>("radStockCupboard").Value = false;
+                    Find<IntDropDown>("ddFertiliserType").Value = RalveLia.Data.Stock.Enums.FertiliserType.SolidManufactured;
+                    Find<MemoryDropDown>("ddProductName").Text = "Ammonium Nitrate";
+                    var qty = Find<RalveLia.Common.Controls.RateEditor>("rteQty");
+                    qty.IsRate = false;
+                    qty.Total = 480m;
+                    for (int page = 0; page < 6 && add.Visible && add.DialogResult == DialogResult.None; page++)
+                    {
+                        Find<Button>("btnSave").PerformClick();
+                        Application.DoEvents();
+                    }
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Events", "Fertiliser Application... (F)"));
+
+                Select();
+                var text = Ui.Printed(() => Ui.Answering<ValraLin.Dialogs.RangeFinder.DateRange>(DialogResult.OK, () => Ui.Working<frmReport>(reports =>
+                {
+                    ((Button)reports.Controls.Find("btnFieldHistory", true)[0]).PerformClick();
+                    reports.Close();
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Select Report..."))));
+                // 480 kg over 8 ha at 60 kg/ha, each in its box's two decimals, not the database's six.
+                Assert.Matches(@"Area \(ha\)\s+8\.00\s", text);
+                Assert.Matches(@"480\.00kg\s+60\.00\s", text);
             }
         }
 

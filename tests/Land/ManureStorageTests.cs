@@ -150,5 +150,44 @@ namespace RalveLia.Tests.Land
                 Assert.Contains("255", text);
             }
         }
+
+        [Fact]
+        public void SlurryStorageReportHeadsAndTotalsPigsAndCattleApart()
+        {
+            var item = MenuSections.LoadArgs(MenuSections.Nvz_ManureStorage_Index);
+            using (var screen = new frmStorage(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                Ui.Working<frmAddStorage>(add =>
+                {
+                    T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
+                    CyvirenGrid Grid() => Find<CyvirenGrid>(add, "gridLivestock");
+                    Find<NumberEditor>(add, "numYear").Value = 2027;
+                    Find<IntDropDown>(add, "ddStorageType").Value = 0;
+                    Find<YesNoRadio>(add, "chkRedutions").Value = false;
+                    Find<YesNoRadio>(add, "chkCattle").Value = true;
+                    Find<YesNoRadio>(add, "chkPigs").Value = true;
+                    Find<YesNoRadio>(add, "chkLivestockOther").Value = false;
+                    Find<Button>(add, "btnSave").PerformClick();
+                    Grid().Rows.Single(r => ((Livestock)r.ListObject).LivestockType == 1).Cells["Qty"].Value = 20m;
+                    Find<Button>(add, "btnSave").PerformClick();
+                    Grid().Rows.Single(r => ((Livestock)r.ListObject).LivestockType == 1001).Cells["Qty"].Value = 50m;
+                    // On past the rainfall page as it stands.
+                    Find<Button>(add, "btnSave").PerformClick();
+                    Find<Button>(add, "btnSave").PerformClick();
+                    ManureStorageTests.Store(add, "Lagoon");
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Manure Storage Calculation..."));
+
+                screen.GetMainGrid().Rows.Single(r => ((Calculation)r.ListObject).CalculationYear == 2027).Selected = true;
+                var text = Ui.Printed(() => Ui.Answering<RalveLia.Nvz.Reports.ManureStorage.SlurryStorage.frmSlurryStorage>(DialogResult.OK,
+                    () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Manure Storage Calculation...")));
+                // 50 weaner places at 0.3 m³ a month for six months: 90 m³; 20 calves at 2.1 m³ for five months: 210 m³.
+                Assert.Matches(@"Pigs\s+1 weaner place", text);
+                Assert.Matches(@"Cattle, Sheep, Goats etc\.\s+1 calf", text);
+                Assert.Matches(@"six month storage period \(m³\)\s+15\.00\s+90\.00\s", text);
+                Assert.Matches(@"five month storage period \(m³\)[\s\S]*\s210\.00\s", text);
+            }
+        }
     }
 }

@@ -688,6 +688,7 @@ namespace RalveLia.Nvz.Reports.ManureStorage.SlurryStorage
 				this.line30,
 				this.line31,
 				this.line32});
+			this.groupHeader1.DataField = "Group";
 			this.groupHeader1.Height = 0.1770834F;
 			this.groupHeader1.KeepTogether = true;
 			this.groupHeader1.Name = "groupHeader1";
