@@ -16,6 +16,9 @@ namespace RalveLia.Sheep.Reports
         /// </summary>
         internal static void Columns(SectionReport report, string title, params (string Caption, string Field, float Width)[] columns)
         {
+            // 7.5 in of columns fit a portrait page inside half-inch margins, as the stock lists set them.
+            report.PageSettings.Margins.Left = report.PageSettings.Margins.Right = 0.5F;
+            report.PrintWidth = 7.5F;
             var pageHeader = new PageHeader { Height = 0.5F };
             var detail = new Detail { Height = 0.25F };
             var left = 0F;

@@ -157,6 +157,34 @@ namespace RalveLia.Tests.Cattle
             Assert.Equal(DateTime.Today.AddDays(28), cow.MeatWithdrawalEnds);
         }
 
+        [Fact]
+        public void NoteTypedOnTheConsoleIsKeptOnTheCowAfterFinish()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            string shown = null;
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                farm.Purchase(screen, "UK123456700007", CattleStatus.Cow, DateTime.Today.AddYears(-4));
+                Ui.Working<RalveLia.Cattle.ConsoleItems.frmConsole>(console =>
+                {
+                    Find<Control>(console, "txtEartag").Text = "UK123456700007";
+                    Find<Button>(console, "btnFind").PerformClick();
+                    // The Animal Notes section clicked, the note typed and saved.
+                    Ui.Working<RalveLia.Cattle.ConsoleItems.frmNotes>(notes =>
+                    {
+                        Find<Control>(notes, "txtNotes").Text = "Lame near hind";
+                        Ui.Click(notes, "btnSave");
+                    }, () => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Control>(console, "lblNotes"), new object[] { EventArgs.Empty }));
+                    shown = Find<Control>(console, "lblNotes").Text;
+                    Ui.Working<RalveLia.Cattle.ConsoleItems.frmFinish>(finish => Ui.Click(finish, "btnSave"), () => Ui.Click(console, "btnSave"));
+                }, () => Find<Button>(screen, "btnConsole").PerformClick());
+            }
+            Assert.Equal("Lame near hind", shown);
+            Assert.Equal("Lame near hind", AnimalFactory.Load("UK123456700007").AnimalNotes);
+        }
+
         internal static System.Collections.Generic.IEnumerable<T> All<T>(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => (c is T t ? new[] { t } : new T[0]).Concat(All<T>(c)));
     }
 

@@ -12,6 +12,16 @@ using RalveLia.Tests.Data;
 using ValraLin.Print;
 using Infragistics.Win.UltraWinTabControl;
 using RalveLia.Cattle.AnimalItems;
+using RalveLia.Cattle.BirthItems;
+using RalveLia.Cattle.Reports.AnnualInventory;
+using RalveLia.Cattle.SaleItems;
+using RalveLia.Common.Cattle.EartagItems;
+using RalveLia.Contacts.HoldingItems;
+using RalveLia.Contacts.LocationItems;
+using RalveLia.Contacts.PersonItems;
+using RalveLia.Data.Contacts;
+using Infragistics.Win.UltraWinEditors;
+using ValraLin.Controls.DropDowns;
 using RalveLia.Common;
 using RalveLia.Data.Cattle.Enums;
 using ValraLin.Controls.Buttons;
@@ -84,6 +94,85 @@ namespace RalveLia.Tests.Cattle
             Assert.Contains("B4471", printed["Medical"]);
             // Given by the haulier, named (not numbered) in the By column, which shows the name's first line.
             Assert.Contains("Dale", printed["Medical"]);
+        }
+
+        [Fact]
+        public void MartAnalysisNamesTheMartTheCattleWereSoldAt()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = farm.PurchaseAndSelect(screen, "UK123456200009", CattleStatus.Steer, DateTime.Today.AddMonths(-22));
+                Ui.Working<frmAddSale>(sale =>
+                {
+                    CattleFarm.Find<LocationCurrentDropDown>(sale, "ddMovedFrom").LocationId = farm.Home.LocationId;
+                    CattleFarm.Find<LocationDropDown>(sale, "ddMovedTo").LocationId = farm.Market.LocationId;
+                    CattleFarm.Find<PersonDropDown>(sale, "ddHaulier").ContactId = farm.Haulier.ContactId;
+                    CattleFarm.Finish(sale);
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Sale... (S)"));
+            }
+            // The sale picked on the sales screen, and Mart Analysis from its report chooser.
+            string printed = null;
+            var sales = MenuSections.LoadArgs(MenuSections.Cattle_Sales_Index);
+            using (var list = new frmSale(sales.FormArgs) { FormIndex = sales.FormType })
+            using (Ui.ShowAsSection(list))
+            {
+                list.GetMainGrid().Rows.First(r => ((Sale)r.ListObject).Eartag == "UK123456200009").Selected = true;
+                Ui.Working<RalveLia.Cattle.SaleItems.frmReport>(chooser =>
+                {
+                    var tab = CattleFarm.Find<UltraTabControl>(chooser, "tbcTabs").Tabs["Reports"].TabPage;
+                    printed = Ui.Printed(All<ImageButton>(tab).First(b => (int)b.Tag == 120).PerformClick);
+                    chooser.Close();
+                }, () => CattleFarm.Find<Button>(list, "btnReports").PerformClick());
+            }
+            Assert.Contains("Town Market", printed);
+        }
+
+        [Fact]
+        public void AnnualInventoryOfAHoldingCountsTheCalfBornInItsShed()
+        {
+            var farm = new CattleFarm();
+            // A second place on the home holding, where the cow calves.
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                new Location { LocationName = "Calving Shed", HoldingNumber = "123456789", PremisesActivity = "AGH", Holding = farm.Home.Holding }.Update();
+                connection.Commit();
+            }
+            RalveLia.Data.Globals.ResetLocations();
+            var shed = RalveLia.Data.Globals.Locations.Single(l => l.LocationName == "Calving Shed" && l.Holding == farm.Home.Holding);
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            string printed = null;
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = farm.PurchaseAndSelect(screen, "UK123456700007", CattleStatus.Cow, DateTime.Today.AddYears(-4));
+                Ui.Working<frmAddBirth>(birth =>
+                {
+                    CattleFarm.Find<LocationDropDown>(birth, "ddLocation").LocationId = shed.LocationId;
+                    CattleFarm.Next(birth);
+                    CattleFarm.Find<EartagEditor>(birth, "tagCalf").Eartag = "UK123456100008";
+                    CattleFarm.Find<UltraOptionSet>(birth, "optSex").Value = 2;
+                    CattleFarm.Find<IntDropDown>(birth, "ddTwinStatus").Value = TwinStatus.Single;
+                    CattleFarm.Finish(birth);
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Calving... (C)"));
+                // Annual Inventory from the chooser's Reports tab, for this year on the home holding.
+                Ui.Working<RalveLia.Cattle.AnimalItems.frmReport>(chooser =>
+                {
+                    var tab = CattleFarm.Find<UltraTabControl>(chooser, "tbcTabs").Tabs["Reports"].TabPage;
+                    printed = Ui.Printed(() => Ui.Working<frmAnnualInventory>(options =>
+                    {
+                        CattleFarm.Find<HoldingDropDown>(options, "ddHolding").HoldingId = farm.Home.Holding;
+                        Ui.Click(options, "btnSave");
+                    }, All<ImageButton>(tab).First(b => (int)b.Tag == 139).PerformClick));
+                    chooser.Close();
+                }, () => CattleFarm.Find<Button>(screen, "btnReports").PerformClick());
+            }
+            // Status, opening, born, bought, sold, died, closing.
+            Assert.Matches(@"Heifer Calf\s+0\s+1\s+0\s+0\s+0\s+1", printed);
+            Assert.Matches(@"Cow\s+0\s+0\s+1\s+0\s+0\s+1", printed);
         }
 
         static IEnumerable<T> All<T>(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => (c is T t ? new[] { t } : new T[0]).Concat(All<T>(c)));

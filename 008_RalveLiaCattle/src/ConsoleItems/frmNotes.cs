@@ -26,9 +26,9 @@ namespace RalveLia.Cattle.ConsoleItems
         {
             Status = "Updating Animal";
 
-            // The notes go onto the animal before Update so that the update stores them.
+            // The notes are the animal's, so the animal's own Update stores them (the console row holds none).
             animal.AnimalNotes = pnlNotes.Notes;
-            animal.Update();
+            animal.Animal.Update();
         }
 
         #region Designer
