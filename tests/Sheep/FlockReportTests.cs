@@ -1,5 +1,7 @@
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using Infragistics.Win.FormattedLinkLabel;
 using RalveLia.Common;
 using RalveLia.Data.Sheep.Enums.Reports;
 using RalveLia.Sheep.FlockItems;
@@ -46,6 +48,25 @@ namespace RalveLia.Tests.Sheep
             Assert.Matches(@"Default Flock\s+3\s+0\s+0\s+3", onFarm);
             Assert.Matches(@"Purchases\s+3\s+0\.00\s+Sales\s+0", profit);
             Assert.Matches(@"Other ³\s+3\s+Rams", summary);
+        }
+    }
+
+    public class FlockReportChooserTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void EachReportOfTheChooserIsNamed()
+        {
+            string[] labels = null;
+            var item = MenuSections.LoadArgs(MenuSections.Sheep_Flocks_Index);
+            using (var screen = new frmSheep(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                Ui.Working<frmReport>(chooser =>
+                {
+                    labels = Enumerable.Range(1, 16).SelectMany(i => chooser.Controls.Find("ultraFormattedLinkLabel" + i, true)).Select(label => (string)((UltraFormattedLinkLabel)label).Value).ToArray();
+                    chooser.Close();
+                }, () => ((Button)screen.Controls.Find("btnReports", true)[0]).PerformClick());
+            Assert.Equal(new[] { "Holding Register", "On Farm At", "Profit Report", "Dead Lambs", "Flock Management Record", "Sheep Summary", "Medicine Book" },
+                labels.Select(label => Regex.Match(label ?? "", @">([^<>]+)<br/>").Groups[1].Value));
         }
     }
 }

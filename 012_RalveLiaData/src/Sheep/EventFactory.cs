@@ -126,9 +126,10 @@ namespace RalveLia.Data.Sheep
             return factory.LoadScalar(parameters, CreateQuery(factory.SelectCount, "WHERE [FlockId] = @FlockId"), 0) > 0;
         }
 
-        /// <summary>Deletes the group's events and tags, then deletes or resyncs each animal it tagged.</summary>
+        /// <summary>Gives the group's tag replacements their tags back, deletes the group's events and tags, then deletes or resyncs each animal it tagged.</summary>
         public static void UndoEvent(string groupId)
         {
+            foreach (Retag retag in RetagFactory.LoadGroup(groupId)) { RetagManagement.Undo(new RetagData { Mode = retag.RetagMode, EventId = retag.EventId, GroupId = groupId, OriginalTags = retag.OriginalTags, ReplacementTags = retag.ReplacementTags }); }
             List<IndividualTag> tags = IndividualTagFactory.LoadGroup(groupId);
             DbParameterList parameters = new DbParameterList();
             parameters.Add("@GroupId", DbType.String, groupId);

@@ -47,6 +47,15 @@ namespace RalveLia.Data.Sheep
             return factory.Load(parms, CreateQuery(factory.SelectAll, EventFactory.WhereAnimal(factory.DbTableName, factory.DbKeyColumn)));
         }
 
+        public static BatchableList<Retag> LoadGroup(string groupId)
+        {
+            DbParameterList parms = new DbParameterList();
+
+            parms.Add("@GroupId", DbType.String, groupId);
+
+            return factory.Load(parms, CreateQuery(factory.SelectAll, "WHERE [SheepEvent].[GroupId] = @GroupId"));
+        }
+
         /// <summary>
         /// Both bounds are inclusive and typed as Date, so any time of day on the from and to
         /// values is ignored.

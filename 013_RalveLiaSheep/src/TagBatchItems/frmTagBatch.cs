@@ -385,9 +385,9 @@ namespace RalveLia.Sheep.TagBatchItems
                 if (preview.ShowDialog() != DialogResult.OK) return;
 
                 // The new batch is added to the Batches list in memory instead of reloading it
-                // from the database.
-                indivBatches.List.Add(preview.Batch);
-                indivBatches.UpdateView();
+                // from the database; a Batches tab not yet opened loads it when it opens.
+                indivBatches?.List.Add(preview.Batch);
+                indivBatches?.UpdateView();
             }
         }
         private void FreeCompareTags()

@@ -120,6 +120,7 @@ namespace RalveLia.Sheep.RetagItems
             Retag = new Data.Sheep.Retag
             {
                 FlockId = ddFlock.FlockId,
+                GroupId = Guid.NewGuid().ToString("N"),
                 EventDate = dtpRetag.Value,
                 SheepTypeId = ddSheepType.TypeId,
                 Holding = ddLocation.HoldingId,

@@ -39,7 +39,7 @@ namespace RalveLia.Sheep.Reports.EwePerformance
                 Fields["Breed"].Value = ewe.AnimalBreed;
                 for (var year = firstYear; year < firstYear + years; year++)
                 {
-                    var inYear = lambings.Where(item => item.LambingDate.Year == year).ToList();
+                    var inYear = lambings.Where(item => item.BreedingYear == year).ToList();
                     Fields["Y" + year].Value = inYear.Any() ? $"{inYear.Sum(item => item.QtyLive)}/{inYear.Sum(item => item.QtyDied)}" : "-";
                 }
                 Fields["Total"].Value = $"{lambings.Sum(item => item.QtyLive)}/{lambings.Sum(item => item.QtyDied)}";

@@ -1,4 +1,5 @@
 using GrapeCity.ActiveReports;
+using ValraLin.Data;
 using static RalveLia.Data.Settings;
 
 namespace RalveLia.Sheep.Reports.MovementLicence
@@ -34,7 +35,7 @@ namespace RalveLia.Sheep.Reports.MovementLicence
                     Fields["DepartureAddress"].Value = data.DepartureAddress;
                     Fields["DeparturePostcode"].Value = data.DeparturePostcode;
                     Fields["DepartureDate"].Value = data.DepartureDate.ToShortDateString();
-                    Fields["Loading"].Value = data.LoadingDate.ToShortDateString() + " " + data.LoadingTime;
+                    Fields["Loading"].Value = (data.LoadingDate.IsBlank() ? string.Empty : data.LoadingDate.ToShortDateString() + " ") + data.LoadingTime;
                     Fields["DepartureTime"].Value = data.DepartureTime;
                     Fields["Qty"].Value = data.Qty;
                     Fields["Tags"].Value = data.NeedSupplementary(8) ? "See supplementary sheet" : data.Tags.TagString();
@@ -51,7 +52,7 @@ namespace RalveLia.Sheep.Reports.MovementLicence
                     Fields["DestinationAddress"].Value = data.DestinationAddress;
                     Fields["DestinationPostcode"].Value = data.DestinationPostcode;
                     Fields["ArrivalDate"].Value = data.ArrivalDate.ToShortDateString();
-                    Fields["Unloading"].Value = data.UnloadingDate.ToShortDateString() + " " + data.UnloadingTime;
+                    Fields["Unloading"].Value = (data.UnloadingDate.IsBlank() ? string.Empty : data.UnloadingDate.ToShortDateString() + " ") + data.UnloadingTime;
                 }
             };
         }
