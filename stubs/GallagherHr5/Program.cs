@@ -6,12 +6,15 @@
 // http://animaldatainterface.org/Schema/2014/ADI) and a blank line, in the line ending the request used.
 // Served: POST /config/datatransfer; GET /sessions, /sessions/<id>, /animals, /animals?sessionId=<id>;
 // DELETE /sessions/<id>; PUT /animals (replace the animal list), POST /animals and /merge/animals (add);
-// GET /traits, POST /traits and /merge/traits (add), DELETE /traits/<name> and /traits.
-// The reader holds what the session file given (argument 1) lists: "session,<id>,<name>,<yyyy-MM-dd>"
-// followed by that session's records "<eid>,<tag>,<yyyy-MM-dd HH:mm:ss>,<weight>[,<name>=<value>...]"
-// (extra values are custom session data); "animal,<eid>,<tag>[,<name>=<value>...]" gives an animal's
-// lifetime data; "trait,<text, numeric, lov or dateTrait>,<name>,<lifeData or sessionData>[,<value>...]"
-// a trait (the values of a list).
+// GET /traits, POST /traits and /merge/traits (add), DELETE /traits/<name> and /traits;
+// GET /sessions?type=draftlist, POST /sessions (a new draft list) and /merge/sessions (animals added
+// to the draft list of that name).
+// The reader holds what the session file given (argument 1) lists: "session,<id>,<name>,<yyyy-MM-dd>
+// [,Mothering]" followed by that session's records "<eid>,<tag>,<yyyy-MM-dd HH:mm:ss>,<weight>
+// [,<name>=<value>...]" (extra values are custom session data; in a mothering session the weight is
+// followed by the EID of the animal's dam, empty for a dam); "animal,<eid>,<tag>[,<name>=<value>...]"
+// gives an animal's lifetime data; "trait,<text, numeric, lov or dateTrait>,<name>,<lifeData or
+// sessionData>[,<value>...]" a trait (the values of a list).
 // Usage: socat pty,raw,echo=0,link=COM3 EXEC:"dotnet GallagherHr5.dll session.csv"
 using System.Globalization;
 using System.Text;
@@ -21,6 +24,7 @@ XNamespace ads = "http://animaldatainterface.org/Schema/2014/ADI";
 var sessions = new List<Session>();
 var animals = new List<Animal>();
 var traits = new List<XElement>();
+var drafts = new List<XElement>();
 Animal AnimalOf(string eid, string tag)
 {
     var animal = animals.FirstOrDefault(item => item.Eid == eid);
@@ -35,13 +39,19 @@ foreach (var line in File.ReadLines(args[0]).Where(line => line.Trim().Length > 
 {
     var fields = line.Split(',').Select(field => field.Trim()).ToArray();
     if (fields[0] == "session")
-        sessions.Add(new Session { Id = fields[1], Name = fields[2], Start = DateTime.Parse(fields[3], CultureInfo.InvariantCulture) });
+        sessions.Add(new Session { Id = fields[1], Name = fields[2], Start = DateTime.Parse(fields[3], CultureInfo.InvariantCulture), Kind = fields.Length > 4 ? fields[4] : "reader" });
     else if (fields[0] == "trait")
         traits.Add(new XElement(ads + fields[1], new XAttribute("use", fields[3]), new XElement(ads + "name", fields[2]), fields.Skip(4).Select(value => new XElement(ads + "value", value))));
     else if (fields[0] == "animal")
         AnimalOf(fields[1], fields[2]).LifeTime.AddRange(Customs(fields.Skip(3)));
     else
-        sessions.Last().Records.Add(new Record { Eid = AnimalOf(fields[0], fields[1]).Eid, Time = DateTime.Parse(fields[2], CultureInfo.InvariantCulture), Weight = decimal.Parse(fields[3], CultureInfo.InvariantCulture), Customs = Customs(fields.Skip(4)) });
+    {
+        var animal = AnimalOf(fields[0], fields[1]);
+        var mothering = sessions.Last().Kind == "Mothering";
+        if (mothering)
+            animal.Dam = fields[4];
+        sessions.Last().Records.Add(new Record { Eid = animal.Eid, Time = DateTime.Parse(fields[2], CultureInfo.InvariantCulture), Weight = decimal.Parse(fields[3], CultureInfo.InvariantCulture), Customs = Customs(fields.Skip(mothering ? 5 : 4)) });
+    }
 }
 
 var input = new StreamReader(Console.OpenStandardInput(), Encoding.ASCII);
@@ -115,7 +125,7 @@ string Dechunk(string chunked)
     var summary = (string name, int done) => new XElement(ads + name, new XElement(ads + "responseSummary",
         new XElement(ads + "numberSucceeded", done), new XElement(ads + "numberFailed", 0), new XElement(ads + "returnCode", 0), new XElement(ads + "returnMessage", "Done")));
     XElement Animals(IEnumerable<Animal> list) => new XElement(ads + "animals", new XAttribute("count", list.Count()),
-        list.Select(animal => new XElement(ads + "animal", new XElement(ads + "eid", animal.Eid), new XElement(ads + "tag", animal.Tag),
+        list.Select(animal => new XElement(ads + "animal", new XElement(ads + "eid", animal.Eid), new XElement(ads + "tag", animal.Tag), animal.Dam.Length > 0 ? new XElement(ads + "dam", animal.Dam) : null,
             new XElement(ads + "customLifeTimeDatas", animal.LifeTime.Select(item => new XElement(ads + "customLifeTimeData", new XElement(ads + "name", item.Item1), new XElement(ads + "value", item.Item2)))))));
     var sessionId = path.StartsWith("/sessions/") ? path.Substring(10) : path.StartsWith("/animals?sessionId=") ? path.Substring(19) : null;
     var session = sessions.FirstOrDefault(item => item.Id == sessionId);
@@ -124,10 +134,10 @@ string Dechunk(string chunked)
         return ("200 OK", null);
     if (method == "GET" && path == "/sessions")
         return ("200 OK", new XElement(ads + "sessions", new XAttribute("count", sessions.Count),
-            sessions.Select(item => new XElement(ads + "session", new XAttribute("session-id", item.Id), new XAttribute("session-kind", "reader"), new XElement(ads + "name", item.Name)))));
+            sessions.Select(item => new XElement(ads + "session", new XAttribute("session-id", item.Id), new XAttribute("session-kind", item.Kind), new XElement(ads + "name", item.Name)))));
     if (method == "GET" && path.StartsWith("/sessions/") && session != null)
         return ("200 OK", new XElement(ads + "sessions", new XAttribute("count", 1),
-            new XElement(ads + "session", new XAttribute("session-id", session.Id), new XAttribute("session-kind", "reader"),
+            new XElement(ads + "session", new XAttribute("session-id", session.Id), new XAttribute("session-kind", session.Kind),
                 new XElement(ads + "name", session.Name), new XElement(ads + "startDate", session.Start.ToString("s")),
                 new XElement(ads + "animals", session.Records.Select(record => new XElement(ads + "animal",
                     new XElement(ads + "animalId", new XElement(ads + "eid", record.Eid)),
@@ -173,12 +183,34 @@ string Dechunk(string chunked)
         var name = Uri.UnescapeDataString(path.Substring(7).TrimStart('/'));
         return ("200 OK", summary("traitsResponse", traits.RemoveAll(trait => name.Length == 0 || (string)trait.Element(ads + "name") == name)));
     }
+    if (method == "GET" && path == "/sessions?type=draftlist")
+        return ("200 OK", new XElement(ads + "sessions", new XAttribute("count", drafts.Count), drafts.Select(item => new XElement(ads + "session",
+            new XAttribute("session-id", (string)item.Attribute("session-id")), new XElement(ads + "name", (string)item.Element(ads + "name"))))));
+    if (method == "POST" && (path == "/sessions" || path == "/merge/sessions") && body != null)
+    {
+        var sent = XElement.Parse(body).Descendants(ads + "session").Single();
+        var draft = path == "/sessions" ? null : drafts.FirstOrDefault(item => (string)item.Element(ads + "name") == (string)sent.Element(ads + "name"));
+        if (path == "/sessions")
+        {
+            sent.SetAttributeValue("session-id", 2001 + drafts.Count);
+            drafts.Add(sent);
+        }
+        else if (draft == null)
+            return ("404 Not Found", null);
+        else
+        {
+            // The sent animals replace those of the same EID.
+            draft.Element(ads + "animals").Elements().Where(item => sent.Descendants(ads + "eid").Any(eid => eid.Value == (string)item.Descendants(ads + "eid").First())).Remove();
+            draft.Element(ads + "animals").Add(sent.Element(ads + "animals").Elements());
+        }
+        return (path == "/sessions" ? "201 Created" : "200 OK", summary("sessionsResponse", sent.Descendants(ads + "animal").Count()));
+    }
     return ("404 Not Found", null);
 }
 
 class Session
 {
-    public string Id, Name;
+    public string Id, Name, Kind;
     public DateTime Start;
     public List<Record> Records = new();
 }
@@ -193,6 +225,6 @@ class Record
 
 class Animal
 {
-    public string Eid, Tag = string.Empty;
+    public string Eid, Tag = string.Empty, Dam = string.Empty;
     public List<(string, string)> LifeTime = new();
 }

@@ -11,6 +11,8 @@ using RalveLia.Common;
 using RalveLia.Data.Hardware.Gallagher.Hr5;
 using RalveLia.Gallagher;
 using RalveLia.Gallagher.CsvItems;
+using RalveLia.Gallagher.LifeDataItems;
+using RalveLia.Gallagher.SessionItems;
 using RalveLia.Gallagher.TraitItems;
 using RalveLia.Tests.Data;
 using ValraLin.Controls.Editors;
@@ -23,6 +25,13 @@ using RalveLia.Sheep.TreatmentItems;
 using RalveLia.Tests.Sheep;
 using ValraLin.Controls.DropDowns;
 using ValraLin.Controls.NumberEditors;
+using ValraLin.Hardware.Gallagher.Hr5;
+using ValraLin.Hardware.Gallagher.Hr5.Tools.DraftList;
+using Infragistics.Win.Misc;
+using RalveLia.Cattle.AnimalItems;
+using RalveLia.Data.Cattle;
+using RalveLia.Data.Cattle.Enums;
+using RalveLia.Tests.Cattle;
 using Settings = ValraLin.Data.Hardware.Settings;
 using frmErase = ValraLin.Hardware.Gallagher.Hr5.Tools.frmErase;
 using frmEraseGroup = ValraLin.Hardware.Gallagher.Hr5.Tools.frmEraseGroup;
@@ -91,6 +100,34 @@ namespace RalveLia.Tests.Hardware
 
             Assert.Equal(new[] { "Paddock" }, customs);
             Assert.Equal(new[] { "Weight", "LotNo" }, after);
+        }
+
+        [Fact]
+        public void TraitsAndLifeDataUploadsListEachBreedOnceOnTheReader()
+        {
+            string[] breeds = null;
+            OnScreen(new[] { "trait,lov,CattleBreed,lifeData,HF" }, screen =>
+            {
+                Ui.Working<frmTraits>(traits =>
+                {
+                    Ui.WaitFor(() => traits.SaveText == "Upload");
+                    Ui.Click(traits, "btnSave");
+                    Ui.WaitFor(() => traits.CancelText == "Close");
+                    Ui.Click(traits, "btnCancel");
+                }, () => Ui.Answering<frmConnect>(DialogResult.OK, () => Button(screen, "btnTraits").PerformClick()));
+                Ui.Working<frmLifeData>(upload =>
+                {
+                    Ui.Click(upload, "btnSave");
+                    for (int wait = 0; wait < 3 && upload.CancelText != "Close"; wait++)
+                        Ui.WaitFor(() => upload.CancelText == "Close");
+                    Ui.Click(upload, "btnCancel");
+                }, () => Ui.Answering<frmConnect>(DialogResult.OK, () => Button(screen, "btnLifeData").PerformClick()));
+
+                breeds = new Connection().GetTraits().traits.Items.OfType<bodyTraitsLov>().Single(t => t.name == "CattleBreed").value;
+            });
+
+            Assert.Contains("AA", breeds);
+            Assert.Equal(breeds.Distinct(), breeds);
         }
 
         [Fact]
@@ -231,6 +268,83 @@ namespace RalveLia.Tests.Hardware
             Assert.Equal(new object[] { "Footvax" }, SheepFarm.Listed<frmTreatment>(MenuSections.Sheep_Treatments_Index, "MedicineName"));
             Assert.Equal(1, session.ActionCount);
             Assert.Equal(0, onReader);
+        }
+    }
+
+    public class GallagherToolTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void RefreshAllEartagsGivesARowTheEartagTheTagBucketLinksToItsEid()
+        {
+            string refreshed = null, reopened = null;
+            GallagherScreenTests.OnScreen(new[] { "session,1003,Bucket,2026-12-13", "982000123456783,,2026-12-13 09:30:00,0" }, screen =>
+            {
+                GallagherScreenTests.Download(screen);
+                // The EID is then linked to its eartag, as the tag bucket import saves it.
+                using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+                {
+                    connection.Open(true);
+                    new TagBucket { EidChipNumber = "0982000123456783", OfficialTag = "UK123456700003" }.Update();
+                    connection.Commit();
+                }
+                var grid = (UltraGrid)screen.Controls.Find("grid", true).First(control => control.Visible);
+                Ui.Working<frmStandard>(session =>
+                {
+                    Ui.Working<frmEartagRefresh>(refresh =>
+                    {
+                        Ui.WaitFor(() => refresh.CancelText == "Close");
+                        refreshed = refresh.Status;
+                        Ui.Click(refresh, "btnCancel");
+                    }, () => ((UltraButton)session.Controls.Find("btnReloadEartags", true)[0]).PerformClick());
+                    session.Close();
+                }, () => Ui.DoubleClickRow(grid, 0));
+                Ui.Working<frmStandard>(session =>
+                {
+                    reopened = ((UltraGrid)session.Controls.Find("gridAnimals", true)[0]).Rows.Select(row => ((Hr5Row)row.ListObject).Eartag).Single();
+                    session.Close();
+                }, () => Ui.DoubleClickRow(grid, 0));
+            });
+
+            Assert.Equal("Eartags Refreshed", refreshed);
+            Assert.Equal("UK123456700003", reopened);
+        }
+
+        [Fact]
+        public void DraftListUploadedNewFromTheAnimalsScreenIsListedAndAddedToAsExisting()
+        {
+            var farm = new CattleFarm();
+            var uploads = new List<string>();
+            string[] existing = null;
+            ValraLin.Data.Hardware.Settings.Instance.GallagherHr5.ComPort = 44;
+            var cattle = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (new SerialDevice("GallagherHr5", 44))
+            using (var animals = new frmAnimal(cattle.FormArgs) { FormIndex = cattle.FormType })
+            using (Ui.ShowAsSection(animals))
+            {
+                var grid = farm.PurchaseAndSelect(animals, "UK123456300003", CattleStatus.Cow, DateTime.Today.AddYears(-4));
+                foreach (var isNew in new[] { true, false })
+                    Ui.Working<frmAddDraftList>(draft =>
+                    {
+                        ((YesNoRadio)draft.Controls.Find("optNewList", true)[0]).Value = isNew;
+                        var lists = (IntDropDown)draft.Controls.Find("ddDraftList", true)[0];
+                        if (isNew)
+                            draft.Controls.Find("txtNewName", true)[0].Text = "Cull cows";
+                        else
+                        {
+                            Ui.WaitFor(() => lists.Items.Count > 0);
+                            existing = lists.Items.Select(item => item.DisplayText).ToArray();
+                            lists.Value = (int)lists.Items[0].DataValue;
+                        }
+                        ((NumberEditor)draft.Controls.Find("numGate", true)[0]).Value = 2;
+                        Ui.Click(draft, "btnSave");
+                        Ui.WaitFor(() => draft.CancelText == "Close");
+                        uploads.Add(draft.Status);
+                        Ui.Click(draft, "btnCancel");
+                    }, () => Ui.Menu(grid.ContextMenuStrip, "Management", "Export", "Gallagher Draft List..."));
+            }
+
+            Assert.Equal(new[] { "Upload Complete", "Upload Complete" }, uploads);
+            Assert.Equal(new[] { "Cull cows" }, existing);
         }
     }
 }

@@ -19,13 +19,14 @@ namespace RalveLia.Tests.Hardware
     public class Xrs2ScreenTests : IClassFixture<FarmDatabase>
     {
         /// <summary>Opens the Tru-Test screen as the Hardware menu does, downloads the reader's session
-        /// through the connect and download dialogs and opens the session's window on the steps.</summary>
-        private static void Download(Action<frmXrs2, UltraGrid> steps)
+        /// through the connect and download dialogs and opens the session's window on the steps; the
+        /// reader holds the given lines, else a weaning session.</summary>
+        internal static void Download(Action<frmXrs2, UltraGrid> steps, params string[] reader)
         {
             Settings.Instance.TruTestXrs2.ComPort = 49;
             var item = MenuSections.LoadArgs(MenuSections.HardwareTruTestXrs2Index);
-            using (new SerialDevice("TruTestXrs2", 49, "session,3,Weaning,2026-12-10,EID,VID,Date:D,Time:T,Weight:N",
-                "826000123456781,101,2026-12-10,09:30,245.5", "826000123456782,102,2026-12-10,09:31,251.0"))
+            using (new SerialDevice("TruTestXrs2", 49, reader.Length > 0 ? reader : new[] { "session,3,Weaning,2026-12-10,EID,VID,Date:D,Time:T,Weight:N",
+                "826000123456781,101,2026-12-10,09:30,245.5", "826000123456782,102,2026-12-10,09:31,251.0" }))
             using (var screen = new frmXrs2(item.FormArgs) { FormIndex = item.FormType })
             using (Ui.ShowAsSection(screen))
             {
@@ -142,6 +143,27 @@ namespace RalveLia.Tests.Hardware
             Assert.Equal(new[] { "UK000123456782" }, unknown);
             Assert.Equal(new[] { (animal.AnimalId, 245.5m, new DateTime(2026, 12, 10)) },
                 WeightFactory.LoadAll().Select(weight => (weight.Animal.AnimalId, weight.Weight, weight.EventDate)));
+        }
+    }
+
+    public class Xrs2OffspringScreenTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void LambingOfAnOffspringSessionShowsTheEweWithHerLambAndTup()
+        {
+            object[][] shown = null;
+            Xrs2ScreenTests.Download((screen, grid) =>
+            {
+                grid.Rows[0].Selected = true;
+                Ui.Working<frmLambing>(lambing =>
+                {
+                    shown = ((UltraGrid)lambing.Controls.Find("gridAnimals", true)[0]).Rows.Select(row => new[] { row.GetCellValue("DamEartag"), row.GetCellValue("Child1Eartag"), row.GetCellValue("Tup") }).ToArray();
+                    lambing.Close();
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Offspring Mode", "Lambing..."));
+            }, "session,4,Lambing,2026-03-10,EID,VID,Date:D,Time:T,D/O,Dam EID,Sire",
+                "826000123456781,101,2026-03-10,09:30,D,,", "826000123456791,201,2026-03-10,09:31,O,826000123456781,UK012345600009");
+
+            Assert.Equal(new[] { new object[] { "UK000123456781", "UK000123456791", "UK012345600009" } }, shown);
         }
     }
 }

@@ -192,7 +192,7 @@ namespace RalveLia.Gallagher.LifeDataItems
             // Active breeds from settings are added first, then any breed carried by an on-farm
             // animal that the list still lacks.
             foreach (var item in breeds.Where(item => item.Active).Where(item
-               => breed.Values.All(brd => brd.Name != item.Name)))
+               => breed.Values.All(brd => brd.Name != item.Code)))
             {
                breed.Values.Add(new ListTraitItem(item.Code));
             }

@@ -70,15 +70,12 @@ namespace RalveLia.Gallagher.SessionItems
                 c.Open(true);
                 foreach (var r in rows)
                 {
-                    // Shorter IDs are skipped and keep their MotherEartag.
+                    // Shorter IDs are skipped and keep their Eartag.
                     if (r.Eid.Length >= 16)
                     {
-                        var tag = TagParser.ParseTag(r.Eid);
-                        // For a tag bucket, use the stored animal's eartag, falling back to the
-                        // printed tag when none is found.
-                        r.MotherEartag = tag.IsTagBucket ?
-                            (AnimalFactory.LoadEidNumber(tag.ChipNumber)?.Eartag ?? tag.Wysiwyg) :
-                            tag.Wysiwyg;
+                        // As the download does: the tag bucket's official tag for a tag bucket
+                        // EID, else the printed tag.
+                        r.Eartag = Hr5Eartag.FindEartag(TagParser.ParseTag(r.Eid), null);
                         r.Update();
                     }
                 }

@@ -75,11 +75,8 @@ namespace RalveLia.Gallagher.SessionItems
         {
             if (gridAnimals.Selected.Rows.Count == 0) return;
             var sheep = gridAnimals.Selected.Rows.OfType<UltraGridRow>().Select(rw => (Hr5MotheringSheep)rw.ListObject).ToList();
-            using (var frm = new frmAddBirth())
-            {
-                frm.AddTags(sheep.SelectMany(item => new[] { item.Child1Eartag, item.Child2Eartag, item.Child3Eartag, item.Child4Eartag }).Where(tag => !string.IsNullOrEmpty(tag)));
+            using (var frm = new frmAddBirth(Session, sheep))
                 frm.ShowDialog();
-            }
         }
 
         private void gridAnimals_InitializeLayout(object sender, InitializeLayoutEventArgs e)

@@ -477,9 +477,9 @@ namespace RalveLia.Gallagher.TraitItems {
 
             // While the breed trait is included, it is always sent as an update, even if
             // unchanged, so the reader's list gains any active breed missing from it. A breed
-            // already present by Name is skipped, so repeated uploads add no duplicates.
+            // whose code is already listed is skipped, so repeated uploads add no duplicates.
             if(breed.Include) {
-                foreach(var b in new Breeds(Data.Settings.Cattle.ActiveBreeds).Where(item => item.Active && breed.Values.All(brd => brd.Name != item.Name))) {
+                foreach(var b in new Breeds(Data.Settings.Cattle.ActiveBreeds).Where(item => item.Active && breed.Values.All(brd => brd.Name != item.Code))) {
                     breed.Values.Add(new ListTraitItem(b.Code));
                 }
 

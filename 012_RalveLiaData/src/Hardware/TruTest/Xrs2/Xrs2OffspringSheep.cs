@@ -28,6 +28,8 @@ namespace RalveLia.Data.Hardware.TruTest.Xrs2
         public string Child2Eartag => (Children[1] == null ? string.Empty : Children[1].Eartag);
         public string Child3Eartag => (Children[2] == null ? string.Empty : Children[2].Eartag);
         public string Child4Eartag => (Children[3] == null ? string.Empty : Children[3].Eartag);
+        /// <summary>The sire: from the dam's record or the first lamb's, as the settings choose.</summary>
+        public string Tup => Settings.EidLocal.TruTestXrs2.OffspringSireRecordInDam ? Dam.Sire : Child1?.Sire ?? string.Empty;
 
         /// <summary>
         /// Throws for an index outside 0 to 3.
