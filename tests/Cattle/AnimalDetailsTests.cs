@@ -205,6 +205,48 @@ namespace RalveLia.Tests.Cattle
         }
 
         [Fact]
+        public void CowCalvedTwiceIsOnTheCalvingIntervalReportWithHerTwoCalves()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            string printed = null;
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = farm.PurchaseAndSelect(screen, "UK123456700014", CattleStatus.Cow, DateTime.Today.AddYears(-6));
+                // A heifer calf 375 days ago (the late entry's warning passed) and another 10 days ago.
+                foreach (var (calf, days) in new[] { ("UK123456100015", 375), ("UK123456200016", 10) })
+                {
+                    foreach (var row in grid.Rows)
+                        row.Selected = ((Animal)row.ListObject).Eartag == "UK123456700014";
+                    Ui.Working<frmAddBirth>(birth =>
+                    {
+                        Find<DateEditor>(birth, "dtpBirthDate").Value = DateTime.Today.AddDays(-days);
+                        Ui.Answering<ValraLin.Validation.ErrorDialog>(DialogResult.Ignore, () => Next(birth));
+                        Find<EartagEditor>(birth, "tagCalf").Eartag = calf;
+                        Find<UltraOptionSet>(birth, "optSex").Value = 2;
+                        Find<IntDropDown>(birth, "ddTwinStatus").Value = TwinStatus.Single;
+                        Finish(birth);
+                    }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Calving... (C)"));
+                    Ui.WaitFor(() => grid.Rows.Any(r => ((Animal)r.ListObject).Eartag == calf));
+                }
+
+                // The Calving Interval report of the chooser's Breeding tab, for the animals listed.
+                foreach (var row in grid.Rows)
+                    row.Selected = true;
+                Ui.Working<RalveLia.Cattle.AnimalItems.frmReport>(chooser =>
+                {
+                    var tabs = Find<UltraTabControl>(chooser, "tbcTabs");
+                    tabs.SelectedTab = tabs.Tabs["Breeding"];
+                    printed = Ui.Printed(AnimalDetailsTests.All<ImageButton>(tabs.Tabs["Breeding"].TabPage).First(b => (int)b.Tag == 104).PerformClick);
+                    chooser.Close();
+                }, () => Find<Button>(screen, "btnReports").PerformClick());
+            }
+            // Her two calves, and the dates she calved on.
+            Assert.Matches($@"UK123456700014[\s\S]*LIM\s+2\s[\s\S]*{DateTime.Today.AddDays(-375):dd/MM/yyyy}[\s\S]*{DateTime.Today.AddDays(-10):dd/MM/yyyy}", printed);
+        }
+
+        [Fact]
         public void TbTestedCowIsListedAsPreMovementTestedAndFoundByHerEid()
         {
             var farm = new CattleFarm();

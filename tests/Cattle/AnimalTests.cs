@@ -1,8 +1,12 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
 using RalveLia.Cattle.AnimalItems;
+using RalveLia.Cattle.CsvItems;
 using RalveLia.Cattle.PurchaseItems;
+using RalveLia.Cattle.WeightItems;
 using RalveLia.Common;
 using RalveLia.Common.Cattle.BreedItems;
 using RalveLia.Common.Cattle.EartagItems;
@@ -59,6 +63,53 @@ namespace RalveLia.Tests.Cattle
                 Ui.WaitFor(() => screen.GetMainGrid().Rows.Any());
                 Assert.Contains(screen.GetMainGrid().Rows, r => ((Animal)r.ListObject).AnimalId == cow.AnimalId);
             }
+        }
+    }
+
+    /// <summary>A file's eartags read in through the CSV import dialog (a farm of its own, so the herd above stays one cow).</summary>
+    public class AnimalCsvImportTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void CsvBatchListAndWeightsFileImportAsTheDialogChecksThem()
+        {
+            var farm = new CattleFarm();
+            var batch = Path.Combine(Path.GetTempPath(), "batch.csv");
+            File.WriteAllText(batch, "EarTag\r\nUK123456300017\r\nUK123456499999\r\nUK123456400018\r\n");
+            var weights = Path.Combine(Path.GetTempPath(), "weights.csv");
+            File.WriteAllText(weights, "Ear Tag,Weight\r\nUK123456300017,412.5\r\nUK123456400018,398\r\n");
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                farm.Purchase(screen, "UK123456300017", CattleStatus.Steer, DateTime.Today.AddMonths(-14));
+                var grid = farm.PurchaseAndSelect(screen, "UK123456400018", CattleStatus.Steer, DateTime.Today.AddMonths(-14));
+                // The batch list: its three tags listed, the unknown one refused by name on Import.
+                int listed = 0;
+                string[] refused = null;
+                Ui.Working<frmImportCsv>(import =>
+                {
+                    listed = AnimalDetailsTests.All<UltraGrid>(import).Single().Rows.Count;
+                    Ui.Working<ErrorDialog>(errors =>
+                    {
+                        refused = Find<UltraGrid>(errors, "gridResults").Rows.Select(r => ((ValidationItem)r.ListObject).Message).ToArray();
+                        errors.DialogResult = DialogResult.No;
+                    }, () => Find<Button>(import, "btnSave").PerformClick());
+                    import.Close();
+                }, () => ChooseFile(batch, () => Ui.Menu(grid.ContextMenuStrip, "Batches", "Import CSV Batch List...")));
+                Assert.Equal(3, listed);
+                Assert.Equal(new[] { "Animal UK123456499999 unknown" }, refused);
+
+                // The weights file on the Weigh dialog (its steer cleared first): both steers weighed.
+                Ui.Working<frmAddWeight>(weigh =>
+                {
+                    Next(weigh);
+                    Application.DoEvents();
+                    Ui.Answering<ValraLin.CyvirenMessageDialog>(DialogResult.Yes, () => Ui.Working<frmImportCsv>(import => Ui.Click(import, "btnSave"),
+                        () => ChooseFile(weights, () => Find<Button>(weigh, "btnCsv").PerformClick())));
+                    Finish(weigh);
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Weigh...(W)"));
+            }
+            Assert.Equal((412.5m, 398m), (AnimalFactory.Load("UK123456300017").LastWeight, AnimalFactory.Load("UK123456400018").LastWeight));
         }
     }
 

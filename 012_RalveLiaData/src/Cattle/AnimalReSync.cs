@@ -149,6 +149,7 @@ namespace RalveLia.Data.Cattle
                 var calves = AnimalFactory.LoadGeneticOffspring(animal.Eartag).Where(item => item.GeneticDam == animal.Eartag)
                                           .OrderBy(item => item.DateOfBirth).ThenBy(item => item.AnimalId).ToList();
                 var calved = calves.Select(item => item.DateOfBirth).Distinct().OrderByDescending(item => item).ToList();
+                extra.CalfCount = calves.Count;
                 extra.LastCalved = calved.Count > 0 ? calved[0] : Constants.BLANK_DATE;
                 extra.PreviousCalved = calved.Count > 1 ? calved[1] : Constants.BLANK_DATE;
                 extra.LastGeneticCalfEartag = calves.LastOrDefault()?.Eartag ?? string.Empty;

@@ -116,7 +116,8 @@ namespace Infragistics.Win.UltraWinGrid
             Rows.Load(boundList, band);
             ActiveRow = null;
             layoutPending = dataSource != null && initializeLayout == null;
-            initializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
+            // As the grid's own, raised for a data source only: a grid unbound has no layout to initialise.
+            if (dataSource != null) initializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
             Rows.ApplySortAndFilter();
             foreach (var row in Rows) FireInitializeRow(row, false);
             OnBound();
