@@ -71,6 +71,8 @@ namespace RalveLia
         {
             if (Management.ReminderCheck())
                 e.Cancel = true;
+            // The reminders dialog borrows the notification panel; the window hosts it again.
+            Controls.Add(notificationPanel);
             base.OnFormClosing(e);
         }
 

@@ -5,6 +5,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
 using RalveLia.Cattle.AnimalItems;
 using RalveLia.Cattle.BirthItems;
 using RalveLia.Cattle.DamCalfItems;
@@ -74,6 +75,34 @@ namespace RalveLia.Tests.Cattle
                     Assert.Equal(year < DateTime.Today.Year ? new (string, string)[0] : new[] { ("UK123456100001", "UK123456200002") }, pairs);
                 }
             }
+        }
+
+        [Fact]
+        public void CalfOfUnknownBreedIsRefusedAsNoBcmsBreed()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            string[] errors = { };
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = farm.PurchaseAndSelect(screen, "UK123456500005", CattleStatus.Cow, DateTime.Today.AddYears(-4));
+                Ui.Working<frmAddBirth>(birth =>
+                {
+                    Next(birth);
+                    Find<EartagEditor>(birth, "tagCalf").Eartag = "UK123456600006";
+                    Find<UltraOptionSet>(birth, "optSex").Value = 2;
+                    Find<IntDropDown>(birth, "ddTwinStatus").Value = TwinStatus.Single;
+                    Find<ValraLin.Cattle.BreedItems.BreedDropDown>(birth, "ddBreed").BreedCode = "UNK";
+                    Ui.Working<ErrorDialog>(dialog =>
+                    {
+                        errors = Find<UltraGrid>(dialog, "gridResults").Rows.Select(r => ((ValidationItem)r.ListObject).Message).ToArray();
+                        Ui.Click(dialog, "btnModify");
+                    }, () => Next(birth));
+                    Ui.Click(birth, "btnCancel");
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Calving... (C)"));
+            }
+            Assert.Contains("Selected calf breed not currently valid with BCMS", errors);
         }
 
         [Fact]

@@ -155,6 +155,27 @@ namespace RalveLia.Tests.Start
         }
 
         [Fact]
+        public void BellShowsTheRemindersAfterExitsReminderKeptTheWindowOpen()
+        {
+            var farm = new RalveLia.Tests.Cattle.CattleFarm();
+            var animals = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(animals.FormArgs) { FormIndex = animals.FormType })
+            using (Ui.ShowAsSection(screen))
+                farm.Purchase(screen, "UK123456500005", CattleStatus.Cow, DateTime.Today.AddYears(-5));
+            using (var main = new frmRalveLia())
+            {
+                main.Show();
+                var click = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                Ui.Working<frmNotifications>(reminders =>
+                    click.Invoke(reminders.Controls.Find("picIcon", true).Single(icon => ((NotificationItem)icon.Parent).PanelType == NotificationPanelType.BcmsReady), new object[] { EventArgs.Empty }),
+                    () => Ui.Menu(main, "&File", "E&xit"));
+                // The bell, clicked, shows the reminders in the window.
+                click.Invoke(main.Controls.Find("btnNotifications", true)[0], new object[] { EventArgs.Empty });
+                Assert.Contains(main.Controls.Find("picIcon", true), icon => icon.Visible && ((NotificationItem)icon.Parent).PanelType == NotificationPanelType.BcmsReady);
+            }
+        }
+
+        [Fact]
         public void ToolboxPointsALocationOfADeletedHoldingAtAnother()
         {
             var farm = new RalveLia.Tests.Cattle.CattleFarm();

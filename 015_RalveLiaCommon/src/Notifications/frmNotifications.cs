@@ -35,6 +35,7 @@ namespace RalveLia.Common.Notifications
             NotificationPanel.Instance.ShowBorders = true;
             NotificationPanel.Instance.Dock = DockStyle.None;
             NotificationPanel.Instance.Visible = false;
+            NotificationPanel.Instance.Exit -= Exit_NotificationPanel;
             pnlContainer.ClientArea.Controls.Remove(NotificationPanel.Instance);
         }
 

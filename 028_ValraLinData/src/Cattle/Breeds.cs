@@ -78,6 +78,8 @@ namespace ValraLin.Data.Cattle
                     Add(new Breed { Code = row[0] + "X", Name = row[1] + " Cross", British = row[2] == "Y" });
             }
 
+            // Other (OD) and Unknown (UNK) are no breeds that BCMS registers.
+            ForEach(breed => breed.BcmsValid = breed.Code != "OD" && breed.Code != "UNK");
             ForEach(breed => breed.Active = active.Count == 0 || active.Contains(breed.Code));
         }
 

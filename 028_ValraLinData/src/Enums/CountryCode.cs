@@ -509,6 +509,8 @@ namespace ValraLin.Data.Enums
             }
             foreach (var item in CountryCodeList)
             {
+                // The list holds the home nations too; those added above are not listed twice.
+                if (includeSpecialUnitedKingdom && item.Numeric >= England && item.Numeric <= NorthernIreland) continue;
                 result.Add(item.Numeric, item.Country);
             }
             if (includeUnknown)

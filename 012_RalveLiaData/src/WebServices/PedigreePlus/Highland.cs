@@ -45,7 +45,7 @@ namespace RalveLia.Data.WebServices.PedigreePlus
         /// </summary>
         private static TwinGenderEnum TwinGenderOf(PedigreePlusApplication app)
         {
-            var others = TwinGender.ToOtherCode(app.TwinGender, CattleStatus.IsMale(app.CattleStatus));
+            var others = TwinGender.ToOtherCode(TwinGender.NormaliseTwinGender(app.TwinStatus, app.TwinGender), CattleStatus.IsMale(app.CattleStatus));
             return others.Length == 0 ? TwinGenderEnum.None : (TwinGenderEnum)Enum.Parse(typeof(TwinGenderEnum), others);
         }
 
