@@ -136,8 +136,9 @@ namespace RalveLia.Tests
         }
 
         /// <summary>Runs the action that opens a report's preview, waits for the report, exports it to
-        /// PDF as the preview's PDF button does, closes the preview and gives the PDF's text.</summary>
-        public static string Printed(Action print)
+        /// PDF as the preview's PDF button does, closes the preview and gives the PDF's text (laid out
+        /// as on the page when asked).</summary>
+        public static string Printed(Action print, bool layout = false)
         {
             var pdf = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pdf");
             print();
@@ -147,7 +148,7 @@ namespace RalveLia.Tests
             using (var export = new PdfExport())
                 export.Export(viewer.Document, pdf);
             preview.Close();
-            return Process.Start(new ProcessStartInfo("pdftotext", $"\"{pdf}\" -") { RedirectStandardOutput = true, UseShellExecute = false }).StandardOutput.ReadToEnd();
+            return Process.Start(new ProcessStartInfo("pdftotext", (layout ? "-layout " : "") + $"\"{pdf}\" -") { RedirectStandardOutput = true, UseShellExecute = false }).StandardOutput.ReadToEnd();
         }
 
         /// <summary>The text of every cell of an exported workbook's sheet (the first, or the one

@@ -147,10 +147,10 @@ namespace GrapeCity.ActiveReports.Document.Section
             return Measure.Size(text, font, width, format);
         }
 
-        /// <summary>Writes text in the current Font and ForeColor; position and size in inches.</summary>
+        /// <summary>Writes text in the current Font and ForeColor on one line, unwrapped; position and size in inches.</summary>
         public void DrawText(string text, float x, float y, float width, float height)
         {
-            this.Items.Add(new PageItem { Kind = ItemKind.Text, Text = text, Font = this.Font, ForeColor = this.ForeColor, Bounds = new RectangleF(x, y, width, height) });
+            this.Items.Add(new PageItem { Kind = ItemKind.Text, Text = text, Font = this.Font, ForeColor = this.ForeColor, Bounds = new RectangleF(x, y, width, height), Wrap = false });
         }
 
         /// <summary>Draws the page with its top left corner at origin (pixels), at scale pixels to the inch.</summary>

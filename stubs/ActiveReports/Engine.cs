@@ -314,9 +314,10 @@ namespace GrapeCity.ActiveReports
         }
 
         /// <summary>
-        /// Binds the section's controls, raises Format, grows text and sub-reports to fit, raises
-        /// BeforePrint and returns what it prints, relative to the section's top. Heights changed by
-        /// growing or in BeforePrint go back to the ones set before growing once the items are made.
+        /// Binds the section's controls, raises Format, grows text and sub-reports to fit (pushing down
+        /// the controls below), raises BeforePrint and returns what it prints, relative to the section's
+        /// top. Places and heights changed by growing or in BeforePrint go back to the ones set before
+        /// growing once the items are made.
         /// A blank build (repeat to fill) raises no events and leaves bound text empty.
         /// </summary>
         private List<PageItem> Build(Section section, out float height, bool blank = false)
@@ -344,13 +345,15 @@ namespace GrapeCity.ActiveReports
             }
 
             var heights = section.Controls.ToDictionary(control => control, control => control.Height);
+            var tops = section.Controls.ToDictionary(control => control, control => control.Top);
             float designHeight = section.Height;
             var subs = new Dictionary<SubReport, List<PageItem>>();
             height = section.Height;
             if (!section.Visible) return new List<PageItem>();
 
-            foreach (ARControl control in section.Controls.Where(control => control.Visible))
+            foreach (ARControl control in section.Controls.Where(control => control.Visible).OrderBy(control => control.Top))
             {
+                float bottom = control.Top + control.Height;
                 if (control is TextControl text && text.CanGrow && !blank)
                 {
                     PaddingEx pad = text.Padding;
@@ -364,6 +367,10 @@ namespace GrapeCity.ActiveReports
                     if (sub.CanGrow && subHeight > sub.Height) sub.Height = subHeight;
                     if (sub.CanShrink && subHeight < sub.Height) sub.Height = subHeight;
                 }
+                // A control that grows pushes down the controls below it.
+                float grown = control.Top + control.Height - bottom;
+                if (grown > 0)
+                    foreach (ARControl below in section.Controls.Where(other => other != control && other.Top >= bottom - 0.001f)) below.Top += grown;
             }
             this.Grow(section, designHeight);
             if (!blank) section.OnBeforePrint();
@@ -374,6 +381,7 @@ namespace GrapeCity.ActiveReports
             foreach (ARControl control in section.Controls.Where(control => control.Visible))
                 this.Add(items, control, blank, subs);
 
+            foreach (var pair in tops) pair.Key.Top = pair.Value;
             foreach (var pair in heights) pair.Key.Height = pair.Value;
             section.Height = designHeight;
             return items;

@@ -1,12 +1,15 @@
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using RalveLia.Common;
 using RalveLia.Contacts.PersonItems;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Land;
 using RalveLia.Land.HarvestItems;
+using RalveLia.Land.Reports.GrossMarginReport;
 using RalveLia.Land.UtilisationItems;
 using RalveLia.Tests.Data;
+using ValraLin.Controls.DropDowns;
 using ValraLin.Controls.NumberEditors;
 using ValraLin.Validation;
 using Xunit;
@@ -60,6 +63,88 @@ namespace RalveLia.Tests.Land
             {
                 var harvest = (Harvest)screen.GetMainGrid().Rows.Single().ListObject;
                 Assert.Equal((5m, 40m, combiner.ContactId), (harvest.AreaApplied, harvest.WetWeight, harvest.PerformedBy));
+            }
+        }
+    }
+
+    public class GrossMarginTests : IClassFixture<FarmDatabase>
+    {
+        private static void AddCrop(string fieldName)
+        {
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                var holding = new Holding { HoldingName = "Home Farm", HoldingNumber = "123456789" };
+                holding.Update();
+                var field = new Field { FieldName = fieldName, Holding = holding.HoldingId, TotalArea = 5m, CroppableArea = 5m };
+                field.Update();
+                new Crop { Field = field, CropArea = 5m, CropType = -100, CroppingYear = 2026, CropStatus = 2 }.Update();
+                connection.Commit();
+            }
+        }
+
+        /// <summary>The Gross Margin report of the field's crop, as the PDF's text laid out as on the page.</summary>
+        private static string GrossMargin(frmUtilisation screen, string fieldName)
+        {
+            foreach (var row in screen.GetMainGrid().Rows) row.Selected = ((Utilisation)row.ListObject).FieldName == fieldName;
+            return Ui.Printed(() => Ui.Working<frmGrossMarginReport>(print =>
+            {
+                ((IntDropDown)print.Controls.Find("ddDateType", true)[0]).Value = 1;
+                Ui.Click(print, "btnSave");
+            }, () => Ui.Working<frmReport>(reports =>
+            {
+                ((Button)reports.Controls.Find("btnGrossMarginReport", true)[0]).PerformClick();
+                reports.Close();
+            }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Select Report..."))), true);
+        }
+
+        [Fact]
+        public void TablesPrintOneBelowAnother()
+        {
+            AddCrop("Long Meadow");
+            var item = MenuSections.LoadArgs(MenuSections.Land_Utilisation_Index);
+            using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                // Each table's heading line, whole, top to bottom.
+                var headings = Regex.Matches(GrossMargin(screen, "Long Meadow"), @"^\s*Date {2,}(\S+(?: \S+)*)", RegexOptions.Multiline).Cast<Match>().Select(m => m.Groups[1].Value);
+                Assert.Equal(new[] { "Seed", "Cultivation Operation", "Fertiliser", "Spray", "Harvest", "Harvest" }, headings);
+            }
+        }
+
+        [Fact]
+        public void HarvestIncomeIsTheSalePriceAsEntered()
+        {
+            var combiner = new Person { ContactName = "Combiner", ShowInDropDown = true };
+            combiner.Update();
+            RalveLia.Data.Globals.ResetContacts();
+            AddCrop("Short Acre");
+            var item = MenuSections.LoadArgs(MenuSections.Land_Utilisation_Index);
+            using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                foreach (var row in screen.GetMainGrid().Rows) row.Selected = ((Utilisation)row.ListObject).FieldName == "Short Acre";
+                Ui.Working<frmAddHarvest>(add =>
+                {
+                    T Find<T>(string name) where T : Control => (T)add.Controls.Find(name, true)[0];
+                    Find<PersonDropDown>("ddPerformedBy").ContactId = combiner.ContactId;
+                    // 6 t/ha wet, sold for 6,000 in all; the crop is kept current.
+                    Find<QuantityEditor>("numWetWeight").Value = 6m;
+                    Find<MiniDropDown>("ddWetWeight").Value = RalveLia.Data.Land.Enums.HarvestWeight.PerHa;
+                    Find<NumberEditor>("numSalePrice").Value = 6000m;
+                    Find<MiniDropDown>("ddSalePrice").Value = RalveLia.Data.Land.Enums.HarvestPrice.Total;
+                    Find<CheckBox>("chkComplete").Checked = false;
+                    for (int page = 0; page < 6 && add.Visible && add.DialogResult == DialogResult.None; page++)
+                    {
+                        Find<Button>("btnSave").PerformClick();
+                        Application.DoEvents();
+                    }
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Events", "Harvest... (H)"));
+
+                // Harvest Income: 1,200/ha and 6,000 in all, as Total Income.
+                var text = GrossMargin(screen, "Short Acre");
+                Assert.Matches(@"Wheat, autumn +1,?200(\.0+)? +6,?000(\.0+)?\s", text);
+                Assert.DoesNotMatch(@"30,?000", text);
             }
         }
     }

@@ -26,10 +26,10 @@ namespace RalveLia.Tests.Stock
 {
     public class MedicalTests : IClassFixture<FarmDatabase>
     {
-        private static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(All(child)));
+        internal static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(All(child)));
 
         /// <summary>The dialog's text boxes in the order they show.</summary>
-        private static List<UltraTextEditor> Texts(Form form) => All(form).OfType<UltraTextEditor>().ToList();
+        internal static List<UltraTextEditor> Texts(Form form) => All(form).OfType<UltraTextEditor>().ToList();
 
         [Fact]
         public void MiscTreatmentTakesItsDoseFromStockAndIsPrintedInTheMedicineBook()
@@ -241,6 +241,47 @@ namespace RalveLia.Tests.Stock
             Assert.Matches(@"Live\s+2\s+66\.7", text);
             Assert.Matches(@"Stillborn\s+1\s+33\.3", text);
             Assert.Matches(@"Total\s+3\s+100\.0", text);
+        }
+    }
+
+    public class PrescriptionTests : IClassFixture<FarmDatabase>
+    {
+        /// <summary>The dialog's medicine panel lies below its details, whose labels can be read.</summary>
+        private static PrescriptionItemPanel Medicine(Form dialog)
+        {
+            var details = MedicalTests.All(dialog).OfType<TableLayoutPanel>().Single();
+            var medicine = MedicalTests.All(dialog).OfType<PrescriptionItemPanel>().Single();
+            Assert.True(medicine.RectangleToScreen(medicine.ClientRectangle).Top >= details.RectangleToScreen(details.ClientRectangle).Bottom);
+            Assert.All(details.Controls.OfType<UltraLabel>(), label => Assert.True(label.Height >= label.Font.Height, label.Text));
+            return medicine;
+        }
+
+        [Fact]
+        public void PrescriptionShowsItsMedicineBelowItsDetails()
+        {
+            var item = MenuSections.LoadArgs(MenuSections.MedicalPrescriptionsIndex);
+            using (var screen = new frmPrescription(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                Ui.Working<frmAddPrescription>(add =>
+                {
+                    MedicalTests.Texts(add)[0].Text = "Lameness";
+                    MedicalTests.All(add).OfType<IntDropDown>().First().Value = ValraLin.Data.Enums.Species.Cattle;
+                    MedicalTests.All(add).OfType<UltraButton>().Single(b => b.Text == "Add Medicine").PerformClick();
+                    var medicine = Medicine(add);
+                    typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(medicine.Controls.Find("lblSupplement", true)[0], new object[] { EventArgs.Empty });
+                    medicine.Controls.Find("ddSupplementName", true)[0].Text = "Hoof Balm";
+                    ((ValraLin.Controls.NumberEditors.QuantityEditor)medicine.Controls.Find("numQty", true)[0]).Value = 2m;
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Prescription..."));
+
+                screen.GetMainGrid().Rows.Single().Selected = true;
+                Ui.Working<frmEditPrescription>(edit =>
+                {
+                    Assert.Equal("Hoof Balm", Medicine(edit).Controls.Find("ddSupplementName", true)[0].Text);
+                    edit.Close();
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "View/Edit Prescription..."));
+            }
         }
     }
 }

@@ -79,6 +79,7 @@ namespace RalveLia.Tests.Stock
                 var allocation = Ui.Printed(() => Ui.Menu(grid.ContextMenuStrip, "Reports", "Allocation Report..."));
                 Assert.Contains("Hillcrest Titan - HT01", allocation);
                 Assert.Matches(@"\s1\s+9\s", allocation);
+                Assert.Matches(@"Service\s+UK123456500005", allocation);
                 var audit = Ui.Printed(() => Ui.Menu(grid.ContextMenuStrip, "Reports", "Product Audit..."));
                 Assert.Contains("Hillcrest Titan", audit);
                 Assert.Contains("Vale AI Services", audit);

@@ -248,16 +248,15 @@ namespace RalveLia.Data.Land
 		}
 
 		/// <summary>
-		/// Uses the wet weight type even when pricing by dry weight. Types 3 and 4 multiply the
-		/// price by the total wet or total dry weight; for example, 150 times a total of 12.50
-		/// gives 1875.00.
+		/// The sale price unit gives the meaning of SalePrice. Types 3 and 4 multiply the price by
+		/// the total wet or total dry weight; for example, 150 times a total of 12.50 gives 1875.00.
 		/// </summary>
 		public decimal TotalSalePrice
 		{
 			get
 			{
 
-				switch (this.wetWeightType)
+				switch (this.salePriceUnit)
 				{
 
 					case 0:

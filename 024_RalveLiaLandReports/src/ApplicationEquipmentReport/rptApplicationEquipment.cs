@@ -21,9 +21,12 @@ namespace RalveLia.Land.Reports.ApplicationEquipmentReport
         }
 
         protected override IEnumerable<object[]> Rows() => ApplicationEquipmentFactory.LoadBetween(from, to)
-            .Select(item => new object[] { item.EquipmentType, item.EquipmentMake, item.RegistrationNumber, Date(item.DateCalibrated), Supplier(item.CalibratedBy),
-                Date(item.DateMaintained), Supplier(item.MaintainedBy) });
+            .Select(item => new object[] { item.EquipmentType, item.EquipmentMake, item.RegistrationNumber, Date(item.DateCalibrated), By(item.CalibratedBy),
+                Date(item.DateMaintained), By(item.MaintainedBy) });
 
         private static string Date(DateTime date) => date == ValraLin.Data.Constants.BLANK_DATE ? string.Empty : date.ToShortDateString();
+
+        /// <summary>Who did it, or "-" for nobody, as the list shows.</summary>
+        private static string By(int person) => person == -1 ? "-" : Supplier(person);
     }
 }

@@ -118,7 +118,7 @@ namespace RalveLia.Land.Reports.GrossMarginReport
             public decimal TotalIncome
             {
                 // Income comes only from harvest sale prices.
-                get { return Harvests.Sum(item => item.SalePrice); }
+                get { return Harvests.Sum(item => item.TotalSalePrice); }
             }
         }
 

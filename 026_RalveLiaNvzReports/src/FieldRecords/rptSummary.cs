@@ -24,7 +24,7 @@ namespace RalveLia.Nvz.Reports.FieldRecords
         protected override IEnumerable<object[]> Rows() => fields.OrderBy(field => field.FieldName).SelectMany(field =>
             CropFactory.LoadFieldYear(field.FieldId, NvzReports.FieldRecords.Year)
                 .Select(crop => new object[] { field.FieldName, Globals.CropTypes.FindName(crop.CropType), crop.CropDate.ToShortDateString(), string.Empty, crop.CropArea.ToString("#,##0.00"), string.Empty })
-            .Concat(FertFactory.LoadFieldYear(field.FieldId, NvzReports.FieldRecords.Year).OrderBy(fert => fert.OperationDate)
+            .Concat(FertFactory.LoadFieldYear(field.FieldId, NvzReports.FieldRecords.Year).Where(fert => fert.OperationStatus != Data.Land.Enums.PlanStatus.Plan).OrderBy(fert => fert.OperationDate)
                 .Select(fert => new object[] { field.FieldName, string.Empty, fert.OperationDate.ToShortDateString(), fert.ProductOrAction, fert.AreaApplied.ToString("#,##0.00"), fert.NitrogenAppliedKgPerHa.ToString("#,##0.00") })));
     }
 }

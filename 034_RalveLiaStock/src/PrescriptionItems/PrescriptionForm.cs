@@ -36,8 +36,8 @@ namespace RalveLia.Stock.PrescriptionItems
 				new Infragistics.Win.Misc.UltraLabel { Text = "Notes:", Width = 120 }, txtNotes, new Label(), btnAddItem });
 			Controls.Add(pnlItems);
 			Controls.Add(pnlDetails);
-			pnlItems.BringToFront();
 			pnlDetails.BringToFront();
+			pnlItems.BringToFront();
 			ClientSize = new System.Drawing.Size(520, 600);
 
 			ddSpecies.Populate(ValraLin.Data.Enums.Species.ValuePairs());

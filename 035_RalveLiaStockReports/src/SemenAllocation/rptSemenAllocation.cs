@@ -21,7 +21,9 @@ namespace RalveLia.Stock.Reports.SemenAllocation
             foreach (ProductUsage usage in ProductUsageFactory.LoadProduct(semen.ProductId).OrderBy(item => item.UsageId))
             {
                 remaining -= usage.QtyUsed;
-                yield return new object[] { RalveLia.Data.Stock.Enums.UsageOperation.ToString(usage.OperationType), usage.OperationId,
+                // A straw used in a service is named by the animal served.
+                var service = usage.OperationType == RalveLia.Data.Stock.Enums.UsageOperation.ServiceSemen ? RalveLia.Data.Cattle.ServiceFactory.Load(usage.OperationId) : null;
+                yield return new object[] { service != null ? "Service" : RalveLia.Data.Stock.Enums.UsageOperation.ToString(usage.OperationType), service != null ? service.Eartag : (object)usage.OperationId,
                     usage.QtyUsed.ToString("#,##0"), remaining.ToString("#,##0") };
             }
         }

@@ -28,6 +28,8 @@ namespace Infragistics.Win.Misc
         /// <summary>The space kept free inside each edge: Width on the left and right, Height above and below.</summary>
         public new Size Padding { get; set; }
 
+        protected override Size DefaultSize => new Size(100, 23);
+
         private AppearanceBase Shown { get { return hot && UseHotTracking == DefaultableBoolean.True && HotTrackAppearance != null ? HotTrackAppearance : null; } }
 
         public override Size GetPreferredSize(Size proposedSize)
