@@ -189,16 +189,16 @@ string Dechunk(string chunked)
     if (method == "POST" && (path == "/sessions" || path == "/merge/sessions") && body != null)
     {
         var sent = XElement.Parse(body).Descendants(ads + "session").Single();
-        var draft = path == "/sessions" ? null : drafts.FirstOrDefault(item => (string)item.Element(ads + "name") == (string)sent.Element(ads + "name"));
         if (path == "/sessions")
         {
             sent.SetAttributeValue("session-id", 2001 + drafts.Count);
             drafts.Add(sent);
         }
-        else if (draft == null)
-            return ("404 Not Found", null);
         else
         {
+            var draft = drafts.FirstOrDefault(item => (string)item.Element(ads + "name") == (string)sent.Element(ads + "name"));
+            if (draft == null)
+                return ("404 Not Found", null);
             // The sent animals replace those of the same EID.
             draft.Element(ads + "animals").Elements().Where(item => sent.Descendants(ads + "eid").Any(eid => eid.Value == (string)item.Descendants(ads + "eid").First())).Remove();
             draft.Element(ads + "animals").Add(sent.Element(ads + "animals").Elements());
