@@ -513,9 +513,8 @@ namespace RalveLia.Sheep.BirthItems
 
                 birth.LambingDate = mothering.Child1 != null && mothering.Child1.BirthDate != Constants.BLANK_DATE ? mothering.Child1.BirthDate : (DateTime?)null;
                 // The setting chooses whether the sire comes from the dam's record or from the
-                // first lamb. ?? binds tighter than ?:, so the empty fallback applies only to the
-                // lamb branch.
-                birth.Tup = Settings.EidLocal.TruTestXrs2.OffspringSireRecordInDam ? mothering.Dam.Sire : mothering.Child1?.Sire ?? string.Empty;
+                // first lamb (Xrs2OffspringSheep.Tup).
+                birth.Tup = mothering.Tup;
                 birth.DiedNoTag = mothering.Dam.DeadLambs;
                 birth.Notes = mothering.Dam.Notes;
 
