@@ -22,7 +22,8 @@ namespace RalveLia.Stock.Reports
         private readonly Label lblTitle = new Label { Name = "lblTitle", Left = 0f, Top = 0f, Width = 7.5f, Height = 0.3f, Style = "font-size: 14pt; font-weight: bold" };
         private readonly Label lblPeriod = new Label { Name = "lblPeriod", Left = 0f, Top = 0.3f, Width = 7.5f, Height = 0.22f };
         private readonly TextBox txtBusinessDetails = new TextBox { Name = "txtBusinessDetails", Left = 0f, Top = 0f, Width = 7.5f, Height = 0.2f };
-        private readonly ReportInfo lblPageNumbers = new ReportInfo { Name = "lblPageNumbers", Left = 5.5f, Top = 0.22f, Width = 2f, Height = 0.2f, FormatString = "Page {PageNumber} of {PageCount}" };
+        /// <summary>Hidden by a report whose document numbers its pages as a whole (the NVZ sections).</summary>
+        protected readonly ReportInfo lblPageNumbers = new ReportInfo { Name = "lblPageNumbers", Left = 5.5f, Top = 0.22f, Width = 2f, Height = 0.2f, FormatString = "Page {PageNumber} of {PageCount}" };
         private readonly (string Header, string Field, float Width)[] columns;
         private List<object[]> rows;
         private int record;

@@ -69,16 +69,16 @@ namespace RalveLia.Tests.Land
 
     public class GrossMarginTests : IClassFixture<FarmDatabase>
     {
-        private static void AddCrop(string fieldName)
+        private static void AddCrop(string fieldName, decimal area = 5m)
         {
             using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
             {
                 connection.Open(true);
                 var holding = new Holding { HoldingName = "Home Farm", HoldingNumber = "123456789" };
                 holding.Update();
-                var field = new Field { FieldName = fieldName, Holding = holding.HoldingId, TotalArea = 5m, CroppableArea = 5m };
+                var field = new Field { FieldName = fieldName, Holding = holding.HoldingId, TotalArea = area, CroppableArea = area };
                 field.Update();
-                new Crop { Field = field, CropArea = 5m, CropType = -100, CroppingYear = 2026, CropStatus = 2 }.Update();
+                new Crop { Field = field, CropArea = area, CropType = -100, CroppingYear = 2026, CropStatus = 2 }.Update();
                 connection.Commit();
             }
         }
@@ -96,6 +96,84 @@ namespace RalveLia.Tests.Land
                 ((Button)reports.Controls.Find("btnGrossMarginReport", true)[0]).PerformClick();
                 reports.Close();
             }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Select Report..."))), true);
+        }
+
+        /// <summary>Harvests the fields selected on the screen through Events > Harvest..., dry weight given per ha, sold at the price in its unit.</summary>
+        private static void Harvest(frmUtilisation screen, decimal price, int priceUnit)
+        {
+            var combiner = new Person { ContactName = "Combiner", ShowInDropDown = true };
+            combiner.Update();
+            RalveLia.Data.Globals.ResetContacts();
+            Ui.Working<frmAddHarvest>(add =>
+            {
+                T Find<T>(string name) where T : Control => (T)add.Controls.Find(name, true)[0];
+                Find<PersonDropDown>("ddPerformedBy").ContactId = combiner.ContactId;
+                Find<QuantityEditor>("numWetWeight").Value = 6m;
+                Find<MiniDropDown>("ddWetWeight").Value = RalveLia.Data.Land.Enums.HarvestWeight.PerHa;
+                Find<QuantityEditor>("numDryWeight").Value = 5m;
+                Find<MiniDropDown>("ddDryWeight").Value = RalveLia.Data.Land.Enums.HarvestWeight.PerHa;
+                Find<NumberEditor>("numSalePrice").Value = price;
+                Find<MiniDropDown>("ddSalePrice").Value = priceUnit;
+                Find<CheckBox>("chkComplete").Checked = false;
+                for (int page = 0; page < 6 && add.Visible && add.DialogResult == DialogResult.None; page++)
+                {
+                    Find<Button>("btnSave").PerformClick();
+                    Application.DoEvents();
+                }
+            }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Events", "Harvest... (H)"));
+        }
+
+        [Fact]
+        public void TotalSalePriceOfTwoFieldsIsSharedByArea()
+        {
+            AddCrop("Big Close", 2m);
+            AddCrop("Little Close", 1m);
+            var item = MenuSections.LoadArgs(MenuSections.Land_Utilisation_Index);
+            using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                foreach (var row in screen.GetMainGrid().Rows) row.Selected = ((Utilisation)row.ListObject).FieldName.EndsWith("Close");
+                Harvest(screen, 3000m, RalveLia.Data.Land.Enums.HarvestPrice.Total);
+            }
+
+            item = MenuSections.LoadArgs(MenuSections.Land_Harvests_Index);
+            using (var screen = new frmHarvest(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                // 3,000 in all over 2 ha and 1 ha: 2,000 and 1,000, each a total.
+                var sold = screen.GetMainGrid().Rows.Select(r => (Harvest)r.ListObject).Where(h => h.FieldName.EndsWith("Close"))
+                    .Select(h => (h.FieldName, h.SalePrice, h.TotalSalePrice)).OrderBy(h => h.FieldName);
+                Assert.Equal(new[] { ("Big Close", 2000m, 2000m), ("Little Close", 1000m, 1000m) }, sold);
+            }
+        }
+
+        [Fact]
+        public void CropReportPrintsItsAreasAndIncomeFormatted()
+        {
+            AddCrop("Four Acre Piece", 4m);
+            var item = MenuSections.LoadArgs(MenuSections.Land_Utilisation_Index);
+            using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                void Select() { foreach (var row in screen.GetMainGrid().Rows) row.Selected = ((Utilisation)row.ListObject).FieldName == "Four Acre Piece"; }
+                Select();
+                Harvest(screen, 4000m, RalveLia.Data.Land.Enums.HarvestPrice.Total);
+                Select();
+                var text = Ui.Printed(() => Ui.Working<RalveLia.Land.Reports.CropReport.frmCropReport>(print =>
+                {
+                    ((IntDropDown)print.Controls.Find("ddDateType", true)[0]).Value = 1;
+                    Ui.Click(print, "btnSave");
+                }, () => Ui.Working<frmReport>(reports =>
+                {
+                    ((Button)reports.Controls.Find("btnCropReport", true)[0]).PerformClick();
+                    reports.Close();
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Select Report..."))), true);
+                // Areas in two decimals; the harvest's income, 1,000/ha and 4,000 in all, on the page.
+                Assert.Matches(@"Total area:\s+4\.00\s+Crop area:\s+4\.00\s", text);
+                Assert.Matches(@"Income/ha +Income\s", text);
+                Assert.Matches(@"Wheat, autumn +1,000\.00 +4,000\.00\s", text);
+                Assert.DoesNotMatch(@"\.0000", text);
+            }
         }
 
         [Fact]

@@ -438,7 +438,7 @@ namespace RalveLia.Land.HarvestItems
         /// </summary>
         private void SalePrices(BindingList<HarvestExtension> toConvert)
         {
-            if (ddDryWeight.Value == 0)
+            if (ddSalePrice.Value == 0)
             {
                 decimal total = 0;
                 var totalArea = toConvert.Sum(item => item.AreaApplied);

@@ -11,8 +11,12 @@ namespace RalveLia.Land.Reports.CropReport
         /// </summary>
         private void InitializeComponent()
         {
-            PageSettings.Margins.Left = PageSettings.Margins.Right = 0.5f;
-            PrintWidth = 7.5f;
+            PageSettings.Margins.Left = PageSettings.Margins.Right = 0.2f;
+            PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
+            PageSettings.PaperKind = System.Drawing.Printing.PaperKind.A4;
+            PageSettings.PaperWidth = 8.267716f;
+            PageSettings.PaperHeight = 11.69291f;
+            PrintWidth = 11.2f;
             pageHeader = new PageHeader { Name = "pageHeader", Height = 0.6f };
             detail = new Detail { Name = "detail", Height = 5.4f, NewPage = NewPage.After };
             pageFooter = new PageFooter { Name = "pageFooter", Height = 0.45f };
@@ -28,7 +32,7 @@ namespace RalveLia.Land.Reports.CropReport
                 {
                     detail.Controls.Add(cell.Field == null
                         ? new Label { Text = cell.Text, Left = x, Top = y, Width = cell.Width, Height = 0.2f, Style = "font-weight: bold" }
-                        : (ARControl)new TextBox { DataField = cell.Field, Left = x, Top = y, Width = cell.Width, Height = 0.2f });
+                        : (ARControl)new TextBox { DataField = cell.Field, Left = x, Top = y, Width = cell.Width, Height = 0.2f, OutputFormat = cell.Field.StartsWith("PreviousYear") ? null : "#,##0.00" });
                     x += cell.Width;
                 }
                 y += 0.22f;
@@ -36,7 +40,7 @@ namespace RalveLia.Land.Reports.CropReport
             SubReport Sub(string title)
             {
                 Row((title, null, 7.5f));
-                var sub = new SubReport { Name = "sub" + title.Replace(" ", string.Empty), Left = 0f, Top = y, Width = 7.5f, Height = 0.4f };
+                var sub = new SubReport { Name = "sub" + title.Replace(" ", string.Empty), Left = 0f, Top = y, Width = 11.2f, Height = 0.4f };
                 detail.Controls.Add(sub);
                 y += 0.45f;
                 return sub;

@@ -13,6 +13,7 @@ namespace RalveLia.Nvz.Reports.Booklet
         public rptContents(List<Tuple<int, string>> pages) : base("Contents", string.Empty, ("Section", "Section", 6.5f), ("Page", "Page", 1f))
         {
             this.pages = pages;
+            lblPageNumbers.Visible = false;
         }
 
         protected override IEnumerable<object[]> Rows() => pages.Select(item => new object[] { item.Item2, item.Item1 });

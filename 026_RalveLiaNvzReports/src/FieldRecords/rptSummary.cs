@@ -19,6 +19,7 @@ namespace RalveLia.Nvz.Reports.FieldRecords
             ("Field", "Field", 1.6f), ("Crop", "Crop", 1.4f), ("Date", "Date", 0.9f), ("Fertiliser / Manure", "Product", 1.8f), ("Area (ha)", "Area", 0.8f), ("kg N/ha", "Nitrogen", 0.9f))
         {
             this.fields = fields;
+            lblPageNumbers.Visible = false;
         }
 
         protected override IEnumerable<object[]> Rows() => fields.OrderBy(field => field.FieldName).SelectMany(field =>

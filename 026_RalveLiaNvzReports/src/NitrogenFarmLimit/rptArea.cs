@@ -16,6 +16,7 @@ namespace RalveLia.Nvz.Reports.NitrogenFarmLimit
         {
             this.calculation = calculation;
             this.zone = zone;
+            lblPageNumbers.Visible = false;
         }
 
         protected override IEnumerable<object[]> Rows() => AreaFactory.LoadCalculation(calculation.FarmLimitId).Where(item => item.NvZone == zone)

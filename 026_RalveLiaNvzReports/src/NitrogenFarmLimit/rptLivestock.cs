@@ -15,6 +15,7 @@ namespace RalveLia.Nvz.Reports.NitrogenFarmLimit
             ("Livestock", "LivestockType", 2.6f), ("Number", "Qty", 1f), ("Occupancy %", "Occupancy", 1f), ("N / Head (kg)", "Nitrogen", 1.2f), ("Total N (kg)", "Total", 1.2f))
         {
             this.calculation = calculation;
+            lblPageNumbers.Visible = false;
         }
 
         protected override IEnumerable<object[]> Rows() => LivestockFactory.LoadCalculation(calculation.FarmLimitId)

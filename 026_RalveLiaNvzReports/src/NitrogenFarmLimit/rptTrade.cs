@@ -18,6 +18,7 @@ namespace RalveLia.Nvz.Reports.NitrogenFarmLimit
         {
             this.calculation = calculation;
             this.direction = direction;
+            lblPageNumbers.Visible = false;
         }
 
         protected override IEnumerable<object[]> Rows() => ImportFactory.LoadCalculation(calculation.FarmLimitId).Where(item => item.Direction == direction)

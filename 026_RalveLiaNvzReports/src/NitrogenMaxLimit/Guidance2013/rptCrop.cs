@@ -20,6 +20,7 @@ namespace RalveLia.Nvz.Reports.NitrogenMaxLimit.Guidance2013
             ("Field", "FieldName", 2.5f), ("Area (ha)", "Area", 1.2f), ("Base Limit", "BaseLimit", 1.2f), ("Adjusted Limit", "Adjusted", 1.3f), ("Limit (kg)", "Limit", 1.3f))
         {
             this.limit = limit;
+            lblPageNumbers.Visible = false;
         }
 
         protected override IEnumerable<object[]> Rows() => NMaxCropGroup.ConvertFromGroup(NvzReports.NitrogenMaxLimit.CropGroup)

@@ -20,6 +20,7 @@ namespace RalveLia.Nvz.Reports.NitrogenMaxLimit.Guidance2013
             ("Field", "FieldName", 2.5f), ("Area (ha)", "Area", 1.2f), ("Total N (kg)", "Total", 1.2f), ("Availability %", "Availability", 1.3f), ("Available N (kg)", "Nitrogen", 1.3f))
         {
             this.limit = limit;
+            lblPageNumbers.Visible = false;
         }
 
         protected override IEnumerable<object[]> Rows() => NMaxCropGroup.ConvertFromGroup(NvzReports.NitrogenMaxLimit.CropGroup)
