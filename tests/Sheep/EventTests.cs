@@ -1,13 +1,18 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
 using RalveLia.Common;
 using RalveLia.Common.Sheep.FlockItems;
+using RalveLia.Contacts.HoldingItems;
 using RalveLia.Contacts.LocationItems;
 using RalveLia.Sheep.DeathItems;
 using RalveLia.Sheep.EventItems;
 using RalveLia.Sheep.FlockItems;
 using RalveLia.Tests.Data;
 using ValraLin.Controls.DropDowns;
+using ValraLin.Controls.Editors;
 using Xunit;
 using static RalveLia.Tests.Sheep.SheepFarm;
 using EventType = RalveLia.Data.Sheep.Enums.EventType;
@@ -80,6 +85,57 @@ namespace RalveLia.Tests.Sheep
             using (var screen = new frmSheep(flocks.FormArgs) { FormIndex = flocks.FormType })
             using (Ui.ShowAsSection(screen))
                 Assert.Equal(2, Count(screen, "Ewes"));
+        }
+    }
+
+    public class StartTotalUndoTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void UndoingOneStartTotalLeavesTheOtherFlocksRows()
+        {
+            var farm = new SheepFarm();
+            var flocks = MenuSections.LoadArgs(MenuSections.Sheep_Flocks_Index);
+            using (var screen = new frmSheep(flocks.FormArgs) { FormIndex = flocks.FormType })
+            using (Ui.ShowAsSection(screen))
+                Ui.Working<frmFlock>(setup =>
+                {
+                    foreach (var (name, ewes, rams) in new[] { ("Hill Ewes", "40", "2"), ("Low Park", "12", "0") })
+                        Ui.Working<frmAddFlock>(add =>
+                        {
+                            ((UltraTextEditor)add.Controls.Find("txtFlockName", true)[0]).Text = name;
+                            ((DateEditor)add.Controls.Find("dtpCreationDate", true)[0]).Value = DateTime.Today;
+                            Of<HoldingDropDown>(add).HoldingId = farm.Home.Holding;
+                            var starts = (UltraGrid)add.Controls.Find("gridStartTotals", true)[0];
+                            Type(starts, starts.Rows.Single(row => (string)row.Cells["TypeName"].Value == "Ewes").Index, "Qty", ewes);
+                            Type(starts, starts.Rows.Single(row => (string)row.Cells["TypeName"].Value == "Rams").Index, "Qty", rams);
+                            Ui.Click(add, "btnSave");
+                        }, () => ((Button)setup.Controls.Find("btnAddFlock", true)[0]).PerformClick());
+                    Ui.Click(setup, "btnCancel");
+                }, () => ((Button)screen.Controls.Find("btnFlocks", true)[0]).PerformClick());
+
+            // Hill Ewes' two rams undone: the start total of that flock alone.
+            var item = MenuSections.LoadArgs(MenuSections.SheepEditUndoIndex);
+            using (var list = new frmEvent(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(list))
+            {
+                var grid = list.GetMainGrid();
+                grid.Rows.Single(r => (string)r.Cells["FlockName"].Value == "Hill Ewes" && (int)r.Cells["Qty"].Value == 2).Selected = true;
+                Ui.Working<frmDeleteEvent>(undo =>
+                {
+                    ((Button)undo.Controls.Find("btnSave", true)[0]).PerformClick();
+                    Ui.WaitFor(() => undo.Controls.Find("btnCancel", true)[0].Text == "Close");
+                    ((Button)undo.Controls.Find("btnCancel", true)[0]).PerformClick();
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Undo Event..."));
+                Assert.Equal(new object[] { 40, 12 }, grid.Rows.Where(r => (int)r.Cells["Qty"].Value > 0).OrderByDescending(r => r.Cells["Qty"].Value).Select(r => r.Cells["Qty"].Value));
+            }
+            using (var screen = new frmSheep(flocks.FormArgs) { FormIndex = flocks.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                string ewes = Globals.SheepTypes.Single(type => type.TypeName == "Ewes").TypeId.ToString(), rams = Globals.SheepTypes.Single(type => type.TypeName == "Rams").TypeId.ToString();
+                var rows = FlockGrid(screen).Rows.Where(r => r.Cells["FlockName"].Value as string != null).ToDictionary(r => (string)r.Cells["FlockName"].Value, r => (r.Cells[ewes].Value, r.Cells[rams].Value));
+                Assert.Equal(((object)40, (object)0), rows["Hill Ewes"]);
+                Assert.Equal(((object)12, (object)0), rows["Low Park"]);
+            }
         }
     }
 }

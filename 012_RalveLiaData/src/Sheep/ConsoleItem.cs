@@ -55,6 +55,7 @@ namespace RalveLia.Data.Sheep
         public string AnimalNotes { get { return Animal.AnimalNotes; } set { Animal.AnimalNotes = value; } }
         public DateTime DateOfBirth => Animal.DateOfBirth;
         public string AnimalBreed => Animal.AnimalBreed;
+        public string Breed => Animal.AnimalBreed;
         public string FullPedigreeName => Animal.FullPedigreeName;
         public int ManagementGroup => Animal.ManagementGroup;
         public string ManagementTag => Animal.ManagementTag;

@@ -126,9 +126,16 @@ namespace RalveLia.Data.Sheep
             return factory.LoadScalar(parameters, CreateQuery(factory.SelectCount, "WHERE [FlockId] = @FlockId"), 0) > 0;
         }
 
-        /// <summary>Gives the group's tag replacements their tags back, deletes the group's events and tags, then deletes or resyncs each animal it tagged.</summary>
-        public static void UndoEvent(string groupId)
+        /// <summary>Gives the group's tag replacements their tags back, deletes the group's events and tags, then deletes or resyncs each animal it tagged; an event with no group is undone by itself.</summary>
+        public static void UndoEvent(string groupId, int eventId)
         {
+            if (groupId.Empty())
+            {
+                DbParameterList single = new DbParameterList();
+                single.Add("@EventId", DbType.Int32, eventId);
+                factory.Execute(single, "DELETE FROM [SheepEvent] WHERE [EventId] = @EventId");
+                return;
+            }
             foreach (Retag retag in RetagFactory.LoadGroup(groupId)) { RetagManagement.Undo(new RetagData { Mode = retag.RetagMode, EventId = retag.EventId, GroupId = groupId, OriginalTags = retag.OriginalTags, ReplacementTags = retag.ReplacementTags }); }
             List<IndividualTag> tags = IndividualTagFactory.LoadGroup(groupId);
             DbParameterList parameters = new DbParameterList();

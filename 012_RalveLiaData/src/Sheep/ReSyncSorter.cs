@@ -31,7 +31,7 @@ namespace RalveLia.Data.Sheep
         public DateTime Arrival => entries.Where(item => !item.IsDeparture && item.Direction != (int)MovementDirection.Relocate)
                                           .Select(item => item.Date).DefaultIfEmpty(Constants.BLANK_DATE).Max();
 
-        public DateTime Departure => IsOff ? Latest.Date : Constants.BLANK_DATE;
+        public DateTime Departure => IsOff ? Latest.Date : Constants.BLANK_FUTURE_DATE;
 
         public int Location => Latest?.Location ?? -1;
 

@@ -1,6 +1,7 @@
 using RalveLia.Data.Sheep;
 using RalveLia.Data.Sheep.Interfaces;
 using ValraLin;
+using ValraLin.Data;
 
 namespace RalveLia.Sheep.EventItems {
   using System;
@@ -75,17 +76,19 @@ namespace RalveLia.Sheep.EventItems {
       this.CancelText = string.Empty;
 
       // Deletion is undone per group, so events sharing a GroupId are undone once and the counter
-      // counts groups. For example, 5 events in 2 groups show 1/5, then 1/2 and 2/2.
-      this.GroupIdList = this.deleteList.Select(item => item.GroupId).Distinct().ToList();
+      // counts groups. For example, 5 events in 2 groups show 1/5, then 1/2 and 2/2. An event with
+      // no group is undone by itself.
+      var undoList = this.deleteList.GroupBy(item => item.GroupId.Empty() ? "#" + item.EventId : item.GroupId).Select(group => group.First()).ToList();
+      this.GroupIdList = undoList.Select(item => item.GroupId).Where(id => !id.Empty()).ToList();
 
       using (var con = RalveLia.Data.Db.Farm.Connection.DbConnection) {
         con.Open(true);
 
         var i = 0;
-        foreach (var groupId in this.GroupIdList) {
-          this.Status = string.Format("Deleting {0} {1}/{2}", this.eventType, ++i, this.GroupIdList.Count);
+        foreach (var undo in undoList) {
+          this.Status = string.Format("Deleting {0} {1}/{2}", this.eventType, ++i, undoList.Count);
 
-          EventFactory.UndoEvent(groupId);
+          EventFactory.UndoEvent(undo.GroupId, undo.EventId);
         }
 
         // Commit is reached only after every group is undone. An exception skips it and arrives as
@@ -116,7 +119,7 @@ namespace RalveLia.Sheep.EventItems {
             // Matching by GroupId also removes listed items that share a group with a selected
             // event. ToList copies the matches first so the list is not changed while being
             // enumerated.
-            foreach (var item in list.Where(item => del.GroupIdList.Contains(item.GroupId)).ToList()) {
+            foreach (var item in list.Where(item => del.GroupIdList.Contains(item.GroupId) || del.deleteList.Any(done => done.EventId == item.EventId)).ToList()) {
               list.Remove(item);
             }
           }
@@ -132,7 +135,7 @@ namespace RalveLia.Sheep.EventItems {
         if (del.ShowDialog() == DialogResult.OK) {
           foreach (
             var list in sources.Where(item => item != null)) {
-            foreach (var item in list.Where(item => del.GroupIdList.Contains(item.GroupId)).ToList()) {
+            foreach (var item in list.Where(item => del.GroupIdList.Contains(item.GroupId) || del.deleteList.Any(done => done.EventId == item.EventId)).ToList()) {
               list.Remove(item);
             }
           }

@@ -51,6 +51,7 @@ namespace RalveLia.Sheep.FlockItems {
             foreach(SheepType type in Globals.SheepTypes.Where(sType => this.starts.FirstOrDefault(item => item.SheepTypeId == sType.TypeId) == null)) {
                 this.starts.Add(new Event {
                     FlockId = this.Flock.FlockId,
+                    GroupId = Guid.NewGuid().ToString("N"),
                     EventType = EventType.StartTotal,
                     EventDate = Constants.BLANK_DATE,
                     SheepTypeId = type.TypeId,

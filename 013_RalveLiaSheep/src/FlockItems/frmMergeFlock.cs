@@ -92,7 +92,7 @@ namespace RalveLia.Sheep.FlockItems
       // summing below find a row for any known type.
       foreach (SheepType sType in Globals.SheepTypes.Where(sType => starts.FirstOrDefault(item => item.SheepTypeId == sType.TypeId) is null))
       {
-        starts.Add(new Event {FlockId = master.FlockId, EventType = (int)EventType.StartTotal, EventDate = Constants.BLANK_DATE, SheepTypeId = sType.TypeId, Qty = 0});
+        starts.Add(new Event {FlockId = master.FlockId, GroupId = Guid.NewGuid().ToString("N"), EventType = (int)EventType.StartTotal, EventDate = Constants.BLANK_DATE, SheepTypeId = sType.TypeId, Qty = 0});
       }
 
       this.startSlaves = new List<Event>();

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using GrapeCity.ActiveReports;
 using RalveLia.Data.Sheep;
+using ValraLin.Data;
 
 namespace RalveLia.Sheep.Reports.Genealogy
 {
@@ -17,8 +18,11 @@ namespace RalveLia.Sheep.Reports.Genealogy
         {
             this.animals = animals;
             ReportLayout.Columns(this, "Genealogy",
-                ("Eartag", "Eartag", 1.1F), ("Date of Birth", "DateOfBirth", 0.8F), ("Breed", "Breed", 0.6F), ("Sire", "Sire", 1F), ("Dam", "Dam", 1F),
-                ("Sire's Sire", "SireSire", 0.75F), ("Sire's Dam", "SireDam", 0.75F), ("Dam's Sire", "DamSire", 0.75F), ("Dam's Dam", "DamDam", 0.75F));
+                ("Eartag", "Eartag", 1.1F), ("Date of Birth", "DateOfBirth", 0.8F), ("Breed", "Breed", 0.6F), ("Sire", "Sire", 1.1F), ("Dam", "Dam", 1.1F),
+                ("Sire's Sire", "SireSire", 1.1F), ("Sire's Dam", "SireDam", 1.1F), ("Dam's Sire", "DamSire", 1.1F), ("Dam's Dam", "DamDam", 1.1F));
+            // Seven tag columns of 1.1 in (9.1 in) fit a landscape page inside the half-inch margins.
+            PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
+            PrintWidth = 10F;
             ReportStart += (sender, e) => record = 0;
             FetchData += (sender, eArgs) =>
             {
@@ -26,7 +30,7 @@ namespace RalveLia.Sheep.Reports.Genealogy
                     return;
                 var animal = this.animals[record];
                 Fields["Eartag"].Value = animal.Eartag;
-                Fields["DateOfBirth"].Value = animal.DateOfBirth.ToShortDateString();
+                Fields["DateOfBirth"].Value = animal.DateOfBirth.IsBlank() ? string.Empty : animal.DateOfBirth.ToShortDateString();
                 Fields["Breed"].Value = animal.AnimalBreed;
                 Fields["Sire"].Value = animal.Sire;
                 Fields["Dam"].Value = animal.GeneticDam;
