@@ -49,4 +49,33 @@ namespace RalveLia.Tests.Cattle
                 Assert.Equal("UK123456500005", ((Death)list.GetMainGrid().Rows.Single().ListObject).Eartag);
         }
     }
+
+    public class DeathLetterTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void LetterFromTheDeathDialogPrintsEachAnimalsDetailsAndDeathDate()
+        {
+            var farm = new CattleFarm();
+            var born = DateTime.Today.AddYears(-2);
+            string text = null;
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = farm.PurchaseAndSelect(screen, "UK123456500005", CattleStatus.Steer, born);
+                Ui.Working<frmAddDeath>(death =>
+                {
+                    Find<LocationDropDown>(death, "ddMovedFrom").LocationId = farm.Home.LocationId;
+                    Find<LocationDropDown>(death, "ddMovedTo").LocationId = farm.Market.LocationId;
+                    Find<PersonDropDown>(death, "ddHaulier").ContactId = farm.Haulier.ContactId;
+                    Find<DeathReasonDropDown>(death, "ddDeathReason").ReasonId = DeathReason.Unknown;
+                    var letter = Find<ValraLin.Controls.Buttons.ImageButton>(death, "btnDeathNotificationLetter");
+                    for (int page = 0; page < 3 && !letter.Visible; page++) { Next(death); Application.DoEvents(); }
+                    text = Ui.Printed(letter.PerformClick, true);
+                    death.Close();
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Death... (D)"));
+            }
+            Assert.Matches($@"UK123456500005\s+{born:dd/MM/yyyy}\s+M\s+LIM\s+{DateTime.Today:dd/MM/yyyy}", text);
+        }
+    }
 }

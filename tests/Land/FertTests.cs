@@ -180,4 +180,36 @@ namespace RalveLia.Tests.Land
             Assert.Empty(FertFactory.LoadPlansYear(2025));
         }
     }
+
+    public class FertYearTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void ChangeYearMovesAnApplicationToTheYearChosen()
+        {
+            var (old, now) = HistoryTests.TwoYears();
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                new Fert { LandUse = now, OperationStatus = 3, OperationDate = new System.DateTime(2026, 3, 1), ProductOrAction = "Nitram", AreaApplied = 5m, QtyApplied = 1000m }.Update();
+                connection.Commit();
+            }
+
+            var item = MenuSections.LoadArgs(MenuSections.Land_Ferts_All_Index);
+            using (var screen = new frmFert(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                screen.GetMainGrid().Rows.Single().Selected = true;
+                string description = null;
+                Ui.Working<RalveLia.Land.OperationItems.frmChangeYear>(change =>
+                {
+                    description = (string)((Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel)change.Controls.Find("lnkDescription", true)[0]).Value;
+                    Ui.DoubleClickRow((ValraLin.Grid.CyvirenGrid)change.Controls.Find("gridYears", true)[0], 0);
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Management", "Change Year..."));
+                Assert.Contains("Long Meadow", description);
+                Assert.Contains("2026", description);
+                var fert = (Fert)screen.GetMainGrid().Rows.Single().ListObject;
+                Assert.Equal((old.CropId, 2025, "Nitram"), (fert.CropId, fert.CroppingYear, fert.ProductOrAction));
+            }
+        }
+    }
 }

@@ -18,7 +18,7 @@ namespace RalveLia.Tests.Land
 {
     public class HistoryTests : IClassFixture<FarmDatabase>
     {
-        private static (Crop, Crop) TwoYears()
+        internal static (Crop, Crop) TwoYears()
         {
             var old = new Crop { CropArea = 4m, CropType = -184, CroppingYear = 2025, CropStatus = 3 };
             var now = new Crop { CropArea = 5m, CropType = -100, CroppingYear = 2026, CropStatus = 2 };

@@ -800,7 +800,7 @@ namespace RalveLia.Data.Land
         {
             public RyeForage()
             {
-                cropTypeId = -176;
+                cropTypeId = -178;
                 cropName = "Rye, forage";
                 this.showInDropDown = CropTypeStaticIndex.InDropDown(cropTypeId);
             }

@@ -3,6 +3,7 @@ using System.Linq;
 using RalveLia.Data;
 using RalveLia.Data.Land;
 using RalveLia.Stock.Reports;
+using ValraLin.Data;
 using static RalveLia.Data.Settings;
 
 namespace RalveLia.Nvz.Reports.FieldRecords
@@ -23,7 +24,7 @@ namespace RalveLia.Nvz.Reports.FieldRecords
 
         protected override IEnumerable<object[]> Rows() => fields.OrderBy(field => field.FieldName).SelectMany(field =>
             CropFactory.LoadFieldYear(field.FieldId, NvzReports.FieldRecords.Year)
-                .Select(crop => new object[] { field.FieldName, Globals.CropTypes.FindName(crop.CropType), crop.CropDate.ToShortDateString(), string.Empty, crop.CropArea.ToString("#,##0.00"), string.Empty })
+                .Select(crop => new object[] { field.FieldName, Globals.CropTypes.FindName(crop.CropType), crop.CropDate.IsBlank() ? string.Empty : crop.CropDate.ToShortDateString(), string.Empty, crop.CropArea.ToString("#,##0.00"), string.Empty })
             .Concat(FertFactory.LoadFieldYear(field.FieldId, NvzReports.FieldRecords.Year).Where(fert => fert.OperationStatus != Data.Land.Enums.PlanStatus.Plan).OrderBy(fert => fert.OperationDate)
                 .Select(fert => new object[] { field.FieldName, string.Empty, fert.OperationDate.ToShortDateString(), fert.ProductOrAction, fert.AreaApplied.ToString("#,##0.00"), fert.NitrogenAppliedKgPerHa.ToString("#,##0.00") })));
     }
