@@ -185,6 +185,53 @@ namespace RalveLia.Tests.Cattle
             Assert.Equal("Lame near hind", AnimalFactory.Load("UK123456700007").AnimalNotes);
         }
 
+        [Fact]
+        public void UnknownChipReadOnTheConsoleIsLinkedToTheCowFoundThroughItsLink()
+        {
+            // The HR5 listener on COM50, where the stand-in reader sends the chip once the port opens.
+            ValraLin.Data.Hardware.Settings.Instance.Listener = 11;
+            ValraLin.Data.Hardware.Settings.Instance.GallagherHr5.ComPort = 50;
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            bool? onFarmOnly = null;
+            string shown = null;
+            using (new RalveLia.Tests.Hardware.SerialDevice("RealTraceRt100", 50, true, "826,123456799,2026-12-13 09:30:00"))
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                farm.Purchase(screen, "UK123456400032", CattleStatus.Cow, DateTime.Today.AddYears(-4));
+                Ui.Working<RalveLia.Cattle.ConsoleItems.frmConsole>(console =>
+                {
+                    Ui.Working<RalveLia.Cattle.ConsoleItems.frmConsoleSettings>(settings =>
+                    {
+                        Find<UltraCheckEditor>(settings, "chkTagBucketAllowAdd").Checked = true;
+                        Ui.Click(settings, "btnSave");
+                    }, () => Find<Button>(console, "btnSettings").PerformClick());
+                    // The unknown chip's dialog: its link opens Find Animal, where the cow is found by her tag.
+                    Ui.Working<RalveLia.Cattle.ConsoleItems.Inputs.Dialogs.frmEidUnknown>(unknown =>
+                    {
+                        Ui.Working<RalveLia.Common.Cattle.AnimalItems.frmFindAnimal>(find =>
+                        {
+                            onFarmOnly = Find<ValraLin.Controls.Toggle.ToggleSwitch>(find, "togOnFarm").Checked;
+                            Find<Control>(find, "txtFind").Text = "400032";
+                            Ui.Click(find, "btnFind");
+                        }, () => typeof(Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(Find<Control>(unknown, "lblMessage"), new object[] { new Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs("find") }));
+                        Ui.Click(unknown, "btnSave");
+                    }, () =>
+                    {
+                        Ui.Answering<ValraLin.Hardware.DeviceListener.frmConnect>(DialogResult.OK, () => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Control>(console, "lblEidConnection"), new object[] { EventArgs.Empty }));
+                        Ui.WaitFor(() => Find<Control>(console, "txtEartag").Text != "");
+                    });
+                    shown = Find<Control>(console, "txtEartag").Text;
+                    console.Close();
+                }, () => Find<Button>(screen, "btnConsole").PerformClick());
+            }
+            Assert.True(onFarmOnly);
+            Assert.Equal("UK123456400032", shown);
+            Assert.Equal("UK123456400032", AnimalFactory.LoadEidNumber("0826000123456799")?.Eartag);
+        }
+
         internal static System.Collections.Generic.IEnumerable<T> All<T>(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => (c is T t ? new[] { t } : new T[0]).Concat(All<T>(c)));
     }
 

@@ -98,6 +98,40 @@ namespace RalveLia.Tests.Cattle
         }
     }
 
+    public class BvdTileTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void CalfWhoseLastTestWasPositiveIsCountedAsFailedOnTheBvdTile()
+        {
+            Health.Enter<frmAddBvdTest>("UK123456300031", new[] { "Testing", "BVD Test..." }, test =>
+            {
+                Next(test);
+                Application.DoEvents();
+                Type(Find<UltraGrid>(test, "gridAnimals"), 0, "BvdNumber", "BVD-78");
+                Finish(test);
+            }, CattleStatus.HeiferCalf);
+            Health.List<frmBvdTest>(MenuSections.CattleBvdTestIndex, (list, grid) =>
+            {
+                grid.Rows.Single().Selected = true;
+                Ui.Working<frmEditBvdTest>(edit =>
+                {
+                    Find<IntDropDown>(edit, "ddTestResult").Value = BvdTestResult.Positive;
+                    Ui.Click(edit, "btnSave");
+                }, () => Ui.Menu(grid.ContextMenuStrip, "View/Edit BVD Test..."));
+            });
+            using (var home = new Form { Width = 400, Height = 300 })
+            {
+                var tile = new RalveLia.Home.Cattle.BvdTest { Dock = DockStyle.Fill };
+                home.Controls.Add(tile);
+                home.Show();
+                tile.Reload();
+                var rows = Find<UltraGrid>(tile, "gridHome").Rows;
+                Ui.WaitFor(() => rows.Count == 3);
+                Assert.Equal(new object[] { 0, 1, 1 }, rows.Select(r => r.Cells["Qty"].Value));
+            }
+        }
+    }
+
     public class JohnesTestTests : IClassFixture<FarmDatabase>
     {
         [Fact]

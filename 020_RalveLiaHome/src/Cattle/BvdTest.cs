@@ -43,7 +43,7 @@ namespace RalveLia.Home.Cattle
             using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection) {
                 connection.Open();
                 output.Add(new Result() { Description = "Tests Awaiting Results", Qty = BvdTestFactory.CountTestResult(0), RowType = 1 });
-                output.Add(new Result() { Description = "Animals Failed Last Test", Qty = BvdTestFactory.CountTestResult(0), RowType = 2 });
+                output.Add(new Result() { Description = "Animals Failed Last Test", Qty = AnimalFactory.LoadOnFarmLastBvdTestResult(1).Count, RowType = 2 });
                 output.Add(new Result() { Description = "Animals With a Failed Test", Qty = AnimalFactory.CountOnFarmHasBvdTestPositive(), RowType = 3 });
             }
 

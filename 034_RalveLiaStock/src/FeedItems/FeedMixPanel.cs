@@ -152,6 +152,7 @@ namespace RalveLia.Stock.FeedItems {
       band.Columns["Remaining"].Hidden = true;
       band.Columns["Variety"].Hidden = true;
       band.Columns["Price"].Hidden = true;
+      band.Columns["ProductInstance"].Hidden = true;
 
       band.Columns["Use"].StaticWidth(30);
       band.Columns["PurchaseDate"].StaticWidth(80);

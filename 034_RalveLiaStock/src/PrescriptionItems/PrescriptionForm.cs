@@ -53,7 +53,7 @@ namespace RalveLia.Stock.PrescriptionItems
 
 		public Prescription Prescription { get; }
 
-		private System.Collections.Generic.IEnumerable<PrescriptionItemPanel> Panels => System.Linq.Enumerable.OfType<PrescriptionItemPanel>(pnlItems.ClientArea.Controls);
+		private System.Collections.Generic.IEnumerable<PrescriptionItemPanel> Panels => System.Linq.Enumerable.Reverse(System.Linq.Enumerable.OfType<PrescriptionItemPanel>(pnlItems.ClientArea.Controls));
 
 		private void AddPanel(PrescriptionItemPanel panel)
 		{

@@ -75,7 +75,6 @@ namespace RalveLia.Common.Cattle.AnimalItems
 			AnimalChangeListener.Subscribe(this);
 			ToggleSwitchCarbonRenderer tstyle = new ToggleSwitchCarbonRenderer {LeftSideBackColor1 = Color.ForestGreen, LeftSideBackColor2 = Color.LimeGreen};
 			togOnFarm.SetRenderer(tstyle);
-			togOnFarm.Checked = Settings.Cattle.FindOnFarm;
 		}
 
 		#endregion
@@ -151,10 +150,17 @@ namespace RalveLia.Common.Cattle.AnimalItems
 
 		#region Overrides
 
+		protected override void OnLoad(EventArgs e)
+		{
+			// The toggle is set once the base has bound the grid, whose column its handler filters.
+			base.OnLoad(e);
+			togOnFarm.Checked = Settings.Cattle.FindOnFarm;
+		}
+
 		protected override void OnFormClosing(FormClosingEventArgs e)
 		{
 			base.OnFormClosing(e);
-			// The toggle state is saved on every close and restored in Preparation.
+			// The toggle state is saved on every close and restored in OnLoad.
 			Settings.Cattle.FindOnFarm = togOnFarm.Checked;
 			Settings.Cattle.Save();
 		}
