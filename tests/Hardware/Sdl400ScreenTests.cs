@@ -142,7 +142,7 @@ namespace RalveLia.Tests.Hardware
 
         /// <summary>Opens the cattle read wizard (as Add Weight's EID button does), picks the SDL400 on port 42
         /// with the connection type given, reads on Next and works the read tags with the steps.</summary>
-        private static void ReadWizard(int connectionType, Action<RalveLia.Cattle.EidItems.frmRead, UltraGrid> steps)
+        internal static void ReadWizard(int connectionType, Action<RalveLia.Cattle.EidItems.frmRead, UltraGrid> steps)
         {
             Ui.Working<RalveLia.Cattle.EidItems.frmRead>(wizard =>
             {
@@ -235,6 +235,42 @@ namespace RalveLia.Tests.Hardware
 
             Assert.Equal(1, refused);
             Assert.Equal(DialogResult.None, finished);
+        }
+    }
+
+    /// <summary>On a database of its own: the group its download keeps would show in the other SDL400 screen tests.</summary>
+    public class Sdl400DownloadThenReadScreenTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void CommStudioReadAfterADownloadFromTheScreenReadsTheSameTags()
+        {
+            string downloaded = null;
+            string[] read = null;
+            Settings.Instance.RenvaliaSdl400.ComPort = 42;
+            var item = MenuSections.LoadArgs(MenuSections.HardwareRenvaliaSdl400Index);
+            try
+            {
+                using (new SerialDevice("RenvaliaSdl400", 42, "826012345600006,Heifers,2026-12-13 09:30:05", "826012345600007,Heifers,2026-12-13 09:31:10"))
+                {
+                    using (var screen = new frmSdl400(item.FormArgs) { FormIndex = item.FormType })
+                    using (Ui.ShowAsSection(screen))
+                        Ui.Working<frmDownload>(download =>
+                        {
+                            Ui.WaitFor(() => download.Controls.Find("pnlSuccess", true)[0].Visible);
+                            downloaded = download.Controls.Find("tdEartags", true)[0].Controls.Find("lblQty", true)[0].Text;
+                            Ui.Click(download, "btnCancel");
+                        }, () => Ui.Answering<frmConnect>(DialogResult.OK, () => ((Button)screen.Controls.Find("btnDownload", true)[0]).PerformClick()));
+                    Sdl400ScreenTests.ReadWizard(SerialPortLibrary.CommStudioExpress, (wizard, grid) => read = grid.Rows.Select(row => ((ReadItem)row.ListObject).EarTag).ToArray());
+                }
+            }
+            finally
+            {
+                Settings.Instance.RenvaliaSdl400.ComType = SerialPortLibrary.DotNetFramework;
+                Settings.Instance.RenvaliaSdl400.PollDelay = 10000;
+            }
+
+            Assert.Equal("2", downloaded);
+            Assert.Equal(new[] { "UK012345600006", "UK012345600007" }, read);
         }
     }
 }

@@ -52,9 +52,6 @@ namespace ValraLin.Hardware.Renvalia.Sdl400.Reader
 
                     ReportProgress("Opening Connection");
                     port.Open();
-                    // The "\r" that ends each reply follows the marker ReadLine stops at, so an earlier
-                    // reply's is still waiting; dropped here, it is not read as a record.
-                    port.DiscardInBuffer();
 
                     // ReadLine waits for this end marker and returns the text before it. If the
                     // marker does not arrive within the poll delay, it throws a timeout.
@@ -92,7 +89,6 @@ namespace ValraLin.Hardware.Renvalia.Sdl400.Reader
 
                     ReportProgress("Opening Connection");
                     port.Open();
-                    port.DiscardInBuffer();
 
                     port.NewLine = "(eS)";
 
@@ -137,7 +133,6 @@ namespace ValraLin.Hardware.Renvalia.Sdl400.Reader
                 port.WriteTimeout = pollDelay;
 
                 port.Open();
-                port.DiscardInBuffer();
 
                 port.NewLine = "(tS)";
 
@@ -158,7 +153,6 @@ namespace ValraLin.Hardware.Renvalia.Sdl400.Reader
                 port.WriteTimeout = pollDelay;
 
                 port.Open();
-                port.DiscardInBuffer();
                 port.NewLine = "(sS)";
 
                 // Sends the clock as ddMMyyHHmmss, the same layout ParseDateTime reads. For
@@ -179,7 +173,6 @@ namespace ValraLin.Hardware.Renvalia.Sdl400.Reader
                 port.WriteTimeout = pollDelay;
 
                 port.Open();
-                port.DiscardInBuffer();
                 port.NewLine = "(vS)";
 
                 port.WriteLine("v"  + '\r');
