@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
 using RalveLia.Common;
 using RalveLia.Common.Sheep.FlockItems;
 using RalveLia.Contacts.LocationItems;
@@ -41,6 +42,24 @@ namespace RalveLia.Tests.Sheep
                 Assert.Equal(2, Count(screen, "Ewes"));
             }
             Assert.Equal(new object[] { "Pneumonia" }, Listed<frmDeath>(MenuSections.Sheep_Deaths_Index, "DeathReason"));
+        }
+
+        [Fact]
+        public void AutoSlaughterAddsTheSheepWithoutTagsAsAFlockMarkRow()
+        {
+            new SheepFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Sheep_Flocks_Index);
+            using (var screen = new frmSheep(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                Ui.Working<frmAddDeath>(add =>
+                {
+                    add.AddTags(new[] { "UK0123456 00051", "UK0123456 00052", "UK0123456 00053" });
+                    Qty(add, "Ewes", 10);
+                    ((Button)add.Controls.Find("btnAutoSlaughter", true)[0]).PerformClick();
+                    var slaughter = (UltraGrid)add.Controls.Find("gridSlaughter", true)[0];
+                    Assert.Equal(7, slaughter.Rows.Single().Cells["Qty"].Value);
+                    add.Close();
+                }, () => Ui.Menu(FlockGrid(screen).ContextMenuStrip, "Events", "Death...(D)"));
         }
     }
 }

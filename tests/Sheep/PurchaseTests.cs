@@ -1,9 +1,12 @@
+using System;
 using System.Linq;
 using RalveLia.Common;
+using RalveLia.Contacts.PersonItems;
 using RalveLia.Sheep.AnimalItems;
 using RalveLia.Sheep.FlockItems;
 using RalveLia.Sheep.PurchaseItems;
 using RalveLia.Tests.Data;
+using ValraLin.Controls.Editors;
 using Xunit;
 using static RalveLia.Tests.Sheep.SheepFarm;
 
@@ -12,7 +15,7 @@ namespace RalveLia.Tests.Sheep
     public class PurchaseTests : IClassFixture<FarmDatabase>
     {
         [Fact]
-        public void EwesBoughtAreInTheFlockOnFarmAndListedInPurchases()
+        public void EwesBoughtAreInTheFlockOnFarmListedInPurchasesAndEditedThere()
         {
             var farm = new SheepFarm();
             var item = MenuSections.LoadArgs(MenuSections.Sheep_Flocks_Index);
@@ -24,6 +27,21 @@ namespace RalveLia.Tests.Sheep
             }
             Assert.Equal(new object[] { "UK012345600021", "UK012345600022" }, Listed<frmAnimal>(MenuSections.Sheep_Animals_OnFarm_Index, "Eartag").OrderBy(tag => tag));
             Assert.Equal(new object[] { 2 }, Listed<frmPurchase>(MenuSections.Sheep_Purchases_Index, "Qty"));
+
+            // Opened from the purchases list and dated a day earlier.
+            var purchases = MenuSections.LoadArgs(MenuSections.Sheep_Purchases_Index);
+            using (var list = new frmPurchase(purchases.FormArgs) { FormIndex = purchases.FormType })
+            using (Ui.ShowAsSection(list))
+            {
+                var grid = list.GetMainGrid();
+                Ui.Working<frmEditPurchase>(edit =>
+                {
+                    Ui.WaitFor(() => Of<PersonDropDown>(edit).ContactId == farm.Haulier.ContactId);
+                    Row<DateEditor>(edit, "Date").Value = DateTime.Today.AddDays(-1);
+                    Ui.Click(edit, "btnSave");
+                }, () => { grid.Rows[0].Selected = true; Ui.Menu(grid.ContextMenuStrip, "View/Edit Purchase..."); });
+                Assert.Equal(DateTime.Today.AddDays(-1), grid.Rows.Single().Cells["EventDate"].Value);
+            }
         }
     }
 }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using RalveLia.Cattle.ServiceItems;
 using RalveLia.Common;
+using RalveLia.Common.Cattle.AnimalItems;
 using RalveLia.Common.Cattle.EartagItems;
 using RalveLia.Contacts.PersonItems;
 using RalveLia.Data.Cattle;
@@ -16,6 +17,7 @@ using ValraLin.Controls.DropDowns;
 using ValraLin.Controls.NumberEditors;
 using ValraLin.Validation;
 using Xunit;
+using CattleStatus = RalveLia.Data.Cattle.Enums.CattleStatus;
 using ServiceMethod = RalveLia.Data.Cattle.Enums.ServiceMethod;
 
 namespace RalveLia.Tests.Stock
@@ -33,6 +35,41 @@ namespace RalveLia.Tests.Stock
             using (var screen = Open(index))
             using (Ui.ShowAsSection(screen))
                 return screen.GetMainGrid().Rows.Select(r => (string)r.Cells["ProductName"].Value).ToArray();
+        }
+
+        [Fact]
+        public void CowEartagEditorsFindButtonFindsACowAndPutsHerEartagIn()
+        {
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                foreach (var animal in new[] { new Animal { Eartag = "UK987654300013", Breed = "HOL", DateOfBirth = new DateTime(2018, 3, 1), CattleStatus = CattleStatus.Cow },
+                    new Animal { Eartag = "UK987654300024", Breed = "HOL", DateOfBirth = new DateTime(2017, 3, 1), CattleStatus = CattleStatus.Bull } })
+                {
+                    animal.Update();
+                    animal.ReSync();
+                }
+                connection.Commit();
+            }
+            // The find's On Farm switch left off: switched on, the find does not open (issue 50).
+            RalveLia.Data.Settings.Cattle.FindOnFarm = false;
+
+            using (var screen = Open(MenuSections.StockEmbryoAvailableIndex))
+            using (Ui.ShowAsSection(screen))
+                Ui.Working<frmAddEmbryo>(add =>
+                {
+                    var tagCow = (EartagEditor)add.Controls.Find("tagCow", true)[0];
+                    // Both match the search; only the cow is a female, so she is chosen at once.
+                    Ui.Working<frmFindAnimal>(find =>
+                    {
+                        find.Controls.Find("txtFind", true)[0].Text = "98765430";
+                        ((Button)find.Controls.Find("btnFind", true)[0]).PerformClick();
+                        Ui.WaitFor(() => find.DialogResult != DialogResult.None);
+                        if (find.DialogResult == DialogResult.None) find.Close();
+                    }, () => ((Button)tagCow.Controls.Find("picFind", true)[0]).PerformClick());
+                    Assert.Equal("UK987654300013", tagCow.Eartag);
+                    add.Close();
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Purchase Embryo... (P)"));
         }
 
         [Fact]

@@ -35,6 +35,8 @@ namespace RalveLia.Data.Sheep
         public int Qty { get { return qty; } set { if (qty == value) { return; } qty = value; dirty = true; } }
         public string FlockMark { get { return flockMark; } set { if (flockMark == value) { return; } flockMark = value; dirty = true; } }
         public string QtyAndFlockMark { get { return qty + " - " + flockMark; } }
+        /// <summary>The row as the tag panel names it: its quantity and flock mark.</summary>
+        public string Description { get { return QtyAndFlockMark; } }
         public SlaughterTag Copy() { return (SlaughterTag)MemberwiseClone(); }
 
         #region DbMethods

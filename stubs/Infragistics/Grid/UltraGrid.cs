@@ -302,6 +302,9 @@ namespace Infragistics.Win.UltraWinGrid
             view.AllowUserToOrderColumns = over.AllowColMoving != AllowColMoving.NotAllowed;
             view.AllowUserToResizeColumns = over.AllowColSizing != AllowColSizing.None;
             view.ScrollBars = DisplayLayout.Scrollbars == Scrollbars.None ? ScrollBars.None : DisplayLayout.Scrollbars == Scrollbars.Vertical ? ScrollBars.Vertical : DisplayLayout.Scrollbars == Scrollbars.Horizontal ? ScrollBars.Horizontal : ScrollBars.Both;
+            // Auto-fit columns fit the grid's width: no horizontal scroll bar (the view's fill can come out a pixel wider,
+            // and a bar shown for it takes the room of the rows and the fill back, without end).
+            if (DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns) view.ScrollBars &= ~ScrollBars.Horizontal;
             if (over.DefaultRowHeight > 0 || over.MinRowHeight > 0) view.RowTemplate.Height = Math.Max(over.DefaultRowHeight, over.MinRowHeight);
             view.BackgroundColor = DisplayLayout.Appearance.BackColor.IsEmpty ? SystemColors.Window : DisplayLayout.Appearance.BackColor;
         }
@@ -617,7 +620,9 @@ namespace Infragistics.Win.UltraWinGrid
                     combo.DropDownClosed -= ListClosed;
                     combo.DropDownClosed += ListClosed;
                 }
-                BeginInvoke((Action)grid.OnAfterEnterEditMode);
+                // Not before the view has its window (an active cell set in a dialog's constructor): that edit ends
+                // when the window is made.
+                if (IsHandleCreated) BeginInvoke((Action)grid.OnAfterEnterEditMode);
             }
 
             private void ListClosed(object sender, EventArgs e)

@@ -131,7 +131,7 @@ namespace Infragistics.Win.UltraWinGrid
             PropertyDescriptor = property;
         }
 
-        internal PropertyDescriptor PropertyDescriptor { get; }
+        internal PropertyDescriptor PropertyDescriptor { get; set; }
 
         public string Key { get; set; }
         public int Index => Band == null ? -1 : Band.Columns.IndexOf(this);

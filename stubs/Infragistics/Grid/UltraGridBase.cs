@@ -90,25 +90,29 @@ namespace Infragistics.Win.UltraWinGrid
             if (initializing > 0) return;
             if (notifyingList != null) notifyingList.ListChanged -= OnListChanged;
             notifyingList = null;
-            boundList = null;
+            boundList = GridBinding.GetList(dataSource, dataMember);
+            var properties = GridBinding.GetItemProperties(boundList).Cast<PropertyDescriptor>()
+                .Where(property => property.PropertyType == typeof(string) || property.PropertyType == typeof(byte[]) || !typeof(IEnumerable).IsAssignableFrom(property.PropertyType)).ToList();
 
             var band = DisplayLayout.Bands[0];
-            band.SortedColumns.Clear();
-            band.ColumnFilters.Reset();
-            band.Columns.ClearAll();
-            band.Summaries.Clear();
+            var bound = band.Columns.Where(column => column.IsBound).ToList();
+            // A source of the same structure keeps the band's layout (its unbound and hidden columns, sorting, filters,
+            // summaries), as Infragistics does; its columns read the new source.
+            if (bound.Count > 0 && bound.Select(column => column.Key).SequenceEqual(properties.Select(property => property.Name)))
+                for (int i = 0; i < bound.Count; i++) bound[i].PropertyDescriptor = properties[i];
+            else
+            {
+                band.SortedColumns.Clear();
+                band.ColumnFilters.Reset();
+                band.Columns.ClearAll();
+                band.Summaries.Clear();
+                foreach (var property in properties)
+                    if (!band.Columns.Exists(property.Name)) band.Columns.Insert(new UltraGridColumn(property.Name, property) { Header = { Caption = property.DisplayName } });
+            }
             Selected.Rows.SetFrom(Enumerable.Empty<UltraGridRow>());
 
             if (dataSource != null)
             {
-                boundList = GridBinding.GetList(dataSource, dataMember);
-                foreach (PropertyDescriptor property in GridBinding.GetItemProperties(boundList))
-                {
-                    if (property.PropertyType != typeof(string) && property.PropertyType != typeof(byte[]) && typeof(IEnumerable).IsAssignableFrom(property.PropertyType))
-                        continue;
-                    if (band.Columns.Exists(property.Name)) continue;
-                    band.Columns.Insert(new UltraGridColumn(property.Name, property) { Header = { Caption = property.DisplayName } });
-                }
                 notifyingList = boundList as IBindingList;
                 if (notifyingList != null) notifyingList.ListChanged += OnListChanged;
             }

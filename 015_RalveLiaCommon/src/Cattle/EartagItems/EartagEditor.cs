@@ -127,7 +127,12 @@ namespace RalveLia.Common.Cattle.EartagItems
             mode?.DisableFormats(disabled);
         }
 
-        protected virtual void OnFindClicked(EventArgs e) => FindClicked?.Invoke(this, e);
+        protected virtual void OnFindClicked(EventArgs e)
+        {
+            using (var frm = new AnimalItems.frmFindAnimal((int)Sex))
+                if (frm.ShowDialog() == DialogResult.OK) Eartag = frm.Selected.Eartag;
+            FindClicked?.Invoke(this, e);
+        }
 
         protected virtual void OnValueChanged(EventArgs e) => ValueChanged?.Invoke(this, e);
 

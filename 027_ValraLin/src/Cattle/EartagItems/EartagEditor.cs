@@ -13,8 +13,8 @@ namespace ValraLin.Cattle.EartagItems
     /// <summary>
     /// Cattle eartag editor: hosts the format panel of one eartag format at a time (British, Irish,
     /// Northern Irish or free text), chosen by clicking the panel's country code, and keeps the
-    /// text typed in each format so switching back restores it. The find button only raises
-    /// FindClicked; the screens decide what is looked up.
+    /// text typed in each format so switching back restores it. The find button finds an animal
+    /// of the editor's sex and puts its eartag in the editor.
     /// </summary>
     public class EartagEditor : UserControl
     {
@@ -69,7 +69,7 @@ namespace ValraLin.Cattle.EartagItems
             set => picFind.Visible = value;
         }
 
-        /// <summary>The sex of the animal the eartag is for, for the screens' find.</summary>
+        /// <summary>The sex of the animal the eartag is for, the sex the find button looks up.</summary>
         [DefaultValue(Gender.Unknown)]
         public Gender Sex { get; set; }
 
@@ -132,6 +132,14 @@ namespace ValraLin.Cattle.EartagItems
 
         protected virtual void OnFindClicked(EventArgs e)
         {
+            using (var frm = new RalveLia.Common.Cattle.AnimalItems.frmFindAnimal((int)Sex))
+            {
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    Eartag = frm.Selected.Eartag;
+                }
+            }
+
             FindClicked?.Invoke(this, e);
         }
 
