@@ -51,9 +51,6 @@ namespace RalveLia.Tests.Stock
                 }
                 connection.Commit();
             }
-            // The find's On Farm switch left off: switched on, the find does not open (issue 50).
-            RalveLia.Data.Settings.Cattle.FindOnFarm = false;
-
             using (var screen = Open(MenuSections.StockEmbryoAvailableIndex))
             using (Ui.ShowAsSection(screen))
                 Ui.Working<frmAddEmbryo>(add =>
