@@ -97,6 +97,24 @@ namespace RalveLia.Tests.WebServices
             Assert.Contains(client.SMGetCattleHoldings(new SMGetCattleHoldingsRequest_Structure()).Holdings, h => h.MainCPH == "66/123/0001");
         }
 
+        /// <summary>Calls made from a window's thread, as the screens make them, are each answered at once: under Mono
+        /// the client continued a call on the window's context, which the waiting call blocked until its timeout.</summary>
+        [Fact]
+        public void CallsFromAWindowAreEachAnswered()
+        {
+            using (var window = new System.Windows.Forms.Form())
+            {
+                window.Show();
+                var client = Client();
+                for (var call = 0; call < 40; call++)
+                {
+                    var watch = System.Diagnostics.Stopwatch.StartNew();
+                    client.SMGetCattleHoldings(new SMGetCattleHoldingsRequest_Structure());
+                    Assert.InRange(watch.Elapsed.TotalSeconds, 0, 20);
+                }
+            }
+        }
+
         [Fact]
         public void WrongPasswordIsRefused()
         {

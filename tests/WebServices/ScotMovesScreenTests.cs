@@ -84,7 +84,7 @@ namespace RalveLia.Tests.WebServices
                         Assert.Equal(("Sent", "Rejected"), (results[Tag(1)], results[Tag(2)]));
                         receipts.Close();
                     }, () => Find<Button>(screen, "btnHistory").PerformClick());
-                    Assert.Contains(System.Threading.Tasks.Task.Run(() => client.SMGetCattleOnHolding(new SMGetCattleOnHoldingRequest_Structure { HoldingNumber = "66/123/0001" })).Result.Animals, a => a.AnimalID == Tag(1));
+                    Assert.Contains(client.SMGetCattleOnHolding(new SMGetCattleOnHoldingRequest_Structure { HoldingNumber = "66/123/0001" }).Animals, a => a.AnimalID == Tag(1));
                 }
             }
             finally { Globals.ResetBusinessDetails(); }
