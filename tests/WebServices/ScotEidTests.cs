@@ -112,6 +112,10 @@ namespace RalveLia.Tests.WebServices
                     client.SMGetCattleHoldings(new SMGetCattleHoldingsRequest_Structure());
                     Assert.InRange(watch.Elapsed.TotalSeconds, 0, 20);
                 }
+                // A refused call leaves the window its context at its next message, as a dialog's save needs it.
+                Assert.Throws<System.ServiceModel.FaultException>(() => Client("guess").SMGetCattleHoldings(new SMGetCattleHoldingsRequest_Structure()));
+                System.Windows.Forms.Application.DoEvents();
+                Assert.IsType<System.Windows.Forms.WindowsFormsSynchronizationContext>(System.Threading.SynchronizationContext.Current);
             }
         }
 

@@ -33,7 +33,10 @@ namespace RalveLia.Data.WebServices
             if (!(SynchronizationContext.Current is System.Windows.Forms.WindowsFormsSynchronizationContext context))
                 return null;
             SynchronizationContext.SetSynchronizationContext(null);
-            context.Post(SetBack, context);
+            // Mono runs a posted callback inside the execution context captured at the post, which would put the
+            // null context back when it returns: the post carries none, so a call that throws is set back too.
+            using (ExecutionContext.SuppressFlow())
+                context.Post(SetBack, context);
             return context;
         }
 
