@@ -9,6 +9,7 @@ using RalveLia.Data.Stock;
 using RalveLia.Stock.FeedItems;
 using RalveLia.Tests.Data;
 using ValraLin.Controls.DropDowns;
+using ValraLin.Controls.Labels;
 using ValraLin.Controls.NumberEditors;
 using ValraLin.Dialogs.RangeFinder;
 using Xunit;
@@ -70,7 +71,9 @@ namespace RalveLia.Tests.Stock
                     qty.Unit = 104;
                     qty.Value = 5;
                     // Details, ingredients, notes, summary.
-                    MedicineTests.Next(add, 3);
+                    MedicineTests.Next(add, 1);
+                    Assert.Equal(new[] { "40.00 %", "60.00 %" }, add.Controls.Find("lblProporation", true).Cast<PaddedDataLabel>().Select(label => label.Text + " " + label.RightText).OrderBy(text => text));
+                    MedicineTests.Next(add, 2);
                     Ui.Click(add, "btnSave");
                 }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Mix..."));
                 Assert.Equal("Winter Ration", screen.GetMainGrid().Rows.Single().Cells["RecipeName"].Value);

@@ -44,7 +44,7 @@ namespace RalveLia.Stock.FeedItems
             foreach (FeedIngredient ingredient in ingredients)
             {
                 decimal proportion = total == 0 ? 0 : ingredient.Amount / total;
-                var panel = new FeedMixPanel(ingredient.IngredientName) { Dock = DockStyle.Top, QtyUnit = qtyUnit, Qty = qty * proportion, Proportion = proportion };
+                var panel = new FeedMixPanel(ingredient.IngredientName) { Dock = DockStyle.Top, QtyUnit = qtyUnit, Qty = qty * proportion, Proportion = proportion * 100 };
                 pnlProducts.ClientArea.Controls.Add(panel);
                 panel.BringToFront();
             }
