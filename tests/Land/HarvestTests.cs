@@ -98,6 +98,21 @@ namespace RalveLia.Tests.Land
             }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Select Report..."))), true);
         }
 
+        /// <summary>The Crop Report of the field's crop, as the PDF's text laid out as on the page.</summary>
+        private static string CropReport(frmUtilisation screen, string fieldName)
+        {
+            foreach (var row in screen.GetMainGrid().Rows) row.Selected = ((Utilisation)row.ListObject).FieldName == fieldName;
+            return Ui.Printed(() => Ui.Working<RalveLia.Land.Reports.CropReport.frmCropReport>(print =>
+            {
+                ((IntDropDown)print.Controls.Find("ddDateType", true)[0]).Value = 1;
+                Ui.Click(print, "btnSave");
+            }, () => Ui.Working<frmReport>(reports =>
+            {
+                ((Button)reports.Controls.Find("btnCropReport", true)[0]).PerformClick();
+                reports.Close();
+            }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Select Report..."))), true);
+        }
+
         /// <summary>Harvests the fields selected on the screen through Events > Harvest..., dry weight given per ha, sold at the price in its unit.</summary>
         private static void Harvest(frmUtilisation screen, decimal price, int priceUnit)
         {
@@ -155,24 +170,29 @@ namespace RalveLia.Tests.Land
             using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
             using (Ui.ShowAsSection(screen))
             {
-                void Select() { foreach (var row in screen.GetMainGrid().Rows) row.Selected = ((Utilisation)row.ListObject).FieldName == "Four Acre Piece"; }
-                Select();
+                foreach (var row in screen.GetMainGrid().Rows) row.Selected = ((Utilisation)row.ListObject).FieldName == "Four Acre Piece";
                 Harvest(screen, 4000m, RalveLia.Data.Land.Enums.HarvestPrice.Total);
-                Select();
-                var text = Ui.Printed(() => Ui.Working<RalveLia.Land.Reports.CropReport.frmCropReport>(print =>
-                {
-                    ((IntDropDown)print.Controls.Find("ddDateType", true)[0]).Value = 1;
-                    Ui.Click(print, "btnSave");
-                }, () => Ui.Working<frmReport>(reports =>
-                {
-                    ((Button)reports.Controls.Find("btnCropReport", true)[0]).PerformClick();
-                    reports.Close();
-                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Select Report..."))), true);
+                var text = CropReport(screen, "Four Acre Piece");
                 // Areas in two decimals; the harvest's income, 1,000/ha and 4,000 in all, on the page.
                 Assert.Matches(@"Total area:\s+4\.00\s+Crop area:\s+4\.00\s", text);
                 Assert.Matches(@"Income/ha +Income\s", text);
                 Assert.Matches(@"Wheat, autumn +1,000\.00 +4,000\.00\s", text);
                 Assert.DoesNotMatch(@"\.0000", text);
+            }
+        }
+
+        [Fact]
+        public void CropReportGivesTheGrossMarginOfACropSoldPerTonne()
+        {
+            AddCrop("Tonne Piece", 2m);
+            var item = MenuSections.LoadArgs(MenuSections.Land_Utilisation_Index);
+            using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                foreach (var row in screen.GetMainGrid().Rows) row.Selected = ((Utilisation)row.ListObject).FieldName == "Tonne Piece";
+                Harvest(screen, 150m, RalveLia.Data.Land.Enums.HarvestPrice.PerWw);
+                // 12 t wet at 150/t, no costs: the Gross Margin report's 1,800.00 and 900.00/ha after the 0.00 total cost.
+                Assert.Matches(@"0\.00 +1,800\.00 +900\.00\s", CropReport(screen, "Tonne Piece"));
             }
         }
 

@@ -134,7 +134,7 @@ namespace RalveLia.Land.Reports.CropReport
             /// </summary>
             public decimal GrossMargin(bool operation, bool product)
             {
-                return Harvests.Sum(item => item.SalePrice)
+                return Harvests.Sum(item => item.TotalSalePrice)
                             - this.TotalSow(operation, product)
                             - this.TotalCultivation(operation)
                             - this.TotalFert(operation, product)

@@ -12,6 +12,7 @@ namespace RalveLia.Land.Reports.CropReport
         private void InitializeComponent()
         {
             PageSettings.Margins.Left = PageSettings.Margins.Right = 0.2f;
+            PageSettings.Margins.Top = PageSettings.Margins.Bottom = 0.3f;
             PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
             PageSettings.PaperKind = System.Drawing.Printing.PaperKind.A4;
             PageSettings.PaperWidth = 8.267716f;
@@ -20,7 +21,7 @@ namespace RalveLia.Land.Reports.CropReport
             pageHeader = new PageHeader { Name = "pageHeader", Height = 0.6f };
             detail = new Detail { Name = "detail", Height = 5.4f, NewPage = NewPage.After };
             pageFooter = new PageFooter { Name = "pageFooter", Height = 0.45f };
-            picLogo = new Picture { Name = "picLogo", Left = 6.3f, Top = 0f, Width = 1.2f, Height = 0.5f };
+            picLogo = new Picture { Name = "picLogo", Left = 10f, Top = 0f, Width = 1.2f, Height = 0.5f };
             txtTitle = new TextBox { Name = "txtTitle", Text = "Crop Report", Left = 0f, Top = 0f, Width = 5f, Height = 0.35f, Style = "font-size: 14pt; font-weight: bold" };
             pageHeader.Controls.AddRange(new ARControl[] { txtTitle, picLogo });
 
@@ -58,14 +59,14 @@ namespace RalveLia.Land.Reports.CropReport
             subHarvest = Sub("Harvest");
             subHarvestIncome = Sub("Harvest Income");
             Row(("Seed", null, 0.9f), ("Cultivation", null, 0.9f), ("Fertiliser", null, 0.9f), ("Spray", null, 0.9f), ("Harvest", null, 0.9f), ("Total", null, 0.9f),
-                ("Gross Margin", null, 1f), (null, "GrossMarginUnit", 1.1f));
+                ("Gross Margin", null, 1.3f), (null, "GrossMarginUnit", 1.6f));
             Row((null, "SeedTotal", 0.9f), (null, "CultivationTotal", 0.9f), (null, "FertiliserTotal", 0.9f), (null, "TreatmentTotal", 0.9f), (null, "HarvestTotal", 0.9f),
-                (null, "GrandTotal", 0.9f), (null, "GrossMargin", 1f), (null, "GrossMarginArea", 1.1f));
+                (null, "GrandTotal", 0.9f), (null, "GrossMargin", 1.3f), (null, "GrossMarginArea", 1.6f));
             detail.Height = y;
 
-            txtBusinessDetails = new TextBox { Name = "txtBusinessDetails", Left = 0f, Top = 0f, Width = 7.5f, Height = 0.2f };
-            lblFooter = new ReportInfo { Name = "lblFooter", Left = 0f, Top = 0.22f, Width = 5.5f, Height = 0.2f };
-            lblPageNumbers = new ReportInfo { Name = "lblPageNumbers", Left = 5.5f, Top = 0.22f, Width = 2f, Height = 0.2f, FormatString = "Page {PageNumber} of {PageCount}" };
+            txtBusinessDetails = new TextBox { Name = "txtBusinessDetails", Left = 0f, Top = 0f, Width = 11.2f, Height = 0.2f };
+            lblFooter = new ReportInfo { Name = "lblFooter", Left = 0f, Top = 0.22f, Width = 9.2f, Height = 0.2f };
+            lblPageNumbers = new ReportInfo { Name = "lblPageNumbers", Left = 9.2f, Top = 0.22f, Width = 2f, Height = 0.2f, Style = "text-align: right", FormatString = "Page {PageNumber} of {PageCount}" };
             pageFooter.Controls.AddRange(new ARControl[] { txtBusinessDetails, lblFooter, lblPageNumbers });
             Sections.Add(pageHeader);
             Sections.Add(detail);
