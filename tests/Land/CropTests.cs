@@ -1,11 +1,15 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinTabControl;
 using RalveLia.Common;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Land;
 using RalveLia.Land.CropItems;
 using RalveLia.Land.UtilisationItems;
 using RalveLia.Tests.Data;
+using ValraLin.Controls.DropDowns;
+using ValraLin.Controls.NumberEditors;
 using ValraLin.Validation;
 using Xunit;
 
@@ -88,6 +92,70 @@ namespace RalveLia.Tests.Land
             {
                 var row = screen.GetMainGrid().Rows.Single();
                 Assert.Equal(("Rye, forage", "Secale (Rye)"), (row.Cells["CropType"].Text, row.Cells["Genus"].Text));
+            }
+        }
+    }
+
+    public class CropNvzTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void NvzCropOpensOnItsSnsTabAndKeepsTheCalculatorsSnsAndNitrogen()
+        {
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                var holding = new Holding { HoldingName = "Home Farm", HoldingNumber = "123456789" };
+                holding.Update();
+                var field = new Field { FieldName = "Long Acre", Holding = holding.HoldingId, TotalArea = 10m, CroppableArea = 8m, SoilCategory = 2 };
+                field.Update();
+                // Wheat after oilseed rape, with its planned values beside its own as Add Crop stores an NVZ crop.
+                var crop = new Crop { Field = field, CropArea = 8m, CropType = -100, CroppingYear = 2026, CropStatus = 2, CropNvz = true, PreviousCrop = -104, CropDate = new DateTime(2025, 10, 1) };
+                crop.DataMode = RalveLia.Data.Land.Enums.DataMode.Plan;
+                crop.CropType = -100;
+                crop.CropArea = 8m;
+                crop.CropDate = new DateTime(2025, 10, 1);
+                crop.Update();
+                connection.Commit();
+            }
+
+            // Past Events > Crops & Grass > View/Edit Crop... on the NVZ crop, its SNS tab.
+            var item = MenuSections.LoadArgs(MenuSections.Land_Crops_Index);
+            using (var screen = new frmCrop(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                (int, int) shown = (0, 0);
+                void Edit(Action<frmEditCropNvz> steps)
+                {
+                    screen.GetMainGrid().Rows.Single().Selected = true;
+                    Ui.Working<frmEditCropNvz>(edit =>
+                    {
+                        T Find<T>(string name) where T : Control => (T)edit.Controls.Find(name, true)[0];
+                        Find<UltraTabControl>("tbcTabs").Tabs["Sns"].Selected = true;
+                        steps(edit);
+                        shown = (Find<PaddedEditor>("numSns").AsInteger, Find<PaddedEditor>("numNitrogenReq").AsInteger);
+                    }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "View/Edit Crop..."));
+                }
+
+                Edit(edit =>
+                {
+                    // The SNS calculator with medium rainfall: after oilseed rape on soil 2, SNS index 2 (81-100 kg/ha),
+                    // for which autumn wheat on soil 2 needs 190 kg N/ha.
+                    Ui.Working<frmFindSns>(sns =>
+                    {
+                        ((IntDropDown)sns.Controls.Find("ddRainfall", true)[0]).Value = RalveLia.Data.Nvz.Enums.Sns.Rainfall.Medium;
+                        for (int page = 0; page < 3 && sns.Visible && sns.DialogResult == DialogResult.None; page++)
+                        {
+                            ((Button)sns.Controls.Find("btnSave", true)[0]).PerformClick();
+                            Application.DoEvents();
+                        }
+                    }, () => ((Button)edit.Controls.Find("btnSns", true)[0]).PerformClick());
+                    ((MemoryDropDown)edit.Controls.Find("ddSnsMethod", true)[0]).Text = "Field assessment";
+                    Ui.Click(edit, "btnSave");
+                });
+                Assert.Equal((100, 190), shown);
+
+                Edit(edit => edit.Close());
+                Assert.Equal((100, 190), shown);
             }
         }
     }

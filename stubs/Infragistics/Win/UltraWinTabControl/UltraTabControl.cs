@@ -67,7 +67,7 @@ namespace Infragistics.Win.UltraWinTabControl
 
         internal UltraTabsCollection(UltraTabControlBase owner) { this.owner = owner; }
 
-        public UltraTab this[string key] { get { return Find(t => t.Key == key); } }
+        public UltraTab this[string key] { get { return Find(t => string.Equals(t.Key, key, StringComparison.OrdinalIgnoreCase)); } }
         public bool Exists(string key) { return this[key] != null; }
         public new UltraTab Add(UltraTab tab) { tab.Owner = owner; base.Add(tab); owner.TabsChanged(); return tab; }
         /// <summary>A tab added in code gets its own page on a tab control (a tab strip shares one).</summary>
