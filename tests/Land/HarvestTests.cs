@@ -84,31 +84,22 @@ namespace RalveLia.Tests.Land
         }
 
         /// <summary>The Gross Margin report of the field's crop, as the PDF's text laid out as on the page.</summary>
-        private static string GrossMargin(frmUtilisation screen, string fieldName)
-        {
-            foreach (var row in screen.GetMainGrid().Rows) row.Selected = ((Utilisation)row.ListObject).FieldName == fieldName;
-            return Ui.Printed(() => Ui.Working<frmGrossMarginReport>(print =>
-            {
-                ((IntDropDown)print.Controls.Find("ddDateType", true)[0]).Value = 1;
-                Ui.Click(print, "btnSave");
-            }, () => Ui.Working<frmReport>(reports =>
-            {
-                ((Button)reports.Controls.Find("btnGrossMarginReport", true)[0]).PerformClick();
-                reports.Close();
-            }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Select Report..."))), true);
-        }
+        private static string GrossMargin(frmUtilisation screen, string fieldName) => Report<frmGrossMarginReport>(screen, fieldName, "btnGrossMarginReport");
 
         /// <summary>The Crop Report of the field's crop, as the PDF's text laid out as on the page.</summary>
-        private static string CropReport(frmUtilisation screen, string fieldName)
+        private static string CropReport(frmUtilisation screen, string fieldName) => Report<RalveLia.Land.Reports.CropReport.frmCropReport>(screen, fieldName, "btnCropReport");
+
+        /// <summary>The field's crop printed through Reports > Select Report... and the report's button, for the cropping year.</summary>
+        private static string Report<T>(frmUtilisation screen, string fieldName, string button) where T : Form
         {
             foreach (var row in screen.GetMainGrid().Rows) row.Selected = ((Utilisation)row.ListObject).FieldName == fieldName;
-            return Ui.Printed(() => Ui.Working<RalveLia.Land.Reports.CropReport.frmCropReport>(print =>
+            return Ui.Printed(() => Ui.Working<T>(print =>
             {
                 ((IntDropDown)print.Controls.Find("ddDateType", true)[0]).Value = 1;
                 Ui.Click(print, "btnSave");
             }, () => Ui.Working<frmReport>(reports =>
             {
-                ((Button)reports.Controls.Find("btnCropReport", true)[0]).PerformClick();
+                ((Button)reports.Controls.Find(button, true)[0]).PerformClick();
                 reports.Close();
             }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Select Report..."))), true);
         }
