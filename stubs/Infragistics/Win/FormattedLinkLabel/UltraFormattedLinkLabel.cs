@@ -90,13 +90,22 @@ namespace Infragistics.Win.FormattedLinkLabel
             if (!back.IsEmpty) using (var b = new SolidBrush(back)) e.Graphics.FillRectangle(b, ClientRectangle);
         }
 
+        /// <summary>How far the text is drawn down for a Middle or Bottom vertical alignment (once laid out).</summary>
+        private int TextOffset
+        {
+            get
+            {
+                return Appearance.TextVAlign == VAlign.Middle || Appearance.TextVAlign == VAlign.Bottom
+                    ? Math.Max(0, Height - 2 * Padding.Height - (placed.Count == 0 ? 0 : placed.Max(p => p.Bounds.Bottom))) / (Appearance.TextVAlign == VAlign.Middle ? 2 : 1) : 0;
+            }
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             EnsureLayout();
             var fore = AppearanceDraw.Fore(Appearance, ForeColor);
             var link = AppearanceDraw.Fore(LinkAppearance, Color.Blue);
-            int dy = Appearance.TextVAlign == VAlign.Middle || Appearance.TextVAlign == VAlign.Bottom
-                ? Math.Max(0, Height - 2 * Padding.Height - (placed.Count == 0 ? 0 : placed.Max(p => p.Bounds.Bottom))) / (Appearance.TextVAlign == VAlign.Middle ? 2 : 1) : 0;
+            int dy = TextOffset;
             foreach (var p in placed)
             {
                 var color = p.Run.Href != null ? link : p.Run.Color.IsEmpty ? fore : p.Run.Color;
@@ -114,7 +123,7 @@ namespace Infragistics.Win.FormattedLinkLabel
         protected string LinkAt(Point point)
         {
             EnsureLayout();
-            point.Offset(-Padding.Width, -Padding.Height);
+            point.Offset(-Padding.Width, -Padding.Height - TextOffset);
             return placed.FirstOrDefault(p => p.Run.Href != null && p.Bounds.Contains(point))?.Run.Href;
         }
 
