@@ -87,15 +87,16 @@ namespace RalveLia.Tests.Land
         private static string GrossMargin(frmUtilisation screen, string fieldName) => Report<frmGrossMarginReport>(screen, fieldName, "btnGrossMarginReport");
 
         /// <summary>The Crop Report of the field's crop, as the PDF's text laid out as on the page.</summary>
-        private static string CropReport(frmUtilisation screen, string fieldName) => Report<RalveLia.Land.Reports.CropReport.frmCropReport>(screen, fieldName, "btnCropReport");
+        private static string CropReport(frmUtilisation screen, string fieldName, string areaUnit = null) => Report<RalveLia.Land.Reports.CropReport.frmCropReport>(screen, fieldName, "btnCropReport", areaUnit);
 
-        /// <summary>The field's crop printed through Reports > Select Report... and the report's button, for the cropping year.</summary>
-        private static string Report<T>(frmUtilisation screen, string fieldName, string button) where T : Form
+        /// <summary>The field's crop printed through Reports > Select Report... and the report's button, for the cropping year, in the Area Unit chosen if given.</summary>
+        private static string Report<T>(frmUtilisation screen, string fieldName, string button, string areaUnit = null) where T : Form
         {
             foreach (var row in screen.GetMainGrid().Rows) row.Selected = ((Utilisation)row.ListObject).FieldName == fieldName;
             return Ui.Printed(() => Ui.Working<T>(print =>
             {
                 ((IntDropDown)print.Controls.Find("ddDateType", true)[0]).Value = 1;
+                if (areaUnit != null) ((IntDropDown)print.Controls.Find("ddAreaType", true)[0]).Text = areaUnit;
                 Ui.Click(print, "btnSave");
             }, () => Ui.Working<frmReport>(reports =>
             {
@@ -182,8 +183,9 @@ namespace RalveLia.Tests.Land
             {
                 foreach (var row in screen.GetMainGrid().Rows) row.Selected = ((Utilisation)row.ListObject).FieldName == "Tonne Piece";
                 Harvest(screen, 150m, RalveLia.Data.Land.Enums.HarvestPrice.PerWw);
-                // 12 t wet at 150/t, no costs: the Gross Margin report's 1,800.00 and 900.00/ha after the 0.00 total cost.
-                Assert.Matches(@"0\.00 +1,800\.00 +900\.00\s", CropReport(screen, "Tonne Piece"));
+                // 12 t wet at 150/t, no costs: 1,800.00 after the 0.00 total cost, over 2 ha = 4.942 ac: 364.23/ac, 900.00/ha.
+                Assert.Matches(@"Gross Margin/ac\s[\s\S]*0\.00 +1,800\.00 +364\.23\s", CropReport(screen, "Tonne Piece", "Acre"));
+                Assert.Matches(@"0\.00 +1,800\.00 +900\.00\s", CropReport(screen, "Tonne Piece", "Hectare"));
             }
         }
 

@@ -294,9 +294,8 @@ namespace RalveLia.Land.Reports.CropReport
 			Fields["HarvestTotal"].Value = events.TotalHarvest(LandReports.CropReport.OperationCosts);
 			Fields["GrandTotal"].Value = events.Total(LandReports.CropReport.OperationCosts, LandReports.CropReport.ProductCosts);
 			Fields["GrossMargin"].Value = events.GrossMargin(LandReports.CropReport.OperationCosts, LandReports.CropReport.ProductCosts);
-			// Divides the gross margin by crop.CropArea as stored, not by the converted area shown
-			// in the CropArea field.
-			Fields["GrossMarginArea"].Value = events.GrossMargin(LandReports.CropReport.OperationCosts, LandReports.CropReport.ProductCosts) / crop.CropArea;
+			// Per unit of the area type chosen for this report, as the CropArea field shows it.
+			Fields["GrossMarginArea"].Value = events.GrossMargin(LandReports.CropReport.OperationCosts, LandReports.CropReport.ProductCosts) / Units.Convert(301, crop.CropArea, LandReports.CropReport.AreaType);
 			// Advanced only after every field is filled. If an exception is thrown above, the same
 			// crop is fetched again next time.
 			record++;
