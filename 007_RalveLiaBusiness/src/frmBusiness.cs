@@ -406,6 +406,16 @@ namespace RalveLia.Business
                 throw new Exception("Database version too high");
             }
 
+            PrepareBusiness();
+        }
+
+        /// <summary>
+        /// What opening a business does once its database is up to date: the message log's folder,
+        /// the calf update and clean-ups, then the name and notifications. The start runs it too
+        /// when it opens the last business.
+        /// </summary>
+        public static void PrepareBusiness()
+        {
             Data.Communication.Log.Prepare();
 
             // The three clean-ups share one connection and are committed together. If any of them
