@@ -36,54 +36,44 @@ namespace RalveLia
                 if (Common.Membership.Authentication.CheckSubscription(splash) == null)
                     return;
 
-                if (!OpenBusiness(splash))
+                // The last business opened is opened again; without one the user picks or adds one.
+                splash.Status = "Opening business";
+                var last = !string.IsNullOrEmpty(Settings.Application.CurrentUserId);
+                if (!last)
+                {
+                    splash.Hide();
+                    using (var select = new Business.frmBusiness())
+                    {
+                        if (select.ShowDialog() != DialogResult.OK)
+                            return;
+                    }
+                    splash.Show();
+                }
+                else
+                {
+                    Globals.ChangeBusiness(new DbProfile(Settings.Application.CurrentUserId, Settings.Application.CurrentServer, Settings.Application.CurrentDatabaseType));
+                }
+
+                if (Globals.Profile.DatabaseType == ValraLin.Data.Enums.DbConnectionType.Sql)
+                    CreateDatabase(Globals.Profile);
+
+                if (!DbManagement.Startup() || !DbManagement.Update(splash))
                     return;
 
+                // The last business is opened as the business screen opens one; a holding check it
+                // does not pass ends the start, as the business screen does not open that business.
+                if (last)
+                {
+                    Business.frmBusiness.PrepareBusiness();
+                    if (!Contacts.LocationItems.frmMatchHolding.RunCheck())
+                        return;
+                }
+
+                UserProfile.Instance.Name = Globals.BusinessDetails.BusinessName;
                 splash.Close();
             }
 
             Application.Run(new frmRalveLia());
-        }
-
-        /// <summary>
-        /// The last business opened is opened again; without one the user picks or adds one.
-        /// </summary>
-        private static bool OpenBusiness(frmSplash splash)
-        {
-            splash.Status = "Opening business";
-            var last = !string.IsNullOrEmpty(Settings.Application.CurrentUserId);
-            if (!last)
-            {
-                splash.Hide();
-                using (var select = new Business.frmBusiness())
-                {
-                    if (select.ShowDialog() != DialogResult.OK)
-                        return false;
-                }
-                splash.Show();
-            }
-            else
-            {
-                Globals.ChangeBusiness(new DbProfile(Settings.Application.CurrentUserId, Settings.Application.CurrentServer, Settings.Application.CurrentDatabaseType));
-            }
-
-            if (Globals.Profile.DatabaseType == ValraLin.Data.Enums.DbConnectionType.Sql)
-                CreateDatabase(Globals.Profile);
-
-            if (!DbManagement.Startup() || !DbManagement.Update(splash))
-                return false;
-
-            // The last business is opened as the business screen opens one; a holding check it
-            // does not pass ends the start, as the business screen does not open that business.
-            if (last)
-            {
-                Business.frmBusiness.PrepareBusiness();
-                if (!Contacts.LocationItems.frmMatchHolding.RunCheck())
-                    return false;
-            }
-
-            UserProfile.Instance.Name = Globals.BusinessDetails.BusinessName;
-            return true;
         }
 
         /// <summary>

@@ -29,5 +29,25 @@ namespace RalveLia.Tests.Business
             var saved = Globals.BusinessDetails;
             Assert.Equal((DialogResult.OK, "Home Farm", "Low Lane", "DL8 1AA"), (result, saved.BusinessName, saved.Address1, saved.Postcode));
         }
+
+        [Fact]
+        public void OptionsCalfUpdateIsKeptWhenTheBusinessIsOpenedAgain()
+        {
+            // Tools > Options: bull calves become bulls at 14 months; Save.
+            using (var main = new frmRalveLia())
+            {
+                main.Show();
+                Ui.Working<frmOptions>(options =>
+                {
+                    ((CheckBox)options.Controls.Find("chkCalfUpdateBull", true)[0]).Checked = true;
+                    ((ValraLin.Controls.NumberEditors.PaddedEditor)options.Controls.Find("numCalfUpdateBull", true)[0]).Value = 14;
+                    Ui.Click(options, "btnSave");
+                }, () => Ui.Menu(main, "&Tools", "&Options..."));
+            }
+
+            Globals.ChangeBusiness(Globals.Profile);
+            var update = Globals.BusinessDetails.Cattle.AutomaticCalfUpdate;
+            Assert.Equal((true, 14), (update.UpdateBull, update.BullAge));
+        }
     }
 }

@@ -157,7 +157,7 @@ namespace RalveLia.Data.Business
         }
 
         /// <summary>
-        /// Writes the business details; the settings blocks have their own Save methods.
+        /// Writes the business details and every settings block (each block also has its own Save).
         /// </summary>
         public void Save()
         {
@@ -165,6 +165,7 @@ namespace RalveLia.Data.Business
             {
                 Write(Profile, pair.Key, pair.Value);
             }
+            SaveCattle(); SaveSheep(); SaveLand(); SaveStock(); SaveWebServices(); SaveMedical();
         }
 
         public void SaveCattle() => Write(Profile, BusinessIndex.CattleSettingsIndex, Cattle.Serialize());
