@@ -178,7 +178,7 @@ namespace Infragistics.Win.UltraWinTabControl
             }
         }
 
-        /// <summary>The header rectangle of each visible tab.</summary>
+        /// <summary>The header rectangle of each visible tab, a row wider than the control shrunk to fit it unless the style is fixed.</summary>
         protected List<KeyValuePair<UltraTab, Rectangle>> HeaderRects()
         {
             var list = new List<KeyValuePair<UltraTab, Rectangle>>();
@@ -189,10 +189,17 @@ namespace Infragistics.Win.UltraWinTabControl
                 foreach (var tab in Tabs.Where(t => t.Visible))
                 {
                     int w = tab.FixedWidth > 0 ? tab.FixedWidth : TabLayoutStyle == TabLayoutStyle.SingleRowFixed && TabSize.Width > 0 ? TabSize.Width
-                        : TextRenderer.MeasureText(g, tab.Text ?? tab.Key ?? string.Empty, Font).Width + 12 + 2 * TabPadding.Width;
+                        : TextRenderer.MeasureText(g, tab.Text ?? tab.Key ?? string.Empty, Font).Width + 12 + 2 * TabPadding.Width + (AppearanceDraw.Image(tab.Appearance)?.Width + 5 ?? 0);
                     w = Math.Max(w, MinTabWidth);
                     list.Add(new KeyValuePair<UltraTab, Rectangle>(tab, new Rectangle(x, 0, w, h)));
                     x += w + spacing;
+                }
+            int n = list.Count, sum = x - n * spacing, room = Width - (n - 1) * spacing;
+            if (sum > room && TabLayoutStyle != TabLayoutStyle.SingleRowFixed && TabLayoutStyle != TabLayoutStyle.MultiRowFixed)
+                for (int i = 0; i < n; i++)
+                {
+                    int left = list[i].Value.X - i * spacing, right = list[i].Value.Right - i * spacing;
+                    list[i] = new KeyValuePair<UltraTab, Rectangle>(list[i].Key, Rectangle.FromLTRB(i * spacing + left * room / sum, 0, i * spacing + right * room / sum, h));
                 }
             return list;
         }
