@@ -55,6 +55,7 @@ namespace RalveLia.Contacts.HoldingItems
             chkSheepBreeding.Checked = master.SheepBreeding;
             chkSheepOther.Checked = master.SheepOtherUse;
             txtSheepAdditionalIdentifiers.Text = master.SheepAdditionalIdentifiers;
+            pnlNotes.Notes = master.HoldingNotes;
             // Slave flags can only switch a box on, never off, so each type or sheep use held by
             // any of the merged holdings survives on the master. Text fields come from the master
             // alone.
