@@ -35,6 +35,7 @@ namespace RalveLia.Contacts.LocationItems {
             // While this is null, Populate returns without touching Items, so design-time
             // instances stay empty.
             locations = Globals.Locations;
+            Globals.Locations.ListChanged += Locations_ListChanged;
             Populate();
             ValueList.ItemHeight = 20;
             // Kept equal to the control width here and in OnSizeChanged, so the list is never
