@@ -59,7 +59,7 @@ namespace RalveLia.Contacts.LocationItems {
                 }
             } else {
                 var host = FindForm();
-                if (host == null) { return; }
+                if (host == null || LocationDropDown == null) { return; }
                 // The drop-down's position is mapped from its parent to screen to form
                 // coordinates, because the preview is added to the form itself.
                 var point = host.PointToClient(LocationDropDown.Parent.PointToScreen(LocationDropDown.Location));
