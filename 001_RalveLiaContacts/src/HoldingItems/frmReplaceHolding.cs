@@ -39,6 +39,8 @@ namespace RalveLia.Contacts.HoldingItems {
 		protected override bool Validation() {
 			ClearAllErrors();
 			Holding_Validation();
+			if (numOriginal.AsInteger == 0)
+				AddError(-1, ValidationMessage.MissingSelect("Original ID"), numOriginal, lblOriginal);
 			return CheckAllValidation();
 		}
 		/// <summary>

@@ -34,11 +34,14 @@ namespace RalveLia.Contacts.LocationItems
 
         protected override bool Validation()
         {
-            // Errors are cleared first so only this check's results decide whether saving goes
+            // Errors are cleared first so only these checks' results decide whether saving goes
             // ahead.
             ClearAllErrors();
 
             Location_Validation();
+
+            if(numOriginal.AsInteger == 0)
+                this.AddError(-1, ValidationMessage.MissingSelect("Original ID", 0), numOriginal, lblOriginal);
 
             return CheckAllValidation();
         }
