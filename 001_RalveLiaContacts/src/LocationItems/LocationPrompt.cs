@@ -69,7 +69,7 @@ namespace RalveLia.Contacts.LocationItems {
                 // If the preview would run past the bottom of the form, it opens above the
                 // drop-down instead. Example: Y 400, drop-down 22, preview 200, form 600 gives 621
                 // > 600, so it is placed at Y 201.
-                if (point.Y + LocationDropDown.Height - 1 + preview.Height > host.Height) {
+                if (point.Y + LocationDropDown.Height - 1 + preview.Height > host.ClientSize.Height) {
                     preview.Location = new Point(point.X, (point.Y - preview.Height) + 1);
                 } else {
                     preview.Location = new Point(point.X, point.Y + LocationDropDown.Height - 1);

@@ -71,7 +71,7 @@ namespace RalveLia.Contacts.PersonItems
                 // When the preview would run past the form's bottom, it opens above the picker
                 // instead, overlapping the picker's edge by one pixel. E.g. Y 300, picker 21,
                 // preview 150, form 400: 300+20+150 = 470 > 400, so Y becomes 151.
-                if (formPoint.Y + this.PersonDropDown.Height - 1 + preview.Height > form.Height)
+                if (formPoint.Y + this.PersonDropDown.Height - 1 + preview.Height > form.ClientSize.Height)
                 {
                     preview.Location = new Point(formPoint.X, formPoint.Y - preview.Height + 1);
                 }

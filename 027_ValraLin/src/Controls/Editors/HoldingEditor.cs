@@ -377,7 +377,7 @@ namespace ValraLin.Controls.Editors
 
             // If the preview would run past the bottom of the form, it opens above the editor
             // instead. The 1 pixel overlaps the editor border.
-            if (formLocation.Y + this.Height - 1 + preview.Height > form.Height)
+            if (formLocation.Y + this.Height - 1 + preview.Height > form.ClientSize.Height)
             {
                 preview.Location = new Point(formLocation.X, formLocation.Y - preview.Height + 1);
             }
