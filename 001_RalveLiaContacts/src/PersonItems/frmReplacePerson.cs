@@ -34,6 +34,7 @@ namespace RalveLia.Contacts.PersonItems {
             ClearAllErrors();
 
             Person_Validation();
+            Original_Validation();
 
             return CheckAllValidation();
         }
@@ -71,6 +72,14 @@ namespace RalveLia.Contacts.PersonItems {
 
             if (this.ddPerson.Empty) {
                 AddError(-1, ValidationMessage.MissingSelect("Contact"), ddPerson, lblPerson);
+            }
+        }
+
+        private void Original_Validation() {
+            ClearError(-1, this.numOriginal);
+
+            if (this.numOriginal.AsInteger == 0) {
+                AddError(-1, ValidationMessage.MissingSelect("Original Contact"), numOriginal, lblOriginal);
             }
         }
 
