@@ -308,7 +308,7 @@ namespace DeviceSDK
         /// <param name="nValue">IO值</param>
         public virtual void WriteIO(uint nPort, uint nValue)
         {
-            Command oCmd = new Command(CLA_COMMON, INS_DEVICEWRITE, 0x08);
+            Command oCmd = new Command(CLA_COMMON, INS_IOWRITE, 0x08);
             oCmd.Params[0] = (byte)nPort;
             oCmd.Params[1] = (byte)(nPort >> 8);
             oCmd.Params[2] = (byte)(nPort >> 16);
