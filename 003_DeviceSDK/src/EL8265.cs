@@ -546,9 +546,9 @@ namespace DeviceSDK
             // 137 is 0x89, which is CONFIG_FLAG_TTF (128) | CONFIG_FLAG_BC (8) | CONFIG_FLAG_4K
             // (1). CheckFDXB and FormatFDXB compare against this same value.
             byte cfg = 137;
-            // The config block is rewritten unless byte 0 is already 137 and byte 1 is 1. After
+            // The config block is rewritten unless byte 0 is already 137 and byte 1 is 0. After
             // the rewrite, the read-back below expects byte 1 to be 0.
-            if (cfg != arrCFG[0] || arrCFG[1] != 1)
+            if (cfg != arrCFG[0] || arrCFG[1] != 0x00)
             {
                 arrCFG[0] = cfg;
                 arrCFG[1] = 0x00;
@@ -602,11 +602,11 @@ namespace DeviceSDK
         {
             byte[] arrFDX = new byte[16];
 
-            // oFDX is read from offsets 0, 4, 8 and 12, so it must hold at least 16 bytes.
-            if (!WriteBlock(0, oFDX, 0) || 
-                !WriteBlock(1, oFDX, 4) ||
-                !WriteBlock(2, oFDX, 8) || 
-                !WriteBlock(3, oFDX, 12))
+            // oFDX is read from offsets nIndex, nIndex + 4, nIndex + 8 and nIndex + 12, so it must hold at least nIndex + 16 bytes.
+            if (!WriteBlock(0, oFDX, nIndex) || 
+                !WriteBlock(1, oFDX, nIndex + 4) ||
+                !WriteBlock(2, oFDX, nIndex + 8) || 
+                !WriteBlock(3, oFDX, nIndex + 12))
                 return false;
             // Five Resets and a Select come before the read-back, the same sequence used after
             // writing the config block.
@@ -619,7 +619,7 @@ namespace DeviceSDK
                 !ReadBlock(2, arrFDX, 8) || 
                 !ReadBlock(3, arrFDX, 12))
                 return false;
-            if (!Assistant.IsEqual(oFDX, 0, arrFDX, 0, 16))
+            if (!Assistant.IsEqual(oFDX, nIndex, arrFDX, 0, 16))
             {
                 m_iErrorCode = 768;
                 return false;
