@@ -572,6 +572,10 @@ namespace DeviceSDK
                 }
             }
             // Protection is applied only after the configuration has been confirmed.
+            if ((fdxConfig & EM4205.EM4205_CONFIG_PIGEON) != 0)
+            {
+                return FusePigeon(bLockConfig, bLockData);
+            }
             return FuseFDXB(bLockConfig, bLockData);
         }
 
