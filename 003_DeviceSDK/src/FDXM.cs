@@ -224,6 +224,10 @@ namespace DeviceSDK
 					SimpleDES des = DeviceSDK.FDXM.GetCryptKey(bytRaw[10]);
 					des.Decrypt(bytRaw, 0, oObj.m_data, 0);
 				}
+				else
+				{
+					Array.Copy(bytRaw, 0, oObj.m_data, 0, 8);
+				}
 			}
 			else
 			{
