@@ -444,7 +444,7 @@ namespace DeviceSDK
         /// <returns></returns>
         public Boolean FormatFDXBInReady(Byte[] oFDX, Int32 nIndex, Boolean bLock)
         {
-            Command oCmd = new Command(Command.INS_ICC, TTFTag.PROTOCOL_ID, 6 + 16);
+            Command oCmd = new Command(Command.INS_ICC, TTFTag.PROTOCOL_ID, 6 + 6 + 16);
             oCmd.Params[0] = TTFTag.COM_OUIID;
             oCmd.Params[1] = ICC_TYPE;
             oCmd.Params[2] = INS_WRITEFDXB;
@@ -776,20 +776,20 @@ namespace DeviceSDK
             // written. The final comparison covers both the unchanged and the rewritten case.
             Byte[] arrBuff = new Byte[16];
             //读取数据区
-            if (!(ReadBlock(0, arrBuff, 0) && ReadBlock(1, arrBuff, 4) && ReadBlock(2, arrBuff, 8) && ReadBlock(3, arrBuff, 12)))
+            if (!(ReadBlock(0, arrBuff, 0, oUID) && ReadBlock(1, arrBuff, 4, oUID) && ReadBlock(2, arrBuff, 8, oUID) && ReadBlock(3, arrBuff, 12, oUID)))
                 return false;
             //比较并写入数据区
 
             if (!Assistant.IsEqual(arrBuff, 0, arrFDX, 0, 16))
             {
                 //写入数据
-                if (!(WriteBlock(0, arrFDX, 0) && WriteBlock(1, arrFDX, 4) &&
-                    WriteBlock(2, arrFDX, 8) && WriteBlock(3, arrFDX, 12)))
+                if (!(WriteBlock(0, arrFDX, 0, oUID) && WriteBlock(1, arrFDX, 4, oUID) &&
+                    WriteBlock(2, arrFDX, 8, oUID) && WriteBlock(3, arrFDX, 12, oUID)))
                     return false;
 
                 //读取数据
-                if (!(ReadBlock(0, arrBuff, 0) && ReadBlock(1, arrBuff, 4) &&
-                    ReadBlock(2, arrBuff, 8) && ReadBlock(3, arrBuff, 12)))
+                if (!(ReadBlock(0, arrBuff, 0, oUID) && ReadBlock(1, arrBuff, 4, oUID) &&
+                    ReadBlock(2, arrBuff, 8, oUID) && ReadBlock(3, arrBuff, 12, oUID)))
                     return false;
             }
             //比较数据
@@ -858,7 +858,7 @@ namespace DeviceSDK
             {
                 // The data blocks are locked only after the config byte has been written and
                 // verified. Each lock runs only if the previous one succeeded.
-                if (!(LockBlock(0) && LockBlock(1) && LockBlock(2) && LockBlock(3)))
+                if (!(LockBlock(0, oUID) && LockBlock(1, oUID) && LockBlock(2, oUID) && LockBlock(3, oUID)))
                     return false;
             }
 
@@ -866,7 +866,7 @@ namespace DeviceSDK
             if (bLockConfig)
             {
                 // The config block 0xFF is locked last, after the data blocks.
-                if (!(LockBlock(0xFF)))
+                if (!(LockBlock(0xFF, oUID)))
                     return false;
             }
 
@@ -931,7 +931,7 @@ namespace DeviceSDK
         {
             Byte[] arrBuff = new Byte[16];
             //写入数据区
-            if (!(WriteBlock(0, oFDX, 0, oUID) && WriteBlock(1, oFDX, 4, oUID) && WriteBlock(2, oFDX, 8, oUID) && WriteBlock(3, oFDX, 12, oUID)))
+            if (!(WriteBlock(0, oFDX, nIndex, oUID) && WriteBlock(1, oFDX, nIndex + 4, oUID) && WriteBlock(2, oFDX, nIndex + 8, oUID) && WriteBlock(3, oFDX, nIndex + 12, oUID)))
                 return false;
 
             //读取数据
@@ -940,7 +940,7 @@ namespace DeviceSDK
             {
                 return false;
             }
-            else if (!Assistant.IsEqual(oFDX, 0, arrBuff, 0, 16))
+            else if (!Assistant.IsEqual(oFDX, nIndex, arrBuff, 0, 16))
             {
                 // The verified read-back differs from the code written.
                 m_iErrorCode = DeviceException.BACK_CHECKERROR;
