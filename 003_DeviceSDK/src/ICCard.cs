@@ -56,7 +56,7 @@ namespace DeviceSDK
 			:base(oDevice, nSlot)
 		{
 			m_oDevice = oDevice;
-			m_nSlot = 0;
+			m_nSlot = nSlot;
 		}
 
 		/// <summary>
