@@ -19,6 +19,7 @@ namespace DeviceSDK.Miscellaneous
         {
             DES des = new DESCryptoServiceProvider();
             des.Mode = CipherMode.ECB;
+            des.Padding = PaddingMode.None;
             Byte[] pKey = new Byte[8];
             Array.Copy(oKeyBuff, iKeyOffset, pKey, 0, 8);
             des.Key = pKey;
@@ -35,7 +36,7 @@ namespace DeviceSDK.Miscellaneous
         public void Decrypt(Byte[] oInput, int iInputOffset, Byte[] oOutput, int iOutputOffset)
         {
             MemoryStream ms = new MemoryStream();
-            CryptoStream cs = new CryptoStream(ms, m_oEncrypt, CryptoStreamMode.Write);
+            CryptoStream cs = new CryptoStream(ms, m_oDecrypt, CryptoStreamMode.Write);
             cs.Write(oInput, iInputOffset, 8);
             cs.FlushFinalBlock();
             cs.Close();
