@@ -625,17 +625,18 @@ namespace DeviceSDK
         /// <returns>成功返回true,失败返回false。</returns>
         public bool ConfirmReadUid(byte[] oUID)
         {
-            oUID = ReadUID();
+            var oCardUid = ReadUID();
 
-            if (oUID == null) return false;
+            if (oCardUid == null) return false;
+            if (oUID != null) Array.Copy(oCardUid, oUID, 8);
 
             var oBlockBuff = new byte[8];
 
-            // Blocks 28 and 29 (eight bytes) must equal the UID returned by ReadUID. The caller's
-            // array is not filled, because the parameter is reassigned locally.
+            // Blocks 28 and 29 (eight bytes) must equal the UID returned by ReadUID. The UID is
+            // copied into the caller's array.
             if (!ReadBlocks(28, 2, oBlockBuff, 0)) return false;
 
-            if (Assistant.IsEqual(oBlockBuff, 0, oUID, 0, 8)) return true;
+            if (Assistant.IsEqual(oBlockBuff, 0, oCardUid, 0, 8)) return true;
 
             return false;
         }
@@ -649,15 +650,16 @@ namespace DeviceSDK
         /// <returns>成功返回true,失败返回false。</returns>
         public bool ConfirmReadUid(byte[] oUID, byte[] oPwdBuf, int nIndex)
         {
-            oUID = ReadUID();
+            var oCardUid = ReadUID();
 
-            if (oUID == null) return false;
+            if (oCardUid == null) return false;
+            if (oUID != null) Array.Copy(oCardUid, oUID, 8);
 
             var oBlockBuff = new byte[8];
 
             if (!ReadBlocks(28, 2, oBlockBuff, 0, oPwdBuf, nIndex)) return false;
 
-            if (Assistant.IsEqual(oBlockBuff, 0, oUID, 0, 8)) return true;
+            if (Assistant.IsEqual(oBlockBuff, 0, oCardUid, 0, 8)) return true;
 
             return false;
         }
