@@ -71,6 +71,7 @@ namespace DeviceSDK
             else
                 m_strPort = strPortName.ToUpper();
             m_baudrate = 57600;
+            Timeout = 2000;
 
             // Parameters look like "BAUD=115200;TIMEOUT=500". Names are case-insensitive and
             // unknown names are ignored. A null or empty string keeps the defaults.
@@ -227,9 +228,9 @@ namespace DeviceSDK
             dcb.XonChar = 0;
             Win32SDK.SetCommState(m_hPort, ref dcb);
 
-            // Every open resets the timeout to 2000 ms and the address to all 0xFF. This runs
+            // Every open applies the stored timeout and resets the address to all 0xFF. This runs
             // after the handle is valid, so the timeouts reach the driver.
-            Timeout = 2000;
+            ApplyTimeout();
             m_address[0] = m_address[1] = m_address[2] = m_address[3] = 0xff;
 
             return true;
