@@ -360,7 +360,7 @@ namespace RalveLia.Importer.Agridata
 							location.Country = ValraLin.Data.Enums.UkCounties.ToCountry( RalveLia.Data.Globals.BusinessDetails.HoldingNumber );
 						}
 
-						var notes = ((string)reader[ "NOTES" ]).Trim();
+						var notes = reader.IsDBNull( "NOTES" ) ? string.Empty : ((string)reader[ "NOTES" ]).Trim();
 
 						if ( !notes.Empty() )
 						{
@@ -442,7 +442,7 @@ namespace RalveLia.Importer.Agridata
 							// MILK_DAYS, or to -1 if that is missing too.
 							if ( medicine.WithdrawalCattleMilk == 0 )
 							{
-								medicine.WithdrawalCattleMilk = reader.IsDBNull( "MILK_DAYS" ) ? -1 : Convert.ToInt32( reader[ "MILK_DAYS" ] );
+								medicine.WithdrawalCattleMilk = reader.IsDBNull( "MILK_DAYS" ) ? -1 : Convert.ToInt32( reader[ "MILK_DAYS" ] ) * 24;
 							}
 
 							medicine.Update();
@@ -503,7 +503,7 @@ namespace RalveLia.Importer.Agridata
 							animal.PedigreePrefix = name.Item1;
 							animal.PedigreeName = name.Item2;
 
-							var notes = ((string)reader[ "NOTES" ]).Trim();
+							var notes = reader.IsDBNull( "NOTES" ) ? string.Empty : ((string)reader[ "NOTES" ]).Trim();
 
 							if ( !notes.Empty() )
 							{
