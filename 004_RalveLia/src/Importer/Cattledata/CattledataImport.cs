@@ -101,7 +101,7 @@ namespace RalveLia.Importer.Cattledata
 							Address2 = ((string)reader["Address 2"]).Trim().Truncate(40),
 							Address3 = ((string)reader["Address 3"]).Trim().Truncate(40),
 							HoldingNumber = ((string)reader["Holding Number"]).Parse(),
-							ShowInDropDown = ((int)reader["Omit from Occurrences"]) == 1
+							ShowInDropDown = ((int)reader["Omit from Occurrences"]) != 1
 						};
 
 						// account for two address line conventions here.
@@ -195,7 +195,7 @@ namespace RalveLia.Importer.Cattledata
 						{
 							ContactName = ((string)reader["Desc"]).Trim().Truncate(50),
 							VehicleReg = ((string)reader["Vehicle Number"]).Trim().Truncate(20),
-							ShowInDropDown = ((int)reader["Omit from Occurrences"]) == 1,
+							ShowInDropDown = ((int)reader["Omit from Occurrences"]) != 1,
 							IsHaulier = true
 						};
 
