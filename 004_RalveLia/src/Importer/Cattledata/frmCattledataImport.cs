@@ -149,6 +149,7 @@ namespace RalveLia.Importer.Cattledata
             Status = "Decompressing Backup";
 
             string unzipPath = Path.Combine(Constants.UserDataFolder, "Temp", this.uniqueId);
+            CyvirenIO.DirectorySafeDelete(unzipPath, true);
             System.IO.Directory.CreateDirectory(unzipPath);
             
             ValraLin.Backup.Compression.Decompress(e.Argument as string, unzipPath);
@@ -175,6 +176,8 @@ namespace RalveLia.Importer.Cattledata
         {
             if (e.Error != null)
             {
+                this.databases.Clear();
+                ddBusiness.Items.Clear();
                 if (e.Error is CattledataDatabaseFileMissingException)
                     NotifyError("The selected zip file is not a Cattledata backup", e.Error);
                 else
