@@ -603,7 +603,7 @@ namespace RalveLia.Importer.Herdsman
                                     MovedTo = unknownLocation.LocationId,
                                     MovementDate = animal.DateOfBirth,
                                     Haulier = unknownPerson.ContactId,
-                                    CattleStatusAtEvent = animal.CattleStatus,
+                                    CattleStatusAtEvent = calving.CattleStatusAtEvent,
                                     EventGroup = groupId++
                                 };
                                 death.Update();
