@@ -336,9 +336,8 @@ namespace RalveLia.Importer.JalleVo
 
 								cattleLookup.Add((int)reader["IANIMALID"], animal);
 
-								// CELECNO is cast without a null check, so this column must never
-								// be null in the source.
-								var eidChip = (string)reader["CELECNO"];
+								// A null CELECNO is read as an empty chip number.
+								var eidChip = reader.IsDBNull("CELECNO") ? string.Empty : (string)reader["CELECNO"];
 								if (!eidChip.Empty())
 								{
 									new TagBucket
@@ -742,12 +741,11 @@ namespace RalveLia.Importer.JalleVo
 				{
 					while (reader.Read())
 					{
-						// break, not continue: the first row with a null weight ends the read, and
-						// every row after it is dropped. ImportCattleWeights stops at the same
-						// point.
+						// A row with a null weight is skipped. ImportCattleWeights skips the same
+						// rows.
 						if (reader.IsDBNull("BWEIGHT"))
 						{
-							break;
+							continue;
 						}
 						weightLookup.Add((int)reader["IWEIGHEDID"], new JalleVoWeight
 						{
@@ -1424,9 +1422,9 @@ namespace RalveLia.Importer.JalleVo
 				{
 					while (readerWeighed.Read())
 					{
-						// This indexer throws if a weight id was left out of weightLookup, which
-						// happens to every row after the first null weight.
-						if (weightLookup[(int)readerWeighed["IWEIGHEDID"]].Processed)
+						// A weight id missing from weightLookup had a null weight, and the null
+						// check below skips it.
+						if (weightLookup.TryGetValue((int)readerWeighed["IWEIGHEDID"], out var lookedUp) && lookedUp.Processed)
 						{
 							continue;
 						}
@@ -1436,10 +1434,10 @@ namespace RalveLia.Importer.JalleVo
 							continue;
 						}
 
-						// As in ImportJalleVoWeights, the first null weight ends the whole read.
+						// As in ImportJalleVoWeights, a row with a null weight is skipped.
 						if (readerWeighed.IsDBNull("BWEIGHT"))
 						{
-							break;
+							continue;
 						}
 
 						var weighgp = (int)readerWeighed["IWEIGHGPID"];
