@@ -95,11 +95,13 @@ namespace RalveLia.Importer.Sumit
                             var databases = await Task.Run(ReadFile);
 
                             ddDatabase.Items.Clear();
+                            string tempRoot = Path.Combine(Constants.UserDataFolder, "Temp", uniqueId);
                             foreach (string s in databases)
                             {
                                 // The extension is dropped here and appended again when the import
                                 // starts.
-                                ddDatabase.Items.Add(Path.GetFileNameWithoutExtension(s));
+                                string relative = s.Substring(tempRoot.Length).TrimStart(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
+                                ddDatabase.Items.Add(Path.Combine(Path.GetDirectoryName(relative), Path.GetFileNameWithoutExtension(relative)), Path.GetFileNameWithoutExtension(s));
                             }
 
                             pnlAnimals.Visible = false;
@@ -220,7 +222,7 @@ namespace RalveLia.Importer.Sumit
             var importConfig = new SumitImport();
             importConfig.ReportStatus += (o, args) => { this.Status = args.Value; };
             // This rebuilds the path ReadFile used. It relies on uniqueId being unchanged since
-            // then and on the selected value being a file name with ".sdf" stripped.
+            // then and on the selected value being a path relative to that folder with ".sdf" stripped.
             importConfig.Run(Path.Combine(Constants.UserDataFolder, "Temp", uniqueId, (string)e.Argument + ".sdf"));
 
             Status = "Re-Synchronising Cattle";
