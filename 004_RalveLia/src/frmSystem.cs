@@ -263,7 +263,14 @@ namespace RalveLia
         {
             // Builds DataDirectory\<id>.mdb and hands it to the shell, so the program registered
             // for .mdb files opens it.
-            System.Diagnostics.Process.Start( Path.Combine(Settings.Application.DataDirectory, this.lblDatabaseId.Text + ".mdb"));
+            try
+            {
+                System.Diagnostics.Process.Start( Path.Combine(Settings.Application.DataDirectory, this.lblDatabaseId.Text + ".mdb"));
+            }
+            catch (Exception ex)
+            {
+                Error.Add(ex);
+            }
         }
 
         /// <summary>
