@@ -192,6 +192,8 @@ namespace RalveLia.Agrident.Awr300Items.TabPanels
                         item.DeleteAndUpdate();
                         Eartags.Remove(item);
                     }
+
+                    Groups.Remove(group);
                 }
 
                 connection.Commit();
