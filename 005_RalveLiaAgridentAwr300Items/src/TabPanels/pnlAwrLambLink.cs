@@ -87,22 +87,17 @@ namespace RalveLia.Agrident.Awr300Items.TabPanels
 
         private void PrintDamTags()
         {
-            var eartags = this.SelectedEartags();
-            if (eartags == null) return;
-            RalveLia.Sheep.Reports.Create.Tags(new TagBundle { IndividualTags = new BatchableList<IndividualTag>(eartags.Select(item => new IndividualTag(item))) });
             if (grid.Selected.Rows.Count == 0) return;
-
-
-            var tags = new TagBundle();
-            for (int i = 0; i < 6; i++)
-                tags.IndividualTags.AddRange(grid.Selected.Rows.OfType<UltraGridRow>().Select(item => ((Awr300LambLinking)item.ListObject).GetLamb(i)).Where(item => !item.Eartag.Empty()).Select(item => new IndividualTag(item.Eartag)));
-            RalveLia.Sheep.Reports.Create.Tags(tags);
+            RalveLia.Sheep.Reports.Create.Tags(new TagBundle { IndividualTags = new BatchableList<IndividualTag>(grid.Selected.Rows.OfType<UltraGridRow>().Select(item => ((Awr300LambLinking)item.ListObject).DamEartag).Select(item => new IndividualTag(item))) });
         }
 
         private void PrintLambTags()
         {
             if (grid.Selected.Rows.Count == 0) return;
-            RalveLia.Sheep.Reports.Create.Tags(new TagBundle { IndividualTags = new BatchableList<IndividualTag>(grid.Selected.Rows.OfType<UltraGridRow>().Select(item => ((Awr300LambLinking)item.ListObject).DamEartag).Select(item => new IndividualTag(item))) });
+            var tags = new TagBundle();
+            for (int i = 0; i < 6; i++)
+                tags.IndividualTags.AddRange(grid.Selected.Rows.OfType<UltraGridRow>().Select(item => ((Awr300LambLinking)item.ListObject).GetLamb(i)).Where(item => !item.Eartag.Empty()).Select(item => new IndividualTag(item.Eartag)));
+            RalveLia.Sheep.Reports.Create.Tags(tags);
         }
 
         /// <summary>
