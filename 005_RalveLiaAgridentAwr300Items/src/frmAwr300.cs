@@ -193,7 +193,7 @@ namespace RalveLia.Agrident.Awr300Items
 
         /// <summary>
         /// Disposes and forgets every cached panel so the next LoadPanel builds a fresh one. Used
-        /// after a download, when the cached listings would otherwise show the old data.
+        /// after a download or a removal, when the cached listings would otherwise show old data.
         /// </summary>
         private void ResetPanels()
         {
@@ -305,7 +305,7 @@ namespace RalveLia.Agrident.Awr300Items
 
         /// <summary>
         /// The options dialog decides the path. Yes connects and erases on the reader. No opens
-        /// frmRemoveData, then reloads the Sessions listing and the counts. Any other result does
+        /// frmRemoveData, then rebuilds the listings and reloads the counts. Any other result does
         /// nothing.
         /// </summary>
         private void ClearData()
@@ -337,7 +337,7 @@ namespace RalveLia.Agrident.Awr300Items
 
                         // Only the No path refreshes the screen. The Yes path ends after the erase
                         // dialog without reloading panels or counts.
-                        LoadPanel(3);
+                        ResetPanels();
                         LoadCounts();
                     }
                 }
