@@ -495,6 +495,7 @@ namespace RalveLia.Agrident.Awr300Items
                 {
                     eartag.DeleteAndUpdate();
                     Eartags.Remove(eartag);
+                    group.GroupCount -= 1;
                 }
 
                 conn.Commit();
