@@ -214,9 +214,15 @@ namespace RalveLia.Business
             // it for the save and then set back to the previous profile.
             var profile = Globals.Profile;
             Globals.ChangeBusiness(business.Profile);
-            business.Suspended = suspended;
-            business.Save();
-            Globals.ChangeBusiness(profile);
+            try
+            {
+                business.Suspended = suspended;
+                business.Save();
+            }
+            finally
+            {
+                Globals.ChangeBusiness(profile);
+            }
 
             usersView.UpdateView();
             // Rows are re-initialised so the image cell picks up the Suspended appearance, or
