@@ -150,6 +150,8 @@ namespace RalveLia.Cattle.AnimalItems.EditAnimalPanels
 			{
 				if (dialog.ShowDialog() == DialogResult.OK)
 				{
+					weights = weights.OrderBy(item => item.EventDate).ToList();
+					chrtWeight.Weights = weights;
 					chrtWeight.RefreshData();
 					gridWeight.DataSource = WeightLine.ConvertEvents(weights);
 					gridWeight.Refresh();
