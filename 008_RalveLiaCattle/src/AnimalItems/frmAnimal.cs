@@ -587,14 +587,16 @@ namespace RalveLia.Cattle.AnimalItems
             // threads may add to.
             lock (lockObject)
             {
+                var deleted = new List<Animal>();
+                while (deleteList.TryDequeue(out Animal queued)) deleted.Add(queued);
+
                 // Nulls are filtered out because bSource is only set while a batch is open, and
                 // mSource may not be set for every load path.
                 foreach (var bl in new[] { mSource, bSource }.Where(item => item != null))
                 {
-                    // The queue is drained while handling the first non-null list, so a deleted
-                    // animal is removed only from that list (mSource when it is set); later lists
-                    // see an empty queue.
-                    while (deleteList.TryDequeue(out Animal deletable))
+                    // The queue is drained once before the loop, so each deleted animal is
+                    // removed from every non-null list.
+                    foreach (var deletable in deleted)
                     {
                         var animal = bl.Find(item => item.AnimalId == deletable.AnimalId);
                         if (animal != null) bl.Remove(animal);
