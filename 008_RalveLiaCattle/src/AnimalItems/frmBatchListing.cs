@@ -670,14 +670,26 @@ namespace RalveLia.Cattle.AnimalItems
             switch (tbcTabs.SelectedTab.Key)
             {
                 case "Batch":
+                    if (gridBatch.Selected.Rows.Count == 0)
+                    {
+                        return;
+                    }
                     animals = AnimalFactory.LoadBatch(((Batch)gridBatch.Selected.Rows[0].ListObject).BatchId);
                     break;
 
                 case "ManagementGroup":
+                    if (gridGroup.Selected.Rows.Count == 0)
+                    {
+                        return;
+                    }
                     animals = AnimalFactory.LoadManagementGroup(((ManagementGroup)gridGroup.Selected.Rows[0].ListObject).ManagementGroupId);
                     break;
 
                 case "ManagementPen":
+                    if (gridPen.Selected.Rows.Count == 0)
+                    {
+                        return;
+                    }
                     animals = AnimalFactory.LoadManagementPen(((ManagementPen)gridPen.Selected.Rows[0].ListObject).ManagementPenId);
                     break;
             }
