@@ -584,7 +584,7 @@ namespace RalveLia.Cattle.AnimalItems
     }
     private void Sbcs_Validation()
     {
-      ClearError(1, ddSbcs);
+      ClearError(0, ddSbcs);
       if (ddSbcs.Empty)
         AddError(0, ValraLin.Validation.ValidationMessage.MissingSelect("SSBSS status"), ddSbcs, lblSbcs);
     }
