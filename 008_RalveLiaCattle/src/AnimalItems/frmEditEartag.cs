@@ -84,15 +84,14 @@ namespace RalveLia.Cattle.AnimalItems
                 {
                     foreach (RalveLia.Data.Cattle.Animal a in RalveLia.Data.Cattle.AnimalFactory.LoadAllParentTags(this.originalTag).ToList())
                     {
-                        // Only the first matching role in this order is replaced for each
-                        // offspring, so a second role holding the same old tag keeps it.
+                        // Every role holding the old tag is replaced for each offspring.
                         if (a.GeneticDam == this.originalTag)
                             a.GeneticDam = this.animal.Eartag;
-                        else if (a.EtSurrogateDam == this.originalTag)
+                        if (a.EtSurrogateDam == this.originalTag)
                             a.EtSurrogateDam = this.animal.Eartag;
-                        else if (a.Sire == this.originalTag)
+                        if (a.Sire == this.originalTag)
                             a.Sire = this.animal.Eartag;
-                        else if (a.SetOnDam == this.originalTag)
+                        if (a.SetOnDam == this.originalTag)
                             a.SetOnDam = this.animal.Eartag;
 
                         a.Update();
