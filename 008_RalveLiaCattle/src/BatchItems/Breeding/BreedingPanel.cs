@@ -54,7 +54,7 @@ namespace RalveLia.Cattle.BatchItems.Breeding
                 if (cattleLeft != null && cattleLeft.Count > 0)
                 {
                     // Matched by Resume in the completed handler when both workers are idle. A
-                    // cancelled or failed run never calls Resume itself.
+                    // cancelled run calls Resume only when no replacement was started; a failed run never does.
                     pnlCalvingInterval.Wait();
                     pnlMortalityRate.Wait();
 
@@ -113,7 +113,7 @@ namespace RalveLia.Cattle.BatchItems.Breeding
             {
                 // Cancellation is checked between animals only, so a LoadCalves call already in
                 // progress finishes first.
-                if (workerLeft.CancellationPending)
+                if (((BackgroundWorker)sender).CancellationPending)
                 {
                     e.Cancel = true;
                     break;
@@ -127,10 +127,15 @@ namespace RalveLia.Cattle.BatchItems.Breeding
 
         void workerLeft_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // A cancelled run only happens when the setter started a replacement worker, so its
-            // partial result is dropped and that new run fills the charts.
+            // A cancelled run's partial result is dropped. If the setter started a replacement
+            // worker, that new run fills the charts; otherwise the charts leave the waiting state.
             if (e.Cancelled)
             {
+                if (sender == workerLeft && (workerRight == null || !workerRight.IsBusy))
+                {
+                    pnlCalvingInterval.Resume();
+                    pnlMortalityRate.Resume();
+                }
                 return;
             }
 
@@ -166,7 +171,7 @@ namespace RalveLia.Cattle.BatchItems.Breeding
 
             foreach (Animal dam in cattleWorking)
             {
-                if (workerRight.CancellationPending)
+                if (((BackgroundWorker)sender).CancellationPending)
                 {
                     e.Cancel = true;
                     break;
@@ -182,6 +187,11 @@ namespace RalveLia.Cattle.BatchItems.Breeding
         {
             if (e.Cancelled)
             {
+                if (sender == workerRight && (workerLeft == null || !workerLeft.IsBusy))
+                {
+                    pnlCalvingInterval.Resume();
+                    pnlMortalityRate.Resume();
+                }
                 return;
             }
 
