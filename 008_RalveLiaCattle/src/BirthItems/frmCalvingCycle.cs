@@ -151,8 +151,9 @@ namespace RalveLia.Cattle.BirthItems
 
         private void tagSire_KeyUp(object sender, KeyEventArgs e)
         {
-            // Each key release in the sire editor starts a run when the worker is idle.
-            this.RunCounter();
+            // Enter in the sire editor starts a run when the worker is idle.
+            if (e.KeyCode == Keys.Enter)
+                this.RunCounter();
         }
 
         private void OnNavigateControl(object sender, KeyEventArgs e)
