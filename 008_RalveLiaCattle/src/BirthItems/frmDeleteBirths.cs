@@ -108,7 +108,11 @@ namespace RalveLia.Cattle.BirthItems
                     foreach( Birth birth in births.ToList() )
                     {
                         EventFactory.UndoEvent( birth );
-                        // Every birth is undone, but each animal is resynced only once.
+                    }
+
+                    foreach( Birth birth in births.ToList() )
+                    {
+                        // Every birth is undone first, then each animal is resynced only once.
                         if( animalIds.Add( birth.AnimalId ) )
                         {
                             birth.Animal.ReSync();
