@@ -245,6 +245,7 @@ namespace RalveLia.Cattle.BirthItems
                 this.Birth.Colour = this.ddColour.Text;
                 this.Birth.Polled = this.ddPolled.Value;
                 this.Birth.Herd = this.ddHerd.Text;
+                this.Birth.EventNotes = this.pnlNotes.Notes1;
                 this.Birth.AnimalNotes = this.pnlNotes.Notes2;
 
                 // Only on calf record
