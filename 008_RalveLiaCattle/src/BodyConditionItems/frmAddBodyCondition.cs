@@ -195,25 +195,25 @@ namespace RalveLia.Cattle.BodyConditionItems
 
                 this.gridAnimals.ClearErrors("Errors");
 
-                foreach (var row in this.gridAnimals.Rows)
+                foreach (var extension in extensions)
                 {
-                    // Identify the row
-                    var extension = (BodyConditionExtension)row.ListObject;
+                    // Identify the row; animals hidden by the filter have none
+                    var row = this.gridAnimals.Rows.Cast<UltraGridRow>().FirstOrDefault(item => item.ListObject == extension);
 
                     // Clear error indicators
-                    this.gridAnimals.RemoveTip(row, "Errors");
+                    if (row != null) this.gridAnimals.RemoveTip(row, "Errors");
 
                     // Check the changes
                     if (extension.DateOfBirth > dtpBodyCondition.Value)
                     {
                         AddError(Page.Animals, new ValidationItem(extension.Eartag + " - Date of birth cannot be after date of score", 0));
-                        gridAnimals.AddError(row, 0, "Date of birth cannot be after castration date", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 0, "Date of birth cannot be after castration date", "Errors");
                     }
 
                     if (onFarmAt.TryGetValue(extension.AnimalId, out bool result) == false || result == false)
                     {
                         AddError(Page.Animals, new ValidationItem(extension.Eartag + " - Was not on farm on " + dtpBodyCondition.ShortDate, 1));
-                        gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpBodyCondition.ShortDate, "Errors");
+                        if (row != null) gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpBodyCondition.ShortDate, "Errors");
                     }
 
                     // A score of zero means no score cell has been clicked. Every source may leave
@@ -221,7 +221,7 @@ namespace RalveLia.Cattle.BodyConditionItems
                     if (extension.Score == 0)
                     {
                         AddError(Page.Animals, new ValidationItem(extension.Eartag + " - Please select a body condition score", 1));
-                        gridAnimals.AddError(row, 1, "Please select a body condition score", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 1, "Please select a body condition score", "Errors");
                     }
                 }
 
