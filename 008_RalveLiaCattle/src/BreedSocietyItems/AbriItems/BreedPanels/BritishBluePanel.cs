@@ -211,7 +211,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.AbriItems.BreedPanels
             OnClearError(new ClearErrorEventArgs { Editor = optCaesarean, Label = lblCaesarean });
             // A caesarean type is required only when a registration is chosen and CalvingEase is
             // 5. This matches the only case in which the caesarean row is visible.
-            if (!optRegistration.IsEmpty && Calf.CalvingEase == 5 && optCaesarean.IsEmpty)
+            if (!optRegistration.IsEmpty && optRegistration.Value != 0 && Calf.CalvingEase == 5 && optCaesarean.IsEmpty)
             { 
                 OnAddError(new AddErrorEventArgs
                 {
