@@ -180,7 +180,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.AbriItems.BreedPanels
 			OnClearError(new ClearErrorEventArgs { Editor = optCaesarean, Label = lblCaesarean });
 
 			// Check Caesarean Type
-			if (!optRegistration.IsEmpty && Calf.CalvingEase == 5 && optCaesarean.IsEmpty) OnAddError(new AddErrorEventArgs { Error = new ValidationItem("Please select caesarean type", 0, optCaesarean, lblCaesarean) });
+			if (!optRegistration.IsEmpty && optRegistration.Value != 0 && Calf.CalvingEase == 5 && optCaesarean.IsEmpty) OnAddError(new AddErrorEventArgs { Error = new ValidationItem("Please select caesarean type", 0, optCaesarean, lblCaesarean) });
 		}
 		#endregion
 
