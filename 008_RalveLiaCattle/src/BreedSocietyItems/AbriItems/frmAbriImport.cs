@@ -562,7 +562,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.AbriItems
                 StringComparison.OrdinalIgnoreCase))
                 return Tuple.Create(namePrefix, string.Empty);
 
-            if(fullName.StartsWith(namePrefix,
+            if(!namePrefix.Empty() && fullName.StartsWith(namePrefix,
                 StringComparison.OrdinalIgnoreCase))
                 return Tuple.Create(namePrefix,
                     fullName.Substring(namePrefix.Length)
