@@ -244,6 +244,7 @@ namespace RalveLia.Cattle.BreedSocietyItems
             // This is pushed before Evaluate so the first evaluation already sees the page's
             // setting. A cached panel would otherwise keep whatever it was given last time.
             this.activeSociety.AutoRegistrationType = this.AutoRegistrationType;
+            this.activeSociety.Castrated = this.castrated;
             this.activeSociety.Evaluate();
             return true;
         }
@@ -280,6 +281,7 @@ namespace RalveLia.Cattle.BreedSocietyItems
 			BreedSocietyPanel breedPanel;
             if (this.storedSocieties.TryGetValue(society, out breedPanel))
             {
+                breedPanel.Calf = this.Calf;
                 return breedPanel;
             }
 
@@ -364,8 +366,8 @@ namespace RalveLia.Cattle.BreedSocietyItems
 				    return null;
 			}
 
-            // Calf is copied only when the panel is first built. A cached panel keeps the calf it
-            // had then, even if LoadAnimal runs again.
+            // Calf is copied here when the panel is first built. A cached panel is given the
+            // current calf each time it is looked up, so LoadAnimal applies to it as well.
             breedPanel.Calf = this.Calf;
             // The handlers are attached once, at creation, because the panel is then cached.
             // Attaching them on each lookup would raise every error more than once. The panel's
