@@ -284,7 +284,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems
             }
             
             // remove any submitted application
-            foreach (var app in apps.Where(item => item.ApplicationStatus != 0))
+            foreach (var app in apps.Where(item => item.ApplicationStatus != 0).ToList())
             {
                 applications.Remove(app);
             }
