@@ -67,6 +67,8 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems
 			if (e.Error != null)
 			{
 				NotifyError(e.Error);
+				SaveText = "Send";
+				CancelText = "Close";
 				return;
 			}
 
