@@ -785,6 +785,10 @@ namespace RalveLia.Cattle.BreedSocietyItems.AbriItems
                     weightsView.List.Remove(item);
                 }
             }
+
+            applicationsView.UpdateView();
+            weightsView.UpdateView();
+            RefreshCount();
         }
 
         #endregion

@@ -653,6 +653,9 @@ namespace RalveLia.Cattle.BreedSocietyItems.GrassrootsItems
             {
                 applicationsView.List.Remove(item);
             }
+
+            applicationsView.UpdateView();
+            RefreshCount();
         }
 
         #endregion

@@ -258,9 +258,9 @@ namespace RalveLia.Cattle.BreedSocietyItems.RalleTo
                 // exception inside the loop skips the Commit.
                 foreach (var application in selected)
                 {
-                    // This flips the flag, so a selected row that already ignores warnings is
-                    // switched back.
-                    application.IgnoreWarnings = !application.IgnoreWarnings;
+                    // This sets the flag, so a selected row that already ignores warnings keeps
+                    // ignoring them.
+                    application.IgnoreWarnings = true;
                     application.Update();
                 }
 
@@ -269,7 +269,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.RalleTo
 
             CleanList();
 
-            // The count is every selected row, whichever way its flag was flipped.
+            // The count is every selected row, whether or not its flag was already set.
             PhsMessageDialog.Show("Ignore Warnings", $"The {selected.Count} selected registration{(selected.Count == 1 ? string.Empty : "s")} will ignore warnings when submitted", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
@@ -619,6 +619,9 @@ namespace RalveLia.Cattle.BreedSocietyItems.RalleTo
             {
                 applications.Remove(application);
             }
+
+            registrationsView.UpdateView();
+            RefreshCount();
         }
     }
 }
