@@ -85,6 +85,7 @@ namespace RalveLia.Cattle.BreedSocietyItems.RalleTo
             if (e.Error != null)
             {
                 NotifyError(e.Error);
+                CancelText = "Close";
                 return;
             }
 
