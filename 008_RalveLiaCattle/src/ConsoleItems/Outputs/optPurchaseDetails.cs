@@ -234,7 +234,7 @@ namespace RalveLia.Cattle.ConsoleItems.Outputs
             /// <value>
             /// <para>Boolean value indicating if the <see cref="optPurchaseDetails" /> should show the animal's weight gain, <c>true</c> -> show weight gain, else <c>false</c>.</para>
             /// </value>
-            [DefaultValue(false)]
+            [DefaultValue(true)]
             public bool ShowWeightGain { get; set; } = true;
 
             /// <summary>
