@@ -511,6 +511,13 @@ namespace RalveLia.Cattle.ConsoleItems
                 if (form.ShowDialog() != DialogResult.OK)
                     return;
                 
+                foreach (var column in pnlLeft.ClientArea.Controls.OfType<OutputColumn>().ToList())
+                {
+                    column.PanelDataRequested -= OutputColumn_PanelDataRequested;
+                    column.DraftPointsChanged -= OutputColumn_DraftPointsChanged;
+                    pnlLeft.ClientArea.Controls.Remove(column);
+                    column.Dispose();
+                }
                 CreateOutputs();
 
                 bodyConditionInput.IncludeHalves = RalveLia.Data.Settings.Cattle.Console.BodyConditionIncludeHalves;
@@ -932,8 +939,8 @@ namespace RalveLia.Cattle.ConsoleItems
 
         public void AnimalEdited(Animal a)
         {
-            var index = animals.FindIndex(item => item.AnimalId == animal.AnimalId);
-            if (index != -1)
+            var index = animals.FindIndex(item => item.AnimalId == a.AnimalId);
+            if (index != -1 && animal != null && animal.AnimalId == a.AnimalId)
                 animals[index] = animal;
             view.UpdateView();
         }

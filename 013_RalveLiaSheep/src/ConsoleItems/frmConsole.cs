@@ -461,6 +461,13 @@ namespace RalveLia.Sheep.ConsoleItems
 
                 if (frmSettings.ShowDialog() == DialogResult.OK)
                 {
+                    foreach (var column in pnlLeft.ClientArea.Controls.OfType<OutputColumn>().ToList())
+                    {
+                        column.PanelDataRequested -= OutputColumn_PanelDataRequested;
+                        column.DraftPointsChanged -= OutputColumn_DraftPointsChanged;
+                        pnlLeft.ClientArea.Controls.Remove(column);
+                        column.Dispose();
+                    }
                     CreateOutputs();
 
                     highlightActiveBack = Data.Settings.Sheep.Console.HighlightActive ? Data.Settings.Sheep.Console.HighlightActiveColour : Color.Empty;
