@@ -45,8 +45,8 @@ namespace RalveLia.Cattle.ConsoleItems
         {
             Status = "Saving Settings";
 
-            var refreshHighlights = Data.Settings.Cattle.Console.HighlightWeight == chkHighlightWeight.Checked
-                                    || Data.Settings.Cattle.Console.HighlightDlwg == chkHighlightDlwg.Checked;
+            var refreshHighlights = Data.Settings.Cattle.Console.HighlightWeight != chkHighlightWeight.Checked
+                                    || Data.Settings.Cattle.Console.HighlightDlwg != chkHighlightDlwg.Checked;
 
             // Every field is assigned before Settings.Cattle.Save(), so one save stores the whole
             // set.
