@@ -308,7 +308,7 @@ namespace RalveLia.Cattle.Cts
       // Get the grid and the selected row
       var grid = GetCurrentGrid();
       // With nothing selected the active row is used, so a menu action still has a row to work on.
-      var selected = grid.Selected.Rows.FirstOrDefault() ?? grid.ActiveRow;
+      var selected = grid == null ? null : (grid.Selected.Rows.FirstOrDefault() ?? grid.ActiveRow);
 
       // Call the relevant action on the grid
 #endif
@@ -344,7 +344,8 @@ namespace RalveLia.Cattle.Cts
           var passports = new HashSet<int>();
 
           // Mode
-          var mode = tbcTabs.Tabs[tbcTabs.SelectedTab.Index].Key.ToEnum<Mode>(Mode.None);
+          var tabKey = tbcTabs.Tabs[tbcTabs.SelectedTab.Index].Key;
+          var mode = tabKey == "CtsPassports" ? Mode.Passport : tabKey == "CtsMovements" ? Mode.Movement : tabKey == "CtsDeaths" ? Mode.Death : tabKey.ToEnum<Mode>(Mode.None);
 
           // Get the passports selected
           var datas = (from x in grid.Selected.Rows.Cast<UltraGridRow>()
@@ -446,6 +447,8 @@ namespace RalveLia.Cattle.Cts
         case "CtsViewReceipt":
 #if CTWS_SESSION_FRAMEWORK // handlers of another version: Session, CtsBusiness and CattleDataSet stand nowhere in this one
           // Receipt rows carry the application id and animal number used to open the receipt form.
+          if (selected == null)
+            break;
           CtsReceiptData temp = (CtsReceiptData)selected.ListObject;
 
           frmCtsReceiptUser frmCtsReceiptUser = new frmCtsReceiptUser(temp.ApplicationId, temp.AnimalNumber);
