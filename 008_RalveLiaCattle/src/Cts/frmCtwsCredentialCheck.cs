@@ -156,7 +156,7 @@ namespace RalveLia.Cattle.Cts
           c.Commit();
         }
 
-        gridCredentials.Refresh();
+        gridCredentials.DisplayLayout.Rows.Refresh(RefreshRow.ReloadData);
       }
     }
 
