@@ -119,6 +119,8 @@ public class frmCtwsMovementHistory : EditForm
 		// worker thread.
 		if ( e.Error != null )
 		{
+			SaveText = "Find";
+			Status = string.Empty;
 			NotifyError(e.Error);
 		}
 		else
@@ -129,6 +131,8 @@ public class frmCtwsMovementHistory : EditForm
 
 			if ( !details.Found )
 			{
+				SaveText = "Find";
+				Status = string.Empty;
 				NotifyError($"CTWS can't find {details.Eartag} on holding {HoldingNumber.Format(ddCtwsCredentials.SelectedCredentials().HoldingNumber, '/')}");
 			}
 			else
