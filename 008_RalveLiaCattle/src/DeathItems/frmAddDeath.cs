@@ -288,24 +288,31 @@ namespace RalveLia.Cattle.DeathItems
         gridAnimals.ClearErrors();
         ProgressStart(extensions.Count);
 
-        // The rows are read from the grid so that each error can be attached to its row. Column 0
-        // holds the date-of-birth error and column 1 the on-farm error.
-        foreach (var row in gridAnimals.Rows)
+        // Every animal is checked, including any hidden by the filter. Each error is attached to the
+        // animal's grid row when that row is shown. Column 0 holds the date-of-birth error and
+        // column 1 the on-farm error.
+        foreach (var item in extensions)
         {
-          var item = (DeathExtension)row.ListObject;
+          var row = FindRow(item);
 
           if (item.DateOfBirth > dtpDeath.Value)
           {
             this.AddError(Page.Animals, new ValidationItem(item.Eartag + " - Date of birth cannot be after date of death"));
 
-            gridAnimals.AddError(row, 0, "Date of birth cannot be after date of death");
+            if (row != null)
+            {
+              gridAnimals.AddError(row, 0, "Date of birth cannot be after date of death");
+            }
           }
 
           if (!onFarm.TryGetValue(item.AnimalId, out var value) || !value)
           {
             this.AddError(Page.Animals, new ValidationItem(item.Eartag + " - Was not on farm on " + dtpDeath.ShortDate, 1));
 
-            gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpDeath.ShortDate);
+            if (row != null)
+            {
+              gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpDeath.ShortDate);
+            }
           }
 
           this.ProgressOne();
@@ -329,6 +336,19 @@ namespace RalveLia.Cattle.DeathItems
 
       this.Status = string.Empty;
       return CheckValidation(Page.Animals);
+    }
+
+    private UltraGridRow FindRow(DeathExtension item)
+    {
+      foreach (var row in gridAnimals.Rows)
+      {
+        if (ReferenceEquals(row.ListObject, item))
+        {
+          return row;
+        }
+      }
+
+      return null;
     }
 
     /// <summary>

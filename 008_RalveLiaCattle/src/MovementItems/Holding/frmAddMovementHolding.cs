@@ -282,20 +282,20 @@ namespace RalveLia.Cattle.MovementItems.Holding
                 // since been corrected would still show an error.
                 gridAnimals.ClearErrors("Errors");
 
-                foreach (var row in gridAnimals.Rows)
+                foreach (var animal in extensions)
                 {
-                    var animal = (MovementHoldingExtension)row.ListObject;
+                    var row = gridAnimals.Rows.FirstOrDefault(item => item.ListObject == animal);
 
                     if (animal.DateOfBirth > dtpMovement.Value)
                     {
                         AddError(Page.Animals, new ValraLin.Validation.ValidationItem(animal.Eartag + " - Date of birth cannot be after movement date", 0));
-                        gridAnimals.AddError(row, 0, "Date of birth cannot be after movement date", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 0, "Date of birth cannot be after movement date", "Errors");
                     }
 
                     if (meatWithdrawal.Contains(animal.AnimalId))
                     {
                         AddError(Page.Animals, new ValraLin.Validation.ValidationItem(animal.Eartag + " - Under medicine withdrawal on the departure date", 1));
-                        gridAnimals.AddError(row, 1, "Under medicine withdrawal on the departure date", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 1, "Under medicine withdrawal on the departure date", "Errors");
                     }
 
                     // The animal must have an on-farm record on the movement date, and its
@@ -304,7 +304,7 @@ namespace RalveLia.Cattle.MovementItems.Holding
                     if (!onFarmAtLocationList.TryGetValue(animal.AnimalId, out OnFarmStatusLocation onFarm) || EventType.ToMovementDirection(onFarm.EventType) != 0)
                     {
                         AddError(Page.Animals, new ValraLin.Validation.ValidationItem(animal.Eartag + " - Was not on farm on " + dtpMovement.ShortDate, 1));
-                        gridAnimals.AddError(row, 1, $"The animal was not on farm on {dtpMovement.ShortDate}", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 1, $"The animal was not on farm on {dtpMovement.ShortDate}", "Errors");
                         continue;
                     }
 
@@ -314,7 +314,7 @@ namespace RalveLia.Cattle.MovementItems.Holding
                     if (locations.Find(item => item.LocationId == onFarm.MovedTo)?.Holding != ddMovedFrom.HoldingId)
                     {
                         AddError(Page.Animals, new ValraLin.Validation.ValidationItem(animal.Eartag + " - is not currently on holding " + ddMovedFrom.GetHoldingName(), 1));
-                        gridAnimals.AddError(row, 1, $"This animal was not on holding {ddMovedFrom.GetHoldingName()}", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 1, $"This animal was not on holding {ddMovedFrom.GetHoldingName()}", "Errors");
                         continue;
                     }
                 }

@@ -261,15 +261,15 @@ namespace RalveLia.Cattle.MovementItems.Off {
 					underWithdrawal = TreatmentFactory.IsUnderMeatWithdrawal(dtpMovement.Value, extensions.Select(item => item.AnimalId).ToArray());
 				}
 				gridAnimals.ClearErrors("Errors");
-				foreach (UltraGridRow row in gridAnimals.Rows) {
-					MovementOffExtension buffer = (MovementOffExtension)row.ListObject;
+				foreach (MovementOffExtension buffer in extensions) {
+					UltraGridRow row = gridAnimals.Rows.Cast<UltraGridRow>().FirstOrDefault(item => item.ListObject == buffer);
 					if (buffer.DateOfBirth > dtpMovement.Value) {
 						AddError(Page.Animals, new ValidationItem(buffer.Eartag + " - Date of birth cannot be after movement date"));
-						gridAnimals.AddError(row, 0, "Date of birth cannot be after movement", "Errors");
+						if (row != null) gridAnimals.AddError(row, 0, "Date of birth cannot be after movement", "Errors");
 					}
 					if (underWithdrawal.Contains(buffer.AnimalId)) {
 						AddError(Page.Animals, new ValidationItem(buffer.Eartag + " - Under medicine withdrawal on the departure date", 1));
-						gridAnimals.AddError(row, 1, "Under medicine withdrawal on the departure date", "Errors");
+						if (row != null) gridAnimals.AddError(row, 1, "Under medicine withdrawal on the departure date", "Errors");
 					}
 					OnFarmStatusLocation check;
 					// An animal counts as on farm only if the lookup has an entry for it and that
@@ -277,7 +277,7 @@ namespace RalveLia.Cattle.MovementItems.Off {
 					// same way as one whose last event moved it off.
 					if (!atDate.TryGetValue(buffer.AnimalId, out check) || EventType.ToMovementDirection(check.EventType) != (int)MovementDirection.On) {
 						AddError(Page.Animals, new ValidationItem(buffer.Eartag + " - Was not on farm on " + dtpMovement.ShortDate, 1));
-						gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpMovement.ShortDate, "Errors");
+						if (row != null) gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpMovement.ShortDate, "Errors");
 					} else {
 						// If the location it last moved to is not in Globals.Locations, to is null
 						// and never equals the selected holding, so the animal is reported as not
@@ -287,7 +287,7 @@ namespace RalveLia.Cattle.MovementItems.Off {
 						if (to != from) {
 							string from_string = ddMovedFrom.GetHoldingName();
 							AddError(Page.Animals, new ValidationItem(buffer.Eartag + " - is not currently on holding " + from_string, 1));
-							gridAnimals.AddError(row, 1, "This animal was not on holding " + from_string, "Errors");
+							if (row != null) gridAnimals.AddError(row, 1, "This animal was not on holding " + from_string, "Errors");
 						}
 					}
 				}
