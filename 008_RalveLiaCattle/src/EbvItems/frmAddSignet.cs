@@ -83,9 +83,9 @@ namespace RalveLia.Cattle.EbvItems
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             base.OnFormClosing(e);
-            // Keeps the form open while the download runs, since DoWork and its completed handler
+            // Keeps the form open while an import runs, since DoWork and its completed handler
             // still use the form's fields and controls.
-            if(bascoWorker.IsBusy)
+            if(bascoWorker.IsBusy || abriWorker.IsBusy)
                 e.Cancel = true;
         }
 
