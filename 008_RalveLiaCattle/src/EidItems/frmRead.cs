@@ -402,6 +402,7 @@ namespace RalveLia.Cattle.EidItems
                 // errors.
                 wizard.Back();
                 NotifyError(e.Error);
+                NextButtonEnabled(true);
                 return;
             }
 

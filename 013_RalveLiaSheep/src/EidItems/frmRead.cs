@@ -280,6 +280,7 @@ namespace RalveLia.Sheep.EidItems
                 // On a conversion failure the wizard returns to the settings page.
                 wizard.Back();
                 NotifyError(e.Error);
+                NextButtonEnabled(true);
             }
             else
             {
