@@ -98,18 +98,24 @@ namespace RalveLia.Cattle.EventItems
                 conn.Open(true);
 
                 var syncList = new HashSet<int>();
+                var syncItems = new List<Event>();
                 foreach (var item in deleteList)
                 {
                     EventFactory.UndoEvent(item);
 
-                    // ReSync runs once per AnimalId, right after that animal's first event is
+                    // ReSync runs once per AnimalId, after all events in the batch are
                     // undone.
                     if (syncList.Add(item.AnimalId))
                     {
-                        item.Animal.ReSync();
+                        syncItems.Add(item);
                     }
 
                     ProgressOne();
+                }
+
+                foreach (var syncItem in syncItems)
+                {
+                    syncItem.Animal.ReSync();
                 }
 
                 // Reached only if every undo succeeded; an exception skips the commit and arrives

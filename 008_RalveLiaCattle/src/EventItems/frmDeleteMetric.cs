@@ -84,6 +84,7 @@ namespace RalveLia.Cattle.EventItems
             ProgressStart(deleteList.Count);
 
             var syncList = new HashSet<int>();
+            var syncItems = new List<RalveLia.Data.Cattle.Event>();
 
             using (var conn = Farm.Connection.DbConnection)
             {
@@ -118,10 +119,15 @@ namespace RalveLia.Cattle.EventItems
                     //only sync the animal once even if it had an event for a weight and score or whatever
                     if (syncList.Add(item.AnimalId))
                     {
-                        item.Animal.ReSync();
+                        syncItems.Add(item);
                     }
 
                     ProgressOne();
+                }
+
+                foreach (var syncItem in syncItems)
+                {
+                    syncItem.Animal.ReSync();
                 }
 
                 // Reached only if every item succeeded; an exception skips the commit and arrives
