@@ -175,7 +175,7 @@ namespace RalveLia.Cattle.FlagItems
       /// </summary>
       private string AppendReason(string exisiting, string addition)
       {
-         if (exisiting.Empty())
+         if (exisiting.Empty() || exisiting == addition)
          {
             return addition;
          }
