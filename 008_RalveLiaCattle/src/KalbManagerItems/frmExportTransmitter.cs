@@ -28,7 +28,7 @@ namespace RalveLia.Cattle.KalbManagerItems
         }
 
         /// <summary>
-        /// Weights of 55 or more get C, a weight of exactly 45 gets A, and every other weight gets
+        /// Weights of 55 or more get C, weights of 45 or less get A, and every other weight gets
         /// B. For example, 54.9 gives B, 45 gives A and 45.5 gives B.
         /// </summary>
         private string FeedPlan(decimal weight)
@@ -37,7 +37,7 @@ namespace RalveLia.Cattle.KalbManagerItems
             {
                 return "C";
             }
-            if (weight == 45)
+            if (weight <= 45)
             {
                 return "A";
             }
