@@ -191,25 +191,34 @@ public class frmAddLactation : WizardForm
 			// same as one that was off farm on that date.
 			Dictionary<int, bool> dictionary = AnimalFactory.OnFarmAt(dtpLactation.Value, extensions.Select((LactationExtension item) => item.AnimalId).ToArray());
 			gridAnimals.ClearErrors("Errors");
-			// This loops over grid rows rather than extensions, so that each error can be attached
-			// to its row.
-			foreach (UltraGridRow row in gridAnimals.Rows)
+			// This loops over every extension, so rows hidden by the grid filter are checked too,
+			// and each error is attached to its row when that row is shown.
+			foreach (LactationExtension lactationExtension in extensions)
 			{
-				LactationExtension lactationExtension = (LactationExtension)row.ListObject;
+				UltraGridRow row = gridAnimals.Rows.Cast<UltraGridRow>().FirstOrDefault((UltraGridRow item) => item.ListObject == lactationExtension);
 				if (lactationExtension.DateOfBirth > dtpLactation.Value)
 				{
 					AddError(1, new ValidationItem(lactationExtension.Eartag + " - Date of birth cannot be after castration date", 0));
-					gridAnimals.AddError(row, 0, "Date of birth cannot be after castration date", "Errors");
+					if (row != null)
+					{
+						gridAnimals.AddError(row, 0, "Date of birth cannot be after castration date", "Errors");
+					}
 				}
 				if (!dictionary.TryGetValue(lactationExtension.AnimalId, out bool value) || !value)
 				{
 					AddError(1, new ValidationItem(lactationExtension.Eartag + " - Was not on farm on " + dtpLactation.ShortDate, 1));
-					gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpLactation.ShortDate, "Errors");
+					if (row != null)
+					{
+						gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpLactation.ShortDate, "Errors");
+					}
 				}
 				if (!lactationExtension.IsFemale())
 				{
 					AddError(1, new ValidationItem(lactationExtension.Eartag + " - Only females lactate", 1));
-					gridAnimals.AddError(row, 1, "Only females lactate", "Errors");
+					if (row != null)
+					{
+						gridAnimals.AddError(row, 1, "Only females lactate", "Errors");
+					}
 				}
 			}
 			// Duplicates are matched by eartag only. Only the barcode path refuses duplicates on
