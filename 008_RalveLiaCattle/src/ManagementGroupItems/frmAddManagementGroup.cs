@@ -64,16 +64,24 @@ namespace RalveLia.Cattle.ManagementGroupItems
             // Each Save builds a fresh group from the typed name.
             ManagementGroup = new ManagementGroup { GroupName = txtGroupName.Text };
 
-            using (var cn = Data.Db.Farm.Connection.DbConnection)
+            try
             {
-                cn.Open(true);
+                using (var cn = Data.Db.Farm.Connection.DbConnection)
+                {
+                    cn.Open(true);
 
-                // Creating Management Group
-                Status = "Creating Management Group";
-                // Update stores the new group, and the commit comes only after Update returns.
-                ManagementGroup.Update();
+                    // Creating Management Group
+                    Status = "Creating Management Group";
+                    // Update stores the new group, and the commit comes only after Update returns.
+                    ManagementGroup.Update();
 
-                cn.Commit();
+                    cn.Commit();
+                }
+            }
+            catch
+            {
+                Globals.Broker.ResumeCattleManagementGroup();
+                throw;
             }
         }
 
