@@ -43,10 +43,10 @@ namespace RalveLia.Cattle.ManagementGroupItems
         public frmEditManagementTags(List<Xrs2Row> animalList)
         {
             InitializeComponent();
-            // Prefers the scale record's tag and falls back to the SheepAnimal tag when it is
+            // Prefers the scale record's tag and falls back to the CattleAnimal tag when it is
             // empty. This overrides the value Initialise copied, so the grid starts out already
             // differing from the stored animal.
-            gridAnimals.DataSource = view = new ValraLin.Data.Binding.BindingListView<ManagementTagExtension>(animals = new BindingList<ManagementTagExtension>(animalList.Select(item => new ManagementTagExtension(item.CattleAnimal) { ManagementTag = item.ManagementTag.Empty() ? item.SheepAnimal.ManagementTag : item.ManagementTag }).ToList()));
+            gridAnimals.DataSource = view = new ValraLin.Data.Binding.BindingListView<ManagementTagExtension>(animals = new BindingList<ManagementTagExtension>(animalList.Select(item => new ManagementTagExtension(item.CattleAnimal) { ManagementTag = item.ManagementTag.Empty() ? item.CattleAnimal.ManagementTag : item.ManagementTag }).ToList()));
             Preparation();
         }
 
