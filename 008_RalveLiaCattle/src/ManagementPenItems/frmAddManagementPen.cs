@@ -62,6 +62,8 @@ namespace RalveLia.Cattle.ManagementPenItems
          // Broker updates for pens stay held back until OnAfterSave resumes them.
          Globals.Broker.SuspendCattleManagementPen();
 
+         try
+         {
          // Create a new management pen.
          this.ManagementPen = new ManagementPen
              {
@@ -79,6 +81,12 @@ namespace RalveLia.Cattle.ManagementPenItems
             this.ManagementPen.Update();
 
             sqlConnection.Commit();
+         }
+         }
+         catch
+         {
+            Globals.Broker.ResumeCattleManagementPen();
+            throw;
          }
       }
 
