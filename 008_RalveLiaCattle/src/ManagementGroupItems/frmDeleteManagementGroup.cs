@@ -47,6 +47,8 @@ namespace RalveLia.Cattle.ManagementGroupItems
             // Holds back broker updates for groups until OnAfterSave resumes them.
             Globals.Broker.SuspendCattleManagementGroup();
 
+            try
+            {
             foreach (ManagementGroup group in groups)
             {
                 using (PhsConnection sqlConnection = Db.Farm.Connection.DbConnection)
@@ -63,6 +65,12 @@ namespace RalveLia.Cattle.ManagementGroupItems
 
                     sqlConnection.Commit();
                 }
+            }
+            }
+            catch
+            {
+                Globals.Broker.ResumeCattleManagementGroup();
+                throw;
             }
         }
 

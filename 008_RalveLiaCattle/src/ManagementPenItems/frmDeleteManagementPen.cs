@@ -48,6 +48,8 @@ namespace RalveLia.Cattle.ManagementPenItems
          // Holds back broker updates for pens until OnAfterSave resumes them.
          Globals.Broker.SuspendCattleManagementPen();
 
+         try
+         {
          foreach (ManagementPen pen in this.pens)
          {
             // Each pen uses its own connection and commit, so pens processed before a failing one
@@ -69,6 +71,12 @@ namespace RalveLia.Cattle.ManagementPenItems
 
                sqlConnection.Commit();
             }
+         }
+         }
+         catch
+         {
+            Globals.Broker.ResumeCattleManagementPen();
+            throw;
          }
       }
 
