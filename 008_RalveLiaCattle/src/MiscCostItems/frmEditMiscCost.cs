@@ -33,6 +33,7 @@ namespace RalveLia.Cattle.MiscCostItems
             txtDescription.Text = MiscCost.Description;
             // Only the magnitude is shown; the sign is restored from the type on save.
             numAmount.Value = Math.Abs(MiscCost.Amount);
+            pnlNotes.Notes = MiscCost.EventNotes;
             ActiveControl = dtpCost;
         }
 
