@@ -809,6 +809,8 @@ namespace RalveLia.Cattle.MovementItems.Holding
             {
                 extensions.Add(item);
             }
+
+            view.UpdateView();
         }
 
         private void btnGridSetup_Click(object sender, EventArgs e)
