@@ -233,8 +233,8 @@ namespace RalveLia.Cattle.MovementItems.Off {
 		private bool ValidationBasicDetails() {
 			// Errors for this page are cleared first so each check reports only what is wrong now.
 			ClearErrors(Page.BasicDetails);
-			MovedFrom_Validation();
 			MovedTo_Validation();
+			MovedFrom_Validation();
 			Haulier_Validation();
 			Showground_Validation();
 			Ownership_Validation();
@@ -646,6 +646,7 @@ namespace RalveLia.Cattle.MovementItems.Off {
 					foreach (var calf in extended.Select(calf => new MovementOffExtension(calf) { IsCalf = true })) {
 						extensions.Add(calf);
 					}
+					view.UpdateView();
 				}
 			} else {
 				PhsMessageDialog.Show("Add Calves", "No calves found to add to the movement list", MessageBoxButtons.OK, MessageBoxIcon.Information);
