@@ -358,7 +358,7 @@ namespace RalveLia.Cattle.MovementItems
 
         private void btnOverrideHolding_Click(object sender, EventArgs e)
         {
-            this.Override(-1);
+            this.Override(909);
             return;
         }
 
