@@ -222,22 +222,28 @@ namespace RalveLia.Cattle.NourishItems
                 // animal missing from the result is treated as not on farm.
                 var onFarmFlags = AnimalFactory.OnFarmAt(dtpStart.Value, extensions.Select(item => item.AnimalId).ToArray());
                 gridAnimals.ClearErrors("Errors");
-                foreach (var row in gridAnimals.Rows)
+                foreach (var item in extensions)
                 {
-                    var item = (NourishExtension)row.ListObject;
+                    var row = gridAnimals.Rows.Cast<UltraGridRow>().FirstOrDefault(r => ReferenceEquals(r.ListObject, item));
                     if (item.DateOfBirth > dtpStart.Value)
                     {
                         AddError(Page.Animals, new ValidationItem(item.Eartag + " - Date of birth cannot be after feed start date", 0));
                         // The 0 and 1 passed here decide where the date-of-birth and on-farm
                         // errors are placed in the Errors column.
-                        gridAnimals.AddError(row, 0, "Date of birth cannot be after feed start date", "Errors");
+                        if (row != null)
+                        {
+                            gridAnimals.AddError(row, 0, "Date of birth cannot be after feed start date", "Errors");
+                        }
                     }
                     // now check they are on farm
                     if (onFarmFlags.TryGetValue(item.AnimalId, out bool onFarm) == false
                         || !onFarm)
                     {
                         AddError(Page.Animals, new ValidationItem(item.Eartag + " - Was not on farm on " + dtpStart.ShortDate, 1));
-                        gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpStart.ShortDate, "Errors");
+                        if (row != null)
+                        {
+                            gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpStart.ShortDate, "Errors");
+                        }
                     }
                 }
                 // Duplicates are found by eartag over the whole list, not just the rows the filter
