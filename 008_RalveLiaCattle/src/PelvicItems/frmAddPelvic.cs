@@ -124,31 +124,31 @@ namespace RalveLia.Cattle.PelvicItems
                 Dictionary<Int32, Boolean> onFarmAt = AnimalFactory.OnFarmAt( this.dtpMeasurement.Value, (from item in this.pelvics select item.AnimalId).ToArray() );
                 this.gridAnimals.ClearErrors( "Errors" );
                 this.ProgressStart( this.pelvics.Count );
-                foreach( UltraGridRow row in this.gridAnimals.Rows )
+                foreach( PelvicExtension item in this.pelvics )
                     {
-                    PelvicExtension item = (PelvicExtension)row.ListObject;
+                    UltraGridRow row = this.gridAnimals.Rows.Cast<UltraGridRow>().FirstOrDefault( r => r.ListObject == item );
                     // Errors from an earlier validation pass are removed from each row before it
                     // is checked again, so a corrected row loses its tip.
-                    this.gridAnimals.RemoveTip( row, "Errors" );
+                    if( row != null ) this.gridAnimals.RemoveTip( row, "Errors" );
 
                     if( item.DateOfBirth > this.dtpMeasurement.Value )
                         {
                         this.AddError( Page.Animals, new ValidationItem( item.Eartag + " - Date of birth cannot be after measurement date", 0 ) );
-                        this.gridAnimals.AddError( row, 0, "Date of birth cannot be after measurement date", "Errors" );
+                        if( row != null ) this.gridAnimals.AddError( row, 0, "Date of birth cannot be after measurement date", "Errors" );
                         }
                     // An animal whose id is missing from the lookup result counts as not on farm,
                     // the same as an explicit false.
                     if( onFarmAt.TryGetValue( item.AnimalId, out Boolean onFarm ) == false || onFarm == false )
                         {
                         this.AddError( Page.Animals, new ValidationItem( item.Eartag + " - Was not on farm on " + this.dtpMeasurement.ShortDate, 1 ) );
-                        this.gridAnimals.AddError( row, 1, "This animal was not on farm on " + this.dtpMeasurement.ShortDate, "Errors" );
+                        if( row != null ) this.gridAnimals.AddError( row, 1, "This animal was not on farm on " + this.dtpMeasurement.ShortDate, "Errors" );
                         }
                     // An area of zero is treated as "not measured". The grid colouring uses the
                     // same rule to leave such rows unshaded.
                     if( item.Area == 0 )
                         {
                         this.AddError( Page.Animals, new ValidationItem( item.Eartag + " - Measurements not entered", 1 ) );
-                        this.gridAnimals.AddError( row, 1, "Measurements not entered", "Errors" );
+                        if( row != null ) this.gridAnimals.AddError( row, 1, "Measurements not entered", "Errors" );
                         }
 
                     this.ProgressOne();
