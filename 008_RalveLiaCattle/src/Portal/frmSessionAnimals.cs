@@ -613,6 +613,7 @@ namespace RalveLia.Cattle.Portal
                 foreach (var line in removing)
                 {
                     line.DeleteAndUpdate();
+                    Animals.Remove(line);
                     // The count drops by one per removed row. For example, 40 with 3 removed gives
                     // 37.
                     Session.AnimalCount--;
@@ -799,8 +800,7 @@ namespace RalveLia.Cattle.Portal
         }
 
 		/// <summary>
-		/// Single-row removal. Unlike RemoveSelected, it also takes the item out of Animals and
-		/// saves the session count straight away.
+		/// Single-row removal. Unlike RemoveSelected, it saves the session count straight away.
 		/// </summary>
 		private void gridAnimals_ClickCell(object sender, ClickCellEventArgs e)
         {
