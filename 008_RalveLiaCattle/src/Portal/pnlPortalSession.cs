@@ -127,8 +127,8 @@ namespace RalveLia.Cattle.Portal
             band.Columns["SessionName"].Header.Caption = "Session Name";
             band.Columns["SessionType"].CreateValueList(SessionType.ValuePairs());
 
-            // The date and time are shown day first, in 12-hour hh format, with no AM/PM marker.
-            band.Columns["TimeStamp"].Format = "dd/MM/yyyy hh:mm";
+            // The date and time are shown day first, in 24-hour HH format.
+            band.Columns["TimeStamp"].Format = "dd/MM/yyyy HH:mm";
             band.Columns["AnimalCount"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
 
             // Cell highlighting is turned off for the colour column, so the action colour stays
