@@ -329,7 +329,7 @@ namespace RalveLia.Cattle.SaleItems
             // lblMovedTo
             // 
             this.lblMovedTo.Location = new System.Drawing.Point(8, 8);
-            this.lblMovedTo.LocationDropDown = this.ddMovedTo;
+            this.lblMovedTo.LocationDropDown = this.ddMovedFrom;
             this.lblMovedTo.Name = "lblMovedTo";
             this.lblMovedTo.Size = new System.Drawing.Size(112, 23);
             this.lblMovedTo.StyleSetName = "OptionalLabel";
@@ -347,7 +347,7 @@ namespace RalveLia.Cattle.SaleItems
             // lblMovedFrom
             // 
             this.lblMovedFrom.Location = new System.Drawing.Point(8, 32);
-            this.lblMovedFrom.LocationDropDown = this.ddMovedFrom;
+            this.lblMovedFrom.LocationDropDown = this.ddMovedTo;
             this.lblMovedFrom.Name = "lblMovedFrom";
             this.lblMovedFrom.Size = new System.Drawing.Size(112, 23);
             this.lblMovedFrom.StyleSetName = "OptionalLabel";
