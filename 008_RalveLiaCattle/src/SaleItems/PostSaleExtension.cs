@@ -39,6 +39,7 @@ namespace RalveLia.Cattle.SaleItems
                     liveWeight = Math.Round(price / livePricePerKg, 2, MidpointRounding.AwayFromZero);
                 else
                     price = Math.Round(livePricePerKg * liveWeight, 2, MidpointRounding.AwayFromZero);
+                CalcKillingOut();
 
                 // The dead rate is refreshed after price may have changed, so both per-kilo
                 // figures stay consistent with one price.
@@ -59,6 +60,7 @@ namespace RalveLia.Cattle.SaleItems
                     deadWeight = Math.Round(price / deadPricePerKg, 2, MidpointRounding.AwayFromZero);
                 else
                     price = Math.Round(deadPricePerKg * deadWeight, 2, MidpointRounding.AwayFromZero);
+                CalcKillingOut();
 
                 CalcLivePricePerKg();
             }
