@@ -49,6 +49,7 @@ namespace RalveLia.Cattle.SaleItems
         if (this.liveWeight == 0 && this.livePricePerKg != 0)
         {
           this.liveWeight = Math.Round(this.price / this.livePricePerKg, 2, MidpointRounding.AwayFromZero);
+          this.CalcKillingOut();
         }
         else
         {
@@ -73,6 +74,7 @@ namespace RalveLia.Cattle.SaleItems
         if (this.deadWeight == 0 && this.deadPricePerKg != 0)
         {
           this.deadWeight = Math.Round(this.price / this.deadPricePerKg, 2, MidpointRounding.AwayFromZero);
+          this.CalcKillingOut();
         }
         else
         {
