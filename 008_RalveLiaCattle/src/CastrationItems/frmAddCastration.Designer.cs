@@ -128,26 +128,26 @@ namespace RalveLia.Cattle.CastrationItems
 
                 var onFarm = AnimalFactory.OnFarmAt(dtpCastration.Value, extensions.Select(item => item.AnimalId).ToArray());
 
-                foreach (UltraGridRow row in gridAnimals.Rows)
+                foreach (var animal in extensions)
                 {
-                    var animal = (CastrationExtension)row.ListObject;
+                    var row = gridAnimals.Rows.Cast<UltraGridRow>().FirstOrDefault(item => item.ListObject == animal);
 
                     if (animal.DateOfBirth > dtpCastration.Value)
                     {
                         AddError(Page.Animals, new ValidationItem(animal.Eartag + " - Date of birth cannot be after castration date", 0));
-                        gridAnimals.AddError(row, 0, "Date of birth cannot be after castration date", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 0, "Date of birth cannot be after castration date", "Errors");
                     }
 
                     if (!onFarm.TryGetValue(animal.AnimalId, out var isOnFarm) || !isOnFarm)
                     {
                         AddError(Page.Animals, new ValidationItem(animal.Eartag + " - Was not on farm on " + dtpCastration.ShortDate, 1));
-                        gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpCastration.ShortDate, "Errors");
+                        if (row != null) gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpCastration.ShortDate, "Errors");
                     }
 
                     if (!animal.IsMale())
                     {
                         AddError(Page.Animals, new ValidationItem(animal.Eartag + " - Only males can be castrated", 1));
-                        gridAnimals.AddError(row, 1, "Only males can be castrated", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 1, "Only males can be castrated", "Errors");
                     }
                 }
 

@@ -275,16 +275,16 @@ namespace RalveLia.Cattle.KalbManagerItems
             {
                 connection.Open();
 
-                foreach (var row in gridAnimals.Rows)
+                foreach (var i in data)
                 {
-                    var i = (KalbImport)row.ListObject;
+                    var row = gridAnimals.Rows.Cast<UltraGridRow>().FirstOrDefault(item => item.ListObject == i);
 
-                    gridAnimals.RemoveTip(row, "Errors");
+                    if (row != null) gridAnimals.RemoveTip(row, "Errors");
 
                     if (!i.AnimalFound)
                     {
                         AddError(Page.Animals, new ValidationItem($"Animal {i.Eartag} not found, the row will not be imported", Page.Animals));
-                        gridAnimals.AddError(row, Page.Animals, "Animal not found, the row will not be imported", "Errors");
+                        if (row != null) gridAnimals.AddError(row, Page.Animals, "Animal not found, the row will not be imported", "Errors");
                         // The later checks read i.Animal, so a row with no match stops here.
                         continue;
                     }
@@ -292,7 +292,7 @@ namespace RalveLia.Cattle.KalbManagerItems
                     if (i.DateOfBirth > i.RecordDate)
                     {
                         AddError(Page.Animals, new ValidationItem($"{i.Eartag} - Date of birth cannot be after record date", Page.Animals));
-                        gridAnimals.AddError(row, Page.Animals, "Date of birth cannot be after record date", "Errors");
+                        if (row != null) gridAnimals.AddError(row, Page.Animals, "Date of birth cannot be after record date", "Errors");
                     }
 
                     // OnFarmAt returns a dictionary keyed by animal id. A missing key counts as
@@ -300,7 +300,7 @@ namespace RalveLia.Cattle.KalbManagerItems
                     if (!AnimalFactory.OnFarmAt(i.RecordDate, i.Animal.AnimalId).TryGetValue(i.Animal.AnimalId, out var onFarm) || !onFarm)
                     {
                         AddError(Page.Animals, new ValidationItem($"{i.Eartag} - Was not on farm on {i.RecordDate:dd/MM/yy}", Page.Animals));
-                        gridAnimals.AddError(row, Page.Animals, $"This animal was not on farm on {i.RecordDate:dd/MM/yy}", "Errors");
+                        if (row != null) gridAnimals.AddError(row, Page.Animals, $"This animal was not on farm on {i.RecordDate:dd/MM/yy}", "Errors");
                     }
 
                     // A total below the recorded total is an error; an equal total is accepted.
@@ -308,7 +308,7 @@ namespace RalveLia.Cattle.KalbManagerItems
                     if (i.MilkPowder < i.Animal.TotalMilkPowderConsumption)
                     {
                         AddError(Page.Animals, new ValidationItem($"{i.Eartag} - Total milk powder consumption less than currently recorded ({i.Animal.TotalMilkPowderConsumption:#,##0.000} kg)", Page.Animals));
-                        gridAnimals.AddError(row, Page.Animals, $"Total milk powder consumption less than currently recorded ({i.Animal.TotalMilkPowderConsumption:#,##0.000} kg)", "Errors");
+                        if (row != null) gridAnimals.AddError(row, Page.Animals, $"Total milk powder consumption less than currently recorded ({i.Animal.TotalMilkPowderConsumption:#,##0.000} kg)", "Errors");
                     }
                 }
             }

@@ -220,16 +220,16 @@ namespace RalveLia.Cattle.PurchaseItems
                 // Old grid errors and row tips are cleared first, so a row that has been corrected
                 // loses its error icon on the next pass.
                 gridAnimals.ClearErrors("Errors");
-                // Only rows in the grid are visited, so the filter strip affects the per-row
-                // checks but not the duplicate count.
-                foreach (var row in gridAnimals.Rows)
+                // Every animal is checked, including rows the filter strip hides. Error marks go
+                // on the rows the grid shows.
+                foreach (var item in extensions)
                 {
-                    var item = (PurchaseExtension)row.ListObject;
-                    gridAnimals.RemoveTip(row, "Errors");
+                    var row = gridAnimals.Rows.Cast<UltraGridRow>().FirstOrDefault(r => r.ListObject == item);
+                    if (row != null) gridAnimals.RemoveTip(row, "Errors");
                     if (item.Eartag.Empty())
                     {
                         AddError(Page.Animals, new ValidationItem("Missing eartag", 0));
-                        gridAnimals.AddError(row, 0, "Missing eartag", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 0, "Missing eartag", "Errors");
                     }
                     else if (!item.Eartag.Empty())
                     {
@@ -238,41 +238,41 @@ namespace RalveLia.Cattle.PurchaseItems
                         if (!CheckDigit.Allowable(TagParser.ParseTag(item.Eartag).Wysiwyg, out var checkDigit))
                         {
                             AddError(Page.Animals, new ValidationItem(item.Eartag + " - Incorrect eartag check digit, should be " + checkDigit, 1));
-                            gridAnimals.AddError(row, 1, "Incorrect eartag check digit, should be " + checkDigit, "Errors");
+                            if (row != null) gridAnimals.AddError(row, 1, "Incorrect eartag check digit, should be " + checkDigit, "Errors");
                         }
                     }
                     // Dam and sire tags are optional. They are checked only when present.
                     if (!item.GeneticDam.Empty() && !CheckDigit.Allowable(TagParser.ParseTag(item.GeneticDam).Wysiwyg, out var damDigit))
                     {
                         AddError(Page.Animals, new ValidationItem(item.Eartag + " - Incorrect dam check digit, should be " + damDigit, 1));
-                        gridAnimals.AddError(row, 1, "Incorrect dam check digit, should be " + damDigit, "Errors");
+                        if (row != null) gridAnimals.AddError(row, 1, "Incorrect dam check digit, should be " + damDigit, "Errors");
                     }
                     if (!item.Sire.Empty() && !CheckDigit.Allowable(TagParser.ParseTag(item.Sire).Wysiwyg, out var sireDigit))
                     {
                         AddError(Page.Animals, new ValidationItem(item.Eartag + " - Incorrect sire check digit, should be " + sireDigit, 1));
-                        gridAnimals.AddError(row, 1, "Incorrect sire check digit, should be " + sireDigit, "Errors");
+                        if (row != null) gridAnimals.AddError(row, 1, "Incorrect sire check digit, should be " + sireDigit, "Errors");
                     }
                     if (item.DateOfBirth > dtpArrival.Value)
                     {
                         AddError(Page.Animals, new ValidationItem(item.Eartag + " - Date of birth cannot be after purchase date", 0));
-                        gridAnimals.AddError(row, 0, "Date of birth cannot be after purchase date", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 0, "Date of birth cannot be after purchase date", "Errors");
                     }
                     if (!CattleStatus.IsValid(item.CattleStatus))
                     {
                         AddError(Page.Animals, new ValidationItem(item.Eartag + " - Please select a status", 0));
-                        gridAnimals.AddError(row, 0, "Please select a status", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 0, "Please select a status", "Errors");
                     }
                     if (item.Breed.Empty())
                     {
                         AddError(Page.Animals, new ValidationItem(item.Eartag + " - Please select a breed", 0));
-                        gridAnimals.AddError(row, 0, "Please enter the breed", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 0, "Please enter the breed", "Errors");
                     }
                     // A missing date of birth is reported here. The null date does not trigger the
                     // "after" check above it.
                     if (item.DateOfBirth == null)
                     {
                         AddError(Page.Animals, new ValidationItem(item.Eartag + " - Please enter the date of birth", 0));
-                        gridAnimals.AddError(row, 0, "Please enter the date of birth", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 0, "Please enter the date of birth", "Errors");
                     }
                 }
 

@@ -65,14 +65,14 @@ namespace RalveLia.Cattle.PurchaseItems {
 		protected override bool Validation() {
 			this.ClearAllErrors();
 			this.gridAnimals.ClearErrors( "Errors" );
-			foreach ( UltraGridRow gridRow in this.gridAnimals.Rows ) {
-				var extension = (PostPurchaseExtension)gridRow.ListObject;
+			foreach ( var extension in this.extensions ) {
+				var gridRow = this.gridAnimals.Rows.Cast<UltraGridRow>().FirstOrDefault( row => row.ListObject == extension );
 				if ( !extension.Sire.Empty() ) {
 					// The out value is the check digit the tag should carry; it is shown to the
 					// user in both messages.
 					if ( !CheckDigit.Allowable( TagParser.ParseTag( extension.Sire ).Wysiwyg, out int allowed ) ) {
 						this.AddError( -1, new ValidationItem( $"{extension.Eartag} - Incorrect sire check digit, should be {allowed}" ) );
-						this.gridAnimals.AddError( gridRow, ValidationItem.Severities.Warning, $"Incorrect sire check digit, should be {allowed}", "Errors" );
+						if ( gridRow != null ) this.gridAnimals.AddError( gridRow, ValidationItem.Severities.Warning, $"Incorrect sire check digit, should be {allowed}", "Errors" );
 					}
 				}
 			}

@@ -201,22 +201,22 @@ namespace RalveLia.Cattle.RelocateItems
                 // Row errors and tips are cleared first so that each pass only shows the current
                 // problems.
                 gridAnimals.ClearErrors("Errors");
-                foreach (var row in gridAnimals.Rows)
+                foreach (var animal in extensions)
                 {
-                    var animal = (RelocateExtension) row.ListObject;
+                    var row = gridAnimals.Rows.Cast<UltraGridRow>().FirstOrDefault(item => item.ListObject == animal);
 
-                    gridAnimals.RemoveTip(row, "Errors");
+                    if (row != null) gridAnimals.RemoveTip(row, "Errors");
 
                     if (animal.DateOfBirth > dtpMovement.Value)
                     {
                         AddError(Page.Animals, new ValidationItem(animal.Eartag + " - Date of birth cannot be after movement date", 0));
-                        gridAnimals.AddError(row, 0, "Date of birth cannot be after movement date", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 0, "Date of birth cannot be after movement date", "Errors");
                     }
 
                     if (!eligibility.TryGetValue(animal.AnimalId, out var eligible) || !eligible)
                     {
                         AddError(Page.Animals, new ValidationItem($"{animal.Eartag} - Was not on farm on {dtpMovement.ShortDate}", 1));
-                        gridAnimals.AddError(row, 1, $"This animal was not on farm on {dtpMovement.ShortDate}", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 1, $"This animal was not on farm on {dtpMovement.ShortDate}", "Errors");
                     }
                 }
 

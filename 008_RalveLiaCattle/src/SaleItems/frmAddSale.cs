@@ -262,20 +262,22 @@ namespace RalveLia.Cattle.SaleItems
                 // Row errors from an earlier pass are cleared first, so only this pass's errors
                 // remain.
                 gridAnimals.ClearErrors("Errors");
-                foreach (var gridRow in gridAnimals.Rows)
+                foreach (var animalExt in extensions)
                 {
-                    var animalExt = (SaleExtension)gridRow.ListObject;
+                    // Animals hidden by the grid filter have no grid row, so only the page error is
+                    // added for them.
+                    var gridRow = gridAnimals.Rows.Cast<UltraGridRow>().FirstOrDefault(row => ReferenceEquals(row.ListObject, animalExt));
 
                     if (animalExt.DateOfBirth > dtpSale.Value)
                     {
                         AddError(Page.Animals, new ValidationItem($"{animalExt.Eartag} - Date of birth cannot be after sale date", 0));
-                        gridAnimals.AddError(gridRow, 0, "Date of birth cannot be after sale date", "Errors");
+                        AddRowError(gridRow, 0, "Date of birth cannot be after sale date");
                     }
 
                     if (meatWithdrawalAnimals.Contains(animalExt.AnimalId))
                     {
                         AddError(Page.Animals, new ValidationItem($"{animalExt.Eartag} - Under medicine withdrawal on the departure date", 1));
-                        gridAnimals.AddError(gridRow, 1, "Under medicine withdrawal on the departure date", "Errors");
+                        AddRowError(gridRow, 1, "Under medicine withdrawal on the departure date");
                     }
 
                     // An animal missing from the departure lookup counts as not on farm. So does
@@ -284,7 +286,7 @@ namespace RalveLia.Cattle.SaleItems
                     if (!atDeparture.TryGetValue(animalExt.AnimalId, out OnFarmStatusLocation onFarm) || EventType.ToMovementDirection(onFarm.EventType) != (int)RalveLia.Data.Cattle.Enums.MovementDirection.On)
                     {
                         AddError(Page.Animals, new ValidationItem($"{animalExt.Eartag} - Was not on farm on {dtpDeparture.ShortDate}", 1));
-                        gridAnimals.AddError(gridRow, 1, $"This animal was not on farm on {dtpDeparture.ShortDate}", "Errors");
+                        AddRowError(gridRow, 1, $"This animal was not on farm on {dtpDeparture.ShortDate}");
                     }
                     else
                     {
@@ -298,7 +300,7 @@ namespace RalveLia.Cattle.SaleItems
                             {
                                 var movedFromHoldingName = ddMovedFrom.GetHoldingName();
                                 AddError(Page.Animals, new ValidationItem($"{animalExt.Eartag} - was not on holding {movedFromHoldingName}", 1));
-                                gridAnimals.AddError(gridRow, 1, $"This animal was not on holding {movedFromHoldingName}", "Errors");
+                                AddRowError(gridRow, 1, $"This animal was not on holding {movedFromHoldingName}");
                             }
                         }
                         else
@@ -310,7 +312,7 @@ namespace RalveLia.Cattle.SaleItems
                             if (animalLocation == null)
                             {
                                 AddError(Page.Animals, new ValidationItem($"{animalExt.Eartag} - is not currently on a location", 0));
-                                gridAnimals.AddError(gridRow, 0, $"This animal is not currently on a location", "Errors");
+                                AddRowError(gridRow, 0, $"This animal is not currently on a location");
                             }
                             else
                             {
@@ -324,7 +326,7 @@ namespace RalveLia.Cattle.SaleItems
                                 {
                                     var animalHoldingName = holdingsList.Find(item => item.HoldingId == animalLocation.Holding)?.HoldingName;
                                     AddError(Page.Animals, new ValidationItem($"{animalExt.Eartag} - was not on holding {animalHoldingName}", 1));
-                                    gridAnimals.AddError(gridRow, 1, $"This animal was not on holding {animalHoldingName}", "Errors");
+                                    AddRowError(gridRow, 1, $"This animal was not on holding {animalHoldingName}");
                                 }
                             }
                         }
@@ -339,7 +341,7 @@ namespace RalveLia.Cattle.SaleItems
                         if (onFarmCheck < 90)
                         {
                             AddError(Page.Animals, new ValidationItem($"{animalExt.Eartag} will not have been on farm for 90 days at departure", 1));
-                            gridAnimals.AddError(gridRow, 1, $"This animal will not have been on farm for 90 days at departure", "Errors");
+                            AddRowError(gridRow, 1, $"This animal will not have been on farm for 90 days at departure");
                         }
                     }
 
@@ -351,7 +353,7 @@ namespace RalveLia.Cattle.SaleItems
                         if (age > validationSettings.MaxAgeMonths)
                         {
                             AddError(Page.Animals, new ValidationItem($"{animalExt.Eartag} will be over {validationSettings.MaxAgeMonths} months at departure", 1));
-                            gridAnimals.AddError(gridRow, 1, $"This animal will be over {validationSettings.MaxAgeMonths} months at departure", "Errors");
+                            AddRowError(gridRow, 1, $"This animal will be over {validationSettings.MaxAgeMonths} months at departure");
                         }
                     }
                 }
@@ -385,6 +387,11 @@ namespace RalveLia.Cattle.SaleItems
             }
 
             return CheckValidation(Page.Animals);
+        }
+
+        private void AddRowError(UltraGridRow gridRow, int level, string message)
+        {
+            if (gridRow != null) gridAnimals.AddError(gridRow, level, message, "Errors");
         }
 
         #endregion

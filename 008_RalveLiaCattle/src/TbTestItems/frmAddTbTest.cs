@@ -133,23 +133,23 @@ namespace RalveLia.Cattle.TbTestItems
                 // counts the same as not on farm.
                 Dictionary<int, bool> onFarmAt = RalveLia.Data.Cattle.AnimalFactory.OnFarmAt(dtpTestDate.Value, extensions.Select(item => item.AnimalId).ToArray());
                 gridAnimals.ClearErrors("Errors");
-                foreach (UltraGridRow row in gridAnimals.Rows)
+                foreach (TbTestExtension animal in extensions)
                 {
-                    TbTestExtension animal = (TbTestExtension)(row.ListObject);
+                    UltraGridRow row = gridAnimals.Rows.Cast<UltraGridRow>().FirstOrDefault(item => item.ListObject == animal);
                     // A date of birth after the test date is reported instead of the on-farm check
                     // for that row. The on-farm check applies only to skin (0) and blood (1)
                     // tests.
                     if (animal.DateOfBirth > dtpTestDate.Value)
                     {
                         AddError(Page.Animals, new ValidationItem(animal.Eartag + " - Date of birth cannot be after test date"));
-                        gridAnimals.AddError(row, 0, "Date of birth cannot be after test date", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 0, "Date of birth cannot be after test date", "Errors");
                     }
                     else if (ddTestMethod.Value == 0 || ddTestMethod.Value == 1)
                     {
                         if (onFarmAt.TryGetValue(animal.AnimalId, out bool test) == false || test == false)
                         {
                             AddError(Page.Animals, new ValidationItem(animal.Eartag + " - Was not on farm on " + dtpTestDate.ShortDate, 1));
-                            gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpTestDate.ShortDate, "Errors");
+                            if (row != null) gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpTestDate.ShortDate, "Errors");
                         }
                     }
                     // Blood tests always need a valid result. Skin tests need one only when
@@ -158,12 +158,12 @@ namespace RalveLia.Cattle.TbTestItems
                     if (ddTestMethod.Value == 1 && RalveLia.Data.Cattle.Enums.TbTestResult.IsValidResult(animal.TestResult) == false)
                     {
                         AddError(Page.Animals, new ValidationItem(animal.Eartag + " - No result entered"));
-                        gridAnimals.AddError(row, 0, "No result entered", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 0, "No result entered", "Errors");
                     }
                     else if (ddTestMethod.Value == 0 && chkSkinResults.Checked && RalveLia.Data.Cattle.Enums.TbTestResult.IsValidResult(animal.TestResult) == false)
                     {
                         AddError(Page.Animals, new ValidationItem(animal.Eartag + " - No result entered"));
-                        gridAnimals.AddError(row, 0, "No result entered", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 0, "No result entered", "Errors");
                     }
                 }
                 // Duplicates are matched by eartag and reported once per tag with its count. For

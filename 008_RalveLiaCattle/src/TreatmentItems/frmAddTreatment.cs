@@ -461,21 +461,21 @@ namespace RalveLia.Cattle.TreatmentItems {
                 // messages.
                 gridAnimals.ClearErrors("Errors");
 
-                foreach (UltraGridRow row in gridAnimals.Rows) {
-                    var animal = (TreatmentExtension)row.ListObject;
+                foreach (var animal in extensions) {
+                    var row = gridAnimals.Rows.Cast<UltraGridRow>().FirstOrDefault(item => item.ListObject == animal);
 
                     // A birth date later than the treatment date fails the row; a birth date on
                     // the same day passes.
                     if (animal.DateOfBirth > dtpTreatmentDate.Value) {
                         AddError((int)WizardPageType.Animals, new ValidationItem($"{animal.Eartag} - Date of birth cannot be after treatment date", 0));
-                        gridAnimals.AddError(row, 0, "Date of birth cannot be after treatment date", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 0, "Date of birth cannot be after treatment date", "Errors");
                     }
 
                     // An animal missing from the on-farm lookup counts the same as one marked off
                     // farm, so every animal sent in must come back true to pass.
                     if (!onFarmAnimals.TryGetValue(animal.AnimalId, out var onFarm) || !onFarm) {
                         AddError((int)WizardPageType.Animals, new ValidationItem($"{animal.Eartag} - Was not on farm on {dtpTreatmentDate.ShortDate}", 1));
-                        gridAnimals.AddError(row, 1, $"This animal was not on farm on {dtpTreatmentDate.ShortDate}", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 1, $"This animal was not on farm on {dtpTreatmentDate.ShortDate}", "Errors");
                     }
                 }
 

@@ -186,8 +186,8 @@ namespace RalveLia.Cattle.MovementItems.On {
         }
 
         /// <summary>
-        /// Per-row checks go through the grid rows. The duplicate count goes through the whole
-        /// extensions list. An empty list fails with a single error and skips both.
+        /// Per-row checks and the duplicate count go through the whole extensions list, and row
+        /// errors are marked on the rows the grid shows. An empty list fails with a single error.
         /// </summary>
         private bool ValidationAnimals() {
             this.ClearErrors(Page.Animals);
@@ -198,35 +198,35 @@ namespace RalveLia.Cattle.MovementItems.On {
             else {
                 this.gridAnimals.ClearErrors("Errors");
 
-                foreach (UltraGridRow row in this.gridAnimals.Rows) {
-                    MovementOnExtension extension = (MovementOnExtension)row.ListObject;
+                foreach (MovementOnExtension extension in this.extensions) {
+                    UltraGridRow row = this.gridAnimals.Rows.Cast<UltraGridRow>().FirstOrDefault(item => item.ListObject == extension);
 
                     int correctDigit;
                     if (!extension.GeneticDam.Empty() && !CheckDigit.Allowable(extension.GeneticDam, out correctDigit)) {
                         this.AddError(Page.Animals, new ValidationItem(string.Format("{0} - Incorrect check digit, should be {1}", extension.Eartag, correctDigit), 1));
-                        this.gridAnimals.AddError(row, 0, string.Format("Incorrect check digit, should be {0}", correctDigit), "Errors");
+                        if (row != null) this.gridAnimals.AddError(row, 0, string.Format("Incorrect check digit, should be {0}", correctDigit), "Errors");
                     }
 
                     // A missing date of birth does not trigger this; it is caught by the null
                     // check below.
                     if (extension.DateOfBirth > this.dtpMovement.Value) {
                         this.AddError(Page.Animals, new ValidationItem(extension.Eartag + " - Date of birth cannot be after movement date"));
-                        this.gridAnimals.AddError(row, 0, "Date of birth cannot be after movement date", "Errors");
+                        if (row != null) this.gridAnimals.AddError(row, 0, "Date of birth cannot be after movement date", "Errors");
                     }
 
                     if (!CattleStatus.IsValid(extension.CattleStatus)) {
                         this.AddError(Page.Animals, new ValidationItem(extension.Eartag + " - Please select a status"));
-                        this.gridAnimals.AddError(row, 0, "Please select a status", "Errors");
+                        if (row != null) this.gridAnimals.AddError(row, 0, "Please select a status", "Errors");
                     }
 
                     if (extension.Breed.Empty()) {
                         this.AddError(Page.Animals, new ValidationItem(extension.Eartag + " - Please select a breed"));
-                        this.gridAnimals.AddError(row, 0, "Please enter the breed", "Errors");
+                        if (row != null) this.gridAnimals.AddError(row, 0, "Please enter the breed", "Errors");
                     }
 
                     if (extension.DateOfBirth == null) {
                         this.AddError(Page.Animals, new ValidationItem(extension.Eartag + " - Please enter the date of birth"));
-                        this.gridAnimals.AddError(row, 0, "Please enter the date of birth", "Errors");
+                        if (row != null) this.gridAnimals.AddError(row, 0, "Please enter the date of birth", "Errors");
                     }
                 }
 
