@@ -397,7 +397,7 @@ namespace RalveLia.Cattle.SaleItems
         {
             var cell = gridAnimals.ActiveCell;
 
-            if (cell.Column.Key != "NullableKillDate") return;
+            if (cell.Column.Key != "KillDate") return;
 
             // The date mask leaves "/" and "_" in a cleared cell. If nothing else remains, the
             // entry counts as blank: no error, and the cell leaves edit mode. Any other bad text
