@@ -262,10 +262,10 @@ namespace RalveLia.Cattle.SaleItems
 
             if (this.chkDepartureDate.Checked)
             {
-                // A departure equal to the sale date is shown as blank, and the "(sale date)"
-                // label stands for it. Leaving the field blank on save then keeps departure tied
-                // to the sale date.
-                this.dtpDeparture.Value = firstSale.EventDate == firstSale.MovementDate
+                // When every sale departs on its own sale date, departure is shown as blank, and
+                // the "(sale date)" label stands for it. Leaving the field blank on save then
+                // keeps departure tied to the sale date.
+                this.dtpDeparture.Value = this.Sales.All(item => item.EventDate == item.MovementDate)
                     ? Constants.BLANK_DATE
                     : firstSale.MovementDate;
             }
