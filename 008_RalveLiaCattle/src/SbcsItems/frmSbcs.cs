@@ -253,6 +253,15 @@ namespace RalveLia.Cattle.SbcsItems
                     cn.Commit();
                 }
 
+                // Take claimed animals out of both lists so they leave the grid
+                foreach (var animal in eligible)
+                {
+                    mSource.Remove(animal);
+                    if (bSource != null)
+                        bSource.Remove(animal);
+                }
+                this.UpdateView();
+
                 // Return claim
                 return claim;
             }
