@@ -134,7 +134,7 @@ namespace RalveLia.Cattle.ScotEid.Bes
                 }
             }
 
-            if (gridAnimals.CountErrors(1, "Errors") > 0)
+            if (gridAnimals.CountErrors(1, "Errors") > 0 || weights.Any(item => item.WeightType == 0 || item.WeightDate == null || item.Weight == decimal.Zero))
             {
                 AddError(-1, new ValidationItem("Please enter weights for all animals", 0));
             }
@@ -175,9 +175,11 @@ namespace RalveLia.Cattle.ScotEid.Bes
             // RunWorkerCompleted counts the responses from this run only.
             messengers = new List<BesWeightMessenger>();
 
-            foreach (var weight in weights)
+            var pending = weights.Where(item => !item.Complete).ToList();
+
+            foreach (var weight in pending)
             {
-                Status = $"Sending {weight.Eartag}{Environment.NewLine}{Environment.NewLine}{index}/{weights.Count}";
+                Status = $"Sending {weight.Eartag}{Environment.NewLine}{Environment.NewLine}{index}/{pending.Count}";
                 // The cast to DateTime relies on Validation having run first in OnSaveClick, which
                 // rejects any row without a date.
                 var response = BesWeightMessenger.SubmitWeight(weight.Animal, weight.Weight, weight.WeightType, (DateTime)weight.WeightDate, weight.CreepFed);
@@ -194,8 +196,11 @@ namespace RalveLia.Cattle.ScotEid.Bes
             messengers.Add(response);
 
             // The grid shows only the rows that pass the current view filter. When the animal has
-            // no row, its response is still counted, but its item is not marked Complete and no
+            // no row, its response is still counted and its item is marked Complete, but no
             // error is shown.
+            var sent = weights.FirstOrDefault(item => item.Animal.AnimalId == response.Animal.AnimalId);
+            if (sent != null) { sent.Complete = response.Success; }
+
             var row = gridAnimals.Rows.FirstOrDefault(item => (int)item.GetCellValue("AnimalId") == response.Animal.AnimalId);
 
             if (row == null) { return; }
@@ -215,6 +220,9 @@ namespace RalveLia.Cattle.ScotEid.Bes
             if (e.Error != null)
             {
                 NotifyError(e.Error);
+                Status = string.Empty;
+                SaveText = "Save";
+                CancelText = "Cancel";
                 return;
             }
 
@@ -304,7 +312,7 @@ namespace RalveLia.Cattle.ScotEid.Bes
             if (PhsMessageDialog.Show("Clear", "Are you sure you want to clear all the weights?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) { return; }
 
             // Only Weight is reset. Date, type and creep-fed values are kept.
-            foreach (var weight in weights) { weight.Weight = 0; }
+            foreach (var weight in weights.Where(item => !item.Complete)) { weight.Weight = 0; }
 
             view.UpdateView();
         }
