@@ -227,7 +227,7 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves.Messengers
                 request.UnregisteredCalfDeaths[i] = new UnregisteredCalfDeath_Structure
                 {
                     TagID = string.Empty,
-                    CalfNo = (calfNumber + 1).ToString(),
+                    CalfNo = (calfNumber < 0 ? 1 : calfNumber + 1).ToString(),
                     MainCPH = Globals.BusinessDetails.FormattedHoldingNumber,
                     DOB = application.DateOfBirth,
                     DateOfDeath = application.DeathDate,
