@@ -145,23 +145,23 @@ namespace RalveLia.Cattle.ScrotalItems
 
 				gridAnimals.ClearErrors("Errors");
 				ProgressStart(scrotals.Count);
-				// The loop goes through grid rows rather than the list so each error can be
-				// attached to its own row, which is why errors are cleared first.
-				foreach (var row in gridAnimals.Rows)
+				// The loop goes through the whole list, and each error is also attached to its own
+				// grid row when that row is showing, which is why errors are cleared first.
+				foreach (var item in scrotals)
 				{
-					var item = (ScrotalExtension)row.ListObject;
+					var row = gridAnimals.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().FirstOrDefault(r => r.ListObject == item);
 
-					gridAnimals.RemoveTip(row, "Errors");
+					if (row != null) gridAnimals.RemoveTip(row, "Errors");
 					if (item.DateOfBirth > dtpMeasurement.Value)
 					{
 						AddError(Page.Animals, new ValidationItem(item.Eartag + " - Date of birth cannot be after measurement date", 0));
-						gridAnimals.AddError(row, 0, "Date of birth cannot be after measurement date", "Errors");
+						if (row != null) gridAnimals.AddError(row, 0, "Date of birth cannot be after measurement date", "Errors");
 					}
 
 					if (!onFarm.TryGetValue(item.AnimalId, out var isFarm) || !isFarm)
 					{
 						AddError(Page.Animals, new ValidationItem(item.Eartag + " - Was not on farm on " + dtpMeasurement.ShortDate, 1));
-						gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpMeasurement.ShortDate, "Errors");
+						if (row != null) gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpMeasurement.ShortDate, "Errors");
 					}
 
 					// A size of zero means no measurement was entered. Save skips these rows, and
@@ -169,7 +169,7 @@ namespace RalveLia.Cattle.ScrotalItems
 					if (item.Size == decimal.Zero)
 					{
 						AddError(Page.Animals, new ValidationItem(item.Eartag + " - Measurements not entered", 1));
-						gridAnimals.AddError(row, 1, "Measurements not entered", "Errors");
+						if (row != null) gridAnimals.AddError(row, 1, "Measurements not entered", "Errors");
 					}
 
 					ProgressOne();
