@@ -143,9 +143,9 @@ namespace RalveLia.Cattle.SearchItems.SearchGroup
                     // day count, that is 28 days later.
                     return new DateAddPanel(Settings.Cattle.SearchAnimal, new SearchColumn(@"CattleTreatment", @"EndTreatmentDate"), new SearchColumn(@"CattleEvent", @"EventDate"), new SearchColumn(@"CattleTreatment", @"MeatWithdrawal"), DateInterval.Day, displayName, reference);
                 case @"Milk Withdrawal Date":
-                    // Uses the dairy withdrawal column with the same day interval as the meat
-                    // date, even though the matching field above is labelled in hours.
-                    return new DateAddPanel(Settings.Cattle.SearchAnimal, new SearchColumn(@"CattleTreatment", @"EndTreatmentDate"), new SearchColumn(@"CattleEvent", @"EventDate"), new SearchColumn(@"CattleTreatment", @"DairyWithdrawal"), DateInterval.Day, displayName, reference);
+                    // Uses the dairy withdrawal column, added in hours to match the field above,
+                    // which is labelled in hours.
+                    return new DateAddPanel(Settings.Cattle.SearchAnimal, new SearchColumn(@"CattleTreatment", @"EndTreatmentDate"), new SearchColumn(@"CattleEvent", @"EventDate"), new SearchColumn(@"CattleTreatment", @"DairyWithdrawal"), DateInterval.Hour, displayName, reference);
             }
             // Reached for any name not matched above, including null.
             return null;
