@@ -241,9 +241,9 @@ namespace RalveLia.Cattle.SearchItems
                     output = output.Intersect(CheckTable(group.Key, group.Value, connection)).ToList();
                 }
 
-                // With a single group, no Intersect runs. Any repeated keys CheckTable returned
-                // for animals with several matching rows stay in the count.
-                return output.Count;
+                // With a single group, no Intersect runs. Distinct removes any repeated keys
+                // CheckTable returned for animals with several matching rows.
+                return output.Distinct().Count();
             }
         }
         /// <summary>
@@ -273,7 +273,7 @@ namespace RalveLia.Cattle.SearchItems
             {
                 connection.Open();
 
-                List<int> output = CheckTable(groups.First().Key, groups.First().Value, connection);
+                List<int> output = groups.Any() ? CheckTable(groups.First().Key, groups.First().Value, connection) : new List<int>();
 
                 foreach (var group in groups.Skip(1))
                 {
