@@ -71,6 +71,7 @@ namespace RalveLia.Cattle.ServiceItems {
             dtpPd.Value = portalServices?.FirstOrDefault()?.Item1.TimeStamp.Date ?? DateTime.Today;
             AddPortal(portalServices);
             Preparation();
+            dtpPd.Value = portalServices?.FirstOrDefault()?.Item1.TimeStamp.Date ?? DateTime.Today;
         }
 
         /// <summary>
