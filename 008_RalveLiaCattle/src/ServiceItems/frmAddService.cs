@@ -225,13 +225,13 @@ namespace RalveLia.Cattle.ServiceItems
 				this.ddBullRef.Text = item.BullReference;
 			}
 
-			// Each animal keeps its own portal service date, which overrides the form date at
-			// save.
+			// Each animal keeps its own portal service date, when it has one, which overrides the
+			// form date at save.
 			foreach (var current in portalServices)
 			{
 				this.extensions.Add(new ServiceExtension(current.Animal, current.ServiceNote)
 				{
-					ServiceDate = current.PortalServiceDate
+					ServiceDate = current.PortalServiceDate == Constants.BLANK_DATE ? (DateTime?)null : current.PortalServiceDate
 				});
 			}
 		}
