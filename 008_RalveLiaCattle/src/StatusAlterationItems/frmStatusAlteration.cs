@@ -141,7 +141,7 @@ namespace RalveLia.Cattle.StatusAlterationItems
             // InitializeRow.
             columnRemove.DataType = typeof(EmptyType);
             columnRemove.StaticWidth(24);
-            columnRemove.CellActivation = Activation.Disabled;
+            columnRemove.CellActivation = Activation.NoEdit;
             columnRemove.TabStop = false;
             columnRemove.CellAppearance.ImageHAlign = HAlign.Center;
             columnRemove.CellAppearance.Cursor = Cursors.Hand;
