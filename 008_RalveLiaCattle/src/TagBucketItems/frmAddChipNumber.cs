@@ -97,7 +97,7 @@ namespace RalveLia.Cattle.TagBucketItems
             // only 14 digits, which neither later check accepts.
             if (Regex.IsMatch(rawNumber.Trim(), @"^\d{3,4}\s\d{11}$"))
             {
-                chipNumber = rawNumber.Trim().Replace(" ", "0").PadLeft(16, '0');
+                chipNumber = Regex.Replace(rawNumber.Trim(), @"\s", "0").PadLeft(16, '0');
                 return true;
             }
 

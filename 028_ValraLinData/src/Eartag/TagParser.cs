@@ -70,7 +70,7 @@ namespace ValraLin.Data.Eartag
 				// This tests the raw trimmed input, because the spaces it needs were already
 				// removed from tag. Each space becomes a zero, so "999 12345678901" becomes
 				// "099901" plus the 11 digits, padded to 16.
-				var trim = raw.Trim().Replace(" ", "0").PadLeft(16, '0');
+				var trim = Regex.Replace(raw.Trim(), @"\s", "0").PadLeft(16, '0');
 				return new TagData(ToAlpha(trim), trim, true, trim.StartsWith("09"));
 			}
 
