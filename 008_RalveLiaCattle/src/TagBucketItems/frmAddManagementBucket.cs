@@ -109,7 +109,7 @@ namespace RalveLia.Cattle.TagBucketItems {
 					// An existing bucket row is found and updated rather than duplicated. A new
 					// row is made only when neither lookup finds one.
 					var row = TagBucketFactory.LoadEidChip(item.Eid)
-							?? TagBucketFactory.LoadOfficial(item.Eid) ?? new TagBucket();
+							?? TagBucketFactory.LoadOfficial(item.Vid) ?? new TagBucket();
 
 					row.EidChipNumber = item.Eid;
 					row.OfficialTag = item.Vid;
@@ -559,10 +559,10 @@ namespace RalveLia.Cattle.TagBucketItems {
 					}
 				}
 
-				// Removing the line from the shared list is enough, because the grid is bound to
-				// it.
+				// The line is removed from the shared list, and the grid rows are reloaded because
+				// a plain list sends no change notice.
 				lines.Remove(line);
-				gridTags.Rows.Refresh(RefreshRow.FireInitializeRow);
+				gridTags.Rows.Refresh(RefreshRow.ReloadData);
 			}
 		}
 
