@@ -58,13 +58,16 @@ namespace RalveLia.Cattle.TagBucketItems
                     gridTags.RemoveTip(row, "Errors");
                     var blankTag = string.IsNullOrEmpty(pair.Official);
                     var blankEid = string.IsNullOrEmpty(pair.Eid);
+                    var dupEid = !blankEid && pairs.Count(p => !string.IsNullOrEmpty(p.Eid) &&
+                        p.Eid.ToUpper().PadLeft(16, '0') == pair.Eid.ToUpper().PadLeft(16, '0')) > 1;
                     if (blankTag && blankEid) gridTags.AddError(row, 0, "Please enter an official tag and EID tag", "Errors");
                     else if (blankTag) gridTags.AddError(row, 0, "Please enter an official tag", "Errors");
                     else if (blankEid) gridTags.AddError(row, 0, "Please enter an EID tag", "Errors");
+                    else if (dupEid) gridTags.AddError(row, 0, "This EID tag is entered more than once", "Errors");
 
                     // The loop runs over every row before deciding, so all bad rows are marked at
                     // once, not just the first.
-                    if (blankTag || blankEid) hasErrors = true;
+                    if (blankTag || blankEid || dupEid) hasErrors = true;
                 }
 
                 if (hasErrors) AddError(-1, new ValidationItem("Please correct the lines marked on the grid", 0));
