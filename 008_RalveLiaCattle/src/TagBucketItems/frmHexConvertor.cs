@@ -72,7 +72,7 @@ namespace RalveLia.Cattle.TagBucketItems {
             // Bits 16 to 25 form the prefix and bits 26 to 63 the number. For example,
             // 8000CE8000000001 gives prefix 826 and number 1, saved as 0826000000000001.
             var newPrefix = Convert.ToInt32(chipBin.Substring(16, 10), 2);
-            var newNumber = Convert.ToInt32(chipBin.Substring(26), 2);
+            var newNumber = Convert.ToInt64(chipBin.Substring(26), 2);
 
             bucket.EidChipNumber = newPrefix.ToString().PadLeft(4, '0') + newNumber.ToString().PadLeft(12, '0');
             bucket.Update();
