@@ -90,15 +90,16 @@ namespace RalveLia.Cattle.TbTestItems
                 using (var con = Db.Farm.Connection.DbConnection)
                 {
                     con.Open();
-                    foreach (UltraGridRow row in this.gridAnimals.Rows)
+                    foreach (TbResultExtension source in this.extensions)
                     {
-                        TbResultExtension source = (TbResultExtension)row.ListObject;
+                        UltraGridRow row = this.gridAnimals.Rows.Cast<UltraGridRow>().FirstOrDefault(r => r.ListObject == source);
                         // Any result that IsValidResult rejects is reported both in the form's
                         // error list and on the row's Errors column.
                         if (!Enums.TbTestResult.IsValidResult(source.TestResult))
                         {
                             AddError(-1, new ValraLin.Validation.ValidationItem(source.Eartag + " - No result entered", 0));
-                            gridAnimals.AddError(row, 0, "No result entered", "Errors");
+                            if (row != null)
+                                gridAnimals.AddError(row, 0, "No result entered", "Errors");
                         }
                     }
                 }
