@@ -269,11 +269,11 @@ namespace RalveLia.Cattle.TbTestItems
                 return;
             }
 
-            // With method 0 chosen, any record whose Location is -1 would stay blank. So the
+            // With method 0 chosen, any record whose TbTestLocation is -1 would stay blank. So the
             // location box must be ticked and filled.
             if (ddTestMethod.Value == 0)
             {
-                if(Tests.Any(item => item.Location == -1))
+                if(Tests.Any(item => item.TbTestLocation == -1))
                 {
                     if(!chkLocation.Checked || ddLocation.Empty)
                         AddError(-1, ValidationMessage.MissingSelect("Location"), ddLocation, lblLocation);  
