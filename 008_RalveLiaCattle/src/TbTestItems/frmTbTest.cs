@@ -114,9 +114,9 @@ namespace RalveLia.Cattle.TbTestItems
                             {
                                 foreach (var tbtest in dlg2.TbTests)
                                 {
-                                    // Here, tests that leave stage 1 are removed whatever listing
-                                    // is open. Only tests still at stage 1 are replaced in place.
-                                    if (tbtest.TbTestStage != 1)
+                                    // As in AddResult, tests that leave stage 1 are removed only in
+                                    // the pending listing. Otherwise the row is replaced in place.
+                                    if (loadArgs.LoadType == FormLoadArgs.LoadTypes.TbTestPendingOnFarm && tbtest.TbTestStage != 1)
                                     {
                                         mSource.Remove(tbtest);
                                         bSource?.Remove(tbtest);
