@@ -208,21 +208,21 @@ namespace RalveLia.Cattle.ThermoItems
 			gridAnimals.ClearErrors("Errors");
 
 			// validate each row
-			foreach (UltraGridRow row in gridAnimals.Rows)
+			foreach (ThermoExtension item in extensions)
 			{
-				ThermoExtension item = (ThermoExtension)row.ListObject;
+				UltraGridRow row = gridAnimals.Rows.Cast<UltraGridRow>().FirstOrDefault(r => r.ListObject == item);
 
 				if (item.DateOfBirth > dtpThermo.Value)
 				{
 					AddError(Page.Animals, new ValidationItem(item.Eartag + " - Date of birth cannot be after weight date", 0));
-					gridAnimals.AddError(row, 0, "Date of birth cannot be after weight date", "Errors");
+					if (row != null) gridAnimals.AddError(row, 0, "Date of birth cannot be after weight date", "Errors");
 				}
 
 				// Only an exact zero is flagged.
 				if (item.Temperature == decimal.Zero)
 				{
 					AddError(Page.Animals, new ValidationItem(item.Eartag + " - Temperature should be greater than zero", 1));
-					gridAnimals.AddError(row, 1, "Temperature should be greater than zero", "Errors");
+					if (row != null) gridAnimals.AddError(row, 1, "Temperature should be greater than zero", "Errors");
 				}
 
 				// An animal missing from the on-farm result is treated the same as one that was
@@ -230,7 +230,7 @@ namespace RalveLia.Cattle.ThermoItems
 				if (!onFarm.TryGetValue(item.AnimalId, out bool isOnFarm) || !isOnFarm)
 				{
 					AddError(Page.Animals, new ValidationItem(item.Eartag + " - Was not on farm on " + dtpThermo.ShortDate , 1));
-					gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpThermo.ShortDate, "Errors");
+					if (row != null) gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpThermo.ShortDate, "Errors");
 				}
 			}
 
