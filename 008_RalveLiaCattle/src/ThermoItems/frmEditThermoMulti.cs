@@ -50,6 +50,12 @@ namespace RalveLia.Cattle.ThermoItems
             {
                 numTemperature.Value = f1.Temperature;
             }
+
+            // Shown only when every reading shares the first one's date.
+            if (chkTemperatureDate.Checked)
+            {
+                dtpTemperature.Value = f1.EventDate;
+            }
             
             ActiveControl = chkTemperature;
         }
