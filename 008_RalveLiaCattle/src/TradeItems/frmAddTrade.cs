@@ -192,6 +192,9 @@ namespace RalveLia.Cattle.TradeItems
 				//
 				gridAnimals.ClearErrors("Errors");
 
+				// Every animal is saved, so the filter is cleared to bring all rows into the check.
+				ftrAnimals.ClearFilters();
+
 				foreach (UltraGridRow row in gridAnimals.Rows)
 				{
 					var item = (TradeExtension) row.ListObject;
@@ -585,7 +588,13 @@ namespace RalveLia.Cattle.TradeItems
 			trades.Add(new TradeExtension());
 			trades.UpdateView();
 
-			ScrollToLastAddition().Cells["Eartag"].Activate();
+			var lastRow = ScrollToLastAddition();
+			if (lastRow == null)
+			{
+				return;
+			}
+
+			lastRow.Cells["Eartag"].Activate();
 			gridAnimals.PerformAction(UltraGridAction.EnterEditMode);
 		}
 
@@ -638,6 +647,11 @@ namespace RalveLia.Cattle.TradeItems
 
 		private UltraGridRow ScrollToLastAddition()
 		{
+			if (gridAnimals.Rows.Count == 0)
+			{
+				return null;
+			}
+
 			var row = gridAnimals.Rows[gridAnimals.Rows.Count - 1];
 
 			if (!Settings.Cattle.TradeScrollToLast || gridAnimals.Rows.Count == 0)
