@@ -44,8 +44,8 @@ namespace RalveLia.Cattle.TradeItems
             ddHaulier.ContactId = trade.Haulier;
             ddHaulierRegNo.Text = trade.HaulierRegNo;
             txtTradeReference.Text = trade.TradeReference;
-            // The editor shows only the magnitude, and Save stores the editor value as is. A
-            // stored price of -250 shows as 250 and is saved back as 250.
+            // The editor shows only the magnitude, and Save gives it back the stored sign. A
+            // stored price of -250 shows as 250 and is saved back as -250.
             numTradePrice.Value = Math.Abs(trade.TradePrice);
 
             pnlNotes.Notes = trade.TradeNotes;
@@ -89,7 +89,7 @@ namespace RalveLia.Cattle.TradeItems
             Trade.Haulier = ddHaulier.ContactId;
             Trade.HaulierRegNo = ddHaulierRegNo.Text;
             Trade.TradeReference = txtTradeReference.Text;
-            Trade.TradePrice = numTradePrice.Value;
+            Trade.TradePrice = Trade.TradePrice < 0 ? -numTradePrice.Value : numTradePrice.Value;
             Trade.TradeNotes = pnlNotes.Notes;;
 
             // Commit is reached only when both Update and ReSync return without throwing.
