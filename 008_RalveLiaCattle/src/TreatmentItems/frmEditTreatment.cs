@@ -188,9 +188,9 @@ namespace RalveLia.Cattle.TreatmentItems
             // Always opens on the first tab, whichever tab the setup above made visible.
             this.tbcTabs.SelectedTab = this.tbcTabs.Tabs["Basic"];
 
-            // The end-time fields are shown only when the check is already ticked on load and the
-            // treatment is a course. They are set up once here and are not changed later.
-            if (this.optDairyCheck.Value && this.courseReps != -1)
+            // The end-time fields are shown only when the treatment is a course; their row follows
+            // milk production. They are set up once here and are not changed later.
+            if (this.courseReps != -1)
             {
                 this.lblEndTime.Visible = true;
                 this.timEnd.Visible = true;
