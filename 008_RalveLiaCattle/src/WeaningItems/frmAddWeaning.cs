@@ -210,24 +210,24 @@ namespace RalveLia.Cattle.WeaningItems
             
                 // Animal issues
                 gridAnimals.ClearErrors("Errors");
-                foreach (UltraGridRow row in gridAnimals.Rows)
+                foreach (var weaning in extensions)
                 {
-                    var weaning = (WeaningExtension)row.ListObject;
+                    var row = gridAnimals.Rows.Cast<UltraGridRow>().FirstOrDefault(r => ReferenceEquals(r.ListObject, weaning));
                     // Clears this row's previous error tip so a repeat validation does not keep
                     // stale messages.
-                    gridAnimals.RemoveTip(row, "Errors");
+                    if (row != null) gridAnimals.RemoveTip(row, "Errors");
                     // DOB
                     if (weaning.DateOfBirth > dtpWeaned.Value)
                     {
                         AddError((int)Page.Animals, new ValidationItem(weaning.Eartag + " - Date of birth cannot be after weaned date", 0));
-                        gridAnimals.AddError(row, 0, "Date of birth cannot be after weaned date", "Errors");
+                        if (row != null) gridAnimals.AddError(row, 0, "Date of birth cannot be after weaned date", "Errors");
                     }
 
                     // On farm
                     if (!onFarm.TryGetValue(weaning.AnimalId, out bool isOnFarm) || !isOnFarm)
                     {
                         AddError((int)Page.Animals, new ValidationItem(weaning.Eartag + " - Was not on farm on " + dtpWeaned.ShortDate, 1));
-                        gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpWeaned.ShortDate, "Errors");
+                        if (row != null) gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpWeaned.ShortDate, "Errors");
                     }
                 }
 
