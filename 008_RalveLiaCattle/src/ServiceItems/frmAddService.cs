@@ -356,12 +356,12 @@ namespace RalveLia.Cattle.ServiceItems
 		        {
 			        tran.Open();
 			        
-					foreach (UltraGridRow row in this.gridAnimals.Rows)
+					foreach (ServiceExtension current in this.extensions)
 					{
-						ServiceExtension current = (ServiceExtension)row.ListObject;
+						UltraGridRow row = this.gridAnimals.Rows.Cast<UltraGridRow>().FirstOrDefault(r => r.ListObject == current);
 						
 				        // Remove any error messages - we are going to put them on again!
-				        this.gridAnimals.RemoveTip(row, "Errors");
+				        if (row != null) this.gridAnimals.RemoveTip(row, "Errors");
 				        
 						// DOB before date of sevice
 						if (current.DateOfBirth >= this.dtpService.Value)
@@ -369,7 +369,7 @@ namespace RalveLia.Cattle.ServiceItems
 							this.AddError(Page.Animals, 
 								new ValidationItem(current.Eartag + " - Date of birth cannot be after service date"));
 
-							this.gridAnimals.AddError(row, 0, "Date of birth cannot be after service date", "Errors");
+							if (row != null) this.gridAnimals.AddError(row, 0, "Date of birth cannot be after service date", "Errors");
 						}
 				        
 				        // Animal already has a service on the day added
@@ -378,7 +378,7 @@ namespace RalveLia.Cattle.ServiceItems
 					        this.AddError(Page.Animals, new ValidationItem(
 						        current.Eartag + " - Already has a service on " + this.dtpService.ShortDate));
 
-						    this.gridAnimals.AddError(row, 0, 
+						    if (row != null) this.gridAnimals.AddError(row, 0, 
 							    "This animal already has a service on " + this.dtpService.ShortDate, "Errors");
 				        }
 
@@ -389,7 +389,7 @@ namespace RalveLia.Cattle.ServiceItems
 						        current.Eartag + " - Was not on farm on " + this.dtpService.ShortDate, 
 						        1));
 
-					        this.gridAnimals.AddError(row, 1,
+					        if (row != null) this.gridAnimals.AddError(row, 1,
 						        "This animal was not on farm on " + this.dtpService.ShortDate, "Errors");
 				        }
 
@@ -399,7 +399,7 @@ namespace RalveLia.Cattle.ServiceItems
 							this.AddError(Page.Animals, new ValidationItem(
 								current.Eartag + " - Is marked as not suitable for breeding", 1));
 
-							this.gridAnimals.AddError(row, 1, 
+							if (row != null) this.gridAnimals.AddError(row, 1, 
 								"This animal is marked as not suitable for breeding", "Errors");
 						}
 					}

@@ -240,28 +240,31 @@ namespace RalveLia.Cattle.WeightItems
                 var onFarm = AnimalFactory.OnFarmAt(dtpWeight.Value, extensions.Select(item => item.AnimalId).ToArray());
 
                 gridAnimals.ClearErrors("Errors");
-                foreach (var row in gridAnimals.Rows)
+                foreach (var item in extensions)
                 {
-                    var item = (WeightExtension)row.ListObject;
+                    var row = gridAnimals.Rows.Cast<UltraGridRow>().FirstOrDefault(r => ReferenceEquals(r.ListObject, item));
 
                     if (item.DateOfBirth > dtpWeight.Value)
                     {
                         AddError(Page.Animals, new ValidationItem(item.Eartag + " - Date of birth cannot be after weight date"));
-                        gridAnimals.AddError(row, 0, "Date of birth cannot be after weight date");
+                        if (row != null)
+                            gridAnimals.AddError(row, 0, "Date of birth cannot be after weight date");
                     }
 
                     // Only an exact zero is flagged here.
                     if (item.WeightValue == 0)
                     {
                         AddError(Page.Animals, new ValidationItem(item.Eartag + " - Weight should be greater than zero", 1));
-                        gridAnimals.AddError(row, 1, "Weight should be greater than zero");
+                        if (row != null)
+                            gridAnimals.AddError(row, 1, "Weight should be greater than zero");
                     }
 
                     // An id missing from the result is treated the same as "not on farm".
                     if (!onFarm.TryGetValue(item.AnimalId, out var isOnFarm) || !isOnFarm)
                     {
                         AddError(Page.Animals, new ValidationItem(item.Eartag + " - Was not on farm on " + dtpWeight.ShortDate, 1));
-                        gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpWeight.ShortDate);
+                        if (row != null)
+                            gridAnimals.AddError(row, 1, "This animal was not on farm on " + dtpWeight.ShortDate);
                     }
                 }
 
