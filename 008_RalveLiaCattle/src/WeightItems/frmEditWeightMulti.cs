@@ -38,6 +38,11 @@ namespace RalveLia.Cattle.WeightItems
                 }
             }
 
+            if (chkWeightDate.Checked)
+            {
+                dtpWeight.Value = info.EventDate;
+            }
+
             if (chkWeight.Checked)
             {
                 numWeight.Value = info.Weight;
