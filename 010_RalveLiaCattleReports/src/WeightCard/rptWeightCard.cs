@@ -163,6 +163,8 @@ namespace RalveLia.Cattle.Reports.WeightCard
                 this.Fields["Age"].Value = string.Empty;
                 this.Fields["Weight"].Value = string.Empty;
                 this.Fields["WeightChange"].Value = string.Empty;
+                this.Fields["Days"].Value = string.Empty;
+                this.Fields["DlwgBetween"].Value = string.Empty;
                 this.Fields["Carcass"].Value = string.Empty;
                 this.Fields["Value"].Value = string.Empty;
                 this.Fields["Dlwg"].Value = string.Empty;
