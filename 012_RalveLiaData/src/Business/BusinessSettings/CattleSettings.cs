@@ -249,7 +249,7 @@ namespace RalveLia.Data.Business.BusinessSettings
 			/// <value>
 			/// The age of bull.
 			/// </value>
-			[DefaultValue(30)]
+			[DefaultValue(15)]
 			public int BullAge { get; set; } = 15;
 
 			/// <summary>
@@ -277,7 +277,7 @@ namespace RalveLia.Data.Business.BusinessSettings
 			/// <value>
 			/// The age of heifer.
 			/// </value>
-			[DefaultValue(30)]
+			[DefaultValue(15)]
 			public int HeiferAge { get; set; } = 15;
 
 			/// <summary>
@@ -304,7 +304,7 @@ namespace RalveLia.Data.Business.BusinessSettings
 			/// <value>
 			/// The age of steer.
 			/// </value>
-			[DefaultValue(30)]
+			[DefaultValue(15)]
 			public int SteerAge { get; set; } = 15;
 		}
 

@@ -82,7 +82,7 @@ namespace RalveLia.Data.SettingsProvider.User
             [DefaultValue(typeof(Color), "40, 40, 255")]
             public Color ColourFour { get; set; } = Color.FromArgb(40, 40, 255);
 
-            [DefaultValue(typeof(Color), "40, 40, 255")]
+            [DefaultValue(typeof(Color), "0, 0, 255")]
             public Color ColourFive { get; set; } = Color.FromArgb(0, 0, 255);
         }
     }
