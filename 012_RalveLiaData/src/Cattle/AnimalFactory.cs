@@ -707,11 +707,12 @@ INNER JOIN (CattleAnimal INNER JOIN [CattleAnimalExtra] ON [CattleAnimal].[Anima
 				BatchableList<Animal> animalList = new BatchableList<Animal>();
 				for (int i = 0; i < generations; i++)
 				{
-					animalList.AddRange(LoadEartagList(tags));
-					// The next generation's tags are the non-empty dams and sires of every animal
-					// loaded so far. Union drops repeated tags within one step.
-					tags = animalList.Where(item => !item.GeneticDam.Empty()).Select(item => item.GeneticDam).Union(animalList.Where(item => !item.Sire.Empty()).Select(item => item.Sire)).ToList();
-					// The loop ends early when no loaded animal has a recorded parent.
+					BatchableList<Animal> generation = LoadEartagList(tags);
+					animalList.AddRange(generation);
+					// The next generation's tags are the non-empty dams and sires of the animals
+					// loaded in this step. Union drops repeated tags within one step.
+					tags = generation.Where(item => !item.GeneticDam.Empty()).Select(item => item.GeneticDam).Union(generation.Where(item => !item.Sire.Empty()).Select(item => item.Sire)).ToList();
+					// The loop ends early when no animal loaded in this step has a recorded parent.
 					if (!tags.Any())
 					{
 						return animalList;
