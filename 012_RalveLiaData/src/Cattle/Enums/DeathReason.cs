@@ -188,9 +188,9 @@ namespace RalveLia.Data.Cattle.Enums
 
         public void Save()
         {
-            // Writes every ReasonId in the list whatever its Active flag. LoadList treats any ID
+            // Writes the ReasonId of each active reason in the list. LoadList treats any ID
             // present in the setting as active.
-            Settings.Cattle.DeathReason = string.Join("|", this.Select(item => item.ReasonId));
+            Settings.Cattle.DeathReason = string.Join("|", this.Where(item => item.Active).Select(item => item.ReasonId));
             Settings.Cattle.Save();
         }
     }
