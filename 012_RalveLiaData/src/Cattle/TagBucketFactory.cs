@@ -235,7 +235,7 @@ namespace RalveLia.Data.Cattle
                     // followed by the serial padded to 12, so the key is 16 decimal digits like
                     // the other parsers produce.
                     var identifier = Convert.ToInt32(binEid.Substring(16, 10), 2);
-					var serial = Convert.ToInt32(binEid.Substring(26), 2);
+					var serial = Convert.ToInt64(binEid.Substring(26), 2);
 					var id = identifier.ToString().PadLeft(4, '0') + serial.ToString().PadLeft(12, '0');
 
 					if (!result.ContainsKey(id))
