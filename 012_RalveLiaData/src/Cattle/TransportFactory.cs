@@ -127,9 +127,8 @@ namespace RalveLia.Data.Cattle
       DbParameterList pList = new DbParameterList();
       pList.Add("@AnimalId", DbType.Int32, animalId);
       pList.Add("@MovementDirection", DbType.Int32, 1);
-      // No ORDER BY is given, so when an animal has several departures, which one comes back as
-      // the scalar is left to the database.
-      return factory.LoadScalar<DateTime>(pList, CreateQuery(factory.SelectMovementDate, factory.WhereAnimalDirection), Constants.BLANK_DATE);
+      // With direction 1 and descending order, the first row is the most recent departure.
+      return factory.LoadScalar<DateTime>(pList, CreateQuery(factory.SelectMovementDate, factory.WhereAnimalDirection, factory.OrderByMovementDateDesc), Constants.BLANK_DATE);
     }
     public static int CountAnimal(int animalId)
     {
@@ -158,11 +157,9 @@ namespace RalveLia.Data.Cattle
     public static Dictionary<object, int> CountBetweenGroupByEventType(DateTime from, DateTime to)
     {
       DbParameterList pList = new DbParameterList();
-      pList.Add("@From", DbType.Date, from);
-      // Both bounds are sent as DbType.Date, so time of day is dropped before the query runs and
-      // the six hours added to "to" are lost with it. "from" likewise matches from the start of
-      // its day.
-      pList.Add("@To", DbType.Date, to.AddHours(6));
+      pList.Add("@From", DbType.DateTime, from);
+      // The same six-hour widening of "to" used by the other range loads.
+      pList.Add("@To", DbType.DateTime, to.AddHours(6));
       // Rows are grouped by CattleEvent.EventType and keyed by the EventType column; each value is
       // that type's Qty.
       return factory.LoadCountCollection(pList, CreateQuery(factory.SelectCountEventType, factory.WhereMovementBetween, factory.GroupByEventType), "EventType");
