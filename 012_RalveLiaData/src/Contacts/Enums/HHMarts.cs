@@ -74,8 +74,7 @@ namespace RalveLia.Data.Contacts.Enums
     }
 
     /// <summary>
-    /// Builds the picker list. Only the pairs added here are offered for selection, while ToString
-    /// covers codes 0 to 5.
+    /// Builds the picker list of codes 0 to 5.
     /// </summary>
     public static DisplayPairList<int> ValuePairs() {
       DisplayPairList<int> result = new DisplayPairList<int>();
@@ -84,6 +83,7 @@ namespace RalveLia.Data.Contacts.Enums
       result.Add((int)Middleton, "Middleton");
       result.Add((int)Newcastleton, "Newcastleton");
       result.Add((int)StBoswells, "St Boswells");
+      result.Add((int)Wooler, "Wooler");
       return result;
     }
   }
