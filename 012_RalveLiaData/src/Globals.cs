@@ -152,6 +152,7 @@ namespace RalveLia.Data
             ResetCattleManagementPens();
             ResetSheepTypes();
             ResetSheepFlocks();
+            ResetSheepManagementGroups();
             schemeManager = null;
             cropTypes = null;
             // The lookup is cleared along with cropTypes because it is built from that list and
