@@ -312,8 +312,8 @@ namespace RalveLia.Data.Hardware.Agrident.Awr300
         }
 
         /// <summary>
-        /// Parameter names match the column list; sex and weight are sent as string typed
-        /// parameters although their columns are integer and decimal.
+        /// Parameter names match the column list; sex is sent as a string typed
+        /// parameter although its column is integer.
         /// </summary>
         private void Parameters(System.Data.Common.DbCommand cmd)
         {
@@ -338,12 +338,12 @@ namespace RalveLia.Data.Hardware.Agrident.Awr300
             cmd.AddParameter("@LambSex4", System.Data.DbType.String).Value = lambs[3].Sex;
             cmd.AddParameter("@LambSex5", System.Data.DbType.String).Value = lambs[4].Sex;
             cmd.AddParameter("@LambSex6", System.Data.DbType.String).Value = lambs[5].Sex;
-            cmd.AddParameter("@LambWeight1", System.Data.DbType.String).Value = lambs[0].Weight;
-            cmd.AddParameter("@LambWeight2", System.Data.DbType.String).Value = lambs[1].Weight;
-            cmd.AddParameter("@LambWeight3", System.Data.DbType.String).Value = lambs[2].Weight;
-            cmd.AddParameter("@LambWeight4", System.Data.DbType.String).Value = lambs[3].Weight;
-            cmd.AddParameter("@LambWeight5", System.Data.DbType.String).Value = lambs[4].Weight;
-            cmd.AddParameter("@LambWeight6", System.Data.DbType.String).Value = lambs[5].Weight;
+            cmd.AddParameter("@LambWeight1", System.Data.DbType.Decimal).Value = lambs[0].Weight;
+            cmd.AddParameter("@LambWeight2", System.Data.DbType.Decimal).Value = lambs[1].Weight;
+            cmd.AddParameter("@LambWeight3", System.Data.DbType.Decimal).Value = lambs[2].Weight;
+            cmd.AddParameter("@LambWeight4", System.Data.DbType.Decimal).Value = lambs[3].Weight;
+            cmd.AddParameter("@LambWeight5", System.Data.DbType.Decimal).Value = lambs[4].Weight;
+            cmd.AddParameter("@LambWeight6", System.Data.DbType.Decimal).Value = lambs[5].Weight;
             // Spray numbers are cut to 25 characters to fit the 25 wide columns.
             cmd.AddParameter("@LambSprayNumber1", System.Data.DbType.String).Value = lambs[0].SprayNumber.Truncate(25);
             cmd.AddParameter("@LambSprayNumber2", System.Data.DbType.String).Value = lambs[1].SprayNumber.Truncate(25);
