@@ -231,6 +231,25 @@ namespace RalveLia.Tests.Start
         }
 
         [Fact]
+        public void SystemSummaryStaysOpenWhenTheDatabaseIdIsDoubleClicked()
+        {
+            var open = false;
+            using (var main = new frmRalveLia())
+            {
+                main.Show();
+                Ui.Working<frmSystem>(summary =>
+                {
+                    // No program here opens .mdb files, so the shell cannot start one.
+                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(summary.Controls.Find("lblDatabaseId", true)[0], new object[] { EventArgs.Empty });
+                    open = summary.Visible;
+                    summary.Close();
+                }, () => Ui.Menu(main, "&Help", "System Summary..."));
+            }
+            Assert.True(open);
+        }
+
+        [Fact]
         public void OptionsSavesAChangeThatStaysAfterARestart()
         {
             var saved = DialogResult.None;
