@@ -100,5 +100,35 @@ namespace RalveLia.Tests.Hardware
             });
             Assert.Equal(2, tags.Length);
         }
+
+        [Fact]
+        public void PrintSelectedLambOrDamTagsPrintsThoseTags()
+        {
+            var link = new RalveLia.Data.Hardware.Agrident.Awr300.Awr300LambLinking { LinkDate = new DateTime(2026, 12, 13), DamEartag = "UK0123456 00011", LambEartag1 = "UK0123456 00021", LambEartag2 = "UK0123456 00022" };
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                link.Update();
+                connection.Commit();
+            }
+
+            string sheet, damSheet;
+            var item = MenuSections.LoadArgs(MenuSections.HardwareAgridentAwr300Index);
+            using (var screen = new frmAwr300(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(screen.Controls.Find("pnlLambLinking", true)[0], new object[] { new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) });
+                var grid = (UltraGrid)screen.Controls.Find("grid", true).Single(control => control.Visible);
+                grid.Rows.Single(row => ((RalveLia.Data.Hardware.Agrident.Awr300.Awr300LambLinking)row.ListObject).DamEartag == link.DamEartag).Selected = true;
+                sheet = Ui.Printed(() => Ui.Answering<ValraLin.Dialogs.InputValue.NumberInput>(DialogResult.OK, () => Ui.Menu(grid.ContextMenuStrip, "Reports", "Print Selected Lamb Tags...")));
+                damSheet = Ui.Printed(() => Ui.Answering<ValraLin.Dialogs.InputValue.NumberInput>(DialogResult.OK, () => Ui.Menu(grid.ContextMenuStrip, "Reports", "Print Selected Dam Tags...")));
+            }
+            Assert.Contains("00021", sheet);
+            Assert.Contains("00022", sheet);
+            Assert.DoesNotContain("00011", sheet);
+            Assert.Contains("00011", damSheet);
+            Assert.DoesNotContain("00021", damSheet);
+        }
     }
 }
