@@ -82,7 +82,7 @@ namespace RalveLia.Tests.Cattle
         }
 
         /// <summary>Buys in an animal from the market through the animals screen's purchase dialog.</summary>
-        public void Purchase(Form screen, string eartag, int status, DateTime born, string breed = "LIM", decimal weight = 0)
+        public void Purchase(Form screen, string eartag, int status, DateTime born, string breed = "LIM", decimal weight = 0, DateTime? bought = null)
         {
             Ui.Working<frmAddPurchase>(purchase =>
             {
@@ -90,6 +90,7 @@ namespace RalveLia.Tests.Cattle
                 Find<LocationDropDown>(purchase, "ddMovedFrom").LocationId = Market.LocationId;
                 Find<LocationDropDown>(purchase, "ddMovedTo").LocationId = Home.LocationId;
                 Find<PersonDropDown>(purchase, "ddHaulier").ContactId = Haulier.ContactId;
+                if (bought != null) Find<DateEditor>(purchase, "dtpPurchase").Value = bought.Value;
                 Next(purchase);
                 Ui.Working<frmAddAnimal>(add =>
                 {
