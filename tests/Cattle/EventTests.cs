@@ -2,10 +2,12 @@ using System;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
 using RalveLia.Cattle.AnimalItems;
 using RalveLia.Cattle.CastrationItems;
 using RalveLia.Cattle.EventItems;
 using RalveLia.Cattle.WeaningItems;
+using RalveLia.Cattle.WeightItems;
 using RalveLia.Common;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
@@ -87,6 +89,55 @@ namespace RalveLia.Tests.Cattle
             }
             Application.ThreadException -= painting;
             Assert.Empty(CastrationFactory.LoadAll());
+        }
+    }
+
+    public class EventUndoTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void UndoingBothWeighingsOfAnAnimalTogetherClearsItsLastWeight()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var animals = farm.PurchaseAndSelect(screen, "UK123456700007", CattleStatus.Steer, DateTime.Today.AddMonths(-14));
+                foreach (var (days, kg) in new[] { (0, "400"), (10, "415") })
+                {
+                    animals.Rows.Single().Selected = true;
+                    Ui.Working<frmAddWeight>(weigh =>
+                    {
+                        Find<DateEditor>(weigh, "dtpWeight").Value = DateTime.Today.AddDays(days);
+                        Next(weigh);
+                        Application.DoEvents();
+                        Sheep.SheepFarm.Type(Find<UltraGrid>(weigh, "gridAnimals"), 0, "WeightValue", kg);
+                        Finish(weigh);
+                    }, () => Ui.Menu(animals.ContextMenuStrip, "Events", "Weigh...(W)"));
+                }
+            }
+            Assert.Equal(415m, AnimalFactory.Load("UK123456700007").LastWeight);
+
+            // Both weighings undone at once on the Edit/Undo screen.
+            ThreadExceptionEventHandler painting = (o, e) => { };
+            Application.ThreadException += painting;
+            var undo = MenuSections.LoadArgs(MenuSections.CattleEditUndoIndex);
+            using (var list = new frmEvent(undo.FormArgs) { FormIndex = undo.FormType })
+            using (Ui.ShowAsSection(list))
+            {
+                var grid = list.GetMainGrid();
+                foreach (var row in grid.Rows.Where(r => ((Event)r.ListObject).EventType == EventType.Weight))
+                    row.Selected = true;
+                Ui.Working<frmDeleteEvent>(delete =>
+                {
+                    Find<Button>(delete, "btnSave").PerformClick();
+                    Ui.WaitFor(() => Find<Control>(delete, "btnCancel").Text == "Close");
+                    Ui.Click(delete, "btnCancel");
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Management", "Undo Event..."));
+                Ui.WaitFor(() => grid.Rows.Count() == 1);
+            }
+            Application.ThreadException -= painting;
+            Assert.Equal(0m, AnimalFactory.Load("UK123456700007").LastWeight);
         }
     }
 }
