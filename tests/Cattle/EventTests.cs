@@ -140,4 +140,34 @@ namespace RalveLia.Tests.Cattle
             Assert.Equal(0m, AnimalFactory.Load("UK123456700007").LastWeight);
         }
     }
+
+    public class CastrationTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void HeiferHiddenByTheFilterIsStillCheckedBeforeCastration()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                farm.PurchaseAndSelect(screen, "UK123456200093", CattleStatus.BullCalf, DateTime.Today.AddMonths(-7));
+                var animals = farm.PurchaseAndSelect(screen, "UK123456300094", CattleStatus.HeiferCalf, DateTime.Today.AddMonths(-7));
+                animals.Rows.Single(r => (string)r.Cells["Eartag"].Value == "UK123456200093").Selected = true;
+                int refused = -1;
+                Ui.Working<frmAddCastration>(add =>
+                {
+                    Next(add);
+                    // Only the bull calf shown: the heifer calf is refused with the error dialog all the same.
+                    var strip = Find<ValraLin.Filter.Strip>(add, "ftrAnimals");
+                    strip.FilterControl("Eartag").Controls.Find("txtFilter", true)[0].Text = "200093";
+                    Application.DoEvents();
+                    refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Next(add));
+                    add.DialogResult = DialogResult.Cancel;
+                }, () => Ui.Menu(animals.ContextMenuStrip, "Events", "Castration..."));
+                Assert.Equal(1, refused);
+            }
+            Assert.Empty(CastrationFactory.LoadAll());
+        }
+    }
 }
