@@ -11,6 +11,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Tests.Data;
 using ValraLin.Controls.Editors;
+using ValraLin.Controls.NumberEditors;
 using ValraLin.Validation;
 using Xunit;
 using static RalveLia.Tests.Cattle.CattleFarm;
@@ -66,6 +67,43 @@ namespace RalveLia.Tests.Cattle
             using (var list = new frmWeightEvent(weights.FormArgs) { FormIndex = weights.FormType })
             using (Ui.ShowAsSection(list))
                 Assert.Equal(new[] { 415m, 400m }, list.GetMainGrid().Rows.Select(r => ((Event)r.ListObject).Weight));
+        }
+    }
+
+    /// <summary>Weighings edited together (a farm of its own, so the list above stays as it is).</summary>
+    public class WeightEditTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void EditingTheWeightOfWeighingsOnOneDayKeepsTheirDate()
+        {
+            var weighed = DateTime.Today.AddDays(-30);
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                foreach (var eartag in new[] { "UK123456700014", "UK123456700021" })
+                {
+                    var animal = new Animal { Eartag = eartag, Breed = "LIM", DateOfBirth = DateTime.Today.AddYears(-2) };
+                    animal.Update();
+                    new Weight { Animal = animal, EventDate = weighed, Weight = 400m }.Update();
+                    animal.ReSync();
+                }
+                connection.Commit();
+            }
+
+            // Both weighings selected and only the weight changed.
+            var weights = MenuSections.LoadArgs(MenuSections.Cattle_Weights_Index);
+            using (var list = new frmWeightEvent(weights.FormArgs) { FormIndex = weights.FormType })
+            using (Ui.ShowAsSection(list))
+            {
+                var grid = list.GetMainGrid();
+                foreach (var row in grid.Rows) row.Selected = true;
+                Ui.Working<frmEditWeightMulti>(edit =>
+                {
+                    Find<PaddedEditor>(edit, "numWeight").Value = 410m;
+                    Ui.Click(edit, "btnSave");
+                }, () => Ui.Menu(grid.ContextMenuStrip, "View/Edit Weight..."));
+            }
+            Assert.Equal(new[] { (weighed, 410m), (weighed, 410m) }, WeightFactory.LoadAll().Select(w => (w.EventDate, w.Weight)));
         }
     }
 }
