@@ -216,4 +216,32 @@ namespace RalveLia.Tests.Cattle
                 .Select(e => (e.Animal.Eartag, e.BirthWeightEbv, e.DayGrowth200, e.EbvSource)));
         }
     }
+
+    /// <summary>The tag bucket's HEX convertor (a farm of its own, so the bucket list above stays as it is).</summary>
+    public class TagBucketConvertorTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void HexConvertorSavesTheDecimalChipNumber()
+        {
+            // An old TIRIS read: 8000, then country 826 and number 12345678901 in hex.
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                new TagBucket { EidChipNumber = "8000CE82DFDC1C35", OfficialTag = "UK123456800008" }.Update();
+                connection.Commit();
+            }
+            var bucket = MenuSections.LoadArgs(MenuSections.Cattle_Animals_TagBucket_Index);
+            using (var list = new frmTagBucket(bucket.FormArgs) { FormIndex = bucket.FormType })
+            using (Ui.ShowAsSection(list))
+            {
+                list.GetMainGrid().Rows.Single().Selected = true;
+                Ui.Working<frmHexConvertor>(convert =>
+                {
+                    Ui.WaitFor(() => Find<Control>(convert, "btnCancel").Text == "Close");
+                    Ui.Click(convert, "btnCancel");
+                }, () => Ui.Menu(list.GetMainGrid().ContextMenuStrip, "Management", "HEX Convertor..."));
+            }
+            Assert.Equal("0826012345678901", TagBucketFactory.LoadOfficial("UK123456800008").EidChipNumber);
+        }
+    }
 }
