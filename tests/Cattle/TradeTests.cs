@@ -53,4 +53,39 @@ namespace RalveLia.Tests.Cattle
             }
         }
     }
+
+    /// <summary>A trade movement edited (a farm of its own, so the list above stays as it is).</summary>
+    public class TradeEditTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void EditingABoughtInTradeKeepsItsPriceAsACost()
+        {
+            var farm = new CattleFarm();
+            // The bought-in side of a trade, as the Add Trade dialog saves it: its price as a cost.
+            var animal = new Animal { Eartag = "UK123456900009", Breed = "LIM", DateOfBirth = DateTime.Today.AddYears(-2) };
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                animal.Update();
+                new Trade { Animal = animal, MovementDate = DateTime.Today, MovedFrom = farm.Market.LocationId, MovedTo = farm.Home.LocationId, MovementDirection = 1, TradePrice = -250m }.Update();
+                animal.ReSync();
+                connection.Commit();
+            }
+
+            // Only the reference changed.
+            var trades = MenuSections.LoadArgs(MenuSections.CattleTradeIndex);
+            using (var list = new frmTrade(trades.FormArgs) { FormIndex = trades.FormType })
+            using (Ui.ShowAsSection(list))
+            {
+                var grid = list.GetMainGrid();
+                grid.Rows.Single().Selected = true;
+                Ui.Working<frmEditTrade>(edit =>
+                {
+                    CattleFarm.Find<System.Windows.Forms.Control>(edit, "txtTradeReference").Text = "T2";
+                    Ui.Click(edit, "btnSave");
+                }, () => Ui.Menu(grid.ContextMenuStrip, "View/Edit Trade..."));
+            }
+            Assert.Equal(("T2", -250m), TradeFactory.LoadAll().Select(t => (t.TradeReference, t.TradePrice)).Single());
+        }
+    }
 }
