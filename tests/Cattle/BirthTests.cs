@@ -153,4 +153,39 @@ namespace RalveLia.Tests.Cattle
             Assert.DoesNotContain(AnimalFactory.LoadAll(), a => calves.Contains(a.Eartag));
         }
     }
+
+    public class EditBirthTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void NotesTypedOnTheBirthAreSaved()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = farm.PurchaseAndSelect(screen, "UK123456100001", CattleStatus.Cow, DateTime.Today.AddYears(-4));
+                Ui.Working<frmAddBirth>(birth =>
+                {
+                    Next(birth);
+                    Find<EartagEditor>(birth, "tagCalf").Eartag = "UK123456200002";
+                    Find<UltraOptionSet>(birth, "optSex").Value = 2;
+                    Find<IntDropDown>(birth, "ddTwinStatus").Value = TwinStatus.Single;
+                    Finish(birth);
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Calving... (C)"));
+            }
+            var births = MenuSections.LoadArgs(MenuSections.Cattle_Births_Index);
+            using (var list = new frmBirth(births.FormArgs) { FormIndex = births.FormType })
+            using (Ui.ShowAsSection(list))
+            {
+                list.GetMainGrid().Rows.Single().Selected = true;
+                Ui.Working<frmEditBirth>(edit =>
+                {
+                    Find<UltraTextEditor>(edit, "txtNotes1").Text = "Calved unaided at night";
+                    Ui.Click(edit, "btnSave");
+                }, () => Ui.Menu(list.GetMainGrid().ContextMenuStrip, "View/Edit Birth..."));
+            }
+            Assert.Equal("Calved unaided at night", BirthFactory.LoadAll().Single().EventNotes);
+        }
+    }
 }
