@@ -129,4 +129,22 @@ namespace RalveLia.Tests.Cattle
             }
         }
     }
+
+    public class BatchListingTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void SelectReportWithNoBatchChosenOpensNothing()
+        {
+            new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                Ui.Working<RalveLia.Cattle.AnimalItems.frmBatchListing>(listing =>
+                {
+                    // No batch saved yet, so none is chosen.
+                    Ui.Menu(Find<UltraGrid>(listing, "gridBatch").ContextMenuStrip, "Reports", "Select Report...");
+                    listing.Close();
+                }, () => Find<Button>(screen, "btnOpenBatch").PerformClick());
+        }
+    }
 }
