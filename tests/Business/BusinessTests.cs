@@ -49,5 +49,23 @@ namespace RalveLia.Tests.Business
             var update = Globals.BusinessDetails.Cattle.AutomaticCalfUpdate;
             Assert.Equal((true, 14), (update.UpdateBull, update.BullAge));
         }
+
+        [Fact]
+        public void OptionsHeiferCalfAgeOf30MonthsIsKeptWhenTheBusinessIsOpenedAgain()
+        {
+            // Tools > Options: heifer calves become heifers at 30 months; Save.
+            using (var main = new frmRalveLia())
+            {
+                main.Show();
+                Ui.Working<frmOptions>(options =>
+                {
+                    ((ValraLin.Controls.NumberEditors.PaddedEditor)options.Controls.Find("numCalfUpdateHeifer", true)[0]).Value = 30;
+                    Ui.Click(options, "btnSave");
+                }, () => Ui.Menu(main, "&Tools", "&Options..."));
+            }
+
+            Globals.ChangeBusiness(Globals.Profile);
+            Assert.Equal(30, Globals.BusinessDetails.Cattle.AutomaticCalfUpdate.HeiferAge);
+        }
     }
 }
