@@ -124,6 +124,31 @@ namespace RalveLia.Tests.Cattle
         }
 
         [Fact]
+        public void LegacyDatamarsFileImportSavesAUkChipToTheTagBucket()
+        {
+            // Tools > Options > Tag Bucket (legacy): a Datamars file of one UK chip, 826 012345600001,
+            // as its hex code and the eartag.
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllText(file, "0000CE82DFDAE801,UK123456700007\r\n");
+            using (var main = new frmRalveLia())
+            {
+                main.Show();
+                Ui.Working<RalveLia.frmOptions>(options =>
+                {
+                    Ui.Working<frmAddTagBucketLegacy>(legacy =>
+                    {
+                        Find<IntDropDown>(legacy, "ddFormat").Value = TagBucketFormat.Datamars;
+                        ChooseFile(file, () => Next(legacy));
+                        Ui.WaitFor(() => legacy.Status == "Tag Bucket Imported" || legacy.Controls.OfType<ValraLin.Forms.DialogError.ErrorPanel>().Any());
+                        Ui.Click(legacy, "btnCancel");
+                    }, () => RalveLia.Tests.Start.ImporterTests.Link(options, "lnkCattleTagBucketLegacy"));
+                    Ui.Click(options, "btnCancel");
+                }, () => Ui.Menu(main, "&Tools", "&Options..."));
+            }
+            Assert.Equal("UK123456700007", TagBucketFactory.LoadEidChip("0826012345600001")?.OfficialTag);
+        }
+
+        [Fact]
         public void CreateTagBucketPairsTheChipTheReaderSendsWithTheEartagTyped()
         {
             // The HR5 in listening mode: the stand-in reader sends its read unasked once the port
