@@ -51,4 +51,32 @@ namespace RalveLia.Tests.Contacts
             }
         }
     }
+
+    public class HoldingMergeTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void MergingHoldingsKeepsTheNotesOfTheHoldingKept()
+        {
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                new Holding { HoldingName = "Hill Farm", HoldingNumber = "123456789", HoldingNotes = "Notes of Hill Farm" }.Update();
+                new Holding { HoldingName = "Low Farm", HoldingNumber = "987654321", HoldingNotes = "Notes of Low Farm" }.Update();
+                connection.Commit();
+            }
+            RalveLia.Data.Globals.ResetHoldings();
+            var item = MenuSections.LoadArgs(MenuSections.Contacts_Holdings_Index);
+            using (var screen = new frmHolding(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = screen.GetMainGrid();
+                foreach (var row in grid.Rows)
+                    row.Selected = true;
+                Ui.Working<frmMergeHolding>(merge => Ui.Click(merge, "btnSave"), () => Ui.Menu(grid.ContextMenuStrip, "Management", "Merge Holdings..."));
+            }
+            // The holding kept is saved with its own notes, not with the blank notes page.
+            var kept = HoldingFactory.LoadAll().Single();
+            Assert.Equal("Notes of " + kept.HoldingName, kept.HoldingNotes);
+        }
+    }
 }
