@@ -175,6 +175,44 @@ namespace RalveLia.Tests.Cattle
             Assert.Matches(@"Cow\s+0\s+0\s+1\s+0\s+0\s+1", printed);
         }
 
+        [Fact]
+        public void WeightCardLeavesDaysAndGainBlankForASteerNotWeighed()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            string printed = null;
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                // A steer never weighed, listed after the one weighed.
+                farm.Purchase(screen, "UK123456600006", CattleStatus.Steer, DateTime.Today.AddMonths(-14));
+                var grid = farm.PurchaseAndSelect(screen, "UK123456500005", CattleStatus.Steer, DateTime.Today.AddMonths(-14));
+                // Weighed today at 400 kg and ten days on at 415 kg: 10 days, 1.50 kg a day.
+                foreach (var (days, kg) in new[] { (0, "400"), (10, "415") })
+                    Ui.Working<RalveLia.Cattle.WeightItems.frmAddWeight>(weigh =>
+                    {
+                        CattleFarm.Find<ValraLin.Controls.Editors.DateEditor>(weigh, "dtpWeight").Value = DateTime.Today.AddDays(days);
+                        CattleFarm.Next(weigh);
+                        Application.DoEvents();
+                        Sheep.SheepFarm.Type(CattleFarm.Find<Infragistics.Win.UltraWinGrid.UltraGrid>(weigh, "gridAnimals"), 0, "WeightValue", kg);
+                        CattleFarm.Finish(weigh);
+                    }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Weigh...(W)"));
+                foreach (var row in grid.Rows)
+                    row.Selected = true;
+                Ui.Working<RalveLia.Cattle.AnimalItems.frmReport>(chooser =>
+                {
+                    var tabs = CattleFarm.Find<UltraTabControl>(chooser, "tbcTabs");
+                    tabs.SelectedTab = tabs.Tabs["Weight"];
+                    printed = Ui.Printed(() => Ui.Working<RalveLia.Cattle.Reports.WeightCard.frmWeightCard>(options => Ui.Click(options, "btnSave"),
+                        All<ImageButton>(tabs.Tabs["Weight"].TabPage).First(b => (int)b.Tag == 123).PerformClick), true);
+                    chooser.Close();
+                }, () => CattleFarm.Find<Button>(screen, "btnReports").PerformClick());
+            }
+            // Days and DLWG print on the second weighing only, not again on the steer never weighed.
+            Assert.Matches(@"415\.00\s+\+15\.00\s+10\s+1\.50", printed);
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(printed, @"\b10\s+1\.50\b"));
+        }
+
         static IEnumerable<T> All<T>(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => (c is T t ? new[] { t } : new T[0]).Concat(All<T>(c)));
     }
 }
