@@ -293,7 +293,7 @@ namespace RalveLia.Cattle.DeathItems
         // column 1 the on-farm error.
         foreach (var item in extensions)
         {
-          var row = FindRow(item);
+          var row = gridAnimals.Rows.Cast<UltraGridRow>().FirstOrDefault(r => ReferenceEquals(r.ListObject, item));
 
           if (item.DateOfBirth > dtpDeath.Value)
           {
@@ -336,19 +336,6 @@ namespace RalveLia.Cattle.DeathItems
 
       this.Status = string.Empty;
       return CheckValidation(Page.Animals);
-    }
-
-    private UltraGridRow FindRow(DeathExtension item)
-    {
-      foreach (var row in gridAnimals.Rows)
-      {
-        if (ReferenceEquals(row.ListObject, item))
-        {
-          return row;
-        }
-      }
-
-      return null;
     }
 
     /// <summary>
