@@ -186,8 +186,8 @@ namespace RalveLia.Data.Land
                 if (this.cropStatus == value) { return; }
                 this.cropStatus = value;
                 this.dirty = true;
-                // Re-derives the active mode from the new status only while activeDataMode is 0.
-                if (this.activeDataMode == 0)
+                // Re-derives the active mode from the new status only while dataMode is 0.
+                if (this.dataMode == 0)
                 {
                     this.activeDataMode = this.cropStatus == 1 ? 1 : 2;
                 }

@@ -118,9 +118,8 @@ namespace RalveLia.Data.Land
                 }
                 this.operationStatus = value;
                 this.dirty = true;
-                // activeDataMode always holds Plan or Action once DataMode has been set, so
-                // changing the status afterwards leaves the active mode as it was.
-                if (this.activeDataMode == (int)ApplyMode.Auto)
+                // Re-derives the active mode from the new status only while dataMode is Auto.
+                if (this.dataMode == (int)ApplyMode.Auto)
                 {
                     this.activeDataMode = this.operationStatus == (int)PlanStatus.Plan ? (int)ApplyMode.Plan : (int)ApplyMode.Action;
                 }
