@@ -3931,7 +3931,7 @@ namespace RalveLia.Data.Land
                             case 1:
                             case 2:
                             case 3:
-                                return new NitrogenRequirement(120);
+                                return new NitrogenRequirement(120, notes);
 
                             case 4:
                                 return new NitrogenRequirement(80);
@@ -3946,19 +3946,19 @@ namespace RalveLia.Data.Land
 
                     // Peaty soil gives 40 to 80 whatever the SNS index.
                     case 6:
-                        return new NitrogenRequirement(40, 80);
+                        return new NitrogenRequirement(40, 80, notes);
 
                     default:
                         switch (snsIndex)
                         {
                             case 0:
-                                return new NitrogenRequirement(220);
+                                return new NitrogenRequirement(220, notes);
 
                             case 1:
-                                return new NitrogenRequirement(190);
+                                return new NitrogenRequirement(190, notes);
 
                             case 2:
-                                return new NitrogenRequirement(160);
+                                return new NitrogenRequirement(160, notes);
 
                             case 3:
                                 return new NitrogenRequirement(120);
