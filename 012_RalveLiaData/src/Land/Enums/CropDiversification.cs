@@ -113,6 +113,8 @@ namespace RalveLia.Data.Land.Enums
                     return "Solanaceae";
                 case SecaleWinter:
                     return "Secale, winter (Rye)";
+                case SecaleSpring:
+                    return "Secale, spring (Rye)";
                 case TriticosecaleWinter:
                     return "Triticosecale, winter (Triticale)";
                 case TriticosecaleSpring:
@@ -165,7 +167,6 @@ namespace RalveLia.Data.Land.Enums
             result.Add(Pisum, "Pisum (Peas)");
             result.Add(Solanaceae, "Solanaceae");
             result.Add(SecaleWinter, "Secale, winter (Rye)");
-            // The spring rye entry is the only way SecaleSpring gets a label here.
             result.Add(SecaleSpring, "Secale, spring (Rye)");
             result.Add(TriticosecaleWinter, "Triticosecale, winter (Triticale)");
             result.Add(TriticosecaleSpring, "Triticosecale, spring (Triticale)");
