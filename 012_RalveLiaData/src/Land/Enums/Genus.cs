@@ -257,6 +257,7 @@ namespace RalveLia.Data.Land.Enums
             result.Add(Daucus, "Daucus (Carrotts)");
             result.Add(Apium, "Apium (Celery)");
             result.Add(Prunus, "Prunus");
+            result.Add(Malus, "Malus (Apples)");
             result.Add(Trifolium, "Trifolium (Clover)");
             result.Add(Cucurbita, "Cucurbita (Squash)");
             result.Add(Phaseolus, "Phaseolus (Green Beans)");
@@ -272,11 +273,13 @@ namespace RalveLia.Data.Land.Enums
             result.Add(Avena, "Avena (Oats)");
             result.Add(Petroselinum, "Petroselinum (Parsley)");
             result.Add(Pastinaca, "Pastinaca (Parsnips)");
+            result.Add(Pyrus, "Pyrus (Pears)");
             result.Add(Pisum, "Pisum (Peas)");
             result.Add(SolanumTuberosum, "Solanum Tuberosum (Potatoes)");
             result.Add(Raphanus, "Raphanus (Radishes)");
             result.Add(Secale, "Secale (Rye)");
             result.Add(Fragaria, "Fragaria (Strawberries)");
+            result.Add(Triticosecale, "Triticosecale (Triticale)");
             result.Add(Vitis, "Vitis (Vines)");
             result.Add(Triticum, "Triticum (Wheat)");
             result.Add(Salix, "Salix (Willow)");
@@ -289,6 +292,7 @@ namespace RalveLia.Data.Land.Enums
             result.Add(Manihot, "Manihot (Cassava)");
             result.Add(Sechium, "Sechium");
             result.Add(Theobroma, "Theobroma (Cacao)");
+            result.Add(Cocos, "Cocos (Coconut)");
             result.Add(Vigna, "Vigna");
             result.Add(Colocasia, "Colocasia");
             result.Add(Solanum, "Solanum");
