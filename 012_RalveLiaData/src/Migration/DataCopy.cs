@@ -142,8 +142,8 @@ namespace RalveLia.Data.Migration
 			{
 				conn.Open();
 				// Relationships are collected first and dropped afterward, so the system table is
-				// not read while it is being changed. A duplicate relationship name makes Add
-				// throw.
+				// not read while it is being changed. A relationship spanning several columns is
+				// kept once.
 				var dict = new System.Collections.Generic.Dictionary<string, string>();
 				using (var cmd = conn.CreateCommand())
 				{
@@ -152,7 +152,7 @@ namespace RalveLia.Data.Migration
 					{
 						while (reader.Read())
 						{
-							dict.Add((string)reader["szRelationship"], (string)reader["szObject"]);
+							dict[(string)reader["szRelationship"]] = (string)reader["szObject"];
 						}
 					}
 				}
