@@ -128,15 +128,15 @@ namespace RalveLia.Data.Nvz.ManureStorage
 
 
         /// <summary>
-        /// Despite the name, this skips the pig group and still includes poultry. It returns
-        /// cattle, poultry and other (32 rows).
+        /// Skips the poultry group. It returns
+        /// cattle, pig and other (33 rows).
         /// </summary>
         public static BatchableList<Livestock> CreateNotPoultry()
         {
             var result = new BatchableList<Livestock>();
 
             result.AddRange(CreateCattle());
-            result.AddRange(CreatePoultry());
+            result.AddRange(CreatePig());
             result.AddRange(CreateOther());
 
             return result;
