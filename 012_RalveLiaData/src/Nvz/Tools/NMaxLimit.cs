@@ -13,6 +13,7 @@ namespace RalveLia.Data.Nvz.Tools
     public class NMaxLimit
     {
         private readonly Dictionary<int, decimal> cropTotal;
+        private readonly Dictionary<int, decimal> cropWeightedTotal;
         private readonly Dictionary<int, decimal> cropArea;
         private readonly Dictionary<int, int> cropCount;
         private readonly Dictionary<int, decimal> manureNitrogen;
@@ -21,6 +22,7 @@ namespace RalveLia.Data.Nvz.Tools
         public NMaxLimit()
         {
             cropTotal = NMaxCropGroup.CreateDecimalDictionary();
+            cropWeightedTotal = NMaxCropGroup.CreateDecimalDictionary();
             cropArea = NMaxCropGroup.CreateDecimalDictionary();
             cropCount = NMaxCropGroup.CreateIntegerDictionary();
             fertiliserNitrogen = NMaxCropGroup.CreateDecimalDictionary();
@@ -39,9 +41,10 @@ namespace RalveLia.Data.Nvz.Tools
 
             CropResults r = NMax(c);
 
-            // The limit per hectare is summed here and averaged later by count, so every crop in a
-            // group carries equal weight whatever its area.
+            // The limit per hectare is summed here, and also summed weighted by area, so that each
+            // crop in a group carries weight in proportion to its area.
             cropTotal[group] = cropTotal[group] + r.AdjustedLimited;
+            cropWeightedTotal[group] = cropWeightedTotal[group] + r.AdjustedLimited * c.CropArea;
             cropArea[group] = cropArea[group] + c.CropArea;
             cropCount[group]++;
 
@@ -117,7 +120,10 @@ namespace RalveLia.Data.Nvz.Tools
                 }
             }
 
-            // For example, two crops with limits of 220 and 260 give (220 + 260) / 2 = 240.
+            // For example, limits of 220 on 2 ha and 260 on 8 ha give (440 + 2080) / 10 = 252.
+            if (cropArea[cropGroup] != 0)
+                return cropWeightedTotal[cropGroup] / cropArea[cropGroup];
+
             return cropTotal[cropGroup] / (decimal)cropCount[cropGroup];
         }
 
@@ -147,9 +153,9 @@ namespace RalveLia.Data.Nvz.Tools
             if (cropCount[cropGroup] == 0)
                 return 0;
 
-            // The averaged limit per hectare times the total area gives a total amount, comparable
-            // with the nitrogen totals. For example, 240 × 10 gives 2400.
-            return (cropTotal[cropGroup] / (decimal)cropCount[cropGroup]) * cropArea[cropGroup];
+            // Each limit per hectare times its own area, summed, gives a total amount, comparable
+            // with the nitrogen totals. For example, 220 × 2 + 260 × 8 gives 2520.
+            return cropWeightedTotal[cropGroup];
         }
 
         /// <summary>
