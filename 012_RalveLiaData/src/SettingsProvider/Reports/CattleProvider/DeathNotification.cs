@@ -7,7 +7,7 @@ namespace RalveLia.Data.SettingsProvider.Reports.CattleProvider
     /// </summary>
     public sealed class DeathNotification
     {
-        [DefaultValue(3)]
+        [DefaultValue(999)]
         public int Country { get; set; } = 999;
     }
 }
