@@ -76,6 +76,14 @@ namespace RalveLia.Data.Sheep
                 toDelete.AddRange(SlaughterTags);
             }
 
+            if (Storage == Enums.TagStorage.Tags)
+            {
+                //  Tags that are deleted and were not reassigned to another group.
+                toDelete.AddRange(IndividualTags.Where(item => item.VisualTag.Empty()));
+                // A zero quantity marks a slaughter tag for deletion.
+                toDelete.AddRange(SlaughterTags.Where(item => item.Qty == 0));
+            }
+
             //  do the deleteions before saving.
             foreach (DataItem item in toDelete.Where(item => !item.IsFresh)) { item.DeleteAndUpdate(); }
 
@@ -94,9 +102,6 @@ namespace RalveLia.Data.Sheep
             int currentProgress = 0;
             // Two progress steps per tag: one for saving it and one for resyncing its animal.
             int maxProgress = IndividualTags.Count * 2;
-
-            //  Tags that are deleted and were not reassigned to another group.
-            toDelete.AddRange(IndividualTags.Where(item => item.VisualTag.Empty()));
 
             List<Animal> syncAnimals = new List<Animal>();
             List<string> syncDelete = new List<string>();
@@ -159,10 +164,6 @@ namespace RalveLia.Data.Sheep
                 stag.GroupId = groupId;
                 stag.Update();
             }
-
-            // A zero quantity marks a slaughter tag for deletion; these are queued after the
-            // deletions ran, so they are only removed on the next save.
-            toDelete.AddRange(SlaughterTags.Where(item => item.Qty == 0));
         }
         private void SaveComments(string groupId)
         {

@@ -355,7 +355,10 @@ namespace RalveLia.Sheep.EartagItems
         public void Save(string groupId, Action<int> progress)
         {
             // toDelete is passed by ref so that Save can act on the items removed since loading,
-            // and it may replace the list.
+            // and it may replace the list. Stored tags cleared in the grids are left out of
+            // TagBundle(), so they are queued for deletion here.
+            toDelete.AddRange(individuals.Where(item => item.VisualTag == string.Empty));
+            toDelete.AddRange(slaughters.Where(item => item.Qty <= 0));
             TagBundle().Save(groupId, ref toDelete, progress);
         }
 
