@@ -837,7 +837,7 @@ namespace RalveLia.Data.Cattle
                 medicine = medicines.FirstOrDefault(med => med.ProductId == productUsage.ProductId);
                 if ((medicine?.AntibioticConcentration ?? 0) == 0)
                     medicineTotal += 0;
-                else if (productUsage.QtyUsedUnit == 0)
+                else if (ValraLin.Data.Units.IsCompatible(productUsage.QtyUsedUnit, 0))
                     medicineTotal += ValraLin.Data.Units.Convert(productUsage.QtyUsedUnit, productUsage.QtyUsed, 0) * (medicine.AntibioticConcentration);
                 else if (ValraLin.Data.Units.IsCompatible(productUsage.QtyUsedUnit, 102))
                     medicineTotal += ValraLin.Data.Units.Convert(productUsage.QtyUsedUnit, productUsage.QtyUsed, 102) * (medicine.AntibioticConcentration);

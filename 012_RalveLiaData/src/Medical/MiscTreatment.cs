@@ -539,12 +539,12 @@ namespace RalveLia.Data.Medical
                 // A usage whose product is not among the loaded medicines gets concentration 0 and
                 // contributes nothing.
                 var antibioticConcentration = medicines.FirstOrDefault(med => med.ProductId == productUsage.ProductId)?.AntibioticConcentration ?? 0;
-                // The quantity is converted to one unit before multiplying: unit 0 stays 0, a unit
-                // compatible with 102 goes to 102, and anything else goes to 200. For example, a
-                // converted quantity of 10 at concentration 0.2 adds 2.
+                // The quantity is converted to one unit before multiplying: a unit compatible with 0
+                // goes to 0, one compatible with 102 goes to 102, and anything else goes to 200. For
+                // example, a converted quantity of 10 at concentration 0.2 adds 2.
                 if (antibioticConcentration == 0)
                     antibioticAmount += 0;
-                else if (productUsage.QtyUsedUnit == 0)
+                else if (ValraLin.Data.Units.IsCompatible(productUsage.QtyUsedUnit, 0))
                     antibioticAmount += ValraLin.Data.Units.Convert(productUsage.QtyUsedUnit, productUsage.QtyUsed, 0) * antibioticConcentration;
                 else if (ValraLin.Data.Units.IsCompatible(productUsage.QtyUsedUnit, 102))
                     antibioticAmount += ValraLin.Data.Units.Convert(productUsage.QtyUsedUnit, productUsage.QtyUsed, 102) * antibioticConcentration;

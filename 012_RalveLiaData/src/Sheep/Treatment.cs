@@ -620,7 +620,7 @@ namespace RalveLia.Data.Sheep
                 // before it is multiplied by the concentration. The result therefore depends on
                 // which of these units the usage is compatible with. A change to these unit
                 // numbers changes the stored totals and the rows picked by WhereAntibioticBetween.
-                if (source.QtyUsedUnit == 0)
+                if (Units.IsCompatible(source.QtyUsedUnit, 0))
                 {
                     sum += Units.Convert(source.QtyUsedUnit, source.QtyUsed, 0) * concentration;
                 }
