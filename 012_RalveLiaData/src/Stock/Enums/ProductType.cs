@@ -34,6 +34,9 @@ namespace RalveLia.Data.Stock.Enums
                 case SheepDip:
                     return "Sheep Dip";
 
+                case Supplement:
+                    return "Supplement";
+
                 case Seed:
                     return "Seed";
 
@@ -74,6 +77,9 @@ namespace RalveLia.Data.Stock.Enums
                 case SheepDip:
                     return "Sheep Dips";
 
+                case Supplement:
+                    return "Supplements";
+
                 case Seed:
                     return "Seeds";
 
@@ -108,6 +114,7 @@ namespace RalveLia.Data.Stock.Enums
             DisplayPairList<int> result = new DisplayPairList<int>();
             result.Add(Medicine, ToString(Medicine));
             result.Add(SheepDip, ToString(SheepDip));
+            result.Add(Supplement, ToString(Supplement));
             result.Add(Seed, ToString(Seed));
             result.Add(Fertiliser, ToString(Fertiliser));
             result.Add(Spray, ToString(Spray));
