@@ -106,10 +106,17 @@ namespace RalveLia.Data.Stock {
 		}
 
 		/// <summary>
-		/// Replacing the recipe does not mark the mix dirty, yet the saved fkRecipeId comes from
+		/// Replacing the recipe marks the mix dirty, since the saved fkRecipeId comes from
 		/// it.
 		/// </summary>
-		public FeedRecipe Recipe { get { return recipe; } set { recipe = value; } }
+		public FeedRecipe Recipe {
+			get { return recipe; }
+			set {
+				if(recipe == value) return;
+				recipe = value;
+				dirty = true;
+			}
+		}
 
 		/// <summary>
 		/// Comes from the recipe object; the fkRecipeId field is not used for saving.
