@@ -64,10 +64,10 @@ namespace RalveLia.Data.Stock.Hse
                 }
             }
 
-            // Ignore leaves out members at their CLR default, so a '\0' LERAP category is not
-            // written and reads back with the property's initial value.
+            // Include writes members even at their CLR default, so a '\0' LERAP category is
+            // written and reads back as the same value.
             string json = Newtonsoft.Json.JsonConvert.SerializeObject(HsePesticides, Newtonsoft.Json.Formatting.Indented,
-                                                                new Newtonsoft.Json.JsonSerializerSettings { DefaultValueHandling = Newtonsoft.Json.DefaultValueHandling.Ignore });
+                                                                new Newtonsoft.Json.JsonSerializerSettings { DefaultValueHandling = Newtonsoft.Json.DefaultValueHandling.Include });
             // The tick-count suffix gives each run a new file in the Personal folder. Load reads
             // an embedded resource named HsePestisideDb.txt instead.
             File.WriteAllText(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal),
@@ -141,7 +141,9 @@ namespace RalveLia.Data.Stock.Hse
                 string data = WebUtility.HtmlDecode(webClient.DownloadString(url));
                 // The value starts a fixed 56 characters past the start of the marker and runs to
                 // the next '<'. If no '<' follows, the indexer throws.
-                int i = data.IndexOf("<td class=\"db\">LERAP Category:</td>", StringComparison.CurrentCulture) + 56;
+                int i = data.IndexOf("<td class=\"db\">LERAP Category:</td>", StringComparison.CurrentCulture);
+                if (i < 0) return lerapValue;
+                i += 56;
                 char c = data[i];
                 while (c != '<')
                 {
