@@ -227,9 +227,9 @@ namespace RalveLia.Data.WebServices.Abri
             // Send with mailer select
             var task = System.Threading.Tasks.Task.Run(() => EmailMessage.SendMessage(msg));
 
-            // Task.Run has only just started, so IsFaulted is usually still false here. Reading
-            // task.Result below blocks until the send finishes and rethrows a fault as an
-            // AggregateException.
+            // Wait for the send to finish so that a fault is returned as a failed result.
+            try { task.Wait(); } catch (AggregateException) { }
+
             if (task.IsFaulted)
             {
                 return new AbriSendResult
@@ -360,6 +360,8 @@ namespace RalveLia.Data.WebServices.Abri
 
             // Send with mailer select
             var task = System.Threading.Tasks.Task.Run(() => EmailMessage.SendMessage(msg));
+
+            try { task.Wait(); } catch (AggregateException) { }
 
             if (task.IsFaulted)
             {
@@ -497,6 +499,8 @@ namespace RalveLia.Data.WebServices.Abri
             // Send with mailer select
             var task = System.Threading.Tasks.Task.Run(() => EmailMessage.SendMessage(msg));
 
+            try { task.Wait(); } catch (AggregateException) { }
+
             if (task.IsFaulted)
             {
                 return new AbriSendResult
@@ -608,6 +612,8 @@ namespace RalveLia.Data.WebServices.Abri
 
             // Send with mailer select
             var task = System.Threading.Tasks.Task.Run(() => EmailMessage.SendMessage(msg));
+
+            try { task.Wait(); } catch (AggregateException) { }
 
             if (task.IsFaulted)
             {
