@@ -67,13 +67,13 @@ namespace RalveLia.Data.WebServices.Abri
                                                                                                                                                                 .ToString("#0")).Append("\t");
                 sb.Append(AbriTools.CalvingEaseScore(app.CalvingEase)).Append("\t");
                 // The two surrogate columns hold the surrogate's birth year and breed. Those
-                // values run straight into the next column without their own tab. If the surrogate
-                // cannot be loaded, the fallback "\t" keeps the columns aligned.
+                // values are each followed by their own tab. If the surrogate cannot be loaded,
+                // the columns are left empty so they stay aligned.
                 if (app.Et)
                 {
                     var surrogate = AnimalFactory.Load(app.EtSurrogateDam);
-                    sb.Append(surrogate?.DateOfBirth.Year.ToString() ?? "\t");
-                    sb.Append(surrogate?.Breed ?? "\t");
+                    sb.Append(surrogate?.DateOfBirth.Year.ToString() ?? string.Empty).Append("\t");
+                    sb.Append(surrogate?.Breed ?? string.Empty).Append("\t");
                 }
                 else
                 {
