@@ -11,7 +11,7 @@ namespace RalveLia.Data.WebServices.Breedr.Converters
     {
         public BreedrTimestampConverter() : base()
         {
-            DateTimeFormat = "yyyy/MM/dd HH:mm:ss";
+            DateTimeFormat = "yyyy'/'MM'/'dd HH':'mm':'ss";
         }
     }
     /// <summary>
@@ -31,7 +31,7 @@ namespace RalveLia.Data.WebServices.Breedr.Converters
         {
             decimal num;
             // Anything that cannot be parsed reads back as 0.
-            if (decimal.TryParse(reader.Value.ToString(), out num))
+            if (decimal.TryParse(Convert.ToString(reader.Value), out num))
                 return num;
 
             return 0m;
@@ -45,7 +45,7 @@ namespace RalveLia.Data.WebServices.Breedr.Converters
     {
         public BreedrDateConverter() : base()
         {
-            DateTimeFormat = "yyyy/MM/dd";
+            DateTimeFormat = "yyyy'/'MM'/'dd";
         }
     }
 }
