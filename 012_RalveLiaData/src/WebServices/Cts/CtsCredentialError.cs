@@ -43,7 +43,7 @@ namespace RalveLia.Data.WebServices.Cts
       {
         errorMessage = EnterPasswordForCredentials;
       }
-      else if (credentials.Password.Trim().Empty())
+      else if (credentials.Password.Length > 15)
       {
         errorMessage = PasswordTooLongForCredentials;
       }
