@@ -85,9 +85,9 @@ namespace RalveLia.Data.WebServices.Grassroots
       };
       msg.text = ValraLin.Data.Html.Converter.ToText(msg.html, true);
 
-      // The status is read straight after Task.Run. task.Result waits for completion, but
-      // IsFaulted is checked before that wait.
+      // The send is waited on, so that a fault is returned as a failed result.
       var task = System.Threading.Tasks.Task.Run(() => EmailMessage.SendMessage(msg));
+      try { task.Wait(); } catch (AggregateException) { }
 
       if (task.IsFaulted)
       {
@@ -183,6 +183,7 @@ namespace RalveLia.Data.WebServices.Grassroots
       msg.text = ValraLin.Data.Html.Converter.ToText(msg.html, true);
 
       var task = System.Threading.Tasks.Task.Run(() => EmailMessage.SendMessage(msg));
+      try { task.Wait(); } catch (AggregateException) { }
 
       if (task.IsFaulted)
       {
