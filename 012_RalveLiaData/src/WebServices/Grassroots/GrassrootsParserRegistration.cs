@@ -82,8 +82,8 @@ namespace RalveLia.Data.WebServices.Grassroots
 
                     while (csv.ReadNextRecord())
                     {
-                        // The date header is looked up as "DatOfBirth", while the outgoing files
-                        // write "DateOfBirth". Dates that don't parse fall back to BLANK_DATE.
+                        // The date header is looked up as "DateOfBirth", as the outgoing files
+                        // write it, or as "DatOfBirth". Dates that don't parse fall back to BLANK_DATE.
                         registrations.Add( new GrassrootsParserRegistration
                         {
                              MemberIdent = headers.Contains("MemberID") ? csv["MemberID"] : string.Empty
@@ -91,7 +91,7 @@ namespace RalveLia.Data.WebServices.Grassroots
                             ,Prefix = headers.Contains("Prefix") ? csv["Prefix"] : string.Empty
                             ,Name = headers.Contains("Name") ? csv["Name"] : string.Empty
                             ,Eartag = headers.Contains("Eartag") ? csv["Eartag"] : string.Empty
-                            ,BirthDate = headers.Contains("DatOfBirth") ? DateTime.TryParse(csv["DatOfBirth"], out var dat) ? dat : Constants.BLANK_DATE : Constants.BLANK_DATE
+                            ,BirthDate = DateTime.TryParse(headers.Contains("DateOfBirth") ? csv["DateOfBirth"] : headers.Contains("DatOfBirth") ? csv["DatOfBirth"] : string.Empty, out var dat) ? dat : Constants.BLANK_DATE
                             ,Sex = headers.Contains("Sex") ? csv["Sex"] : string.Empty
                             ,Colour = headers.Contains("Colour") ? csv["Colour"] : string.Empty
                             ,SireName = headers.Contains("SireName") ? csv["SireName"] : string.Empty
