@@ -28,10 +28,10 @@ namespace RalveLia.Data.WebServices.LivestockInformation
         public static string ApiScope => Globals.TestMode ? "https://livestockinformationb2cprod.onmicrosoft.com/apim-cla-ext/user_impersonation" : "https://livestockinformationb2cprod.onmicrosoft.com/apim-cla/user_impersonation";
 
         /// <summary>
-        /// This is a field, so ApiScope is read once at type initialization; a later test-mode
-        /// change does not alter the scopes.
+        /// This is read on each access, so it follows ApiScope; a later test-mode
+        /// change alters the scopes.
         /// </summary>
-        public static string[] ApiScopes = new[] { ApiScope };
+        public static string[] ApiScopes => new[] { ApiScope };
 
         public static int SchemaVersion => 1;
 
