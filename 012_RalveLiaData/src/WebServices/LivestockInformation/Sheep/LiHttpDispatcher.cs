@@ -132,7 +132,7 @@ namespace RalveLia.Data.WebServices.LivestockInformation.Sheep
                 LiGetTransferListResponse transfers = new LiGetTransferListResponse() { Transfers = new List<LiTransferResult>() };
                 // The first page is requested at $skip=0 with $top=50. The date filter is written
                 // with the .ff format, so a time of 10:15:30.456 is sent as 10:15:30.45Z.
-                string url = $"{LiConfiguration.ApiEndpoint}TransferRequests?$top= 50&$filter=requestDate ge {from:yyyy-MM-ddTHH:mm:ss.ffZ}& and requestDate le {to:yyyy-MM-ddTHH:mm:ss.ffZ}  &$expand=*&$skip=0";
+                string url = $"{LiConfiguration.ApiEndpoint}TransferRequests?$top= 50&$filter=requestDate ge {from:yyyy-MM-ddTHH:mm:ss.ffZ} and requestDate le {to:yyyy-MM-ddTHH:mm:ss.ffZ}  &$expand=*&$skip=0";
 
                 // This counts the pages already read. It is used only to build the $skip offset
                 // for the next page.
@@ -170,7 +170,7 @@ namespace RalveLia.Data.WebServices.LivestockInformation.Sheep
                                 // rows and ends the loop.
                                 if (response.Transfers.Count == 50)
                                 {
-                                    url = $"{LiConfiguration.ApiEndpoint}TransferRequests?$top= 50&$filter=requestDate ge {from:yyyy-MM-ddTHH:mm:ss.ffZ}& and requestDate le {to:yyyy-MM-ddTHH:mm:ss.ffZ}  &$expand=*&$skip={++chunk * 50}";
+                                    url = $"{LiConfiguration.ApiEndpoint}TransferRequests?$top= 50&$filter=requestDate ge {from:yyyy-MM-ddTHH:mm:ss.ffZ} and requestDate le {to:yyyy-MM-ddTHH:mm:ss.ffZ}  &$expand=*&$skip={++chunk * 50}";
                                 }
                                 else
                                 {
@@ -246,6 +246,10 @@ namespace RalveLia.Data.WebServices.LivestockInformation.Sheep
                     {
                         LiResponse r = JsonConvert.DeserializeObject<LiResponse>(result.Content);
                         return new LiPostTransferResponse() { Result = 502, Error = r.Error };
+                    }
+                    else if ((int)result.StatusCode < 200 || (int)result.StatusCode > 299)
+                    {
+                        return new LiPostTransferResponse() { Result = 500, Exception = new System.Exception($"HTTP Status {(int)result.StatusCode} - {result.StatusCode}") };
                     }
                     else
                     {
@@ -380,6 +384,10 @@ namespace RalveLia.Data.WebServices.LivestockInformation.Sheep
                         LiResponse r = JsonConvert.DeserializeObject<LiResponse>(result.Content);
                         return new LiPostConfirmationResponse() { Result = 502, Error = r.Error };
                     }
+                    else if ((int)result.StatusCode < 200 || (int)result.StatusCode > 299)
+                    {
+                        return new LiPostConfirmationResponse() { Result = 500, Exception = new System.Exception($"HTTP Status {(int)result.StatusCode} - {result.StatusCode}") };
+                    }
                     else
                     {
                         LiPostConfirmationResponse r = JsonConvert.DeserializeObject<LiPostConfirmationResponse>(result.Content);
@@ -471,6 +479,10 @@ namespace RalveLia.Data.WebServices.LivestockInformation.Sheep
                     {
                         LiResponse r = JsonConvert.DeserializeObject<LiResponse>(result.Content);
                         return new LiPostUndoResponse() { Result = 502, Error = r.Error };
+                    }
+                    else if ((int)result.StatusCode < 200 || (int)result.StatusCode > 299)
+                    {
+                        return new LiPostUndoResponse() { Result = 500, Exception = new System.Exception($"HTTP Status {(int)result.StatusCode} - {result.StatusCode}") };
                     }
                     else
                     {
