@@ -341,8 +341,7 @@ namespace RalveLia.Data.WebServices.ScotEid.ScotMoves
         public static int CountApplicationStatus(int applicationStatus)
         {
             DbParameterList parameters = new DbParameterList();
-            // The status is sent with a String type even though the column holds integers.
-            parameters.Add("@ApplicationStatus", DbType.String, applicationStatus);
+            parameters.Add("@ApplicationStatus", DbType.Int32, applicationStatus);
 
             return factory.LoadScalar(parameters, CreateQuery(factory.SelectCount, factory.WhereApplicationStatus), 0);
         }

@@ -311,7 +311,7 @@ namespace RalveLia.Data.WebServices.ScotEid.ScotMoves
         public static int CountApplicationStatus(int applicationStatus)
         {
             var parameters = new DbParameterList();
-            parameters.Add("@ApplicationStatus", DbType.String, applicationStatus);
+            parameters.Add("@ApplicationStatus", DbType.Int32, applicationStatus);
 
             return factory.LoadScalar<int>
             (
