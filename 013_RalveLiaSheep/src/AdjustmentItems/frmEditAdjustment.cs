@@ -56,7 +56,7 @@ namespace RalveLia.Sheep.AdjustmentItems {
 
 			Adjustment.FlockId = ddFlock.FlockId;
 			Adjustment.EventDate = dtpAdjustmentDate.Value;
-			Adjustment.Qty = numQty.AsInteger;
+			Adjustment.Qty = numQty.AsInteger * Adjustment.Multiplier;
 			Adjustment.Holding = ddHolding.HoldingId;
 			
 
