@@ -141,8 +141,11 @@ namespace RalveLia.Sheep.AnimalItems.EditAnimalPanels
                 }
 
                 // The edit form changes the Weight object in place, and the shared list is not
-                // reloaded. A changed date therefore does not re-sort the list, and the stats use
-                // the existing order.
+                // reloaded. It is re-sorted in place by date so the stats keep reading First and
+                // Last as the earliest and latest weighings.
+                var sorted = weights.OrderBy(item => item.WeightDate).ToList();
+                weights.Clear();
+                weights.AddRange(sorted);
                 chrtWeights.RefreshData();
                 LoadWeightStats();
             }
