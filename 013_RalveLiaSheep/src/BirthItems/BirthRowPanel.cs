@@ -258,7 +258,7 @@ namespace RalveLia.Sheep.BirthItems
                     if (item.Animal.PedigreeRegister.Empty() == false) lamb.PedigreeRegister = item.Animal.PedigreeRegister;
                     if (item.Animal.PedigreeGrade.Empty() == false) lamb.PedigreeGrade = item.Animal.PedigreeGrade;
                     if (item.Animal.PedigreePercentage != 0m) lamb.PedigreePercentage = item.Animal.PedigreePercentage;
-                    if (item.Animal.Colour.Empty() == false) lamb.PedigreeGrade = item.Animal.Colour;
+                    if (item.Animal.Colour.Empty() == false) lamb.Colour = item.Animal.Colour;
                     if (item.Animal.Polled != 0) lamb.Polled = item.Animal.Polled;
                     if (item.Animal.ProductionType != 0) lamb.ProductionType = item.Animal.ProductionType;
                     if (item.Animal.Et == true) lamb.EtRef = item.Animal.EtRef;
