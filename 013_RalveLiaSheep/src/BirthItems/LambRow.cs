@@ -53,7 +53,7 @@ namespace RalveLia.Sheep.BirthItems
             Eartag = lamb.Eartag;
             Sex = lamb.HrGender;
             Weight = lamb.HrWeight;
-            SprayNumber = lamb.HrManagementTag;
+            MTag = lamb.HrManagementTag;
         }
 
         /// <summary>
