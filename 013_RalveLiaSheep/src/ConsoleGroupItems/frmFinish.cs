@@ -28,7 +28,7 @@ namespace RalveLia.Sheep.ConsoleGroupItems
 			Record = new WeightEvent()
 			{
 				Qty = animals.Count,
-				WeightTotal = animals.Average(item => item.ConsoleWeight),
+				WeightTotal = animals.Sum(item => item.ConsoleWeight),
 				WeightMinimum = animals.Min(item => item.ConsoleWeight),
 				WeightMaximum = animals.Max(item => item.ConsoleWeight)
 			};
