@@ -41,6 +41,7 @@ namespace RalveLia.Sheep.ConsoleItems.Outputs
             this.lblScan3.Text = string.Empty;
             this.lblScan4.Text = string.Empty;
             this.lblScan5.Text = string.Empty;
+            this.currentEartag = string.Empty;
         }
 
         public override void OnDataChanged()
