@@ -36,6 +36,7 @@ namespace RalveLia.Sheep.ConsoleItems.Outputs
 		{
 			base.Clear();
 
+			currentEartag = string.Empty;
 			lblScan1.Text = string.Empty;
 			lblScan2.Text = string.Empty;
 			lblScan3.Text = string.Empty;
