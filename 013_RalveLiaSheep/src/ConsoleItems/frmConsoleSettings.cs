@@ -50,7 +50,8 @@ namespace RalveLia.Sheep.ConsoleItems
             // values this comparison would always be false.
             var draftPointsChanged = Data.Settings.Sheep.Console.HighlightWeight != chkHighlightWeight.Checked ||
                                      Data.Settings.Sheep.Console.HighlightDlwg != chkHighlightDlwg.Checked ||
-                                     Data.Settings.Sheep.Console.HighlightScan != chkHighlightScan.Checked;
+                                     Data.Settings.Sheep.Console.HighlightScan != chkHighlightScan.Checked ||
+                                     Data.Settings.Sheep.Console.HighlightBodyCondition != chkHighlightBcs.Checked;
 
             Data.Settings.Sheep.Console.ExistsCheck             = chkCheckAnimalExists.Checked;
 
