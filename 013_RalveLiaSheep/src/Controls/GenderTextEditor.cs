@@ -13,6 +13,15 @@ namespace RalveLia.Sheep.Controls
             CharacterCasing = CharacterCasing.Upper;
         }
 
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+
+            // Only M and F are accepted as typed characters; control characters such as Backspace pass.
+            char c = char.ToUpperInvariant(e.KeyChar);
+            if (!char.IsControl(e.KeyChar) && c != 'M' && c != 'F') e.Handled = true;
+        }
+
         protected override void OnKeyUp(KeyEventArgs e)
         {
             base.OnKeyUp(e);
