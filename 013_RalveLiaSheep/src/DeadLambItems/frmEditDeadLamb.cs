@@ -57,9 +57,10 @@ namespace RalveLia.Sheep.DeadLambItems
       SetHeader("View/Edit Dead Lambs");
 
       dtpDeparture.Value = Death.DepartureDate;
-      // The unit comes from the saved setting, not from the record. 0 shows kg (Each); any other
+      // The unit comes from the record. 0 shows kg (Each); any other
       // value shows lambs (Total).
-      numQty.Mode = Data.Settings.Sheep.DeadLambUnit == 0 ? ValraLin.Controls.NumberEditors.PriceEditor.PriceMode.Each : ValraLin.Controls.NumberEditors.PriceEditor.PriceMode.Total;
+      numQty.Mode = Death.QtyUnit == 0 ? ValraLin.Controls.NumberEditors.PriceEditor.PriceMode.Each : ValraLin.Controls.NumberEditors.PriceEditor.PriceMode.Total;
+      numQty.RawValue = (int)Death.Qty;
       ddMovedFrom.LocationId = Death.MovedFrom;
       ddMovedTo.LocationId = Death.MovedTo;
       ddHaulier.ContactId = Death.Haulier;
