@@ -563,8 +563,8 @@ namespace RalveLia.Sheep.EartagItems
         {
             slaughters.Add(new SlaughterTag {Qty = qty, FlockMark = flockMark});
             TagCounter();
-            // The new flock-mark row is opened for editing on its Description cell.
-            gridSlaughter.ActiveCell = gridSlaughter.Rows.Last().Cells["Description"];
+            // The new flock-mark row is opened for editing on its Qty cell.
+            gridSlaughter.ActiveCell = gridSlaughter.Rows.Last().Cells["Qty"];
             gridSlaughter.PerformAction(UltraGridAction.EnterEditMode);
         }
 
@@ -602,6 +602,7 @@ namespace RalveLia.Sheep.EartagItems
             DialogResult rslt = PhsMessageDialog.Show("Clear Animals",
                 "Would you like to clear the current list of animals", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
             if (rslt != DialogResult.Yes) return rslt;
+            toDelete.AddRange(individuals);
             individuals.Clear();
 
             if (mngr != null) mngr.AnimalQty = 0;
