@@ -481,7 +481,7 @@ namespace RalveLia.Sheep.EventItems
 
 		        // This list is the running set of individually tagged animals. The replay below
 		        // adds to it and removes from it, and each row records its size at that point.
-		        List<Animal> animals = AnimalFactory.LoadOnFarmAt(dtpFrom.Value);
+		        List<Animal> animals = AnimalFactory.LoadOnFarmAt(from.AddDays(-1));
 
 		        // Events are grouped by GroupId and each group yields at most one row, shown
 		        // through its first event. The order matters because FlockTotal is a running sum.
