@@ -165,10 +165,7 @@ namespace RalveLia.Sheep.FlockItems
 
 			using (var form = new frmInventory(holding))
 			{
-				if (form.ShowDialog() == DialogResult.OK)
-				{
-					form.ShowDialog();
-				}
+				form.ShowDialog();
 			}
 		}
 
