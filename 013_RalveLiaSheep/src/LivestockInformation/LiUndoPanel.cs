@@ -72,13 +72,6 @@ namespace RalveLia.Sheep.LivestockInformation
         {
             if (response.Result == 1)
             {
-                BackColor = Color.PaleGreen;
-                picStatus.Image = ValraLin.Images.Size32x32.Normal.Tick;
-                lblStatus.Text = @"Undo Completed Successfully";
-                lblStatus.Font = bold;
-                lblStatus.ForeColor = Color.Black;
-                application.ApplicationStatus = 700;
-                application.Update();
                 //processed status
                 switch (response.RequestStatus)
                 {
