@@ -45,16 +45,18 @@ namespace RalveLia.Sheep.LivestockInformation.MovementReviews
 
         #region event handlers
 
-        private void picSignIn_Click(object sender, EventArgs e)
+        private async void picSignIn_Click(object sender, EventArgs e)
         {
             // FindForm returns null unless the control sits on a form, so the card must be hosted
             // before it can be clicked.
             var result = SignIn(FindForm().Handle);
 
-            // Reading Result blocks the UI thread until the token request finishes. SignInComplete
+            // Awaiting lets the UI thread keep running until the token request finishes. SignInComplete
             // fires only for a successful response, so an unsuccessful one raises nothing and the
             // card stays in place.
-            if (!result.IsFaulted && result.Result.Success)
+            await Task.WhenAny(result);
+
+            if (result.Status == TaskStatus.RanToCompletion && result.Result.Success)
             {
                 OnSignInComplete(EventArgs.Empty);
             }
