@@ -379,11 +379,13 @@ namespace RalveLia.Sheep.LivestockInformation
 
         private void btnCopy_Click(object sender, EventArgs e)
         {
+            if (string.IsNullOrEmpty(txtJson.Text)) return;
             Clipboard.SetText(txtJson.Text);
         }
 
         private void btnCopyCorrelationId_Click(object sender, EventArgs e)
         {
+            if (string.IsNullOrEmpty(lblCorrelationId.Text)) return;
             Clipboard.SetText(lblCorrelationId.Text);
         }
 
