@@ -177,8 +177,8 @@ namespace RalveLia.Sheep.LivestockInformation
 
             LiGetTransferListResponse response = (LiGetTransferListResponse)e.Result;
 
-            // Result 500 carries an Exception; 502 carries only an ErrorMessage.
-            if (response.Result == 500)
+            // Results 500 and 501 carry an Exception; 502 carries only an ErrorMessage.
+            if (response.Result == 500 || response.Result == 501)
             {
                 base.NotifyError(response.Exception);
                 return;
