@@ -74,8 +74,6 @@ namespace RalveLia.Sheep.ManagementGroupItems
 
         private void EditGroup(ManagementGroup group)
         {
-            if (this.gridMain.Selected.Rows.Count != 1) return;
-
             using (var frmEdit = new frmEditManagementGroup(group))
             {
                 // The view is refreshed only when the edit is confirmed.
@@ -188,7 +186,7 @@ namespace RalveLia.Sheep.ManagementGroupItems
                     this.AddGroup();
                     break;
                 case "EditGroup":
-                    if (this.gridMain.Selected.Rows.Count > 0) this.EditGroup((ManagementGroup)this.gridMain.Selected.Rows[0].ListObject);
+                    if (this.gridMain.Selected.Rows.Count == 1) this.EditGroup((ManagementGroup)this.gridMain.Selected.Rows[0].ListObject);
                     break;
                 case "DeleteGroup":
                     this.DeleteGroup(this.gridMain.Selected.Rows.OfType<UltraGridRow>().Select(item => (ManagementGroup)item.ListObject).ToArray());
