@@ -261,6 +261,7 @@ namespace RalveLia.Sheep.ManagementGroupItems
             // This runs after the worker finishes. New animals are added to the underlying list,
             // which the grid's view wraps.
             this.animals.AddRange((List<SprayNumberExtension>)e.Result);
+            this.view.UpdateView();
             this.Status = string.Empty;
         }
 
