@@ -112,6 +112,13 @@ namespace RalveLia.Sheep.MovementItems.Holdings
                         this.Movements.Add(arrive);
                     }
 
+                    if (arrive == null)
+                    {
+                        arrive = new Movement();
+                        arrive.GroupId = this.groupId;
+                        this.Movements.Add(arrive);
+                    }
+
                     // The event type is set here on every pass. A new record's final type
                     // therefore always matches its role, whatever it was given at creation.
                     move.EventType = 132;
@@ -181,7 +188,7 @@ namespace RalveLia.Sheep.MovementItems.Holdings
                     arrive.JourneyDuration = this.pnlLoading.JourneyDuration;
                     arrive.UnloadingDate = this.pnlUnloading.UnloadingDate;
                     arrive.UnloadingTime = this.pnlUnloading.UnloadingFinish;
-                    arrive.FlockName = ddFlockFrom.Text;
+                    arrive.FlockName = ddFlockTo.Text;
                 }
             }
 
