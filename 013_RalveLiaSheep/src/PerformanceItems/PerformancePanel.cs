@@ -69,9 +69,8 @@ namespace RalveLia.Sheep.PerformanceItems
 			// sets.
 			if ( this.gridIndividual.Rows.Count( item => item.Cells["Errors"].Tag != null ) > 0 ) result.Add( new ValidationItem( "There are tags not formatted correctly", ValraLin.Data.Validation.Severity.Error ) );
 
-			// Blank tags also group together, so two or more blank rows give a duplicate message
-			// with an empty key.
-			IEnumerable<IGrouping<string, Lambing>> check = this.individuals.GroupBy( item => item.VisualTag ).Where( g => g.Count() > 1 );
+			// Blank tags are left out, so blank rows never give a duplicate message.
+			IEnumerable<IGrouping<string, Lambing>> check = this.individuals.Where( item => !item.VisualTag.Empty() ).GroupBy( item => item.VisualTag ).Where( g => g.Count() > 1 );
 			result.AddRange( check.Select( d => new ValidationItem( $"Eartag {d.Key} appears in the tag list {d.Count()} times", ValraLin.Data.Validation.Severity.Error ) ) );
 
 			return result;
@@ -85,14 +84,15 @@ namespace RalveLia.Sheep.PerformanceItems
 			// total, so progress may not reach 100 before -1 is sent.
 			int total = this.individuals.Count * 2;
 
+			// Blank rows are queued for deletion before the delete loop below, so their stored
+			// records are deleted in this call.
+			this.toDelete.AddRange( this.individuals.Where( item => item.VisualTag.Empty() ) );
+
 			// Check for records to delete
 			foreach ( Lambing lambing in this.toDelete.Where( item => !item.IsFresh ) )
 			{
 				lambing.DeleteAndUpdate();
 			}
-			// Blank rows are queued for deletion only after the delete loop above has run, so they
-			// are not deleted in this call.
-			this.toDelete.AddRange( this.individuals.Where( item => item.VisualTag.Empty() ) );
 
 			// Animal part ...
 			// First: Check Animal records exist for every tag
@@ -178,7 +178,7 @@ namespace RalveLia.Sheep.PerformanceItems
 			foreach ( ReadItem readItem in readItems )
 			{
 				Lambing lambing = new Lambing( readItem.EarTag );
-				lambing.QtyLive = readItem.QtyBorn;
+				lambing.QtyLive = readItem.QtyBorn < 0 ? readItem.MaleLambs + readItem.FemaleLambs : readItem.QtyBorn;
 				lambing.QtyDied = readItem.UntaggedDead;
 				lambing.QtyMale = readItem.MaleLambs;
 				lambing.QtyFemale = readItem.FemaleLambs;
