@@ -301,7 +301,7 @@ namespace RalveLia.Sheep.RetagItems
         {
             // No merge check runs when the event is MultipleTag before and after the edit. Save
             // skips the relinking in that case too.
-            if (Replacement.RetagMode == Data.Sheep.Enums.RetagMode.MultipleTag && 
+            if ((Data.Sheep.Enums.RetagMode)ddMode.Value == Data.Sheep.Enums.RetagMode.MultipleTag && 
                 preChangeData.Mode == Data.Sheep.Enums.RetagMode.MultipleTag)
             {
                 base.OnSaveClick(e);
