@@ -370,7 +370,7 @@ namespace RalveLia.Sheep.RetainItems
 
 				case Page.Summary:
 					ReSizeForm(384);
-					summaryBox.Fill(numQty.AsInteger, "Date: " + dtpRetain.ShortDate, "From: " + ddFromQty.Text, "To: " + ddToQty.Text);
+					summaryBox.Fill(optTags.Value ? pnlEartags.TotalAnimals : numQty.AsInteger, "Date: " + dtpRetain.ShortDate, "From: " + (optTags.Value ? ddFromTags.Text : ddFromQty.Text), "To: " + (optTags.Value ? ddToTags.Text : ddToQty.Text));
 					break;
 			}
 		}
