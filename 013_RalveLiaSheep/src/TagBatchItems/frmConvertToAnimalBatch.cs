@@ -138,7 +138,7 @@ namespace RalveLia.Sheep.TagBatchItems
             {
                 // The unknown-tags panel is hidden in the designer and is shown only when some
                 // tags were found and some were not.
-                gridUnknown.DataSource = unknown;
+                gridUnknown.DataSource = unknown.Select(item => new { Eartag = item }).ToList();
                 pnlUnknown.Visible = true;
 
                 lnkMessage.Value =
