@@ -311,10 +311,11 @@ namespace RalveLia.Sheep.WeightItems
 					break;
 				case 3:
 					ReSizeForm(384);
-					summaryBox.Fill(weights.Count,
+					List<Weight> tagged = weights.Where(item => !item.VisualTag.Empty()).ToList();
+					summaryBox.Fill(tagged.Count,
 						"Date: " + dtpWeight.ShortDate,
-						"Avg: " + weights.Average(item => item.WeightValue).ToString("#,##0.00") + " kg",
-						"Max: " + weights.Max(item => item.WeightValue).ToString("#,##0.00") + " kg");
+						"Avg: " + tagged.Average(item => item.WeightValue).ToString("#,##0.00") + " kg",
+						"Max: " + tagged.Max(item => item.WeightValue).ToString("#,##0.00") + " kg");
 					break;
 			}
 		}
