@@ -79,6 +79,10 @@ namespace RalveLia.Sheep.WeightItems {
                 AddError(-1, new ValraLin.Validation.ValidationItem($"There are {count} weights that cannot be zero"));
             }
 
+            if (!weights.Any()) {
+                AddError(-1, new ValraLin.Validation.ValidationItem("There are no weights to save"));
+            }
+
             return CheckAllValidation();
         }
 
