@@ -86,12 +86,12 @@ namespace RalveLia.Common.Cattle.BreedSocietyItems.GrassrootsItems
 							// are skipped.
 							Animal animal = AnimalFactory.Load(((string)row["ear_tag"]).Replace("/", ""));
 							if (animal == null) continue;
-							animal.PedigreeNumber = (string) row["brsoc_reg"];
+							animal.PedigreeNumber = Convert.ToString(row["brsoc_reg"]);
 							// An existing pedigree name is kept. For "Alpha Bravo Charlie" the
 							// prefix becomes "Alpha" and the name "Bravo Charlie".
 							if (animal.FullPedigreeName.Empty())
 							{
-								List<string> names = ((string)row["name"]).Split(' ').ToList();
+								List<string> names = Convert.ToString(row["name"]).Split(' ').ToList();
 								if (names.Count > 1)
 								{
 									animal.PedigreePrefix = names[0];
