@@ -31,7 +31,7 @@ namespace RalveLia.Common.Controls.ColourPanels
             this.rightDivider = true;
             this.bottomDivider = false;
             this.year = 2015;
-            this.isValid = true;
+            this.IsValid = true;
         }
 
         /// <summary>
