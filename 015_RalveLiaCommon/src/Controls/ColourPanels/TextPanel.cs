@@ -34,7 +34,7 @@ namespace RalveLia.Common.Controls.ColourPanels
 
 			// Keep these equal to the DefaultValue attributes on the properties. The designer
 			// writes out only values that differ from those defaults.
-			this.backColour = Color.Green;
+			this.BackColour = Color.Green;
 			this.foreColour = Color.White;
 			this.fontSize = 12;
 			this.rightDivider = true;
