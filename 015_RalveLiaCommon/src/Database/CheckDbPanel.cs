@@ -106,7 +106,7 @@ namespace RalveLia.Common.Database
 
             OnValidityChanged();
 
-            return false;
+            return IsValid;
         }
 
         /// <summary>
