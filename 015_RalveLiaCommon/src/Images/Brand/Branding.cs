@@ -21,7 +21,8 @@ namespace RalveLia.Common.Images.Brand
                 try
                 {
                     using ( MemoryStream memoryStream = new MemoryStream( Convert.FromBase64String( Settings.Brand.LargeLogo ) ) )
-                        return Image.FromStream( memoryStream );
+                    using ( Image image = Image.FromStream( memoryStream ) )
+                        return new Bitmap( image );
                 }
                 catch
                 {
