@@ -83,7 +83,7 @@ namespace RalveLia.Common.Land.CropTypeItems
             // Saved on every close, whatever the dialog result. Only custom crop types (negative
             // TypeId) that are switched on are kept, comma-joined: ids -3 and -7 give "-3,-7". If
             // none qualify, an empty string is saved.
-            RalveLia.Data.Settings.Land.CropTypeStaticDropDown = string.Join(",", cropTypes.Where(item => item.ShowInDropDown && item.TypeId < 0).Select(item => item.TypeId));
+            RalveLia.Data.Settings.Land.CropTypeStaticDropDown = string.Join(",", Globals.CropTypes.Where(item => item.ShowInDropDown && item.TypeId < 0).Select(item => item.TypeId));
             RalveLia.Data.Settings.Land.Save();
         }
 
