@@ -600,7 +600,7 @@ private sri.TextBox txtVat;
             // 
             // textBox4
             // 
-            this.textBox4.DataField = "Vat";
+            this.textBox4.DataField = "VAT";
             this.textBox4.Height = 0.25F;
             this.textBox4.Left = 5.625F;
             this.textBox4.Name = "textBox4";
