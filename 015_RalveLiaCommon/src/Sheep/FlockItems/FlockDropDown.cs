@@ -96,9 +96,9 @@ namespace RalveLia.Common.Sheep.FlockItems
         }
         private void dropDown_KeyUp(object sender, KeyEventArgs e)
         {
-            // Delete writes -1, the same value the getter reports when nothing is selected.
+            // Delete clears the value, so the getter reports -1 and Empty reports true.
             if (e.KeyCode == Keys.Delete)
-                FlockId = -1;
+                dropDown.Value = null;
             // Ctrl+F raises Find only when a handler is attached. Every key is still passed to
             // OnKeyUp, so this control's own KeyUp subscribers see it.
             if (Find != null && e.Control && e.KeyCode == Keys.F)
