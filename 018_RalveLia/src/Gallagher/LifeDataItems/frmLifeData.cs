@@ -502,11 +502,11 @@ namespace RalveLia.Gallagher.LifeDataItems
          payload.AppendFormat("<ads:name>{0}</ads:name>", name);
          if (trait.Type == 1)
          {
-            payload.AppendFormat("<ads:value>{0}</ads:value>", value.Truncate(((TextTrait)trait).MaxLength));
+            payload.AppendFormat("<ads:value>{0}</ads:value>", System.Security.SecurityElement.Escape(value.Truncate(((TextTrait)trait).MaxLength)));
          }
          else
          {
-            payload.AppendFormat("<ads:value>{0}</ads:value>", value);
+            payload.AppendFormat("<ads:value>{0}</ads:value>", System.Security.SecurityElement.Escape(value));
          }
          payload.Append("</ads:customLifeTimeData>");
       }
