@@ -384,63 +384,54 @@ namespace RalveLia.Gallagher.SessionItems
     {
       if (EventPerformer.AddSheepDeath(LoadSheep()))
         Session.IncrementActionCount();
-      Session.IncrementActionCount();
     }
 
     private void AddSheepMovement()
     {
       if (EventPerformer.AddSheepMovement(LoadSheep()))
         Session.IncrementActionCount();
-      Session.IncrementActionCount();
     }
 
     private void AddSheepMissing()
     {
       if (EventPerformer.AddSheepMissing(LoadSheep()))
         Session.IncrementActionCount();
-      Session.IncrementActionCount();
     }
 
     private void AddSheepFound()
     {
       if (EventPerformer.AddSheepFound(LoadSheep()))
         Session.IncrementActionCount();
-      Session.IncrementActionCount();
     }
 
     private void AddSheepTagging()
     {
       if (EventPerformer.AddSheepTagging(LoadSheep()))
         Session.IncrementActionCount();
-      Session.IncrementActionCount();
     }
 
     private void AddSheepTreatment()
     {
       if (EventPerformer.AddSheepTreatment(LoadSheep()))
         Session.IncrementActionCount();
-      Session.IncrementActionCount();
     }
 
     private void AddSheepWeight()
     {
       if (EventPerformer.AddSheepWeight(Session, LoadSheep()))
         Session.IncrementActionCount();
-      Session.IncrementActionCount();
     }
 
     private void AddSheepScan()
     {
       if (EventPerformer.AddSheepScan(LoadSheep()))
         Session.IncrementActionCount();
-      Session.IncrementActionCount();
     }
 
     private void AddSheepBcs()
     {
       if (EventPerformer.AddSheepBcs(Session, LoadSheep()))
         Session.IncrementActionCount();
-      Session.IncrementActionCount();
     }
 
     private void AddSheepBatch()
