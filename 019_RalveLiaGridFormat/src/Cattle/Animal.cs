@@ -363,8 +363,7 @@ namespace RalveLia.GridFormat.Cattle
     }
 
     /// <summary>
-    /// Sorts age-at-death cells by the row's DeathDate in reverse date order, following the same
-    /// rules as the birth-date comparer.
+    /// Sorts age-at-death cells by the time from the row's DateOfBirth to its DeathDate.
     /// </summary>
     public class AgeMonthDaysAtDeathComparer : System.Collections.IComparer
     {
@@ -391,9 +390,10 @@ namespace RalveLia.GridFormat.Cattle
             DateTime dod1 = (DateTime)cell1.Row.GetCellValue("DeathDate");
             DateTime dod2 = (DateTime)cell2.Row.GetCellValue("DeathDate");
 
-            // The comparison uses only the death date and not the age at death, so two animals
-            // that died on the same day count as equal, whatever their ages.
-            return -dod1.CompareTo(dod2);
+            // The comparison uses the age at death, from birth date to death date.
+            TimeSpan age1 = dod1 - (DateTime)cell1.Row.GetCellValue("DateOfBirth");
+            TimeSpan age2 = dod2 - (DateTime)cell2.Row.GetCellValue("DateOfBirth");
+            return age1.CompareTo(age2);
         }
     }
 }
