@@ -37,6 +37,8 @@ namespace RalveLia.Home.Cattle
 
         #region Private methods
 
+        private string searchText;
+
         private void Find()
         {
             // An empty search box does nothing, so no query is run.
@@ -55,7 +57,8 @@ namespace RalveLia.Home.Cattle
                 this.picFindLoading.Visible = true;
                 this.btnFind.Visible = false;
 
-                this.findWorker.RunWorkerAsync();
+                this.searchText = this.txtFind.Text;
+                this.findWorker.RunWorkerAsync(this.searchText);
             }
         }
 
@@ -70,8 +73,8 @@ namespace RalveLia.Home.Cattle
 
         private void findWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            // The box text is read from the worker thread.
-            e.Result = AnimalFactory.CountFind(this.txtFind.Text);
+            // The box text is captured on the UI thread and passed in as the argument.
+            e.Result = AnimalFactory.CountFind((string)e.Argument);
         }
 
         private void findWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -90,7 +93,7 @@ namespace RalveLia.Home.Cattle
             {
                 // The list screen is given the typed text, not the count, so it runs its own
                 // search.
-                this.Navigate(new FormNavigationItem(20100, new FormLoadArgs(32, new System.Collections.Generic.List<object> { this.txtFind.Text })));
+                this.Navigate(new FormNavigationItem(20100, new FormLoadArgs(32, new System.Collections.Generic.List<object> { this.searchText })));
             }
 
             // The button is restored on every path, including after an error.
