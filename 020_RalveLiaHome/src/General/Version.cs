@@ -55,8 +55,8 @@ namespace RalveLia.Home.General {
 		protected override void OnButtonClick(EventArgs e) {
 			base.OnButtonClick(e);
 			
-			// Stays true after the click, so any later check that finds a new version also starts
-			// the update.
+			// Set for the check this click starts; the callback clears it once the result arrives,
+			// so later background checks do not start the update.
 			autorun = true;
 			LoadEmpty();
 			Updater.Instance.Check();
@@ -106,6 +106,7 @@ namespace RalveLia.Home.General {
 							break;
 					}
 					
+					autorun = false;
 					items.Add(result);
 
 					// A failed rebind here is swallowed so a late callback cannot throw out of the
