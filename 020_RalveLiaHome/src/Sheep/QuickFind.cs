@@ -20,6 +20,8 @@ namespace RalveLia.Home.Sheep
 {
     public partial class QuickFind : Tile
     {
+        private string findText;
+
         public QuickFind()
         {
             this.InitializeComponent();
@@ -47,6 +49,7 @@ namespace RalveLia.Home.Sheep
                 this.txtFind.StyleSetName = string.Empty;
                 this.picFindLoading.Visible = true;
                 this.btnFind.Visible = false;
+                this.findText = this.txtFind.Text;
                 this.findWorker.RunWorkerAsync();
             }
         }
@@ -60,9 +63,9 @@ namespace RalveLia.Home.Sheep
 
         private void findWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Runs off the UI thread, yet reads txtFind.Text directly; it only counts matches, and
-            // the list is opened afterwards.
-            e.Result = AnimalFactory.CountFind(txtFind.Text);
+            // Runs off the UI thread, using the text captured when the search started; it only
+            // counts matches, and the list is opened afterwards.
+            e.Result = AnimalFactory.CountFind(this.findText);
         }
 
         private void findWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -79,7 +82,7 @@ namespace RalveLia.Home.Sheep
             else
             {
                 // The list is opened with the same text that was counted.
-                this.Navigate(new FormNavigationItem(31700, new FormLoadArgs(1, new List<object>() { this.txtFind.Text })));
+                this.Navigate(new FormNavigationItem(31700, new FormLoadArgs(1, new List<object>() { this.findText })));
             }
 
             // Restored on every outcome, including errors, so the tile is never left showing the
