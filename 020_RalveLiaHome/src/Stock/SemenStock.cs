@@ -203,7 +203,7 @@ namespace RalveLia.Home.Stock
             // Read-only users get no purchase dialog.
             if (Authentication.IsReadOnly()) { return; }
 
-            RalveLia.Data.Stock.Semen sem = SemenFactory.LoadName(menuCtrl.Text);
+            RalveLia.Data.Stock.Semen sem = SemenFactory.LoadName(menuCtrl.Text.Substring(1));
             // The product may no longer load by this name, in which case nothing happens.
             if (sem == null) { return; }
 
