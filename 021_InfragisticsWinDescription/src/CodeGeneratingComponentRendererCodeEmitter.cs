@@ -86,8 +86,7 @@ namespace Infragistics.Win.Description
 					return ((bool)val.Value) ? "true" : "false";
 				case TypeDescriptionWellKnownType.Brush:
 					return this.BrushToString(val);
-				// This case breaks out of the switch instead of returning, so its joined text is
-				// not used and the method returns "".
+				// The brushes' colors are joined with spaces.
 				case TypeDescriptionWellKnownType.BrushCollection:
 					string strBrushes = "";
 					IList coll = (IList)val.Value;
@@ -97,16 +96,15 @@ namespace Infragistics.Win.Description
 						{
 							strBrushes += " ";
 						}
-						strBrushes += this.BrushToString(val);
+						strBrushes += coll[i] == null ? "" : ColorUtil.ColorToString(((Brush)coll[i]).Color);
 					}
-					break;
+					return strBrushes;
 				case TypeDescriptionWellKnownType.Collection:
 					// we shouldn't get here because theres property deal with this already
 					throw new NotSupportedException("shouldn't get here");
 				case TypeDescriptionWellKnownType.Color:
 					return this.ColorToString(val);
-				// This case also ends with break, so it returns "" just like the brush collection
-				// case.
+				// The colors are joined with spaces, just like the brush collection case.
 				case TypeDescriptionWellKnownType.ColorCollection:
 					string strColors = "";
 					IList collC = (IList)val.Value;
@@ -116,9 +114,9 @@ namespace Infragistics.Win.Description
 						{
 							strColors += " ";
 						}
-						strColors += this.ColorToString(val);
+						strColors += ColorUtil.ColorToString((Infragistics.Portable.Graphics.Media.Color)collC[i]);
 					}
-					break;
+					return strColors;
 				// A non-null value without a SourceRef falls through to the final "".
 				case TypeDescriptionWellKnownType.DataRef:
 					if (val.Value == null) return this.GetNullString();
@@ -171,8 +169,7 @@ namespace Infragistics.Win.Description
 				case TypeDescriptionWellKnownType.Void:
 					throw new NotSupportedException("shouldn't get here");
 			} // End of Switch
-			// This is reached only by the collection cases and by a DataRef that is non-null but
-			// has no reference.
+			// This is reached only by a DataRef that is non-null but has no reference.
 			return "";
 		}
 
