@@ -58,18 +58,18 @@ namespace Infragistics.Win.Description
 					}
 				};
 
-				// A null or unknown weight gives a FontStyles value, not a FontWeights one, and
-				// "Normal" is returned in both cases.
+				// A null or unknown weight gives a FontWeights value, and "Normal" is returned in
+				// both cases.
 				_transforms["FontWeightTransform"] = (l, m) =>
 				{
 					string weight = (string)l;
-					if (weight == null) return new CodeGenerationSpecialValue() { Type = CodeGenerationSpecialValueType.FontStyles, Value = "Normal" };
+					if (weight == null) return new CodeGenerationSpecialValue() { Type = CodeGenerationSpecialValueType.FontWeights, Value = "Normal" };
 					weight = weight.ToLower();
 					switch (weight)
 					{
 						case "normal": return new CodeGenerationSpecialValue() { Type = CodeGenerationSpecialValueType.FontWeights, Value = "Normal" };
 						case "bold": return new CodeGenerationSpecialValue() { Type = CodeGenerationSpecialValueType.FontWeights, Value = "Bold" };
-						default: return new CodeGenerationSpecialValue() { Type = CodeGenerationSpecialValueType.FontStyles, Value = "Normal" };
+						default: return new CodeGenerationSpecialValue() { Type = CodeGenerationSpecialValueType.FontWeights, Value = "Normal" };
 					}
 				};
 			}
@@ -185,9 +185,8 @@ namespace Infragistics.Win.Description
 					string family = this.GetCurrentFamily(m);
 					string style = this.GetCurrentStyle(m);
 					string weight = this.GetCurrentWeight(m);
-					// The size gets a "px" suffix, so 18 becomes "18px". A value that is not a
-					// string makes this cast throw.
-					string size = ((string)l == null) ? null : l.ToString() + "px";
+					// The size gets a "px" suffix, so 18 becomes "18px".
+					string size = (l == null) ? null : l.ToString() + "px";
 					if (size == null) size = "14px";
 
 					return style + " " + weight + " " + size + " " + family;
@@ -242,7 +241,7 @@ namespace Infragistics.Win.Description
 			string currSize = "14px";
 			if (action.TargetNode.Has(currSizeName))
 			{
-				currSize = (string)action.TargetNode.Get(currSizeName).Value;
+				currSize = (action.TargetNode.Get(currSizeName).Value == null) ? null : action.TargetNode.Get(currSizeName).Value.ToString();
 				if (currSize == null)
 				{
 					currSize = "14px";
