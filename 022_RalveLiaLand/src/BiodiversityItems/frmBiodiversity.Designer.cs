@@ -165,7 +165,7 @@ namespace RalveLia.Land.BiodiversityItems
             // 
             this.ddHolding.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ddHolding.FindHidden = true;
-            this.ddHolding.Location = new System.Drawing.Point(616, 7);
+            this.ddHolding.Location = new System.Drawing.Point(588, 7);
             this.ddHolding.Name = "ddHolding";
             this.ddHolding.NullText = "";
             this.ddHolding.Size = new System.Drawing.Size(216, 26);
