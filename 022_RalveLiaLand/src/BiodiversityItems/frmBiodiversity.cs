@@ -61,7 +61,7 @@ namespace RalveLia.Land.BiodiversityItems
 			{
 				// With nothing selected the grid is left unbound, and the first holding is picked
 				// instead, or -1 when there is none.
-				ddHolding.HoldingId = Globals.Holdings.First()?.HoldingId ?? -1;
+				ddHolding.HoldingId = Globals.Holdings.FirstOrDefault()?.HoldingId ?? -1;
 				return;
 			}
 
