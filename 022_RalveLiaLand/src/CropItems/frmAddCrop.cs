@@ -249,19 +249,19 @@ namespace RalveLia.Land.CropItems
                 // The grid error column is cleared first, so errors from an earlier pass do not
                 // linger.
                 this.gridArea.ClearErrors("Errors");
-                foreach (UltraGridRow row in this.gridArea.Rows)
+                foreach (var item in this.extensions)
                 {
-                    var item = (CropExtension)row.ListObject;
+                    var row = this.gridArea.Rows.Cast<UltraGridRow>().FirstOrDefault(r => ReferenceEquals(r.ListObject, item));
                     // A crop area must be non-zero and no larger than the field's total area.
                     if (item.CropArea == 0m)
                     {
                         this.AddError(Page.Area, new ValidationItem($"{item.FieldName} - Please enter the crop area", 0));
-                        this.gridArea.AddError(row, 0, "Please enter the crop area", "Errors");
+                        if (row != null) { this.gridArea.AddError(row, 0, "Please enter the crop area", "Errors"); }
                     }
                     else if (item.CropArea > item.TotalArea)
                     {
                         this.AddError(Page.Area, new ValidationItem($"{item.FieldName} - Crop area cannot be greater than total area", 0));
-                        this.gridArea.AddError(row, 0, "Crop area cannot be greater than total area", "Errors");
+                        if (row != null) { this.gridArea.AddError(row, 0, "Crop area cannot be greater than total area", "Errors"); }
                     }
                 }
             }

@@ -244,16 +244,16 @@ public partial class frmAddImplementation : WizardForm {
         } else {
             gridArea.ClearErrors("Errors");
 
-            foreach (UltraGridRow row in gridArea.Rows) {
-                var entry = (CropExtension) row.ListObject;
+            foreach (var entry in extensions) {
+                var row = gridArea.Rows.Cast<UltraGridRow>().FirstOrDefault(r => ReferenceEquals(r.ListObject, entry));
 
                 // A zero area is checked before the total, so a row gets at most one error.
                 if (entry.CropArea == 0) {
                     AddError(Page.Area, new ValidationItem(entry.FieldName + " - Please enter the crop area", 0));
-                    gridArea.AddError(row, 0, "Please enter the crop area", "Errors");
+                    if (row != null) gridArea.AddError(row, 0, "Please enter the crop area", "Errors");
                 } else if (entry.CropArea > entry.TotalArea) {
                     AddError(Page.Area, new ValidationItem(entry.FieldName + " - Crop area cannot be greater than total area", 0));
-                    gridArea.AddError(row, 0, "Crop area cannot be greater than total area", "Errors");
+                    if (row != null) gridArea.AddError(row, 0, "Crop area cannot be greater than total area", "Errors");
                 }
             }
         }

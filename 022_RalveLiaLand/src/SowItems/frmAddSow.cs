@@ -122,20 +122,20 @@ namespace RalveLia.Land.SowItems
 				this.gridArea.ClearErrors("Errors");
 
 				// Check area sown against crop area
-				foreach (var row in this.gridArea.Rows)
+				foreach (var crop in this.crops)
 				{
-					var crop = (SowExtension)row.ListObject;
+					var row = this.gridArea.Rows.Cast<UltraGridRow>().FirstOrDefault(r => ReferenceEquals(r.ListObject, crop));
 					// A zero area is rejected. Any area above the crop's own area is rejected in
 					// the next branch.
 					if (crop.AreaApplied == 0)
 					{
 						this.AddError(Page.Area, new ValidationItem($"{crop.FieldName} - Please enter the area sown"));
-						this.gridArea.AddError(row, 0, "Please enter the area sown", "Errors");
+						if (row != null) this.gridArea.AddError(row, 0, "Please enter the area sown", "Errors");
 					}
 					else if (crop.AreaApplied > crop.Sow.CropArea)
 					{
 						this.AddError(Page.Area, new ValidationItem($"{crop.FieldName} - Area sown cannot be greater than crop area"));
-						this.gridArea.AddError(row, 0, "Sown area cannot be greater than crop area", "Errors");
+						if (row != null) this.gridArea.AddError(row, 0, "Sown area cannot be greater than crop area", "Errors");
 					}
 				}
 			}
