@@ -296,6 +296,13 @@ public partial class frmAddImplementation : WizardForm {
 
         var totalArea = extensions.Sum(item => item.CropArea);
 
+        // Each panel's stock usage starts once, before any crop draws on it.
+        if (hdrSowSeed.Checked) {
+            foreach (var panel in pnlSeed.Panels) {
+                panel.ProductManager.Reset(panel.QtyUnit);
+            }
+        }
+
         foreach (var item in extensions) {
             // Commit returns the crop object that the fields below are written to.
             var crop = item.Commit();
@@ -307,7 +314,6 @@ public partial class frmAddImplementation : WizardForm {
             if (hdrSowSeed.Checked) {
                 foreach (var panel in pnlSeed.Panels) {
                     ProductManager manager = panel.ProductManager;
-                    manager.Reset(panel.QtyUnit);
 
                     var sow = new Sow();
                     // Seed quantity is split across the crops by their share of the total crop
@@ -334,10 +340,6 @@ public partial class frmAddImplementation : WizardForm {
                     sow.ProductOrAction = panel.StockName;
 
                     sows.Add(sow);
-
-                    if (panel.DiscardRemainder) {
-                        manager.DiscardLast(dtpSow.Value, Settings.Stock.SeedDiscardReason);
-                    }
                 }
             }
 
@@ -383,6 +385,15 @@ public partial class frmAddImplementation : WizardForm {
             }
 
             crop.DataMode = DataMode.Default;
+        }
+
+        // The remainder is discarded only after every crop has drawn from the panel.
+        if (hdrSowSeed.Checked) {
+            foreach (var panel in pnlSeed.Panels) {
+                if (panel.DiscardRemainder) {
+                    panel.ProductManager.DiscardLast(dtpSow.Value, Settings.Stock.SeedDiscardReason);
+                }
+            }
         }
 
         // The writes below run between Open and Commit. Crops are written before the sow records
