@@ -112,20 +112,21 @@ namespace RalveLia.Land.CultivationItems {
             if (!cultivations.Any()) {
                 AddError(Page.Area, ValidationMessage.Minimum("Crop", 0));
             } else {
-                // Errors are attached to grid rows so each message shows against its own row as
+                // Every crop is checked, including crops hidden by the filter. Errors are attached
+                // to the grid rows that are shown so each message shows against its own row as
                 // well as in the page list.
-                foreach (var row in gridArea.Rows) {
-                    var item = (CultivationExtension)row.ListObject;
+                foreach (var item in cultivations) {
+                    var row = gridArea.Rows.Cast<UltraGridRow>().FirstOrDefault(r => ReferenceEquals(r.ListObject, item));
                     // A zero area is rejected, as is an area above the land use's total area. An
                     // area equal to the total passes.
                     if (item.AreaApplied == 0) {
                         AddError(Page.Area,
                                  new ValidationItem(item.FieldName + " - Please enter the area cultivated"));
-                        gridArea.AddError(row, 0, "Please enter the area cultivated", "Errors");
+                        if (row != null) gridArea.AddError(row, 0, "Please enter the area cultivated", "Errors");
                     } else if (item.AreaApplied > item.Cultivation.LandUse.TotalArea) {
                         AddError(Page.Area,
                                  new ValidationItem(item.FieldName + " - Cultivated area cannot be greater than total area"));
-                        gridArea.AddError(row, 0, "Cultivated area cannot be greater than total area", "Errors");
+                        if (row != null) gridArea.AddError(row, 0, "Cultivated area cannot be greater than total area", "Errors");
                     }
                 }
             }

@@ -222,18 +222,18 @@ namespace RalveLia.Land.HarvestItems
             if (!harvests.Any()) { AddError(Page.Area, ValidationMessage.Minimum("Crop", 0)); }
             else
             {
-                foreach (var row in gridArea.Rows)
+                foreach (var item in harvests)
                 {
-                    var item = (HarvestExtension)row.ListObject;
+                    var row = gridArea.Rows.Cast<UltraGridRow>().FirstOrDefault(r => ReferenceEquals(r.ListObject, item));
                     if (item.AreaApplied == 0)
                     {
                         AddError(Page.Area, new ValidationItem($"{item.FieldName} - Please enter the area harvested", 0));
-                        gridArea.AddError(row, 0, "Please enter the area harvested", "Errors");
+                        if (row != null) gridArea.AddError(row, 0, "Please enter the area harvested", "Errors");
                     }
                     else if (item.AreaApplied > item.Harvest.CropArea)
                     {
                         AddError(Page.Area, new ValidationItem($"{item.FieldName} - Area harvested cannot be greater than total area", 0));
-                        gridArea.AddError(row, 0, "Harvested area cannot be greater than total area", "Errors");
+                        if (row != null) gridArea.AddError(row, 0, "Harvested area cannot be greater than total area", "Errors");
                     }
                 }
             }
