@@ -135,21 +135,21 @@ namespace RalveLia.Land.FertItems
                 // Row errors are cleared on every pass so a corrected row loses its marker.
                 gridArea.ClearErrors("Errors");
                 var closedPeriodCount = 0;
-                foreach (var item in gridArea.Rows)
+                foreach (var work in crops)
                 {
-                    var work = (FertExtension) item.ListObject;
+                    var item = gridArea.Rows.Cast<UltraGridRow>().FirstOrDefault(r => ReferenceEquals(r.ListObject, work));
 
                     // A zero area is rejected here, and that is also what keeps the save's area
                     // total from being zero.
                     if (work.AreaApplied == 0.0M)
                     {
                         AddError(Page.Area, new ValidationItem($"{work.FieldName} - Please enter the area applied"));
-                        gridArea.AddError(item, 0, "Please enter the area applied", "Errors");
+                        if (item != null) gridArea.AddError(item, 0, "Please enter the area applied", "Errors");
                     }
                     else if (work.AreaApplied > work.Fert.CropArea)
                     {
                         AddError(Page.Area, new ValidationItem($"{work.FieldName} - Area applied cannot be greater than crop area"));
-                        gridArea.AddError(item, 0, "Area applied cannot be greater than crop area", "Errors");
+                        if (item != null) gridArea.AddError(item, 0, "Area applied cannot be greater than crop area", "Errors");
                     }
 
                     // The closed-period check runs even when the area is invalid. It marks column
@@ -157,7 +157,7 @@ namespace RalveLia.Land.FertItems
                     if (isNvz && ClosedPeriod.Manufactured(work.Fert.CropType, dtpApplication.Value, work.Fert.SoilCategory))
                     {
                         closedPeriodCount++;
-                        gridArea.AddError(item, 1, "Application date inside the standard closed period for spreading", "Errors");
+                        if (item != null) gridArea.AddError(item, 1, "Application date inside the standard closed period for spreading", "Errors");
                     }
                 }
 

@@ -139,9 +139,9 @@ namespace RalveLia.Land.FertItems
                 this.gridArea.ClearErrors("Errors");
                 int nvzWarning = 0;
 
-                foreach (var row in this.gridArea.Rows)
+                foreach (var fert in this.ferts)
                 {
-                    var fert = (FertExtension)row.ListObject;
+                    var row = this.gridArea.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().FirstOrDefault(item => (FertExtension)item.ListObject == fert);
 
                     // An error is raised for a zero area or an area above the crop area, never
                     // both, because of the else branch. The closed-period check below runs for
@@ -149,12 +149,12 @@ namespace RalveLia.Land.FertItems
                     if (fert.AreaApplied == decimal.Zero)
                     {
                         this.AddError(Page.Area, new ValidationItem(fert.FieldName + " - Please enter the area applied", 0));
-                        this.gridArea.AddError(row, 0, "Please enter the area applied", "Errors");
+                        if (row != null) this.gridArea.AddError(row, 0, "Please enter the area applied", "Errors");
                     }
                     else if (fert.AreaApplied > fert.Fert.CropArea)
                     {
                         this.AddError(Page.Area, new ValidationItem(fert.FieldName + " - Area applied cannot be greater than crop area", 0));
-                        this.gridArea.AddError(row, 0, "Area applied cannot be greater than crop area", "Errors");
+                        if (row != null) this.gridArea.AddError(row, 0, "Area applied cannot be greater than crop area", "Errors");
                     }
 
                     // NVZ check
@@ -162,7 +162,7 @@ namespace RalveLia.Land.FertItems
                     {
                         nvzWarning++;
 
-                        this.gridArea.AddError(row, 1, "Application date inside the standard closed period for spreading", "Errors");
+                        if (row != null) this.gridArea.AddError(row, 1, "Application date inside the standard closed period for spreading", "Errors");
                     }
                 }
 
