@@ -182,6 +182,10 @@ namespace RalveLia.Land.FertItems
                 this.ddApplicationMethodPlan.Text = fert.ApplicationMethod;
                 this.ddIncorporationPlan.Value = fert.Incorporation;
                 this.ddIncorporationDelayPlan.Value = fert.IncorporationDelay;
+                if (!inAction)
+                {
+                    this.numFixedCost.Value = fert.OperationCost;
+                }
 
                 // Nutrients
                 this.numPlanNitrogenContent.Value = fert.NitrogenContent;
