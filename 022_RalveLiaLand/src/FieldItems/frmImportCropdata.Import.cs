@@ -22,6 +22,9 @@ namespace RalveLia.Land.FieldItems
                 // Maps Cropdata holding codes to Holdings
                 var holdingLookup = new Dictionary<string, Holding>();
 
+                // Holdings created during this import, before they reach Globals.Holdings
+                var createdHoldings = new List<Holding>();
+
                 // Read the Cropdata database
                 using (var connection = Db.Farm.Connection.DbConnection)
                 {
@@ -47,7 +50,8 @@ namespace RalveLia.Land.FieldItems
                                     // already exists is reused rather than created again.
                                     var holdingNumber = HoldingNumber.Clean((string)reader["CPH Number"]);
 
-                                    var holding = Globals.Holdings.Find(item => item.HoldingNumber.Equals(holdingNumber));
+                                    var holding = Globals.Holdings.Find(item => item.HoldingNumber.Equals(holdingNumber))
+                                        ?? createdHoldings.Find(item => item.HoldingNumber.Equals(holdingNumber));
 
                                     if (holding == null)
                                     {
@@ -68,6 +72,7 @@ namespace RalveLia.Land.FieldItems
                                         holding.Country = HoldingNumber.ToCountry(holding.HoldingNumber);
 
                                         holding.Update();
+                                        createdHoldings.Add(holding);
                                     }
 
                                     // Keyed by Cropdata's own holding code. A later row with the
