@@ -51,7 +51,7 @@ namespace RalveLia.Land.FieldItems
         /// </summary>
         protected override void OnSaveClick(EventArgs e)
         {
-            if (!Validation())
+            if (readWorker.IsBusy || !Validation())
             {
                 return;
             }
@@ -151,6 +151,8 @@ namespace RalveLia.Land.FieldItems
 
             var tempPath = Path.Combine(Constants.UserDataFolder, "Temp", uniqueId);
 
+            PhsIO.DirectorySafeDelete(tempPath, true);
+
             Directory.CreateDirectory(tempPath);
 
             Compression.Decompress((string)e.Argument, tempPath);
@@ -166,16 +168,16 @@ namespace RalveLia.Land.FieldItems
 
             Status = "Reading Databases";
 
-            // Cleared so that reading another backup replaces the earlier list instead of
-            // appending to it.
-            databases.Clear();
+            // Collected into a new list; the completed handler replaces the earlier list with it
+            // on the UI thread.
+            var readDatabases = new List<CropdataDatabase>();
 
             foreach (var file in files)
             {
-                databases.Add(CropdataDatabase.ReadDatabase(file));
+                readDatabases.Add(CropdataDatabase.ReadDatabase(file));
             }
 
-            e.Result = databases;
+            e.Result = readDatabases;
         }
 
         private void readWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -197,6 +199,11 @@ namespace RalveLia.Land.FieldItems
                 ddBusiness.SuspendLayout();
 
                 ddBusiness.Items.Clear();
+
+                // Cleared so that reading another backup replaces the earlier list instead of
+                // appending to it.
+                databases.Clear();
+                databases.AddRange((List<CropdataDatabase>)e.Result);
 
                 for (var index = 0; index < databases.Count; index++)
                 {
@@ -335,7 +342,7 @@ namespace RalveLia.Land.FieldItems
                     return (parts[0], parts[1]);
                 }
 
-                if ((parts[0].Length == 5) && (parts[1].Length == 6))
+                if ((parts[0].Length == 7) && (parts[1].Length == 6))
                 {
                     // Insert(2, "0") puts the zero after the two-letter prefix, e.g. "SU12345"
                     // becomes "SU012345".
@@ -347,7 +354,7 @@ namespace RalveLia.Land.FieldItems
                     return (parts[0], "0" + parts[1]);
                 }
 
-                if ((parts[0].Length == 5) && (parts[1].Length == 5))
+                if ((parts[0].Length == 7) && (parts[1].Length == 5))
                 {
                     return (parts[0].Insert(2, "0"), "0" + parts[1]);
                 }
