@@ -38,7 +38,7 @@ namespace RalveLia.Land.GridFormat.DataFilters
                     // Marked handled so the grid shows this text instead of applying its own
                     // formatting.
                     conversionArgs.Handled = true;
-                    var decValue = (decimal)conversionArgs.Value;
+                    var decValue = System.Convert.ToDecimal(conversionArgs.Value);
                     // Truncating to int means a fractional value such as -1.5 becomes -1 and shows
                     // the -1 label.
                     var value = (int)decValue;
