@@ -80,7 +80,7 @@ namespace RalveLia.Land.SoilAnalysisItems
         {
             var res = new GridLayoutTable();
             res.Add("FieldName", false, res.Count, 200, "Field Name");
-            res.Add("Analysis Date", false, res.Count, 120, "SoilAnalysisDate", Infragistics.Win.UltraWinGrid.SortIndicator.Descending);
+            res.Add("SoilAnalysisDate", false, res.Count, 120, "Analysis Date", Infragistics.Win.UltraWinGrid.SortIndicator.Descending);
             res.Add("Ph", false, res.Count, 110, "pH");
             res.Add("Nitrogen", false, res.Count, 110, "N");
             res.Add("Phosphate", false, res.Count, 110, "P");
