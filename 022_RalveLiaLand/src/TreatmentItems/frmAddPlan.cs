@@ -119,20 +119,22 @@ namespace RalveLia.Land.TreatmentItems
                 // Reset All Errors
                 this.gridArea.ClearErrors("Errors");
                 // Validate
-                foreach (var row in this.gridArea.Rows)
+                foreach (var item in this.crops)
                 {
-                    var item = (TreatmentPlanCrop)row.ListObject;
+                    var row = this.gridArea.Rows.Cast<UltraGridRow>().FirstOrDefault(gridRow => gridRow.ListObject == item);
                     // Only one error per row. A zero area is reported before the check against the
                     // crop area.
                     if (item.TreatmentPlanArea == 0)
                     {
                         this.AddError(Page.Area, new ValidationItem($"{item.FieldName} - Please enter the area applied", 0));
-                        this.gridArea.AddError(row, 0, "Please enter the area applied", "Errors");
+                        if (row != null)
+                            this.gridArea.AddError(row, 0, "Please enter the area applied", "Errors");
                     }
                     else if (item.TreatmentPlanArea > item.CropArea)
                     {
                         this.AddError(Page.Area, new ValidationItem($"{item.FieldName} - Area applied cannot be greater than crop area", 0));
-                        this.gridArea.AddError(row, 0, "Area applied cannot be greater than crop area", "Errors");
+                        if (row != null)
+                            this.gridArea.AddError(row, 0, "Area applied cannot be greater than crop area", "Errors");
                     }
                 }
             }
@@ -346,6 +348,7 @@ namespace RalveLia.Land.TreatmentItems
         private void ClearAreas()
         {
             this.crops.Clear();
+            this.view.UpdateView();
         }
         private void btnAddArea_Click(object sender, EventArgs e)
         {
