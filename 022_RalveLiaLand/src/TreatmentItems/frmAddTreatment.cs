@@ -189,22 +189,23 @@ namespace RalveLia.Land.TreatmentItems
                 // again.
                 this.gridArea.ClearErrors( "Errors" );
 
-                // Walks the grid rows, which are bound to view rather than to crops directly.
-                foreach ( UltraGridRow row in this.gridArea.Rows )
+                // Walks every crop, including those hidden by the grid filter; a grid row is found
+                // only for crops the view currently shows.
+                foreach ( TreatmentExtension item in this.crops )
                 {
-                    TreatmentExtension item = (TreatmentExtension)row.ListObject;
+                    UltraGridRow row = this.gridArea.Rows.Cast<UltraGridRow>().FirstOrDefault( r => object.ReferenceEquals( r.ListObject, item ) );
 
                     // Each row's area must be non-zero and no larger than its crop area; the row
-                    // is flagged as well as the page.
+                    // is flagged as well as the page when it is shown.
                     if ( item.AreaApplied == 0m )
                     {
                         AddError( Page.Area, new ValidationItem( item.FieldName + " - Please enter the area applied", 0 ) );
-                        this.gridArea.AddError( row, 0, "Please enter the area applied", "Errors" );
+                        if ( row != null ) this.gridArea.AddError( row, 0, "Please enter the area applied", "Errors" );
                     }
                     else if ( item.AreaApplied > item.Treatment.CropArea )
                     {
                         AddError( Page.Area, new ValidationItem( item.FieldName + " - Area applied cannot be greater than crop area", 0 ) );
-                        this.gridArea.AddError( row, 0, "Area applied cannot be greater than crop area", "Errors" );
+                        if ( row != null ) this.gridArea.AddError( row, 0, "Area applied cannot be greater than crop area", "Errors" );
                     }
                 }
             }
