@@ -129,21 +129,24 @@ namespace RalveLia.Land.TreatmentItems
       {
         // Row errors are cleared before the loop so fixed rows lose their old markers.
         gridArea.ClearErrors("Errors");
-        foreach (UltraGridRow row in gridArea.Rows)
+        foreach (var crop in crops)
         {
-          var crop = (Data.Land.TreatmentPlanCrop)row.ListObject;
+          // Rows hidden by the filter have no grid row; their errors are still reported.
+          var row = gridArea.Rows.Cast<UltraGridRow>().FirstOrDefault(item => ReferenceEquals(item.ListObject, crop));
 
           // Zero is treated as not entered; a row is flagged for zero or for more than its crop
           // area, never for both.
           if (crop.TreatmentPlanArea == 0)
           {
             AddError(Page.Area, new ValraLin.Validation.ValidationItem(crop.FieldName + " - Please enter the area applied"));
-            gridArea.AddError(row, 0, "Please enter the area applied", "Errors");
+            if (row != null)
+              gridArea.AddError(row, 0, "Please enter the area applied", "Errors");
           }
           else if (crop.TreatmentPlanArea > crop.CropArea)
           {
             AddError(Page.Area, new ValraLin.Validation.ValidationItem(crop.FieldName + " - Area applied cannot be greater than crop area"));
-            gridArea.AddError(row, 0, "Area applied cannot be greater than crop area", "Errors");
+            if (row != null)
+              gridArea.AddError(row, 0, "Area applied cannot be greater than crop area", "Errors");
           }
         }
       }
@@ -281,6 +284,7 @@ namespace RalveLia.Land.TreatmentItems
 
     private void ClearAreas()
     {
+      delete.AddRange(crops);
       crops.Clear();
       view.UpdateView();
     }
