@@ -76,11 +76,12 @@ namespace RalveLia.Land.Reports.CropReport
             ClearAllErrors();
 
             DateType_Validation();
-            CropType_Validation();
+            if (ddDateType.Value == 3)
+                CropType_Validation();
             AreaType_Validation();
             Nutrients_Validation();
 
-            // The crop type check runs even when its panel is hidden.
+            // The crop type check runs only for data type 3, when its panel is shown.
             return CheckAllValidation();
         }
 
