@@ -154,7 +154,7 @@ namespace RalveLia.Land.Reports.CropReport
 			{
 				decimal areaApplied = Units.Convert( 301, fert.AreaApplied, 300 );
 
-				Fields[ "Rate" ].Value = Units.Convert( 301, fert.RateApplied, 300 );
+				Fields[ "Rate" ].Value = Units.Convert( 300, fert.RateApplied, 301 );
 				Fields[ "RateUnit" ].Value = Units.ToString( fert.QtyAppliedUnit ) + "/ac";
 				// A zero area gives a cost per area of zero rather than dividing by zero. Rounding
 				// is to 2 places away from zero, e.g. 250 over 4 gives 62.50 and 10.005 gives
