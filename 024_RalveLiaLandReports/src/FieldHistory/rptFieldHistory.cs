@@ -245,8 +245,8 @@ namespace RalveLia.Land.Reports.FieldHistory
                     });
                 }
 
-                // Placeholder row for a field with no operations in range; it carries no soil
-                // analysis, so its header shows dashes.
+                // Placeholder row for a field with no operations in range; it carries the last
+                // soil analysis, so its header shows dashes only when the field has none.
                 if (!items.Any())
                 {
                     items.Add(new DataItem
@@ -255,7 +255,7 @@ namespace RalveLia.Land.Reports.FieldHistory
                         Field = field,
                         CurrentCrop = currentCrop,
                         Operation = new Data.Land.Operation { OperationType = -1 },
-                        SoilAnalysis = null
+                        SoilAnalysis = lastSoilAnalysis
                     });
                 }
 
