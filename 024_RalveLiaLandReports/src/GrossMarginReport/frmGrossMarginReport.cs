@@ -164,6 +164,10 @@ namespace RalveLia.Land.Reports.GrossMarginReport
 		{
 			ClearError(-1, ddCropType);
 
+			// Only type 3 uses the crop type.
+			if (ddDateType.Value != 3)
+				return;
+
 			if (ddCropType.Empty)
 			{
 				AddError(-1, ValidationMessage.MissingSelect("Crop type", 0), ddCropType, lblCropType);
