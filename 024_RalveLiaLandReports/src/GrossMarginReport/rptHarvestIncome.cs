@@ -96,8 +96,9 @@ namespace RalveLia.Land.Reports.GrossMarginReport
             Fields["CostCombinedTotal"].Value = totalIncome;
             // Income per area is the total divided by the applied area converted to areaUnit,
             // rounded to 2 places away from zero, e.g. 1000 / 3 = 333.333… gives 333.33. A
-            // converted area of zero throws DivideByZeroException.
-            Fields["CostCombinedArea"].Value = Decimal.Round(totalIncome / Units.Convert(301, e.AreaApplied, areaUnit), 2, MidpointRounding.AwayFromZero);
+            // converted area of zero gives an income per area of zero.
+            var convertedArea = Units.Convert(301, e.AreaApplied, areaUnit);
+            Fields["CostCombinedArea"].Value = convertedArea == 0 ? 0m : Decimal.Round(totalIncome / convertedArea, 2, MidpointRounding.AwayFromZero);
 
             // move to the next record
             record++;
