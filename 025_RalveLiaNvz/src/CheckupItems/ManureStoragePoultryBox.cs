@@ -14,6 +14,7 @@ namespace RalveLia.Nvz.CheckupItems
     public partial class ManureStoragePoultryBox : UserControl
     {
         private int year;
+        private bool reloadPending;
         /// <summary>
         /// InitializeComponent must run first because it creates picPassed and the worker. A year
         /// of 0 means none is chosen.
@@ -44,9 +45,9 @@ namespace RalveLia.Nvz.CheckupItems
 
         #region public methods
         /// <summary>
-        /// RunWorkerAsync throws while busy, so a request during a running load is dropped.
+        /// RunWorkerAsync throws while busy, so a request during a running load is run once that load completes.
         /// </summary>
-        public void Reload() { if (!this.worker.IsBusy) this.worker.RunWorkerAsync(); }
+        public void Reload() { if (!this.worker.IsBusy) this.worker.RunWorkerAsync(); else this.reloadPending = true; }
         #endregion
 
         #region event handling
@@ -66,6 +67,12 @@ namespace RalveLia.Nvz.CheckupItems
 
         private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (this.reloadPending)
+            {
+                this.reloadPending = false;
+                this.worker.RunWorkerAsync();
+                return;
+            }
             // Checked before e.Result, which throws when the worker failed.
             if (e.Error != null)
             {
