@@ -29,6 +29,7 @@ namespace RalveLia.Nvz.CheckupItems
 
         private int year;
         BackgroundWorker worker;
+        private bool reloadPending;
 
         #endregion
 
@@ -62,9 +63,11 @@ namespace RalveLia.Nvz.CheckupItems
 
         public void Reload()
         {
-            // A call while a load is running is skipped, not queued.
+            // A call while a load is running is queued and runs once that load completes.
             if (worker.IsBusy == false)
                 worker.RunWorkerAsync();
+            else
+                reloadPending = true;
         }
 
         private void worker_DoWork(object sender, DoWorkEventArgs e)
@@ -74,6 +77,14 @@ namespace RalveLia.Nvz.CheckupItems
 
         private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (reloadPending)
+            {
+                reloadPending = false;
+                worker.RunWorkerAsync();
+
+                return;
+            }
+
             // Checked before Result, because reading Result rethrows the exception raised in the
             // work. Only a thrown error gets the error icon.
             if (e.Error != null)
