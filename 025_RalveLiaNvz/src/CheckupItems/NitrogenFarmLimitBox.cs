@@ -16,6 +16,7 @@ namespace RalveLia.Nvz.CheckupItems
 	public class NitrogenFarmLimitBox : UserControl
 	{
 		private int year;
+		private bool reloadPending;
 
 		private IContainer components = null;
 		private UltraPictureBox picPassed;
@@ -49,9 +50,11 @@ namespace RalveLia.Nvz.CheckupItems
 
 		public void Reload()
 		{
-			// RunWorkerAsync throws while a run is in progress, so calls made then are dropped.
+			// RunWorkerAsync throws while a run is in progress, so calls made then run once it completes.
 			if (!worker.IsBusy)
 				worker.RunWorkerAsync();
+			else
+				reloadPending = true;
 		}
 
 		private void worker_DoWork(object sender, DoWorkEventArgs e)
@@ -61,6 +64,12 @@ namespace RalveLia.Nvz.CheckupItems
 
 		private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (reloadPending)
+			{
+				reloadPending = false;
+				worker.RunWorkerAsync();
+				return;
+			}
 
 			if (e.Error != null)
 			{
