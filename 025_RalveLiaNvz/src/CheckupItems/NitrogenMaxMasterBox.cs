@@ -15,6 +15,7 @@ namespace RalveLia.Nvz.CheckupItems
     public partial class NitrogenMaxMasterBox : UserControl
     {
         private int year;
+        private bool reloadPending;
         private NitrogenMaxSlaveBox wheatAutumn;
         private NitrogenMaxSlaveBox wheatSpring;
         private NitrogenMaxSlaveBox barleyAutumn;
@@ -93,8 +94,8 @@ namespace RalveLia.Nvz.CheckupItems
         #region public methods
         /// <summary>
         /// Puts every assigned tile into its loading state, then starts the background load.
-        /// RunWorkerAsync throws while the worker is busy, so a call during a load only resets the
-        /// tiles and starts nothing new.
+        /// RunWorkerAsync throws while the worker is busy, so a call during a load resets the
+        /// tiles and queues one reload for when the current load finishes.
         /// </summary>
         public void Run()
         {
@@ -114,7 +115,8 @@ namespace RalveLia.Nvz.CheckupItems
             this.groupTwo?.Loading();
             this.groupThree?.Loading();
 
-            if (!this.worker.IsBusy) this.worker.RunWorkerAsync();
+            if (this.worker.IsBusy) this.reloadPending = true;
+            else this.worker.RunWorkerAsync(this.year);
         }
         #endregion
 
@@ -130,9 +132,10 @@ namespace RalveLia.Nvz.CheckupItems
         /// </summary>
         private void worker_DoWork(object sender, DoWorkEventArgs e)
         {
+            int loadYear = (int)e.Argument;
             NMaxLimit limit = new NMaxLimit();
-            foreach (Crop item in CropFactory.LoadYear(year)) limit.AddCrop(item);
-            foreach (Fert item in FertFactory.LoadYear(year)) limit.AddFert(item);
+            foreach (Crop item in CropFactory.LoadYear(loadYear)) limit.AddCrop(item);
+            foreach (Fert item in FertFactory.LoadYear(loadYear)) limit.AddFert(item);
             e.Result = limit;
         }
 
@@ -141,6 +144,12 @@ namespace RalveLia.Nvz.CheckupItems
         /// </summary>
         private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (this.reloadPending)
+            {
+                this.reloadPending = false;
+                this.worker.RunWorkerAsync(this.year);
+                return;
+            }
             // Reading e.Result throws when the worker failed, so the error check must come first.
             // A failure marks this tile and every assigned tile as an error.
             if (e.Error != null)
