@@ -82,7 +82,9 @@ namespace RalveLia.Nvz.Reports
 
         public static void ManureStorage(int year, int storageType)
         {
-            ManureStorage(ManureStorageData.CalculationFactory.Load(year, storageType, true));
+            var calculation = ManureStorageData.CalculationFactory.Load(year, storageType, true);
+            if (calculation == null) return;
+            ManureStorage(calculation);
         }
 
         public static void ManureStorage(ManureStorageData.Calculation calculation)
