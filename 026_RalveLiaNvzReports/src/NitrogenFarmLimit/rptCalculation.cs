@@ -50,6 +50,7 @@ namespace RalveLia.Nvz.Reports.NitrogenFarmLimit
             this.Fields.Add("InsideLimit");
             this.Fields.Add("InsideCapacity");
             this.Fields.Add("OutsideArea");
+            this.Fields.Add("OutsideLimit");
             this.Fields.Add("OutsideCapacity");
             this.Fields.Add("TotalCapacity");
             this.Fields.Add("TotalCapacityHa");
@@ -81,6 +82,7 @@ namespace RalveLia.Nvz.Reports.NitrogenFarmLimit
                 (this.calculation.AreaInside * this.calculation.MaxLimit).ToString("#,##0.00");
 
             this.Fields["OutsideArea"].Value = this.calculation.AreaOutside.ToString("#,##0.00");
+            this.Fields["OutsideLimit"].Value = 250m.ToString("#,##0.00");
             // Outside land is always multiplied by a fixed 250, whatever the calculation holds,
             // e.g. 5 ha x 250 = "1,250.00".
             this.Fields["OutsideCapacity"].Value =
