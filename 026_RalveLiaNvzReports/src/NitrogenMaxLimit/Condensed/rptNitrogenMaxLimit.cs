@@ -396,7 +396,7 @@ namespace RalveLia.Nvz.Reports.NitrogenMaxLimit.Condensed
             // 
             // txtNitrogenMaxLimit
             // 
-            this.txtNitrogenMaxLimit.DataField = "NMaxBefore";
+            this.txtNitrogenMaxLimit.DataField = "Before";
             this.txtNitrogenMaxLimit.Height = 0.25F;
             this.txtNitrogenMaxLimit.Left = 3.25F;
             this.txtNitrogenMaxLimit.Name = "txtNitrogenMaxLimit";
