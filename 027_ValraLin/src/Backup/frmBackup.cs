@@ -111,6 +111,10 @@ namespace ValraLin.Backup
 
         void btnUsb_Click(object sender, EventArgs e)
         {
+            if (this.backupWorker.IsBusy || this.uploader.IsBusy)
+            {
+                return;
+            }
             this.uploadFlag = false;
             this.destinationFile = Path.Combine((string)this.ddDrive.Value, CreateFilename((string)this.ddDrive.Value));
             this.Status = "Preparing";
@@ -119,6 +123,10 @@ namespace ValraLin.Backup
 
         void btnOnline_Click(object sender, EventArgs e)
         {
+            if (this.backupWorker.IsBusy || this.uploader.IsBusy)
+            {
+                return;
+            }
             using (var form = new frmBackupOnline())
             {
                 if (form.ShowDialog() != DialogResult.OK)
@@ -134,6 +142,10 @@ namespace ValraLin.Backup
 
         void btnFolder_Click(object sender, EventArgs e)
         {
+            if (this.backupWorker.IsBusy || this.uploader.IsBusy)
+            {
+                return;
+            }
             this.uploadFlag = false;
             using (var form = new SaveFileDialog())
             {

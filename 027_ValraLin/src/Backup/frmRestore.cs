@@ -88,6 +88,9 @@ namespace ValraLin.Backup
 
         private void btnOnline_Click(object sender, EventArgs e)
         {
+            if (backupWorker.IsBusy || downloader.IsBusy)
+                return;
+
             if (txtPasscode.Empty())
                 return;
 
@@ -103,6 +106,9 @@ namespace ValraLin.Backup
 
         private void btnFolder_Click(object sender, EventArgs e)
         {
+            if (backupWorker.IsBusy || downloader.IsBusy)
+                return;
+
             using (OpenFileDialog dialog = new OpenFileDialog())
             {
                 dialog.DefaultExt = "zip";
