@@ -60,9 +60,9 @@ namespace ValraLin.Cattle.EartagItems.EditorPanels
                 }
                 // Offsets 3, 9 and 13 follow the getter's layout: three prefix characters, then 6
                 // herd, 4 tag and 1 check.
-                this.txtNiHerd.Text = value.Substring(3, 6);
-                this.txtNiTag.Text = value.Substring(9, 4);
-                this.txtNiCheckDigit.Text = value.Substring(13, 1);
+                this.txtNiHerd.Text = value.Substring(3, 6).Trim();
+                this.txtNiTag.Text = value.Substring(9, 4).Trim();
+                this.txtNiCheckDigit.Text = value.Substring(13, 1).Trim();
             }
         }
 
