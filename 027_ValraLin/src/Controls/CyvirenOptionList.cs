@@ -103,6 +103,11 @@ namespace ValraLin.Controls {
             var width = 1f / pairs.Count;
 
             buttons.Clear();
+            while (pnlButtons.Controls.Count > 0) {
+                var old = pnlButtons.Controls[0];
+                pnlButtons.Controls.Remove(old);
+                old.Dispose();
+            }
             pnlButtons.ColumnStyles.Clear();
             pnlButtons.ColumnCount = pairs.Count;
 
@@ -203,7 +208,7 @@ namespace ValraLin.Controls {
                 if (selectedValue != -1) {
                     var index = buttons.IndexOfKey(selectedValue);
 
-                    if (index != 0) {
+                    if (index > 0) {
                         SelectedValue = (int)buttons.Values[index - 1].Tag;
                     }
                 }
