@@ -130,20 +130,26 @@ namespace ValraLin.Controls.Editors
             if (m.Msg == WM_PASTE)
             {
                 ClearSelection();
-                // The pasted text is replayed as keystrokes, so OnKeyPress filters it character by
-                // character. Note that SendKeys is asynchronous.
-                SendKeys.Send(Clipboard.GetText());
+                // The pasted text is replayed as WM_CHAR messages, so OnKeyPress filters it character by
+                // character.
+                string clipboard = Clipboard.GetText();
+                for (int i = 0; i < clipboard.Length; i++)
+                {
+                    SendCharKey(clipboard[i]);
+                }
                 this.OnTextChanged(EventArgs.Empty);
                 return;
             }
             if (m.Msg == WM_COPY)
             {
-                Clipboard.SetText(this.SelectedText);
+                if (!string.IsNullOrEmpty(this.SelectedText))
+                    Clipboard.SetText(this.SelectedText);
                 return;
             }
             if (m.Msg == WM_CUT)
             {
-                Clipboard.SetText(this.SelectedText);
+                if (!string.IsNullOrEmpty(this.SelectedText))
+                    Clipboard.SetText(this.SelectedText);
                 ClearSelection();
                 this.OnTextChanged(EventArgs.Empty);
                 return;
@@ -182,7 +188,8 @@ namespace ValraLin.Controls.Editors
             }
             if (keyData == (Keys.C | Keys.Control))
             {
-                Clipboard.SetText(this.SelectedText);
+                if (!string.IsNullOrEmpty(this.SelectedText))
+                    Clipboard.SetText(this.SelectedText);
                 return true;
             }
 
