@@ -87,9 +87,11 @@ namespace ValraLin.Controls.Labels {
         protected override void OnDoubleClick(System.EventArgs e) {
             base.OnDoubleClick(e);
             
-            // Clipboard.SetText throws on a null or empty string, so double-clicking a label with
-            // no text raises an exception here.
-            Clipboard.SetText(Text);
+            // Clipboard.SetText throws on a null or empty string, so the text is copied only when
+            // the label has some.
+            if (!string.IsNullOrEmpty(Text)) {
+                Clipboard.SetText(Text);
+            }
         }
 
         #endregion
