@@ -84,7 +84,7 @@ namespace ValraLin.Controls.Labels {
             // Starting one unit above the available width forces at least one pass of the loop,
             // and the extra increment added to fs is taken off on that first pass, so the first
             // size measured is StandardFont itself.
-            float sw = MyAvailableWidth + 1f + textBuffer;
+            float sw = MyAvailableWidth + 1f;
 
             // Each pass lowers the size by ReductionIncrement and measures again; with 9.75 and
             // 0.25 it tries 9.75, 9.5, 9.25 and so on until the text fits. A zero or negative
