@@ -16,8 +16,7 @@ namespace ValraLin.Controls.Labels {
         }
 
         /// <summary>
-        /// The pens and brushes created here are never disposed, so each paint leaves GDI objects
-        /// for the finalizer.
+        /// The pens and brushes created here are disposed once the text has been drawn.
         /// </summary>
         protected override void OnPaint(PaintEventArgs e) {
 
@@ -85,6 +84,10 @@ namespace ValraLin.Controls.Labels {
             }
 
             e.Graphics.DrawString(labelText, Font, textBrush, s1, s2);
+
+            textBrush.Dispose();
+            containerColorBrush.Dispose();
+            borderPen.Dispose();
         }
 
         protected override void OnResize(System.EventArgs e) {
