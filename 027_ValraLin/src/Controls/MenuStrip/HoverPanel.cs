@@ -170,7 +170,7 @@ namespace ValraLin.Controls.MenuStrip
 			set
 			{
 				hideLeftBorder = value;
-				leftBorder.Visible = value;
+				leftBorder.Visible = !value;
 			}
 		}
 
