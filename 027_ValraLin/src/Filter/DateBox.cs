@@ -48,7 +48,7 @@ namespace ValraLin.Filter
 				{
 					// Single quotes are doubled so the text cannot end the literal. KeyPress
 					// blocks typed quotes, but pasted text can still carry them.
-					return key + "='" + txtLike.Text.Replace("'", "''") + "'";
+					return key + "='*" + txtLike.Text.Replace("'", "''") + "*'";
 				}
 				if (mode == 5)
 				{
