@@ -82,7 +82,7 @@ namespace ValraLin.Filter
             {
                 if (!this.numValue.Empty)
                 {
-                    return new FilterItem { Key = this.Key, Mode = this.mode, DataValues = new List<object> { this.match } };
+                    return new FilterItem { Key = this.Key, Mode = this.mode, DataValues = new List<object> { Convert.ToDecimal( this.numValue.Value ) } };
                 }
 
                 return null;
@@ -127,6 +127,7 @@ namespace ValraLin.Filter
             this.mode = FilterMode.ExactMatch;
 
             this.match = value;
+            this.numValue.Value = value;
 
             this.numValue.Visible = true;
             this.lblFixed.Visible = false;
