@@ -39,15 +39,15 @@ namespace ValraLin.Filter
           case "Double":
           {
               numValue.DecimalLength = 2; 
-              numValue.Maximum = Convert.ToDecimal(Double.MaxValue);
-              numValue.Minimum = Convert.ToDecimal(Double.MinValue);
+              numValue.Maximum = Decimal.MaxValue;
+              numValue.Minimum = Decimal.MinValue;
               break;
           }
           case "Single":
           {
               numValue.DecimalLength = 2; 
-              numValue.Maximum = Convert.ToDecimal(Single.MaxValue);
-              numValue.Minimum = Convert.ToDecimal(Single.MinValue);
+              numValue.Maximum = Decimal.MaxValue;
+              numValue.Minimum = Decimal.MinValue;
               break;
           }
      }
@@ -106,7 +106,7 @@ namespace ValraLin.Filter
                   { 
                       Key = Key, 
                       Mode = mode,  
-                      DataValues = new List<object>() { match }
+                      DataValues = new List<object>() { Convert.ToDecimal(numValue.Value) }
                   };
                 }
               }
@@ -156,6 +156,7 @@ namespace ValraLin.Filter
     {
         mode = FilterMode.ExactMatch;
         match = value;
+        numValue.Value = value;
         numValue.Visible = true;
         lblFixed.Visible = false;
         TickState("ExactMatch");
