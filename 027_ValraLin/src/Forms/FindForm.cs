@@ -273,12 +273,10 @@ namespace ValraLin.Forms {
 			e.Cancel = true;
 		}
 		/// <summary>
-		/// A double-click selects the row directly and skips ValidationMethod, unlike the "Tick"
-		/// cell.
+		/// A double-click selects the row through SelectItem, the same as the "Tick" cell.
 		/// </summary>
 		private void gridResults_DoubleClickRow(object sender, DoubleClickRowEventArgs e) {
-			selected = (T)e.Row.ListObject;
-			DialogResult = DialogResult.OK;
+			SelectItem((T)e.Row.ListObject);
 		}
 		private void gridResults_ClickCell(object sender, ClickCellEventArgs e) {
 			// These keys must match column keys in the bound layout. Clicks on any other column
