@@ -644,8 +644,7 @@ namespace RalveLia.Cattle.AnimalItems
             else if (result == DialogResult.Yes)
             {
                 // The batch is saved without further prompting before continuing.
-                this.SaveBatch(false);
-                return true;
+                return this.SaveBatch(false) != DialogResult.Cancel;
             }
             return true;
         }

@@ -339,7 +339,7 @@ namespace RalveLia.Cattle.PurchaseItems
 			DialogResult dlgResult = PhsMessageDialog.Show("Save Batch", "Do you wish to save the current batch?",
 				MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 			if (dlgResult == DialogResult.Cancel) return false; // Cancel the opening of this batch!
-			if (dlgResult == DialogResult.Yes) SaveBatch(false);
+			if (dlgResult == DialogResult.Yes && SaveBatch(false) == DialogResult.Cancel) return false;
 			return true;
 		}
 		

@@ -304,7 +304,7 @@ namespace RalveLia.Cattle.SaleItems
             if(result == DialogResult.Yes)
             {
                 // Ok. Save it then
-                this.SaveBatch(false);
+                if (this.SaveBatch(false) == DialogResult.Cancel) return false;
             }
             // Nope. Lose it.
 

@@ -264,7 +264,7 @@ namespace ValraLin.Forms
             {
                 DialogResult result = CyvirenMessageDialog.Show("Save Batch", "Do you wish to save the current batch?", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (result == DialogResult.Cancel) { return; }
-                if (result == DialogResult.Yes) { this.SaveBatch(false); }
+                if (result == DialogResult.Yes && this.SaveBatch(false) == DialogResult.Cancel) { return; }
             }
 
             this.StatusMessage("Creating Batch...");
@@ -289,7 +289,7 @@ namespace ValraLin.Forms
             {
                 DialogResult result = CyvirenMessageDialog.Show("Save Batch", "Do you wish to save the current batch?", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (result == DialogResult.Cancel) { return; }
-                if (result == DialogResult.Yes) { this.SaveBatch(false); }
+                if (result == DialogResult.Yes && this.SaveBatch(false) == DialogResult.Cancel) { return; }
             }
 
             // The batch list must exist before OnLoadBatch clears and fills bSource.
@@ -383,7 +383,7 @@ namespace ValraLin.Forms
             {
                 DialogResult result = CyvirenMessageDialog.Show("Save Batch", "Do you wish to save the current batch?", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (result == DialogResult.Cancel) { return; }
-                if (result == DialogResult.Yes) { this.SaveBatch(false); }
+                if (result == DialogResult.Yes && this.SaveBatch(false) == DialogResult.Cancel) { return; }
             }
 
             this.bSource.Clear();
@@ -926,7 +926,7 @@ namespace ValraLin.Forms
                 var result = CyvirenMessageDialog.Show("Save Batch", "Do you wish to save the current batch?", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (result != DialogResult.Cancel)
                 {
-                    if (result == DialogResult.Yes) { this.SaveBatch(false); }
+                    if (result == DialogResult.Yes && this.SaveBatch(false) == DialogResult.Cancel) { e.Cancel = true; this.CancelClose = true; }
                 }
                 else
                 {
