@@ -233,9 +233,9 @@ namespace ValraLin.Grid
         protected override void OnBeforeRowsDeleted(BeforeRowsDeletedEventArgs e)
         {
             base.OnBeforeRowsDeleted(e);
-            // Runs after the base handler, so AllowRowDelete has the final word over any handler
-            // that set Cancel itself.
-            e.Cancel = !AllowRowDelete;
+            // Runs after the base handler, so AllowRowDelete can cancel the deletion but never
+            // undoes a cancellation set by a handler.
+            if (!AllowRowDelete) e.Cancel = true;
         }
 
         public Infragistics.Win.Appearance CreateAppearance(Color colour, HAlign alignment)
