@@ -27,8 +27,8 @@ namespace ValraLin.Grid.DataFilters
                     string nullable = (string)conversionArgs.Value;
                     if (nullable == replacementText)
                     {
-                        // This returns a boxed int, not a decimal.
-                        return 0;
+                        // This returns a boxed decimal zero.
+                        return 0m;
                     }
                     // '£' is removed from both ends before parsing.
                     return System.Convert.ToDecimal(nullable.Trim('£'));
