@@ -36,8 +36,17 @@ namespace ValraLin.Grid.DataFilters
                                 hours += ch;
                             }
                         }
-                        // With no minutes part, such as "2h", int.Parse fails on the empty string
-                        // and the result is "error".
+                        // A missing hours or minutes part, such as "2h" or "15m", counts as zero.
+                        if (hours.Length > 0 || minutes.Length > 0)
+                        {
+                            if (minutes.Length == 0 && input.IndexOf("m", StringComparison.OrdinalIgnoreCase) >= 0 && input.IndexOf("h", StringComparison.OrdinalIgnoreCase) < 0)
+                            {
+                                minutes = hours;
+                                hours = string.Empty;
+                            }
+                            if (hours.Length == 0) hours = "0";
+                            if (minutes.Length == 0) minutes = "0";
+                        }
                         return int.Parse(hours) * 60 + int.Parse(minutes);
                     }
                     catch
