@@ -45,10 +45,9 @@ namespace ValraLin.Print
         {
             var fileInfo = new FileInfo(Path.Combine(Constants.UserDataFolder, "Labels", "Address.json"));
             fileInfo.Directory?.Create();
-            // Ignore leaves out properties equal to their type default, such as 0 or null. On
-            // load, such a property keeps its initializer value instead, so a saved 0 comes back
-            // as that initializer value.
-            File.WriteAllText(fileInfo.FullName, JsonConvert.SerializeObject(this, Formatting.Indented, new JsonSerializerSettings { DefaultValueHandling = DefaultValueHandling.Ignore }));
+            // Include writes every property, even those equal to their type default, such as 0 or
+            // null, so a saved 0 comes back as 0 on load.
+            File.WriteAllText(fileInfo.FullName, JsonConvert.SerializeObject(this, Formatting.Indented, new JsonSerializerSettings { DefaultValueHandling = DefaultValueHandling.Include }));
         }
 
         /// <summary>
@@ -93,14 +92,14 @@ namespace ValraLin.Print
                 // and Columns are stored as integers.
                 settings.Width = float.Parse((string) printKey?.GetValue("LabelWidth", "5"));
                 settings.Height = float.Parse((string) printKey?.GetValue("LabelHeight", "3"));
-                settings.SideMargin = float.Parse((string) printKey?.GetValue("SideMargin", "0.2"));
-                settings.TopMargin = float.Parse((string) printKey?.GetValue("TopMargin", "0.2"));
-                settings.VerticalSpacing = float.Parse((string) printKey?.GetValue("VerticalSpacing", "0.2"));
-                settings.HorizontalSpacing = float.Parse((string) printKey?.GetValue("HorizontalSpacing", "0.2"));
+                settings.SideMargin = float.Parse((string) printKey?.GetValue("SideMargin", settings.SideMargin.ToString()));
+                settings.TopMargin = float.Parse((string) printKey?.GetValue("TopMargin", settings.TopMargin.ToString()));
+                settings.VerticalSpacing = float.Parse((string) printKey?.GetValue("VerticalSpacing", settings.VerticalSpacing.ToString()));
+                settings.HorizontalSpacing = float.Parse((string) printKey?.GetValue("HorizontalSpacing", settings.HorizontalSpacing.ToString()));
                 settings.FontName = (string)printKey?.GetValue("FontName", "Arial");
                 settings.FontSize = float.Parse((string) printKey?.GetValue("FontSize", "10"));
-                settings.IndentationRight = float.Parse((string) printKey?.GetValue("IndentationRight", "0.7"));
-                settings.IndentationTop = float.Parse((string) printKey?.GetValue("IndentationTop", "0.2"));
+                settings.IndentationRight = float.Parse((string) printKey?.GetValue("IndentationRight", settings.IndentationRight.ToString()));
+                settings.IndentationTop = float.Parse((string) printKey?.GetValue("IndentationTop", settings.IndentationTop.ToString()));
             }
 
             return settings;
