@@ -209,6 +209,8 @@ namespace ValraLin.Print
         {
             // Print_Click is also bound to the header picture's Click event, not only to a toolbar
             // item.
+            if (this.viewer.Document == null)
+                return;
             this.viewer.Document.Print(true, false, true);
         }
 
