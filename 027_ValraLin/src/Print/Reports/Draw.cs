@@ -12,14 +12,14 @@ namespace ValraLin.Print.Reports
             foreach (var page in report.Document.Pages)
             {
                 var size = new SizeF();
-                size = page.MeasureParagraphHeight(message, page.Width, page.Font, StringFormat.GenericTypographic);
-
-                // Pixel size divided by screen DPI gives page inches. For example, 192 px at 96
-                // dpi is 2 in, so x is half the page width minus 2 in.
-                var x = page.Width / 2 - TextRenderer.MeasureText(message, page.Font).Width / ValraLin.Drawing.Screen.GetDpi();
-                var y = page.Height / 2 - TextRenderer.MeasureText(message, page.Font).Height / ValraLin.Drawing.Screen.GetDpi();
                 page.Font = new Font("Arial", 14, FontStyle.Bold);
                 page.ForeColor = Color.DimGray;
+                size = page.MeasureParagraphHeight(message, page.Width, page.Font, StringFormat.GenericTypographic);
+
+                // Pixel size divided by screen DPI gives page inches, and half of it is subtracted.
+                // For example, 192 px at 96 dpi is 2 in, so x is half the page width minus 1 in.
+                var x = page.Width / 2 - TextRenderer.MeasureText(message, page.Font).Width / ValraLin.Drawing.Screen.GetDpi() / 2;
+                var y = page.Height / 2 - TextRenderer.MeasureText(message, page.Font).Height / ValraLin.Drawing.Screen.GetDpi() / 2;
                 page.DrawText(message, x, y, size.Width, size.Height);
             }
         }
