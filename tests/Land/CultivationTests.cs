@@ -63,4 +63,54 @@ namespace RalveLia.Tests.Land
             }
         }
     }
+
+    public class CultivationAreaTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void CropWithNoAreaIsRefusedThoughTheFilterHidesIt()
+        {
+            var ploughman = new Person { ContactName = "Ploughman", ShowInDropDown = true };
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                var holding = new Holding { HoldingName = "Home Farm", HoldingNumber = "123456789" };
+                holding.Update();
+                ploughman.Update();
+                foreach (var name in new[] { "Long Meadow", "Short Acre" })
+                {
+                    var field = new Field { FieldName = name, Holding = holding.HoldingId, TotalArea = 10m, CroppableArea = 7.5m };
+                    field.Update();
+                    new Crop { Field = field, CropArea = 7.5m, CropType = -100, CroppingYear = 2026, CropStatus = 2 }.Update();
+                }
+                connection.Commit();
+            }
+            RalveLia.Data.Globals.ResetContacts();
+
+            var item = MenuSections.LoadArgs(MenuSections.Land_Utilisation_Index);
+            using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                foreach (var row in screen.GetMainGrid().Rows) row.Selected = true;
+                int refused = -1;
+                Ui.Working<frmAddCultivation>(add =>
+                {
+                    T Find<T>(string name) where T : Control => (T)add.Controls.Find(name, true)[0];
+                    Find<MemoryDropDown>("ddOperation").Text = "Ploughed";
+                    Find<PersonDropDown>("ddPerformedBy").ContactId = ploughman.ContactId;
+                    Find<Button>("btnSave").PerformClick();
+                    Application.DoEvents();
+                    // Short Acre's area is cleared, then the list is filtered to Long Meadow.
+                    var row = Find<Infragistics.Win.UltraWinGrid.UltraGrid>("gridArea").Rows.Single(r => (string)r.Cells["FieldName"].Value == "Short Acre");
+                    row.Cells["AreaApplied"].Value = 0m;
+                    row.Update();
+                    Find<ValraLin.Filter.Strip>("ftrArea").FilterControl("FieldName").Controls.Find("txtFilter", true)[0].Text = "Long";
+                    Application.DoEvents();
+                    refused = Ui.Answering<ErrorDialog>(DialogResult.No, () => Find<Button>("btnSave").PerformClick());
+                    add.DialogResult = DialogResult.Cancel;
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Events", "Cultivation... (C)"));
+                Assert.Equal(1, refused);
+            }
+            Assert.Empty(CultivationFactory.LoadAll());
+        }
+    }
 }
