@@ -166,4 +166,33 @@ namespace RalveLia.Tests.Land
             Assert.Equal(0, line.Habitat);
         }
     }
+
+    public class FieldHistorySoilTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void FieldHistoryReportHeadsAFieldWithNoOperationsWithItsLastSoilAnalysis()
+        {
+            var (old, _) = HistoryTests.TwoYears();
+            var analysed = new System.DateTime(2025, 9, 1);
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                new SoilAnalysis { Field = old.Field, SoilAnalysisDate = analysed, Ph = 6.5m }.Update();
+                connection.Commit();
+            }
+            var item = MenuSections.LoadArgs(MenuSections.Land_Utilisation_Year_Index, new List<object> { 2026 });
+            using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                screen.GetMainGrid().Rows.First().Selected = true;
+                var text = Ui.Printed(() => Ui.Answering<ValraLin.Dialogs.RangeFinder.DateRange>(DialogResult.OK, () => Ui.Working<frmReport>(reports =>
+                {
+                    ((Button)reports.Controls.Find("btnFieldHistory", true)[0]).PerformClick();
+                    reports.Close();
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Select Report..."))));
+                // No operation in the range: the heading still gives the field's analysis.
+                Assert.Contains("Soil Analysis " + analysed.ToShortDateString(), text);
+            }
+        }
+    }
 }
