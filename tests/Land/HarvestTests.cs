@@ -190,6 +190,27 @@ namespace RalveLia.Tests.Land
         }
 
         [Fact]
+        public void CropReportGivesAFertiliserRatePerAcre()
+        {
+            AddCrop("Nitram Piece", 8m);
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                var crop = CropFactory.LoadActive().Single(c => c.Field.FieldName == "Nitram Piece");
+                new Fert { LandUse = crop, OperationStatus = 3, OperationDate = new System.DateTime(2026, 3, 1), ProductOrAction = "Nitram", AreaApplied = 8m, QtyApplied = 400m, QtyAppliedUnit = ValraLin.Data.Units.Kilogram, RateApplied = 50m }.Update();
+                connection.Commit();
+            }
+            var item = MenuSections.LoadArgs(MenuSections.Land_Utilisation_Index);
+            using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var text = CropReport(screen, "Nitram Piece", "Acre");
+                // 50 kg/ha is about 20.2 kg/ac, not the 123.6 of converting it as an area.
+                Assert.Matches(@"Nitram .* 20\.2\dkg/ac ", text);
+            }
+        }
+
+        [Fact]
         public void TablesPrintOneBelowAnother()
         {
             AddCrop("Long Meadow");
