@@ -52,5 +52,14 @@ namespace RalveLia.Tests.WebServices
             Assert.Equal(502, refused.Result);
             Assert.Equal("sourceHolding '' is not a valid holding number", refused.ErrorMessage);
         }
+
+        [Fact]
+        public void AMovementRefusedForAnExpiredSignInIsNotReportedAsSent()
+        {
+            RalveLia.Data.Communication.Log.Prepare();   // as opening the business does
+            // The service no longer knows the token (its sign-in has expired) and answers 401 Unauthorized.
+            var refused = System.Threading.Tasks.Task.Run(() => LiHttpDispatcher.PostTransfer("expired", new LiApplication { GroupId = Guid.NewGuid().ToString("N"), ApplicationType = 1 })).Result;
+            Assert.NotEqual(1, refused.Result);
+        }
     }
 }
