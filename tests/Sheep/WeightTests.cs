@@ -9,6 +9,7 @@ using RalveLia.Common;
 using RalveLia.Sheep.AnimalItems;
 using RalveLia.Sheep.WeightItems;
 using RalveLia.Tests.Data;
+using ValraLin.Controls;
 using ValraLin.Validation;
 using Xunit;
 using static RalveLia.Tests.Sheep.SheepFarm;
@@ -63,6 +64,34 @@ namespace RalveLia.Tests.Sheep
                 });
                 var tag = (string)list.GetMainGrid().Rows[0].Cells["Eartag"].Value;
                 Assert.Equal(tag.EndsWith("61") ? 40m : 45m, charted.Rows.Cast<DataRow>().Single()["Weight"]);
+            }
+        }
+
+        [Fact]
+        public void SummaryLeavesOutABlankRowAddedWithTheAddButton()
+        {
+            var item = MenuSections.LoadArgs(MenuSections.Sheep_Weights_Index);
+            using (var screen = new frmWeightEvent(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                (string, string) summary = default;
+                Ui.Working<frmAddWeight>(add =>
+                {
+                    var next = (Button)add.Controls.Find("btnSave", true)[0];
+                    next.PerformClick();
+                    add.AddTags(new List<string> { "UK0123456 00071", "UK0123456 00072" });
+                    var grid = (UltraGrid)add.Controls.Find("gridIndividual", true)[0];
+                    Type(grid, 0, "WeightValue", "40");
+                    Type(grid, 1, "WeightValue", "45");
+                    ((Button)add.Controls.Find("btnAddAnimal", true)[0]).PerformClick();
+                    next.PerformClick();
+                    next.PerformClick();
+                    var box = Of<SummaryBox>(add);
+                    summary = (box.Qty, box.Controls.Find("lblSecond", true)[0].Text);
+                    add.DialogResult = DialogResult.Cancel;
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Weight Group..."));
+                // The summary shows what Save stores: the two tagged sheep and their average.
+                Assert.Equal(("2", "Avg: 42.50 kg"), summary);
             }
         }
     }
