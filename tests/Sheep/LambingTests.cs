@@ -107,4 +107,51 @@ namespace RalveLia.Tests.Sheep
             Assert.Equal(2, Regex.Matches(report, @"\b1/0\b").Count);
         }
     }
+
+    public class LambingClearedTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void EweLambingWhoseTagIsClearedIsDeletedOnSave()
+        {
+            var farm = new SheepFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Sheep_Flocks_Index);
+            using (var screen = new frmSheep(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                Ui.Working<frmAddBirth>(add =>
+                {
+                    add.AddTags(new[] { "UK0123456 00521", "UK0123456 00522" });
+                    Of<FlockDropDown>(add).FlockId = Globals.SheepFlocks.Single().FlockId;
+                    Of<LocationDropDown>(add).LocationId = farm.Home.LocationId;
+                    Qty(add, "Lambs", 2);
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(FlockGrid(screen).ContextMenuStrip, "Events", "Births...(B)"));
+
+            var births = MenuSections.LoadArgs(MenuSections.Sheep_Births_Index);
+            using (var list = new frmBirth(births.FormArgs) { FormIndex = births.FormType })
+            using (Ui.ShowAsSection(list))
+            {
+                list.GetMainGrid().Rows.Single().Selected = true;
+                Ui.Working<frmEditBirth>(edit =>
+                {
+                    Ui.WaitFor(() => edit.Controls.Find("btnChangeMode", true)[0].Visible);
+                    Ui.Working<frmChangeBirthMode>(mode => Ui.Click(mode, "btnPerformanceActivate"),
+                        () => ((Button)edit.Controls.Find("btnChangeMode", true)[0]).PerformClick());
+                    var performance = (PerformancePanel)edit.Controls.Find("pnlPerformance", true)[0];
+                    performance.AddTags(new[] { "UK0123456 00531" });
+                    Type((UltraGrid)performance.Controls.Find("gridIndividual", true)[0], 0, "QtyLive", "2");
+                    Ui.Click(edit, "btnSave");
+                }, () => Ui.Menu(list.GetMainGrid().ContextMenuStrip, "View/Edit Birth..."));
+
+                // The ewe's tag is cleared on the birth's Performance tab and the birth saved again.
+                Ui.Working<frmEditBirth>(edit =>
+                {
+                    Ui.WaitFor(() => edit.Controls.Find("btnChangeMode", true)[0].Visible);
+                    var performance = (PerformancePanel)edit.Controls.Find("pnlPerformance", true)[0];
+                    Type((UltraGrid)performance.Controls.Find("gridIndividual", true)[0], 0, "VisualTag", "");
+                    Ui.Click(edit, "btnSave");
+                }, () => Ui.Menu(list.GetMainGrid().ContextMenuStrip, "View/Edit Birth..."));
+            }
+            Assert.Empty(Listed<frmPerformance>(MenuSections.Sheep_Lambing_Births_Index, "VisualTag"));
+        }
+    }
 }
