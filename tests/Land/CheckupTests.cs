@@ -16,7 +16,7 @@ namespace RalveLia.Tests.Land
 {
     public class CheckupTests : IClassFixture<FarmDatabase>
     {
-        private static void LeftClick(Control control) =>
+        internal static void LeftClick(Control control) =>
             typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) });
 
         [Fact]
@@ -67,6 +67,40 @@ namespace RalveLia.Tests.Land
                 }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Select Report...")));
                 Assert.Contains("Long Meadow", records);
                 Assert.DoesNotContain("Top Field", records);
+            }
+        }
+    }
+
+    public class CheckupAreaTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void NMaxLimitWeighsEachCropByItsArea()
+        {
+            int year = RalveLia.Data.Settings.Nvz.CheckupYear;
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                var holding = new Holding { HoldingName = "Home Farm", HoldingNumber = "123456789" };
+                holding.Update();
+                var small = new Field { FieldName = "Paddock", Holding = holding.HoldingId, TotalArea = 2m, CroppableArea = 2m, NvZone = 1 };
+                var large = new Field { FieldName = "Long Meadow", Holding = holding.HoldingId, TotalArea = 8m, CroppableArea = 8m, NvZone = 1 };
+                small.Update();
+                large.Update();
+                // Autumn wheat: 220 kg N/ha on 2 ha, and 220 + 2 x 20 for 10 t/ha on 8 ha: 2520 kg N, 252 kg N/ha.
+                new Crop { Field = small, CropArea = 2m, CropType = -100, CroppingYear = year, CropStatus = 2, ExpectedYield = 8m }.Update();
+                new Crop { Field = large, CropArea = 8m, CropType = -100, CroppingYear = year, CropStatus = 2, ExpectedYield = 10m }.Update();
+                connection.Commit();
+            }
+
+            var item = MenuSections.LoadArgs(MenuSections.Nvz_Checkup_Index);
+            using (var screen = new frmCheckup(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var wheatBox = (NitrogenMaxSlaveBox)screen.Controls.Find("nmaxWheatAutumn", true)[0];
+                Ui.WaitFor(() => wheatBox.Limit != null);
+                var nmax = Ui.Printed(() => Ui.Working<RalveLia.Nvz.Reports.NitrogenMaxLimit.frmNitrogenMaxLimit>(d => Ui.Click(d, "btnSave"), () => CheckupTests.LeftClick(wheatBox)));
+                Assert.Contains("252", nmax);
+                Assert.Matches(@"2,?520\.00", nmax);
             }
         }
     }
