@@ -131,6 +131,37 @@ namespace RalveLia.Tests.Stock
         }
 
         [Fact]
+        public void AntibioticGivenInTabletsIsTotalledByTheTablet()
+        {
+            var medicine = new Medicine { ProductName = "Amoxi Tabs", PurchaseDate = DateTime.Today.AddDays(-9), BatchNumber = "AT1", Qty = 20, PurchaseQty = 20, PurchaseUnit = 1101, UsageUnit = 1101,
+                Expiry = DateTime.Today.AddYears(1), AntibioticIngredient = "Amoxicillin", AntibioticConcentration = 40 };
+            medicine.Update();
+            var item = MenuSections.LoadArgs(MenuSections.Medical_MiscTreatments_Index);
+            using (var screen = new frmTreatment(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                Ui.Working<frmEditTreatment>(add =>
+                {
+                    var texts = Texts(add);
+                    texts[0].Text = "Pet lamb Dot";
+                    texts[1].Text = "Amoxi Tabs";
+                    texts[3].Text = "Joint ill";
+                    var numbers = All(add).OfType<UltraNumericEditor>().ToList();
+                    numbers[0].Value = 2m;
+                    numbers[1].Value = 1;
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Misc Treatment..."));
+
+            item = MenuSections.LoadArgs(MenuSections.Medical_CombinedTreatments_Index);
+            using (var screen = new frmCombined(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var text = Ui.Printed(() => Ui.Answering<DateRange>(DialogResult.OK, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Antibiotic Usage...")));
+                // 2 tablets at 40 mg a tablet.
+                Assert.Matches(@"Amoxicillin\s+1\s+(2\.00 tablet\s+80\s|80\s+2\.00 tablet)", text);
+            }
+        }
+
+        [Fact]
         public void AllTreatmentsListsTheCattleAndSheepTreatmentsAndTheMedicineBookPrintsThem()
         {
             using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
