@@ -374,6 +374,34 @@ namespace RalveLia.Tests.Start
         }
 
         [Fact]
+        public void BackupButtonClickedWhileABackupRunsIsIgnored()
+        {
+            var file = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName, "Farm.zip");
+            bool success = false;
+            Exception clicked = null;
+            using (var main = new frmRalveLia())
+            {
+                main.Show();
+                var indicator = main.ActiveMdiChild.Controls.Find("lblMessage", true).Single(c => c.Parent is RalveLia.Home.Situation.BackupIndicator);
+                Ui.Working<frmBackup>(backup =>
+                {
+                    RalveLia.Tests.Cattle.CattleFarm.ChooseFile(file, () => ((Button)backup.Controls.Find("btnFolder", true)[0]).PerformClick());
+                    // The USB backup clicked while the backup to the folder still runs (the window does not
+                    // close while a backup runs, so a failed click is kept, not thrown).
+                    try { ((Button)backup.Controls.Find("btnUsb", true)[0]).PerformClick(); }
+                    catch (Exception error) { clicked = error; }
+                    Ui.WaitFor(() => backup.Success);
+                    success = backup.Success;
+                    Ui.Click(backup, "btnCancel");
+                }, () => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(indicator, new object[] { EventArgs.Empty }));
+            }
+            Assert.Null(clicked);
+            Assert.True(success);
+            using (var zip = Ionic.Zip.ZipFile.Read(file))
+                Assert.NotEmpty(zip.Entries);
+        }
+
+        [Fact]
         public void NetworkFindKeepsTheFolderPicked()
         {
             var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "Communication")).FullName;
