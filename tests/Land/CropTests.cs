@@ -96,6 +96,44 @@ namespace RalveLia.Tests.Land
         }
     }
 
+    public class CropTypeFindTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void FindCropTypeClosedWithAFilterTypedKeepsTheHiddenCropTypesInTheDropDown()
+        {
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                var holding = new Holding { HoldingName = "Home Farm", HoldingNumber = "123456789" };
+                holding.Update();
+                new Field { FieldName = "Long Meadow", Holding = holding.HoldingId, TotalArea = 10m, CroppableArea = 9.5m }.Update();
+                connection.Commit();
+            }
+
+            var item = MenuSections.LoadArgs(MenuSections.Land_Utilisation_Index);
+            using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                screen.GetMainGrid().Rows.Single().Selected = true;
+                Ui.Working<frmAddCrop>(add =>
+                {
+                    var cropType = add.Controls.Find("ddCropType", true)[0];
+                    // Barley is typed in the Find dialog's strip, which hides Wheat (autumn), then the dialog is closed.
+                    Ui.Working<RalveLia.Common.Land.CropTypeItems.frmFindCropType>(find =>
+                    {
+                        var strip = (ValraLin.Filter.Strip)find.Controls.Find("ftrCropType", true)[0];
+                        strip.FilterControl("CropName").Controls.Find("txtFilter", true)[0].Text = "Barley";
+                        Application.DoEvents();
+                        find.Close();
+                    }, () => ((Infragistics.Win.Misc.UltraButton)cropType.Controls.Find("btnFind", true)[0]).PerformClick());
+                    add.Close();
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Crop..."));
+            }
+
+            Assert.Contains("-100", RalveLia.Data.Settings.Land.CropTypeStaticDropDown.Split(','));
+        }
+    }
+
     public class CropNvzTests : IClassFixture<FarmDatabase>
     {
         [Fact]
