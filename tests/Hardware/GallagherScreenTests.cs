@@ -269,6 +269,28 @@ namespace RalveLia.Tests.Hardware
             Assert.Equal(1, session.ActionCount);
             Assert.Equal(0, onReader);
         }
+
+        [Fact]
+        public void TreatmentCancelledInTheSessionViewLeavesTheSessionsActionCountAtNought()
+        {
+            Hr5Session session = null;
+            GallagherScreenTests.OnScreen(new[] { "session,1005,Drenching,2026-12-13", "982000123456794,UK012345600054,2026-12-13 09:30:00,50" }, screen =>
+            {
+                GallagherScreenTests.Download(screen);
+                var grid = (UltraGrid)screen.Controls.Find("grid", true).First(control => control.Visible);
+                int index = grid.Rows.ToList().FindIndex(row => ((Hr5Session)row.ListObject).SessionName == "Drenching");
+                session = (Hr5Session)grid.Rows[index].ListObject;
+                Ui.Working<frmStandard>(view =>
+                {
+                    var animals = (UltraGrid)view.Controls.Find("gridAnimals", true)[0];
+                    animals.Rows[0].Selected = true;
+                    Ui.Working<frmAddTreatment>(add => add.Close(), () => Ui.Menu(animals.ContextMenuStrip, "Sheep", "Add Treatment..."));
+                    view.Close();
+                }, () => Ui.DoubleClickRow(grid, index));
+            });
+
+            Assert.Equal(0, session.ActionCount);
+        }
     }
 
     public class GallagherToolTests : IClassFixture<FarmDatabase>
