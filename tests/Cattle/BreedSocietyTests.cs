@@ -98,6 +98,56 @@ namespace RalveLia.Tests.Cattle
         }
 
         [Fact]
+        public void GrassrootsSheetWithABlankRowStillGivesTheOtherCowItsPedigree()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                farm.Purchase(screen, "UK654987300031", CattleStatus.Cow, DateTime.Today.AddYears(-3));
+                farm.Purchase(screen, "UK654987400032", CattleStatus.Cow, DateTime.Today.AddYears(-3));
+            }
+            // The second cow's row has only its eartag: its registration and name cells are blank.
+            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "grassroots.xlsx");
+            var workbook = new NPOI.XSSF.UserModel.XSSFWorkbook();
+            var sheet = workbook.CreateSheet("Herd");
+            var rows = new[] { new[] { "ear_tag", "brsoc_reg", "name" }, new[] { "UK654987300031", "BN123456", "Glen Rose" }, new[] { "UK654987400032" } };
+            for (int r = 0; r < rows.Length; r++)
+            {
+                var row = sheet.CreateRow(r);
+                for (int c = 0; c < rows[r].Length; c++)
+                    row.CreateCell(c).SetCellValue(rows[r][c]);
+            }
+            using (var stream = System.IO.File.Create(file))
+                workbook.Write(stream);
+
+            // Options > Admin > Toolbox: the admin instruction code for the Grassroots import.
+            Ui.Working<RalveLia.frmToolbox>(toolbox =>
+            {
+                Find<UltraTextEditor>(toolbox, "txtAdminInstructionCode").Text = "GRASSROOTS_IMPORT_1";
+                // The import dialog asks for the sheet as it opens, and is closed once it has finished.
+                using (var timer = new Timer { Interval = 200 })
+                {
+                    timer.Tick += (o, e) =>
+                    {
+                        var import = Application.OpenForms.OfType<RalveLia.Common.Cattle.BreedSocietyItems.GrassrootsItems.frmGrassrootsImport>()
+                            .FirstOrDefault(f => f.Visible && (f.CancelText == "Close" || f.Controls.Cast<Control>().Any(c => c.GetType().Name == "ErrorPanel")));
+                        if (import == null) return;
+                        timer.Stop();
+                        import.Close();
+                    };
+                    timer.Start();
+                    ChooseFile(file, () => Find<UltraButton>(toolbox, "btnAdminInstructionCode").PerformClick());
+                }
+                Ui.Click(toolbox, "btnCancel");
+            }, () => { using (var toolbox = new RalveLia.frmToolbox()) toolbox.ShowDialog(); });
+
+            var cow = AnimalFactory.Load("UK654987300031");
+            Assert.Equal(("BN123456", "Glen", "Rose"), (cow.PedigreeNumber, cow.PedigreePrefix, cow.PedigreeName));
+        }
+
+        [Fact]
         public void CalvesOfTheSocietiesBreedsAreBoughtIn()
         {
             var farm = new CattleFarm();
