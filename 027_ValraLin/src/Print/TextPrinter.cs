@@ -33,7 +33,7 @@ namespace ValraLin.Print
             printDocument.PrintPage += PrintDocument_PrintPage;
 
             // FileMode.Open throws if the file does not exist, before any page is printed.
-            using (FileStream fs = new FileStream(path, FileMode.Open))
+            using (FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 using (StreamReader sr = new StreamReader(fs))
                 {
