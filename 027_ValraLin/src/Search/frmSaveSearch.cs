@@ -64,7 +64,7 @@ namespace ValraLin.Search
 				AddError(-1, ValidationMessage.MissingSelect("Save name"));
 			}
 
-			return base.Validation();
+			return CheckAllValidation();
 		}
 
 		protected override void Save()
@@ -93,8 +93,8 @@ namespace ValraLin.Search
 			this.chkSaveAs.Appearance.BackColor = this.chkSaveAs.Checked ? Drawing.Color.PaleGreen : Drawing.Color.Gainsboro;
 
 			// Clears the entry of the deselected mode, so Save never reads a stale name from it.
-			this.txtNewSave.Text = this.chkNewSave.Checked ? "Enter search name here" : string.Empty;
-			this.ddSaveAs.Text = this.chkSaveAs.Checked ? "Enter search name here" : string.Empty;
+			this.txtNewSave.Text = string.Empty;
+			this.ddSaveAs.Text = string.Empty;
 
 			this.txtNewSave.Enabled = this.chkNewSave.Checked;
 			this.ddSaveAs.Enabled = this.chkSaveAs.Checked;
