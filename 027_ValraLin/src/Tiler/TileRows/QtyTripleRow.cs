@@ -10,7 +10,7 @@ namespace ValraLin.Tiler.TileRows
         private decimal second;
         private decimal thrid;
 
-        private string outputFormat;
+        private string outputFormat = "#0";
 
         public QtyTripleRow()
         {
@@ -45,8 +45,8 @@ namespace ValraLin.Tiler.TileRows
             {
                 this.first = value;
 
-                // The constructor never assigns outputFormat, so until OutputFormat is set the
-                // format is null, and decimal.ToString treats null as "G": 12.50 shows "12.50".
+                // outputFormat starts as the declared default "#0", so until OutputFormat is changed
+                // values show as whole numbers: 12.50 shows "13".
                 this.lblOne.Text = first.ToString(this.outputFormat);
             }
         }
