@@ -55,7 +55,7 @@ namespace ValraLin.Tiler
         {
             base.OnLoad(e);
 
-            lblColumns.Text = CurrentLayout.Columns.ToString();
+            lblColumns.Text = Math.Max(CurrentLayout.Columns, 1).ToString();
 
             var width = 0;
 
