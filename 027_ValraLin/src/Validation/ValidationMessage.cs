@@ -75,7 +75,7 @@ namespace ValraLin.Validation
 
         public static ValidationItem LessEqualThan(string lowest, string highest, int severity = 0)
         {
-            return new ValidationItem(highest.CapitalizeFirstLetter() + " should be less than or equal to " + lowest.DecapitalizeFirstLetter(), severity);
+            return new ValidationItem(lowest.CapitalizeFirstLetter() + " should be less than or equal to " + highest.DecapitalizeFirstLetter(), severity);
         }
 
         public static ValidationItem NegativeQty(string description, int severity = 0)
