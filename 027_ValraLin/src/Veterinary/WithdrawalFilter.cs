@@ -17,6 +17,7 @@ namespace ValraLin.Veterinary
             switch (conversionArgs.Direction)
             {
                 case Infragistics.Win.ConversionDirection.OwnerToEditor:
+                    conversionArgs.Handled = true;
                     string text = (string)conversionArgs.Value;
                     if (text == string.Empty)
                     {
