@@ -599,12 +599,15 @@ namespace ValraLin.Data.Binding
         #region ICancelAddNew
 
         /// <summary>
-        /// The itemIndex is used as a source index here. If view and source positions differ,
-        /// RemoveAt removes a different item or throws.
+        /// A view itemIndex is mapped to its source position before it is passed on.
         /// </summary>
         public void CancelNew( int itemIndex )
         {
             ICancelAddNew icancelAddNew = m_list as ICancelAddNew;
+            if ( itemIndex >= 0 && itemIndex < m_viewIndex.Count )
+            {
+                itemIndex = GetOriginalPosition( itemIndex );
+            }
             if ( icancelAddNew != null )
             {
                 icancelAddNew.CancelNew( itemIndex );
@@ -838,8 +841,8 @@ namespace ValraLin.Data.Binding
                 int retValue = 0;
                 bool comparisonDone = false;
 
-                // Non-comparable values fall back to string comparison. If both are null, the
-                // ToString call throws.
+                // Non-comparable values fall back to string comparison. A null value sorts before
+                // any non-null value.
                 if ( xValue is IComparable )
                 {
                     retValue = ( (IComparable)( xValue ) ).CompareTo( yValue );
@@ -854,7 +857,7 @@ namespace ValraLin.Data.Binding
 
                 if ( !( comparisonDone ) )
                 {
-                    retValue = ( xValue.ToString() ).CompareTo( yValue.ToString() );
+                    retValue = ( xValue == null ) ? ( ( yValue == null ) ? 0 : -1 ) : ( yValue == null ) ? 1 : ( xValue.ToString() ).CompareTo( yValue.ToString() );
                 }
 
                 if ( direction == ListSortDirection.Descending )
@@ -978,6 +981,13 @@ namespace ValraLin.Data.Binding
                 // the sort, until the next UpdateView.
                 case ListChangedType.ItemAdded:
                     newIndex = e.NewIndex;
+                    foreach ( ListItem existing in m_viewIndex )
+                    {
+                        if ( existing.BaseIndex >= newIndex )
+                        {
+                            existing.BaseIndex++;
+                        }
+                    }
                     T newItem = m_list[ newIndex ];
                     PropertyDescriptorCollection props = GetSortProperties();
                     m_viewIndex.Add( new ListItem( newItem, newIndex, props ) );
@@ -985,9 +995,9 @@ namespace ValraLin.Data.Binding
                     OnListChanged( new ListChangedEventArgs( e.ListChangedType, oldIndex ) );
                     break;
                 case ListChangedType.ItemChanged:
-                    // The source index is read from OldIndex. The entry is replaced in place
+                    // The source index is read from NewIndex. The entry is replaced in place
                     // without checking the filter or the sort again.
-                    newIndex = e.OldIndex;
+                    newIndex = e.NewIndex;
                     oldIndex = GetViewPosition( newIndex );
                     if ( oldIndex != -1 )
                     {
