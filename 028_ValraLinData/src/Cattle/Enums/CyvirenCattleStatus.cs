@@ -149,7 +149,7 @@ namespace ValraLin.Data.Cattle.Enums
             {
                 status = InCalfHeifer;
             }
-            else if ( raw.ToLower().Contains("bull") )
+            else if ( raw.ToLower().Contains("bull") && !raw.ToLower().Contains("heifer") )
             {
                 status = BullBeef;
             }
