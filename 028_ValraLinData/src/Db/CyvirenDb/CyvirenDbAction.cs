@@ -187,7 +187,7 @@ namespace ValraLin.Data.Db.CyvirenDb
         {
             if (DbConnectionType.GetDatabaseType(dbConnection) == DbDataBaseType.MsSql)
             {
-                // On SQL Server the result is in bytes and throws when the column is absent.
+                // On SQL Server the result is in characters and throws when the column is absent.
                 return mssql.MaximumTextLength(command, dbConnection);
             }
 

@@ -165,10 +165,10 @@ namespace ValraLin.Data.Db.MsSql
         {
             using (var dbCommand = dbConnection.CreateCommand())
             {
-                dbCommand.CommandText = "SELECT COL_LENGTH(@tableName, @columnName)";
+                dbCommand.CommandText = "SELECT COLUMNPROPERTY(OBJECT_ID(@tableName), @columnName, 'CharMaxLen')";
                 AddParameter(dbCommand, "@tableName", command.Table.TableName);
                 AddParameter(dbCommand, "@columnName", command.Column.ColumnName);
-                // COL_LENGTH gives a byte length, so nvarchar(50) returns 100, nvarchar(max)
+                // CharMaxLen gives a character length, so nvarchar(50) returns 50, nvarchar(max)
                 // returns -1, and an absent column returns NULL. Convert.ToInt32 turns DBNull into
                 // an exception.
                 return Convert.ToInt32(dbCommand.ExecuteScalar());
