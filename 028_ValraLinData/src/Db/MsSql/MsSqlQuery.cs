@@ -1,6 +1,7 @@
 using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.Enums;
 using System;
+using System.Globalization;
 using System.Text;
 
 namespace ValraLin.Data.Db.MsSql
@@ -127,9 +128,9 @@ EXEC('ALTER TABLE {command.Table.TableName} DROP COLUMN {command.Column.ColumnNa
         /// </summary>
         public static string ChangeMaxTextLength(CyvirenDbCommand command)
         {
-            // COL_LENGTH returns a byte length. The comparison value comes from ColumnName.Length,
-            // the number of characters in the column name, not from a declared size.
-            return $@"IF COL_LENGTH('{command.Table.TableName}', '{command.Column.ColumnName}') != {command.Column.ColumnName.Length}
+            // COL_LENGTH returns a byte length, which for the VARCHAR column made here is its
+            // declared TextLength.
+            return $@"IF COL_LENGTH('{command.Table.TableName}', '{command.Column.ColumnName}') != {command.Column.TextLength}
                     BEGIN
                         ALTER TABLE [{command.Table.TableName}] ALTER COLUMN [{command.Column.ColumnName}] {DbColumnType.ToMsSqlTypeString(command.Column)}
                     END";
@@ -192,11 +193,9 @@ EXEC('ALTER TABLE {command.Table.TableName} DROP COLUMN {command.Column.ColumnNa
                 case DbColumnType.Identity:
                     return string.Empty;
                 case DbColumnType.Int:
-                    // ToString uses the current culture, so a culture with a comma decimal
-                    // separator changes the text.
                     return column.DefaultValue.ToString();
                 case DbColumnType.Decimal:
-                    return column.DefaultValue.ToString();
+                    return Convert.ToString(column.DefaultValue, CultureInfo.InvariantCulture);
                 case DbColumnType.NVarChar:
                 case DbColumnType.NVarCharMax:
                     // Single quotes are doubled inside the literal, for example O'Neil becomes
