@@ -155,7 +155,7 @@ namespace ValraLin.Data.Eartag
 			}
 
 			// We don't know what this is, but it's longer than the eid, so trim it.
-			return "A0040000" + eartag.Substring(0, 15);
+			return "A0040000" + eartag.Substring(eartag.Length - 15);
 		}
 
 		/// <summary>
