@@ -156,8 +156,8 @@ namespace ValraLin.Data.EntityList
 		}
 
 		/// <summary>
-		/// Matches on PrimaryKey; the indexer setter is not hidden, so the new item gets no event
-		/// hookup and the old one keeps its handlers.
+		/// Matches on PrimaryKey; the old item's event hookup is removed and the new item gets its
+		/// own.
 		/// </summary>
 		public bool Replace(T item)
 		{
@@ -165,7 +165,13 @@ namespace ValraLin.Data.EntityList
 			if (index == -1)
 				return false;
 
+			var old = this[index];
+			old.DataItemDeleted -= Item_DataItemDeleted;
+			old.PropertyChanged -= OnListChanged;
 			this[index] = item;
+			item.DataItemDeleted += Item_DataItemDeleted;
+			item.PropertyChanged += OnListChanged;
+			OnListChanged(item, EventArgs.Empty);
 			return true;
 		}
 
@@ -175,7 +181,13 @@ namespace ValraLin.Data.EntityList
 			if (index == -1)
 				return false;
 
+			var old = this[index];
+			old.DataItemDeleted -= Item_DataItemDeleted;
+			old.PropertyChanged -= OnListChanged;
 			this[index] = item;
+			item.DataItemDeleted += Item_DataItemDeleted;
+			item.PropertyChanged += OnListChanged;
+			OnListChanged(item, EventArgs.Empty);
 			return true;
 		}
 
