@@ -272,6 +272,7 @@ namespace ValraLin.Data.Enums
                 case "DA": return England;
                 case "DD": return Scotland;
                 case "DE": return England;
+                case "DG": return Scotland;
                 case "DH": return England;
                 case "DL": return England;
                 case "DN": return England;
@@ -289,6 +290,7 @@ namespace ValraLin.Data.Enums
                 case "HD": return England;
                 case "HG": return England;
                 case "HP": return England;
+                case "HR": return England;
                 case "HS": return Scotland;
                 case "HU": return England;
                 case "HX": return England;
@@ -300,7 +302,9 @@ namespace ValraLin.Data.Enums
                 case "KW": return Scotland;
                 case "KY": return Scotland;
                 case "LA": return England;
+                case "LD": return Wales;
                 case "LE": return England;
+                case "LL": return Wales;
                 case "LN": return England;
                 case "LS": return England;
                 case "LU": return England;
@@ -310,6 +314,7 @@ namespace ValraLin.Data.Enums
                 case "NE": return England;
                 case "NG": return England;
                 case "NN": return England;
+                case "NP": return Wales;
                 case "NR": return England;
                 case "NW": return England;
                 case "OL": return England;
