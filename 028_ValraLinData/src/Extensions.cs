@@ -337,7 +337,7 @@ namespace ValraLin.Data
       stringBuilder.Append("T");
       stringBuilder.Append(date.Hour.ToString("00"));
       stringBuilder.Append(date.Minute.ToString("00"));
-      stringBuilder.Append(date.Millisecond.ToString("000"));
+      stringBuilder.Append(date.Second.ToString("000"));
       return stringBuilder.ToString();
     }
 
