@@ -177,7 +177,10 @@ namespace ValraLin.Data.Net
                         // Checked once per block of up to 1024 bytes. Returning here leaves the
                         // partial file, closed by the using block.
                         if (worker.CancellationPending)
+                        {
+                            e.Cancel = true;
                             return;
+                        }
 
                         fs.Write(buffer, 0, readCount);
                         totalBytesReceived += readCount;
