@@ -23,7 +23,7 @@ namespace ValraLin.Data
         public int Min { get; set; }
         public int Max { get; set; }
 
-        public string ToString()
+        public override string ToString()
         {
             return ToString("-");
         }
