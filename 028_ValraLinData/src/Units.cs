@@ -138,7 +138,7 @@ namespace ValraLin.Data
                 case Millilitre: return 0.001;
                 case Litre: return 1;
                 case FluidOunce: return 0.028413121;
-                case Pint: return 1.75975326;
+                case Pint: return 0.56826125;
                 case Hectare: return 1;
                 case Acre: return 0.4047;
                 case Metre: return 1;
@@ -160,7 +160,7 @@ namespace ValraLin.Data
                 case Millilitre: return 0.001M;
                 case Litre: return 1M;
                 case FluidOunce: return 0.028413121M;
-                case Pint: return 1.75975326M;
+                case Pint: return 0.56826125M;
                 case Hectare: return 1M;
                 case Acre: return 0.4047M;
                 case Metre: return 1M;
@@ -186,7 +186,7 @@ namespace ValraLin.Data
                 case Millilitre: return 0.001F;
                 case Litre: return 1;
                 case FluidOunce: return 0.02841312F;
-                case Pint: return 1.7597532F;
+                case Pint: return 0.56826125F;
                 case Hectare: return 1;
                 case Acre: return 0.4047F;
                 case Metre: return 1;
