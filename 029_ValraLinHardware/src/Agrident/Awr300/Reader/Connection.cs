@@ -2221,7 +2221,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Reader
                             tag.AlertId = 0;
                         // Tag writes have no separate confirmation word. The reply is expected to
                         // end with the same entry text in brackets, so a tag whose alias differs
-                        // in the device's reply keeps SendCommand waiting.
+                        // in the device's reply keeps SendCommand waiting until its read timeout.
                         SendCommand(sport, String.Format("E{0}|{1}|{2}", tag.Transponder, tag.Alias, tag.AlertId), String.Format("E{0}|{1}|{2}", tag.Transponder, tag.Alias, tag.AlertId));
                     }
                 }
@@ -2339,7 +2339,8 @@ namespace ValraLin.Hardware.Agrident.Awr300.Reader
         /// Every exchange with the reader goes through here. The command is wrapped in square
         /// brackets, and incoming text is collected until the trimmed reply ends with the bracketed
         /// end marker, so the end marker passed in must match the device's reply exactly or the
-        /// loop keeps reading. A reply whose trimmed text ends in "ERROR]" raises an exception that
+        /// loop keeps reading until no new text arrives for the read timeout, when it throws a
+        /// TimeoutException. A reply whose trimmed text ends in "ERROR]" raises an exception that
         /// carries the whole reply. The return value is the full trimmed reply, including any
         /// echoed command and the end marker, so callers strip or split it themselves.
         /// </summary>
@@ -2348,11 +2349,16 @@ namespace ValraLin.Hardware.Agrident.Awr300.Reader
             sport.Write(String.Format("[{0}]", command));
             // ReadExisting does not block and can return an empty string, so the first read may
             // hold none, part or all of the reply. The loop below keeps appending until the end
-            // marker arrives.
+            // marker arrives, or until no new text arrives for the port's read timeout.
             var response = sport.ReadExisting();
+            var lastData = DateTime.UtcNow;
             while (!response.Trim().EndsWith("[" + end + "]"))
             {
                 var tmp = sport.ReadExisting();
+                if (tmp.Length > 0)
+                    lastData = DateTime.UtcNow;
+                else if (sport.ReadTimeout != SerialPort.InfiniteTimeout && (DateTime.UtcNow - lastData).TotalMilliseconds > sport.ReadTimeout)
+                    throw new TimeoutException(String.Format("No [{0}] reply received.", end));
                 response = response + tmp;
                 // The error test runs only after each appended read, never on the first read
                 // alone. A reply that ends in the error marker on the first read is still caught
