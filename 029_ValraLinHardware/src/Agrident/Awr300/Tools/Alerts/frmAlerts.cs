@@ -43,6 +43,8 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Alerts
 		
 		private void btnAddAlert_Click(Object sender, EventArgs e)
 		{
+			if (view == null)
+				return;
 			using (var frm = new frmAddAlert(AlertPackage))
 			{
 				frm.ShowDialog();
@@ -52,6 +54,8 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Alerts
 
 		private void btnErase_Click(Object sender, EventArgs e)
 		{
+			if (view == null)
+				return;
           if (CyvirenMessageDialog.Show("Erase All Alerts", "Are you sure you want to erase<br/>all the alerts on the reader?", MessageBoxButtons.YesNo, MessageBoxIcon.Question)!=DialogResult.Yes)
                 return;
             // RunWorkerAsync throws if the worker is busy. A request made during a running erase
