@@ -82,8 +82,8 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Alerts
             if (!this.Validation())
                 return;
 
-            // Both captions are cleared while the upload runs; the completed handler restores only
-            // Cancel, as "Close".
+            // Both captions are cleared while the upload runs; on success the completed handler
+            // restores only Cancel, as "Close", and on failure it restores both.
             this.SaveText = string.Empty;
             this.CancelText = string.Empty;
 
@@ -234,6 +234,8 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Alerts
             if (e.Error != null)
             {
                 this.NotifyError(Properties.Resources.Error_Awr300Connection, e.Error);
+                this.SaveText = "Upload";
+                this.CancelText = "Cancel";
                 return;
             }
 
