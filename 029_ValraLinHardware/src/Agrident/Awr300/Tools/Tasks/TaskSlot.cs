@@ -78,7 +78,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Tasks
         protected override void OnDragEnter(DragEventArgs e)
         {
             base.OnDragEnter(e);
-            e.Effect = DragDropEffects.Move;
+            e.Effect = e.Data.GetDataPresent(typeof(int)) ? DragDropEffects.Move : DragDropEffects.None;
         }
 
         protected override void OnDragDrop(DragEventArgs e)
