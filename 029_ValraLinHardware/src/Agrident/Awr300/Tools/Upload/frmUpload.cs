@@ -173,13 +173,13 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools.Upload
                             // Text containing a comma is truncated first and then wrapped in
                             // double quotes, so the quoted field is two characters longer than the
                             // truncated text.
-                            if (text.Contains(','))
+                            if (text != null && text.Contains(','))
                             {
                                 row[i + 3] = $@"""{text.Truncate(definition.ColumnLength)}""";
                             }
                             else
                             {
-                                row[i + 3] = text.Truncate(definition.ColumnLength) ?? "";
+                                row[i + 3] = text?.Truncate(definition.ColumnLength) ?? "";
                             }
                             break;
                         case "System.Int32":
