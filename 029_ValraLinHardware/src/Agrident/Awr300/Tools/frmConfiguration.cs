@@ -738,6 +738,7 @@ namespace ValraLin.Hardware.Agrident.Awr300.Tools
             switch (settingId)
             {
                 case "Firmware Version":
+                    if (firmwareDownloader.IsBusy) break;
                     firmwareFile = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".exe");
                     var settings = FtpSettings.Default();
                     settings.TargetFolder = firmwareFile;
