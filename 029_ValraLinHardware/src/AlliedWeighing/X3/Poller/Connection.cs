@@ -101,12 +101,12 @@ namespace ValraLin.Hardware.AlliedWeighing.X3.Poller
             decimal weight = 0;
             // The characters are reversed before parsing, so a buffer of "05.21" parses as 12.50.
             var raw = string.Join("", data.Reverse().ToArray());
-            if (decimal.TryParse(raw, out weight) == false && weight > zeroTolerance)
+            if (decimal.TryParse(raw, out weight) == false)
             {
                 return;
             }
 
-            // A failed parse leaves weight at 0, which also takes this path and re-arms reporting.
+            // A failed parse has already returned above, so only a parsed reading re-arms reporting.
             if (weight <= zeroTolerance)
             {
                 allowWeight = true;
