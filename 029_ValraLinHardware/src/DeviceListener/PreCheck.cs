@@ -84,6 +84,11 @@ namespace ValraLin.Hardware.DeviceListener
 
         private void preCheckWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (IsDisposed || Disposing)
+            {
+                return;
+            }
+
             if (e.Error == null)
             {
                 var message = (string)e.Result;

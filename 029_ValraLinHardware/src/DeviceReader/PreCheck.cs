@@ -64,6 +64,11 @@ namespace ValraLin.Hardware.DeviceReader
 
         private void preCheckWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (IsDisposed || Disposing)
+            {
+                return;
+            }
+
             if (e.Error == null)
             {
                 var message = (string)e.Result;
