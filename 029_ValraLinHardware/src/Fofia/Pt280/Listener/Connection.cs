@@ -54,6 +54,7 @@ namespace ValraLin.Hardware.Fofia.Pt280.Listener
             if (s1.Length < 16)
             {
                 //single read or invalid read
+                buffer.Clear();
                 return;
             }
             
