@@ -555,7 +555,7 @@ namespace ValraLin.Hardware.Gallagher.Hr5.Traits {
         /// </summary>
         public override string ToXml() 
             => string.Format("<ads:dateTrait use=\"{0}\"><ads:name>{1}</ads:name><ads:allowGreaterThanToday>{2}</ads:allowGreaterThanToday><ads:allowLessThanToday>{3}</ads:allowLessThanToday><ads:allowToday>{4}</ads:allowToday></ads:dateTrait>"
-            , Data.Hardware.Gallagher.Enums.TraitUsage.ToString(this.Usage), this.Name, this.AllowGreaterThanToday ? 1 : 0, this.AllowLessThanToday ? 1 : 0, this.AllowToday ? 1 : 0);
+            , Data.Hardware.Gallagher.Enums.TraitUsage.ToString(this.Usage), System.Security.SecurityElement.Escape(this.Name), this.AllowGreaterThanToday ? 1 : 0, this.AllowLessThanToday ? 1 : 0, this.AllowToday ? 1 : 0);
     }
 
     /// <summary>
@@ -594,7 +594,7 @@ namespace ValraLin.Hardware.Gallagher.Hr5.Traits {
         /// XML plan iterator string
         /// </summary>
         public override string ToXml() 
-            => "<ads:lov use=\"" + Data.Hardware.Gallagher.Enums.TraitUsage.ToString(this.Usage) + "\"><ads:name>" + this.Name + "</ads:name>" + string.Join("", this.Values.Select(item => "<ads:value>" + item.Name + "</ads:value>")) + "</ads:lov>";
+            => "<ads:lov use=\"" + Data.Hardware.Gallagher.Enums.TraitUsage.ToString(this.Usage) + "\"><ads:name>" + System.Security.SecurityElement.Escape(this.Name) + "</ads:name>" + string.Join("", this.Values.Select(item => "<ads:value>" + System.Security.SecurityElement.Escape(item.Name) + "</ads:value>")) + "</ads:lov>";
     }
 
     /// <summary>
@@ -652,7 +652,7 @@ namespace ValraLin.Hardware.Gallagher.Hr5.Traits {
         /// </summary>
         public override string ToXml() 
             => string.Format("<ads:numeric use=\"{0}\"><ads:name>{1}</ads:name><ads:minValue>{2}</ads:minValue><ads:maxValue>{3}</ads:maxValue><ads:precision>{4}</ads:precision><ads:units>{5}</ads:units></ads:numeric>"
-            , Data.Hardware.Gallagher.Enums.TraitUsage.ToString(this.Usage), this.Name, this.Minimum, this.Maximum, this.Precision, this.Units);
+            , Data.Hardware.Gallagher.Enums.TraitUsage.ToString(this.Usage), System.Security.SecurityElement.Escape(this.Name), this.Minimum, this.Maximum, this.Precision, this.Units);
     }
 
     /// <summary>
@@ -691,6 +691,6 @@ namespace ValraLin.Hardware.Gallagher.Hr5.Traits {
         /// </summary>
         public override string ToXml() => string.Format(
             "<ads:text use=\"{0}\"><ads:name>{1}</ads:name><ads:maxLength>{2}</ads:maxLength></ads:text>",
-            Data.Hardware.Gallagher.Enums.TraitUsage.ToString(this.Usage), this.Name, this.MaxLength);
+            Data.Hardware.Gallagher.Enums.TraitUsage.ToString(this.Usage), System.Security.SecurityElement.Escape(this.Name), this.MaxLength);
     }
 }
