@@ -109,7 +109,7 @@ namespace ValraLin.Hardware.Gallagher.Hr5 {
                                 // date.
                                 item.DateOfBirth = DateTime.TryParse(cltd.value, out DateTime dob) ? (DateTime?)dob : null;
                                 continue;
-                            case "cattlectatus":
+                            case "cattlestatus":
                                 item.CattleStatus = CyvirenCattleStatus.FromString(cltd.value);
                                 continue;
                             case "cattlebreed":
