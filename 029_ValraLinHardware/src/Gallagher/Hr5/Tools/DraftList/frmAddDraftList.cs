@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Security;
 using System.Text;
 using System.Windows.Forms;
 using ValraLin.Controls;
@@ -134,15 +135,15 @@ namespace ValraLin.Hardware.Gallagher.Hr5.Tools.DraftList
             // displayed name only.
             if (optNewList.Value)
             {
-                // Name and tag text are appended without XML escaping, so the payload is only well
-                // formed if they contain no markup characters.
-                sb.Append("<ads:name>").Append(txtNewName.Text).Append("</ads:name>");
-                // "hh" is the 12-hour clock, so 14:05 is written as 02:05.
-                sb.Append("<ads:startDate>").Append(DateTime.Now.ToString("yyyy-MM-dd'T'hh:mm:sszzz")).Append("</ads:startDate>");
+                // The typed name is XML escaped; tag text is appended without escaping, so the
+                // payload is only well formed if tags contain no markup characters.
+                sb.Append("<ads:name>").Append(SecurityElement.Escape(txtNewName.Text)).Append("</ads:name>");
+                // "HH" is the 24-hour clock, so 14:05 is written as 14:05.
+                sb.Append("<ads:startDate>").Append(DateTime.Now.ToString("yyyy-MM-dd'T'HH:mm:sszzz")).Append("</ads:startDate>");
             }
             else
             {
-                sb.Append("<ads:name>").Append(ddDraftList.Text).Append("</ads:name>");
+                sb.Append("<ads:name>").Append(SecurityElement.Escape(ddDraftList.Text)).Append("</ads:name>");
             }
 
             sb.Append("<ads:animals>");
