@@ -46,8 +46,8 @@ namespace ValraLin.Hardware.Gallagher.W1.Poller {
             sport.NewLine = newLine;
             sport.DataReceived += SportOnDataReceived;
             sport.Open();
-            // Each tick dequeues at most one reading, so a 100 ms delay delivers at most 10
-            // readings per second. Readings arriving faster wait in the queue.
+            // Each tick reports at most one reading, so a 100 ms delay delivers at most 10
+            // readings per second. Readings arriving faster are skipped and the newest is reported.
             timer.Interval = Data.Hardware.Settings.Instance.GallagherW1.PollDelay;
             timer.Start();
         }
@@ -59,7 +59,9 @@ namespace ValraLin.Hardware.Gallagher.W1.Poller {
 
         private void CheckWeight(object sender, ElapsedEventArgs e) {
             // An empty queue raises no event on that tick.
-            if (readings.TryDequeue(out var s))
+            Reading s = null;
+            while (readings.TryDequeue(out var next)) s = next;
+            if (s != null)
                 OnWeightRead(new PollerReadEventArgs {Eartag = s.Eartag, WeightStable = s.Stable, Weight = s.Weight});
         }
 
@@ -74,10 +76,10 @@ namespace ValraLin.Hardware.Gallagher.W1.Poller {
                     var line = buffer.ToString().Trim();
                     buffer.Clear();
                     // Weight is the third comma-separated field. A line with fewer than three
-                    // fields or a non-numeric weight stops processing of the received data.
+                    // fields or a non-numeric weight is skipped.
                     var s = line.Split(',');
                     if (s.Length < 3 || !decimal.TryParse(s[2], out var weight))
-                        return;
+                        continue;
 
                     if (!eartagMode)
                         readings.Enqueue(new Reading {Weight = weight, Stable = true});
