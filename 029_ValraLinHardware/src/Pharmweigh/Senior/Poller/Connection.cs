@@ -46,7 +46,7 @@ namespace ValraLin.Hardware.Pharmweigh.Senior.Poller {
         }
 
         private void ReportWeight() {
-            var text     = this.buffer.ToString();
+            var text     = this.buffer.ToString().TrimStart('[');
             // A leading 'U' marks an unstable reading; "U12.5" reports 12.5, not stable.
             var isStable = !text.StartsWith("U");
             if (decimal.TryParse(text.TrimStart('U'), out var weight)) {
