@@ -66,7 +66,7 @@ namespace ValraLin.Hardware.RealTrace.Rt100.Reader
             // below.
             foreach (string line in raw.Split(Environment.NewLine.ToCharArray()))
             {
-                if (line == string.Empty) continue;
+                if (line.Length < 31) continue;
 
                 ReadItem item = new ReadItem();
 
