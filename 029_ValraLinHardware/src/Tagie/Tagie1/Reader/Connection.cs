@@ -1,6 +1,7 @@
 using CommStudio.Connections;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 using System.Threading;
 using ValraLin.Data;
@@ -154,7 +155,7 @@ namespace ValraLin.Hardware.Tagie.Tagie1.Reader
                     Eid = w[5].PadLeft(4, '0') + w[6].PadLeft(16, '0'),
                     Reader = 3,
                     Group = w[7],
-                    Weight = Convert.ToDecimal(w[8])
+                    Weight = Convert.ToDecimal(w[8], CultureInfo.InvariantCulture)
                 };
 
                 readings.Add(item);
