@@ -542,14 +542,14 @@ namespace ValraLin.Hardware.Tagie.Tagie2.Reader
                         (item.MultiBatch ?? (item.MultiBatch = new List<string>())).Add(batch);
                 }
 
-                for (int i = 0; i < 6; i++)
+                for (int i = 0; i < 4; i++)
                 {
-                    decimal weight = decimal.TryParse(parts[8], out decimal out_ww) ? out_ww : 0;
+                    decimal weight = decimal.TryParse(parts[8 + i * 3], out decimal out_ww) ? out_ww : 0;
 
                     if (weight == 0)
                         continue;
 
-                    string batch = int.TryParse(batchesParts[0], out x) ? batches.TryGetValue(x, out string result) ? result : string.Empty : string.Empty;
+                    string batch = int.TryParse(batchesParts[i], out x) ? batches.TryGetValue(x, out string result) ? result : string.Empty : string.Empty;
 
                     Dictionary<string, decimal> weights = item.MultiWeight ?? (item.MultiWeight = new Dictionary<string, decimal>());
 
