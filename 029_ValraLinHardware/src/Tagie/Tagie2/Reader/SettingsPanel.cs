@@ -33,9 +33,9 @@ namespace ValraLin.Hardware.Tagie.Tagie2.Reader
         /// </summary>
         public System.Collections.Generic.List<ValidationItem> Validation()
         {
-            // Errors are cleared and the current list returned; the COM port check itself runs
-            // only from the Validating event.
+            // Errors are cleared, the COM port is checked and the current list returned.
             ClearErrors();
+            ComPort_Validation();
 
             return ValidationList;
         }
