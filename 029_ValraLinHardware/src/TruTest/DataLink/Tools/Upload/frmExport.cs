@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -130,6 +131,7 @@ namespace ValraLin.Hardware.TruTest.DataLink.Tools.Upload
                     // running.
                     if (!this.exportWorker.IsBusy)
                     {
+                        this.pnlBasicDetails.Enabled = false;
                         this.exportWorker.RunWorkerAsync(fileDialog.FileName);
                     }
                 }
@@ -243,6 +245,12 @@ namespace ValraLin.Hardware.TruTest.DataLink.Tools.Upload
                     {
                         PropertyInfo info = item.PropInfo;
 
+                        if (info == null)
+                        {
+                            vals.Add(string.Empty);
+                            continue;
+                        }
+
                         // Nullable properties report TypeCode.Object and fall to the default
                         // branch. Convert.ToString writes a null value as an empty, unquoted
                         // field.
@@ -259,7 +267,7 @@ namespace ValraLin.Hardware.TruTest.DataLink.Tools.Upload
                             case TypeCode.DateTime:
                                 // The date format is fixed rather than culture-based: day and
                                 // month as two digits, then a four-digit year.
-                                vals.Add("\"" + ((DateTime)info.GetValue(animal, null)).ToString("dd/MM/yyyy") + "\"");
+                                vals.Add("\"" + ((DateTime)info.GetValue(animal, null)).ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + "\"");
                                 break;
                             case TypeCode.Int32:
                                 // Int32 values are not written directly; SpecialDefinitions
@@ -286,6 +294,7 @@ namespace ValraLin.Hardware.TruTest.DataLink.Tools.Upload
         private void ExportWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             this.CancelText = "Close";
+            this.pnlBasicDetails.Enabled = true;
 
             // e.Error holds any exception thrown in ExportWorker_DoWork, such as a file that
             // cannot be created.
