@@ -89,6 +89,11 @@ namespace ValraLin.Hardware.TruTest.Xrs.Tools.Alerts
 		{
 			// AlertsList is assigned only when a download succeeds; the add dialog gets its
 			// current count.
+			if(AlertsList == null)
+			{
+				return;
+			}
+
 			using(frmAddAlert add = new frmAddAlert(AlertsList.Count))
 			{
 				add.ShowDialog();
