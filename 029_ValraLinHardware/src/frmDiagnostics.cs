@@ -148,11 +148,18 @@ namespace ValraLin.Hardware
 
         private void sport_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            string output = sport.ReadExisting();
-            // ReadExisting runs on the port's worker thread, so the text is read there and only
-            // the append is marshalled to the UI thread; touching txtOutput directly from here
-            // would throw a cross-thread exception.
-            this.Invoke(new Action(() => { txtOutput.AppendText(output); }));
+            try
+            {
+                string output = ((SerialPort)sender).ReadExisting();
+                // ReadExisting runs on the port's worker thread, so the text is read there and only
+                // the append is marshalled to the UI thread; touching txtOutput directly from here
+                // would throw a cross-thread exception.
+                this.BeginInvoke(new Action(() => { txtOutput.AppendText(output); }));
+            }
+            catch (InvalidOperationException)
+            {
+                // The port was closed or the form disposed while data was arriving.
+            }
         }
 
         private void btnStx_Click(object sender, EventArgs e)
@@ -229,6 +236,10 @@ namespace ValraLin.Hardware
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && sport != null)
+            {
+                sport.Dispose();
             }
             base.Dispose(disposing);
         }
