@@ -204,18 +204,20 @@ namespace RalveLia.Renvalia.Sdl400Items.TabPanels
             }
 
             // Every removal runs on one opened connection and is committed once after the loop. An
-            // exception in any DeleteAndUpdate leaves the connection before Commit, so no partial
+            // exception in any DeleteSession leaves the connection before Commit, so no partial
             // batch is committed here.
             using (PhsConnection connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
             {
                 connection.Open(true);
                 foreach (RenvaliaSdl400Group session in sessions)
                 {
-                    session.DeleteAndUpdate();
+                    session.DeleteSession();
                 }
 
                 connection.Commit();
             }
+
+            Sessions.RemoveAll(sessions.Contains);
 
             // Counters and the view are refreshed only after the commit, so they reflect the
             // stored state.
