@@ -38,8 +38,8 @@ namespace RalveLia.Sheep.AnimalItems {
         // DATA
         private void LoadEventHistory() {
             // Only the first event in each GroupId is shown, so the order EventFactory returns
-            // decides which row stands for a group event. Events with an empty GroupId also
-            // collapse into one row.
+            // decides which row stands for a group event. Events with an empty GroupId are
+            // each shown as their own row.
             events = new List<EventHistory>();
            
             var list = EventFactory.LoadAnimal(Animal.AnimalId);
@@ -48,7 +48,7 @@ namespace RalveLia.Sheep.AnimalItems {
             var tags = new List<string>();
 
             foreach (var item in list) {
-                if (tags.Contains(item.GroupId)) continue;
+                if (!string.IsNullOrEmpty(item.GroupId) && tags.Contains(item.GroupId)) continue;
 
                 Relocate reloc;
                 // A relocation record takes precedence over a transport record for the same
@@ -356,7 +356,7 @@ namespace RalveLia.Sheep.AnimalItems {
             var groups = new List<string>();
             // Only the first treatment row per GroupId is kept, so a group treatment appears once.
             foreach (var item in tmp) {
-                if (groups.Contains(item.GroupId)) continue;
+                if (!string.IsNullOrEmpty(item.GroupId) && groups.Contains(item.GroupId)) continue;
 
                 list.Add(item);
                 groups.Add(item.GroupId);
