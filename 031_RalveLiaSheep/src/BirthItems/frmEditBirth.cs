@@ -76,9 +76,9 @@ namespace RalveLia.Sheep.BirthItems
             Birth.Breed = ddBreed.Text;
             Birth.EventLocation = ddLocation.LocationId;
 
-            // Quantities are written back only for BirthType 0. For any other type the stored Qty
-            // and Breeders stay as loaded, whatever the editors hold.
-            if (Birth.BirthType == 0)
+            // Quantities are written back for BirthTypes 0 and 2, the types shown with editors. For
+            // any other type the stored Qty and Breeders stay as loaded, whatever the editors hold.
+            if (Birth.BirthType == 0 || Birth.BirthType == 2)
             {
                 Birth.Qty = numQty.AsInteger;
                 Birth.Breeders = numBreeders.AsInteger;
@@ -247,8 +247,7 @@ namespace RalveLia.Sheep.BirthItems
         {
             ClearError(-1, numQty);
 
-            // Quantity is required only for BirthType 0, the same condition under which Save
-            // writes it.
+            // Quantity is required only for BirthType 0.
             if (Birth.BirthType == 0 && numQty.AsInteger == 0)
             {
                 AddError(-1, ValidationMessage.MissingEnter("Quantity born"), numQty, lblQty);
