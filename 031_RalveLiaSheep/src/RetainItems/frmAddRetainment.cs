@@ -72,9 +72,9 @@ namespace RalveLia.Sheep.RetainItems
 			Qty_Validation();
 			To_Validation();
 
-			// Blocks only when the From type's current count is already below zero; an After value
-			// going negative is just shown in red.
-			if (FlockFactory.CountSheepType(ddFrom.TypeId, ddFlock.FlockId, ddLocation.HoldingId) < 0)
+			// Blocks when the From type's count after the retained quantity is taken off would be
+			// below zero.
+			if (FlockFactory.CountSheepType(ddFrom.TypeId, ddFlock.FlockId, ddLocation.HoldingId) - numQty.AsInteger < 0)
 			{
 				AddError(Page.BasicDetails, ValidationMessage.NegativeQty(ddFrom.Text, "number of"));
 			}
