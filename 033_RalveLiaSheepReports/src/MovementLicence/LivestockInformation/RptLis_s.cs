@@ -329,7 +329,7 @@ private GrapeCity.ActiveReports.SectionReportModel.Line line4;
 			// 
 			// txtDestinationCph2
 			// 
-			this.txtDestinationCph2.DataField = "DestinationCph2";
+			this.txtDestinationCph2.DataField = "";
 			this.txtDestinationCph2.Height = 0.1899998F;
 			this.txtDestinationCph2.Left = 3.437F;
 			this.txtDestinationCph2.Name = "txtDestinationCph2";
