@@ -189,6 +189,8 @@ namespace RalveLia.Stock.FeedItems {
       // Strictly earlier: a batch that expires on the mix date itself is not flagged.
       if (((IProduct)e.Row.ListObject).Expiry < mixDate)
         e.Row.Cells["Info"].Appearance = WarningAppearance;
+      else
+        e.Row.Cells["Info"].Appearance = null;
     }
 
     private void grid_CellChange(object sender, CellEventArgs e) {

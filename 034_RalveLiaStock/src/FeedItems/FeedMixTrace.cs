@@ -216,6 +216,10 @@ namespace RalveLia.Stock.FeedItems
             {
                 e.Row.Cells["Info"].Appearance = WarningAppearance;
             }
+            else
+            {
+                e.Row.Cells["Info"].Appearance = null;
+            }
         }
         
         private void grid_CellChange(object sender, CellEventArgs e)
