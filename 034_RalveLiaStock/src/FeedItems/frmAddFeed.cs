@@ -88,6 +88,7 @@ using Farm = RalveLia.Data.Db.Farm;
             this.ProductName_Validation();
             this.Qty_Validation();
             this.Supplier_Validation();
+            this.Expiry_Validation();
 
             return this.CheckValidation(Page.BasicDetails);
         }
