@@ -159,9 +159,9 @@ namespace RalveLia.Stock.FertiliserItems
             // Rows sort by purchase date, oldest first.
             layout.Add("PurchaseDate", false, layout.Count, 100, "Purchase Date", SortIndicator.Ascending);
             layout.Add("ProductName", false, layout.Count, 150, "Fertiliser Name");
-            layout.Add("N", false, layout.Count, 80, "Nitrogen");
-            layout.Add("P", false, layout.Count, 80, "Phosphate");
-            layout.Add("K", false, layout.Count, 80, "Potash");
+            layout.Add("Nitrogen", false, layout.Count, 80, "Nitrogen");
+            layout.Add("Phosphate", false, layout.Count, 80, "Phosphate");
+            layout.Add("Potash", false, layout.Count, 80, "Potash");
             layout.Add("Qty", false, layout.Count, 100, "Qty Remaining");
             layout.Add("PurchaseUnit", false, layout.Count, 60, "Unit");
             layout.Add("BatchNumber", false, layout.Count, 130, "Batch Number");
