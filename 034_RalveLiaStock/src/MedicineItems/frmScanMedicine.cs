@@ -14,7 +14,7 @@ namespace RalveLia.Stock.MedicineItems
     public partial class frmScanMedicine : ValraLin.Forms.EditForm
     {
         /// <summary>
-        /// Guards picCamera.Image, which the capture thread replaces while the UI thread clones or
+        /// Guards picCamera.Image, which each new frame replaces while the UI thread clones or
         /// disposes it.
         /// </summary>
         private readonly object locker = new object();
@@ -129,6 +129,7 @@ namespace RalveLia.Stock.MedicineItems
             lock (this.locker)
             {
                 this.picCamera.Image?.Dispose();
+                this.picCamera.Image = null;
             }
 
             this.SaveText = string.Empty;
@@ -172,13 +173,17 @@ namespace RalveLia.Stock.MedicineItems
         {
             try
             {
-                lock (this.locker)
+                // AForge reuses the frame bitmap after the handler returns, so a copy is kept.
+                var frame = (System.Drawing.Bitmap)eventArgs.Frame.Clone();
+                this.BeginInvoke(new Action(() =>
                 {
-                    this.picCamera.Image?.Dispose();
-                    // AForge reuses the frame bitmap after the handler returns, so a copy is kept.
-                    // The old copy is disposed first so frames do not pile up.
-                    this.picCamera.Image = (System.Drawing.Bitmap)eventArgs.Frame.Clone();
-                }
+                    lock (this.locker)
+                    {
+                        this.picCamera.Image?.Dispose();
+                        // The old copy is disposed first so frames do not pile up.
+                        this.picCamera.Image = frame;
+                    }
+                }));
             }
             catch
             {
@@ -206,6 +211,7 @@ namespace RalveLia.Stock.MedicineItems
 
             var reader = new BarcodeReader();
             Result result = reader.Decode(bitmap);
+            bitmap.Dispose();
 
             if (result == null)
             {
