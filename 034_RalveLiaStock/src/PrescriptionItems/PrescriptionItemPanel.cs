@@ -97,6 +97,8 @@ namespace RalveLia.Stock.PrescriptionItems
                     {
                         // Supplement stock item
                         prescriptionItem.PrescriptionItemType = (int)PrescriptionItemType.Supplement;
+                        ddSupplementName.Text = prescriptionItem.MedicineName;
+                        MedicineInputMethod();
                     }
                 }
                 return prescriptionItem;
