@@ -15,6 +15,7 @@ namespace RalveLia.Stock.SprayItems
             switch (conversionArgs.Direction)
             {
                 case ConversionDirection.OwnerToEditor: // Comes into the combo
+                    conversionArgs.Handled = true;
                     String value1 = (String)conversionArgs.Value;
 
                     // The "**" placeholder becomes char 0, which the combo shows as blank.
@@ -25,7 +26,7 @@ namespace RalveLia.Stock.SprayItems
                     // character, so any other stored value fails here.
                     return System.Convert.ToChar(value1);
 
-                case ConversionDirection.DisplayToEditor:  // Coming out of the combo
+                case ConversionDirection.EditorToOwner:  // Coming out of the combo
                     // Marks the conversion done so the editor keeps the returned string instead of
                     // applying its own conversion.
                     conversionArgs.Handled = true;
