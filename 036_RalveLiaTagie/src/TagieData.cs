@@ -111,6 +111,7 @@ namespace RalveLia.Tagie
             var dateEditor = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 
             band.Columns["LambDateOfBirth"].EditorComponent = dateEditor;
+            band.Columns["LambDateOfBirth"].Editor.DataFilter = new DateEditorDataFilter();
             band.Columns["DateOfBirth"].Editor.DataFilter = new DateEditorDataFilter();
             band.Columns["Weight"].Format = "#0.00";
 
