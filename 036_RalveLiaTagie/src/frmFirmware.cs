@@ -79,6 +79,7 @@ namespace RalveLia.Tagie
             if (e.Error != null)
             {
                 NotifyError(e.Error);
+                CancelText = "Close";
             }
             else
             {
