@@ -68,8 +68,13 @@ namespace RalveLia.Tagie
 
                 // The file is renamed on disk first; if File.Move throws, the row and the view
                 // keep the old name.
-                File.Move(Path.Combine(ValraLin.Data.Constants.SoftwareUserDataFolder(12), "Data", row.Filename + ".json"),
-                    Path.Combine(ValraLin.Data.Constants.SoftwareUserDataFolder(12), "Data", frm.SessionName + ".json"));
+                var target = Path.Combine(ValraLin.Data.Constants.SoftwareUserDataFolder(12), "Data", frm.SessionName + ".json");
+                if (!string.Equals(row.Filename, frm.SessionName, System.StringComparison.OrdinalIgnoreCase) && File.Exists(target))
+                {
+                    File.Delete(target);
+                    this.files.RemoveAll(f => f != row && string.Equals(f.Filename, frm.SessionName, System.StringComparison.OrdinalIgnoreCase));
+                }
+                File.Move(Path.Combine(ValraLin.Data.Constants.SoftwareUserDataFolder(12), "Data", row.Filename + ".json"), target);
 
                 row.Filename = frm.SessionName;
 

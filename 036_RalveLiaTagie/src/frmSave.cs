@@ -47,7 +47,7 @@ namespace RalveLia.Tagie
                 AddError(-1, ValraLin.Validation.ValidationMessage.MissingEnter("Session name"), txtName, lblName);
             else if (txtName.Text.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0)
                 AddError(-1, new ValraLin.Validation.ValidationItem("Invalid session name"), txtName, lblName);
-            else if (File.Exists(Path.Combine(Constants.UserDataFolder, "Data", txtName.Text + ".json")))
+            else if (File.Exists(Path.Combine(Constants.SoftwareUserDataFolder(SoftwareId.Tagie), "Data", txtName.Text + ".json")))
             {
                 // Declining keeps the dialog open; accepting only lets validation continue.
                 if (PhsMessageDialog.Show("Exists", "Session name already exists, would you like to overwrite the existing session?", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes)
