@@ -351,9 +351,11 @@ namespace RalveLia.Tagie
             {
                 gridRow.Cells["Active"].Value = true;
                 gridRow.Refresh(RefreshRow.RefreshDisplay);
+                gridRow.Refresh(RefreshRow.FireInitializeRow);
             }
 
             batches.UpdateView();
+            UpdateBatchFilters();
         }
 
         /// <summary>
@@ -365,9 +367,11 @@ namespace RalveLia.Tagie
             {
                 gridRow.Cells["Active"].Value = false;
                 gridRow.Refresh(RefreshRow.RefreshDisplay);
+                gridRow.Refresh(RefreshRow.FireInitializeRow);
             }
 
             batches.UpdateView();
+            UpdateBatchFilters();
         }
 
         /// <summary>
