@@ -138,7 +138,7 @@ namespace RalveLia.TruTest.Xrs2Items
             dbSession.SessionName = xrsSession.SessionName;
             dbSession.SessionType = sessionType;
             dbSession.StartDate = timestamp2;
-            dbSession.HardwareId = dbSession.SessionId;
+            dbSession.HardwareId = xrsSession.SessionId;
             dbSession.SessionCount = xrsSession.DataRows.Count;
             dbSession.Hashcode = dbSession.ToHashCode();
 
