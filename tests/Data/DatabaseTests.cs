@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using RalveLia.Data;
@@ -51,6 +52,16 @@ namespace RalveLia.Tests.Data
                 Assert.Empty(tables.Where(t => !CyvirenDbAction.ExistsTable(t, connection)));
             }
             Assert.Contains("ContactsHolding", tables);
+        }
+
+        [Fact]
+        public void BuildWorksWhereTheDecimalSeparatorIsAComma()
+        {
+            // A decimal column's default of 0.0 must stay 0.0 in the SQL, not 0,0.
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try { new FarmDatabase(); }
+            finally { CultureInfo.CurrentCulture = culture; }
         }
 
         /// <summary>Writes as the screens do: on the farm connection, in one transaction.</summary>
