@@ -102,6 +102,22 @@ namespace RalveLia.Tests.Hardware
         }
 
         [Fact]
+        public void AddAlertAfterTheAlertsFailedToDownloadLeavesTheAlertsOpen()
+        {
+            Ui.Working<frmAlerts>(alerts =>
+            {
+                Ui.WaitFor(() => alerts.Controls.OfType<ValraLin.Forms.DialogError.ErrorPanel>().Any());
+                ((Button)alerts.Controls.Find("btnAddAlert", true)[0]).PerformClick();
+                Assert.True(alerts.Visible);
+                Ui.Click(alerts, "btnCancel");
+            }, () =>
+            {
+                using (var alerts = new frmAlerts(false))
+                    alerts.ShowDialog();
+            });
+        }
+
+        [Fact]
         public void PrintSelectedLambOrDamTagsPrintsThoseTags()
         {
             var link = new RalveLia.Data.Hardware.Agrident.Awr300.Awr300LambLinking { LinkDate = new DateTime(2026, 12, 13), DamEartag = "UK0123456 00011", LambEartag1 = "UK0123456 00021", LambEartag2 = "UK0123456 00022" };
