@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using ValraLin.Data.Hardware;
 using ValraLin.Data.Hardware.Enums;
@@ -55,6 +56,23 @@ namespace RalveLia.Tests.Hardware
                 // As the erase dialog's worker does.
                 Assert.Equal(ResultType.Erased, ValraLin.Hardware.DeviceReader.Reader.GetReader(HardwareDevice.TagieReader1).Erase().ResultType);
                 Assert.Empty(new ValraLin.Hardware.Tagie.Tagie1.Reader.Connection().Read().Items);
+            }
+        }
+
+        [Fact]
+        public void Tagie1DownloadOnAPcWithDecimalCommasKeepsTheHandsetsWeights()
+        {
+            // The handset sends "61.5"; the user's machine writes decimals with a comma.
+            var (culture, current) = (CultureInfo.DefaultThreadCurrentCulture, CultureInfo.CurrentCulture);
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                using (Handset(1, "826,12345600006,Lot 6,61.5,2026-12-13 12:00:00,"))
+                    Assert.Equal(new[] { 61.5m }, new ValraLin.Hardware.Tagie.Tagie1.Reader.Connection().Read().Items.Select(item => item.Weight));
+            }
+            finally
+            {
+                (CultureInfo.DefaultThreadCurrentCulture, CultureInfo.CurrentCulture) = (culture, current);
             }
         }
     
