@@ -81,6 +81,36 @@ namespace RalveLia.Tests.Hardware
         }
 
         [Fact]
+        public void RemovedSessionStaysGoneWhenTheScreenOpensAgain()
+        {
+            Settings.Instance.RenvaliaSdl400.ComPort = 42;
+            var item = MenuSections.LoadArgs(MenuSections.HardwareRenvaliaSdl400Index);
+            string[] Sessions(Form screen) => ((UltraGrid)screen.Controls.Find("grid", true)[0]).Rows.Select(row => ((RalveLia.Data.Hardware.Renvalia.RenvaliaSdl400Group)row.ListObject).GroupName).ToArray();
+            using (new SerialDevice("RenvaliaSdl400", 42, "826012345600005,Rams,2026-12-13 09:30:05"))
+            using (var screen = new frmSdl400(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                Ui.Working<frmDownload>(download =>
+                {
+                    Ui.WaitFor(() => download.Controls.Find("pnlSuccess", true)[0].Visible);
+                    Ui.Click(download, "btnCancel");
+                }, () => Ui.Answering<frmConnect>(DialogResult.OK, () => ((Button)screen.Controls.Find("btnDownload", true)[0]).PerformClick()));
+
+                var grid = (UltraGrid)screen.Controls.Find("grid", true)[0];
+                grid.Selected.Rows.Clear();
+                grid.Rows.Single(row => ((RalveLia.Data.Hardware.Renvalia.RenvaliaSdl400Group)row.ListObject).GroupName == "Rams").Selected = true;
+                Ui.Answering<ValraLin.CyvirenMessageDialog>(DialogResult.Yes, () => Ui.Menu(grid.ContextMenuStrip, "Remove Selected..."));
+                Assert.DoesNotContain("Rams", Sessions(screen));
+            }
+
+            using (var screen = new frmSdl400(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                Assert.DoesNotContain("Rams", Sessions(screen));
+            }
+        }
+
+        [Fact]
         public void DownloadAfterTheReaderIsClearedFromTheScreenFindsNoTags()
         {
             string status;
