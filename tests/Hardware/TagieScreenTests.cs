@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
@@ -7,6 +8,7 @@ using RalveLia.Tagie;
 using RalveLia.Tests.Data;
 using ValraLin.Controls.DropDowns;
 using ValraLin.Controls.Editors;
+using ValraLin.Data.Hardware.Tagie;
 using Xunit;
 using frmAddWeight = RalveLia.Sheep.WeightItems.frmAddWeight;
 
@@ -61,6 +63,42 @@ namespace RalveLia.Tests.Hardware
             Assert.Equal(new[] { 52.5m, 49m }, read.Select(item => item.Weight));
             Assert.Equal(read, WeightFactory.LoadAll().Select(weight => (weight.Animal.Eartag, weight.WeightValue)).OrderBy(weight => weight.Eartag));
             Assert.Equal(sheep.AnimalId, WeightFactory.LoadAll().Single(weight => weight.WeightValue == 52.5m).Animal.AnimalId);
+        }
+
+        [Fact]
+        public void RenamingASessionToAnExistingNameOverwritesThatSessionOnceConfirmed()
+        {
+            TagieData.Save(new TagieData { Handset = 4, Tagie4 = new List<TagieLine4> { new TagieLine4 { Eartag = "UK012345600003" } } }, "Morning");
+            TagieData.Save(new TagieData { Handset = 4, Tagie4 = new List<TagieLine4>() }, "Evening");
+            int asked = 0;
+            string[] shown = null;
+            using (var screen = new frmTagie())
+            {
+                screen.Show();
+                Ui.Working<frmLoad>(load =>
+                {
+                    var grid = (UltraGrid)load.Controls.Find("batchgrid", true)[0];
+                    var row = grid.Rows.Single(item => (string)item.GetCellValue("Filename") == "Morning");
+                    grid.Selected.Rows.Clear();
+                    row.Selected = true;
+                    Ui.Working<frmSave>(save =>
+                    {
+                        save.Controls.Find("txtName", true)[0].Text = "Evening";
+                        asked = Ui.Answering<ValraLin.CyvirenMessageDialog>(DialogResult.Yes, () => Ui.Click(save, "btnSave"));
+                    }, () =>
+                    {
+                        var view = grid.Controls.OfType<DataGridView>().First();
+                        typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                            .Invoke(view, new object[] { new DataGridViewCellEventArgs(view.Columns["Edit"].Index, row.Index) });
+                    });
+                    shown = grid.Rows.Select(item => (string)item.GetCellValue("Filename")).ToArray();
+                    Ui.Click(load, "btnCancel");
+                }, () => ((Button)screen.Controls.Find("btnOpen", true)[0]).PerformClick());
+            }
+
+            Assert.Equal(1, asked);
+            Assert.Equal(new[] { "Evening" }, shown);
+            Assert.Equal(new[] { "UK012345600003" }, TagieData.Load("Evening").Tagie4.Select(line => line.Eartag));
         }
     }
 
