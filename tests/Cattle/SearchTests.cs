@@ -9,7 +9,10 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Tests.Data;
 using ValraLin.Data;
+using ValraLin.Data.Search;
+using ValraLin.Search;
 using ValraLin.Search.Panels;
+using ValraLin.Validation;
 using Xunit;
 using static RalveLia.Tests.Cattle.CattleFarm;
 
@@ -62,6 +65,26 @@ namespace RalveLia.Tests.Cattle
                     }, () => Assert.Equal(DialogResult.OK, search.ShowDialog()));
                     Assert.Equal(new[] { angusCow.AnimalId }, AnimalFactory.LoadCommand(search.DatabaseCommand).Select(a => a.AnimalId));
                 }
+        }
+
+        [Fact]
+        public void ASearchIsSavedOnlyUnderANameTheUserGives()
+        {
+            void Click(Control control) => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+            using (var form = new frmSaveSearch(new SearchCriteria(), "CattleAnimal"))
+            {
+                form.Show();
+                // No name typed, then "save as" with none picked: each is refused with the error dialog.
+                Assert.Equal(1, Ui.Answering<ErrorDialog>(DialogResult.No, () => Ui.Click(form, "btnSave")));
+                Click(Find<Control>(form, "chkSaveAs"));
+                Assert.Equal(1, Ui.Answering<ErrorDialog>(DialogResult.No, () => Ui.Click(form, "btnSave")));
+
+                Click(Find<Control>(form, "chkNewSave"));
+                Find<Control>(form, "txtNewSave").Text = "Angus cows";
+                Assert.Equal(0, Ui.Answering<ErrorDialog>(DialogResult.No, () => Ui.Click(form, "btnSave")));
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal(new[] { "CattleAnimal_Angus cows" }, SearchCriteria.LoadPrefixList("CattleAnimal_").Select(item => item.Key));
+            }
         }
     }
 }
