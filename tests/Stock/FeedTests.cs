@@ -9,9 +9,11 @@ using RalveLia.Data.Stock;
 using RalveLia.Stock.FeedItems;
 using RalveLia.Tests.Data;
 using ValraLin.Controls.DropDowns;
+using ValraLin.Controls.Editors;
 using ValraLin.Controls.Labels;
 using ValraLin.Controls.NumberEditors;
 using ValraLin.Dialogs.RangeFinder;
+using ValraLin.Validation;
 using Xunit;
 using Globals = RalveLia.Data.Globals;
 
@@ -84,6 +86,36 @@ namespace RalveLia.Tests.Stock
             }
             Assert.Equal(7m, FeedFactory.Load(barley.ProductId).Qty);
             Assert.Equal(3m, FeedFactory.Load(soya.ProductId).Qty);
+        }
+
+        [Fact]
+        public void FeedWhoseExpiryIsBeforeItsPurchaseIsNotSaved()
+        {
+            var seller = new Person { ContactName = "Feed Seller", ShowInDropDown = true };
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                seller.Update();
+                connection.Commit();
+            }
+            Globals.ResetContacts();
+
+            var feeds = MenuSections.LoadArgs(MenuSections.Stock_Feed_All_Index);
+            using (var screen = new frmFeed(feeds.FormArgs) { FormIndex = feeds.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                Ui.Working<frmAddFeed>(add =>
+                {
+                    add.Controls.Find("ddProductName", true)[0].Text = "Hay";
+                    ((QuantityEditor)add.Controls.Find("numQty", true)[0]).Value = 20;
+                    ((PersonDropDown)add.Controls.Find("ddSupplier", true)[0]).ContactId = seller.ContactId;
+                    ((DateEditor)add.Controls.Find("dtpExpiry", true)[0]).Value = DateTime.Today.AddDays(-10);
+                    // Details, notes, summary; a refused page stays open and is cancelled.
+                    Ui.Answering<ErrorDialog>(DialogResult.No, () => MedicineTests.Next(add, 3));
+                    Ui.Click(add, "btnCancel");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Purchase Feed... (P)"));
+            }
+            Assert.Empty(FeedFactory.LoadName("Hay"));
         }
     }
 }
