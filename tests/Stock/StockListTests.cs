@@ -42,6 +42,15 @@ namespace RalveLia.Tests.Stock
                 return ((ValraLin.Grid.CyvirenGrid)((dynamic)screen).GetMainGrid()).Rows.Select(r => (string)r.Cells["ProductName"].Value).ToArray();
         }
 
+        [Fact]
+        public void FertiliserListShowsTheNutrientColumns()
+        {
+            var item = MenuSections.LoadArgs(MenuSections.Stock_Fertilisers_All_Index);
+            using (var screen = new frmFertiliser(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                Assert.False(((ValraLin.Grid.CyvirenGrid)screen.GetMainGrid()).DisplayLayout.Bands[0].Columns["Nitrogen"].Hidden);
+        }
+
         private static Product New(string kind) =>
             kind == "Seed" ? new Seed() : kind == "Fertiliser" ? new Fertiliser() : kind == "Spray" ? new Spray() : kind == "Feed" ? new Feed() :
             kind == "Semen" ? new Semen() : kind == "Embryo" ? (Product)new Embryo() : new Misc();
