@@ -66,6 +66,26 @@ namespace RalveLia.Tests.Stock
         }
 
         [Fact]
+        public void MiscTreatmentDosedInPintsTakesAPintsWorthOfMillilitresFromStock()
+        {
+            var drench = new Medicine { ProductName = "Calf Drench", PurchaseDate = DateTime.Today.AddDays(-9), BatchNumber = "CD1", Qty = 1000, PurchaseQty = 1000, PurchaseUnit = 200, UsageUnit = 203, Expiry = DateTime.Today.AddYears(1) };
+            drench.Update();
+            var item = MenuSections.LoadArgs(MenuSections.Medical_MiscTreatments_Index);
+            using (var screen = new frmTreatment(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                Ui.Working<frmEditTreatment>(add =>
+                {
+                    var texts = Texts(add);
+                    texts[0].Text = "Pet calf Bramble";
+                    texts[1].Text = "Calf Drench";
+                    All(add).OfType<UltraNumericEditor>().First().Value = 1m;
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Misc Treatment..."));
+            // One pint is 568.26125 ml.
+            Assert.Equal(431.73875m, MedicineFactory.Load(drench.ProductId).Qty);
+        }
+
+        [Fact]
         public void DeletedMiscTreatmentGivesItsDoseBackToStock()
         {
             var medicine = new Medicine { ProductName = "Oxyfarm 100", PurchaseDate = DateTime.Today.AddDays(-9), BatchNumber = "OF100", Qty = 100, PurchaseQty = 100, PurchaseUnit = 200, UsageUnit = 200, Expiry = DateTime.Today.AddYears(1) };
