@@ -1,5 +1,5 @@
 // Stand-in for the Agrident AWR300 stick reader. It speaks the protocol that the program's reader
-// (029_ValraLinHardware/src/Agrident/Awr300/Reader/Connection.cs) uses: a command is "[<name>|<args>]";
+// (ValraLin/Hardware/Agrident/Awr300/Reader/Connection.cs) uses: a command is "[<name>|<args>]";
 // the answer echoes "[<name>]", then the data, then "[<name>OK]" ("[<name>ERROR]" when it fails). Lists
 // come as bracketed lines: XGGROUPS (the groups "[G|<id>|<name>]"), XGGROUP|<id> (its tags
 // "[<n>|<ddMMyyyy>|<HHmmss>|<group id>|||<eid>]"), XSH and CSW (heading and records of the task slot

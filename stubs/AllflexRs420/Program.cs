@@ -1,5 +1,5 @@
 // Stand-in for the Allflex RS420 stick reader. It speaks the text protocol that the program's reader
-// (029_ValraLinHardware/src/Allflex/Rs420/Reader/Connection.cs) uses: commands and answers are lines
+// (ValraLin/Hardware/Allflex/Rs420/Reader/Connection.cs) uses: commands and answers are lines
 // ending "\r\n"; "vw <register> <value>" sets a register and is answered "OK"; "read_headers" lists
 // the sessions held, one "<name>,<count>" line each, then "OK"; "read_session_ascii <name>" answers
 // "<name>,<count>" and one line per tag read, "<n>,<date>,<time>,<name>,EID,<country>,<national id>".

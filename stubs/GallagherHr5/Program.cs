@@ -1,5 +1,5 @@
 // Stand-in for the Gallagher HR5 handheld reader. It speaks the protocol that the program's reader
-// (029_ValraLinHardware/src/Gallagher/Hr5/Reader/Connection.cs) uses: HTTP/1.1 requests over the
+// (ValraLin/Hardware/Gallagher/Hr5/Reader/Connection.cs) uses: HTTP/1.1 requests over the
 // serial line, each ending with a blank line; a request with "Transfer-Encoding: chunked" is followed
 // by its chunked body (hexadecimal length, chunk, ..., "0") and a blank line. Answers are a status line
 // and headers, a blank line, then a chunked body of an ADI XML message (namespace

@@ -1,5 +1,5 @@
 // Stand-in for the Renvalia SDL400 stick reader. It speaks the protocol that the program's readers
-// (029_ValraLinHardware/src/Renvalia/Sdl400/Reader: Connection.cs and Alterntive.cs) use: a command
+// (ValraLin/Hardware/Renvalia/Sdl400/Reader: Connection.cs and Alterntive.cs) use: a command
 // is a letter and its arguments ending "\r" (the program's WriteLine then sends its end marker,
 // "(rS)" and the like, which is no command); each answer ends with the command's marker "(<letter>S)"
 // and "\r". "r" answers the tags held as "#<eid>|<group>|<ddMMyyHHmmss>" records; "e" erases them;

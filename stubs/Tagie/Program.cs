@@ -1,9 +1,9 @@
 // Stand-in for the Tagie 1, Tagie 2 and Tagie 4 handsets. The Tagie 1 speaks the protocol of the
-// program's 029_ValraLinHardware/src/Tagie/Tagie1/Reader/Connection.cs: on ENQ it sends its records,
+// program's ValraLin/Hardware/Tagie/Tagie1/Reader/Connection.cs: on ENQ it sends its records,
 // one line "<n>,<ddMMyy>,<HHmmss>,0,0,<country code>,<national id>,<lot>,<weight kg>" and "\r\n" at a
 // time, each after the ACK of the one before, then ETX; the frame "\x02017,C,0001,034\x03" erases them.
 // The Tagie 2 and 4 speak the protocol that the program's reader
-// (029_ValraLinHardware/src/Tagie/Tagie2/Reader/Connection.cs) uses: frames "\x02,<length>,<type>,
+// (ValraLin/Hardware/Tagie/Tagie2/Reader/Connection.cs) uses: frames "\x02,<length>,<type>,
 // <record>,<fields...>,<checksum>,\x03", the length counting the whole frame and the checksum being
 // the sum of its characters before the last five, modulo 256 (0 counts as 1), as three digits just
 // before the closing ",\x03" (an m frame's history runs into them with no comma between). A frame

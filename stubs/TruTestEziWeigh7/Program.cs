@@ -1,5 +1,5 @@
 // Stand-in for the Tru-Test EziWeigh 6/7 weigh head. It speaks what the program's poller
-// (029_ValraLinHardware/src/TruTest/EziWeigh7/Poller/Connection.cs) uses: each request "{RW}" (a line)
+// (ValraLin/Hardware/TruTest/EziWeigh7/Poller/Connection.cs) uses: each request "{RW}" (a line)
 // is answered by the weight on the scale, "[<weight>]" when stable or "[U<weight>]" when not, with
 // no line end. The scale shows the readings of the session file given (argument 1), one a line,
 // "<weight>" or "U<weight>", the next for each request; the last stays on the scale.

@@ -1,5 +1,5 @@
 // Stand-in for the Tru-Test XRS2 stick reader. It speaks the protocol that the program's reader
-// (029_ValraLinHardware/src/TruTest/Xrs2/Reader/Connection.cs) uses: a command is sent as
+// (ValraLin/Hardware/TruTest/Xrs2/Reader/Connection.cs) uses: a command is sent as
 // "{<command>}" (anything outside the braces, such as the "]" the program's WriteLine adds, is no
 // command); a command is answered "^", or "(<error code>)" when it fails; a request is answered
 // "[<value>]", "[]" when there is no more. Commands: ZA1, ZC, FS (set up), ZN (model), VA, VS, BC

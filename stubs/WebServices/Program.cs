@@ -1,6 +1,6 @@
 // Stand-in for the outside web services: the program's start. One HTTP listener on 127.0.0.1
 // (port from --port N or WEBSERVICES_STUB_PORT, default 14331) answers each service under its own
-// path, as the program's config (012_RalveLiaData/App.config) names them:
+// path, as the program's config (RalveLia/Data/App.config) names them:
 //   /scoteid/api/  ScotEID (ScotMoves and BES), SOAP 1.1 with XmlSerializer messages
 //   /cts/          the cattle tracing service's DefraDataTransferPublicNWSE, SOAP 1.1 (asmx)
 //   /farmservices/ the membership and subscription server, SOAP 1.1 with DataContract messages
