@@ -33,6 +33,10 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves {
     public partial class frmSmCrossCheck : EditForm {
 
         private readonly SmCattleOnHolding onHolding;
+        /// <summary>
+        /// The copy handler removes fixed rows from EtSurrogateDamDifferences, whose Count then
+        /// sets the heading and panel quantity.
+        /// </summary>
         private SmCrossCheck crossCheck;
         private BindingListView<Animal> viewFm;
         private BindingListView<SMAnimal_Structure> viewSm;
@@ -42,6 +46,10 @@ namespace RalveLia.Cattle.ScotEid.ScotMoves {
         private BindingListView<SmCrossCheckDifference> viewBirthDate;
         private BindingListView<SmCrossCheckParent> viewSire;
         private BindingListView<SmCrossCheckParent> viewGeneticDam;
+        /// <summary>
+        /// Must be refreshed with UpdateView after that list changes; the filter control sets its
+        /// Filter.
+        /// </summary>
         private BindingListView<SmCrossCheckParent> viewEtSurrogateDam;
 
         private IContainer components;
