@@ -91,7 +91,7 @@ namespace RalveLia.Cattle.AnimalItems
         }
 
         /// <summary>
-        /// Auto-close? (0.1.2a#205)
+        /// Auto-close?
         /// </summary>
         protected override Boolean AutoClose
         {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace RalveLia.Cattle.ScotEid.ScotMoves.Legends
 {
     /// <summary>
-    /// G#630 Introduce legend for display of "ScotEID" links highlight
+    /// Legend for display of "ScotEID" links highlight
     /// </summary>
     public partial class DeathLegend : UserControl
     {
