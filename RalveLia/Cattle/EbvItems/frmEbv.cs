@@ -63,9 +63,9 @@ namespace RalveLia.Cattle.EbvItems
 
         protected override void DeleteItem()
         {
-            var num = SelectedRowCount();
+            var selectedCount = SelectedRowCount();
 
-            if (num == 0) return;
+            if (selectedCount == 0) return;
 
             if (PhsMessageDialog.Show("Remove EBV", "Are you sure you want to undo the selected EBVs?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) return;
 
@@ -93,9 +93,9 @@ namespace RalveLia.Cattle.EbvItems
 
             OnNotificationChange();
 
-            // num is the selection count taken before the confirmation, so the message reports how
+            // selectedCount is the selection count taken before the confirmation, so the message reports how
             // many rows were chosen.
-            PhsMessageDialog.Show("Remove EBV", string.Format("The {0} selected EBVs have been removed", num), MessageBoxButtons.OK, MessageBoxIcon.Information);
+            PhsMessageDialog.Show("Remove EBV", string.Format("The {0} selected EBVs have been removed", selectedCount), MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void EditAnimal()

@@ -244,13 +244,13 @@ public class frmAddLactation : WizardForm
 	{
 		Status = "Preparing Save";
 		// Every lactation saved in this run shares one event group id.
-		int num = EventFactory.NextGroupId();
+		int groupId = EventFactory.NextGroupId();
 		foreach (LactationExtension extension in extensions)
 		{
 			// The date, notes and group are stamped here rather than in the grid, so all rows get
 			// the same values from pages 0 and 2.
 			Lactation lactation = extension.Commit();
-			lactation.EventGroup = num;
+			lactation.EventGroup = groupId;
 			lactation.EventDate = dtpLactation.Value;
 			lactation.EventNotes = pnlNotes.Notes;
 			// This records the status as it stood before the updates below.
@@ -262,14 +262,14 @@ public class frmAddLactation : WizardForm
 		// kept by the single Commit at the end.
 		phsConnection.Open(true);
 		Status = "Recording Lactations";
-		foreach (Lactation lactation2 in Lactations)
+		foreach (Lactation lactation in Lactations)
 		{
 			// For each lactation the animal is written first and then the event, then the animal
 			// is reloaded and the scheme manager is told of the event.
-			lactation2.Animal.Update();
-			lactation2.Update();
-			lactation2.Animal.ReSync();
-			Globals.SchemeManager.CattleEventAdded(lactation2);
+			lactation.Animal.Update();
+			lactation.Update();
+			lactation.Animal.ReSync();
+			Globals.SchemeManager.CattleEventAdded(lactation);
 			ProgressOne();
 		}
 		ProgressEnd();

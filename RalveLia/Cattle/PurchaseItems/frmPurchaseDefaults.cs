@@ -194,9 +194,9 @@ public class frmPurchaseDefaults : EditForm
     {
         // Only "Off" (3) or no selection hides the animal and purchase sections. "On" (1) and
         // "Session Only" (2) both show them.
-        bool flag = optDefaulting.Value != null && (int)optDefaulting.Value != 3;
-        pnlAnimal.Visible = flag;
-        pnlPurchase.Visible = flag;
+        bool showSections = optDefaulting.Value != null && (int)optDefaulting.Value != 3;
+        pnlAnimal.Visible = showSections;
+        pnlPurchase.Visible = showSections;
     }
 
     /// <summary>

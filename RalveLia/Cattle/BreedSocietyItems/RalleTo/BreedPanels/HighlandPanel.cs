@@ -144,18 +144,18 @@ namespace RalveLia.Cattle.BreedSocietyItems.RalleTo.BreedPanels
         {
             // The cast throws InvalidCastException if the application is not a
             // PedigreePlusApplication.
-            PedigreePlusApplication application2 = (PedigreePlusApplication)application;
+            PedigreePlusApplication pedigreePlusApplication = (PedigreePlusApplication)application;
 
-            this.optRegistration.Value = application2.RegistrationType;
+            this.optRegistration.Value = pedigreePlusApplication.RegistrationType;
         }
 
         public override void DataToApplication(RalveLia.Data.WebServices.Interfaces.IBreedSocietyApplication application)
         {
             // The cast throws InvalidCastException if the application is not a
             // PedigreePlusApplication.
-            PedigreePlusApplication application2 = (PedigreePlusApplication)application;
+            PedigreePlusApplication pedigreePlusApplication = (PedigreePlusApplication)application;
 
-            application2.RegistrationType = this.optRegistration.Value;
+            pedigreePlusApplication.RegistrationType = this.optRegistration.Value;
         }
 
         private void optRegistration_ValueChanged(object sender, EventArgs e)
