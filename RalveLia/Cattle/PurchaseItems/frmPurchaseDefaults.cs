@@ -163,7 +163,7 @@ public class frmPurchaseDefaults : EditForm
         RalveLia.Data.SettingsProvider.User.Cattle.MovementOnDefaultingSettings purchaseDefaulting = Settings.Cattle.PurchaseDefaulting;
         // A missing selection is stored as 3, the "Off" item, so the saved value is always one of
         // the three options.
-        purchaseDefaulting.Defaulting = ((optDefaulting.Value != null) ? ((int)optDefaulting.Value) : 3);
+        purchaseDefaulting.Defaulting = ((optDefaulting.Value != null) ? ((int)optDefaulting.Value) : Defaulting.NoDefaulting);
         purchaseDefaulting.CattleStatus = ddCattleStatus.Value;
         purchaseDefaulting.Breed = ((ValraLin.Cattle.BreedItems.BreedDropDown)ddBreed).BreedCode;
         purchaseDefaulting.ManagementGroup = ddManagementGroup.GroupId;
@@ -194,7 +194,7 @@ public class frmPurchaseDefaults : EditForm
     {
         // Only "Off" (3) or no selection hides the animal and purchase sections. "On" (1) and
         // "Session Only" (2) both show them.
-        bool showSections = optDefaulting.Value != null && (int)optDefaulting.Value != 3;
+        bool showSections = optDefaulting.Value != null && (int)optDefaulting.Value != Defaulting.NoDefaulting;
         pnlAnimal.Visible = showSections;
         pnlPurchase.Visible = showSections;
     }

@@ -93,7 +93,7 @@ namespace RalveLia.Cattle.MovementItems.On
             Data.SettingsProvider.User.Cattle.MovementOnDefaultingSettings onSettings = Data.Settings.Cattle.MovementOnDefaulting;
             // Settings defaults apply only when Defaulting is not 3 and UseCaseKeyboard is set.
             // Otherwise only assurance is reset.
-            if (onSettings.Defaulting != 3 && onSettings.UseCaseKeyboard)
+            if (onSettings.Defaulting != Data.Cattle.Enums.Defaulting.NoDefaulting && onSettings.UseCaseKeyboard)
             {
                 // use the case keyboard to default 
                 ddStatus.Value = onSettings.CattleStatus;
@@ -260,7 +260,7 @@ namespace RalveLia.Cattle.MovementItems.On
 
             // defaulting
             Data.SettingsProvider.User.Cattle.MovementOnDefaultingSettings onSettings = Data.Settings.Cattle.MovementOnDefaulting;
-            if (onSettings.Defaulting != 3 && onSettings.UseCaseKeyboard)
+            if (onSettings.Defaulting != Data.Cattle.Enums.Defaulting.NoDefaulting && onSettings.UseCaseKeyboard)
             {
                 // use the case keyboard to default 
                 ddAssurance.Value = onSettings.Assurance;

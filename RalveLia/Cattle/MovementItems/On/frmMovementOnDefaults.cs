@@ -123,7 +123,7 @@ namespace RalveLia.Cattle.MovementItems.On
 
             // Values come from the option set items: 1 is On, 2 is Session Only and 3 is Off. With
             // no item selected, the setting is saved as 3 (Off).
-            settings.Defaulting = this.optDefaulting.Value == null ? 3 : (int)this.optDefaulting.Value;
+            settings.Defaulting = this.optDefaulting.Value == null ? Defaulting.NoDefaulting : (int)this.optDefaulting.Value;
             settings.CattleStatus = this.ddCattleStatus.Value;
             settings.Breed = this.ddBreed.BreedCode;
             settings.ManagementGroup = this.ddManagementGroup.GroupId;
@@ -157,7 +157,7 @@ namespace RalveLia.Cattle.MovementItems.On
         {
             // Both On (1) and Session Only (2) show the animal defaults. Off (3) and no selection
             // hide them.
-            var defaultingOn = this.optDefaulting.Value != null && (int)this.optDefaulting.Value != 3;
+            var defaultingOn = this.optDefaulting.Value != null && (int)this.optDefaulting.Value != Defaulting.NoDefaulting;
 
             this.pnlAnimal.Visible = defaultingOn;
         }
