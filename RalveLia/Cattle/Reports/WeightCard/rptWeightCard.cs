@@ -93,12 +93,12 @@ namespace RalveLia.Cattle.Reports.WeightCard
         {
             // This reads the field values of the first line in the animal group. For an animal
             // with no weights these are empty strings.
-            this.subAnimal.Report = new rptWeightCardFooterA(this.groups[(int)this.Fields["AnimalId"].Value], ((object)this.Fields["Dlwg"].Value)?.ToString(), ((object)this.Fields["Wlwg"].Value)?.ToString(), ((object)this.Fields["LastGain"].Value)?.ToString());
+            this.subAnimal.Report = new rptWeightCardFooterA(this.groups[(int)this.Fields["AnimalId"].Value], this.Fields["Dlwg"].Value?.ToString(), this.Fields["Wlwg"].Value?.ToString(), this.Fields["LastGain"].Value?.ToString());
         }
 
         private void groupHeader3_Format_Gains(object sender, System.EventArgs e)
         {
-            this.subAnimal.Report = new rptWeightCardFooterB(((object)this.Fields["Dlwg"].Value)?.ToString(), ((object)this.Fields["Wlwg"].Value)?.ToString(), ((object)this.Fields["LastGain"].Value)?.ToString());
+            this.subAnimal.Report = new rptWeightCardFooterB(this.Fields["Dlwg"].Value?.ToString(), this.Fields["Wlwg"].Value?.ToString(), this.Fields["LastGain"].Value?.ToString());
         }
 
         private void rptWeightCard_DataInitialize(object sender, System.EventArgs e)
