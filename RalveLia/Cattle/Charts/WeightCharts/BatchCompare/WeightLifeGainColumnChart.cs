@@ -123,7 +123,7 @@ namespace RalveLia.Cattle.Charts.WeightCharts.BatchCompare
                 if (this.compare >= 0)
                     primitive.PE.Fill = Color.PaleGreen;
                 else
-                    primitive.PE.Fill = Color.FromArgb((int)byte.MaxValue, 181, 181);
+                    primitive.PE.Fill = Color.FromArgb(byte.MaxValue, 181, 181);
             }
             else if (groupId == 2)
             {
@@ -132,7 +132,7 @@ namespace RalveLia.Cattle.Charts.WeightCharts.BatchCompare
                 else if (this.compare < 0)
                     primitive.PE.Fill = Color.PaleGreen;
                 else
-                    primitive.PE.Fill = Color.FromArgb((int)byte.MaxValue, 181, 181);
+                    primitive.PE.Fill = Color.FromArgb(byte.MaxValue, 181, 181);
             }
             primitive.PE.FillOpacity = byte.MaxValue;
             primitive.PE.FillGradientStyle = GradientStyle.Horizontal;
