@@ -142,8 +142,7 @@ namespace RalveLia.Cattle.Cts
     private CyvirenGrid GetCurrentGrid()
     {
       // Get the grid
-      var grid = tbcTabs.SelectedTab.TabPage.Controls.OfType<CyvirenGrid>().FirstOrDefault();
-      return grid;
+      return tbcTabs.SelectedTab.TabPage.Controls.OfType<CyvirenGrid>().FirstOrDefault();
     }
 
     /// <summary>
