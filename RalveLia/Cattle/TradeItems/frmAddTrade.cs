@@ -919,9 +919,9 @@ namespace RalveLia.Cattle.TradeItems
 			// The date mask leaves separators and placeholders in the text, so an untouched or
 			// cleared cell such as "__/__/____" reduces to an empty string. It is then accepted as
 			// null with no error.
-			var tmp = cell.Text.Replace("/", "").Replace("_", "");
+			var unmasked = cell.Text.Replace("/", "").Replace("_", "");
 
-			if (tmp.Empty())
+			if (unmasked.Empty())
 			{
 				e.RaiseErrorEvent = false;
 				e.RestoreOriginalValue = false;

@@ -224,15 +224,15 @@ namespace RalveLia.Cattle.TreatmentItems
             {
                 // Rows are bound to TreatmentExtension items, so the row object is cast straight
                 // to that type.
-                TreatmentExtension temp = (TreatmentExtension)e.Cell.Row.ListObject;
+                TreatmentExtension extension = (TreatmentExtension)e.Cell.Row.ListObject;
 
                 // Anything other than Yes keeps the animal.
-                if (PhsMessageDialog.Show("Remove", "Are you sure you want to remove animal " + temp.Eartag + " from the treatment list?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                if (PhsMessageDialog.Show("Remove", "Are you sure you want to remove animal " + extension.Eartag + " from the treatment list?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 {
                     return;
                 }
 
-                this.extensions.Remove(temp);
+                this.extensions.Remove(extension);
                 view.UpdateView();
             }
         }
