@@ -318,7 +318,7 @@ namespace RalveLia.Cattle.ConsoleItems.Outputs
             /// <summary>
             /// The default of 0 falls through to live weight drafting.
             /// </summary>
-            [DefaultValue((int)0)]
+            [DefaultValue(0)]
             public int DraftType { get; set; }
         }
 
