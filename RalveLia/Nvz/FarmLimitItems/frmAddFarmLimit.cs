@@ -216,9 +216,9 @@ namespace RalveLia.Nvz.FarmLimitItems {
             this.gridExport.DataSource = this.exports = new BindingListView<Import>(new System.ComponentModel.BindingList<Import>());
 
             // add the other panels
-            this.wizard.AddPanel((int)Page.BasicDetails, this.pnlBasicDetails);
-            this.wizard.AddPanel((int)Page.Area, this.pnlArea);
-            this.wizard.AddPanel((int)Page.Summary, this.pnlSummary);
+            this.wizard.AddPanel(Page.BasicDetails, this.pnlBasicDetails);
+            this.wizard.AddPanel(Page.Area, this.pnlArea);
+            this.wizard.AddPanel(Page.Summary, this.pnlSummary);
 
             // setup the settings
             if (Data.Settings.Nvz.NflCattle.HasValue) {
@@ -301,7 +301,7 @@ namespace RalveLia.Nvz.FarmLimitItems {
         /// if none of the checks added an error.
         /// </summary>
         private bool ValidationBaiscDetails() {
-            ClearErrors((int)Page.BasicDetails);
+            ClearErrors(Page.BasicDetails);
 
             this.Year_Validation();
 
@@ -313,85 +313,85 @@ namespace RalveLia.Nvz.FarmLimitItems {
             this.Import_Validation();
             this.Export_Validation();
 
-            return CheckValidation((int)Page.BasicDetails);
+            return CheckValidation(Page.BasicDetails);
         }
 
         private bool ValidationArea() {
-            ClearErrors((int)Page.Area);
+            ClearErrors(Page.Area);
 
             // The check counts rows inside and outside the zone together. At least one area of
             // either kind is enough to pass, and it does not matter which list it sits in.
             if (this.areaIn.Count + this.areaOut.Count == 0) {
-                AddError((int)Page.Area, new ValidationItem("Please add at least one area of land", (int)FieldNumbers.AreaNotSet));
+                AddError(Page.Area, new ValidationItem("Please add at least one area of land", (int)FieldNumbers.AreaNotSet));
             }
 
-            return CheckValidation((int)Page.Area);
+            return CheckValidation(Page.Area);
         }
 
         private bool ValidationCattle() {
-            ClearErrors((int)Page.Cattle);
+            ClearErrors(Page.Cattle);
 
             // All() is true for an empty list, so a list with no rows is reported the same as one
             // where every quantity is zero. This also holds for the pig, poultry, other, import
             // and export checks below.
             if (this.cattle.All(item => item.Qty == 0m)) {
-                AddError((int)Page.Cattle, new ValidationItem("No cattle entered", (int)FieldNumbers.Cattle));
+                AddError(Page.Cattle, new ValidationItem("No cattle entered", (int)FieldNumbers.Cattle));
             }
 
-            return CheckValidation((int)Page.Cattle);
+            return CheckValidation(Page.Cattle);
         }
 
         private bool ValidationPigs() {
-            ClearErrors((int)Page.Pigs);
+            ClearErrors(Page.Pigs);
 
             if (this.pigs.All(item => item.Qty == 0m)) {
                 // This reuses the cattle field number, as do the poultry, other livestock, import
                 // and export checks. An error tied to a field number points at that same field
                 // whichever list caused it.
-                AddError((int)Page.Pigs, new ValidationItem("No pigs entered", (int)FieldNumbers.Cattle));
+                AddError(Page.Pigs, new ValidationItem("No pigs entered", (int)FieldNumbers.Cattle));
             }
 
-            return CheckValidation((int)Page.Pigs);
+            return CheckValidation(Page.Pigs);
         }
 
         private bool ValidationPoultry() {
-            ClearErrors((int)Page.Poultry);
+            ClearErrors(Page.Poultry);
 
             if (this.poultry.All(item => item.Qty == 0m)) {
-                AddError((int)Page.Poultry, new ValidationItem("No poultry entered", (int)FieldNumbers.Cattle));
+                AddError(Page.Poultry, new ValidationItem("No poultry entered", (int)FieldNumbers.Cattle));
             }
 
-            return CheckValidation((int)Page.Poultry);
+            return CheckValidation(Page.Poultry);
         }
 
         private bool ValidationLivestock() {
-            ClearErrors((int)Page.Livestock);
+            ClearErrors(Page.Livestock);
 
             if (this.livestock.All(item => item.Qty == 0m)) {
-                AddError((int)Page.Livestock, new ValidationItem("No other livestock entered", (int)FieldNumbers.Cattle));
+                AddError(Page.Livestock, new ValidationItem("No other livestock entered", (int)FieldNumbers.Cattle));
             }
 
-            return CheckValidation((int)Page.Livestock);
+            return CheckValidation(Page.Livestock);
         }
 
         private bool ValidationImport() {
-            ClearErrors((int)Page.Import);
+            ClearErrors(Page.Import);
 
             if (this.imports.All(item => item.Qty == 0m)) {
-                AddError((int)Page.Import, new ValidationItem("No imports entered", (int)FieldNumbers.Cattle));
+                AddError(Page.Import, new ValidationItem("No imports entered", (int)FieldNumbers.Cattle));
             }
 
-            return CheckValidation((int)Page.Import);
+            return CheckValidation(Page.Import);
         }
 
         private bool ValidationExport() {
-            ClearErrors((int)Page.Export);
+            ClearErrors(Page.Export);
 
             if (this.exports.All(item => item.Qty == 0m)) {
-                AddError((int)Page.Export, new ValidationItem("No exports entered", (int)FieldNumbers.Cattle));
+                AddError(Page.Export, new ValidationItem("No exports entered", (int)FieldNumbers.Cattle));
             }
 
-            return CheckValidation((int)Page.Export);
+            return CheckValidation(Page.Export);
         }
 
         #endregion
