@@ -196,28 +196,28 @@ namespace RalveLia.Nvz.FarmLimitItems
             // breaks the link between a page and its validator.
             switch(e.Index)
             {
-                case 0:
+                case Page.BasicDetails:
                     e.Passed = ValidationBaiscDetails();
                     break;
-                case 1:
+                case Page.Area:
                     e.Passed = ValidationArea();
                     break;
-                case 2:
+                case Page.Cattle:
                     e.Passed = ValidationCattle();
                     break;
-                case 3:
+                case Page.Pigs:
                     e.Passed = ValidationPigs();
                     break;
-                case 4:
+                case Page.Poultry:
                     e.Passed = ValidationPoultry();
                     break;
-                case 5:
+                case Page.Livestock:
                     e.Passed = ValidationLivestock();
                     break;
-                case 6:
+                case Page.Import:
                     e.Passed = ValidationImport();
                     break;
-                case 7:
+                case Page.Export:
                     e.Passed = ValidationExport();
                     break;
             }
@@ -229,32 +229,32 @@ namespace RalveLia.Nvz.FarmLimitItems
 
             switch(e.Index)
             {
-                case 0:
+                case Page.BasicDetails:
                     ReSizeForm(384);
                     ActiveControl = numYear;
                     break;
-                case 1:
+                case Page.Area:
                     ReSizeForm(744);
                     break;
-                case 2:
+                case Page.Cattle:
                     ReSizeForm(744);
                     break;
-                case 3:
+                case Page.Pigs:
                     ReSizeForm(744);
                     break;
-                case 4:
+                case Page.Poultry:
                     ReSizeForm(744);
                     break;
-                case 5:
+                case Page.Livestock:
                     ReSizeForm(744);
                     break;
-                case 6:
+                case Page.Import:
                     ReSizeForm(744);
                     break;
-                case 7:
+                case Page.Export:
                     ReSizeForm(744);
                     break;
-                case 8:
+                case Page.Summary:
                     ReSizeForm(744);
                     // The summary is recalculated on every arrival at the last page, so edits made
                     // on earlier pages are always reflected before saving.
@@ -270,66 +270,66 @@ namespace RalveLia.Nvz.FarmLimitItems
                 // Each optional page goes back in at its own fixed index, so the page order and
                 // the validation and navigation switches stay in step however often the box is
                 // toggled.
-                wizard.AddPanel(2, pnlCattle);
+                wizard.AddPanel(Page.Cattle, pnlCattle);
             }
             else
             {
-                wizard.RemovePanel(2);
+                wizard.RemovePanel(Page.Cattle);
             }
         }
         private void chkPigs_ValueChanged(object sender, EventArgs e)
         {
             if(chkPigs.Value)
             {
-                wizard.AddPanel(3, pnlPigs);
+                wizard.AddPanel(Page.Pigs, pnlPigs);
             }
             else
             {
-                wizard.RemovePanel(3);
+                wizard.RemovePanel(Page.Pigs);
             }
         }
         private void chkPoultry_ValueChanged(object sender, EventArgs e)
         {
             if(chkPoultry.Value)
             {
-                wizard.AddPanel(4, pnlPoultry);
+                wizard.AddPanel(Page.Poultry, pnlPoultry);
             }
             else
             {
-                wizard.RemovePanel(4);
+                wizard.RemovePanel(Page.Poultry);
             }
         }
         private void chkLivestockOther_ValueChanged(object sender, EventArgs e)
         {
             if(chkLivestockOther.Value)
             {
-                wizard.AddPanel(5, pnlLivestockOther);
+                wizard.AddPanel(Page.Livestock, pnlLivestockOther);
             }
             else
             {
-                wizard.RemovePanel(5);
+                wizard.RemovePanel(Page.Livestock);
             }
         }
         private void chkImport_ValueChanged(object sender, EventArgs e)
         {
             if(chkImport.Value)
             {
-                wizard.AddPanel(6, pnlImport);
+                wizard.AddPanel(Page.Import, pnlImport);
             }
             else
             {
-                wizard.RemovePanel(6);
+                wizard.RemovePanel(Page.Import);
             }
         }
         private void chkExport_ValueChanged(object sender, EventArgs e)
         {
             if(chkExport.Value)
             {
-                wizard.AddPanel(7, pnlExport);
+                wizard.AddPanel(Page.Export, pnlExport);
             }
             else
             {
-                wizard.RemovePanel(7);
+                wizard.RemovePanel(Page.Export);
             }
         }
 
