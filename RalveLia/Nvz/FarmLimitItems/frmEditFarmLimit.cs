@@ -270,7 +270,7 @@ namespace RalveLia.Nvz.FarmLimitItems
             {
                 // Each check adds its error under its own number (1 to 7). The land error passes 0
                 // as its second argument and every other check passes 1.
-                AddError(1, new ValidationItem("Please add at least one area of land", 0));
+                AddError(Page.Area, new ValidationItem("Please add at least one area of land", 0));
             }
 
             // All() returns true on an empty list, so answering Yes with no rows fails the same
@@ -278,34 +278,34 @@ namespace RalveLia.Nvz.FarmLimitItems
             // 0 and 0 raise error 2, while Qty 0 and 3 pass.
             if (chkCattle.Value && cattle.All(item => item.Qty == 0M))
             {
-                AddError(2, new ValidationItem("No cattle entered", 1));
+                AddError(Page.Cattle, new ValidationItem("No cattle entered", 1));
             }
 
             if (chkPigs.Value && pigs.All(item => item.Qty == 0M))
             {
-                AddError(3, new ValidationItem("No pigs entered", 1));
+                AddError(Page.Pigs, new ValidationItem("No pigs entered", 1));
             }
 
             if (chkPoultry.Value && poultry.All(item => item.Qty == 0M))
             {
-                AddError(4, new ValidationItem("No poultry entered", 1));
+                AddError(Page.Poultry, new ValidationItem("No poultry entered", 1));
             }
 
             if (chkLivestockOther.Value && livestock.All(item => item.Qty == 0M))
             {
-                AddError(5, new ValidationItem("No other livestock entered", 1));
+                AddError(Page.Livestock, new ValidationItem("No other livestock entered", 1));
             }
 
             // Imports and exports are checked by row count, not by quantity, so a single import
             // row with a zero amount passes this check.
             if (chkImport.Value && !imports.Any())
             {
-                AddError(6, new ValidationItem("No imports entered", 1));
+                AddError(Page.Import, new ValidationItem("No imports entered", 1));
             }
 
             if (chkExport.Value && !exports.Any())
             {
-                AddError(7, new ValidationItem("No exports entered", 1));
+                AddError(Page.Export, new ValidationItem("No exports entered", 1));
             }
 
             // The result depends on every error added above, so any new check must be added before
