@@ -266,48 +266,48 @@ namespace RalveLia.Nvz.ManureStorageItems
                 case 1:
                     // A poultry store shows only the poultry page, so the mammal pages are removed
                     // even if their boxes are ticked.
-                    wizard.AddPanel( 3, pnlLivestock );
-                    wizard.RemovePanel( 1 );
-                    wizard.RemovePanel( 2 );
-                    wizard.RemovePanel( 4 );
+                    wizard.AddPanel( Page.Poultry, pnlLivestock );
+                    wizard.RemovePanel( Page.Cattle );
+                    wizard.RemovePanel( Page.Pigs );
+                    wizard.RemovePanel( Page.Livestock );
                     break;
                 case 0:
                 case 2:
-                    wizard.RemovePanel( 3 );
+                    wizard.RemovePanel( Page.Poultry );
 
                     if( chkCattle.Value )
                     {
-                        wizard.AddPanel( 1, pnlLivestock );
+                        wizard.AddPanel( Page.Cattle, pnlLivestock );
                     }
                     else
                     {
-                        wizard.RemovePanel( 1 );
+                        wizard.RemovePanel( Page.Cattle );
                     }
 
                     if( chkPigs.Value )
                     {
-                        wizard.AddPanel( 2, pnlLivestock );
+                        wizard.AddPanel( Page.Pigs, pnlLivestock );
                     }
                     else
                     {
-                        wizard.RemovePanel( 2 );
+                        wizard.RemovePanel( Page.Pigs );
                     }
 
                     if( chkLivestockOther.Value )
                     {
-                        wizard.AddPanel( 4, pnlLivestock );
+                        wizard.AddPanel( Page.Livestock, pnlLivestock );
                     }
                     else
                     {
-                        wizard.RemovePanel( 4 );
+                        wizard.RemovePanel( Page.Livestock );
                     }
                     break;
                 default:
                     // With no recognised storage type every livestock page is removed.
-                    wizard.RemovePanel( 3 );
-                    wizard.RemovePanel( 1 );
-                    wizard.RemovePanel( 2 );
-                    wizard.RemovePanel( 4 );
+                    wizard.RemovePanel( Page.Poultry );
+                    wizard.RemovePanel( Page.Cattle );
+                    wizard.RemovePanel( Page.Pigs );
+                    wizard.RemovePanel( Page.Livestock );
                     break;
             }
         }
@@ -320,19 +320,19 @@ namespace RalveLia.Nvz.ManureStorageItems
             // so they always pass whatever base validation set.
             switch( e.Index )
             {
-                case 0:
+                case Page.BasicDetails:
                     e.Passed = ValidationBasicDetails();
                     break;
-                case 1:
+                case Page.Cattle:
                     e.Passed = ValidationCattle();
                     break;
-                case 2:
+                case Page.Pigs:
                     e.Passed = ValidationPigs();
                     break;
-                case 3:
+                case Page.Poultry:
                     e.Passed = ValidationPoultry();
                     break;
-                case 4:
+                case Page.Livestock:
                     e.Passed = ValidationLivestock();
                     break;
             }
@@ -344,42 +344,42 @@ namespace RalveLia.Nvz.ManureStorageItems
 
             switch( e.Index )
             {
-                case 0:
+                case Page.BasicDetails:
                     ReSizeForm( 384 );
                     ActiveControl = numYear;
                     break;
-                case 1:
+                case Page.Cattle:
                     ReSizeForm( 744 );
                     // The one livestock grid is reused on every livestock page. Its filter and
                     // title are set on each arrival so only that page's animals show.
                     livestock.Filter = LivestockExcreta.FilterCattle;
                     hdrLivestock.Title = "Enter cattle details";
                     break;
-                case 2:
+                case Page.Pigs:
                     ReSizeForm( 744 );
                     livestock.Filter = LivestockExcreta.FilterPig;
                     hdrLivestock.Title = "Enter pig details";
                     break;
-                case 3:
+                case Page.Poultry:
                     ReSizeForm( 744 );
                     livestock.Filter = LivestockExcreta.FilterPoultry;
                     hdrLivestock.Title = "Enter poultry details";
                     break;
-                case 4:
+                case Page.Livestock:
                     ReSizeForm( 744 );
                     livestock.Filter = LivestockExcreta.FilterOther;
                     hdrLivestock.Title = "Enter other livestock details";
                     break;
-                case 5:
+                case Page.RainWater:
                     ReSizeForm( 384 );
                     break;
-                case 6:
+                case Page.Reductions:
                     ReSizeForm( 384 );
                     break;
-                case 7:
+                case Page.Vessels:
                     ReSizeForm( 384 );
                     break;
-                case 9:
+                case Page.Summary:
                     ReSizeForm( 384 );
                     // The summary is recalculated every time page 9 is reached, so it reflects any
                     // edits made on earlier pages.
@@ -406,7 +406,7 @@ namespace RalveLia.Nvz.ManureStorageItems
 
             switch( wizard.Current )
             {
-                case 1:
+                case Page.Cattle:
                     // ToList takes a copy first, so items can be removed without changing the
                     // sequence being enumerated.
                     foreach( var item in livestock.Where( item => LivestockExcreta.IsCattle( item.LivestockType ) ).ToList() )
@@ -425,7 +425,7 @@ namespace RalveLia.Nvz.ManureStorageItems
                         livestock.Add( item.Clone() );
                     }
                     break;
-                case 2:
+                case Page.Pigs:
                     foreach( var item in livestock.Where( item => LivestockExcreta.IsPig( item.LivestockType ) ).ToList() )
                     {
                         livestock.Remove( item );
@@ -440,7 +440,7 @@ namespace RalveLia.Nvz.ManureStorageItems
                         livestock.Add( item.Clone() );
                     }
                     break;
-                case 3:
+                case Page.Poultry:
                     foreach( var item in livestock.Where( item => LivestockExcreta.IsPoultry( item.LivestockType ) ).ToList() )
                     {
                         livestock.Remove( item );
@@ -455,7 +455,7 @@ namespace RalveLia.Nvz.ManureStorageItems
                         livestock.Add( item.Clone() );
                     }
                     break;
-                case 4:
+                case Page.Livestock:
                     foreach( var item in livestock.Where( item => LivestockExcreta.IsOther( item.LivestockType ) ).ToList() )
                     {
                         livestock.Remove( item );

@@ -29,19 +29,19 @@ namespace RalveLia.Nvz.ManureStorageItems
             // confirmed only UpdateView runs.
             switch (wizard.Current)
             {
-                case 1:
+                case Page.Cattle:
                     name = "Cattle";
                     break;
 
-                case 2:
+                case Page.Pigs:
                     name = "Pigs";
                     break;
 
-                case 3:
+                case Page.Poultry:
                     name = "Poultry";
                     break;
 
-                case 4:
+                case Page.Livestock:
                     name = "Other Livestock";
                     break;
             }
@@ -51,7 +51,7 @@ namespace RalveLia.Nvz.ManureStorageItems
 
             switch (wizard.Current)
             {
-                case 1:
+                case Page.Cattle:
 
                     // ToList() takes a snapshot of the matching rows first, so the loop doesn't
                     // enumerate the collection it is removing from. The rows are then replaced
@@ -65,7 +65,7 @@ namespace RalveLia.Nvz.ManureStorageItems
 
                     break;
 
-                case 2:
+                case Page.Pigs:
 
                     foreach (var item in (from item in livestock where LivestockExcreta.IsPig(item.LivestockType) select item).ToList())
                         livestock.Remove(item);
@@ -75,7 +75,7 @@ namespace RalveLia.Nvz.ManureStorageItems
 
                     break;
 
-                case 3:
+                case Page.Poultry:
 
                     foreach (var item in (from item in livestock where LivestockExcreta.IsPoultry(item.LivestockType) select item).ToList())
                         livestock.Remove(item);
@@ -85,7 +85,7 @@ namespace RalveLia.Nvz.ManureStorageItems
 
                     break;
 
-                case 4:
+                case Page.Livestock:
 
                     foreach (var item in (from item in livestock where LivestockExcreta.IsOther(item.LivestockType) select item).ToList())
                         livestock.Remove(item);
@@ -422,11 +422,11 @@ namespace RalveLia.Nvz.ManureStorageItems
             {
                 // The rain page sits at wizard position 5 only for storage type 0. Every other
                 // type removes it.
-                wizard.AddPanel(5, pnlRain);
+                wizard.AddPanel(Page.RainWater, pnlRain);
             }
             else
             {
-                wizard.RemovePanel(5);
+                wizard.RemovePanel(Page.RainWater);
             }
 
             // Runs after the panel changes, so the livestock pages follow the storage type just
@@ -439,11 +439,11 @@ namespace RalveLia.Nvz.ManureStorageItems
             if (chkRedutions.Value)
             {
                 // The reductions page sits at position 6 and only exists while the box is ticked.
-                wizard.AddPanel(6, pnlReductions);
+                wizard.AddPanel(Page.Reductions, pnlReductions);
             }
             else
             {
-                wizard.RemovePanel(6);
+                wizard.RemovePanel(Page.Reductions);
             }
         }
         #endregion
@@ -487,37 +487,37 @@ namespace RalveLia.Nvz.ManureStorageItems
         {
             // The previous error is cleared first, so a corrected field stops showing a stale
             // message. All first-page checks report under group 0.
-            ClearError(0, ddStorageType);
+            ClearError(Page.BasicDetails, ddStorageType);
 
             if (ddStorageType.Empty)
             {
-                AddError(0, ValidationMessage.MissingSelect("Storage type", 0), ddStorageType, lblStorageType);
+                AddError(Page.BasicDetails, ValidationMessage.MissingSelect("Storage type", 0), ddStorageType, lblStorageType);
             }
         }
 
         void Year_Validation()
         {
-            ClearError(0, numYear);
+            ClearError(Page.BasicDetails, numYear);
 
             if (numYear.Empty)
             {
-                AddError(0, ValidationMessage.MissingEnter("Calendar year", 0), numYear, lblYear);
+                AddError(Page.BasicDetails, ValidationMessage.MissingEnter("Calendar year", 0), numYear, lblYear);
             }
         }
 
         void Redutions_Validation()
         {
-            ClearError(0, chkRedutions);
+            ClearError(Page.BasicDetails, chkRedutions);
 
             if (chkRedutions.IsEmpty)
             {
-                AddError(0, ValidationMessage.MissingSelect("Whether you have reductions", 0), chkRedutions, lblRedutions);
+                AddError(Page.BasicDetails, ValidationMessage.MissingSelect("Whether you have reductions", 0), chkRedutions, lblRedutions);
             }
         }
 
         void Cattle_Validation()
         {
-            ClearError(0, chkCattle);
+            ClearError(Page.BasicDetails, chkCattle);
 
             // For other storage types the error stays cleared and nothing is added, because the
             // question is not asked.
@@ -525,33 +525,33 @@ namespace RalveLia.Nvz.ManureStorageItems
             {
                 if (chkCattle.IsEmpty)
                 {
-                    AddError(0, ValidationMessage.MissingSelect("Whether you keep cattle", 0), chkCattle, lblCattle);
+                    AddError(Page.BasicDetails, ValidationMessage.MissingSelect("Whether you keep cattle", 0), chkCattle, lblCattle);
                 }
             }
         }
 
         void Pigs_Validation()
         {
-            ClearError(0, chkPigs);
+            ClearError(Page.BasicDetails, chkPigs);
 
             if (ddStorageType.Value == 0 || ddStorageType.Value == 2)
             {
                 if (chkPigs.IsEmpty)
                 {
-                    AddError(0, ValidationMessage.MissingSelect("Whether you keep pigs", 0), chkPigs, lblPigs);
+                    AddError(Page.BasicDetails, ValidationMessage.MissingSelect("Whether you keep pigs", 0), chkPigs, lblPigs);
                 }
             }
         }
 
         void LivestockOther_Validation()
         {
-            ClearError(0, chkLivestockOther);
+            ClearError(Page.BasicDetails, chkLivestockOther);
 
             if (ddStorageType.Value == 0 || ddStorageType.Value == 2)
             {
                 if (chkLivestockOther.IsEmpty)
                 {
-                    AddError(0, ValidationMessage.MissingSelect("Whether you keep other livestock", 0), chkLivestockOther, lblLivestockOther);
+                    AddError(Page.BasicDetails, ValidationMessage.MissingSelect("Whether you keep other livestock", 0), chkLivestockOther, lblLivestockOther);
                 }
             }
         }

@@ -242,10 +242,10 @@ namespace RalveLia.Nvz.ManureStorageItems
             // Wizard pages 0, 7, 8 and 9 are added here. Validation groups 0 to 4 match the
             // validation methods below, so the page indexes and the error groups must stay in
             // step.
-            wizard.AddPanel(0, pnlBasicDetails);
-            wizard.AddPanel(7, pnlVessels);
-            wizard.AddPanel(8, pnlNotes);
-            wizard.AddPanel(9, pnlSummary);
+            wizard.AddPanel(Page.BasicDetails, pnlBasicDetails);
+            wizard.AddPanel(Page.Vessels, pnlVessels);
+            wizard.AddPanel(Page.Notes, pnlNotes);
+            wizard.AddPanel(Page.Summary, pnlSummary);
             pnlBasicDetails.BringToFront();
             ActiveControl = numYear;
         }
@@ -253,7 +253,7 @@ namespace RalveLia.Nvz.ManureStorageItems
         {
             // Clears the earlier errors for page 0 first, so that CheckValidation reports only
             // this pass.
-            ClearErrors(0);
+            ClearErrors(Page.BasicDetails);
 
             StorageType_Validation();
             Year_Validation();
@@ -262,11 +262,11 @@ namespace RalveLia.Nvz.ManureStorageItems
             Pigs_Validation();
             LivestockOther_Validation();        
 
-            return CheckValidation(0);
+            return CheckValidation(Page.BasicDetails);
         }
         private bool ValidationCattle()
         {
-            ClearErrors(1);
+            ClearErrors(Page.Cattle);
 
             // Storage types 0 (slurry) and 2 (farmyard) check cattle. Type 1 (poultry) skips this
             // check and passes unless the page has earlier errors.
@@ -279,16 +279,16 @@ namespace RalveLia.Nvz.ManureStorageItems
                     // there are no rows or every row has Qty 0.
                     if (livestock.Where(item => LivestockExcreta.IsCattle(item.LivestockType)).Sum(item => item.Qty) == 0)
                     {
-                        AddError(1, new ValidationItem("You have not entered any cattle", 1));
+                        AddError(Page.Cattle, new ValidationItem("You have not entered any cattle", 1));
                     }
                 }
             }
 
-            return CheckValidation(1);
+            return CheckValidation(Page.Cattle);
         }
         private bool ValidationPigs()
         {
-            ClearErrors(2);
+            ClearErrors(Page.Pigs);
 
             if(ddStorageType.Value == 0 || ddStorageType.Value == 2)
             {
@@ -297,17 +297,17 @@ namespace RalveLia.Nvz.ManureStorageItems
                 {
                     if (livestock.Where(item => LivestockExcreta.IsPig(item.LivestockType)).Sum(item => item.Qty) == 0)
                     {
-                        AddError(2, new ValidationItem("You have not entered any pigs", 1));
+                        AddError(Page.Pigs, new ValidationItem("You have not entered any pigs", 1));
                     }
                 }
             }
 
-            return CheckValidation(2);
+            return CheckValidation(Page.Pigs);
         }
 
         private bool ValidationPoultry()
         {
-            ClearErrors(3);
+            ClearErrors(Page.Poultry);
 
             // Poultry numbers are required only for storage type 1, and then whatever the yes/no
             // answers are.
@@ -315,15 +315,15 @@ namespace RalveLia.Nvz.ManureStorageItems
             {
                 if (livestock.Where(item => LivestockExcreta.IsPoultry(item.LivestockType)).Sum(item => item.Qty) == 0)
                 {
-                    AddError(3, new ValidationItem("You have not entered any poultry", 1));
+                    AddError(Page.Poultry, new ValidationItem("You have not entered any poultry", 1));
                 }
             }
-            return CheckValidation(3);
+            return CheckValidation(Page.Poultry);
         }
 
         private bool ValidationLivestock()
         {
-            ClearErrors(4);
+            ClearErrors(Page.Livestock);
 
             if (ddStorageType.Value == 0 || ddStorageType.Value == 2)
             {
@@ -332,11 +332,11 @@ namespace RalveLia.Nvz.ManureStorageItems
                 {
                     if (livestock.Where(item => LivestockExcreta.IsOther(item.LivestockType)).Sum(item => item.Qty) == 0)
                     {
-                        AddError(4, new ValidationItem("You have not entered any livestock", 1));
+                        AddError(Page.Livestock, new ValidationItem("You have not entered any livestock", 1));
                     }
                 }
             }
-            return CheckValidation(4);
+            return CheckValidation(Page.Livestock);
         }
         
         /// <summary>
