@@ -386,9 +386,9 @@ namespace RalveLia.Land.HarvestItems
                     // so the parts add up exactly to the rounded whole. For 100 over three equal
                     // areas, the running totals 33.33, 66.67 and 100.00 give 33.33, 33.34 and
                     // 33.33.
-                    var temp = total;
+                    var previousTotal = total;
                     total += row.AreaApplied / totalArea * numWetWeight.Value;
-                    row.Harvest.WetWeight = Math.Round(total, 2, MidpointRounding.AwayFromZero) - Math.Round(temp, 2, MidpointRounding.AwayFromZero);
+                    row.Harvest.WetWeight = Math.Round(total, 2, MidpointRounding.AwayFromZero) - Math.Round(previousTotal, 2, MidpointRounding.AwayFromZero);
                     row.Harvest.WetWeightUnit = numWetWeight.Unit;
                     row.Harvest.WetWeightType = 0;
                 }
@@ -414,9 +414,9 @@ namespace RalveLia.Land.HarvestItems
                 {
                     // Same running-total rounding as WetWeights, so the dry parts add up to the
                     // entered dry weight.
-                    var temp = total;
+                    var previousTotal = total;
                     total += row.AreaApplied / totalArea * numDryWeight.Value;
-                    row.Harvest.DryWeight = Math.Round(total, 2, MidpointRounding.AwayFromZero) - Math.Round(temp, 2, MidpointRounding.AwayFromZero);
+                    row.Harvest.DryWeight = Math.Round(total, 2, MidpointRounding.AwayFromZero) - Math.Round(previousTotal, 2, MidpointRounding.AwayFromZero);
                     row.Harvest.DryWeightUnit = numDryWeight.Unit;
                     row.Harvest.DryWeightType = 0;
                 }
@@ -446,9 +446,9 @@ namespace RalveLia.Land.HarvestItems
                 {
                     // Same running-total rounding as WetWeights, so the price parts add up to the
                     // entered price.
-                    var temp = total;
+                    var previousTotal = total;
                     total += row.AreaApplied / totalArea * numSalePrice.AsDecimal;
-                    row.Harvest.SalePrice = Math.Round(total, 2, MidpointRounding.AwayFromZero) - Math.Round(temp, 2, MidpointRounding.AwayFromZero);
+                    row.Harvest.SalePrice = Math.Round(total, 2, MidpointRounding.AwayFromZero) - Math.Round(previousTotal, 2, MidpointRounding.AwayFromZero);
                     row.Harvest.SalePriceUnit = ddSalePrice.Value;
                 }
             }
