@@ -249,7 +249,7 @@ namespace RalveLia.Nvz.FarmLimitItems {
             // setup the initial fields
             var fields = Data.Land.FieldFactory.LoadAll();
             foreach (var field in fields) {
-                var obj = new Area {
+                var area = new Area {
                     AreaName = field.FieldName,
                     AreaReference = $"{field.OsGridReference} {field.NgFieldNumber}".Trim(),
                     AreaSize = field.TotalArea,
@@ -261,29 +261,29 @@ namespace RalveLia.Nvz.FarmLimitItems {
                 // the first space, dropping the field number. Example: a 14-character grid
                 // reference plus a 7-character field number gives 22 characters, which cuts back
                 // to the 14-character grid reference.
-                if (obj.AreaReference.Length > 20) {
+                if (area.AreaReference.Length > 20) {
                     // This is only reached when the length is over 20. The trim removed edge
                     // spaces, so IndexOf finds an inner space whenever the grid reference and
                     // field number were both present. If either one was empty, the trimmed text
                     // has no space, IndexOf returns -1 and Remove throws, so a single value of
                     // over 20 characters fails here before the Truncate below is reached.
-                    obj.AreaReference = obj.AreaReference.Remove(obj.AreaReference.IndexOf(' '));
+                    area.AreaReference = area.AreaReference.Remove(area.AreaReference.IndexOf(' '));
                 }
 
                 // This is the second pass, for a reference still over 20 characters after dropping
                 // the field number. The value is cut hard to 20 so it always fits.
-                if (obj.AreaReference.Length > 20) {
-                    obj.AreaReference = obj.AreaReference.Truncate(20);
+                if (area.AreaReference.Length > 20) {
+                    area.AreaReference = area.AreaReference.Truncate(20);
                 }
 
                 // A zone value of exactly zero puts the field in the inside-zone list, and any
                 // other value puts it in the outside list. Changing this test moves fields between
                 // the two area totals that AreaSummary shows.
-                if (obj.NvZone == 0) {
-                    this.areaIn.Add(obj);
+                if (area.NvZone == 0) {
+                    this.areaIn.Add(area);
                 }
                 else {
-                    this.areaOut.Add(obj);
+                    this.areaOut.Add(area);
                 }
             }
 
