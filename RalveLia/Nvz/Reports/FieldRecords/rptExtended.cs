@@ -162,15 +162,15 @@ namespace RalveLia.Nvz.Reports.FieldRecords
 		private void rptExtended_ReportStart(object sender, EventArgs e)
 		{
 			// Only crops whose FieldId belongs to one of the chosen fields are kept.
-			List<int> x = (from item in fields
+			List<int> fieldIds = (from item in fields
 				select item.FieldId).ToList();
 			crops = new List<Crop>();
 			List<Crop> list = CropFactory.LoadYear(NvzReports.FieldRecords.Year);
-			foreach (Crop item2 in list)
+			foreach (Crop yearCrop in list)
 			{
-				if (x.Contains(item2.FieldId))
+				if (fieldIds.Contains(yearCrop.FieldId))
 				{
-					crops.Add(item2);
+					crops.Add(yearCrop);
 				}
 			}
 			ferts = FertFactory.LoadYear(NvzReports.FieldRecords.Year);
@@ -273,18 +273,18 @@ namespace RalveLia.Nvz.Reports.FieldRecords
 				return;
 			}
 			// Planned crops hide the actual-side fields and show the NOT IMPLEMENTED label instead.
-			bool flag = crop.CropStatus != RalveLia.Data.Land.Enums.PlanStatus.Plan;
-			lblNotImplemented.Visible = !flag;
-			lblArea.Visible = flag;
-			lblCropType.Visible = flag;
-			lblExpectedYield.Visible = flag;
-			lblDate.Visible = flag;
-			lblActualYield.Visible = flag;
-			txtArea.Visible = flag;
-			txtCropType.Visible = flag;
-			txtExpectedYield.Visible = flag;
-			txtDate.Visible = flag;
-			txtActualYield.Visible = flag;
+			bool implemented = crop.CropStatus != RalveLia.Data.Land.Enums.PlanStatus.Plan;
+			lblNotImplemented.Visible = !implemented;
+			lblArea.Visible = implemented;
+			lblCropType.Visible = implemented;
+			lblExpectedYield.Visible = implemented;
+			lblDate.Visible = implemented;
+			lblActualYield.Visible = implemented;
+			txtArea.Visible = implemented;
+			txtCropType.Visible = implemented;
+			txtExpectedYield.Visible = implemented;
+			txtDate.Visible = implemented;
+			txtActualYield.Visible = implemented;
 			// A new sub-report is built for each detail, holding only this crop's applications.
 			rptExtendedFertiliser report = new rptExtendedFertiliser((from item in ferts
 				where item.CropId == crop.CropId
