@@ -165,8 +165,7 @@ namespace RalveLia.Nvz.Reports.FieldRecords
 			List<int> fieldIds = (from item in fields
 				select item.FieldId).ToList();
 			crops = new List<Crop>();
-			List<Crop> list = CropFactory.LoadYear(NvzReports.FieldRecords.Year);
-			foreach (Crop yearCrop in list)
+			foreach (Crop yearCrop in CropFactory.LoadYear(NvzReports.FieldRecords.Year))
 			{
 				if (fieldIds.Contains(yearCrop.FieldId))
 				{
