@@ -93,12 +93,12 @@ namespace RalveLia.Nvz.Reports.NitrogenMaxLimit.Guidance2013
             // for the same field therefore print next to each other in a stable order.
             this.ferts.Sort((Comparison<Fert>)((x, y) =>
             {
-                int num = x.FieldName.CompareTo(y.FieldName);
-                if (num == 0)
-                    num = x.OsGridReference.CompareTo(y.OsGridReference);
-                if (num == 0)
-                    num = x.NgFieldNumber.CompareTo(y.NgFieldNumber);
-                return num;
+                int order = x.FieldName.CompareTo(y.FieldName);
+                if (order == 0)
+                    order = x.OsGridReference.CompareTo(y.OsGridReference);
+                if (order == 0)
+                    order = x.NgFieldNumber.CompareTo(y.NgFieldNumber);
+                return order;
             }));
             this.txtCrop.Text = NMaxCropGroup.ToString(NvzReports.NitrogenMaxLimit.CropGroup);
             this.txtYear.Text = NvzReports.NitrogenMaxLimit.Year.ToString();
