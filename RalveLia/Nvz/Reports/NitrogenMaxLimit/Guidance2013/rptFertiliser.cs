@@ -91,7 +91,7 @@ namespace RalveLia.Nvz.Reports.NitrogenMaxLimit.Guidance2013
                 this.ferts.AddRange(FertFactory.LoadManufacturedCropTypeYear(cropType, NvzReports.NitrogenMaxLimit.Year));
             // Ordering is by field name, then OS grid reference, then field number. Applications
             // for the same field therefore print next to each other in a stable order.
-            this.ferts.Sort((Comparison<Fert>)((x, y) =>
+            this.ferts.Sort((x, y) =>
             {
                 int order = x.FieldName.CompareTo(y.FieldName);
                 if (order == 0)
@@ -99,7 +99,7 @@ namespace RalveLia.Nvz.Reports.NitrogenMaxLimit.Guidance2013
                 if (order == 0)
                     order = x.NgFieldNumber.CompareTo(y.NgFieldNumber);
                 return order;
-            }));
+            });
             this.txtCrop.Text = NMaxCropGroup.ToString(NvzReports.NitrogenMaxLimit.CropGroup);
             this.txtYear.Text = NvzReports.NitrogenMaxLimit.Year.ToString();
             this.txtBusinessDetails.Text = Globals.BusinessDetails.ReportFooter();
