@@ -94,7 +94,7 @@ namespace RalveLia.Nvz.ManureStorageItems
 
             // The cattle, pig and other livestock choices are stored only for non-slurry types,
             // even though slurry also uses them.
-            if( ddStorageType.Value != 0 )
+            if( ddStorageType.Value != ManureStorageType.Slurry )
             {
                 Settings.Nvz.NflCattle = chkCattle.Value;
                 Settings.Nvz.NflPigs = chkPigs.Value;
@@ -131,13 +131,13 @@ namespace RalveLia.Nvz.ManureStorageItems
                 // vessels.
                 switch( ddStorageType.Value )
                 {
-                    case 0:
+                    case ManureStorageType.Slurry:
                         SaveSlurry();
                         break;
-                    case 2:
+                    case ManureStorageType.FarmyardManure:
                         SaveFarmyard();
                         break;
-                    case 1:
+                    case ManureStorageType.PoultryManure:
                         SavePoultry();
                         break;
                 }
@@ -263,7 +263,7 @@ namespace RalveLia.Nvz.ManureStorageItems
 
             switch( ddStorageType.Value )
             {
-                case 1:
+                case ManureStorageType.PoultryManure:
                     // A poultry store shows only the poultry page, so the mammal pages are removed
                     // even if their boxes are ticked.
                     wizard.AddPanel( Page.Poultry, pnlLivestock );
@@ -271,8 +271,8 @@ namespace RalveLia.Nvz.ManureStorageItems
                     wizard.RemovePanel( Page.Pigs );
                     wizard.RemovePanel( Page.Livestock );
                     break;
-                case 0:
-                case 2:
+                case ManureStorageType.Slurry:
+                case ManureStorageType.FarmyardManure:
                     wizard.RemovePanel( Page.Poultry );
 
                     if( chkCattle.Value )

@@ -416,9 +416,9 @@ namespace RalveLia.Nvz.ManureStorageItems
             // Livestock questions apply only to storage types 0 and 2. The cattle, pig and
             // other-livestock validators test the same values and must be kept in step with this
             // line.
-            pnlLivestockTypes.Visible = ddStorageType.Value == 0 || ddStorageType.Value == 2;
+            pnlLivestockTypes.Visible = ddStorageType.Value == ManureStorageType.Slurry || ddStorageType.Value == ManureStorageType.FarmyardManure;
 
-            if (ddStorageType.Value == 0)
+            if (ddStorageType.Value == ManureStorageType.Slurry)
             {
                 // The rain page sits at wizard position 5 only for storage type 0. Every other
                 // type removes it.
@@ -521,7 +521,7 @@ namespace RalveLia.Nvz.ManureStorageItems
 
             // For other storage types the error stays cleared and nothing is added, because the
             // question is not asked.
-            if (ddStorageType.Value == 0 || ddStorageType.Value == 2)
+            if (ddStorageType.Value == ManureStorageType.Slurry || ddStorageType.Value == ManureStorageType.FarmyardManure)
             {
                 if (chkCattle.IsEmpty)
                 {
@@ -534,7 +534,7 @@ namespace RalveLia.Nvz.ManureStorageItems
         {
             ClearError(Page.BasicDetails, chkPigs);
 
-            if (ddStorageType.Value == 0 || ddStorageType.Value == 2)
+            if (ddStorageType.Value == ManureStorageType.Slurry || ddStorageType.Value == ManureStorageType.FarmyardManure)
             {
                 if (chkPigs.IsEmpty)
                 {
@@ -547,7 +547,7 @@ namespace RalveLia.Nvz.ManureStorageItems
         {
             ClearError(Page.BasicDetails, chkLivestockOther);
 
-            if (ddStorageType.Value == 0 || ddStorageType.Value == 2)
+            if (ddStorageType.Value == ManureStorageType.Slurry || ddStorageType.Value == ManureStorageType.FarmyardManure)
             {
                 if (chkLivestockOther.IsEmpty)
                 {

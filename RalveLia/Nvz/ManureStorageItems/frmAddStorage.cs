@@ -270,7 +270,7 @@ namespace RalveLia.Nvz.ManureStorageItems
 
             // Storage types 0 (slurry) and 2 (farmyard) check cattle. Type 1 (poultry) skips this
             // check and passes unless the page has earlier errors.
-            if(ddStorageType.Value == 0 || ddStorageType.Value == 2)
+            if(ddStorageType.Value == ManureStorageType.Slurry || ddStorageType.Value == ManureStorageType.FarmyardManure)
             {
 
                 if (chkCattle.Value)
@@ -290,7 +290,7 @@ namespace RalveLia.Nvz.ManureStorageItems
         {
             ClearErrors(Page.Pigs);
 
-            if(ddStorageType.Value == 0 || ddStorageType.Value == 2)
+            if(ddStorageType.Value == ManureStorageType.Slurry || ddStorageType.Value == ManureStorageType.FarmyardManure)
             {
 
                 if (chkPigs.Value)
@@ -311,7 +311,7 @@ namespace RalveLia.Nvz.ManureStorageItems
 
             // Poultry numbers are required only for storage type 1, and then whatever the yes/no
             // answers are.
-            if (ddStorageType.Value == 1)
+            if (ddStorageType.Value == ManureStorageType.PoultryManure)
             {
                 if (livestock.Where(item => LivestockExcreta.IsPoultry(item.LivestockType)).Sum(item => item.Qty) == 0)
                 {
@@ -325,7 +325,7 @@ namespace RalveLia.Nvz.ManureStorageItems
         {
             ClearErrors(Page.Livestock);
 
-            if (ddStorageType.Value == 0 || ddStorageType.Value == 2)
+            if (ddStorageType.Value == ManureStorageType.Slurry || ddStorageType.Value == ManureStorageType.FarmyardManure)
             {
 
                 if (chkLivestockOther.Value)
@@ -347,9 +347,9 @@ namespace RalveLia.Nvz.ManureStorageItems
             decimal production = 0M;
             // Only one result panel is shown, chosen by storage type: 0 slurry, 1 poultry, 2
             // farmyard.
-            pnlResultSlurry.Visible = ddStorageType.Value == 0;
-            pnlResultFarmyard.Visible = ddStorageType.Value == 2;
-            pnlResultPoultry.Visible = ddStorageType.Value == 1;
+            pnlResultSlurry.Visible = ddStorageType.Value == ManureStorageType.Slurry;
+            pnlResultFarmyard.Visible = ddStorageType.Value == ManureStorageType.FarmyardManure;
+            pnlResultPoultry.Visible = ddStorageType.Value == ManureStorageType.PoultryManure;
 
             // Reductions and capacity are summed over every row in the grids. Empty grids give 0.
             Calculation.NitrogenReductions = revisions.Sum(item => item.Qty);
@@ -358,13 +358,13 @@ namespace RalveLia.Nvz.ManureStorageItems
             // Any other storage type leaves production at 0.
             switch (ddStorageType.Value)
             {
-                case 0:
+                case ManureStorageType.Slurry:
                     production = LoadSummarySlurry(Calculation.NitrogenCapacity);
                     break;
-                case 2:
+                case ManureStorageType.FarmyardManure:
                     production = LoadSummaryFarmyard(Calculation.NitrogenCapacity);
                     break;
-                case 1:
+                case ManureStorageType.PoultryManure:
                     production = LoadSummaryPoultry(Calculation.NitrogenCapacity);
                     break;
             }
