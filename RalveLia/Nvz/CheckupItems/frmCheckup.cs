@@ -237,7 +237,7 @@ namespace RalveLia.Nvz.CheckupItems
 			// The second argument is 0 in every slurry method and 1 in every poultry method. Add,
 			// Edit and Print for one storage type must pass the same value. Both boxes are
 			// reloaded after either change.
-			RalveLia.Nvz.ManureStorageItems.frmAddStorage storageAdd = new RalveLia.Nvz.ManureStorageItems.frmAddStorage(this.year, (int) 0);
+			RalveLia.Nvz.ManureStorageItems.frmAddStorage storageAdd = new RalveLia.Nvz.ManureStorageItems.frmAddStorage(this.year, RalveLia.Data.Nvz.Enums.ManureStorageType.Slurry);
 			using (storageAdd)
 			{
 				if (storageAdd.ShowDialog() == DialogResult.OK)
@@ -257,7 +257,7 @@ namespace RalveLia.Nvz.CheckupItems
 			RalveLia.Data.Nvz.ManureStorage.Calculation existCalculation;
 			RalveLia.Nvz.ManureStorageItems.frmEditStorage storageEdit;
 
-			existCalculation = RalveLia.Data.Nvz.ManureStorage.CalculationFactory.Load(this.year, (int) 0, true);
+			existCalculation = RalveLia.Data.Nvz.ManureStorage.CalculationFactory.Load(this.year, RalveLia.Data.Nvz.Enums.ManureStorageType.Slurry, true);
 			if (existCalculation == null)
 			{
 				ValraLin.PhsMessageDialog.Show("View/Edit Manure Storage", String.Format("There is no active calculation for {0}", year), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -279,7 +279,7 @@ namespace RalveLia.Nvz.CheckupItems
 		{
 			// Unlike the farm limit report, which takes the year, this report takes the loaded
 			// calculation object.
-			RalveLia.Data.Nvz.ManureStorage.Calculation existCalculation = RalveLia.Data.Nvz.ManureStorage.CalculationFactory.Load(this.year, (int) 0, true);
+			RalveLia.Data.Nvz.ManureStorage.Calculation existCalculation = RalveLia.Data.Nvz.ManureStorage.CalculationFactory.Load(this.year, RalveLia.Data.Nvz.Enums.ManureStorageType.Slurry, true);
 			if (existCalculation == null)
 			{
 				if (ValraLin.PhsMessageDialog.Show("Print Manure Storage", "There is no active calculation for " + year.ToString() + Environment.NewLine + "Would you like to add the calculation now?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -295,7 +295,7 @@ namespace RalveLia.Nvz.CheckupItems
 
 		private void AddPoultryStorage()
 		{
-			RalveLia.Nvz.ManureStorageItems.frmAddStorage storageAdd = new RalveLia.Nvz.ManureStorageItems.frmAddStorage(this.year, (int) 1);
+			RalveLia.Nvz.ManureStorageItems.frmAddStorage storageAdd = new RalveLia.Nvz.ManureStorageItems.frmAddStorage(this.year, RalveLia.Data.Nvz.Enums.ManureStorageType.PoultryManure);
 			using (storageAdd)
 			{
 				if (storageAdd.ShowDialog() == DialogResult.OK)
@@ -311,7 +311,7 @@ namespace RalveLia.Nvz.CheckupItems
 			RalveLia.Data.Nvz.ManureStorage.Calculation existCalculation;
 			RalveLia.Nvz.ManureStorageItems.frmEditStorage storageEdit;
 
-			existCalculation = RalveLia.Data.Nvz.ManureStorage.CalculationFactory.Load(this.year, (int) 1, true);
+			existCalculation = RalveLia.Data.Nvz.ManureStorage.CalculationFactory.Load(this.year, RalveLia.Data.Nvz.Enums.ManureStorageType.PoultryManure, true);
 			if (existCalculation == null)
 			{
 				ValraLin.PhsMessageDialog.Show("View/Edit Manure Storage", String.Format("There is no active calculation for {0}", year), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -331,7 +331,7 @@ namespace RalveLia.Nvz.CheckupItems
 
 		private void PrintPoultryStorage()
 		{
-			RalveLia.Data.Nvz.ManureStorage.Calculation existCalculation = RalveLia.Data.Nvz.ManureStorage.CalculationFactory.Load(this.year, (int) 1, true);
+			RalveLia.Data.Nvz.ManureStorage.Calculation existCalculation = RalveLia.Data.Nvz.ManureStorage.CalculationFactory.Load(this.year, RalveLia.Data.Nvz.Enums.ManureStorageType.PoultryManure, true);
 			if (existCalculation == null)
 			{
 				if (ValraLin.PhsMessageDialog.Show("Print Manure Storage", "There is no active calculation for " + year.ToString() + Environment.NewLine + "Would you like to add the calculation now?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
