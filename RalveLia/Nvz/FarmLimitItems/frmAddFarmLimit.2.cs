@@ -197,7 +197,7 @@ namespace RalveLia.Nvz.FarmLimitItems
             switch(e.Index)
             {
                 case Page.BasicDetails:
-                    e.Passed = ValidationBaiscDetails();
+                    e.Passed = ValidationBasicDetails();
                     break;
                 case Page.Area:
                     e.Passed = ValidationArea();

@@ -300,7 +300,7 @@ namespace RalveLia.Nvz.FarmLimitItems {
         /// problem fixed since the last attempt does not keep blocking Next. The page passes only
         /// if none of the checks added an error.
         /// </summary>
-        private bool ValidationBaiscDetails() {
+        private bool ValidationBasicDetails() {
             ClearErrors(Page.BasicDetails);
 
             this.Year_Validation();
