@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using ADV = ValraLin.Validation;
 using CommonControls = ValraLin.Controls;
 using DataItemLib = ValraLin.Data;
-using East = ValraLin.Panels;
+using PanelControls = ValraLin.Panels;
 using EditControls = ValraLin.Controls.Editors;
 using RalveLia.Common.Land.CropTypeItems;
 using RalveLia.Data.Land.HarvestStorage;
@@ -34,7 +34,7 @@ namespace RalveLia.Land.HarvestStorageItems
         private Infragistics.Win.Misc.UltraLabel lblQty;
         private CropTypeDropDown ddCropType;
         private Numerics.QuantityEditor numQty;
-        private East.NotesSingle pnlNotes;
+        private PanelControls.NotesSingle pnlNotes;
         private EditControls.DateEditor dtpArrival;
         #endregion Controls
 
