@@ -7,7 +7,7 @@ using ValraLin.Validation;
 using ValraLin.Data;
 using ValraLin;
 
-using post=RalveLia.Data.Land;
+using LandData=RalveLia.Data.Land;
 using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Land.LerapItems
@@ -21,14 +21,14 @@ namespace RalveLia.Land.LerapItems
         /// The caller's object is edited in place: Save writes the form values back into it, so the
         /// caller sees the changes even though this field is never reassigned.
         /// </summary>
-        private readonly post.Lerap lerap;
+        private readonly LandData.Lerap lerap;
 
         #region Constructor
         /// <summary>
         /// View and edit a LERAP
         /// </summary>
         /// <param name="lerap">LERAP to view/edit</param>
-        public frmEditLerap( post.Lerap lerap )
+        public frmEditLerap( LandData.Lerap lerap )
         {
             #region - Standard Constructor -
 
@@ -45,11 +45,11 @@ namespace RalveLia.Land.LerapItems
             SetHeader( "View/Edit LERAP" );
 
             // Populate dropdowns
-            ddWatercourse.Populate( post.Enums.Watercourse.ValuePairs() );
+            ddWatercourse.Populate( LandData.Enums.Watercourse.ValuePairs() );
             // The dropdowns are populated before the values are copied in, so there are items for
             // the assigned values to match.
-            ddDose.Populate( post.Enums.SprayDose.ValuePairs() );
-            ddNozzle.Populate( post.Enums.SprayNozzle.ValuePairs() );
+            ddDose.Populate( LandData.Enums.SprayDose.ValuePairs() );
+            ddNozzle.Populate( LandData.Enums.SprayNozzle.ValuePairs() );
 
             // Copy data into display
             dtpDate.Value = lerap.LerapDate;
@@ -133,7 +133,7 @@ namespace RalveLia.Land.LerapItems
             // CalculateBufferZone needs all three inputs. If any is empty, the buffer zone keeps
             // its previous value rather than being cleared.
             if ( !ddWatercourse.Empty && !ddDose.Empty && !ddNozzle.Empty )
-                numBufferZone.Value = (decimal)post.Lerap.CalculateBufferZone( ddWatercourse.Value, ddDose.Value, ddNozzle.Value );
+                numBufferZone.Value = (decimal)LandData.Lerap.CalculateBufferZone( ddWatercourse.Value, ddDose.Value, ddNozzle.Value );
         }
         /// <summary>
         /// Dose dropdown value changed, calculate buffer zone automatically
@@ -141,7 +141,7 @@ namespace RalveLia.Land.LerapItems
         private void ddDose_ValueChanged( object sender, EventArgs e )
         {
             if ( !ddWatercourse.Empty && !ddDose.Empty && !ddNozzle.Empty )
-                numBufferZone.Value = (decimal)post.Lerap.CalculateBufferZone( ddWatercourse.Value, ddDose.Value, ddNozzle.Value );
+                numBufferZone.Value = (decimal)LandData.Lerap.CalculateBufferZone( ddWatercourse.Value, ddDose.Value, ddNozzle.Value );
         }
         /// <summary>
         /// Nozzle dropdown value changed, calculate buffer zone automatically
@@ -149,7 +149,7 @@ namespace RalveLia.Land.LerapItems
         private void ddNozzle_ValueChanged( object sender, EventArgs e )
         {
             if ( !ddWatercourse.Empty && !ddDose.Empty && !ddNozzle.Empty )
-                numBufferZone.Value = (decimal)post.Lerap.CalculateBufferZone( ddWatercourse.Value, ddDose.Value, ddNozzle.Value );
+                numBufferZone.Value = (decimal)LandData.Lerap.CalculateBufferZone( ddWatercourse.Value, ddDose.Value, ddNozzle.Value );
         }
         /// <summary>
         /// None of these Validating handlers sets e.Cancel. A field with an error is marked, but
