@@ -25,22 +25,22 @@ namespace RalveLia.Land.TreatmentItems
 
         public TreatmentExtension(TE.Crop crop)
         {
-            TE.Treatment tmp = new TE.Treatment();
-            tmp.LandUse = crop;
+            TE.Treatment treatment = new TE.Treatment();
+            treatment.LandUse = crop;
             // Applied area defaults to the smaller of sprayable and crop area; for example,
             // sprayable 8 and crop area 10 give 8.
-            tmp.AreaApplied = Math.Min(crop.SprayableArea, crop.CropArea);
-            this.Treatment = tmp;
+            treatment.AreaApplied = Math.Min(crop.SprayableArea, crop.CropArea);
+            this.Treatment = treatment;
         }
 
         public TreatmentExtension(TE.Crop crop, decimal area)
         {
-            TE.Treatment tmp = new TE.Treatment();
-            tmp.LandUse = crop;
+            TE.Treatment treatment = new TE.Treatment();
+            treatment.LandUse = crop;
             // The given area is stored as is, with no capping to the crop's sprayable or crop
             // area.
-            tmp.AreaApplied = area;
-            this.Treatment = tmp;
+            treatment.AreaApplied = area;
+            this.Treatment = treatment;
         }
         #endregion
 
