@@ -1,5 +1,5 @@
 using System;
-using F = RalveLia.Data.Land;
+using LandData = RalveLia.Data.Land;
 
 namespace RalveLia.Land.SowItems
 {
@@ -11,12 +11,12 @@ namespace RalveLia.Land.SowItems
         public SowExtension()
         {
             // Starts from an empty record so the pass-through properties never meet a null Sow.
-            this.Sow = new F.Sow();
+            this.Sow = new LandData.Sow();
         }
 
-        public SowExtension(F.Crop crop)
+        public SowExtension(LandData.Crop crop)
         {
-            F.Sow sow = new F.Sow();
+            LandData.Sow sow = new LandData.Sow();
             sow.LandUse = crop;
             // The crop's full area is copied once here, as the starting area applied; later edits
             // to the crop's area are not followed, and the user may lower this value for a partial
@@ -29,7 +29,7 @@ namespace RalveLia.Land.SowItems
         /// All pass-through properties read and write this record, so assigning null here makes
         /// them throw.
         /// </summary>
-        public F.Sow Sow
+        public LandData.Sow Sow
         {
             get;
             set;

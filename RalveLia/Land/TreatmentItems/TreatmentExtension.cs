@@ -7,7 +7,7 @@ using ValraLin.Data;
 using ValraLin.Events;
 
 using te = RalveLia.Data;
-using TE = RalveLia.Data.Land;
+using LandData = RalveLia.Data.Land;
 
 namespace RalveLia.Land.TreatmentItems
 {
@@ -20,12 +20,12 @@ namespace RalveLia.Land.TreatmentItems
         #region Constructors
         public TreatmentExtension()
         {
-            this.Treatment = new TE.Treatment();
+            this.Treatment = new LandData.Treatment();
         }
 
-        public TreatmentExtension(TE.Crop crop)
+        public TreatmentExtension(LandData.Crop crop)
         {
-            TE.Treatment treatment = new TE.Treatment();
+            LandData.Treatment treatment = new LandData.Treatment();
             treatment.LandUse = crop;
             // Applied area defaults to the smaller of sprayable and crop area; for example,
             // sprayable 8 and crop area 10 give 8.
@@ -33,9 +33,9 @@ namespace RalveLia.Land.TreatmentItems
             this.Treatment = treatment;
         }
 
-        public TreatmentExtension(TE.Crop crop, decimal area)
+        public TreatmentExtension(LandData.Crop crop, decimal area)
         {
-            TE.Treatment treatment = new TE.Treatment();
+            LandData.Treatment treatment = new LandData.Treatment();
             treatment.LandUse = crop;
             // The given area is stored as is, with no capping to the crop's sprayable or crop
             // area.
@@ -50,7 +50,7 @@ namespace RalveLia.Land.TreatmentItems
         /// Every property below reads or writes through this instance, so replacing it changes what
         /// bound controls show.
         /// </summary>
-        public TE.Treatment Treatment
+        public LandData.Treatment Treatment
         {
             get;
             set;
