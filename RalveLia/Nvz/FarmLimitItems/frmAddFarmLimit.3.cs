@@ -502,7 +502,7 @@ namespace RalveLia.Nvz.FarmLimitItems
         private void btnAddImport_Click(object sender, EventArgs e)
         {
             // A new import is added only when the dialog returns OK. Cancelling adds nothing.
-            using (frmAddImport f = new frmAddImport(1))
+            using (frmAddImport f = new frmAddImport(RalveLia.Data.Nvz.Enums.ImportDirection.Import))
             {
                 if (f.ShowDialog() == DialogResult.OK)
                 {

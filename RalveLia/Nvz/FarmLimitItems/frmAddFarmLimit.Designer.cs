@@ -105,7 +105,7 @@ namespace RalveLia.Nvz.FarmLimitItems
 
 		private void btnAddExport_Click(object sender, System.EventArgs e)
 		{
-			using (var dialog = new frmAddImport(2))
+			using (var dialog = new frmAddImport(RalveLia.Data.Nvz.Enums.ImportDirection.Export))
 			{
 				if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 				{

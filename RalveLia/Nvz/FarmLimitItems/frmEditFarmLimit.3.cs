@@ -404,8 +404,8 @@ namespace RalveLia.Nvz.FarmLimitItems
             imports.UpdateView();
         }
 
-        private void btnAddImport_Click(object sender, EventArgs e) => AddImportItem(1);
-        private void btnAddExport_Click(object sender, EventArgs e) => AddImportItem(2);
+        private void btnAddImport_Click(object sender, EventArgs e) => AddImportItem(ImportDirection.Import);
+        private void btnAddExport_Click(object sender, EventArgs e) => AddImportItem(ImportDirection.Export);
 
         /// <summary>
         /// A limitType of 1 adds to imports, and any other value adds to exports. Both lists hold
@@ -421,7 +421,7 @@ namespace RalveLia.Nvz.FarmLimitItems
                     return;
                 }
 
-                if (limitType == 1)
+                if (limitType == ImportDirection.Import)
                 {
                     imports.Add(add.Import);
                     // The grid is refreshed before UpdateView so the new row appears with its

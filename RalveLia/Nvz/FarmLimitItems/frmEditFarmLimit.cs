@@ -221,8 +221,8 @@ namespace RalveLia.Nvz.FarmLimitItems
             gridLivestock.DataSource = this.livestock = new BindingListView<Livestock>(new BindingList<Livestock>(livestock.Where(item => LivestockExcreta.IsOther(item.LivestockType)).ToList()));
             // Direction 1 rows are imports and Direction 2 rows are exports. A row with any other
             // direction value appears in neither grid.
-            gridImport.DataSource = this.imports = new BindingListView<Import>(new BindingList<Import>(imports.Where(item => item.Direction == 1).ToList()));
-            gridExport.DataSource = this.exports = new BindingListView<Import>(new BindingList<Import>(imports.Where(item => item.Direction == 2).ToList()));
+            gridImport.DataSource = this.imports = new BindingListView<Import>(new BindingList<Import>(imports.Where(item => item.Direction == ImportDirection.Import).ToList()));
+            gridExport.DataSource = this.exports = new BindingListView<Import>(new BindingList<Import>(imports.Where(item => item.Direction == ImportDirection.Export).ToList()));
             
             // The Yes/No answers are read before the Merge calls below run, so they reflect only
             // the rows loaded for this calculation. Moving these lines after the merges could tick

@@ -379,13 +379,13 @@ namespace RalveLia.Nvz.Reports
             {
                 // The second argument chooses the trade direction: 1 for imports and 2 for
                 // exports.
-                document.Document.Pages.AddRange(new rptTrade(calculation, 1).RunReport().Document.Pages);
+                document.Document.Pages.AddRange(new rptTrade(calculation, Enums.ImportDirection.Import).RunReport().Document.Pages);
             }
 
             // Add exports?
             if (Settings.NvzReports.NitrogenFarmLimit.IncludeExports)
             {
-                document.Document.Pages.AddRange(new rptTrade(calculation, 2).RunReport().Document.Pages);
+                document.Document.Pages.AddRange(new rptTrade(calculation, Enums.ImportDirection.Export).RunReport().Document.Pages);
             }
 
             // Add calculation?
