@@ -191,7 +191,7 @@ namespace RalveLia.Land.CropItems {
                 dbConnection.Open();
 
                 foreach (var fert in ferts) {
-                    productCost+=ProductUsageFactory.GetProductCosts(fert.OperationId,102);
+                    productCost+=ProductUsageFactory.GetProductCosts(fert.OperationId,RalveLia.Data.Stock.Enums.UsageOperation.FertiliserApplication);
                     applicationCost+=fert.OperationCost;
                 }
             }

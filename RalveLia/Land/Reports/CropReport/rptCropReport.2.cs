@@ -27,13 +27,13 @@ namespace RalveLia.Land.Reports.CropReport
                 // Product cost is looked up once per operation here, with a separate code per
                 // operation type, and kept beside the operation in the tuple.
                 foreach(Sow s in SowFactory.LoadCropId(cropId))
-                    this.Sows.Add(Tuple.Create(s, ProductUsageFactory.GetProductCosts(s.OperationId, 101)));
+                    this.Sows.Add(Tuple.Create(s, ProductUsageFactory.GetProductCosts(s.OperationId, RalveLia.Data.Stock.Enums.UsageOperation.SowSeed)));
 
                 foreach (Fert f in FertFactory.LoadCropId(cropId))
-                    this.Ferts.Add(Tuple.Create(f, ProductUsageFactory.GetProductCosts(f.OperationId, 102)));
+                    this.Ferts.Add(Tuple.Create(f, ProductUsageFactory.GetProductCosts(f.OperationId, RalveLia.Data.Stock.Enums.UsageOperation.FertiliserApplication)));
 
                 foreach (Treatment t in TreatmentFactory.LoadCropId(cropId))
-                    this.Treatments.Add(Tuple.Create(t, ProductUsageFactory.GetProductCosts(t.OperationId, 103)));
+                    this.Treatments.Add(Tuple.Create(t, ProductUsageFactory.GetProductCosts(t.OperationId, RalveLia.Data.Stock.Enums.UsageOperation.SprayTreatment)));
 
                 // Cultivations and harvests carry no product cost, so they are stored without one.
                 this.Cultivations = CultivationFactory.LoadCropId(cropId);

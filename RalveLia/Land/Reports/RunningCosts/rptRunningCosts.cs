@@ -25,9 +25,9 @@ namespace RalveLia.Land.Reports.RunningCosts
 
         protected override IEnumerable<object[]> Rows() => crops.OrderBy(crop => crop.FieldName).Select(crop =>
         {
-            decimal seed = SowFactory.LoadCropId(crop.CropId).Sum(item => item.OperationCost + ProductUsageFactory.GetProductCosts(item.OperationId, 101));
-            decimal fert = FertFactory.LoadCropId(crop.CropId).Sum(item => item.OperationCost + ProductUsageFactory.GetProductCosts(item.OperationId, 102));
-            decimal spray = TreatmentFactory.LoadCropId(crop.CropId).Sum(item => item.OperationCost + ProductUsageFactory.GetProductCosts(item.OperationId, 103));
+            decimal seed = SowFactory.LoadCropId(crop.CropId).Sum(item => item.OperationCost + ProductUsageFactory.GetProductCosts(item.OperationId, RalveLia.Data.Stock.Enums.UsageOperation.SowSeed));
+            decimal fert = FertFactory.LoadCropId(crop.CropId).Sum(item => item.OperationCost + ProductUsageFactory.GetProductCosts(item.OperationId, RalveLia.Data.Stock.Enums.UsageOperation.FertiliserApplication));
+            decimal spray = TreatmentFactory.LoadCropId(crop.CropId).Sum(item => item.OperationCost + ProductUsageFactory.GetProductCosts(item.OperationId, RalveLia.Data.Stock.Enums.UsageOperation.SprayTreatment));
             decimal cultivation = CultivationFactory.LoadCropId(crop.CropId).Sum(item => item.OperationCost);
             decimal harvest = HarvestFactory.LoadCropId(crop.CropId).Sum(item => item.OperationCost);
             decimal total = seed + fert + spray + cultivation + harvest;
