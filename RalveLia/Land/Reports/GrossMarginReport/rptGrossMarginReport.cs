@@ -34,20 +34,17 @@ namespace RalveLia.Land.Reports.GrossMarginReport
                 Ferts = new List<Tuple<Fert, decimal>>();
                 Treatments = new List<Tuple<Treatment, decimal>>();
 
-                List<Sow> s = SowFactory.LoadCropId(cropId);
-                foreach ( Sow item in s )
+                foreach ( Sow item in SowFactory.LoadCropId(cropId) )
                 {
                     Sows.Add(Tuple.Create(item, ProductUsageFactory.GetProductCosts(item.OperationId, SeedProduct)));
                 }
 
-                List<Fert> f = FertFactory.LoadCropId(cropId);
-                foreach ( Fert item in f )
+                foreach ( Fert item in FertFactory.LoadCropId(cropId) )
                 {
                     Ferts.Add(Tuple.Create(item, ProductUsageFactory.GetProductCosts(item.OperationId, FertProduct)));
                 }
 
-                List<Treatment> t = TreatmentFactory.LoadCropId(cropId);
-                foreach ( Treatment item in t )
+                foreach ( Treatment item in TreatmentFactory.LoadCropId(cropId) )
                 {
                     Treatments.Add(Tuple.Create(item, ProductUsageFactory.GetProductCosts(item.OperationId, SprayProduct)));
                 }
