@@ -209,7 +209,7 @@ namespace RalveLia.Land.CropItems {
                 lblFertiliserOperationCostHa.Text=(applicationCost/crop.CropArea).ToStringZeroDash("c");
                 lblFertiliserTotalCostHa.Text=((productCost+applicationCost)/crop.CropArea).ToStringZeroDash("c");
             } else {
-                var area=Units.Convert(301,crop.CropArea,300);
+                var area=Units.Convert(Units.Hectare,crop.CropArea,Units.Acre);
                 lblFertiliserProductCostHa.Text=(productCost/area).ToStringZeroDash("c");
                 lblFertiliserOperationCostHa.Text=(applicationCost/area).ToStringZeroDash("c");
                 lblFertiliserTotalCostHa.Text=((productCost+applicationCost)/area).ToStringZeroDash("c");

@@ -66,11 +66,11 @@ namespace RalveLia.Land.FieldItems
             numSpreadableOrganic.Clear();
             numSprayableArea.Clear();
             
-            numTotalArea.LoadUnits(301, 300);
-            numCroppableArea.LoadUnits(301, 300);
-            numSpreadableArea.LoadUnits(301, 300);
-            numSpreadableOrganic.LoadUnits(301, 300);
-            numSprayableArea.LoadUnits(301, 300);
+            numTotalArea.LoadUnits(Units.Hectare, Units.Acre);
+            numCroppableArea.LoadUnits(Units.Hectare, Units.Acre);
+            numSpreadableArea.LoadUnits(Units.Hectare, Units.Acre);
+            numSpreadableOrganic.LoadUnits(Units.Hectare, Units.Acre);
+            numSprayableArea.LoadUnits(Units.Hectare, Units.Acre);
 
             wizard.AddPanel(Page.BasicDetails, pnlBasicDetails);
             // The Notes page exists only when the setting is on; OnClickSettings can show or hide

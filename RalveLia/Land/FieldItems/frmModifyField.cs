@@ -62,7 +62,7 @@ namespace RalveLia.Land.FieldItems
             ddSoilCategory.Populate(SoilCategory.ValuePairs());
             ddWatercourse.Populate(Watercourse.ValuePairs());
             ddNvz.Populate(NvzActionProgramme.ValuePairs());
-            foreach (var editor in new[] { numTotalArea, numCroppableArea, numSpreadableArea, numSpreadableAreaOrganic, numSprayableArea }) editor.LoadUnits(301, 300);
+            foreach (var editor in new[] { numTotalArea, numCroppableArea, numSpreadableArea, numSpreadableAreaOrganic, numSprayableArea }) editor.LoadUnits(Units.Hectare, Units.Acre);
 
             dtpChange.Value = DateTime.Today;
             txtOsGridReference.Text = field.OsGridReference;

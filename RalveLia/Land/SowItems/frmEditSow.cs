@@ -242,7 +242,7 @@ namespace RalveLia.Land.SowItems
 			this.lblArea.Name = "lblArea";
 			this.lblArea.Size = new System.Drawing.Size( 200, 23 );
 			this.lblArea.TabIndex = 687;
-			this.lblArea.Unit = 301;
+			this.lblArea.Unit = Units.Hectare;
 			this.lblArea.Value = new decimal( new int[] {
             0,
             0,

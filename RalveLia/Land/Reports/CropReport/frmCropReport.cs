@@ -39,8 +39,8 @@ namespace RalveLia.Land.Reports.CropReport
             // These values are written to the AreaType setting as they are, so the list must stay
             // in step with the stored preference.
             var areas = new DisplayPairList<int> {
-                { 301, "Hectare" },
-                { 300, "Acre" }
+                { Units.Hectare, "Hectare" },
+                { Units.Acre, "Acre" }
             };
 
             ddDateType.Populate(CropReportSettings.DataTypeEnum.ValuePairs());

@@ -285,8 +285,8 @@ namespace RalveLia.Land.Reports.CropReport
 			Fields["CurrentCrop"].Value = Globals.CropTypes.FindName(crop.CropType);
 			Fields["Variety"].Value = crop.CropVariety;
 			// Both areas are shown in the area type chosen for this report.
-			Fields["TotalArea"].Value = Units.Convert(301, crop.TotalArea, LandReports.CropReport.AreaType);
-			Fields["CropArea"].Value = Units.Convert(301, crop.CropArea, LandReports.CropReport.AreaType);
+			Fields["TotalArea"].Value = Units.Convert(Units.Hectare, crop.TotalArea, LandReports.CropReport.AreaType);
+			Fields["CropArea"].Value = Units.Convert(Units.Hectare, crop.CropArea, LandReports.CropReport.AreaType);
 			Fields["SeedTotal"].Value = events.TotalSow(LandReports.CropReport.OperationCosts, LandReports.CropReport.ProductCosts);
 			Fields["CultivationTotal"].Value = events.TotalCultivation(LandReports.CropReport.OperationCosts);
 			Fields["FertiliserTotal"].Value = events.TotalFert(LandReports.CropReport.OperationCosts, LandReports.CropReport.ProductCosts);
@@ -295,7 +295,7 @@ namespace RalveLia.Land.Reports.CropReport
 			Fields["GrandTotal"].Value = events.Total(LandReports.CropReport.OperationCosts, LandReports.CropReport.ProductCosts);
 			Fields["GrossMargin"].Value = events.GrossMargin(LandReports.CropReport.OperationCosts, LandReports.CropReport.ProductCosts);
 			// Per unit of the area type chosen for this report, as the CropArea field shows it.
-			Fields["GrossMarginArea"].Value = events.GrossMargin(LandReports.CropReport.OperationCosts, LandReports.CropReport.ProductCosts) / Units.Convert(301, crop.CropArea, LandReports.CropReport.AreaType);
+			Fields["GrossMarginArea"].Value = events.GrossMargin(LandReports.CropReport.OperationCosts, LandReports.CropReport.ProductCosts) / Units.Convert(Units.Hectare, crop.CropArea, LandReports.CropReport.AreaType);
 			// Advanced only after every field is filled. If an exception is thrown above, the same
 			// crop is fetched again next time.
 			record++;

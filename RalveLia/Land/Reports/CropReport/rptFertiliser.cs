@@ -150,11 +150,11 @@ namespace RalveLia.Land.Reports.CropReport
 
 			// AreaType 300 shows rate and cost per acre, converting the stored area and rate
 			// first.
-			if ( Settings.LandReports.CropReport.AreaType == 300 )
+			if ( Settings.LandReports.CropReport.AreaType == Units.Acre )
 			{
-				decimal areaApplied = Units.Convert( 301, fert.AreaApplied, 300 );
+				decimal areaApplied = Units.Convert( Units.Hectare, fert.AreaApplied, Units.Acre );
 
-				Fields[ "Rate" ].Value = Units.Convert( 300, fert.RateApplied, 301 );
+				Fields[ "Rate" ].Value = Units.Convert( Units.Acre, fert.RateApplied, Units.Hectare );
 				Fields[ "RateUnit" ].Value = Units.ToString( fert.QtyAppliedUnit ) + "/ac";
 				// A zero area gives a cost per area of zero rather than dividing by zero. Rounding
 				// is to 2 places away from zero, e.g. 250 over 4 gives 62.50 and 10.005 gives

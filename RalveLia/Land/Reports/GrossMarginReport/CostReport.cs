@@ -22,7 +22,7 @@ namespace RalveLia.Land.Reports.GrossMarginReport
 
         private static object[] Row(Operation operation, decimal product, int areaUnit)
         {
-            var area = Units.Convert(301, operation.AreaApplied, areaUnit);
+            var area = Units.Convert(Units.Hectare, operation.AreaApplied, areaUnit);
             decimal PerArea(decimal cost) => area == 0M ? 0M : Math.Round(cost / area, 2, MidpointRounding.AwayFromZero);
             decimal combined = operation.OperationCost + product;
             return new object[] { operation.OperationDate.ToShortDateString(), operation.ProductOrAction, PerArea(operation.OperationCost).ToString("#,##0.00"),

@@ -31,8 +31,8 @@ namespace RalveLia.Land.Reports.GrossMarginReport
 
 			// Populate Drop Downs
 			DisplayPairList<int> pl = new DisplayPairList<int>();
-			pl.Add(301, "Hectare");
-			pl.Add(300, "Acre");
+			pl.Add(Units.Hectare, "Hectare");
+			pl.Add(Units.Acre, "Acre");
 			ddDateType.Populate(DataTypeEnum.ValuePairs());
 			ddAreaType.Populate(pl);
 			ddNutrients.Populate(NutrientUnitEnum.ValuePairs());

@@ -68,7 +68,7 @@ namespace RalveLia.Land.Reports.GrossMarginReport
 
             // The area is converted from unit 301 into the chosen areaUnit, so per-area costs
             // follow the unit shown in the header label.
-            var totalArea = Units.Convert(301, c.AreaApplied, areaUnit);
+            var totalArea = Units.Convert(Units.Hectare, c.AreaApplied, areaUnit);
             // A zero area gives 0 instead of throwing DivideByZeroException. Otherwise the cost is
             // rounded to 2 places with midpoints away from zero, e.g. 125 / 8 = 15.625 becomes
             // 15.63.

@@ -97,7 +97,7 @@ namespace RalveLia.Land.Reports.GrossMarginReport
             // Income per area is the total divided by the applied area converted to areaUnit,
             // rounded to 2 places away from zero, e.g. 1000 / 3 = 333.333… gives 333.33. A
             // converted area of zero gives an income per area of zero.
-            var convertedArea = Units.Convert(301, e.AreaApplied, areaUnit);
+            var convertedArea = Units.Convert(Units.Hectare, e.AreaApplied, areaUnit);
             Fields["CostCombinedArea"].Value = convertedArea == 0 ? 0m : Decimal.Round(totalIncome / convertedArea, 2, MidpointRounding.AwayFromZero);
 
             // move to the next record
