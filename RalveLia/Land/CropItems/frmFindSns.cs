@@ -272,7 +272,7 @@ namespace RalveLia.Land.CropItems
             // cropType is assigned above this line. If this raises ValueChanged,
             // ddPreviousCrop_ValueChanged reads cropType to decide on pnlLey.
             ddPreviousCrop.TypeId = previousCrop;
-            ddGrassClover.Value = (int)SnsBands.CloverCoverage.GreaterThan50PercentAreaClover;
+            ddGrassClover.Value = SnsBands.CloverCoverage.GreaterThan50PercentAreaClover;
 
             #endregion
 
@@ -369,7 +369,7 @@ namespace RalveLia.Land.CropItems
         {
             get
             {
-                return cropType == CropType.Grass && ddGrassProductionType.Value == (int)Enums.Sns.GrassProductionType.Hay;
+                return cropType == CropType.Grass && ddGrassProductionType.Value == Enums.Sns.GrassProductionType.Hay;
             }
         }
 
@@ -550,18 +550,18 @@ namespace RalveLia.Land.CropItems
                     // the concentrate band and the chosen stocking rate from their own panel.
                     switch (ddGrassProductionType.Value)
                     {
-                        case (int)Enums.Sns.GrassProductionType.Dairy:
+                        case Enums.Sns.GrassProductionType.Dairy:
                             // Convert.ToDecimal unboxes the option set's value. DairyStockingRate,
                             // BeefStockingRate and SheepStockingRate always add their items as
                             // decimals.
                             return CropTypeFactory.Grass.NitrogenRequiredDairy(ddGrassProductionType.Value,
                                 ddGrassSns.Value, grassManagement, ddDairyGrowthClass.Value,
                                 ddDairyConcentrate.Value, Convert.ToDecimal(optDairyStockingRate.Value));
-                        case (int)Enums.Sns.GrassProductionType.Beef:
+                        case Enums.Sns.GrassProductionType.Beef:
                             return CropTypeFactory.Grass.NitrogenRequiredBeef(ddGrassProductionType.Value,
                                 ddGrassSns.Value, grassManagement, ddBeefGrowthClass.Value, ddBeefGrazing.Value,
                                 Convert.ToDecimal(optBeefStockingRate.Value));
-                        case (int)Enums.Sns.GrassProductionType.Sheep:
+                        case Enums.Sns.GrassProductionType.Sheep:
                             return CropTypeFactory.Grass.NitrogenRequiredSheep(ddGrassProductionType.Value,
                                 ddGrassSns.Value, grassManagement, ddSheepGrowthClass.Value,
                                 ddSheepGrazing.Value, Convert.ToDecimal(optSheepStockingRate.Value));
@@ -745,12 +745,12 @@ namespace RalveLia.Land.CropItems
             // the base handler set.
             switch (e.Index)
             {
-                case (int)Page.BasicDetails:
+                case Page.BasicDetails:
                     {
                         e.Passed = ValidationBasicDetails();
                         break;
                     }
-                case (int)Page.Grass:
+                case Page.Grass:
                     {
                         e.Passed = ValidationGrass();
                         break;
@@ -792,60 +792,60 @@ namespace RalveLia.Land.CropItems
             // ModerateToGood uses this table, and every other class goes to the else table. Each
             // band offers three rates, highest first. ModerateToGood with less than 2 tonnes
             // offers 3.5, 3.1 and 2.8.
-            if (ddDairyGrowthClass.Value == (int)SnsBands.GrassGrowth.ModerateToGood) // Good
+            if (ddDairyGrowthClass.Value == SnsBands.GrassGrowth.ModerateToGood) // Good
             {
                 switch (ddDairyConcentrate.Value)
                 {
-                    case (int)SnsBands.DairyConcentrate.LessThan2Tonnes:
+                    case SnsBands.DairyConcentrate.LessThan2Tonnes:
                         {
                             optDairyStockingRate.Items.Add(3.5m, "3.5");
                             optDairyStockingRate.Items.Add(3.1m, "3.1");
                             optDairyStockingRate.Items.Add(2.8m, "2.8");
                             break;
                         }
-                    case (int)SnsBands.DairyConcentrate.Between2And3Tonnes:
+                    case SnsBands.DairyConcentrate.Between2And3Tonnes:
                         {
                             optDairyStockingRate.Items.Add(2.6m, "2.6");
                             optDairyStockingRate.Items.Add(2.4m, "2.4");
                             optDairyStockingRate.Items.Add(2.2m, "2.2");
                             break;
                         }
-                    case (int)SnsBands.DairyConcentrate.MoreThan3Tonnes:
+                    case SnsBands.DairyConcentrate.MoreThan3Tonnes:
                         {
                             optDairyStockingRate.Items.Add(2.3m, "2.3");
                             optDairyStockingRate.Items.Add(2.1m, "2.1");
                             optDairyStockingRate.Items.Add(1.8m, "1.8");
                             break;
                         }
-                    case (int)SnsBands.DairyConcentrate.MoreThan3TonnesWithClover:
+                    case SnsBands.DairyConcentrate.MoreThan3TonnesWithClover:
                         {
                             optDairyStockingRate.Items.Add(1.9m, "1.9");
                             optDairyStockingRate.Items.Add(1.7m, "1.7");
                             optDairyStockingRate.Items.Add(1.5m, "1.5");
                             break;
                         }
-                    case (int)SnsBands.DairyConcentrate.MoreThan3TonnesSuckler:
+                    case SnsBands.DairyConcentrate.MoreThan3TonnesSuckler:
                         {
                             optDairyStockingRate.Items.Add(1.7m, "1.7");
                             optDairyStockingRate.Items.Add(1.5m, "1.5");
                             optDairyStockingRate.Items.Add(1.3m, "1.3");
                             break;
                         }
-                    case (int)SnsBands.DairyConcentrate.ExtensiveLowerYield:
+                    case SnsBands.DairyConcentrate.ExtensiveLowerYield:
                         {
                             optDairyStockingRate.Items.Add(2.1m, "2.1");
                             optDairyStockingRate.Items.Add(1.9m, "1.9");
                             optDairyStockingRate.Items.Add(1.7m, "1.7");
                             break;
                         }
-                    case (int)SnsBands.DairyConcentrate.ExtensiveLowerYieldSuckler:
+                    case SnsBands.DairyConcentrate.ExtensiveLowerYieldSuckler:
                         {
                             optDairyStockingRate.Items.Add(1.9m, "1.9");
                             optDairyStockingRate.Items.Add(1.7m, "1.7");
                             optDairyStockingRate.Items.Add(1.5m, "1.5");
                             break;
                         }
-                    case (int)SnsBands.DairyConcentrate.ExtensiveLowerYieldWithClover:
+                    case SnsBands.DairyConcentrate.ExtensiveLowerYieldWithClover:
                         {
                             optDairyStockingRate.Items.Add(2.2m, "2.2");
                             optDairyStockingRate.Items.Add(2.0m, "2.0");
@@ -861,56 +861,56 @@ namespace RalveLia.Land.CropItems
             {
                 switch (ddDairyConcentrate.Value)
                 {
-                    case (int)SnsBands.DairyConcentrate.LessThan2Tonnes:
+                    case SnsBands.DairyConcentrate.LessThan2Tonnes:
                         {
                             optDairyStockingRate.Items.Add(4.0m, "4.0");
                             optDairyStockingRate.Items.Add(3.5m, "3.5");
                             optDairyStockingRate.Items.Add(3.0m, "3.0");
                             break;
                         }
-                    case (int)SnsBands.DairyConcentrate.Between2And3Tonnes:
+                    case SnsBands.DairyConcentrate.Between2And3Tonnes:
                         {
                             optDairyStockingRate.Items.Add(3.0m, "3.0");
                             optDairyStockingRate.Items.Add(2.6m, "2.6");
                             optDairyStockingRate.Items.Add(2.2m, "2.2");
                             break;
                         }
-                    case (int)SnsBands.DairyConcentrate.MoreThan3Tonnes:
+                    case SnsBands.DairyConcentrate.MoreThan3Tonnes:
                         {
                             optDairyStockingRate.Items.Add(2.6m, "2.6");
                             optDairyStockingRate.Items.Add(2.2m, "2.2");
                             optDairyStockingRate.Items.Add(1.8m, "1.8");
                             break;
                         }
-                    case (int)SnsBands.DairyConcentrate.MoreThan3TonnesWithClover:
+                    case SnsBands.DairyConcentrate.MoreThan3TonnesWithClover:
                         {
                             optDairyStockingRate.Items.Add(2.2m, "2.2");
                             optDairyStockingRate.Items.Add(1.8m, "1.8");
                             optDairyStockingRate.Items.Add(1.6m, "1.6");
                             break;
                         }
-                    case (int)SnsBands.DairyConcentrate.MoreThan3TonnesSuckler:
+                    case SnsBands.DairyConcentrate.MoreThan3TonnesSuckler:
                         {
                             optDairyStockingRate.Items.Add(1.9m, "1.9");
                             optDairyStockingRate.Items.Add(1.7m, "1.7");
                             optDairyStockingRate.Items.Add(1.5m, "1.5");
                             break;
                         }
-                    case (int)SnsBands.DairyConcentrate.ExtensiveLowerYield:
+                    case SnsBands.DairyConcentrate.ExtensiveLowerYield:
                         {
                             optDairyStockingRate.Items.Add(2.4m, "2.4");
                             optDairyStockingRate.Items.Add(2.1m, "2.1");
                             optDairyStockingRate.Items.Add(1.8m, "1.8");
                             break;
                         }
-                    case (int)SnsBands.DairyConcentrate.ExtensiveLowerYieldSuckler:
+                    case SnsBands.DairyConcentrate.ExtensiveLowerYieldSuckler:
                         {
                             optDairyStockingRate.Items.Add(2.1m, "2.1");
                             optDairyStockingRate.Items.Add(1.9m, "1.9");
                             optDairyStockingRate.Items.Add(1.7m, "1.7");
                             break;
                         }
-                    case (int)SnsBands.DairyConcentrate.ExtensiveLowerYieldWithClover:
+                    case SnsBands.DairyConcentrate.ExtensiveLowerYieldWithClover:
                         {
                             optDairyStockingRate.Items.Add(2.5m, "2.5");
                             optDairyStockingRate.Items.Add(2.2m, "2.2");
@@ -936,25 +936,25 @@ namespace RalveLia.Land.CropItems
             if (ddBeefGrazing.Empty || ddBeefGrowthClass.Empty)
                 return;
 
-            if (ddBeefGrowthClass.Value == (int)Enums.Sns.GrassGrowth.VeryGood || ddBeefGrowthClass.Value == (int)Enums.Sns.GrassGrowth.Good) //Good
+            if (ddBeefGrowthClass.Value == Enums.Sns.GrassGrowth.VeryGood || ddBeefGrowthClass.Value == Enums.Sns.GrassGrowth.Good) //Good
             {
                 switch (ddBeefGrazing.Value)
                 {
-                    case (int)SnsBands.BeefConcentrate.Low:
+                    case SnsBands.BeefConcentrate.Low:
                         {
                             optBeefStockingRate.Items.Add(2.2m, "2.2");
                             optBeefStockingRate.Items.Add(1.9m, "1.9");
                             optBeefStockingRate.Items.Add(1.6m, "1.6");
                             break;
                         }
-                    case (int)SnsBands.BeefConcentrate.LowWithClover:
+                    case SnsBands.BeefConcentrate.LowWithClover:
                         {
                             optBeefStockingRate.Items.Add(1.4m, "1.4");
                             optBeefStockingRate.Items.Add(1.2m, "1.2");
                             optBeefStockingRate.Items.Add(1.0m, "1.0");
                             break;
                         }
-                    case (int)SnsBands.BeefConcentrate.ExtensiveLowerYield:
+                    case SnsBands.BeefConcentrate.ExtensiveLowerYield:
                         {
                             // LowWithClover and ExtensiveLowerYield offer the same rates under
                             // every growth class. Only Low changes with the class.
@@ -965,25 +965,25 @@ namespace RalveLia.Land.CropItems
                         }
                 }
             }
-            else if (ddBeefGrowthClass.Value == (int)SnsBands.GrassGrowth.ModerateToGood) //Medium
+            else if (ddBeefGrowthClass.Value == SnsBands.GrassGrowth.ModerateToGood) //Medium
             {
                 switch (ddBeefGrazing.Value)
                 {
-                    case (int)SnsBands.BeefConcentrate.Low:
+                    case SnsBands.BeefConcentrate.Low:
                         {
                             optBeefStockingRate.Items.Add(2.0m, "2.0");
                             optBeefStockingRate.Items.Add(1.8m, "1.8");
                             optBeefStockingRate.Items.Add(1.6m, "1.6");
                             break;
                         }
-                    case (int)SnsBands.BeefConcentrate.LowWithClover:
+                    case SnsBands.BeefConcentrate.LowWithClover:
                         {
                             optBeefStockingRate.Items.Add(1.4m, "1.4");
                             optBeefStockingRate.Items.Add(1.2m, "1.2");
                             optBeefStockingRate.Items.Add(1.0m, "1.0");
                             break;
                         }
-                    case (int)SnsBands.BeefConcentrate.ExtensiveLowerYield:
+                    case SnsBands.BeefConcentrate.ExtensiveLowerYield:
                         {
                             optBeefStockingRate.Items.Add(0.9m, "0.9");
                             optBeefStockingRate.Items.Add(0.5m, "0.5");
@@ -996,21 +996,21 @@ namespace RalveLia.Land.CropItems
             {
                 switch (ddBeefGrazing.Value)
                 {
-                    case (int)SnsBands.BeefConcentrate.Low:
+                    case SnsBands.BeefConcentrate.Low:
                         {
                             optBeefStockingRate.Items.Add(1.6m, "1.6");
                             optBeefStockingRate.Items.Add(1.4m, "1.4");
                             optBeefStockingRate.Items.Add(1.2m, "1.2");
                             break;
                         }
-                    case (int)SnsBands.BeefConcentrate.LowWithClover:
+                    case SnsBands.BeefConcentrate.LowWithClover:
                         {
                             optBeefStockingRate.Items.Add(1.4m, "1.4");
                             optBeefStockingRate.Items.Add(1.2m, "1.2");
                             optBeefStockingRate.Items.Add(1.0m, "1.0");
                             break;
                         }
-                    case (int)SnsBands.BeefConcentrate.ExtensiveLowerYield:
+                    case SnsBands.BeefConcentrate.ExtensiveLowerYield:
                         {
                             optBeefStockingRate.Items.Add(0.9m, "0.9");
                             optBeefStockingRate.Items.Add(0.5m, "0.5");
@@ -1031,25 +1031,25 @@ namespace RalveLia.Land.CropItems
             if (ddSheepGrazing.Empty || ddSheepGrowthClass.Empty)
                 return;
 
-            if (ddSheepGrowthClass.Value == (int)Enums.Sns.GrassGrowth.VeryGood || ddSheepGrowthClass.Value == (int)Enums.Sns.GrassGrowth.Good) //Good
+            if (ddSheepGrowthClass.Value == Enums.Sns.GrassGrowth.VeryGood || ddSheepGrowthClass.Value == Enums.Sns.GrassGrowth.Good) //Good
             {
                 switch (ddSheepGrazing.Value)
                 {
-                    case (int)SnsBands.SheepConcentrate.Low:
+                    case SnsBands.SheepConcentrate.Low:
                         {
                             optSheepStockingRate.Items.Add(2.1m, "2.1");
                             optSheepStockingRate.Items.Add(1.7m, "1.7");
                             optSheepStockingRate.Items.Add(1.2m, "1.2");
                             break;
                         }
-                    case (int)SnsBands.SheepConcentrate.LowWithClover:
+                    case SnsBands.SheepConcentrate.LowWithClover:
                         {
                             optSheepStockingRate.Items.Add(1.0m, "1.0");
                             optSheepStockingRate.Items.Add(0.7m, "0.7");
                             optSheepStockingRate.Items.Add(0.5m, "0.5");
                             break;
                         }
-                    case (int)SnsBands.SheepConcentrate.ExtensiveLowerYield:
+                    case SnsBands.SheepConcentrate.ExtensiveLowerYield:
                         {
                             optSheepStockingRate.Items.Add(0.2m, "0.2");
                             optSheepStockingRate.Items.Add(0.1m, "0.1");
@@ -1060,25 +1060,25 @@ namespace RalveLia.Land.CropItems
                         }
                 }
             }
-            else if (ddSheepGrowthClass.Value == (int)SnsBands.GrassGrowth.ModerateToGood) // Medium
+            else if (ddSheepGrowthClass.Value == SnsBands.GrassGrowth.ModerateToGood) // Medium
             {
                 switch (ddSheepGrazing.Value)
                 {
-                    case (int)SnsBands.SheepConcentrate.Low:
+                    case SnsBands.SheepConcentrate.Low:
                         {
                             optSheepStockingRate.Items.Add(2.0m, "2.0");
                             optSheepStockingRate.Items.Add(1.5m, "1.5");
                             optSheepStockingRate.Items.Add(1.0m, "1.0");
                             break;
                         }
-                    case (int)SnsBands.SheepConcentrate.LowWithClover:
+                    case SnsBands.SheepConcentrate.LowWithClover:
                         {
                             optSheepStockingRate.Items.Add(0.9m, "0.9");
                             optSheepStockingRate.Items.Add(0.7m, "0.7");
                             optSheepStockingRate.Items.Add(0.5m, "0.5");
                             break;
                         }
-                    case (int)SnsBands.SheepConcentrate.ExtensiveLowerYield:
+                    case SnsBands.SheepConcentrate.ExtensiveLowerYield:
                         {
                             optSheepStockingRate.Items.Add(0.2m, "0.2");
                             optSheepStockingRate.Items.Add(0.1m, "0.1");
@@ -1091,21 +1091,21 @@ namespace RalveLia.Land.CropItems
             {
                 switch (ddSheepGrazing.Value)
                 {
-                    case (int)SnsBands.SheepConcentrate.Low:
+                    case SnsBands.SheepConcentrate.Low:
                         {
                             optSheepStockingRate.Items.Add(1.4m, "1.4");
                             optSheepStockingRate.Items.Add(1.2m, "1.2");
                             optSheepStockingRate.Items.Add(1.0m, "1.0");
                             break;
                         }
-                    case (int)SnsBands.SheepConcentrate.LowWithClover:
+                    case SnsBands.SheepConcentrate.LowWithClover:
                         {
                             optSheepStockingRate.Items.Add(0.9m, "0.9");
                             optSheepStockingRate.Items.Add(0.7m, "0.7");
                             optSheepStockingRate.Items.Add(0.5m, "0.5");
                             break;
                         }
-                    case (int)SnsBands.SheepConcentrate.ExtensiveLowerYield:
+                    case SnsBands.SheepConcentrate.ExtensiveLowerYield:
                         {
                             optSheepStockingRate.Items.Add(0.2m, "0.2");
                             optSheepStockingRate.Items.Add(0.1m, "0.1");
@@ -1225,19 +1225,19 @@ namespace RalveLia.Land.CropItems
 
             switch (ddGrassProductionType.Value)
             {
-                case (int)SnsBands.GrassProductionType.RunningAndNew:
+                case SnsBands.GrassProductionType.RunningAndNew:
                     pnlGrassEstablishment.Visible = true;
                     break;
-                case (int)Enums.Sns.GrassProductionType.Hay:
+                case Enums.Sns.GrassProductionType.Hay:
                     pnlGrassHay.Visible = true;
                     break;
-                case (int)Enums.Sns.GrassProductionType.Dairy:
+                case Enums.Sns.GrassProductionType.Dairy:
                     pnlGrassDairy.Visible = true;
                     break;
-                case (int)Enums.Sns.GrassProductionType.Beef:
+                case Enums.Sns.GrassProductionType.Beef:
                     pnlGrassBeef.Visible = true;
                     break;
-                case (int)Enums.Sns.GrassProductionType.Sheep:
+                case Enums.Sns.GrassProductionType.Sheep:
                     pnlGrassSheep.Visible = true;
                     break;
             }
@@ -1549,7 +1549,7 @@ namespace RalveLia.Land.CropItems
         {
             ClearError(Page.Grass, ddDairyGrowthClass);
 
-            if (ddGrassProductionType.Value == (int)Enums.Sns.GrassProductionType.Dairy && ddDairyGrowthClass.Empty)
+            if (ddGrassProductionType.Value == Enums.Sns.GrassProductionType.Dairy && ddDairyGrowthClass.Empty)
             {
                 AddError(Page.Grass, ValidationMessage.MissingSelect("Growth class", 0), ddDairyGrowthClass, lblDairyGrowthClass);
             }
@@ -1559,7 +1559,7 @@ namespace RalveLia.Land.CropItems
         {
             ClearError(Page.Grass, ddDairyConcentrate);
 
-            if (ddGrassProductionType.Value == (int)Enums.Sns.GrassProductionType.Dairy && ddDairyConcentrate.Empty)
+            if (ddGrassProductionType.Value == Enums.Sns.GrassProductionType.Dairy && ddDairyConcentrate.Empty)
             {
                 AddError(Page.Grass, ValidationMessage.MissingSelect("Milk yield/concentrate use", 0), ddDairyConcentrate, lblDairyConcentrate);
             }
@@ -1570,7 +1570,7 @@ namespace RalveLia.Land.CropItems
             ClearError(Page.Grass, optDairyStockingRate);
 
             // Value is null when no rate is picked, including when the option list is empty.
-            if (ddGrassProductionType.Value == (int)Enums.Sns.GrassProductionType.Dairy && optDairyStockingRate.Value == null)
+            if (ddGrassProductionType.Value == Enums.Sns.GrassProductionType.Dairy && optDairyStockingRate.Value == null)
             {
                 AddError(Page.Grass, ValidationMessage.MissingSelect("Stocking rate", 0), optDairyStockingRate, lblDairyStockingRate);
             }
@@ -1580,7 +1580,7 @@ namespace RalveLia.Land.CropItems
         {
             ClearError(Page.Grass, ddGrassEstablishmentSeason);
 
-            if (ddGrassProductionType.Value == (int)SnsBands.GrassProductionType.RunningAndNew && ddGrassEstablishmentSeason.Empty)
+            if (ddGrassProductionType.Value == SnsBands.GrassProductionType.RunningAndNew && ddGrassEstablishmentSeason.Empty)
             {
                 AddError(Page.Grass, ValidationMessage.MissingSelect("Grass establishment", 0), ddGrassEstablishmentSeason, lblGrassEstablishmentSeason);
             }
@@ -1590,7 +1590,7 @@ namespace RalveLia.Land.CropItems
         {
             ClearError(Page.Grass, ddBeefGrowthClass);
 
-            if (ddGrassProductionType.Value == (int)Enums.Sns.GrassProductionType.Beef && ddBeefGrowthClass.Empty)
+            if (ddGrassProductionType.Value == Enums.Sns.GrassProductionType.Beef && ddBeefGrowthClass.Empty)
             {
                 AddError(Page.Grass, ValidationMessage.MissingSelect("Growth class", 0), ddBeefGrowthClass, lblBeefGrowthClass);
             }
@@ -1600,7 +1600,7 @@ namespace RalveLia.Land.CropItems
         {
             ClearError(Page.Grass, ddBeefGrazing);
 
-            if (ddGrassProductionType.Value == (int)Enums.Sns.GrassProductionType.Beef && ddBeefGrazing.Empty)
+            if (ddGrassProductionType.Value == Enums.Sns.GrassProductionType.Beef && ddBeefGrazing.Empty)
             {
                 AddError(Page.Grass, ValidationMessage.MissingSelect("Concentrate use", 0), ddBeefGrazing, lblBeefGrazing);
             }
@@ -1610,7 +1610,7 @@ namespace RalveLia.Land.CropItems
         {
             ClearError(Page.Grass, optBeefStockingRate);
 
-            if (ddGrassProductionType.Value == (int)Enums.Sns.GrassProductionType.Beef && optBeefStockingRate.Value == null)
+            if (ddGrassProductionType.Value == Enums.Sns.GrassProductionType.Beef && optBeefStockingRate.Value == null)
             {
                 AddError(Page.Grass, ValidationMessage.MissingSelect("Stocking rate", 0), optBeefStockingRate, lblBeefStockingRate);
             }
@@ -1620,7 +1620,7 @@ namespace RalveLia.Land.CropItems
         {
             ClearError(Page.Grass, ddSheepGrowthClass);
 
-            if (ddGrassProductionType.Value == (int)Enums.Sns.GrassProductionType.Sheep && ddSheepGrowthClass.Empty)
+            if (ddGrassProductionType.Value == Enums.Sns.GrassProductionType.Sheep && ddSheepGrowthClass.Empty)
             {
                 AddError(Page.Grass, ValidationMessage.MissingSelect("Growth class", 0), ddSheepGrowthClass, lblSheepGrowthClass);
             }
@@ -1630,7 +1630,7 @@ namespace RalveLia.Land.CropItems
         {
             ClearError(Page.Grass, ddSheepGrazing);
 
-            if (ddGrassProductionType.Value == (int)Enums.Sns.GrassProductionType.Sheep && ddSheepGrazing.Empty)
+            if (ddGrassProductionType.Value == Enums.Sns.GrassProductionType.Sheep && ddSheepGrazing.Empty)
             {
                 AddError(Page.Grass, ValidationMessage.MissingSelect("Concentrate use", 0), ddSheepGrazing, lblSheepGrazing);
             }
@@ -1640,7 +1640,7 @@ namespace RalveLia.Land.CropItems
         {
             ClearError(Page.Grass, optSheepStockingRate);
 
-            if (ddGrassProductionType.Value == (int)Enums.Sns.GrassProductionType.Sheep && optSheepStockingRate.Value == null)
+            if (ddGrassProductionType.Value == Enums.Sns.GrassProductionType.Sheep && optSheepStockingRate.Value == null)
             {
                 AddError(Page.Grass, ValidationMessage.MissingSelect("Stocking rate", 0), optSheepStockingRate, lblSheepStockingRate);
             }

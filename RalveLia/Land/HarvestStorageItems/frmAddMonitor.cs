@@ -24,9 +24,9 @@ namespace RalveLia.Land.HarvestStorageItems
 
 			// Panels are registered under the Page indexes that validation and navigation switch
 			// on, so these must match.
-			wizard.AddPanel((int)Page.BasicDetails, pnlBasicDetails);
-			wizard.AddPanel((int)Page.Notes, pnlNotes);
-			wizard.AddPanel((int)Page.Summary, pnlSummary);
+			wizard.AddPanel(Page.BasicDetails, pnlBasicDetails);
+			wizard.AddPanel(Page.Notes, pnlNotes);
+			wizard.AddPanel(Page.Summary, pnlSummary);
 
             ActiveControl=dtpChecked;
 		}
@@ -38,7 +38,7 @@ namespace RalveLia.Land.HarvestStorageItems
         private bool ValidationBasicDetails()
         {
             //Validation Page 0
-            ClearErrors((int)Page.BasicDetails);
+            ClearErrors(Page.BasicDetails);
 
             // All three checks run before the result is read, so every missing field is flagged at
             // once.
@@ -46,7 +46,7 @@ namespace RalveLia.Land.HarvestStorageItems
             Temperature_Validation();
             Moisture_Validation();
 
-            return CheckValidation((int)Page.BasicDetails);
+            return CheckValidation(Page.BasicDetails);
         }
 
         #endregion
@@ -83,7 +83,7 @@ namespace RalveLia.Land.HarvestStorageItems
             base.OnWizardValidation(e);
 
             // Only the basic details page is checked here.
-            if(e.Index==(int)Page.BasicDetails)
+            if(e.Index==Page.BasicDetails)
             {
                 e.Passed=ValidationBasicDetails();
             }
@@ -95,15 +95,15 @@ namespace RalveLia.Land.HarvestStorageItems
 
             switch (e.Index)
             {
-                case (int)Page.BasicDetails:
+                case Page.BasicDetails:
                     ReSizeForm(384);
                     ActiveControl=dtpChecked;
                     break;
-                case (int)Page.Notes:
+                case Page.Notes:
                     ReSizeForm(384);
                     ActiveControl=pnlNotes;
                     break;
-                case (int)Page.Summary:
+                case Page.Summary:
                     ReSizeForm(384);
                     // Rebuilt on every visit so the summary shows current values, e.g. 7 shows as
                     // "7.0" and moisture 14 as "14.0%".
@@ -141,30 +141,30 @@ namespace RalveLia.Land.HarvestStorageItems
         {
             // Each check clears only its own control's error first, so the field's Validating
             // event and the page check can both run it without stacking duplicate errors.
-            ClearError((int)Page.BasicDetails, ddCheckedBy);
+            ClearError(Page.BasicDetails, ddCheckedBy);
             if(ddCheckedBy.Empty)
             {
-                AddError((int)Page.BasicDetails, ValidationMessage.MissingSelect("Person checked by"), ddCheckedBy, lblCheckedBy);
+                AddError(Page.BasicDetails, ValidationMessage.MissingSelect("Person checked by"), ddCheckedBy, lblCheckedBy);
             }
         }
 
         private void Temperature_Validation()
         {
-            ClearError((int)Page.BasicDetails, numTemperature);
+            ClearError(Page.BasicDetails, numTemperature);
             // A value of exactly 0 counts as not entered, so a reading of 0.0 cannot pass this
             // page.
             if(numTemperature.AsDecimal==0)
             {
-                AddError((int)Page.BasicDetails, ValidationMessage.MissingEnter("Temperature"), numTemperature, lblTemperature);
+                AddError(Page.BasicDetails, ValidationMessage.MissingEnter("Temperature"), numTemperature, lblTemperature);
             }
         }
 
         private void Moisture_Validation()
         {
-            ClearError((int)Page.BasicDetails, numMoisture);
+            ClearError(Page.BasicDetails, numMoisture);
             if(numMoisture.AsDecimal==0)
             {
-                AddError((int)Page.BasicDetails, ValidationMessage.MissingEnter("Moisture percent"), numMoisture, lblMoisture);
+                AddError(Page.BasicDetails, ValidationMessage.MissingEnter("Moisture percent"), numMoisture, lblMoisture);
             }
         }
 

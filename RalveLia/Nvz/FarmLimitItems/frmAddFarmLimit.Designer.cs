@@ -162,7 +162,7 @@ namespace RalveLia.Nvz.FarmLimitItems
 
 			if (numYear.Empty)
 			{
-				this.AddError(Page.Farm, ValidationMessage.MissingEnter("Calendar year", (int)Page.Farm), numYear, lblYear);
+				this.AddError(Page.Farm, ValidationMessage.MissingEnter("Calendar year", Page.Farm), numYear, lblYear);
 			}
 		}
 
@@ -172,7 +172,7 @@ namespace RalveLia.Nvz.FarmLimitItems
 
 			if (chkCattle.IsEmpty)
 			{
-				this.AddError(Page.Farm, ValidationMessage.MissingSelect("Cattle", (int)Page.Farm), chkCattle, lblCattle);
+				this.AddError(Page.Farm, ValidationMessage.MissingSelect("Cattle", Page.Farm), chkCattle, lblCattle);
 			}
 		}
 
@@ -181,7 +181,7 @@ namespace RalveLia.Nvz.FarmLimitItems
 			this.ClearError(Page.Farm, chkPigs);
 			if (chkPigs.IsEmpty)
 			{
-				this.AddError(Page.Farm, ValidationMessage.MissingSelect("Pigs", (int)Page.Farm), chkPigs, lblPigs);
+				this.AddError(Page.Farm, ValidationMessage.MissingSelect("Pigs", Page.Farm), chkPigs, lblPigs);
 			}
 		}
 
@@ -190,7 +190,7 @@ namespace RalveLia.Nvz.FarmLimitItems
 			this.ClearError(Page.Farm, chkPoultry);
 			if (chkPoultry.IsEmpty)
 			{
-				this.AddError(Page.Farm, ValidationMessage.MissingSelect("Poultry", (int)Page.Farm), chkPoultry, lblPoultry);
+				this.AddError(Page.Farm, ValidationMessage.MissingSelect("Poultry", Page.Farm), chkPoultry, lblPoultry);
 			}
 		}
 
@@ -199,7 +199,7 @@ namespace RalveLia.Nvz.FarmLimitItems
 			this.ClearError(Page.Farm, chkLivestockOther);
 			if (chkLivestockOther.IsEmpty)
 			{
-				this.AddError(Page.Farm, ValidationMessage.MissingSelect("Other livestock", (int)Page.Farm), chkLivestockOther, lblLivestockOther);
+				this.AddError(Page.Farm, ValidationMessage.MissingSelect("Other livestock", Page.Farm), chkLivestockOther, lblLivestockOther);
 			}
 		}
 
@@ -208,7 +208,7 @@ namespace RalveLia.Nvz.FarmLimitItems
 			this.ClearError(Page.Farm, chkImport);
 			if (chkImport.IsEmpty)
 			{
-				this.AddError(Page.Farm, ValidationMessage.MissingSelect("Import", (int)Page.Farm), chkImport, lblImport);
+				this.AddError(Page.Farm, ValidationMessage.MissingSelect("Import", Page.Farm), chkImport, lblImport);
 			}
 		}
 
@@ -217,7 +217,7 @@ namespace RalveLia.Nvz.FarmLimitItems
 			this.ClearError(Page.Farm, chkExport);
 			if (chkExport.IsEmpty)
 			{
-				this.AddError(Page.Farm, ValidationMessage.MissingSelect("Export", (int)Page.Farm), chkExport, lblExport);
+				this.AddError(Page.Farm, ValidationMessage.MissingSelect("Export", Page.Farm), chkExport, lblExport);
 			}
 		}
 
