@@ -73,7 +73,7 @@ namespace RalveLia.Home.Cattle
         private void Application_MouseClick(object sender, MouseEventArgs e)
         {
             // Navigate to the Aberdeen-Angus screen
-            base.Navigate(new FormNavigationItem(22002, new FormLoadArgs(1)));
+            base.Navigate(new FormNavigationItem(MenuSections.CattleBreedSocietyAberdeenAngusIndex, new FormLoadArgs(1)));
         }
 
         #region Sub classes

@@ -95,16 +95,16 @@ namespace RalveLia.Home.Cattle
             switch (result.RowType)
             {
                 case 1:
-                    Navigate(new FormNavigationItem(20100, new FormLoadArgs(14)));
+                    Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(14)));
                     break;
                 case 2:
-                    Navigate(new FormNavigationItem(20100, new FormLoadArgs(11)));
+                    Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(11)));
                     break;
                 case 3:
                     // The load argument follows the same LivestockAssurance test as row 3's count
                     // in DoWork, so the opened list matches the number shown. Change both
                     // together.
-                    Navigate(new FormNavigationItem(20100, new FormLoadArgs(BusinessDetails.LivestockAssurance == 0 ? 21 : 20)));
+                    Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(BusinessDetails.LivestockAssurance == 0 ? 21 : 20)));
                     break;
             }
         }

@@ -78,7 +78,7 @@ namespace RalveLia.Home.Cattle
         private void Application_MouseClick(object sender, MouseEventArgs e)
         {
             // Both boxes share this handler, so either click loads society 102.
-            this.Navigate(new FormNavigationItem(22007, new FormLoadArgs(102)));
+            this.Navigate(new FormNavigationItem(MenuSections.CattleBreedSocietyBlondesIndex, new FormLoadArgs(102)));
         }
 
         #endregion

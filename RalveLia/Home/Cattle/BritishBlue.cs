@@ -85,7 +85,7 @@ namespace RalveLia.Home.Cattle
         /// </summary>
         private void Application_MouseClick(object sender, MouseEventArgs e)
         {
-            this.Navigate(new FormNavigationItem(22010, new FormLoadArgs(BreedSociety.BritishBlue)));
+            this.Navigate(new FormNavigationItem(Common.MenuSections.CattleBreedSocietyBritishBlueIndex, new FormLoadArgs(BreedSociety.BritishBlue)));
         }
 
         #endregion Event Handlers

@@ -98,13 +98,13 @@ namespace RalveLia.Home.Cattle
                 case 1:
                     // Row 1 opens the form keyed 22100. Rows 2 and 3 both open form 20100 and
                     // differ only by load argument.
-                    Navigate(new FormNavigationItem(22100, new FormLoadArgs(2)));
+                    Navigate(new FormNavigationItem(MenuSections.CattleBvdTestIndex, new FormLoadArgs(2)));
                     break;
                 case 2:
-                    Navigate(new FormNavigationItem(20100, new FormLoadArgs(23)));
+                    Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(23)));
                     break;
                 case 3:
-                    Navigate(new FormNavigationItem(20100, new FormLoadArgs(24)));
+                    Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(24)));
                     break;
             }
         }

@@ -79,7 +79,7 @@ namespace RalveLia.Home.Cattle
         {
             // All three boxes share this handler and open the same screen with the same load
             // argument.
-            Navigate(new ValraLin.Forms.FormNavigationItem(22005, new ValraLin.Forms.FormLoadArgs(4)));
+            Navigate(new ValraLin.Forms.FormNavigationItem(Common.MenuSections.CattleBreedSocietyCharolaisIndex, new ValraLin.Forms.FormLoadArgs(4)));
         }
         #endregion
 

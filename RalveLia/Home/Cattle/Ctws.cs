@@ -157,17 +157,17 @@ namespace RalveLia.Home.Cattle
 		/// </summary>
 		private void Passports_MouseClick(object sender, MouseEventArgs e)
 		{
-			Navigate(new FormNavigationItem(21000, new FormLoadArgs((int)Screens.Passports)));
+			Navigate(new FormNavigationItem(MenuSections.Cattle_WebServices_Index, new FormLoadArgs((int)Screens.Passports)));
 		}
 
 		private void Movements_MouseClick(object sender, MouseEventArgs e)
 		{
-			Navigate(new FormNavigationItem(21000, new FormLoadArgs((int)Screens.Movements)));
+			Navigate(new FormNavigationItem(MenuSections.Cattle_WebServices_Index, new FormLoadArgs((int)Screens.Movements)));
 		}
 
 		private void Deaths_Click(object sender, MouseEventArgs e)
 		{
-			Navigate(new FormNavigationItem(21000, new FormLoadArgs((int)Screens.Deaths)));
+			Navigate(new FormNavigationItem(MenuSections.Cattle_WebServices_Index, new FormLoadArgs((int)Screens.Deaths)));
 		}
 
 		protected override void Dispose(bool disposing)

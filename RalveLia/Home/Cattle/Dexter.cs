@@ -98,7 +98,7 @@ namespace RalveLia.Home.Cattle
         private void Application_MouseClick(object sender, MouseEventArgs e)
         {
             // Navigate to the Dexter screen
-            base.Navigate(new FormNavigationItem(22009, new FormLoadArgs((int)Enums.BreedSociety.Dexter)));
+            base.Navigate(new FormNavigationItem(MenuSections.CattleBreedSocietyDexterIndex, new FormLoadArgs((int)Enums.BreedSociety.Dexter)));
 
         }
     }

@@ -92,7 +92,7 @@ namespace RalveLia.Home.Cattle
         {
             // Every box shares this handler, so the sender is ignored and society 302 is always
             // loaded.
-            this.Navigate(new FormNavigationItem(22011, new FormLoadArgs(302)));
+            this.Navigate(new FormNavigationItem(MenuSections.CattleBreedSocietyGloucesterIndex, new FormLoadArgs(302)));
         }
 
         #endregion

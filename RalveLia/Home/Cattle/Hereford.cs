@@ -104,7 +104,7 @@ namespace RalveLia.Home.Cattle
 		{
 			// All three panels share this handler, so any box opens the same screen with the same
 			// society argument used for the counts.
-			Navigate(new FormNavigationItem(22004, new FormLoadArgs(3)));
+			Navigate(new FormNavigationItem(Common.MenuSections.CattleBreedSocietyHerefordIndex, new FormLoadArgs(3)));
 		}
 
 		/// <summary>

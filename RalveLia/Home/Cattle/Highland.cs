@@ -87,7 +87,7 @@ namespace RalveLia.Home.Cattle
         private void Application_MouseClick(object sender, MouseEventArgs e)
         {
             // Boxes are not told apart; any click loads society 101.
-            this.Navigate(new FormNavigationItem(22001, new FormLoadArgs(101)));
+            this.Navigate(new FormNavigationItem(MenuSections.CattleBreedSocietyHighlandIndex, new FormLoadArgs(101)));
         }
 
         #endregion

@@ -211,7 +211,7 @@ namespace RalveLia.Home.Cattle
                     {
                         // Meat and milk both open the same form, told apart only by the load
                         // argument (12 or 13).
-                        Navigate(new FormNavigationItem(20100,
+                        Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index,
                             new FormLoadArgs(12)));
 
                         break;
@@ -219,14 +219,14 @@ namespace RalveLia.Home.Cattle
 
                 case 2:
                     {
-                        Navigate(new FormNavigationItem(20100,
+                        Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index,
                             new FormLoadArgs(13)));
                         break;
                     }
 
                 case 3:
                     {
-                        Navigate(new FormNavigationItem(20800,
+                        Navigate(new FormNavigationItem(MenuSections.Cattle_Treatments_Index,
                             new FormLoadArgs(1)));
 
                         break;

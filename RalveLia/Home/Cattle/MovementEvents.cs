@@ -109,19 +109,19 @@ namespace RalveLia.Home.Cattle
             switch (selected.RowType)
             {
                 case 1:
-                    this.Navigate(new FormNavigationItem(21300, new FormLoadArgs(3, fromDate)));
+                    this.Navigate(new FormNavigationItem(MenuSections.Cattle_Events_Index, new FormLoadArgs(3, fromDate)));
                     break;
                 case 2:
-                    this.Navigate(new FormNavigationItem(20200, new FormLoadArgs(1, fromDate)));
+                    this.Navigate(new FormNavigationItem(MenuSections.Cattle_Births_Index, new FormLoadArgs(1, fromDate)));
                     break;
                 case 3:
-                    this.Navigate(new FormNavigationItem(20300, new FormLoadArgs(3, fromDate)));
+                    this.Navigate(new FormNavigationItem(MenuSections.Cattle_Purchases_Index, new FormLoadArgs(3, fromDate)));
                     break;
                 case 4:
-                    this.Navigate(new FormNavigationItem(20500, new FormLoadArgs(4, fromDate)));
+                    this.Navigate(new FormNavigationItem(MenuSections.Cattle_Sales_Index, new FormLoadArgs(4, fromDate)));
                     break;
                 case 5:
-                    this.Navigate(new FormNavigationItem(20600, new FormLoadArgs(3, fromDate)));
+                    this.Navigate(new FormNavigationItem(MenuSections.Cattle_Deaths_Index, new FormLoadArgs(3, fromDate)));
                     break;
             };
         }

@@ -80,13 +80,13 @@ namespace RalveLia.Home.Cattle
             switch (selected.RowType)
             {
                 case 1:
-                    this.Navigate(new FormNavigationItem(20100, new FormLoadArgs(1)));
+                    this.Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(1)));
                     break;
                 case 2:
-                    this.Navigate(new FormNavigationItem(20100, new FormLoadArgs(15)));
+                    this.Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(15)));
                     break;
                 case 3:
-                    this.Navigate(new FormNavigationItem(20100, new FormLoadArgs(16)));
+                    this.Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(16)));
                     break;
             };
         }

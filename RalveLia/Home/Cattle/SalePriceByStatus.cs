@@ -240,7 +240,7 @@ namespace RalveLia.Home.Cattle
 
             // The start date is worked out again at click time, so it matches the shown figures
             // only if the setting and the date have not changed since the last load.
-            Navigate(new FormNavigationItem(20500,
+            Navigate(new FormNavigationItem(MenuSections.Cattle_Sales_Index,
                 new FormLoadArgs(5, Status.Status,
                     DateTime.Today.AddDays(-Settings.Cattle.Tiles.SaleBreakdownDays))));
         }

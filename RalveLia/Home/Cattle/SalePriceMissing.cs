@@ -127,7 +127,7 @@ namespace RalveLia.Home.Cattle
             var item = (Result)e.Cell.Row.ListObject;
 
             // Only the type 1 row opens the cattle list.
-            if (item.RowType == 1) Navigate(new FormNavigationItem(20500, new FormLoadArgs(3)));
+            if (item.RowType == 1) Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Sales_Index, new FormLoadArgs(3)));
         }
 
         protected override void OnButtonClick(EventArgs e)

@@ -124,27 +124,27 @@ namespace RalveLia.Home.Cattle
         /// </summary>
         private void Passports_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            base.Navigate(new FormNavigationItem(21004));
+            base.Navigate(new FormNavigationItem(Common.MenuSections.CattleWebServicesScotMovesIndex));
         }
 
         private void Movements_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            base.Navigate(new FormNavigationItem(21004));
+            base.Navigate(new FormNavigationItem(Common.MenuSections.CattleWebServicesScotMovesIndex));
         }
 
         private void pnlWithinBusinessUnsent_Click(object sender, EventArgs e)
         {
-            base.Navigate(new FormNavigationItem(21004));
+            base.Navigate(new FormNavigationItem(Common.MenuSections.CattleWebServicesScotMovesIndex));
         }
 
         private void Deaths_Click(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            base.Navigate(new FormNavigationItem(21004));
+            base.Navigate(new FormNavigationItem(Common.MenuSections.CattleWebServicesScotMovesIndex));
         }
 
         private void BirthDied_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            base.Navigate(new FormNavigationItem(21004));
+            base.Navigate(new FormNavigationItem(Common.MenuSections.CattleWebServicesScotMovesIndex));
         }
 
 		protected override void Dispose( bool disposing )

@@ -89,13 +89,13 @@ namespace RalveLia.Home.Cattle
 			switch (((Result)e.Cell.Row.ListObject).RowType)
 			{
 				case 1:
-					Navigate(new FormNavigationItem(21900, new FormLoadArgs(2)));
+					Navigate(new FormNavigationItem(MenuSections.CattleTbTestIndex, new FormLoadArgs(2)));
 					break;
 				case 2:
-					Navigate(new FormNavigationItem(20100, new FormLoadArgs(30)));
+					Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(30)));
 					break;
 				case 3:
-					Navigate(new FormNavigationItem(21900, new FormLoadArgs(3)));
+					Navigate(new FormNavigationItem(MenuSections.CattleTbTestIndex, new FormLoadArgs(3)));
 					break;
 			}
 		}

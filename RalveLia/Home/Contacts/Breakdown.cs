@@ -79,7 +79,7 @@ namespace RalveLia.Home.Contacts {
 		private void gridHome_ClickCell(object sender, ClickCellEventArgs e) {
 			// Only the Locations row (type 1) is clickable and opens the locations screen.
 			if(((Result)e.Cell.Row.ListObject).RowType == 1)
-				Navigate(new FormNavigationItem(40200));
+				Navigate(new FormNavigationItem(MenuSections.Contacts_Locations_Index));
 		}
 		
 		private void gridHome_InitializeRow(object sender, InitializeRowEventArgs e) {

@@ -92,11 +92,11 @@ namespace RalveLia.Home.General
         private void btnCattle_Click(object sender, EventArgs e)
         {
             // Each species screen is reached through a navigation key with fresh, empty load args.
-            this.Navigate(new ValraLin.Forms.FormNavigationItem(100100, new ValraLin.Forms.FormLoadArgs()));
+            this.Navigate(new ValraLin.Forms.FormNavigationItem(MenuSections.AppCattleIndex, new ValraLin.Forms.FormLoadArgs()));
         }
         private void btnSheep_Click(object sender, EventArgs e)
         {
-            this.Navigate(new ValraLin.Forms.FormNavigationItem(100200, new ValraLin.Forms.FormLoadArgs()));
+            this.Navigate(new ValraLin.Forms.FormNavigationItem(MenuSections.AppSheepIndex, new ValraLin.Forms.FormLoadArgs()));
         }
         private void btnUpload_Click(object sender, EventArgs e)
         {

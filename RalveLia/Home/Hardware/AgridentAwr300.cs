@@ -53,7 +53,7 @@ namespace RalveLia.Home.Hardware
             FormLoadArgs args = new FormLoadArgs();
             // Navigation item 90101 is this reader's control panel. It needs no connection check
             // here.
-            Navigate(new FormNavigationItem(90101, args));
+            Navigate(new FormNavigationItem(MenuSections.HardwareAgridentAwr300Index, args));
         }
 
         /// <summary>

@@ -31,7 +31,7 @@ namespace RalveLia.Home.Hardware
         private void btnDownload_Click(object sender, EventArgs e)
         {
             // Opens the data download screen registered under 90500.
-            Navigate(new FormNavigationItem(90500, new FormLoadArgs()));
+            Navigate(new FormNavigationItem(MenuSections.HardwareAllflexIndex, new FormLoadArgs()));
         }
 
         private void btnWebsite_Click(object sender, EventArgs e)

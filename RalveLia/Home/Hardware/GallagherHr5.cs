@@ -79,7 +79,7 @@ namespace RalveLia.Home.Hardware
         #region Eventhandlers (btnLoad)
         private void btnDownload_Click(object sender, EventArgs e)
         {
-            base.Navigate(new ValraLin.Forms.FormNavigationItem(90400));
+            base.Navigate(new ValraLin.Forms.FormNavigationItem(MenuSections.HardwareGallagherIndex));
         }
 
         private void btnLifeData_Click(object sender, EventArgs e)

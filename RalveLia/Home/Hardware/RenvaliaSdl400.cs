@@ -54,7 +54,7 @@ namespace RalveLia.Home.Hardware
         private void btnDownload_Click(object sender, EventArgs e)
         {
             FormLoadArgs args = new FormLoadArgs();
-            Navigate(new FormNavigationItem(90201, args)); 
+            Navigate(new FormNavigationItem(MenuSections.HardwareRenvaliaSdl400Index, args)); 
         }
 
         /// <summary>

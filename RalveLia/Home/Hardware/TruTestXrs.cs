@@ -32,7 +32,7 @@ namespace RalveLia.Home.Hardware
 
         private void btnDownload_Click(object sender, EventArgs e)
         {
-            Navigate(new FormNavigationItem(90301, new FormLoadArgs()));
+            Navigate(new FormNavigationItem(MenuSections.HardwareTruTestXrs2Index, new FormLoadArgs()));
         }
 
         private void btnVersion_Click(object sender, EventArgs e)

@@ -31,7 +31,7 @@ namespace RalveLia.Home.Hardware
         private void btnDownload_Click(object sender, EventArgs e)
         {
             // Uses the same download screen key, 90301, as the TruTest XRS tile.
-            Navigate(new FormNavigationItem(90301, new FormLoadArgs()));
+            Navigate(new FormNavigationItem(MenuSections.HardwareTruTestXrs2Index, new FormLoadArgs()));
         }
 
         private void btnVersion_Click(object sender, EventArgs e)

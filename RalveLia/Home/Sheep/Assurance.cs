@@ -103,10 +103,10 @@ namespace RalveLia.Home.Sheep
 			switch (result.RowType)
 			{
 				case 1:
-					this.Navigate(new FormNavigationItem(31700, new FormLoadArgs(4)));
+					this.Navigate(new FormNavigationItem(Common.MenuSections.Sheep_Animals_Index, new FormLoadArgs(4)));
 					break;
 				case 2:
-					this.Navigate(new FormNavigationItem(31700, new FormLoadArgs(5)));
+					this.Navigate(new FormNavigationItem(Common.MenuSections.Sheep_Animals_Index, new FormLoadArgs(5)));
 					break;
 			}
 		}

@@ -106,15 +106,15 @@ namespace RalveLia.Home.Sheep
             switch (((Result)e.Cell.Row.ListObject).RowType)
             {
                 case 1:
-                    this.Navigate(new FormNavigationItem(30300, new FormLoadArgs(1)));
+                    this.Navigate(new FormNavigationItem(MenuSections.Sheep_Purchases_Index, new FormLoadArgs(1)));
                     break;
 
                 case 2:
-                    this.Navigate(new FormNavigationItem(32802));
+                    this.Navigate(new FormNavigationItem(MenuSections.SheepLivestockInformationCollectionIndex));
                     break;
 
                 case 3:
-                    this.Navigate(new FormNavigationItem(32802));
+                    this.Navigate(new FormNavigationItem(MenuSections.SheepLivestockInformationCollectionIndex));
                     break;
             }
         }

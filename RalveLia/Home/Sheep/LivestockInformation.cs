@@ -100,7 +100,7 @@ namespace RalveLia.Home.Sheep
 
 		private void Panel_MouseClick(object sender, MouseEventArgs e)
 		{
-			base.Navigate(new FormNavigationItem(32800));
+			base.Navigate(new FormNavigationItem(MenuSections.SheepLivestockInformationIndex));
 		}
 
 		/// <summary>

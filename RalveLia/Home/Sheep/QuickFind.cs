@@ -82,7 +82,7 @@ namespace RalveLia.Home.Sheep
             else
             {
                 // The list is opened with the same text that was counted.
-                this.Navigate(new FormNavigationItem(31700, new FormLoadArgs(1, new List<object>() { this.findText })));
+                this.Navigate(new FormNavigationItem(MenuSections.Sheep_Animals_Index, new FormLoadArgs(1, new List<object>() { this.findText })));
             }
 
             // Restored on every outcome, including errors, so the tile is never left showing the

@@ -137,15 +137,15 @@ namespace RalveLia.Home.Stock
             switch (row.RowType)
             {
                 case 1:
-                    Navigate(new FormNavigationItem(50100, new FormLoadArgs(1)));
+                    Navigate(new FormNavigationItem(MenuSections.Medical_Medicines_Index, new FormLoadArgs(1)));
                     break;
 
                 case 2:
-                    Navigate(new FormNavigationItem(50100, new FormLoadArgs(4)));
+                    Navigate(new FormNavigationItem(MenuSections.Medical_Medicines_Index, new FormLoadArgs(4)));
                     break;
 
                 case 3:
-                    Navigate(new FormNavigationItem(50100, new FormLoadArgs(3)));
+                    Navigate(new FormNavigationItem(MenuSections.Medical_Medicines_Index, new FormLoadArgs(3)));
                     break;
             }
         }
