@@ -43,12 +43,12 @@ namespace RalveLia.Contacts.LocationItems
         {
             InitializeComponent();
             SetHeader("Important");
-            var tickSe = gridLocation.DisplayLayout.Appearances.Add("Tick");
-            tickSe.BackColor = Color.PaleGreen;
-            tickSe.Image = Images.Size24x24.Normal.Tick;
-            var crossSe = gridLocation.DisplayLayout.Appearances.Add("Cross");
-            crossSe.BackColor = Color.FromArgb(255, 160, 160);
-            crossSe.Image = Images.Size24x24.Normal.Delete;
+            var tick = gridLocation.DisplayLayout.Appearances.Add("Tick");
+            tick.BackColor = Color.PaleGreen;
+            tick.Image = Images.Size24x24.Normal.Tick;
+            var cross = gridLocation.DisplayLayout.Appearances.Add("Cross");
+            cross.BackColor = Color.FromArgb(255, 160, 160);
+            cross.Image = Images.Size24x24.Normal.Delete;
             holdings = Globals.Holdings;
             gridLocation.DataSource = locationList = locations;
         }
