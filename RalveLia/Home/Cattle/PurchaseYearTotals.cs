@@ -68,7 +68,7 @@ namespace RalveLia.Home.Cattle
             var current = DateTime.Today.Year;
             // The range runs from 1 January two years ago to 31 December this year, so every tuple
             // falls into one of the three year columns.
-            var puchasesPrices = PurchaseFactory.TuplesEventDateBirthDatePurchasePrice(new DateTime(current - 2, 1, 1), new DateTime(current, 12, 31));
+            var purchases = PurchaseFactory.TuplesEventDateBirthDatePurchasePrice(new DateTime(current - 2, 1, 1), new DateTime(current, 12, 31));
 
             // RowType 1 to 5 must match the group numbers assigned below, because Find looks rows
             // up by RowType and a missing number would return null.
@@ -78,7 +78,7 @@ namespace RalveLia.Home.Cattle
             rtn.Add(new Result(4, "20-24 Months"));
             rtn.Add(new Result(5, "24+ Months"));
 
-            foreach (var purchasePrices in puchasesPrices)
+            foreach (var purchasePrices in purchases)
             {
                 var group = 0;
                 // Age is measured from Item2 to Item1, that is, from birth date to event date.
