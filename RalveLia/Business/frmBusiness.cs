@@ -146,7 +146,7 @@ namespace RalveLia.Business
                 return;
             }
 
-            if (list.Any(item => item.Profile.DatabaseType == 1))
+            if (list.Any(item => item.Profile.DatabaseType == Data.Enums.DbType.Remote))
             {
                 PhsMessageDialog.Show("Delete Business", "Online databases cannot be deleted, please contact our support team for removal", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -261,7 +261,7 @@ namespace RalveLia.Business
             // requires selected == 1.
             var business = selected == 1 ? (Identity)gridMain.Selected.Rows[0].ListObject : new Identity(new DbProfile("", -1));
 
-            ToolbarsManager.Tools["SqlImportData"].SharedProps.Enabled = selected == 1 && business.Profile.DatabaseType == 1;
+            ToolbarsManager.Tools["SqlImportData"].SharedProps.Enabled = selected == 1 && business.Profile.DatabaseType == Data.Enums.DbType.Remote;
             ToolbarsManager.Tools["SqlExportData"].SharedProps.Enabled = false;
             ToolbarsManager.Tools["SuspendDatabase"].SharedProps.Enabled = selected == 1 && !business.Suspended;
             ToolbarsManager.Tools["UnsuspendDatabase"].SharedProps.Enabled = selected == 1 && business.Suspended;
@@ -512,14 +512,14 @@ namespace RalveLia.Business
             {
                 // Error rows always get the red appearance, whatever their active or suspended
                 // state.
-                e.Row.Cells["DatabaseTypeImg"].Appearance = gridMain.DisplayLayout.Appearances[item.Profile.DatabaseType == 1 ? "MsSqlError" : "OleDbError"];
+                e.Row.Cells["DatabaseTypeImg"].Appearance = gridMain.DisplayLayout.Appearances[item.Profile.DatabaseType == Data.Enums.DbType.Remote ? "MsSqlError" : "OleDbError"];
                 return;
             }
 
             // The key is the type prefix plus a state suffix, and Active takes priority over
             // Suspended. For example, an active type-1 row gets "MsSqlActive", and a suspended
             // local row gets "OleDbSuspended".
-            e.Row.Cells["DatabaseTypeImg"].Appearance = gridMain.DisplayLayout.Appearances[(item.Profile.DatabaseType == 1 ? "MsSql" : "OleDb") + (item.Profile.Id == Globals.Profile.Id ? "Active" : (item.Suspended ? "Suspended" : string.Empty))];
+            e.Row.Cells["DatabaseTypeImg"].Appearance = gridMain.DisplayLayout.Appearances[(item.Profile.DatabaseType == Data.Enums.DbType.Remote ? "MsSql" : "OleDb") + (item.Profile.Id == Globals.Profile.Id ? "Active" : (item.Suspended ? "Suspended" : string.Empty))];
         }
 
         private void gridMain_MouseUp(object sender, MouseEventArgs e)

@@ -60,7 +60,7 @@ namespace RalveLia.Home.General
             // keeps the designer titles UPLOAD and DOWNLOAD and only swaps in the arrow images.
             // The click handlers test the same value, so the titles and the forms they open stay
             // in step.
-            if (Globals.Profile.DatabaseType == 1)
+            if (Globals.Profile.DatabaseType == Data.Enums.DbType.Remote)
             {
                 btnUpload.Title = "USERS";
                 btnDownload.Title = "QR CODE";
@@ -108,7 +108,7 @@ namespace RalveLia.Home.General
             }
 
             // Database type 1 manages web users here; other types upload to the web instead.
-            if (Globals.Profile.DatabaseType == 1)
+            if (Globals.Profile.DatabaseType == Data.Enums.DbType.Remote)
             {
                 using (frmWebUsers frm = new frmWebUsers())
                 {
@@ -131,7 +131,7 @@ namespace RalveLia.Home.General
             }
 
             // Database type 1 shows the database QR code; other types download from the hub.
-            if(Globals.Profile.DatabaseType == 1)
+            if(Globals.Profile.DatabaseType == Data.Enums.DbType.Remote)
             {
                 using (frmDatabaseQrCode frm = new frmDatabaseQrCode())
                 {
