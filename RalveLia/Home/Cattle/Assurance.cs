@@ -95,16 +95,16 @@ namespace RalveLia.Home.Cattle
             switch (result.RowType)
             {
                 case 1:
-                    Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(14)));
+                    Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs((int)RalveLia.Cattle.AnimalItems.FilterHistoric.AssuranceOnFarm)));
                     break;
                 case 2:
-                    Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(11)));
+                    Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs((int)RalveLia.Cattle.AnimalItems.FilterHistoric.AssuranceEligible)));
                     break;
                 case 3:
                     // The load argument follows the same LivestockAssurance test as row 3's count
                     // in DoWork, so the opened list matches the number shown. Change both
                     // together.
-                    Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(BusinessDetails.LivestockAssurance == 0 ? 21 : 20)));
+                    Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(BusinessDetails.LivestockAssurance == 0 ? (int)RalveLia.Cattle.AnimalItems.FilterHistoric.NoAssuranceOnFarm : (int)RalveLia.Cattle.AnimalItems.FilterHistoric.AssuranceNotEligible)));
                     break;
             }
         }

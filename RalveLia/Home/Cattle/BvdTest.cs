@@ -101,10 +101,10 @@ namespace RalveLia.Home.Cattle
                     Navigate(new FormNavigationItem(MenuSections.CattleBvdTestIndex, new FormLoadArgs(2)));
                     break;
                 case 2:
-                    Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(23)));
+                    Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs((int)RalveLia.Cattle.AnimalItems.FilterHistoric.LastBvdPositive)));
                     break;
                 case 3:
-                    Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(24)));
+                    Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs((int)RalveLia.Cattle.AnimalItems.FilterHistoric.EverBvdPositive)));
                     break;
             }
         }

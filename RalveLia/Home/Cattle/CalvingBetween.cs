@@ -146,9 +146,9 @@ namespace RalveLia.Home.Cattle
             // another with modes 1 and 2; all use calveStart except row 2.
             switch (row.RowType)
             {
-                case 1: Navigate(new ValraLin.Forms.FormNavigationItem(Common.MenuSections.Cattle_Animals_Index, new ValraLin.Forms.FormLoadArgs(4, new List<Object> { true, calveStart }))); break;
+                case 1: Navigate(new ValraLin.Forms.FormNavigationItem(Common.MenuSections.Cattle_Animals_Index, new ValraLin.Forms.FormLoadArgs((int)RalveLia.Cattle.AnimalItems.FilterHistoric.Calved, new List<Object> { true, calveStart }))); break;
                 case 2: Navigate(new ValraLin.Forms.FormNavigationItem(Common.MenuSections.Cattle_Services_Index, new ValraLin.Forms.FormLoadArgs(1))); break;
-                case 3: Navigate(new ValraLin.Forms.FormNavigationItem(Common.MenuSections.Cattle_Animals_Index, new ValraLin.Forms.FormLoadArgs(5, new List<Object> { true, calveStart }))); break;
+                case 3: Navigate(new ValraLin.Forms.FormNavigationItem(Common.MenuSections.Cattle_Animals_Index, new ValraLin.Forms.FormLoadArgs((int)RalveLia.Cattle.AnimalItems.FilterHistoric.Uncalved, new List<Object> { true, calveStart }))); break;
                 case 4: Navigate(new ValraLin.Forms.FormNavigationItem(Common.MenuSections.Cattle_Births_Index, new ValraLin.Forms.FormLoadArgs(1, new List<Object> { calveStart }))); break;
                 case 5: Navigate(new ValraLin.Forms.FormNavigationItem(Common.MenuSections.Cattle_Births_Index, new ValraLin.Forms.FormLoadArgs(2, new List<Object> { calveStart }))); break;
                 default: break;

@@ -175,13 +175,13 @@ namespace RalveLia.Home.Cattle
                     // Rows 1 and 3 open the same animal screen and differ only in the load mode, 4
                     // or 5. Both pass true and calveStart, matching the arguments used for their
                     // counts.
-                    this.Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Animals_Index, new FormLoadArgs(4, new List<object> { true, this.calveStart })));
+                    this.Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Animals_Index, new FormLoadArgs((int)RalveLia.Cattle.AnimalItems.FilterHistoric.Calved, new List<object> { true, this.calveStart })));
                     break;
                 case 2:
                     this.Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Services_Index, new FormLoadArgs(1)));
                     break;
                 case 3:
-                    this.Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Animals_Index, new FormLoadArgs(5, new List<object> { true, this.calveStart })));
+                    this.Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Animals_Index, new FormLoadArgs((int)RalveLia.Cattle.AnimalItems.FilterHistoric.Uncalved, new List<object> { true, this.calveStart })));
                     break;
                 case 4:
                     this.Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Births_Index, new FormLoadArgs(1, new List<object> { this.calveStart })));

@@ -212,7 +212,7 @@ namespace RalveLia.Home.Cattle
                         // Meat and milk both open the same form, told apart only by the load
                         // argument (12 or 13).
                         Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index,
-                            new FormLoadArgs(12)));
+                            new FormLoadArgs((int)RalveLia.Cattle.AnimalItems.FilterHistoric.MeatWithdrawal)));
 
                         break;
                     }
@@ -220,7 +220,7 @@ namespace RalveLia.Home.Cattle
                 case 2:
                     {
                         Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index,
-                            new FormLoadArgs(13)));
+                            new FormLoadArgs((int)RalveLia.Cattle.AnimalItems.FilterHistoric.DairyWithdrawal)));
                         break;
                     }
 

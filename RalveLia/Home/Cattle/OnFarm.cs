@@ -83,10 +83,10 @@ namespace RalveLia.Home.Cattle
                     this.Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(1)));
                     break;
                 case 2:
-                    this.Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(15)));
+                    this.Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs((int)RalveLia.Cattle.AnimalItems.FilterHistoric.MaleOnFarm)));
                     break;
                 case 3:
-                    this.Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(16)));
+                    this.Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs((int)RalveLia.Cattle.AnimalItems.FilterHistoric.FemaleOnFarm)));
                     break;
             };
         }

@@ -93,7 +93,7 @@ namespace RalveLia.Home.Cattle
             {
                 // The list screen is given the typed text, not the count, so it runs its own
                 // search.
-                this.Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Animals_Index, new FormLoadArgs(32, new System.Collections.Generic.List<object> { this.searchText })));
+                this.Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Animals_Index, new FormLoadArgs((int)RalveLia.Cattle.AnimalItems.FilterHistoric.Find, new System.Collections.Generic.List<object> { this.searchText })));
             }
 
             // The button is restored on every path, including after an error.

@@ -92,7 +92,7 @@ namespace RalveLia.Home.Cattle
 					Navigate(new FormNavigationItem(MenuSections.CattleTbTestIndex, new FormLoadArgs(2)));
 					break;
 				case 2:
-					Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(30)));
+					Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs((int)RalveLia.Cattle.AnimalItems.FilterHistoric.Tb)));
 					break;
 				case 3:
 					Navigate(new FormNavigationItem(MenuSections.CattleTbTestIndex, new FormLoadArgs(3)));
