@@ -147,7 +147,7 @@ namespace RalveLia.Home.Cattle
             switch (row.RowType)
             {
                 case 1: Navigate(new ValraLin.Forms.FormNavigationItem(Common.MenuSections.Cattle_Animals_Index, new ValraLin.Forms.FormLoadArgs((int)RalveLia.Cattle.AnimalItems.FilterHistoric.Calved, new List<Object> { true, calveStart }))); break;
-                case 2: Navigate(new ValraLin.Forms.FormNavigationItem(Common.MenuSections.Cattle_Services_Index, new ValraLin.Forms.FormLoadArgs(1))); break;
+                case 2: Navigate(new ValraLin.Forms.FormNavigationItem(Common.MenuSections.Cattle_Services_Index, new ValraLin.Forms.FormLoadArgs((int)RalveLia.Cattle.ServiceItems.ServiceLoadType.ToCheck))); break;
                 case 3: Navigate(new ValraLin.Forms.FormNavigationItem(Common.MenuSections.Cattle_Animals_Index, new ValraLin.Forms.FormLoadArgs((int)RalveLia.Cattle.AnimalItems.FilterHistoric.Uncalved, new List<Object> { true, calveStart }))); break;
                 case 4: Navigate(new ValraLin.Forms.FormNavigationItem(Common.MenuSections.Cattle_Births_Index, new ValraLin.Forms.FormLoadArgs(1, new List<Object> { calveStart }))); break;
                 case 5: Navigate(new ValraLin.Forms.FormNavigationItem(Common.MenuSections.Cattle_Births_Index, new ValraLin.Forms.FormLoadArgs(2, new List<Object> { calveStart }))); break;

@@ -178,7 +178,7 @@ namespace RalveLia.Home.Cattle
                     this.Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Animals_Index, new FormLoadArgs((int)RalveLia.Cattle.AnimalItems.FilterHistoric.Calved, new List<object> { true, this.calveStart })));
                     break;
                 case 2:
-                    this.Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Services_Index, new FormLoadArgs(1)));
+                    this.Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Services_Index, new FormLoadArgs((int)RalveLia.Cattle.ServiceItems.ServiceLoadType.ToCheck)));
                     break;
                 case 3:
                     this.Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Animals_Index, new FormLoadArgs((int)RalveLia.Cattle.AnimalItems.FilterHistoric.Uncalved, new List<object> { true, this.calveStart })));

@@ -125,10 +125,10 @@ namespace RalveLia.Home.Cattle {
             // the mapping is crossed, so keep it in step with the rows added in DoWork.
             switch (result.RowType) {
                 case 1:
-                    base.Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Services_Index, new FormLoadArgs(2)));
+                    base.Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Services_Index, new FormLoadArgs((int)RalveLia.Cattle.ServiceItems.ServiceLoadType.ToPd)));
                     break;
                 case 2:
-                    base.Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Services_Index, new FormLoadArgs(1)));
+                    base.Navigate(new FormNavigationItem(Common.MenuSections.Cattle_Services_Index, new FormLoadArgs((int)RalveLia.Cattle.ServiceItems.ServiceLoadType.ToCheck)));
                     break;
             }
         }
