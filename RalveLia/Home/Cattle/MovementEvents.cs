@@ -115,10 +115,10 @@ namespace RalveLia.Home.Cattle
                     this.Navigate(new FormNavigationItem(MenuSections.Cattle_Births_Index, new FormLoadArgs(1, fromDate)));
                     break;
                 case 3:
-                    this.Navigate(new FormNavigationItem(MenuSections.Cattle_Purchases_Index, new FormLoadArgs(3, fromDate)));
+                    this.Navigate(new FormNavigationItem(MenuSections.Cattle_Purchases_Index, new FormLoadArgs((int)CattleFormLoadType.PurchaseAll, fromDate)));
                     break;
                 case 4:
-                    this.Navigate(new FormNavigationItem(MenuSections.Cattle_Sales_Index, new FormLoadArgs(4, fromDate)));
+                    this.Navigate(new FormNavigationItem(MenuSections.Cattle_Sales_Index, new FormLoadArgs((int)SaleFilterType.DateRange, fromDate)));
                     break;
                 case 5:
                     this.Navigate(new FormNavigationItem(MenuSections.Cattle_Deaths_Index, new FormLoadArgs(3, fromDate)));
