@@ -92,14 +92,14 @@ namespace RalveLia.Stock.MedicineItems
             ProductManager = new ProductManager(products, 3, numQty.Unit);
             switch (treatmentSpecies)
             {
-                case (int)SpeciesType.Cattle:
+                case SpeciesType.Cattle:
                     ProductManager.Operation = 1;
                     lblReason.StyleSetName = "MandatoryLabel";
                     pnlReason.Visible = true;
                     pnlReasonOther.Visible = false;
                     ddReason.Populate(RalveLia.Data.Cattle.Enums.TreatmentReason.ValuePairs());
                     break;
-                case (int)SpeciesType.Sheep:
+                case SpeciesType.Sheep:
                     ProductManager.Operation = 2;
                     lblOtherReason.Text = "Treatment Reason:";
                     pnlReason.Visible = false;
@@ -193,7 +193,7 @@ namespace RalveLia.Stock.MedicineItems
         {
             // For cattle, a listed reason (non-zero) gives its text. Otherwise the free-text
             // reason is used. The setter only writes the free-text box.
-            get => (species == (int)SpeciesType.Cattle) && (ddReason.Value != 0)
+            get => (species == SpeciesType.Cattle) && (ddReason.Value != 0)
                 ? ddReason.Text
                 : ddReasonOther.Text;
             set => (ddReasonOther).Text = value;
@@ -358,7 +358,7 @@ namespace RalveLia.Stock.MedicineItems
             if (isMilk) height += 24;
             // A cattle reason of 0 shows the other-reason row (see ddReason_ValueChanged), so an
             // extra 24 is needed.
-            if ((species == (int)SpeciesType.Cattle) && (ddReason.Value == 0)) height += 24;
+            if ((species == SpeciesType.Cattle) && (ddReason.Value == 0)) height += 24;
 
             Height = height;
         }
@@ -521,7 +521,7 @@ namespace RalveLia.Stock.MedicineItems
                         ? @"N/A"
                         : product.Expiry.ToShortDateString());
 
-                if (species == (int)SpeciesType.Cattle)
+                if (species == SpeciesType.Cattle)
                 {
                     Medicine medicine = (Medicine)product.ProductInstance;
                     // Negative withdrawals are not listed. Meat withdrawal is in days and milk
@@ -531,7 +531,7 @@ namespace RalveLia.Stock.MedicineItems
                     if (medicine.WithdrawalCattleMilk >= 0)
                         text.Append(@"Milk Withdrawal - ").Append(medicine.WithdrawalCattleMilk).AppendLine(@" hours");
                 }
-                else if (species == (int)SpeciesType.Sheep)
+                else if (species == SpeciesType.Sheep)
                 {
                     Medicine medicine = (Medicine)product.ProductInstance;
                     if (medicine.WithdrawalSheepMeat >= 0)
@@ -701,7 +701,7 @@ namespace RalveLia.Stock.MedicineItems
         // Treatment reason select value changed
         private void ddReason_ValueChanged(object sender, EventArgs e)
         {
-            pnlReasonOther.Visible = (species == (int)SpeciesType.Cattle) && (ddReason.Value == 0);
+            pnlReasonOther.Visible = (species == SpeciesType.Cattle) && (ddReason.Value == 0);
             RefreshSize();
         }
 
@@ -785,7 +785,7 @@ namespace RalveLia.Stock.MedicineItems
         private void Reason_Validation()
         {
             ClearError(ddReason);
-            if (species == (int)SpeciesType.Cattle && ddReason.Empty)
+            if (species == SpeciesType.Cattle && ddReason.Empty)
                 AddError(ValidationMessage.MissingSelect("Treatment reason", Level.Error), ddReason,
                     lblReason);
         }
@@ -796,12 +796,12 @@ namespace RalveLia.Stock.MedicineItems
             ClearError(ddReasonOther);
 
             // A listed cattle reason needs no other reason text.
-            if ((species == (int) SpeciesType.Cattle) && (ddReason.Value != 0))
+            if ((species == SpeciesType.Cattle) && (ddReason.Value != 0))
                 return;
 
             // A missing reason is only a warning. The wording differs for cattle, where this box
             // is the other reason.
-            if ((species == (int) SpeciesType.Cattle) && ddReasonOther.Empty())
+            if ((species == SpeciesType.Cattle) && ddReasonOther.Empty())
                 AddError(ValidationMessage.MissingEnter("Other reason", Level.Warning),
                     ddReasonOther, lblOtherReason);
             else if (ddReasonOther.Empty())
