@@ -103,8 +103,8 @@ namespace RalveLia.Business
             // profile back unless a save is running.
             Globals.ChangeBusiness(new ValraLin.Data.Db.DbProfile(this.UserId, ValraLin.Data.Db.Profiles.Usage.Local));
 
-            this.wizard.AddPanel((int)Page.BusinessDetails, this.pnlBasicDetails);
-            this.wizard.AddPanel((int)Page.Defaults, this.pnlDefaults);
+            this.wizard.AddPanel(Page.BusinessDetails, this.pnlBasicDetails);
+            this.wizard.AddPanel(Page.Defaults, this.pnlDefaults);
         }        
 
         /// <summary>
@@ -147,8 +147,8 @@ namespace RalveLia.Business
 
             switch (e.Index)
             {
-                case (int)Page.BusinessDetails: e.Passed = this.ValidationBusiness(); break;
-                case (int)Page.Defaults: e.Passed = this.ValidationDefaults(); break;
+                case Page.BusinessDetails: e.Passed = this.ValidationBusiness(); break;
+                case Page.Defaults: e.Passed = this.ValidationDefaults(); break;
             }
         }
 
@@ -158,8 +158,8 @@ namespace RalveLia.Business
 
             switch (e.Index)
             {
-                case (int)Page.BusinessDetails: this.ActiveControl = this.txtBusinessName; break;
-                case (int)Page.Defaults: this.ActiveControl = this.txtHerdNumber; break;
+                case Page.BusinessDetails: this.ActiveControl = this.txtBusinessName; break;
+                case Page.Defaults: this.ActiveControl = this.txtHerdNumber; break;
             }           
         }
 

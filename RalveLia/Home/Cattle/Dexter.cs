@@ -60,17 +60,17 @@ namespace RalveLia.Home.Cattle
                 // All three counts use the same society and unsent status and differ only in
                 // the registration type, so each box counts one type for Dexter.
                 result.Registrations = Data.WebServices.Grassroots.GrassrootsApplicationFactory.CountApplicationStatusType(
-                    (int)Enums.BreedSociety.Dexter,
+                    Enums.BreedSociety.Dexter,
                     Data.WebServices.Grassroots.Enums.GrassrootsApplicationStatus.Unsent,
                     Enums.BreedSocietyRegistrationType.Registration);
 
                 result.Notifications = Data.WebServices.Grassroots.GrassrootsApplicationFactory.CountApplicationStatusType(
-                    (int)Enums.BreedSociety.Dexter,
+                    Enums.BreedSociety.Dexter,
                     Data.WebServices.Grassroots.Enums.GrassrootsApplicationStatus.Unsent,
                     Enums.BreedSocietyRegistrationType.Notification);
 
                 result.Unregistered = Data.WebServices.Grassroots.GrassrootsApplicationFactory.CountApplicationStatusType(
-                    (int)Enums.BreedSociety.Dexter,
+                    Enums.BreedSociety.Dexter,
                     Data.WebServices.Grassroots.Enums.GrassrootsApplicationStatus.Unsent,
                     Enums.BreedSocietyRegistrationType.Unregistered);
             }
@@ -98,7 +98,7 @@ namespace RalveLia.Home.Cattle
         private void Application_MouseClick(object sender, MouseEventArgs e)
         {
             // Navigate to the Dexter screen
-            base.Navigate(new FormNavigationItem(MenuSections.CattleBreedSocietyDexterIndex, new FormLoadArgs((int)Enums.BreedSociety.Dexter)));
+            base.Navigate(new FormNavigationItem(MenuSections.CattleBreedSocietyDexterIndex, new FormLoadArgs(Enums.BreedSociety.Dexter)));
 
         }
     }

@@ -70,10 +70,10 @@ namespace RalveLia.Home.Cattle
                     Month = month,
                     Year = year,
                     Name = DateTool.MonthToString(month),
-                    Births = events.TryGetValue((int)Enums.EventType.Birth, out int count) ? count : 0,
-                    Purchases = events.TryGetValue((int)Enums.EventType.Purchase, out count) ? count : 0,
-                    Sales = events.TryGetValue((int)Enums.EventType.Sale, out count) ? count : 0,
-                    Deaths = events.TryGetValue((int)Enums.EventType.Death, out count) ? count : 0,
+                    Births = events.TryGetValue(Enums.EventType.Birth, out int count) ? count : 0,
+                    Purchases = events.TryGetValue(Enums.EventType.Purchase, out count) ? count : 0,
+                    Sales = events.TryGetValue(Enums.EventType.Sale, out count) ? count : 0,
+                    Deaths = events.TryGetValue(Enums.EventType.Death, out count) ? count : 0,
                 });
 
                 // Stepping back from January wraps round to December of the previous year. For

@@ -43,13 +43,13 @@ namespace RalveLia.Home.Hardware
         {
             // Erase runs only after the connect dialog returns OK; a cancelled or failed
             // connection leaves the device untouched.
-            using (var f = new frmConnect((int)ValraLin.Data.Hardware.Enums.HardwareDevice.AllflexRs420))
+            using (var f = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.AllflexRs420))
             {
                 if (f.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                     return;
             }
 
-            using (var f = new frmErase((int)ValraLin.Data.Hardware.Enums.HardwareDevice.AllflexRs420))
+            using (var f = new frmErase(ValraLin.Data.Hardware.Enums.HardwareDevice.AllflexRs420))
                 f.ShowDialog();
         }
 

@@ -39,7 +39,7 @@ namespace RalveLia.Home.Hardware
         {
             // The connect dialog is opened with the XRS2 device type, so this tile connects
             // exactly as the XRS2 tile does.
-            using (var f = new frmConnect((int)ValraLin.Data.Hardware.Enums.HardwareDevice.TruTestXrs2))
+            using (var f = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.TruTestXrs2))
             {
                 if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
@@ -53,12 +53,12 @@ namespace RalveLia.Home.Hardware
 
         private void btnErase_Click(object sender, EventArgs e)
         {
-            using (var f = new frmConnect((int)ValraLin.Data.Hardware.Enums.HardwareDevice.TruTestXrs2))
+            using (var f = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.TruTestXrs2))
             {
                 if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     // Erase runs only when the connection succeeded.
-                    using (var g = new frmErase((int)ValraLin.Data.Hardware.Enums.HardwareDevice.TruTestXrs2))
+                    using (var g = new frmErase(ValraLin.Data.Hardware.Enums.HardwareDevice.TruTestXrs2))
                         g.ShowDialog();
                 }
             }
@@ -66,7 +66,7 @@ namespace RalveLia.Home.Hardware
 
         private void btnAlerts_Click(object sender, EventArgs e)
         {
-            using (var f = new frmConnect((int)ValraLin.Data.Hardware.Enums.HardwareDevice.TruTestXrs2))
+            using (var f = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.TruTestXrs2))
             {
                 if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {

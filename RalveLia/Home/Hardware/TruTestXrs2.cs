@@ -38,7 +38,7 @@ namespace RalveLia.Home.Hardware
         {
             // Each device action first shows the connect dialog and disposes it before the action
             // form opens; anything other than OK stops there.
-            using (var f = new frmConnect((int)ValraLin.Data.Hardware.Enums.HardwareDevice.TruTestXrs2))
+            using (var f = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.TruTestXrs2))
             {
                 if (f.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                     return;
@@ -50,7 +50,7 @@ namespace RalveLia.Home.Hardware
 
         private void btnErase_Click(object sender, EventArgs e)
         {
-            using (var f = new frmConnect((int)ValraLin.Data.Hardware.Enums.HardwareDevice.TruTestXrs2))
+            using (var f = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.TruTestXrs2))
             {
                 if (f.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                     return;
@@ -58,19 +58,19 @@ namespace RalveLia.Home.Hardware
 
             // Erase is reached only through a successful connection, so a cancelled connect never
             // clears the device.
-            using (var f = new frmErase((int)ValraLin.Data.Hardware.Enums.HardwareDevice.TruTestXrs2))
+            using (var f = new frmErase(ValraLin.Data.Hardware.Enums.HardwareDevice.TruTestXrs2))
                 f.ShowDialog();
         }
 
         private void btnClock_Click(object sender, EventArgs e)
         {
-            using (var f = new frmConnect((int)ValraLin.Data.Hardware.Enums.HardwareDevice.TruTestXrs2))
+            using (var f = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.TruTestXrs2))
             {
                 if (f.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                     return;
             }
 
-            using (var f = new frmClock((int)ValraLin.Data.Hardware.Enums.HardwareDevice.TruTestXrs2))
+            using (var f = new frmClock(ValraLin.Data.Hardware.Enums.HardwareDevice.TruTestXrs2))
                 f.ShowDialog();
         }
 

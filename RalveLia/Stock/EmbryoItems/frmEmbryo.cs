@@ -136,7 +136,7 @@ namespace RalveLia.Stock.EmbryoItems {
 
         protected override void OnLoad(EventArgs e) {
             base.OnLoad(e);
-            this.batchtype = (int)BatchType.StockEmbryo;
+            this.batchtype = BatchType.StockEmbryo;
             switch (loadArgs.LoadType) {
                 case ShowAs.All:
                     this.heading = "All Embryos ";

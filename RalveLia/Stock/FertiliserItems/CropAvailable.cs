@@ -47,7 +47,7 @@ namespace RalveLia.Stock.FertiliserItems
             cropType = -1;
             soilCategory = 2;
             fertiliserType = FertiliserType.None;
-            month = (int)Months.January;
+            month = Months.January;
             incorporation = 0;
             incorporationDelay = -1;
 

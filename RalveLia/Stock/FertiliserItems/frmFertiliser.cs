@@ -221,7 +221,7 @@ namespace RalveLia.Stock.FertiliserItems
         {
             base.OnLoad(e);
 
-            this.batchtype = (int)BatchType.StockFertiliser;
+            this.batchtype = BatchType.StockFertiliser;
 
             // LoadType picks which stock is listed. Any value other than 0, 2 or 3 lists available
             // stock.

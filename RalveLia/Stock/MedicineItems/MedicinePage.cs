@@ -95,7 +95,7 @@ namespace RalveLia.Stock.MedicineItems
             var results = new List<ValidationItem>();
             if (Count == 0)
             {
-                results.Add(new ValidationItem("Please select at least one medicine", (int)ValidationItem.Severities.Error));
+                results.Add(new ValidationItem("Please select at least one medicine", ValidationItem.Severities.Error));
             } else
             {
                 // The first use of a name is accepted and each later repeat adds a message, so
@@ -106,7 +106,7 @@ namespace RalveLia.Stock.MedicineItems
                     results.AddRange(panel.Validation());
                     if (!list.Add(panel.StockName))
                     {
-                        results.Add(new ValidationItem("You have attempted to use " + panel.StockName + " more than once", (int)ValidationItem.Severities.Error));
+                        results.Add(new ValidationItem("You have attempted to use " + panel.StockName + " more than once", ValidationItem.Severities.Error));
                     }
                 }
             }

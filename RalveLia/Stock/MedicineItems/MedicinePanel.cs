@@ -182,7 +182,7 @@ namespace RalveLia.Stock.MedicineItems
         {
             // A supplement always reports the Supplement type, whatever the dropdown holds; its
             // treatment type panel is hidden.
-            get => IsSupplement ? (int)RalveLia.Data.Medical.Enums.TreatmentType.Supplement : ddTreatmentType.Value;
+            get => IsSupplement ? RalveLia.Data.Medical.Enums.TreatmentType.Supplement : ddTreatmentType.Value;
             set => ddTreatmentType.Value = value;
         }
 

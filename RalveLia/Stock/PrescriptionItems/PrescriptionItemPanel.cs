@@ -60,7 +60,7 @@ namespace RalveLia.Stock.PrescriptionItems
             ddReason.Value = prescriptionItem.CattleTreatmentReason;
             // This mirrors the getter's reason rule, so reloading and then reading the item gives
             // back the same TreatmentReason text.
-            if ((species == SpeciesCattle) && (ddReason.Value != (int)TreatmentReason.NotUsed))
+            if ((species == SpeciesCattle) && (ddReason.Value != TreatmentReason.NotUsed))
             {
                 ddReasonOther.Text = String.Empty;
             }
@@ -81,11 +81,11 @@ namespace RalveLia.Stock.PrescriptionItems
                 // For cattle with a chosen reason, the reason text comes from the enum and
                 // anything typed in ddReasonOther is ignored. For other species, or when the
                 // reason is NotUsed, the typed text is kept.
-                prescriptionItem.TreatmentReason = ((species == SpeciesCattle) && (ddReason.Value != (int)TreatmentReason.NotUsed))
+                prescriptionItem.TreatmentReason = ((species == SpeciesCattle) && (ddReason.Value != TreatmentReason.NotUsed))
                     ? TreatmentReason.ToString(ddReason.Value) : ddReasonOther.Text;
                 // Species other than cattle always store NotUsed, so a cattle reason left in
                 // ddReason is never carried over to them.
-                prescriptionItem.CattleTreatmentReason = (species == SpeciesCattle) ? ddReason.Value : (int)TreatmentReason.NotUsed;
+                prescriptionItem.CattleTreatmentReason = (species == SpeciesCattle) ? ddReason.Value : TreatmentReason.NotUsed;
 
                 // Only a Stock item whose loaded medicine is a supplement is reclassified here.
                 // The type is changed on the stored item itself, so every later read of StockName
@@ -161,7 +161,7 @@ namespace RalveLia.Stock.PrescriptionItems
                 pnlReason.Visible = species == SpeciesCattle;
                 // The free-text reason row shows for every species except cattle, and for cattle
                 // only when no listed reason applies.
-                pnlReasonOther.Visible = (species != SpeciesCattle) || (ddReason.Value == (int)TreatmentReason.NotUsed);
+                pnlReasonOther.Visible = (species != SpeciesCattle) || (ddReason.Value == TreatmentReason.NotUsed);
                 lblOtherReason.Text = species == SpeciesCattle ? "Other Reason" : "Reason";
                 AdjustHeight();
             }
@@ -197,7 +197,7 @@ namespace RalveLia.Stock.PrescriptionItems
             var height = 136;
             // This must match the visibility rule in Species and ddReason_ValueChanged, or the row
             // is clipped.
-            if ((species == SpeciesCattle) && (ddReason.Value == (int)TreatmentReason.NotUsed))
+            if ((species == SpeciesCattle) && (ddReason.Value == TreatmentReason.NotUsed))
             {
                 height += 24;
             }
@@ -272,7 +272,7 @@ namespace RalveLia.Stock.PrescriptionItems
 
         private void ddReason_ValueChanged(object sender, EventArgs e)
         {
-            pnlReasonOther.Visible = (species != SpeciesCattle) || (ddReason.Value == (int)TreatmentReason.NotUsed);
+            pnlReasonOther.Visible = (species != SpeciesCattle) || (ddReason.Value == TreatmentReason.NotUsed);
             // BringToFront keeps the newly shown row at its docked place under the reason row.
             pnlReasonOther.BringToFront();
             AdjustHeight();

@@ -152,7 +152,7 @@ namespace RalveLia.Stock.SemenItems
                         DateOfBirth = dtpBirthDate.Value,
                         PedigreeNumber = txtPedHbn.Text,
                         Polled = ddPolled.Empty ? 0 : ddPolled.Value,
-                        CattleStatus = (int)CattleStatus.ActiveMaleCattle,
+                        CattleStatus = CattleStatus.ActiveMaleCattle,
                     };
 
                     // The new animal is saved before ReSync and UpdateChildren run on it.
