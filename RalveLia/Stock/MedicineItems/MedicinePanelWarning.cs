@@ -6,6 +6,7 @@ using RalveLia.Data.Medical;
 using Infragistics.Win.UltraWinToolTip;
 using ValraLin.Data;
 using ValraLin.Data.Veterinary;
+using SpeciesType = ValraLin.Data.Enums.Species;
 
 namespace RalveLia.Stock.MedicineItems
 {
@@ -31,9 +32,9 @@ namespace RalveLia.Stock.MedicineItems
 			CheckResult result;
 			// Species 0 is checked as cattle and 1 as sheep. Any other value gives an empty
 			// result, which hides the strip.
-			if (species == 0)
+			if (species == SpeciesType.Cattle)
 				result = CheckCattle(vmdMedicine, medicines, isDairy, meatWithdrawal, milkWithdrawal);
-			else if (species == 1)
+			else if (species == SpeciesType.Sheep)
 				result = CheckSheep(vmdMedicine, medicines, isDairy, meatWithdrawal, milkWithdrawal);
 			else
 				result = new CheckResult();

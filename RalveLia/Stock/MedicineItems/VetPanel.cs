@@ -26,6 +26,7 @@ namespace RalveLia.Stock.MedicineItems
     using System.Linq;
     using System.Windows.Forms;
 using CalendarCombo = Infragistics.Win.UltraWinSchedule.CalendarCombo;
+using SpeciesType = ValraLin.Data.Enums.Species;
 
     public class VetPanel : ValidatableUserControl
     {
@@ -84,7 +85,7 @@ using CalendarCombo = Infragistics.Win.UltraWinSchedule.CalendarCombo;
             // reason  reason other
             switch (species)
             {
-                case 0: // cattle
+                case SpeciesType.Cattle: // cattle
                     this.pnlReasonOther.Visible = true;
                     this.pnlReason.Visible = true;
 
@@ -94,7 +95,7 @@ using CalendarCombo = Infragistics.Win.UltraWinSchedule.CalendarCombo;
                     this.ddReason.Populate(Data.Cattle.Enums.TreatmentReason.ValuePairs());
                     break;
 
-                case 1: // sheep
+                case SpeciesType.Sheep: // sheep
                     this.lblOtherReason.Text = "Treatment Reason:";
                     this.pnlReason.Visible = false;
                     this.pnlReasonOther.Visible = true;
@@ -143,7 +144,7 @@ using CalendarCombo = Infragistics.Win.UltraWinSchedule.CalendarCombo;
         {
             get
             {
-                if (this.species == 0)
+                if (this.species == SpeciesType.Cattle)
                 {
                     // For cattle, value 0 in the reason list means free text is used. Any other
                     // species always takes the free-text box.
@@ -281,7 +282,7 @@ using CalendarCombo = Infragistics.Win.UltraWinSchedule.CalendarCombo;
             // A negative withdrawal on the medicine means no value, so the editor is cleared
             // instead of set. Species other than 0 and 1 leave both editors alone and always
             // return false.
-            if (this.species == 0)
+            if (this.species == SpeciesType.Cattle)
             {
                 // Only the standard meat and milk editors are filled from the medicine. The
                 // organic editors are left for the user.
@@ -293,7 +294,7 @@ using CalendarCombo = Infragistics.Win.UltraWinSchedule.CalendarCombo;
 
                 result = this.Medicine.HasCattleWithdrawalNotes;
             }
-            else if (this.species == 1)
+            else if (this.species == SpeciesType.Sheep)
             {
                 if (this.Medicine.SheepMeatWithdrawal < 0) this.numMeatWithdrawal.Clear();
                 else this.numMeatWithdrawal.Value = this.Medicine.SheepMeatWithdrawal;
@@ -375,7 +376,7 @@ using CalendarCombo = Infragistics.Win.UltraWinSchedule.CalendarCombo;
             if (this.isMilk) height += 24; // pnlMilkWithdrawal
             // This must match the rule in ddReason_ValueChanged, or the other-reason box will show
             // without room for it, or leave a gap.
-            if (this.species == 0 && this.ddReason.Value == 0) height += 24; // pnlReasonOther
+            if (this.species == SpeciesType.Cattle && this.ddReason.Value == 0) height += 24; // pnlReasonOther
 
             this.Height = height;
         }
@@ -410,7 +411,7 @@ using CalendarCombo = Infragistics.Win.UltraWinSchedule.CalendarCombo;
 
         private void ddReason_ValueChanged(object sender, EventArgs e)
         {
-            this.pnlReasonOther.Visible = this.species == 0 && this.ddReason.Value == 0;
+            this.pnlReasonOther.Visible = this.species == SpeciesType.Cattle && this.ddReason.Value == 0;
             this.RefreshSize();
         }
 
@@ -483,7 +484,7 @@ using CalendarCombo = Infragistics.Win.UltraWinSchedule.CalendarCombo;
         {
             this.ClearError(this.ddReason);
 
-            if (this.species == 0)
+            if (this.species == SpeciesType.Cattle)
             {
                 // Only cattle show the reason list, so for other species this check never adds an
                 // error.
@@ -499,9 +500,9 @@ using CalendarCombo = Infragistics.Win.UltraWinSchedule.CalendarCombo;
             this.ClearError(this.ddReasonOther);
             // For cattle, the free-text reason is required only while the reason list is on 0. Any
             // other species always needs it.
-            if (this.species == 0 && this.ddReason.Value != 0) return;
+            if (this.species == SpeciesType.Cattle && this.ddReason.Value != 0) return;
 
-            if (this.species == 0)
+            if (this.species == SpeciesType.Cattle)
             {
                 if (this.ddReasonOther.Empty())
                 {
