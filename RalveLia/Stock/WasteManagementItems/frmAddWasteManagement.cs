@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using ValraLin;
 using ValraLin.Forms;
 using ValraLin.Validation;
-using X = RalveLia.Data.Db.Farm;
+using Farm = RalveLia.Data.Db.Farm;
 using RalveLia.Data;
 using ValraLin.Data;
 using RalveLia.Data.Stock;
@@ -59,7 +59,7 @@ namespace RalveLia.Stock.WasteManagementItems
             };
 
             // Save waste record
-            using (CyvirenConnection c = X.Connection.DbConnection )
+            using (CyvirenConnection c = Farm.Connection.DbConnection )
             {
                 c.Open(true);
 

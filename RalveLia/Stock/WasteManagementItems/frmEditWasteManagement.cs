@@ -5,7 +5,7 @@ using ValraLin.Forms;
 using ValraLin.Validation;
 using System.ComponentModel;
 using System.Windows.Forms;
-using X = RalveLia.Data.Db.Farm;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Stock.WasteManagementItems
 {
@@ -57,7 +57,7 @@ namespace RalveLia.Stock.WasteManagementItems
             Waste.What = txtWhat.Text;
             Waste.How = txtHow.Text;            
                         
-            using (CyvirenConnection c = X.Connection.DbConnection)
+            using (CyvirenConnection c = Farm.Connection.DbConnection)
             {
                 c.Open(true);
                 Status = "Saving Waste Record";
