@@ -227,17 +227,17 @@ namespace RalveLia.Stock.FertiliserItems
             // stock.
             switch (loadArgs.LoadType)
             {
-                case 0: // all
+                case SeedItems.Enums.DefaultLoadTypes.All: // all
                     heading = "All Fertilisers ";
                     mSource = FertiliserFactory.LoadAll();
                     break;
 
-                case 2: // empty
+                case SeedItems.Enums.DefaultLoadTypes.Empty: // empty
                     heading = "Empty Fertilisers ";
                     mSource = FertiliserFactory.LoadEmpty();
                     break;
 
-                case 3:
+                case SeedItems.Enums.DefaultLoadTypes.Expired:
                     heading = "Expired Fertilisers ";
                     mSource = FertiliserFactory.LoadExpired(DateTime.Today);
                     break;

@@ -272,17 +272,17 @@ namespace RalveLia.Stock.MedicineItems
             // case.
             switch (loadArgs.LoadType)
             {
-                case 0:
+                case SeedItems.Enums.DefaultLoadTypes.All:
                     heading = "All Medicines ";
                     mSource = Data.Medical.MedicineFactory.LoadAll();
                     break;
 
-                case 2:
+                case SeedItems.Enums.DefaultLoadTypes.Empty:
                     heading = "Empty Medicines ";
                     mSource = Data.Medical.MedicineFactory.LoadEmpty();
                     break;
 
-                case 3:
+                case SeedItems.Enums.DefaultLoadTypes.Expired:
                     heading = "Expired Medicines ";
                     // Expiry is measured against today's date with no time part, so items expiring
                     // today are judged against midnight.

@@ -162,11 +162,11 @@ namespace RalveLia.Stock.SemenItems {
 			// LoadType 0 loads all stock and 2 loads empty stock. Any other value, including
 			// unknown ones, falls through to available stock.
 			switch (this.loadArgs.LoadType) {
-				case 0:
+				case SeedItems.Enums.DefaultLoadTypes.All:
 					this.heading = "All Semens ";
 					this.mSource = SemenFactory.LoadAll();
 					break;
-				case 2:
+				case SeedItems.Enums.DefaultLoadTypes.Empty:
 					this.heading = "Empty Semens ";
 					this.mSource = SemenFactory.LoadEmpty();
 					break;

@@ -120,15 +120,15 @@ namespace RalveLia.Stock.SprayItems
             // sprays.
             switch (loadArgs.LoadType)
             {
-                case 0://all
+                case SeedItems.Enums.DefaultLoadTypes.All://all
                     heading = "All Sprays ";
                     mSource = SprayFactory.LoadAll();
                     break;
-                case 2://empty
+                case SeedItems.Enums.DefaultLoadTypes.Empty://empty
                     heading = "Empty Sprays ";
                     mSource = SprayFactory.LoadEmpty();
                     break;
-                case 3://expired
+                case SeedItems.Enums.DefaultLoadTypes.Expired://expired
                     heading = "Expired Sprays ";
                     // The cut-off is today's date with no time part.
                     mSource = SprayFactory.LoadExpired(DateTime.Today);
