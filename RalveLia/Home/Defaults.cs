@@ -19,23 +19,23 @@ namespace RalveLia.Home
             itm.Columns = 2;
 
             int index = 0;
-            itm.Tiles.Add(Create(1003, 0, index++));
+            itm.Tiles.Add(Create(PanelType.General.Helpline, 0, index++));
             // Country 9002 gets tile 2032 in this slot and every other country gets 2007, so
             // exactly one movement tile appears at column 0, index 1.
             if (Globals.BusinessDetails.Country == 9002)
             {
-                itm.Tiles.Add(Create(2032, 0, index++));//ScotMoves
+                itm.Tiles.Add(Create(PanelType.Cattle.ScotMoves, 0, index++));//ScotMoves
             }
             else
             {
-                itm.Tiles.Add(Create(2007, 0, index++));//CTWS
+                itm.Tiles.Add(Create(PanelType.Cattle.Ctws, 0, index++));//CTWS
             }
 
             // Index restarts at zero for each column because positions count within a column, not
             // across the whole layout.
             index = 0;
-            itm.Tiles.Add(Create(1002, 1, index++));//Backup
-            itm.Tiles.Add(Create(2001, 1, index++));//Cattle on farm
+            itm.Tiles.Add(Create(PanelType.General.Backup, 1, index++));//Backup
+            itm.Tiles.Add(Create(PanelType.Cattle.OnFarm, 1, index++));//Cattle on farm
 
             return itm;
         }
@@ -47,13 +47,13 @@ namespace RalveLia.Home
             itm.Columns = 2;
 
             int index = 0;
-            itm.Tiles.Add(Create(4001, 0, index++));
-            itm.Tiles.Add(Create(4002, 0, index++));
-            itm.Tiles.Add(Create(4003, 0, index++));
+            itm.Tiles.Add(Create(PanelType.Inspection.Rpa, 0, index++));
+            itm.Tiles.Add(Create(PanelType.Inspection.TradingStandards, 0, index++));
+            itm.Tiles.Add(Create(PanelType.Inspection.Fabbl, 0, index++));
 
             index = 0;
-            itm.Tiles.Add(Create(3001, 1, index++));
-            itm.Tiles.Add(Create(4004, 1, index++));
+            itm.Tiles.Add(Create(PanelType.Sheep.Reports, 1, index++));
+            itm.Tiles.Add(Create(PanelType.Inspection.OrganicFarmers, 1, index++));
             return itm;
         }
 
@@ -64,24 +64,24 @@ namespace RalveLia.Home
             itm.Columns = 2;
 
             int index = 0;
-            itm.Tiles.Add(Create(2001, 0, index++));//Cattle on Farm
-            itm.Tiles.Add(Create(2002, 0, index++));//Cattle Status
-            itm.Tiles.Add(Create(2004, 0, index++));//Calving Between
+            itm.Tiles.Add(Create(PanelType.Cattle.OnFarm, 0, index++));//Cattle on Farm
+            itm.Tiles.Add(Create(PanelType.Cattle.Status, 0, index++));//Cattle Status
+            itm.Tiles.Add(Create(PanelType.Cattle.CalvingBetween, 0, index++));//Calving Between
 
             index = 0;
             // The country-specific movement tile takes index 0 in column 1, so the price tiles
             // below always sit at indexes 1 and 2 whichever branch runs.
             if (Globals.BusinessDetails.Country == 9002)
             {
-                itm.Tiles.Add(Create(2032, 1, index++));//ScotMoves
+                itm.Tiles.Add(Create(PanelType.Cattle.ScotMoves, 1, index++));//ScotMoves
             }
             else
             {
-                itm.Tiles.Add(Create(2007, 1, index++));//CTWS
+                itm.Tiles.Add(Create(PanelType.Cattle.Ctws, 1, index++));//CTWS
             }
             
-            itm.Tiles.Add(Create(2005, 1, index++));//Purchase Price
-            itm.Tiles.Add(Create(2008, 1, index++));//Sale Price
+            itm.Tiles.Add(Create(PanelType.Cattle.Purchase, 1, index++));//Purchase Price
+            itm.Tiles.Add(Create(PanelType.Cattle.Sale, 1, index++));//Sale Price
 
             return itm;
         }
@@ -93,12 +93,12 @@ namespace RalveLia.Home
             itm.Columns = 2;
 
             int index = 0;
-            itm.Tiles.Add(Create(3001, 0, index++));//Reports
-            itm.Tiles.Add(Create(3004, 0, index++));//Purchase Price
-            itm.Tiles.Add(Create(3005, 0, index++));//Sale Price
+            itm.Tiles.Add(Create(PanelType.Sheep.Reports, 0, index++));//Reports
+            itm.Tiles.Add(Create(PanelType.Sheep.Purchase, 0, index++));//Purchase Price
+            itm.Tiles.Add(Create(PanelType.Sheep.Sale, 0, index++));//Sale Price
 
             index = 0;
-            itm.Tiles.Add(Create(3002, 1, index++));//Life Number Quick Find
+            itm.Tiles.Add(Create(PanelType.Sheep.QuickFind, 1, index++));//Life Number Quick Find
 
             return itm;
         }
@@ -110,8 +110,8 @@ namespace RalveLia.Home
             itm.Columns = 2;
 
             int index = 0;
-            itm.Tiles.Add(Create(1001, 0, index++));//Version
-            itm.Tiles.Add(Create(1003, 0, index++));//Helpline
+            itm.Tiles.Add(Create(PanelType.General.Version, 0, index++));//Version
+            itm.Tiles.Add(Create(PanelType.General.Helpline, 0, index++));//Helpline
 
             // Column 1 gets no tiles, so this section opens with only column 0 filled.
             index = 0;
@@ -126,10 +126,10 @@ namespace RalveLia.Home
             itm.Columns = 2;
 
             int index = 0;
-            itm.Tiles.Add(Create(7001, 0, index++));//Crop Chart
+            itm.Tiles.Add(Create(PanelType.Land.CropChart, 0, index++));//Crop Chart
 
             index = 0;
-            itm.Tiles.Add(Create(1003, 1, index++));//Helpline
+            itm.Tiles.Add(Create(PanelType.General.Helpline, 1, index++));//Helpline
 
             return itm;
         }
@@ -141,12 +141,12 @@ namespace RalveLia.Home
             itm.Columns = 2;
 
             int index = 0;
-            itm.Tiles.Add(Create(5001, 0, index++));//N Limit
-            itm.Tiles.Add(Create(5003, 0, index++));//Nitrogen
+            itm.Tiles.Add(Create(PanelType.Nvz.NMaxLimit, 0, index++));//N Limit
+            itm.Tiles.Add(Create(PanelType.Nvz.NFarmLimit, 0, index++));//Nitrogen
 
             index = 0;
-            itm.Tiles.Add(Create(5007, 1, index++));//8 Month Organic
-            itm.Tiles.Add(Create(5008, 1, index++));//Manure Storage
+            itm.Tiles.Add(Create(PanelType.Nvz.OrganicSummary, 1, index++));//8 Month Organic
+            itm.Tiles.Add(Create(PanelType.Nvz.ManureStorage, 1, index++));//Manure Storage
 
             return itm;
         }
@@ -158,14 +158,14 @@ namespace RalveLia.Home
             itm.Columns = 2;
 
             int index = 0;
-            itm.Tiles.Add(Create(1001, 0, index++));//Version
+            itm.Tiles.Add(Create(PanelType.General.Version, 0, index++));//Version
             // This tile goes to column 1 with the running index 1, and the reset below then gives
             // the next column 1 tile index 1 as well, so two tiles share that position.
-            itm.Tiles.Add(Create(9002, 1, index++));//Medicine Expiry
+            itm.Tiles.Add(Create(PanelType.Stock.MedicineExpiry, 1, index++));//Medicine Expiry
 
             index = 0;
-            itm.Tiles.Add(Create(1003, 1, index++));//Helpline
-            itm.Tiles.Add(Create(9001, 1, index++));//Semen
+            itm.Tiles.Add(Create(PanelType.General.Helpline, 1, index++));//Helpline
+            itm.Tiles.Add(Create(PanelType.Stock.SemenStock, 1, index++));//Semen
 
             return itm;
         }
@@ -177,7 +177,7 @@ namespace RalveLia.Home
             itm.Columns = 2;
 
             int index = 0;
-            itm.Tiles.Add(Create(6001, 0, index++));//Contact by Type
+            itm.Tiles.Add(Create(PanelType.Contacts.Breakdown, 0, index++));//Contact by Type
 
             index = 0;
             return itm;
@@ -190,16 +190,16 @@ namespace RalveLia.Home
             itm.Columns = 2;
 
             int index = 0;
-            itm.Tiles.Add(Create(10007, 0, index++));//Allflex RS420
-            itm.Tiles.Add(Create(10001, 0, index++));//Gallagher
-            itm.Tiles.Add(Create(10005, 0, index++));//Tru Test XRS
+            itm.Tiles.Add(Create(PanelType.Hardware.Allflex, 0, index++));//Allflex RS420
+            itm.Tiles.Add(Create(PanelType.Hardware.GallagherHr5, 0, index++));//Gallagher
+            itm.Tiles.Add(Create(PanelType.Hardware.TruTestXrs, 0, index++));//Tru Test XRS
 
             index = 0;
-            itm.Tiles.Add(Create(10003, 1, index++));//Agrident AWR300
-            itm.Tiles.Add(Create(10004, 1, index++));//Renvalia
+            itm.Tiles.Add(Create(PanelType.Hardware.AgridentAwr300, 1, index++));//Agrident AWR300
+            itm.Tiles.Add(Create(PanelType.Hardware.RenvaliaSdl400, 1, index++));//Renvalia
             // Column 0 here takes the running index 2, the same index already given to tile 10005
             // in that column, so two column 0 tiles share index 2.
-            itm.Tiles.Add(Create(10006, 0, index++));//Tru Test XRS2
+            itm.Tiles.Add(Create(PanelType.Hardware.TruTestXrs2, 0, index++));//Tru Test XRS2
             return itm;
         }
 

@@ -41,81 +41,81 @@ namespace RalveLia.Home
         {
             switch (key)
             {
-                case 1001: return new General.Version();
-                case 1002: return new General.Backup();
-                case 1003: return new General.Helpline();
-                case 1004: return new General.App();
+                case PanelType.General.Version: return new General.Version();
+                case PanelType.General.Backup: return new General.Backup();
+                case PanelType.General.Helpline: return new General.Helpline();
+                case PanelType.General.App: return new General.App();
 
-                case 4001: return new Inspection.Rpa();
-                case 4002: return new Inspection.TradingStandards();
-                case 4003: return new Inspection.Fabbl();
-                case 4004: return new Inspection.OrganicFarmers();
+                case PanelType.Inspection.Rpa: return new Inspection.Rpa();
+                case PanelType.Inspection.TradingStandards: return new Inspection.TradingStandards();
+                case PanelType.Inspection.Fabbl: return new Inspection.Fabbl();
+                case PanelType.Inspection.OrganicFarmers: return new Inspection.OrganicFarmers();
 
-                case 2001: return new Cattle.OnFarm();
-                case 2002: return new Cattle.StatusBreakdown();
+                case PanelType.Cattle.OnFarm: return new Cattle.OnFarm();
+                case PanelType.Cattle.Status: return new Cattle.StatusBreakdown();
                 // Every key used in Defaults must have a case here, and any number added there
                 // needs a matching case.
-                case 2003: return new Cattle.MovementEvents();
-                case 2004: return new Cattle.CalvingBetween();
-                case 2005: return new Cattle.PurchasePrice();
-                case 2006: return new Cattle.PurchasePriceByStatus();
-                case 2007: return new Cattle.Ctws();
-                case 2008: return new Cattle.SalePrice();
-                case 2009: return new Cattle.SalePriceByStatus();
-                case 2010: return new Cattle.Assurance();
-                case 2011: return new Cattle.MedicineWithdrawal();
-                case 2012: return new Cattle.Servicing();
-                case 2013: return new Cattle.BreedChart();
-                case 2014: return new Cattle.CalvingInterval();
-                case 2015: return new Cattle.SaleYearTotals();
-                case 2016: return new Cattle.PurchaseYearTotals();
-                case 2018: return new Cattle.RecentEvents();
-                case 2019: return new Cattle.AberdeenAngus();
-                case 2020: return new Cattle.SalePriceMissing();
-                case 2021: return new Cattle.MedicineCourses();
-                case 2022: return new Cattle.BvdTest();
-                case 2023: return new Cattle.BeefShorthorn();
-                case 2024: return new Cattle.Charolais();
-                case 2025: return new Cattle.Hereford();
-                case 2026: return new Cattle.Simmental();
-                case 2027: return new Cattle.Blondes();
-                case 2028: return new Cattle.Highland();
-                case 2029: return new Cattle.Dexter();
-                case 2030: return new Cattle.Gloucester();
-                case 2031: return new Cattle.BritishBlue();
-                case 2032: return new Cattle.ScotMoves();
-                case 2033: return new Cattle.TbTest();
-                case 2034: return new Cattle.QuickFind();
-                case 2035: return new Cattle.CalvingCurrentYear();
+                case PanelType.Cattle.Movements: return new Cattle.MovementEvents();
+                case PanelType.Cattle.CalvingBetween: return new Cattle.CalvingBetween();
+                case PanelType.Cattle.Purchase: return new Cattle.PurchasePrice();
+                case PanelType.Cattle.PurchaseBreakdown: return new Cattle.PurchasePriceByStatus();
+                case PanelType.Cattle.Ctws: return new Cattle.Ctws();
+                case PanelType.Cattle.Sale: return new Cattle.SalePrice();
+                case PanelType.Cattle.SaleBreakdown: return new Cattle.SalePriceByStatus();
+                case PanelType.Cattle.Assurance: return new Cattle.Assurance();
+                case PanelType.Cattle.MedicineWithdrawal: return new Cattle.MedicineWithdrawal();
+                case PanelType.Cattle.Services: return new Cattle.Servicing();
+                case PanelType.Cattle.BreedChart: return new Cattle.BreedChart();
+                case PanelType.Cattle.CalvingInterval: return new Cattle.CalvingInterval();
+                case PanelType.Cattle.SaleYearTotals: return new Cattle.SaleYearTotals();
+                case PanelType.Cattle.PurchaseYearTotals: return new Cattle.PurchaseYearTotals();
+                case PanelType.Cattle.RecentEvents: return new Cattle.RecentEvents();
+                case PanelType.Cattle.AberdeenAngus: return new Cattle.AberdeenAngus();
+                case PanelType.Cattle.SalePriceMissing: return new Cattle.SalePriceMissing();
+                case PanelType.Cattle.MedicineCourses: return new Cattle.MedicineCourses();
+                case PanelType.Cattle.BvdTest: return new Cattle.BvdTest();
+                case PanelType.Cattle.BeefShorthorn: return new Cattle.BeefShorthorn();
+                case PanelType.Cattle.Charolais: return new Cattle.Charolais();
+                case PanelType.Cattle.Hereford: return new Cattle.Hereford();
+                case PanelType.Cattle.Simmental: return new Cattle.Simmental();
+                case PanelType.Cattle.Blondes: return new Cattle.Blondes();
+                case PanelType.Cattle.Highland: return new Cattle.Highland();
+                case PanelType.Cattle.Dexter: return new Cattle.Dexter();
+                case PanelType.Cattle.Gloucester: return new Cattle.Gloucester();
+                case PanelType.Cattle.BritishBlue: return new Cattle.BritishBlue();
+                case PanelType.Cattle.ScotMoves: return new Cattle.ScotMoves();
+                case PanelType.Cattle.TbTest: return new Cattle.TbTest();
+                case PanelType.Cattle.QuickFind: return new Cattle.QuickFind();
+                case PanelType.Cattle.CalvingCurrentYear: return new Cattle.CalvingCurrentYear();
 
-                case 3001: return new Sheep.Reports();
-                case 3002: return new Sheep.QuickFind();
-                case 3003: return new Sheep.Assurance();
-                case 3004: return new Sheep.PurchasePrice();
-                case 3005: return new Sheep.SalePrice();
-                case 3006: return new Sheep.CollectionCentre();
-                case 3007: return new Sheep.LivestockInformation();
+                case PanelType.Sheep.Reports: return new Sheep.Reports();
+                case PanelType.Sheep.QuickFind: return new Sheep.QuickFind();
+                case PanelType.Sheep.Assurance: return new Sheep.Assurance();
+                case PanelType.Sheep.Purchase: return new Sheep.PurchasePrice();
+                case PanelType.Sheep.Sale: return new Sheep.SalePrice();
+                case PanelType.Sheep.CollectionCentre: return new Sheep.CollectionCentre();
+                case PanelType.Sheep.LivestockInformation: return new Sheep.LivestockInformation();
 
-                case 7001: return new Land.CropChart();
+                case PanelType.Land.CropChart: return new Land.CropChart();
 
-                case 5001: return new Nvz.NitrogenMaxLimit();
-                case 5002: return new Nvz.AnnualCalendar();
-                case 5003: return new Nvz.NitrogenFarmLimit();
-                case 5007: return new Nvz.OrganicSummary();
-                case 5008: return new Nvz.ManureStorage();
+                case PanelType.Nvz.NMaxLimit: return new Nvz.NitrogenMaxLimit();
+                case PanelType.Nvz.AnnualCalendar: return new Nvz.AnnualCalendar();
+                case PanelType.Nvz.NFarmLimit: return new Nvz.NitrogenFarmLimit();
+                case PanelType.Nvz.OrganicSummary: return new Nvz.OrganicSummary();
+                case PanelType.Nvz.ManureStorage: return new Nvz.ManureStorage();
 
-                case 9001: return new Stock.SemenStock();
-                case 9002: return new Stock.MedicineExpiry();
+                case PanelType.Stock.SemenStock: return new Stock.SemenStock();
+                case PanelType.Stock.MedicineExpiry: return new Stock.MedicineExpiry();
 
-                case 6001: return new Contacts.Breakdown();
+                case PanelType.Contacts.Breakdown: return new Contacts.Breakdown();
 
-                case 10001: return new Hardware.GallagherHr5();
-                case 10002: return new Hardware.Tagie();
-                case 10003: return new Hardware.AgridentAwr300();
-                case 10004: return new Hardware.RenvaliaSdl400();
-                case 10005: return new Hardware.TruTestXrs();
-                case 10006: return new Hardware.TruTestXrs2();
-                case 10007: return new Hardware.AllflexRs420();
+                case PanelType.Hardware.GallagherHr5: return new Hardware.GallagherHr5();
+                case PanelType.Hardware.Tagie: return new Hardware.Tagie();
+                case PanelType.Hardware.AgridentAwr300: return new Hardware.AgridentAwr300();
+                case PanelType.Hardware.RenvaliaSdl400: return new Hardware.RenvaliaSdl400();
+                case PanelType.Hardware.TruTestXrs: return new Hardware.TruTestXrs();
+                case PanelType.Hardware.TruTestXrs2: return new Hardware.TruTestXrs2();
+                case PanelType.Hardware.Allflex: return new Hardware.AllflexRs420();
 
                 // Unrecognised keys, such as 2017 or 5004, return null, so callers must cope with
                 // no tile for a stored key.

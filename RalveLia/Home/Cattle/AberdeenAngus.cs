@@ -17,7 +17,7 @@ namespace RalveLia.Home.Cattle
             //General initialisation
             this.InitializeComponent();
             // Identifies this tile to the tiler; each tile class uses its own key.
-            this.key = 2019;
+            this.key = PanelType.Cattle.AberdeenAngus;
 
             this.Button(Images.Size32x32.Normal.AberdeenAngus);
             this.ButtonToolTip("Aberdeen-Angus Cattle Society", "Displays a summary of information waiting to be submitted to the Aberdeen-Angus Cattle Society. Click a box to load the Aberdeen-Angus Cattle Society screen.");

@@ -22,7 +22,7 @@ namespace RalveLia.Home.Cattle
         {
             InitializeComponent();
 
-            key = 2010;
+            key = PanelType.Cattle.Assurance;
             Button(Images.Size32x32.Normal.Rosette);
             ButtonToolTip("Cattle Assurance", "Displays the state of assurance for all cattle on farm. Click a line to display the animals.");
         }

@@ -26,7 +26,7 @@ namespace RalveLia.Home.Cattle
         {
             InitializeComponent();
 
-            this.key = 2027;
+            this.key = PanelType.Cattle.Blondes;
 
             this.Button(Size32x32.Normal.Blondes);
 

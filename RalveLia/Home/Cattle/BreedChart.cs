@@ -18,7 +18,7 @@ namespace RalveLia.Home.Cattle
             : base()
         {
             InitializeComponent();
-            key = 2013;
+            key = PanelType.Cattle.BreedChart;
             this.Button();
         }
 

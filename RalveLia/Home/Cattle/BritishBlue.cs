@@ -28,7 +28,7 @@ namespace RalveLia.Home.Cattle
         {
             this.InitializeComponent();
 
-            this.key = 2031;
+            this.key = PanelType.Cattle.BritishBlue;
 
             this.Button(RalveLia.Common.Images.Size32x32.Normal.BritishBlue);
             this.ButtonToolTip("British Blue Cattle Society", "Displays a summary of information waiting to be submitted to the British Blue Cattle Society. Click a box to load the British Blue Cattle Society screen.");

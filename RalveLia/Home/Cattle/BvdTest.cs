@@ -22,7 +22,7 @@ namespace RalveLia.Home.Cattle
         {
             InitializeComponent();
 
-            key = 2022;
+            key = PanelType.Cattle.BvdTest;
             Button(Images.Size32x32.Normal.ChemicalTest);
             ButtonToolTip("Cattle BVD Testing", "This displays<br /> • The test results entered that are awaiting results<br /> • The number of animals that failed their last test<br /> • The number of animals that have ever failed a test");
         }

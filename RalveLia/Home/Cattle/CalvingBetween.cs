@@ -31,7 +31,7 @@ namespace RalveLia.Home.Cattle
         public CalvingBetween()
         {
             InitializeComponent();
-            key = 2004;
+            key = PanelType.Cattle.CalvingBetween;
             // The title and tooltip are built from the settings here and again after the dialog,
             // because the day counts can change.
             Title = string.Format(" Calving Statistics Last {0} Days", Settings.Cattle.Tiles.CalvingDays);

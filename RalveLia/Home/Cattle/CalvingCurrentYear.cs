@@ -72,7 +72,7 @@ namespace RalveLia.Home.Cattle
         {
             this.InitializeComponent();
 
-            this.key = 2035;
+            this.key = PanelType.Cattle.CalvingCurrentYear;
             // The year is read when the tile is built, so the title keeps that year if the tile
             // stays open past New Year.
             this.Title = string.Format(" Calving Statistics {0}", DateTime.Today.Year);

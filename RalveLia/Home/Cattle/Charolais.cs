@@ -23,7 +23,7 @@ namespace RalveLia.Home.Cattle
         public Charolais()
         {
             InitializeComponent();
-            key = 2024;
+            key = PanelType.Cattle.Charolais;
             Button(Common.Images.Size32x32.Normal.Charolais);
             ButtonToolTip(
                 "British Charolais Cattle Society",

@@ -39,7 +39,7 @@ namespace RalveLia.Home.Cattle
 		{
 			InitializeComponent();
 
-			key = 2007;
+			key = PanelType.Cattle.Ctws;
 
 			Button(Logos.Normal.Bcms100x100, Logos.Hot.Bcms100x100);
 

@@ -28,7 +28,7 @@ namespace RalveLia.Home.Cattle
             //General initialisation
             this.InitializeComponent();
             // Identifies this tile to the tiler; each tile class uses its own key.
-            this.key = 2029;
+            this.key = PanelType.Cattle.Dexter;
 
             this.Button(Images.Size32x32.Normal.Dexter);
             this.ButtonToolTip("Dexter Cattle Society", "Displays a summary of information waiting to be submitted to the Dexter Cattle Society. Click a box to load the Dexter Cattle Society screen.");

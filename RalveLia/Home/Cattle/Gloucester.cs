@@ -25,7 +25,7 @@ namespace RalveLia.Home.Cattle
         {
             InitializeComponent();
 
-            this.key = 2030;
+            this.key = PanelType.Cattle.Gloucester;
 
             this.Button(Size32x32.Normal.Gloucester);
 

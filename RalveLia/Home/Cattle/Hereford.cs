@@ -36,7 +36,7 @@ namespace RalveLia.Home.Cattle
 			InitializeComponent();
 
 			// Each tile needs its own key; the Simmental tile uses 2026.
-			key = 2025;
+			key = PanelType.Cattle.Hereford;
 			Button(Size32x32.Normal.Hereford);
 			ButtonToolTip("Hereford Cattle Society", "Displays a summary of information waiting to be submitted to the Hereford Cattle Society. Click a box to load the Hereford Cattle Society screen.");
 		}

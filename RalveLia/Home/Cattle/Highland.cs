@@ -25,7 +25,7 @@ namespace RalveLia.Home.Cattle
         {
             InitializeComponent();
 
-            this.key = 2028;
+            this.key = PanelType.Cattle.Highland;
 
             this.Button(Size32x32.Normal.Highland);
 

@@ -30,7 +30,7 @@ namespace RalveLia.Home.Cattle
         public MedicineCourses()
         {
             InitializeComponent();
-            key = 2021;
+            key = PanelType.Cattle.MedicineCourses;
 
             Button(Images.Size32x32.Normal.FirstAidBox);
             ButtonToolTip("Cattle Medicine Courses", "Displays details about courses of medicines currently being administered. Click a line to display the animals.");

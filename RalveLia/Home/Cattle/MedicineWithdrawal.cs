@@ -70,7 +70,7 @@ namespace RalveLia.Home.Cattle
             InitializeComponent();
 
             // Required for toggling
-            key = 2011;
+            key = PanelType.Cattle.MedicineWithdrawal;
 
             Button(Images.Size32x32.Normal.FirstAidBox);
 

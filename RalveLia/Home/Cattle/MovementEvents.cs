@@ -25,7 +25,7 @@ namespace RalveLia.Home.Cattle
         {
             InitializeComponent();
 
-            this.key = 2003;
+            this.key = PanelType.Cattle.Movements;
             this.Title = string.Format(" Cattle Movements Last {0} days", Data.Settings.Cattle.Tiles.MovementEventsDays);
             this.Button(Images.Size32x32.Normal.Delivery, Images.Size32x32.Hot.Delivery);
             this.ButtonToolTip("Cattle Movement Events", string.Format("This displays the events which have occurred in the last {0} days. Click this button to change the duration.", Data.Settings.Cattle.Tiles.MovementEventsDays));

@@ -23,7 +23,7 @@ namespace RalveLia.Home.Cattle
         {
             InitializeComponent();
 
-            this.key = 2001;
+            this.key = PanelType.Cattle.OnFarm;
             this.Button(Images.Size32x32.Normal.CowHead);
             this.ButtonToolTip("Cattle On Farm", "This displays the number of cattle currently on farm. Click a line to display the animals.");
         }

@@ -21,7 +21,7 @@ namespace RalveLia.Home.Cattle
         {
             InitializeComponent();
 
-            key = 2005;
+            key = PanelType.Cattle.Purchase;
 
             Button(Normal.BuyCow, Hot.BuyCow);
             ButtonToolTip("Cattle Purchase Price",

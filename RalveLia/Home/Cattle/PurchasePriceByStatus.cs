@@ -21,7 +21,7 @@ namespace RalveLia.Home.Cattle
         {
             InitializeComponent();
 
-            key = 2006;
+            key = PanelType.Cattle.PurchaseBreakdown;
 
             Button(Normal.BuyCow, Hot.BuyCow);
             ButtonToolTip("Cattle Purchase Price Breakdown",

@@ -49,7 +49,7 @@ namespace RalveLia.Home.Cattle
         {
             InitializeComponent();
 
-            key = 2016;
+            key = PanelType.Cattle.PurchaseYearTotals;
 
             Button(Common.Images.Size32x32.Normal.BarChart);
             ButtonToolTip("Cattle Yearly Purchase Totals", "This displays the total purchases per year broken down by age group.");

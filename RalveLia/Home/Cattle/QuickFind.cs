@@ -26,7 +26,7 @@ namespace RalveLia.Home.Cattle
         {
             this.InitializeComponent();
 
-            this.key = 2034;
+            this.key = PanelType.Cattle.QuickFind;
 
             this.Button(RalveLia.Common.Images.Size32x32.Normal.Search);
             this.ButtonToolTip("Cattle Quick Find", "Enter the eartag, management tag or name of animal before clicking the find button to view all matching results.");

@@ -35,7 +35,7 @@ namespace RalveLia.Home.Cattle
         public RecentEvents()
         {
             InitializeComponent();
-            key = 2018;
+            key = PanelType.Cattle.RecentEvents;
 
             Button(Images.Size32x32.Normal.Timetable);
             ButtonToolTip("Cattle Recent Events", "This displays the birth, purchase, sale and death counts for this month and the previous three.");

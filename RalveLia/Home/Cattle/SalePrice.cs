@@ -22,7 +22,7 @@ namespace RalveLia.Home.Cattle
         {
             InitializeComponent();
 
-            key = 2008;
+            key = PanelType.Cattle.Sale;
             this.Button(Common.Images.Size32x32.Normal.SellCow, Common.Images.Size32x32.Hot.SellCow);
             this.ButtonToolTip("Cattle Sale Price", $"This displays the number of cattle sold in the last {Settings.Cattle.Tiles.SaleDays} days, in addition to the highest, lowest and average prices. Click this button to change the duration.");
         }

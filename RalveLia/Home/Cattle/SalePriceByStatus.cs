@@ -99,7 +99,7 @@ namespace RalveLia.Home.Cattle
             InitializeComponent();
 
             // Required for toggling
-            key = 2009;
+            key = PanelType.Cattle.SaleBreakdown;
 
             Button(Images.Size32x32.Normal.SellCow, Images.Size32x32.Hot.SellCow);
 

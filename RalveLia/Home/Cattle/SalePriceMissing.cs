@@ -44,7 +44,7 @@ namespace RalveLia.Home.Cattle
         {
             InitializeComponent();
 
-            key = 2020;
+            key = PanelType.Cattle.SalePriceMissing;
 
             Button(Common.Images.Size32x32.Normal.SellCow, Common.Images.Size32x32.Hot.SellCow);
             // The tooltip text depends on the saved date, so it is rebuilt whenever that date

@@ -19,7 +19,7 @@ namespace RalveLia.Home.Cattle {
         public SaleYearTotals() {
             InitializeComponent();
 
-            key = 2015;
+            key = PanelType.Cattle.SaleYearTotals;
 
             base.Button(Common.Images.Size32x32.Normal.BarChart);
             base.ButtonToolTip("Cattle Yearly Sale Totals", "This displays the total sales per year broken down by age group.");

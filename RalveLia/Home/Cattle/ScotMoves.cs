@@ -41,7 +41,7 @@ namespace RalveLia.Home.Cattle
 		{
 			InitializeComponent();
 
-			key = 2032;
+			key = PanelType.Cattle.ScotMoves;
 			Button(RalveLia.Common.Images.Logos.Normal.ScotMoves80x80);
 		}
 

@@ -23,7 +23,7 @@ namespace RalveLia.Home.Cattle {
         public Servicing() {
             InitializeComponent();
 
-            key = 2012;
+            key = PanelType.Cattle.Services;
 
             base.Button(Common.Images.Size32x32.Normal.Cattle,
                         Common.Images.Size32x32.Hot.Cattle);

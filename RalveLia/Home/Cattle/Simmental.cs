@@ -36,7 +36,7 @@ namespace RalveLia.Home.Cattle
 			InitializeComponent();
 
 			// Each tile needs its own key; the Hereford tile uses 2025.
-			key = 2026;
+			key = PanelType.Cattle.Simmental;
 			Button(Size32x32.Normal.Simmental);
 			ButtonToolTip("British Simmental Cattle Society", "Displays a summary of information waiting to be submitted to the British Simmental Cattle Society. Click a box to load the British Simmental Cattle Society screen.");
 		}

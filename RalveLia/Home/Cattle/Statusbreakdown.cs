@@ -16,7 +16,7 @@ namespace RalveLia.Home.Cattle
         {
             InitializeComponent();
 
-            key = 2002;
+            key = PanelType.Cattle.Status;
 
             // Set the button image and tool tip.
             Button(Common.Images.Size32x32.Normal.Fertility);

@@ -29,7 +29,7 @@ namespace RalveLia.Home.Cattle
 		public TbTest()
 		{
 			InitializeComponent();
-			key = 2033;
+			key = PanelType.Cattle.TbTest;
 			Button(Images.Size32x32.Normal.Syringe);
 			ButtonToolTip("Cattle TB Testing", "This displays<br /> • Tests pending results for on farm animals<br /> • On farm animals with a valid pre-movement test result<br /> • Failed tests where the animal is still on farm");
 		}

@@ -19,7 +19,7 @@ namespace RalveLia.Home.Contacts {
 		public Breakdown() {
 			InitializeComponent();
 			
-			key = 6001;
+			key = PanelType.Contacts.Breakdown;
 			Button(Images.Size32x32.Normal.Customers);
 			ButtonToolTip(
 				"Contacts Breakdown", "Displays a breakdown of the contacts recorded in the software."

@@ -49,7 +49,7 @@ namespace RalveLia.Home.General
             this.InitializeComponent();
 
             // Key that identifies this tile to the tiler base class.
-            this.key = 1004;
+            this.key = PanelType.General.App;
 
             base.Button();
             this.picLogo.Image = RalveLia.Common.Images.Logos.Normal.RalveLiaWeb48x48;

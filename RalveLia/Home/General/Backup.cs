@@ -38,7 +38,7 @@ namespace RalveLia.Home.General
         {
             InitializeComponent();
 
-            key = 1002;
+            key = PanelType.General.Backup;
 
             // Online databases get a single image and no backup offer; the click handler also
             // returns early for them.

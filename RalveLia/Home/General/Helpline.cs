@@ -24,7 +24,7 @@ namespace RalveLia.Home.General
         {
             InitializeComponent();
 
-            key = 1003;
+            key = PanelType.General.Helpline;
 
             Button(Common.Images.Size32x32.Normal.PlayBlue, Common.Images.Size32x32.Hot.PlayBlue);
             // Telephone and e-mail come from settings, so the tooltip and labels always match each

@@ -31,7 +31,7 @@ namespace RalveLia.Home.General {
 			InitializeComponent();
 			
 			autorun = false;
-			key = 1001;
+			key = PanelType.General.Version;
 			updateId = Guid.NewGuid();
 			Button(Images.Size32x32.Normal.Gauge, Images.Size32x32.Hot.Gauge);
 			ButtonToolTip(

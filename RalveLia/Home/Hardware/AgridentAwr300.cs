@@ -32,7 +32,7 @@ namespace RalveLia.Home.Hardware
             this.InitializeComponent();
             
             // Tile key for this reader. It must stay distinct from the Renvalia tile's 10004.
-            this.key = 10003;
+            this.key = PanelType.Hardware.AgridentAwr300;
             this.Button();
 
             // The logo is set here rather than in the designer. It is the control that opens

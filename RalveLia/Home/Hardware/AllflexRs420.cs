@@ -19,7 +19,7 @@ namespace RalveLia.Home.Hardware
         public AllflexRs420()
         {
             InitializeComponent();
-            key = 10007;
+            key = PanelType.Hardware.Allflex;
             Button();
             this.picLogo.Image = Common.Images.Logos.Normal.Allflex120x62;
             this.btnDownload.LoadImage(RalveLia.Common.Images.Size48x48.Normal.SaveScreenGray);

@@ -52,7 +52,7 @@ namespace RalveLia.Home.Hardware
 
             // Key that identifies this tile to the tiler base class; it must stay distinct from
             // the other tiles' keys.
-            this.key = 10001;
+            this.key = PanelType.Hardware.GallagherHr5;
 
             // Runs after InitializeComponent so the base class acts on the quadrant buttons
             // already built.

@@ -35,7 +35,7 @@ namespace RalveLia.Home.Hardware
             
             // Tile key for this reader. It must differ from the other tiles' keys, because the
             // Agrident tile uses 10003.
-            this.key = 10004;
+            this.key = PanelType.Hardware.RenvaliaSdl400;
             // Called after InitializeComponent so the tile's own controls already exist.
             this.Button();
             

@@ -19,7 +19,7 @@ namespace RalveLia.Home.Hardware
 
 
             // Instance value assigned to the key member declared in Tile.
-            key = 10002;
+            key = PanelType.Hardware.Tagie;
 
             Button();
             picLogo.Image = ValraLin.Hardware.Logos.Normal.Tagie130x35;

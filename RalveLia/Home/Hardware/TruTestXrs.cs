@@ -21,7 +21,7 @@ namespace RalveLia.Home.Hardware
         {
             InitializeComponent();
 
-            key = 10005;
+            key = PanelType.Hardware.TruTestXrs;
             Button();
             this.picLogo.Image = ValraLin.Hardware.Logos.Normal.TruTestBlue160x67;
             this.btnDownload.LoadImage(RalveLia.Common.Images.Size48x48.Normal.SaveScreenGray);

@@ -19,7 +19,7 @@ namespace RalveLia.Home.Hardware
         public TruTestXrs2()
         {
             InitializeComponent();
-            key = 10006;
+            key = PanelType.Hardware.TruTestXrs2;
             Button();
             this.picLogo.Image = ValraLin.Hardware.Logos.Normal.TruTestBlue160x67;
             this.btnDownload.LoadImage(RalveLia.Common.Images.Size48x48.Normal.SaveScreenGray);

@@ -21,7 +21,7 @@ namespace RalveLia.Home.Inspection
 		{
 			InitializeComponent();
 			// Each tile has its own key, with 4001 to 4004 used by the four inspection tiles.
-			key = 4003;
+			key = PanelType.Inspection.Fabbl;
 
 			// Unlike the other tiles, the button image and tooltip are set in the constructor
 			// rather than on load, so they are in place before the tile is shown.

@@ -26,7 +26,7 @@ namespace RalveLia.Home.Inspection
 		public OrganicFarmers()
 		{
 			InitializeComponent();
-			key = 4004;
+			key = PanelType.Inspection.OrganicFarmers;
 		}
 
 		protected override void OnLoad(EventArgs e)

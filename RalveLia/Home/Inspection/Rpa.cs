@@ -20,7 +20,7 @@ namespace RalveLia.Home.Inspection
 		{
 			InitializeComponent();
 			// Each tile has its own key, with 4001 to 4004 used by the four inspection tiles.
-			key = 4001;
+			key = PanelType.Inspection.Rpa;
 		}
 
 		protected override void OnLoad(EventArgs e)

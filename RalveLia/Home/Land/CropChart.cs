@@ -18,7 +18,7 @@ namespace RalveLia.Home.Land {
       public CropChart() : base() {
          this.InitializeComponent();
          // Each tile type carries its own key.
-         this.key = 7001;
+         this.key = PanelType.Land.CropChart;
          // The button is added without images or a tooltip, unlike tiles that set both.
          this.Button();
       }

@@ -26,7 +26,7 @@ namespace RalveLia.Home.Nvz
 
         public AnnualCalendar()
         {
-            key = 5002;
+            key = PanelType.Nvz.AnnualCalendar;
             Title = string.Format("NVZ Annual Calendar {0}", Settings.Nvz.HomePageYear);
             Button(Images.Size32x32.Normal.Warehouse, Images.Size32x32.Hot.Warehouse);
             ButtonToolTip("NVZ Annual Calendar", "Displays the organic and manufactured nitrogen applied in each month of the given crop year. Click this button to change the year.");

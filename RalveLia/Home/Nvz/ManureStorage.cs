@@ -29,7 +29,7 @@ namespace RalveLia.Home.Nvz
         {
             InitializeComponent();
 
-            key = 5008;
+            key = PanelType.Nvz.ManureStorage;
             Title = string.Format("NVZ Manure Storage {0}", Settings.Nvz.HomePageYear);
             Button(Images.Size32x32.Normal.Warehouse, Images.Size32x32.Hot.Warehouse);
             ButtonToolTip("NVZ Manure Storage", "Displays the required storage capacity and production for " +

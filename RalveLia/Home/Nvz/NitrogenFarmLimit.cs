@@ -23,7 +23,7 @@ namespace RalveLia.Home.Nvz
 
         public NitrogenFarmLimit()
         {
-            key = 5003;
+            key = PanelType.Nvz.NFarmLimit;
             Title = string.Format("NVZ Farm Limit {0}", Settings.Nvz.HomePageYear);
             Button(Images.Size32x32.Normal.FarmFence, Images.Size32x32.Hot.FarmFence);
             ButtonToolTip("NVZ Farm Limit", "Displays the nitrogen produced by livestock and imported against the farm limit in the active calculation of the year. Click this button to change the year.");

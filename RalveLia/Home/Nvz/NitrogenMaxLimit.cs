@@ -25,7 +25,7 @@ namespace RalveLia.Home.Nvz
 
         public NitrogenMaxLimit()
         {
-            key = 5001;
+            key = PanelType.Nvz.NMaxLimit;
             Title = string.Format("NVZ N Max Limit {0}", Settings.Nvz.HomePageYear);
             Button(Images.Size32x32.Normal.FarmFence, Images.Size32x32.Hot.FarmFence);
             ButtonToolTip("NVZ N Max Limit", "Displays the nitrogen applied to each crop group against its N max limit in the given crop year. Click this button to change the year.");

@@ -27,7 +27,7 @@ namespace RalveLia.Home.Nvz
         {
             InitializeComponent();
 
-            key = 5007;
+            key = PanelType.Nvz.OrganicSummary;
             Title = string.Format("NVZ Organic Manure Applied {0}", Settings.Nvz.HomePageYear);
             Button(Common.Images.Size32x32.Normal.Cattle, Common.Images.Size32x32.Hot.Cattle);
             ButtonToolTip("NVZ Organic Fertiliser Summary", "Displays the total fertiliser and nitrogen applied in the given crop year broken down by category. Click this button to change the year.");

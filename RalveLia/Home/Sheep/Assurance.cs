@@ -24,7 +24,7 @@ namespace RalveLia.Home.Sheep
 		{
 			this.InitializeComponent();
 
-			base.key = 3003;
+			base.key = PanelType.Sheep.Assurance;
 			base.Button(Normal.Rosette);
 			base.ButtonToolTip("Sheep Assurance", "Displays the state of assurance for all sheep on farm. Click a line to display the animals.");
 		}

@@ -19,7 +19,7 @@ namespace RalveLia.Home.Sheep
         public CollectionCentre()
         {
             InitializeComponent();
-            this.key = 3006;
+            this.key = PanelType.Sheep.CollectionCentre;
             this.Button(Images.Size32x32.Normal.Warehouse);
             this.ButtonToolTip("Sheep Collection Centre", "Displays the outstanding actions required by a collection centre.");
         }

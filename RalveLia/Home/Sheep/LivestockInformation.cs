@@ -35,7 +35,7 @@ namespace RalveLia.Home.Sheep
 			this.InitializeComponent();
 
 			// Tile identity key; the panels share one click target, form 32800.
-			base.key = 3007;
+			base.key = PanelType.Sheep.LivestockInformation;
 			base.Button(Logos.Normal.LivestockInformation32x32);
 		}
 

@@ -24,7 +24,7 @@ namespace RalveLia.Home.Sheep
         {
             this.InitializeComponent();
 
-            this.key = 3004;
+            this.key = PanelType.Sheep.Purchase;
             this.Button(RalveLia.Common.Images.Size32x32.Normal.PoundRemove, RalveLia.Common.Images.Size32x32.Hot.PoundRemove);
             this.ButtonToolTip("Sheep Purchase Price", string.Format("This displays the number of sheep purchased in the last {0} days, in addition to the highest, lowest and average prices. Click this button to change the duration.", Settings.Sheep.Tiles.PurchaseDays));
         }

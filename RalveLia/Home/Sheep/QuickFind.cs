@@ -26,7 +26,7 @@ namespace RalveLia.Home.Sheep
         {
             this.InitializeComponent();
 
-            this.key = 3002;
+            this.key = PanelType.Sheep.QuickFind;
             this.Button(RalveLia.Common.Images.Size32x32.Normal.Search);
             this.ButtonToolTip("Sheep Quick Find", "Enter the eartag, management tag or name of animal before clicking the find button to view all matching results.");
             this.picFindLoading.Image = ValraLin.Images.Size24x24.Animation.Loading;

@@ -11,7 +11,7 @@ namespace RalveLia.Home.Sheep
         {
             InitializeComponent();
 
-            key = 3001;
+            key = PanelType.Sheep.Reports;
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace RalveLia.Home.Sheep {
 
       public SalePrice() : base() {
          this.InitializeComponent();
-         this.key = 3005;
+         this.key = PanelType.Sheep.Sale;
 
          this.Button(Images.Size32x32.Normal.PoundAdd, Images.Size32x32.Hot.PoundAdd);
          this.ButtonToolTip("Sheep Sale Price", string.Format("This displays the number of sheep sold in the last {0} days, in addition to the highest, lowest and average prices. Click this button to change the duration.", Settings.Sheep.Tiles.SaleDays));

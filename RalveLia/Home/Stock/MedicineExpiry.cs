@@ -26,7 +26,7 @@ namespace RalveLia.Home.Stock
         {
             InitializeComponent();
 
-            key = 9002;
+            key = PanelType.Stock.MedicineExpiry;
 
             Button(Images.Size32x32.Normal.Calendar, Images.Size32x32.Hot.Calendar);
             ButtonToolTip("Medicine Expiry", "This displays the number of medicines in stock, expiring soon and expired.");

@@ -41,7 +41,7 @@ namespace RalveLia.Home.Stock
         {
             InitializeComponent();
 
-            key = 9001;
+            key = PanelType.Stock.SemenStock;
 
             Button(Common.Images.Size32x32.Normal.Dna, Common.Images.Size32x32.Hot.Dna);
             ButtonToolTip("Semen Stock", "Displays the straws of semen available. Click this button to change the low stock reminder setting.");
