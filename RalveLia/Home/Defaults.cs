@@ -22,7 +22,7 @@ namespace RalveLia.Home
             itm.Tiles.Add(Create(PanelType.General.Helpline, 0, index++));
             // Country 9002 gets tile 2032 in this slot and every other country gets 2007, so
             // exactly one movement tile appears at column 0, index 1.
-            if (Globals.BusinessDetails.Country == 9002)
+            if (Globals.BusinessDetails.Country == ValraLin.Data.Enums.CountryCode.Scotland)
             {
                 itm.Tiles.Add(Create(PanelType.Cattle.ScotMoves, 0, index++));//ScotMoves
             }
@@ -71,7 +71,7 @@ namespace RalveLia.Home
             index = 0;
             // The country-specific movement tile takes index 0 in column 1, so the price tiles
             // below always sit at indexes 1 and 2 whichever branch runs.
-            if (Globals.BusinessDetails.Country == 9002)
+            if (Globals.BusinessDetails.Country == ValraLin.Data.Enums.CountryCode.Scotland)
             {
                 itm.Tiles.Add(Create(PanelType.Cattle.ScotMoves, 1, index++));//ScotMoves
             }

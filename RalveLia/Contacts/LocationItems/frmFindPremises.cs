@@ -50,17 +50,17 @@ namespace RalveLia.Contacts.LocationItems
             {
                 // The filter is set here as well as in tbcTabs_SelectedTabChanged, so it does not
                 // depend on that event firing when the chosen tab is already selected.
-                case 9001:
+                case CountryCode.England:
                     tbcTabs.SelectedTab = tbcTabs.Tabs["England"];
-                    ftrPremises.FixedFilter = string.Format("PremisesType='{0}' AND Country={1}", premisesType, 9001);
+                    ftrPremises.FixedFilter = string.Format("PremisesType='{0}' AND Country={1}", premisesType, CountryCode.England);
                     break;
-                case 9002:
+                case CountryCode.Scotland:
                     tbcTabs.SelectedTab = tbcTabs.Tabs["Scotland"];
-                    ftrPremises.FixedFilter = string.Format("PremisesType='{0}' AND Country={1}", premisesType, 9002);
+                    ftrPremises.FixedFilter = string.Format("PremisesType='{0}' AND Country={1}", premisesType, CountryCode.Scotland);
                     break;
-                case 9003:
+                case CountryCode.Wales:
                     tbcTabs.SelectedTab = tbcTabs.Tabs["Wales"];
-                    ftrPremises.FixedFilter = string.Format("PremisesType='{0}' AND Country={1}", premisesType, 9003);
+                    ftrPremises.FixedFilter = string.Format("PremisesType='{0}' AND Country={1}", premisesType, CountryCode.Wales);
                     break;
             }
 
@@ -93,13 +93,13 @@ namespace RalveLia.Contacts.LocationItems
             switch (key)
             {
                 case "England":
-                    ftrPremises.FixedFilter = string.Format("PremisesType='{0}' AND Country={1}", premisesType, 9001);
+                    ftrPremises.FixedFilter = string.Format("PremisesType='{0}' AND Country={1}", premisesType, CountryCode.England);
                     break;
                 case "Scotland":
-                    ftrPremises.FixedFilter = string.Format("PremisesType='{0}' AND Country={1}", premisesType, 9002);
+                    ftrPremises.FixedFilter = string.Format("PremisesType='{0}' AND Country={1}", premisesType, CountryCode.Scotland);
                     break;
                 case "Wales":
-                    ftrPremises.FixedFilter = string.Format("PremisesType='{0}' AND Country={1}", premisesType, 9003);
+                    ftrPremises.FixedFilter = string.Format("PremisesType='{0}' AND Country={1}", premisesType, CountryCode.Wales);
                     break;
             }
         }
