@@ -59,7 +59,7 @@ namespace RalveLia.Data.Hardware.TruTest.Xrs2
 		static public int CountAll()
 		{
 			// Zero is the fallback passed in when the count query gives no value.
-			return factory.LoadScalar(null, factory.SelectCount, (int)0);
+			return factory.LoadScalar(null, factory.SelectCount, 0);
 		}
 
 		static public int DeleteAll()
