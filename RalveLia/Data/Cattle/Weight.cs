@@ -156,8 +156,7 @@ namespace RalveLia.Data.Cattle
         {
             // Restricts the full weight query to animals whose CattleAnimalExtra OnFarm value is
             // in the on-farm list.
-            BatchableList<Weight> instances = factory.Load(null, CreateQuery(factory.SelectAll, factory.WhereAnimalOnFarm));
-            return instances;
+            return factory.Load(null, CreateQuery(factory.SelectAll, factory.WhereAnimalOnFarm));
         }
         
         #endregion CustomLoaders

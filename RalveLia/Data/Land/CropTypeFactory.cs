@@ -42,8 +42,7 @@ namespace RalveLia.Data.Land
             // Every crop class has to keep a public parameterless constructor, because
             // Activator.CreateInstance(Type) calls that constructor. Each call builds a new
             // instance, so callers never share state through this method.
-            var crop = Activator.CreateInstance(cropType) as CropType;
-            return crop;
+            return Activator.CreateInstance(cropType) as CropType;
         }
 
         /// <summary>

@@ -215,8 +215,7 @@ namespace RalveLia.Data.Business.BusinessSettings
 
 			// Indented output keeps the stored settings readable; Deserialize reads it back
 			// without depending on the formatting.
-			string rtn = JsonConvert.SerializeObject(this, Formatting.Indented, json);
-			return rtn;
+			return JsonConvert.SerializeObject(this, Formatting.Indented, json);
 		}
 
 		/// <summary>

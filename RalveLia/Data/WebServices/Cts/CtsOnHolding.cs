@@ -146,8 +146,7 @@ namespace RalveLia.Data.WebServices.Cts
             if (result.IsProcessing) throw new Exception(result.Error.Number + " " + result.Error.Description);
 
             // The reply is decoded a second time because CtsResults does not keep the animal rows.
-            var ret = ReadXml(response.FromBase64(), credentials.HoldingNumber, "http://defra.bcms.ctws/holding_request_results");
-            return ret;
+            return ReadXml(response.FromBase64(), credentials.HoldingNumber, "http://defra.bcms.ctws/holding_request_results");
         }
 
         /// <summary>

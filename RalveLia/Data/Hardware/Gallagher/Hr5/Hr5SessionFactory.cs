@@ -144,8 +144,7 @@ namespace RalveLia.Data.Hardware.Gallagher.Hr5
             {
                 // The table-qualified, bracketed name avoids ambiguity when the select joins other
                 // tables.
-                string where = $"WHERE [{DbTableName}].[Hashcode] = @Hashcode";
-                return where;
+                return $"WHERE [{DbTableName}].[Hashcode] = @Hashcode";
             }
         }
 
