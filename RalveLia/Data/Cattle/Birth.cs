@@ -17,7 +17,7 @@ namespace RalveLia.Data.Cattle
 
         public Birth() {
             // Event type 130 identifies a birth. The calf moves on to the farm.
-            eventType = 130;
+            eventType = Enums.EventType.Birth;
             movementDirection = (int)Enums.MovementDirection.On;
             calvingResult = 0;
             colostrum = 0;

@@ -14,7 +14,7 @@ public class BodyCondition : Event {
 	public BodyCondition() {
 		// Event type code stored for body condition score events; the other event classes here use
 		// 919, 921 and 922, so each value must stay distinct.
-		eventType = 920;
+		eventType = Enums.EventType.BodyCondition;
 		score = 0.0M;
 	}
 

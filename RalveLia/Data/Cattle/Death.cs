@@ -16,7 +16,7 @@ namespace RalveLia.Data.Cattle
 
         public Death() {
             // Event type 100 identifies a death. The animal moves off the farm.
-            eventType = 100;
+            eventType = Enums.EventType.Death;
             movementDirection = (int)Enums.MovementDirection.Off;
             // A new Death starts with ReasonId 29, while the database column default for ReasonId
             // is 28.

@@ -26,7 +26,7 @@ public class IbrTest : Event {
 		// construction.
 		Animal = animal;
 		// Event type code for IBR tests.
-		eventType = 922;
+		eventType = Enums.EventType.IbrTest;
 		testType = 1;
 		testReference = string.Empty;
 		testResult = 0;

@@ -29,7 +29,7 @@ public class JohnesTest : Event {
 	public JohnesTest(Animal animal) {
 		Animal = animal;
 		// Event type code for Johne's tests.
-		eventType = 921; 
+		eventType = Enums.EventType.JohnesTest; 
 		testType = 1;
 		testReference = string.Empty;
 		// These defaults match the database column layout, which is decimal with precision 9 and

@@ -20,7 +20,7 @@ namespace RalveLia.Data.Cattle {
 		public Lactation() {
 			// Event type code for lactation records. Unlike the test classes, no Animal is
 			// assigned in this constructor.
-			eventType = 919;
+			eventType = Enums.EventType.Lactation;
 			milkYield = 0.0M;
 			butterfatPercent = 0.0M;
 			proteinPercent = 0.0M;

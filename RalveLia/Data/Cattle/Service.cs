@@ -42,7 +42,7 @@ namespace RalveLia.Data.Cattle
         public Service()
         {
             // 902 identifies this event as a service.
-            eventType = 902;
+            eventType = Enums.EventType.Service;
             bull = string.Empty;
             serviceAi = false;
             serviceAiRef = string.Empty;

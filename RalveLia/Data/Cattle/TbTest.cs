@@ -29,7 +29,7 @@ namespace RalveLia.Data.Cattle
 			// Event type code stored on the base event row; other event classes use other codes
 			// (weaning uses 913), so changing it would make existing rows load as a different
 			// event type.
-			eventType = 914;
+			eventType = Enums.EventType.TbTest;
 			testType = 0;
 			avian = 0;
 			bovine = 0;

@@ -48,7 +48,7 @@ namespace RalveLia.Data.Cattle
             : base()
         {
             // This event type code identifies the record as a treatment event.
-            eventType = 905;
+            eventType = Enums.EventType.Treatment;
             endTreatmentDate = Constants.BLANK_DATE;
             treatmentReason = string.Empty;
             administeredBy = -1;

@@ -11,7 +11,7 @@ namespace RalveLia.Data.Cattle
 		#region Fields and Constructors
 		public Weaning()
 		{
-			eventType = 913;
+			eventType = Enums.EventType.Weaning;
 		}
 		#endregion
 

@@ -25,7 +25,7 @@ namespace RalveLia.Data.Cattle
         public Weight()
         {
             // Event type code stored on the shared event row; every Weight carries 904.
-            eventType = 904;
+            eventType = Enums.EventType.Weight;
             estimated = false;
         }
 

@@ -19,7 +19,7 @@ namespace RalveLia.Data.Sheep
         public Death()
         {
             // Uses direction 1, the same as Missing.
-            eventType = 100;
+            eventType = Enums.EventType.Death;
             movementDirection = 1;
             deathReason = string.Empty;
         }

@@ -23,7 +23,7 @@ namespace RalveLia.Data.Sheep
         {
             // Each event subclass fixes its own event type code in its constructor. This code
             // separates found events from the other event kinds.
-            eventType = 113;
+            eventType = Enums.EventType.Found;
             // Found uses direction 0, while Missing and Death use 1.
             movementDirection = 0;
             locationFound = string.Empty;

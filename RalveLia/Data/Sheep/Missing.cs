@@ -19,7 +19,7 @@ namespace RalveLia.Data.Sheep
         public Missing()
         {
             // Uses direction 1, the same as Death.
-            eventType = 133;
+            eventType = Enums.EventType.Missing;
             movementDirection = 1;
         }
 

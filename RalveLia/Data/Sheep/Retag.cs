@@ -18,7 +18,7 @@ namespace RalveLia.Data.Sheep
         public Retag()
         {
             // Event type 10 identifies a retag among SheepEvent rows.
-            eventType = 10;
+            eventType = Enums.EventType.Retag;
 
             originalTags = string.Empty;
 

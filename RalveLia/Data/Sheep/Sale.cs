@@ -21,7 +21,7 @@ namespace RalveLia.Data.Sheep
         {
             // Event type 130 marks sales and direction 1 marks movement; both are set before any
             // load so a new sale is typed correctly.
-            eventType = 130;
+            eventType = Enums.EventType.Sale;
 
             movementDirection = 1;
 

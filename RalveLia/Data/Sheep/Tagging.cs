@@ -22,7 +22,7 @@ namespace RalveLia.Data.Sheep
 
         public Tagging()
         {
-            eventType = 12;
+            eventType = Enums.EventType.Tagging;
             birthYear = 0;
             genotype = string.Empty;
         }

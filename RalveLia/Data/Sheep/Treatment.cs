@@ -43,7 +43,7 @@ namespace RalveLia.Data.Sheep
         public Treatment()
         {
             // Event type 9 marks this event as a treatment in the shared event table.
-            eventType = 9;
+            eventType = Enums.EventType.Treatment;
             endTreatmentDate = Constants.BLANK_DATE;
             treatmentReason = string.Empty;
             administeredBy = -1;

@@ -26,7 +26,7 @@ namespace RalveLia.Data.Sheep
 		public WeightEvent()
 		{
 			// Fixed event type code for weight sessions; loaders and filters rely on this number.
-			eventType = 19;
+			eventType = Enums.EventType.Weigh;
 			tagStorage = 0;
 
 			reference = string.Empty;
