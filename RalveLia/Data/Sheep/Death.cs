@@ -20,7 +20,7 @@ namespace RalveLia.Data.Sheep
         {
             // Uses direction 1, the same as Missing.
             eventType = Enums.EventType.Death;
-            movementDirection = 1;
+            movementDirection = (int)Enums.MovementDirection.Off;
             deathReason = string.Empty;
         }
 

@@ -25,7 +25,7 @@ namespace RalveLia.Data.Sheep
             // separates found events from the other event kinds.
             eventType = Enums.EventType.Found;
             // Found uses direction 0, while Missing and Death use 1.
-            movementDirection = 0;
+            movementDirection = (int)Enums.MovementDirection.On;
             locationFound = string.Empty;
         }
 

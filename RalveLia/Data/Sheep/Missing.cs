@@ -20,7 +20,7 @@ namespace RalveLia.Data.Sheep
         {
             // Uses direction 1, the same as Death.
             eventType = Enums.EventType.Missing;
-            movementDirection = 1;
+            movementDirection = (int)Enums.MovementDirection.Off;
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace RalveLia.Data.Sheep
             // load so a new sale is typed correctly.
             eventType = Enums.EventType.Sale;
 
-            movementDirection = 1;
+            movementDirection = (int)Enums.MovementDirection.Off;
 
             price = 0M;
 
