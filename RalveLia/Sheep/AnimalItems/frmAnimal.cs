@@ -154,7 +154,7 @@ namespace RalveLia.Sheep.AnimalItems{
 
             btnOpenBatch.LoadImages(Images.Size24x24.Normal.FindFolder, Images.Size24x24.Hot.FindFolder);
 
-            batchtype = 313;
+            batchtype = RalveLia.Data.Common.Enums.BatchType.SheepAnimal;
 
             //Load Form
             switch (loadArgs.LoadType){

@@ -117,7 +117,7 @@ namespace RalveLia.Sheep.BcsItems
         {
             base.OnLoad(e);
 
-            this.batchtype = 320; 
+            this.batchtype = RalveLia.Data.Common.Enums.BatchType.SheepBcsEvent; 
 
             int LOAD_TYPE = this.loadArgs.LoadType;
 

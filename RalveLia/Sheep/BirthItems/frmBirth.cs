@@ -115,7 +115,7 @@ namespace RalveLia.Sheep.BirthItems
             // their earlier values.
             base.OnLoad(e);
 
-            batchtype = 301;
+            batchtype = RalveLia.Data.Common.Enums.BatchType.SheepBirth;
 
             heading = "All Births ";
 

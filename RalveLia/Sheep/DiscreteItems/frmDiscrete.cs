@@ -88,7 +88,7 @@ namespace RalveLia.Sheep.DiscreteItems
 		protected override void OnLoad(EventArgs e)
 		{
 			base.OnLoad(e);
-			batchtype = 321;
+			batchtype = RalveLia.Data.Common.Enums.BatchType.SheepDiscrete;
 			int load_type = loadArgs.LoadType;
 			heading = "All Discrete Animals ";
 			mSource = DiscreteFactory.LoadAll();

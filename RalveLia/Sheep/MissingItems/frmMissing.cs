@@ -96,7 +96,7 @@ namespace RalveLia.Sheep.MissingItems
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            this.batchtype = 306;
+            this.batchtype = RalveLia.Data.Common.Enums.BatchType.SheepMissing;
             var loadType = this.loadArgs.LoadType;
             this.heading = "All Missings ";
 

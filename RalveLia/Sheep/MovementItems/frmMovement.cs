@@ -245,7 +245,7 @@ namespace RalveLia.Sheep.MovementItems
             base.OnLoad(e);
 
             //Header & other display text
-            this.batchtype = 305;
+            this.batchtype = RalveLia.Data.Common.Enums.BatchType.SheepMovement;
             int lListingType = this.loadArgs.LoadType;
 
             heading = "All Movements ";

@@ -104,7 +104,7 @@ namespace RalveLia.Sheep.PurchaseItems
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            batchtype = 302;
+            batchtype = RalveLia.Data.Common.Enums.BatchType.SheepPurchase;
             // LoadType 1 lists only collections waiting for dispatch; any other value lists every
             // purchase.
             if (loadArgs.LoadType == 1)

@@ -83,7 +83,7 @@ namespace RalveLia.Sheep.RetagItems
         {
             base.OnLoad(e);
 
-            batchtype = 310;
+            batchtype = RalveLia.Data.Common.Enums.BatchType.SheepTagReplacement;
 
             heading = "All Tag Replacements ";
             // This loads every replacement. mSource is also the list later passed to the delete

@@ -44,7 +44,7 @@ namespace RalveLia.Sheep.SaleItems
         {
             base.OnLoad(e);
 
-            this.batchtype = 304;
+            this.batchtype = RalveLia.Data.Common.Enums.BatchType.SheepSale;
 
             int loadType = loadArgs.LoadType;
 

@@ -108,7 +108,7 @@ namespace RalveLia.Sheep.ScanItems
         {
             base.OnLoad(e);
 
-            this.batchtype = 318;
+            this.batchtype = RalveLia.Data.Common.Enums.BatchType.SheepScanGroup;
             var ltype = loadArgs.LoadType;
             heading = "All Scans ";
             mSource = RalveLia.Data.Sheep.ScanEventFactory.LoadAll();

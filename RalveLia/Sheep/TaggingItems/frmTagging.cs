@@ -86,7 +86,7 @@ namespace RalveLia.Sheep.TaggingItems
         {
             base.OnLoad(e);
 
-            this.batchtype = 309;
+            this.batchtype = RalveLia.Data.Common.Enums.BatchType.SheepTagging;
 
             var loadType = this.loadArgs.LoadType;
 

@@ -137,7 +137,7 @@ namespace RalveLia.Sheep.WeightItems
         {
             base.OnLoad(e);
 
-            batchtype = 317;
+            batchtype = RalveLia.Data.Common.Enums.BatchType.SheepWeightGroup;
 
             switch (loadArgs.LoadType)
             {
