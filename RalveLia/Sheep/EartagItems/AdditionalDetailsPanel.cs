@@ -38,7 +38,7 @@ namespace RalveLia.Sheep.EartagItems
 
                 switch (eventType)
                 {
-                    case (int)EventType.Purchase:
+                    case EventType.Purchase:
                         CreatePrice();
                         CreateLotNumber();
                         // Height is set to 88 only for purchase types, and other types keep the
@@ -52,7 +52,7 @@ namespace RalveLia.Sheep.EartagItems
 
             switch (eventType)
             {
-                case (int)EventType.Purchase:
+                case EventType.Purchase:
                     return true;
             }
             return false;

@@ -45,10 +45,10 @@ namespace RalveLia.Sheep.EventItems
 
             switch (selected.EventType)
             {
-                case (int)EventType.Birth:
+                case EventType.Birth:
                     using (var frm = new RalveLia.Sheep.BirthItems.frmEditBirth(BirthFactory.Load(selected.EventId))) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshRow(frm.Birth); } }
                     break;
-                case (int)EventType.Retag:
+                case EventType.Retag:
                     var retag = RetagFactory.Load(selected.EventId);
                     if (retag.RetagMode == Enums.RetagMode.Command)
                     {
@@ -59,54 +59,54 @@ namespace RalveLia.Sheep.EventItems
                         using (var frm = new RalveLia.Sheep.RetagItems.frmEditRetag(retag)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshRow(frm.Replacement); } }
                     }
                     break;
-                case (int)EventType.Retainment:
+                case EventType.Retainment:
                     using (var frm = new RalveLia.Sheep.RetainItems.frmEditRetainment(RetainmentFactory.Load(selected.EventId))) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshRow(frm.Retainment); RefreshRow(frm.Partner); } }
                     break;
-                case (int)EventType.RetainmentDummy:
+                case EventType.RetainmentDummy:
                     using (var frm = new RalveLia.Sheep.RetainItems.frmEditRetainment(RetainmentDummyFactory.Load(selected.EventId))) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshRow(frm.Retainment); RefreshRow(frm.Partner); } }
                     break; 
-                case (int)EventType.Purchase:
+                case EventType.Purchase:
                     using (var frm = new RalveLia.Sheep.PurchaseItems.frmEditPurchase(selected.GroupId)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(frm.Purchases.Cast<Event>().ToList()); } }
                     break;
-                case (int)EventType.MovementOn:
+                case EventType.MovementOn:
                     using (var frm = new RalveLia.Sheep.MovementItems.On.frmEditMovementOn(selected.GroupId)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(frm.Movements.Cast<Event>().ToList()); } }
                     break;
-                case (int)EventType.MovementOff:
+                case EventType.MovementOff:
                     using (var frm = new RalveLia.Sheep.MovementItems.Off.frmEditMovementOff(selected.GroupId)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(frm.Movements.Cast<Event>().ToList()); } }
                     break;
-                case (int)EventType.MovementHoldingOn:
-                case (int)EventType.MovementHoldingOff:
+                case EventType.MovementHoldingOn:
+                case EventType.MovementHoldingOff:
                     using (var frm = new RalveLia.Sheep.MovementItems.Holdings.frmEditMovementHolding(selected.GroupId)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(frm.Movements.Cast<Event>().ToList()); } }
                     break;
-                case (int)EventType.Sale:
+                case EventType.Sale:
                     using (var frm = new RalveLia.Sheep.SaleItems.frmEditSale(selected.GroupId)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(frm.Sales.Cast<Event>().ToList()); } }
                     break;
-                case (int)EventType.Death:
+                case EventType.Death:
                     using (var frm = new RalveLia.Sheep.DeathItems.frmEditDeath(selected.GroupId)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(frm.Deaths.Cast<Event>().ToList()); } }
                     break;
-                case (int)EventType.DummyOn:
+                case EventType.DummyOn:
                     using (var frm = new RalveLia.Sheep.DummyOnItems.frmEditDummyOn(selected.GroupId)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(frm.Transports.Cast<Event>().ToList()); } }
                     break;
-                case (int)EventType.Missing:
+                case EventType.Missing:
                     using (var frm = new RalveLia.Sheep.MissingItems.frmEditMissing(selected.GroupId)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(frm.Missings.Cast<Event>().ToList()); } }
                     break;
-                case (int)EventType.Found:
+                case EventType.Found:
                     using (var frm = new RalveLia.Sheep.FoundItems.frmEditFound(selected.GroupId)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(frm.Founds.Cast<Event>().ToList()); } }
                     break;
-                case (int)EventType.Treatment:
+                case EventType.Treatment:
                     using (var frm = new RalveLia.Sheep.TreatmentItems.frmEditTreatment(selected.GroupId)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(frm.Treatments.Cast <Event>().ToList()); } }
                     break;
-                case (int)EventType.Tagging:
+                case EventType.Tagging:
                     using (var frm = new RalveLia.Sheep.TaggingItems.frmEditTagging(selected.GroupId)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(frm.Taggings.Cast<Event>().ToList()); } }
                     break;
-                case (int)EventType.Relocate:
+                case EventType.Relocate:
                     using (var frm = new RalveLia.Sheep.RelocateItems.frmEditRelocate(selected.GroupId)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(frm.Movements.Cast<Event>().ToList()); } }
                     break;
-                case (int)EventType.Transfer:
-                case (int)EventType.TransferDummy:
+                case EventType.Transfer:
+                case EventType.TransferDummy:
                     using (var frm = new RalveLia.Sheep.TransferItems.frmEditTransfer(selected.GroupId)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(frm.Transfers.Cast<Event>().ToList()); RefreshGroup(frm.Dummys.Cast<Event>().ToList()); } }
                     break;
-                case (int)EventType.Weigh:
+                case EventType.Weigh:
                     var weigh = WeightEventFactory.LoadGroup(selected.GroupId);
                     if (weigh.IsAnonymous)
                     {
@@ -117,15 +117,15 @@ namespace RalveLia.Sheep.EventItems
                         using (var frm = new RalveLia.Sheep.WeightItems.frmEditWeightEvent(weigh)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(new[] { weigh }); } }
                     }
                     break;
-                case (int)EventType.Scan:
+                case EventType.Scan:
                     var scan = ScanEventFactory.LoadGroup(selected.GroupId);
                     using (var frm = new RalveLia.Sheep.ScanItems.frmEditScanEvent(scan)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(new[] { scan }); } }
                     break;
-                case (int)EventType.Bcs:
+                case EventType.Bcs:
                     var bcs = BcsEventFactory.LoadGroup(selected.GroupId);
                     using (var frm = new RalveLia.Sheep.BcsItems.frmEditBcsEvent(bcs)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { RefreshGroup(new[] { bcs }); } }
                     break;
-                case (int)EventType.Adjustment:
+                case EventType.Adjustment:
                     using (var frm = new RalveLia.Sheep.AdjustmentItems.frmEditAdjustment(selected)) { if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK) { UpdateView(); } }
                     break;
             }

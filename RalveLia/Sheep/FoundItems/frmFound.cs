@@ -80,7 +80,7 @@ namespace RalveLia.Sheep.FoundItems
         {
             base.OnLoad(e);
             
-            batchtype = (int)EventType.Found;
+            batchtype = EventType.Found;
 
             // Every LoadType falls to the default branch, so the listing always loads all Found
             // records.
