@@ -57,7 +57,7 @@ namespace RalveLia.Sheep.BcsItems
             if (AnySelectedRows() == false)
                 return;
 
-            using (RalveLia.Sheep.IndividualTagItems.frmDeleteIndividualTag frm  = new IndividualTagItems.frmDeleteIndividualTag(SelectedObjects(), (int)EventType.Bcs))
+            using (RalveLia.Sheep.IndividualTagItems.frmDeleteIndividualTag frm  = new IndividualTagItems.frmDeleteIndividualTag(SelectedObjects(), EventType.Bcs))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {

@@ -107,7 +107,7 @@ namespace RalveLia.Sheep.FlockItems
                     Event ev = new Event();
                     ev.FlockId = Flock.FlockId;
                     ev.GroupId = Guid.NewGuid().ToString("N");
-                    ev.EventType = (int)EventType.StartTotal;
+                    ev.EventType = EventType.StartTotal;
                     ev.EventDate = Flock.DateCreated;
                     // Reads cells by column key, so renaming "TypeId" or the unbound "Qty" column
                     // breaks the save.

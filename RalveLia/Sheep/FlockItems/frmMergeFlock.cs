@@ -86,20 +86,20 @@ namespace RalveLia.Sheep.FlockItems
         this.pnlNotes.Notes += Environment.NewLine + slave.Notes;
       }
 
-      this.starts = new BindingList<Event>(EventFactory.LoadFlockEventType(master.FlockId, (int) EventType.StartTotal).ToList());
+      this.starts = new BindingList<Event>(EventFactory.LoadFlockEventType(master.FlockId, EventType.StartTotal).ToList());
 
       // Adds a zero row for each sheep type the master has no start event for. This lets the
       // summing below find a row for any known type.
       foreach (SheepType sType in Globals.SheepTypes.Where(sType => starts.FirstOrDefault(item => item.SheepTypeId == sType.TypeId) is null))
       {
-        starts.Add(new Event {FlockId = master.FlockId, GroupId = Guid.NewGuid().ToString("N"), EventType = (int)EventType.StartTotal, EventDate = Constants.BLANK_DATE, SheepTypeId = sType.TypeId, Qty = 0});
+        starts.Add(new Event {FlockId = master.FlockId, GroupId = Guid.NewGuid().ToString("N"), EventType = EventType.StartTotal, EventDate = Constants.BLANK_DATE, SheepTypeId = sType.TypeId, Qty = 0});
       }
 
       this.startSlaves = new List<Event>();
 
       foreach (Flock slave in slaves)
       {
-        startSlaves.AddRange(EventFactory.LoadFlockEventType(slave.FlockId, (int) EventType.StartTotal));
+        startSlaves.AddRange(EventFactory.LoadFlockEventType(slave.FlockId, EventType.StartTotal));
       }
 
       foreach (Event sTotal in startSlaves)

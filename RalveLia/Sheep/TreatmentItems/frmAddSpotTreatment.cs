@@ -153,7 +153,7 @@ namespace RalveLia.Sheep.TreatmentItems
                 treatment.Breed = ddBreed.Text;
                 treatment.EventLocation = ddLocation.LocationId;
                 // Visual, because the only tag linked is the visual eartag.
-                treatment.TagStorage = (int)TagStorage.Visual;
+                treatment.TagStorage = TagStorage.Visual;
                 treatment.EndTreatmentDate = Constants.BLANK_DATE;
                 treatment.TreatmentReason = item.TreatmentReason;
                 treatment.AdministeredBy = ddAdministeredBy.ContactId;
@@ -260,7 +260,7 @@ namespace RalveLia.Sheep.TreatmentItems
                 treatment.Holding = ddLocation.HoldingId;
                 treatment.Breed = ddBreed.Text;
                 treatment.EventLocation = ddLocation.LocationId;
-                treatment.TagStorage = (int)TagStorage.Visual;
+                treatment.TagStorage = TagStorage.Visual;
                 treatment.EndTreatmentDate = Constants.BLANK_DATE;
                 treatment.TreatmentReason = item.TreatmentReason;
                 treatment.AdministeredBy = ddAdministeredBy.ContactId;

@@ -262,7 +262,7 @@ namespace RalveLia.Sheep.WeightItems
 					GroupId = groupId,
 					Qty = weighters.Count,
 					Notes = pnlNotes.Text,
-					TagStorage = (int) TagStorage.None,
+					TagStorage = TagStorage.None,
 					Reference = txtReference.Text,
 					WeightMinimum = weighters.Min(item => item.WeightValue),
 					WeightMaximum = weighters.Max(item => item.WeightValue),

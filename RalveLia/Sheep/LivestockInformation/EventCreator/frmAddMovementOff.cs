@@ -37,7 +37,7 @@ public partial class frmAddMovementOff : EditForm
         ddSheepType.Preparation(Globals.SheepTypes);
         // The -1 multiplier matches the Multiplier set on each saved movement, so the grid treats
         // these sheep as leaving.
-        pnlQty.Preparation(review.AnimalTotal, -1, (int)EventType.MovementOff);
+        pnlQty.Preparation(review.AnimalTotal, -1, EventType.MovementOff);
 
 
         dtpDepartureDate.Value = review.MovementDate.Date;
@@ -120,7 +120,7 @@ public partial class frmAddMovementOff : EditForm
             // 33. Because of this rounding, the shares need not add back up to the entered cost.
             Movement sheepMovement = new()
             {
-                EventType = (int)EventType.MovementOff,
+                EventType = EventType.MovementOff,
                 FlockId = ddFlock.FlockId,
                 GroupId = GroupId,
                 EventDate = dtpDepartureDate.Value,
@@ -130,7 +130,7 @@ public partial class frmAddMovementOff : EditForm
                 Holding = ddMovedFrom.HoldingId,
                 Notes = pnlNotes.Notes,
                 Breed = ddBreed.Text,
-                TagStorage = (int)TagStorage.BatchTag_Unallocated,
+                TagStorage = TagStorage.BatchTag_Unallocated,
                 MovedFrom = ddMovedFrom.LocationId,
                 MovedTo = ddMovedTo.LocationId,
                 MovementDate = dtpDepartureDate.Value,
@@ -156,7 +156,7 @@ public partial class frmAddMovementOff : EditForm
                     SheepTypeId = sheepMovement.SheepTypeId,
                     Holding = sheepMovement.Holding,
                     Breed = sheepMovement.Breed,
-                    TagStorage = (int)TagStorage.BatchTag_Unallocated,
+                    TagStorage = TagStorage.BatchTag_Unallocated,
                     EventLocation = sheepMovement.MovedFrom,
                     BirthYear = pnlTagging.GetBirthYear(dtpDepartureDate.Value),
                     Genotype = pnlTagging.Genotype,
