@@ -993,23 +993,23 @@ namespace RalveLia.Sheep.Reports.HoldingRegister.Version2
                     {
                         while (reader.Read())
                         {
-                            var tmp = new Line();
-                            tmp.GroupId = (string)reader["GroupId"];
-                            tmp.IsTagging = false;
-                            tmp.EventDate = (DateTime)reader["EventDate"];
+                            var line = new Line();
+                            line.GroupId = (string)reader["GroupId"];
+                            line.IsTagging = false;
+                            line.EventDate = (DateTime)reader["EventDate"];
                             // Convert.ToInt32 accepts whatever numeric type the database returns
                             // for SUM, where a direct (int) cast of the boxed value would throw.
-                            tmp.Qty = Convert.ToInt32(reader["TotalQty"]);
+                            line.Qty = Convert.ToInt32(reader["TotalQty"]);
                             // Births have no stored birth year, so the year of the event date is
                             // used.
-                            tmp.BirthYear = tmp.EventDate.Year;
+                            line.BirthYear = line.EventDate.Year;
                             // A NULL Breed throws here, because DBNull cannot be cast to string.
                             // The same holds for Genotype and RegisterNote below.
-                            tmp.Breed = (string)reader["Breed"];
-                            tmp.Genotype = string.Empty;
-                            tmp.OwnUse = "Births";
-                            tmp.TagStorage = (int)reader["TagStorage"];
-                            lines.Add(tmp);
+                            line.Breed = (string)reader["Breed"];
+                            line.Genotype = string.Empty;
+                            line.OwnUse = "Births";
+                            line.TagStorage = (int)reader["TagStorage"];
+                            lines.Add(line);
                         }
                     }
                 }
@@ -1032,18 +1032,18 @@ namespace RalveLia.Sheep.Reports.HoldingRegister.Version2
                     {
                         while (reader.Read())
                         {
-                            var tmp = new Line();
-                            tmp.GroupId = (string)reader["GroupId"];
-                            tmp.IsTagging = true;
-                            tmp.EventDate = (DateTime)reader["EventDate"];
-                            tmp.Qty = Convert.ToInt32(reader["TotalQty"]);
+                            var line = new Line();
+                            line.GroupId = (string)reader["GroupId"];
+                            line.IsTagging = true;
+                            line.EventDate = (DateTime)reader["EventDate"];
+                            line.Qty = Convert.ToInt32(reader["TotalQty"]);
                             // BirthYear must come back as a 32-bit integer, or this cast throws.
-                            tmp.BirthYear = (int)reader["BirthYear"];
-                            tmp.Breed = (string)reader["Breed"];
-                            tmp.Genotype = (string)reader["Genotype"];
-                            tmp.OwnUse = (string)reader["RegisterNote"];
-                            tmp.TagStorage = (int)reader["TagStorage"];
-                            lines.Add(tmp);
+                            line.BirthYear = (int)reader["BirthYear"];
+                            line.Breed = (string)reader["Breed"];
+                            line.Genotype = (string)reader["Genotype"];
+                            line.OwnUse = (string)reader["RegisterNote"];
+                            line.TagStorage = (int)reader["TagStorage"];
+                            lines.Add(line);
                         }
                     }
                 }
