@@ -984,7 +984,7 @@ namespace RalveLia.Sheep.Reports.HoldingRegister.Version2
                         + "AND [SheepEvent].[EventDate] >= @From "
                         + "AND [SheepEvent].[EventDate] <= @To "
                         + "GROUP BY [SheepEvent].[GroupId], [SheepEvent].[EventDate], [SheepEvent].[Breed], [SheepEvent].[TagStorage]";
-                    cmd.AddParameter("@EventType", System.Data.DbType.Int32).Value = 1;
+                    cmd.AddParameter("@EventType", System.Data.DbType.Int32).Value = RalveLia.Data.Sheep.Enums.EventType.Birth;
                     cmd.AddParameter("@Holding", System.Data.DbType.Int32).Value = holding;
                     cmd.AddParameter("@From", System.Data.DbType.DateTime).Value = from;
                     cmd.AddParameter("@To", System.Data.DbType.DateTime).Value = to;
