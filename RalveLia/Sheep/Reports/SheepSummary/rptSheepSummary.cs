@@ -66,10 +66,10 @@ namespace RalveLia.Sheep.Reports.SheepSummary
                 int eventType = eventTypes[ii];
                 // Max on an empty sequence throws, so this needs at least one sheep type. Abs puts
                 // loss counts on the same scale as gains when they are stored negative.
-                int tmp = sheepTypes.Max(item => Math.Abs(item.GetCount(eventType)));
-                if (tmp > max)
+                int typeMax = sheepTypes.Max(item => Math.Abs(item.GetCount(eventType)));
+                if (typeMax > max)
                 {
-                    max = tmp;
+                    max = typeMax;
                 }
             }
 
