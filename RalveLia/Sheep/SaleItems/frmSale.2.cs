@@ -97,28 +97,28 @@ namespace RalveLia.Sheep.SaleItems
             }
         }
 
-        private void CheckListEntity(DataSale DataSale)
+        private void CheckListEntity(DataSale sale)
         {
             // Matched by EventId. A deleted sale is removed if listed, a live one is added if
             // missing, and any other case replaces the listed entry. bSource may be null, so it is
             // only updated when present.
-            bool b_in_use = !DataSale.IsDeleted;
+            bool inUse = !sale.IsDeleted;
 
-            DataSale existingDataSale = this.mSource.FirstOrDefault(item => item.PrimaryKey == DataSale.EventId);
+            DataSale existingDataSale = this.mSource.FirstOrDefault(item => item.PrimaryKey == sale.EventId);
 
-            if (!b_in_use && existingDataSale != null)
+            if (!inUse && existingDataSale != null)
             {
                 this.mSource.Remove(existingDataSale);
             }
-            else if (b_in_use && existingDataSale == null)
+            else if (inUse && existingDataSale == null)
             {
-                this.mSource.Add(DataSale);
+                this.mSource.Add(sale);
             }
             else
             {
-                this.mSource.Replace(DataSale);
+                this.mSource.Replace(sale);
 
-                this.bSource?.Replace(DataSale);
+                this.bSource?.Replace(sale);
             }
 
             this.UpdateView();
