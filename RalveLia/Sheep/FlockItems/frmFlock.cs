@@ -134,9 +134,9 @@ namespace RalveLia.Sheep.FlockItems
 
                 // The merged flocks are removed from the shared list before it is reset and the
                 // grid view is refreshed.
-                foreach(var o in flocksToMerge)
+                foreach(var mergedFlock in flocksToMerge)
                 {
-                    Globals.SheepFlocks.Remove(o);
+                    Globals.SheepFlocks.Remove(mergedFlock);
                 }
 
                 Globals.ResetSheepFlocks();
