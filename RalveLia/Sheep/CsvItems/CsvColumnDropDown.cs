@@ -22,9 +22,9 @@ namespace RalveLia.Sheep.CsvItems
             // The items are added between BeginUpdate and EndUpdate so the list is filled as one
             // batch.
             ddFieldIndex.BeginUpdate();
-            foreach ( var ( item1, item2 ) in columns )
+            foreach ( var ( columnIndex, header ) in columns )
             {
-                ddFieldIndex.Items.Add( item1, item2 );
+                ddFieldIndex.Items.Add( columnIndex, header );
             }
             ddFieldIndex.EndUpdate();
         }
