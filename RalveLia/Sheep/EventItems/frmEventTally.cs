@@ -136,7 +136,7 @@ namespace RalveLia.Sheep.EventItems
         {
 	        switch (evnt.EventType)
 	        {
-		        case 1:
+		        case EventType.Birth:
 			        using (RalveLia.Sheep.BirthItems.frmEditBirth editMode = new RalveLia.Sheep.BirthItems.frmEditBirth(BirthFactory.Load(evnt.EventId)))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -146,7 +146,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 
-		        case 5:
+		        case EventType.Retainment:
 			        using (Form editMode = new RalveLia.Sheep.RetainItems.frmEditRetainment(RetainmentFactory.Load(evnt.EventId)))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -156,7 +156,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 
-		        case 7:
+		        case EventType.Transfer:
 			        using (RalveLia.Sheep.TransferItems.frmEditTransfer editMode = new RalveLia.Sheep.TransferItems.frmEditTransfer(evnt.GroupId))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -166,7 +166,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 
-		        case 10:
+		        case EventType.Retag:
 			        using (RalveLia.Sheep.RetagItems.frmEditRetag editMode = new RalveLia.Sheep.RetagItems.frmEditRetag(RetagFactory.Load(evnt.EventId)))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -176,7 +176,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 
-		        case 100: // Mortality
+		        case EventType.Death: // Mortality
 			        using (RalveLia.Sheep.DeathItems.frmEditDeath editMode = new RalveLia.Sheep.DeathItems.frmEditDeath(evnt.GroupId))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -186,7 +186,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 
-		        case 110:
+		        case EventType.Purchase:
 			        using (RalveLia.Sheep.PurchaseItems.frmEditPurchase editMode = new RalveLia.Sheep.PurchaseItems.frmEditPurchase(evnt.GroupId))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -196,7 +196,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 
-		        case 111:
+		        case EventType.MovementOn:
 			        using (RalveLia.Sheep.MovementItems.On.frmEditMovementOn editMode = new RalveLia.Sheep.MovementItems.On.frmEditMovementOn(evnt.GroupId))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -206,7 +206,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 
-		        case 112:
+		        case EventType.MovementHoldingOn:
 			        using (RalveLia.Sheep.MovementItems.Holdings.frmEditMovementHolding editMode = new RalveLia.Sheep.MovementItems.Holdings.frmEditMovementHolding(evnt.GroupId))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -216,7 +216,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 
-		        case 113:
+		        case EventType.Found:
 			        using (RalveLia.Sheep.FoundItems.frmEditFound editMode = new RalveLia.Sheep.FoundItems.frmEditFound(evnt.GroupId))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -226,7 +226,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 
-		        case 114:
+		        case EventType.DummyOn:
 			        using (RalveLia.Sheep.DummyOnItems.frmEditDummyOn editMode = new RalveLia.Sheep.DummyOnItems.frmEditDummyOn(evnt.GroupId))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -236,7 +236,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 
-		        case 130:
+		        case EventType.Sale:
 			        using (RalveLia.Sheep.SaleItems.frmEditSale editMode = new RalveLia.Sheep.SaleItems.frmEditSale(evnt.GroupId))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -246,7 +246,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 
-		        case 131:
+		        case EventType.MovementOff:
 			        using (RalveLia.Sheep.MovementItems.Off.frmEditMovementOff editMode = new RalveLia.Sheep.MovementItems.Off.frmEditMovementOff(evnt.GroupId))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -256,7 +256,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 
-		        case 132:
+		        case EventType.MovementHoldingOff:
 			        using (RalveLia.Sheep.MovementItems.Holdings.frmEditMovementHolding editMode = new RalveLia.Sheep.MovementItems.Holdings.frmEditMovementHolding(evnt.GroupId))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -266,7 +266,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 
-		        case 133:
+		        case EventType.Missing:
 			        using (RalveLia.Sheep.MissingItems.frmEditMissing editMode = new RalveLia.Sheep.MissingItems.frmEditMissing(evnt.GroupId))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -276,7 +276,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 
-		        case 1001:
+		        case EventType.RetainmentDummy:
 			        using (RalveLia.Sheep.RetainItems.frmEditRetainment editMode = new RalveLia.Sheep.RetainItems.frmEditRetainment(RetainmentDummyFactory.Load(evnt.EventId)))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -286,7 +286,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 			
-		        case 1002:
+		        case EventType.TransferDummy:
 			        using (RalveLia.Sheep.TransferItems.frmEditTransfer editMode = new RalveLia.Sheep.TransferItems.frmEditTransfer(evnt.GroupId))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -296,7 +296,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 
-		        case 9:
+		        case EventType.Treatment:
 			        using (RalveLia.Sheep.TreatmentItems.frmEditTreatment editMode = new RalveLia.Sheep.TreatmentItems.frmEditTreatment(evnt.GroupId))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -306,7 +306,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 
-		        case 12:
+		        case EventType.Tagging:
 			        using (RalveLia.Sheep.TaggingItems.frmEditTagging editMode = new RalveLia.Sheep.TaggingItems.frmEditTagging(evnt.GroupId))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -316,7 +316,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 					
-		        case 120:
+		        case EventType.Relocate:
 			        using (RalveLia.Sheep.RelocateItems.frmEditRelocate editMode = new RalveLia.Sheep.RelocateItems.frmEditRelocate(evnt.GroupId))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -327,7 +327,7 @@ namespace RalveLia.Sheep.EventItems
 			        break;
 
 		        // Anonymous and individual weight groups use different edit forms.
-		        case 19: // Weight
+		        case EventType.Weigh: // Weight
 			        WeightEvent weight = WeightEventFactory.LoadGroup(evnt.GroupId);
 			        if(weight.IsAnonymous)
 			        {
@@ -351,7 +351,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 
-		        case 20:
+		        case EventType.Scan:
 			        using (RalveLia.Sheep.ScanItems.frmEditScanEvent editMode = new RalveLia.Sheep.ScanItems.frmEditScanEvent(ScanEventFactory.LoadGroup(evnt.GroupId)))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -361,7 +361,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 
-		        case 21:
+		        case EventType.Bcs:
 			        using (RalveLia.Sheep.BcsItems.frmEditBcsEvent editMode = new RalveLia.Sheep.BcsItems.frmEditBcsEvent(BcsEventFactory.LoadGroup(evnt.GroupId)))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -371,7 +371,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        break;
 
-		        case 22:
+		        case EventType.Adjustment:
 			        using (RalveLia.Sheep.AdjustmentItems.frmEditAdjustment editMode = new RalveLia.Sheep.AdjustmentItems.frmEditAdjustment(evnt))
 			        {
 				        if (editMode.ShowDialog() == DialogResult.OK)
@@ -489,7 +489,7 @@ namespace RalveLia.Sheep.EventItems
 		        foreach (var tallyItem in EventFactory.LoadBetween(from, to).GroupBy(item => item.GroupId).OrderBy(item => item.First().EventDate).ThenBy(item => item.First().EventType))
 		        {
 			        // Tagging events are kept even when they do not change the flock
-			        if (tallyItem.First().EventType != 12 &&
+			        if (tallyItem.First().EventType != EventType.Tagging &&
 			            tallyItem.All(item => item.Multiplier == 0))
 			        {
 				        continue;
@@ -504,7 +504,7 @@ namespace RalveLia.Sheep.EventItems
 			        // Tagging only ever adds animals to the individual list. The flock change can
 			        // be 0 while the individual count rises, and the grid colours type 12 rows to
 			        // match.
-			        if (top.EventType == 12)
+			        if (top.EventType == EventType.Tagging)
 			        {
 				        if (top.TagStorage == (int)IndividualTagStorage.FreeText)
 				        {
@@ -549,7 +549,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 
 			        // Holding movements
-			        if (top.EventType == 112 || top.EventType == 132)
+			        if (top.EventType == EventType.MovementHoldingOn || top.EventType == EventType.MovementHoldingOff)
 			        {
 				        if (top.TagStorage == (int)IndividualTagStorage.FreeText)
 				        {
@@ -594,7 +594,7 @@ namespace RalveLia.Sheep.EventItems
 			        {
 				        // A type 0 event with Qty 0 produces no row, and its change is not added
 				        // to the running flock total.
-				        if (top.EventType == 0 && top.Qty == 0) continue;
+				        if (top.EventType == EventType.StartTotal && top.Qty == 0) continue;
 				        
 				        results.Add(new EventTallyItem
 				        {
@@ -607,7 +607,7 @@ namespace RalveLia.Sheep.EventItems
 			        }
 			        else if (top.TagStorage == (int)IndividualTagStorage.Both)
 			        {
-				        if (top.EventType == 0 && top.Qty == 0) continue;
+				        if (top.EventType == EventType.StartTotal && top.Qty == 0) continue;
 
 				        List<IndividualTag> tags = IndividualTagFactory.LoadGroup(top.GroupId);
 
@@ -764,12 +764,12 @@ namespace RalveLia.Sheep.EventItems
 			// Any other mismatch is shown red on both cells.
 			if (tallyItem.FlockChange != tallyItem.IndividualChange)
 			{
-				if (tallyItem.EventType == 12)
+				if (tallyItem.EventType == EventType.Tagging)
 				{
 					e.Row.Cells["FlockChange"].Appearance = this.appTaggingEmpty;
 					e.Row.Cells["IndividualChange"].Appearance = this.appTaggingIndividual;
 				}
-				else if (tallyItem.EventType == 1)
+				else if (tallyItem.EventType == EventType.Birth)
 				{
 					e.Row.Cells["FlockChange"].Appearance = this.appTaggingIndividual;
 					e.Row.Cells["IndividualChange"].Appearance = this.appTaggingEmpty;
