@@ -83,8 +83,8 @@ namespace RalveLia.Sheep.MovementItems.Holdings
             foreach (var mngr in pnlEartags.QtyList())
             {
                 // If more than one record matches a type, only the first is updated.
-                var move = this.Movements.FirstOrDefault(item => item.SheepTypeId == mngr.TypeId && item.EventType == 132);
-                var arrive = this.Movements.FirstOrDefault(item => item.SheepTypeId == mngr.TypeId && item.EventType == 112);
+                var move = this.Movements.FirstOrDefault(item => item.SheepTypeId == mngr.TypeId && item.EventType == Enums.EventType.MovementHoldingOff);
+                var arrive = this.Movements.FirstOrDefault(item => item.SheepTypeId == mngr.TypeId && item.EventType == Enums.EventType.MovementHoldingOn);
 
                 // A type with no animals and no saved pair creates nothing.
                 if (mngr.AnimalQty == 0 && move == null)
@@ -102,12 +102,12 @@ namespace RalveLia.Sheep.MovementItems.Holdings
                     if (mngr.AnimalQty > 0 && move == null)
                     {
                         move = new Movement();
-                        move.EventType = 112;
+                        move.EventType = Enums.EventType.MovementHoldingOn;
                         move.GroupId = this.groupId;
                         this.Movements.Add(move);
 
                         arrive = new Movement();
-                        arrive.EventType = 132;
+                        arrive.EventType = Enums.EventType.MovementHoldingOff;
                         arrive.GroupId = this.groupId;
                         this.Movements.Add(arrive);
                     }
@@ -121,7 +121,7 @@ namespace RalveLia.Sheep.MovementItems.Holdings
 
                     // The event type is set here on every pass. A new record's final type
                     // therefore always matches its role, whatever it was given at creation.
-                    move.EventType = 132;
+                    move.EventType = Enums.EventType.MovementHoldingOff;
                     move.FlockId = this.ddFlockFrom.FlockId;
                     move.EventDate = this.dtpDeparture.Value;
                     move.SheepTypeId = mngr.TypeId;
@@ -158,7 +158,7 @@ namespace RalveLia.Sheep.MovementItems.Holdings
 
                     move.FlockName = ddFlockFrom.Text;
 
-                    arrive.EventType = 112;
+                    arrive.EventType = Enums.EventType.MovementHoldingOn;
                     arrive.FlockId = this.ddFlockTo.FlockId;
                     arrive.EventDate = this.dtpArrival.Value;
                     arrive.SheepTypeId = mngr.TypeId;
@@ -240,11 +240,11 @@ namespace RalveLia.Sheep.MovementItems.Holdings
             base.OnLoadDataComplete(e);
 
             // Both a 132 and a 112 record must exist, or First() throws.
-            var move = this.Movements.First(item => item.EventType == 132);
-            var arrive = this.Movements.First(item => item.EventType == 112);
+            var move = this.Movements.First(item => item.EventType == Enums.EventType.MovementHoldingOff);
+            var arrive = this.Movements.First(item => item.EventType == Enums.EventType.MovementHoldingOn);
 
             this.pnlEartags.Preparation(132, -1);
-            this.pnlEartags.Populate(this.Movements.Where(item => item.EventType == 132).ToList<Event>(), (TagBundle)e.Result);
+            this.pnlEartags.Populate(this.Movements.Where(item => item.EventType == Enums.EventType.MovementHoldingOff).ToList<Event>(), (TagBundle)e.Result);
             this.pnlEartags.HideGridQtyBars();
 
             this.pnlEartags.HighlightRow(highlight);
