@@ -105,7 +105,7 @@ namespace RalveLia.Sheep.AdjustmentItems
                            {
                                FlockId = ddFlock.FlockId,
                                GroupId = Guid.NewGuid().ToString("N"),
-                               EventType = 22,
+                               EventType = RalveLia.Data.Sheep.Enums.EventType.Adjustment,
                                EventDate = dtpAdjustmentDate.Value,
                                SheepTypeId = adjust.SheepTypeId,
                                Qty = adjust.Change,

@@ -57,7 +57,7 @@ namespace RalveLia.Sheep.BirthItems
 
         protected override IEnumerable<Event> LoadGroup(string groupId) => EventFactory.LoadGroup(groupId).Select(item => BirthFactory.Load(item.EventId)).ToList();
 
-        protected override Event[] NewRecords() => new Event[] { new Birth { EventType = 1 } };
+        protected override Event[] NewRecords() => new Event[] { new Birth { EventType = RalveLia.Data.Sheep.Enums.EventType.Birth } };
 
         protected override void OnClickSettings(System.EventArgs e)
         {

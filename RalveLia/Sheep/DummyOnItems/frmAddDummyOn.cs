@@ -199,7 +199,7 @@ namespace RalveLia.Sheep.DummyOnItems
             // Save header record
             var transport = new RalveLia.Data.Sheep.Transport
             {
-                EventType = 114,
+                EventType = RalveLia.Data.Sheep.Enums.EventType.DummyOn,
                 FlockId = ddFlock.FlockId,
                 GroupId = groupId,
                 EventDate = dtpArrival.Value,

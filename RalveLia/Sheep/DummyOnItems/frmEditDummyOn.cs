@@ -19,6 +19,6 @@ namespace RalveLia.Sheep.DummyOnItems
 
         protected override IEnumerable<Event> LoadGroup(string groupId) => TransportFactory.LoadGroup(groupId);
 
-        protected override Event[] NewRecords() => new Event[] { new Transport { EventType = 114 } };
+        protected override Event[] NewRecords() => new Event[] { new Transport { EventType = RalveLia.Data.Sheep.Enums.EventType.DummyOn } };
     }
 }

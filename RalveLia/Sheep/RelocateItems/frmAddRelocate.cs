@@ -26,7 +26,7 @@ namespace RalveLia.Sheep.RelocateItems
 
         protected override IEnumerable<Event> LoadGroup(string groupId) => RelocateFactory.LoadAll().Where(item => item.GroupId == groupId).ToList();
 
-        protected override Event[] NewRecords() => new Event[] { new Relocate { EventType = 120 } };
+        protected override Event[] NewRecords() => new Event[] { new Relocate { EventType = RalveLia.Data.Sheep.Enums.EventType.Relocate } };
 
         protected override void OnClickSettings(System.EventArgs e)
         {

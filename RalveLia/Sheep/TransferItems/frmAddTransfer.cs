@@ -40,7 +40,7 @@ namespace RalveLia.Sheep.TransferItems
         protected override IEnumerable<Event> LoadGroup(string groupId) =>
             TransferFactory.LoadGroup(groupId).Cast<Event>().Concat(TransferDummyFactory.LoadGroup(groupId)).ToList();
 
-        protected override Event[] NewRecords() => new Event[] { new Transfer { EventType = 7 }, new TransferDummy() };
+        protected override Event[] NewRecords() => new Event[] { new Transfer { EventType = RalveLia.Data.Sheep.Enums.EventType.Transfer }, new TransferDummy() };
 
         protected override int Role(Event record) => record is TransferDummy ? 1 : 0;
 

@@ -27,7 +27,7 @@ namespace RalveLia.Sheep.MovementItems.Off
 
         protected override IEnumerable<Event> LoadGroup(string groupId) => MovementFactory.LoadGroup(groupId);
 
-        protected override Event[] NewRecords() => new Event[] { new Movement { EventType = 131 } };
+        protected override Event[] NewRecords() => new Event[] { new Movement { EventType = RalveLia.Data.Sheep.Enums.EventType.MovementOff } };
 
         protected override void OnClickSettings(System.EventArgs e)
         {

@@ -26,7 +26,7 @@ namespace RalveLia.Sheep.MovementItems.On
 
         protected override IEnumerable<Event> LoadGroup(string groupId) => MovementFactory.LoadGroup(groupId);
 
-        protected override Event[] NewRecords() => new Event[] { new Movement { EventType = 111 } };
+        protected override Event[] NewRecords() => new Event[] { new Movement { EventType = RalveLia.Data.Sheep.Enums.EventType.MovementOn } };
 
         protected override void OnClickSettings(System.EventArgs e)
         {
