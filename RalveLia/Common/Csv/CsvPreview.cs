@@ -38,8 +38,8 @@ namespace RalveLia.Common.Csv
             {
                 text = sr.ReadToEnd();
             }
-            bool flag = text.StartsWith("FileNo:");
-            bool flag2 = Settings.Sheep.Csv.AleisCheck && text.StartsWith("'");
+            bool hasFileNoHeader = text.StartsWith("FileNo:");
+            bool hasAleisQuoteLine = Settings.Sheep.Csv.AleisCheck && text.StartsWith("'");
             CsvPreview csvPreview = new CsvPreview();
             
             string content = File.ReadAllText(filename);
@@ -48,14 +48,14 @@ namespace RalveLia.Common.Csv
             
             using (StringReader reader = new StringReader(content))
             {
-                if (flag)
+                if (hasFileNoHeader)
                 {
                     reader.ReadLine();
                     reader.ReadLine();
                     reader.ReadLine();
                     reader.ReadLine();
                 }
-                else if (flag2)
+                else if (hasAleisQuoteLine)
                 {
                     reader.ReadLine();
                 }
@@ -72,14 +72,14 @@ namespace RalveLia.Common.Csv
             csvPreview.Table = new DataTable();
             using (StringReader reader2 = new StringReader(content))
             {
-                if (flag)
+                if (hasFileNoHeader)
                 {
                     reader2.ReadLine();
                     reader2.ReadLine();
                     reader2.ReadLine();
                     reader2.ReadLine();
                 }
-                else if (flag2)
+                else if (hasAleisQuoteLine)
                 {
                     reader2.ReadLine();
                 }
