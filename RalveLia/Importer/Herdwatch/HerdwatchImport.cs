@@ -224,8 +224,7 @@ namespace RalveLia.Importer.Herdwatch
                     using (IExcelDataReader excelReader = Path.GetExtension(salesReport) == ".xls" ? ExcelReaderFactory.CreateBinaryReader(fileStream) : ExcelReaderFactory.CreateOpenXmlReader(fileStream))
                     {
                         excelReader.IsFirstRowAsColumnNames = false;
-                        DataSet result = excelReader.AsDataSet();
-                        ReadSales(result);
+                        ReadSales(excelReader.AsDataSet());
                     }
                 }
                 using (FileStream fileStream = File.Open(movementsReport, FileMode.Open, FileAccess.Read))
@@ -233,8 +232,7 @@ namespace RalveLia.Importer.Herdwatch
                     using (IExcelDataReader excelReader = Path.GetExtension(movementsReport) == ".xls" ? ExcelReaderFactory.CreateBinaryReader(fileStream) : ExcelReaderFactory.CreateOpenXmlReader(fileStream))
                     {
                         excelReader.IsFirstRowAsColumnNames = false;
-                        DataSet result = excelReader.AsDataSet();
-                        ImportMovements(result);
+                        ImportMovements(excelReader.AsDataSet());
                     }
                 }
                 using (FileStream fileStream = File.Open(birthsReport, FileMode.Open, FileAccess.Read))
@@ -242,8 +240,7 @@ namespace RalveLia.Importer.Herdwatch
                     using (IExcelDataReader excelReader = Path.GetExtension(birthsReport) == ".xls" ? ExcelReaderFactory.CreateBinaryReader(fileStream) : ExcelReaderFactory.CreateOpenXmlReader(fileStream))
                     {
                         excelReader.IsFirstRowAsColumnNames = false;
-                        DataSet result = excelReader.AsDataSet();
-                        ImportBirths(result);
+                        ImportBirths(excelReader.AsDataSet());
                     }
                 }
                 ImportTransactions();
