@@ -75,8 +75,7 @@ namespace RalveLia.Importer.Nlmd
 				fileDialog.DefaultExt = "xml";
 				fileDialog.AddExtension = true;
 
-				DialogResult choice = fileDialog. ShowDialog();
-				if (choice == DialogResult.OK)
+				if (fileDialog.ShowDialog() == DialogResult.OK)
 				{
 					// The format check runs before the worker starts, so a rejected file leaves
 					// the dialog as it was.
