@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace RalveLia
 {
     /// <summary>
-    /// The controls that InitializeComponent in frmRalveLia.5.cs creates.
+    /// The controls that InitializeComponent creates.
     /// </summary>
     public partial class frmRalveLia : Form
     {
