@@ -51,7 +51,7 @@ namespace RalveLia.Gallagher
             panelList = new Dictionary<int, TabPanels.pnlGallagher>();
             // The panel is loaded before the counts, so the header shows the database state as the
             // form opens.
-            LoadPanel(2);
+            LoadPanel(GallagherPanelIndex.Sessions);
             LoadCounts();
         }
 
@@ -151,7 +151,7 @@ namespace RalveLia.Gallagher
             }
 
             panelList.Clear();
-            LoadPanel(2);
+            LoadPanel(GallagherPanelIndex.Sessions);
         }
         
         private void HighlightTab(int index)
@@ -184,7 +184,7 @@ namespace RalveLia.Gallagher
                 // The dialog's result is ignored, so panels and counts are rebuilt however the
                 // download ended.
                 ResetPanels();
-                LoadPanel(2);
+                LoadPanel(GallagherPanelIndex.Sessions);
                 LoadCounts();
             }
         }
@@ -217,7 +217,7 @@ namespace RalveLia.Gallagher
                     {
                         o.ShowDialog();
                         ResetPanels();
-                        LoadPanel(2);
+                        LoadPanel(GallagherPanelIndex.Sessions);
                         LoadCounts();
                     }
                 }

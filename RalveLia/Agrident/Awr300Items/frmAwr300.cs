@@ -78,7 +78,7 @@ namespace RalveLia.Agrident.Awr300Items
 
             panelList = new Dictionary<int, pnlAwr>();
 
-            LoadPanel(3);
+            LoadPanel(AwrPanelIndex.Group);
             LoadCounts();
         }
 
@@ -204,7 +204,7 @@ namespace RalveLia.Agrident.Awr300Items
 
             panelList.Clear();
 
-            LoadPanel(3);
+            LoadPanel(AwrPanelIndex.Group);
         }
 
         /// <summary>
@@ -294,7 +294,7 @@ namespace RalveLia.Agrident.Awr300Items
                 downloader.ShowDialog();
 
                 ResetPanels();
-                LoadPanel(3);
+                LoadPanel(AwrPanelIndex.Group);
                 LoadCounts();
             }
         }
@@ -397,32 +397,32 @@ namespace RalveLia.Agrident.Awr300Items
 
         private void pnlSessions_MouseClick(object sender, MouseEventArgs e)
         {
-            LoadPanel(3);
+            LoadPanel(AwrPanelIndex.Group);
         }
 
         private void pnlLambLinking_MouseClick(object sender, MouseEventArgs e)
         {
-            LoadPanel(4);
+            LoadPanel(AwrPanelIndex.LambLink);
         }
 
         private void pnlLambPerformance_MouseClick(object sender, MouseEventArgs e)
         {
-            LoadPanel(5);
+            LoadPanel(AwrPanelIndex.Lambing);
         }
 
         private void pnlNotes_MouseClick(object sender, MouseEventArgs e)
         {
-            LoadPanel(11);
+            LoadPanel(AwrPanelIndex.Note);
         }
 
         private void pnlDeaths_MouseClick(object sender, MouseEventArgs e)
         {
-            LoadPanel(10);
+            LoadPanel(AwrPanelIndex.Death);
         }
 
         private void pnlTreatments_MouseClick(object sender, MouseEventArgs e)
         {
-            LoadPanel(6);
+            LoadPanel(AwrPanelIndex.Treatment);
         }
 
         /// <summary>
@@ -430,22 +430,22 @@ namespace RalveLia.Agrident.Awr300Items
         /// </summary>
         private void pnlScanning_MouseClick(object sender, MouseEventArgs e)
         {
-            LoadPanel(8);
+            LoadPanel(AwrPanelIndex.Scan);
         }
 
         private void pnlWeights_MouseClick(object sender, MouseEventArgs e)
         {
-            LoadPanel(7);
+            LoadPanel(AwrPanelIndex.Weight);
         }
 
         private void pnlRetags_MouseClick(object sender, MouseEventArgs e)
         {
-            LoadPanel(9);
+            LoadPanel(AwrPanelIndex.Retag);
         }
 
         private void pnlManagementTag_MouseClick(object sender, MouseEventArgs e)
         {
-            LoadPanel(12);
+            LoadPanel(AwrPanelIndex.ManagementTag);
         }
 
         #endregion

@@ -42,7 +42,7 @@ namespace RalveLia.Renvalia.Sdl400Items
 
             panelList = new Dictionary<int, pnlRenvalia>();
             // This is the same panel index that a click on the sessions counter loads.
-            LoadPanel(2);
+            LoadPanel(RenvaliaPanelIndex.Sessions);
             LoadCounts();
         }
 
@@ -115,7 +115,7 @@ namespace RalveLia.Renvalia.Sdl400Items
             }
 
             panelList.Clear();
-            LoadPanel(2);
+            LoadPanel(RenvaliaPanelIndex.Sessions);
         }
 
         private void DownloadData()
@@ -141,7 +141,7 @@ namespace RalveLia.Renvalia.Sdl400Items
                 download.ShowDialog();
                 // This refresh runs whatever result the download dialog returns.
                 ResetPanels();
-                LoadPanel(2);
+                LoadPanel(RenvaliaPanelIndex.Sessions);
                 LoadCounts();
             }
         }
@@ -196,7 +196,7 @@ namespace RalveLia.Renvalia.Sdl400Items
                     {
                         removeData.ShowDialog();
                         ResetPanels();
-                        LoadPanel(2);
+                        LoadPanel(RenvaliaPanelIndex.Sessions);
                         LoadCounts();
                     }
                 }
@@ -205,7 +205,7 @@ namespace RalveLia.Renvalia.Sdl400Items
 
         private void pnlSessions_MouseClick(object sender, MouseEventArgs e)
         {
-            LoadPanel(2);
+            LoadPanel(RenvaliaPanelIndex.Sessions);
         }
     }
 }
