@@ -114,7 +114,7 @@ namespace RalveLia
 
             // The headers form opens only if the connection dialog returns OK. That dialog is
             // disposed before the headers form is shown.
-            using (var frm = new frmConnect(18))
+            using (var frm = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.TruTestXrs2))
             {
                 if (frm.ShowDialog() != DialogResult.OK)
                 {

@@ -278,7 +278,7 @@ namespace RalveLia.Agrident.Awr300Items
                 return;
             }
 
-            using (frmConnect portSelect = new frmConnect(14))
+            using (frmConnect portSelect = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.AgridentAwr300))
             {
                 // Nothing is downloaded unless a port is confirmed with OK.
                 if (portSelect.ShowDialog() != System.Windows.Forms.DialogResult.OK)
@@ -316,7 +316,7 @@ namespace RalveLia.Agrident.Awr300Items
 
                 if (clearOption == System.Windows.Forms.DialogResult.Yes)
                 {
-                    using (frmConnect portSelect = new frmConnect(14))
+                    using (frmConnect portSelect = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.AgridentAwr300))
                     {
                         if (portSelect.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                         {
@@ -360,7 +360,7 @@ namespace RalveLia.Agrident.Awr300Items
                 return;
             }
 
-            using (frmConnect portSelect = new frmConnect(14))
+            using (frmConnect portSelect = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.AgridentAwr300))
             {
                 if (portSelect.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                 {
@@ -376,7 +376,7 @@ namespace RalveLia.Agrident.Awr300Items
 
         private void btnConfiguration_Click(object sender, EventArgs e)
         {
-            using (frmConnect portSelect = new frmConnect(14))
+            using (frmConnect portSelect = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.AgridentAwr300))
             {
                 if (portSelect.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                 {

@@ -177,7 +177,7 @@ namespace RalveLia.Agrident.Awr300Items
         {
             // The alerts form opens only if the connect dialog returns OK. The connect form is
             // disposed before the alerts form is shown.
-            using (var frmConnect = new frmConnect(14))
+            using (var frmConnect = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.AgridentAwr300))
             {
                 if (frmConnect.ShowDialog() != DialogResult.OK)
                     return;
@@ -194,7 +194,7 @@ namespace RalveLia.Agrident.Awr300Items
             var tags = SelectedEartags();
             if (tags == null) return;
 
-            using (var frmConnect = new frmConnect(14))
+            using (var frmConnect = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.AgridentAwr300))
             {
 				if (frmConnect.ShowDialog() != DialogResult.OK)
                     return;

@@ -76,7 +76,7 @@ namespace RalveLia.Gallagher.TabPanels {
 
             // The reader connection dialog must return OK before erasing. If the user cancels,
             // nothing is erased. The dialog is disposed before the erase form opens.
-            using (var frmConnect = new frmConnect(11)) {
+            using (var frmConnect = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.GallagherHr5)) {
                 if (frmConnect.ShowDialog() != DialogResult.OK) {
                     return;
                 }
@@ -99,7 +99,7 @@ namespace RalveLia.Gallagher.TabPanels {
                 return;
             }
 
-            using (var frmConnect = new frmConnect(11)) {
+            using (var frmConnect = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.GallagherHr5)) {
                 if (frmConnect.ShowDialog() != DialogResult.OK) {
                     return;
                 }
@@ -116,7 +116,7 @@ namespace RalveLia.Gallagher.TabPanels {
                 return;
             }
 
-            using (var frmConnect = new frmConnect(11)) {
+            using (var frmConnect = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.GallagherHr5)) {
                 if (frmConnect.ShowDialog() != DialogResult.OK) {
                     return;
                 }
@@ -133,7 +133,7 @@ namespace RalveLia.Gallagher.TabPanels {
                 return;
             }
 
-            using (var frmConnect = new frmConnect(11)) {
+            using (var frmConnect = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.GallagherHr5)) {
                 if (frmConnect.ShowDialog() != DialogResult.OK) {
                     return;
                 }

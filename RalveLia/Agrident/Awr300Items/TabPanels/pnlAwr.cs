@@ -117,7 +117,7 @@ namespace RalveLia.Agrident.Awr300Items.TabPanels
         /// </summary>
         protected virtual void ManageAlerts()
         {
-            using (var connectForm = new frmConnect(14))
+            using (var connectForm = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.AgridentAwr300))
             {
                 if (connectForm.ShowDialog() != DialogResult.OK)
                 {
@@ -142,7 +142,7 @@ namespace RalveLia.Agrident.Awr300Items.TabPanels
             {
                 return;
             }
-            using (var connectForm = new frmConnect(14))
+            using (var connectForm = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.AgridentAwr300))
             {
                 if (connectForm.ShowDialog() != DialogResult.OK)
                 {
