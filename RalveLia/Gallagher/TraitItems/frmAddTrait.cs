@@ -65,7 +65,7 @@ namespace RalveLia.Gallagher.TraitItems
             Usage_Validation();
             TraitType_Validation();
             //validate lists
-            if (this.ddTraitType.Value == (int)ValraLin.Data.Hardware.Gallagher.Enums.TraitType.List && this.listItems.Count == 0)
+            if (this.ddTraitType.Value == ValraLin.Data.Hardware.Gallagher.Enums.TraitType.List && this.listItems.Count == 0)
             {
                 // The list check applies only when List is the chosen type. Items left in the
                 // hidden grid under another type are ignored.

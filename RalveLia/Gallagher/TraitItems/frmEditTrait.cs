@@ -55,7 +55,7 @@ namespace RalveLia.Gallagher.TraitItems {
             // Only the panel for the trait's type is made visible; the other panels stay hidden. A
             // type matching no case shows no editing panel.
             switch (trait.Type) {
-                case (int)ValraLin.Data.Hardware.Gallagher.Enums.TraitType.Text: {
+                case ValraLin.Data.Hardware.Gallagher.Enums.TraitType.Text: {
                         var textTrait = (TextTrait)trait;
                         // The designer limits this editor to 1 through 20.
                         this.numTextMaxLength.Value = textTrait.MaxLength;
@@ -63,7 +63,7 @@ namespace RalveLia.Gallagher.TraitItems {
                         this.ActiveControl = this.numTextMaxLength;
                         break;
                     }
-                case (int)ValraLin.Data.Hardware.Gallagher.Enums.TraitType.Numeric: {
+                case ValraLin.Data.Hardware.Gallagher.Enums.TraitType.Numeric: {
                         var numericTrait = (NumericTrait)trait;
                         this.numNumMinimum.Value = numericTrait.Minimum;
                         this.numNumMaximum.Value = numericTrait.Maximum;
@@ -73,7 +73,7 @@ namespace RalveLia.Gallagher.TraitItems {
                         this.ActiveControl = this.numNumMinimum;
                         break;
                     }
-                case (int)ValraLin.Data.Hardware.Gallagher.Enums.TraitType.Date: {
+                case ValraLin.Data.Hardware.Gallagher.Enums.TraitType.Date: {
                         var dateTrait = (DateTrait)trait;
                         this.chkDateGreater.Checked = dateTrait.AllowGreaterThanToday;
                         this.chkDateLess.Checked = dateTrait.AllowLessThanToday;
@@ -82,7 +82,7 @@ namespace RalveLia.Gallagher.TraitItems {
                         this.ActiveControl = this.chkDateGreater;
                         break;
                     }
-                case (int)ValraLin.Data.Hardware.Gallagher.Enums.TraitType.List: {
+                case ValraLin.Data.Hardware.Gallagher.Enums.TraitType.List: {
                         var listTrait = (ListTrait)trait;
                         // The same item objects are shared, but membership of the trait's own list
                         // is untouched until Save.
@@ -112,7 +112,7 @@ namespace RalveLia.Gallagher.TraitItems {
 
             // A List trait needs at least one item, so an empty list fails here. Other types add
             // no checks of their own in this method.
-            if (this.trait.Type == (int)ValraLin.Data.Hardware.Gallagher.Enums.TraitType.List) {
+            if (this.trait.Type == ValraLin.Data.Hardware.Gallagher.Enums.TraitType.List) {
                 if (this.listItems.Count == 0) {
                     AddError(-1, ValidationMessage.Minimum("List item", 0));
                 }
@@ -129,7 +129,7 @@ namespace RalveLia.Gallagher.TraitItems {
         /// </summary>
         protected override void Save() {
             switch (trait.Type) {
-                case (int)ValraLin.Data.Hardware.Gallagher.Enums.TraitType.Numeric: {
+                case ValraLin.Data.Hardware.Gallagher.Enums.TraitType.Numeric: {
                         var numericTrait = (NumericTrait)trait;
                         numericTrait.Minimum = numNumMinimum.AsDecimal;
                         numericTrait.Maximum = numNumMaximum.AsDecimal;
@@ -137,14 +137,14 @@ namespace RalveLia.Gallagher.TraitItems {
                         numericTrait.Units = txtNumUnits.Text;
                         break;
                     }
-                case (int)ValraLin.Data.Hardware.Gallagher.Enums.TraitType.List: {
+                case ValraLin.Data.Hardware.Gallagher.Enums.TraitType.List: {
                         var listTrait = (ListTrait)trait;
                         // ToList takes a snapshot, so later changes to listItems do not reach the
                         // trait.
                         listTrait.Values = listItems.ToList();
                         break;
                     }
-                case (int)ValraLin.Data.Hardware.Gallagher.Enums.TraitType.Date: {
+                case ValraLin.Data.Hardware.Gallagher.Enums.TraitType.Date: {
                         var dateTrait = (DateTrait)trait;
                         dateTrait.AllowGreaterThanToday = this.chkDateGreater.Checked;
                         dateTrait.AllowLessThanToday = this.chkDateLess.Checked;

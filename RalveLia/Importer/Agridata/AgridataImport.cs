@@ -481,11 +481,11 @@ namespace RalveLia.Importer.Agridata
 
 							if ( (bool)reader[ "STEER" ] )
 							{
-								animal.CattleStatus = (int)CattleStatus.Steer;
+								animal.CattleStatus = CattleStatus.Steer;
 							}
 							else if ( (bool)reader[ "HEIFER" ] )
 							{
-								animal.CattleStatus = (int)CattleStatus.Heifer;
+								animal.CattleStatus = CattleStatus.Heifer;
 							}
 							else
 							{
@@ -687,7 +687,7 @@ namespace RalveLia.Importer.Agridata
 				EventGroup = cattleGroupId++,
 				EventDate = animal.DateOfBirth,
 				EventNotes = $"Created from AgriData import ({DateTime.Today:dd/MM/yyyy hh:mm})",
-				CattleStatusAtEvent = animal.IsMale() ? (int)CattleStatus.Bull : (int)CattleStatus.Heifer,
+				CattleStatusAtEvent = animal.IsMale() ? CattleStatus.Bull : CattleStatus.Heifer,
 				MovedTo = FindOrCreateLocation( reader.IsDBNull( "AT" ) ? string.Empty : ((string)reader[ "AT" ]).Trim() ),
 				MovementDate = animal.DateOfBirth,
 				CalvingResult = 0

@@ -582,9 +582,9 @@ namespace RalveLia.Importer.Herdsman
                             calving.MovementDate = animal.DateOfBirth;
                             // The status comes from the sex alone, because the event is on the
                             // birth date.
-                            calving.CattleStatusAtEvent = animal.IsMale() ? (int)CattleStatus.BullCalf : (int)CattleStatus.HeiferCalf;
+                            calving.CattleStatusAtEvent = animal.IsMale() ? CattleStatus.BullCalf : CattleStatus.HeiferCalf;
                             calving.Weight = animal.BirthWeight;
-                            calving.CalvingResult = !reader.IsDBNull("born_dead") && (bool)reader["born_dead"] ? (int)CalvingResult.Stillborn : (int)CalvingResult.Alive;
+                            calving.CalvingResult = !reader.IsDBNull("born_dead") && (bool)reader["born_dead"] ? CalvingResult.Stillborn : CalvingResult.Alive;
                             calving.EventGroup = groupId++;
                             calving.Update();
 
@@ -592,7 +592,7 @@ namespace RalveLia.Importer.Herdsman
 
                             // A stillborn calf gets a birth followed by a death on the same day,
                             // each in its own group.
-                            if (calving.CalvingResult != (int)CalvingResult.Alive)
+                            if (calving.CalvingResult != CalvingResult.Alive)
                             {
                                 // if the calf is born dead then also record a death
                                 var death = new Death
@@ -694,7 +694,7 @@ namespace RalveLia.Importer.Herdsman
                                 {
                                     ProductId = medicine.ProductId,
                                     OperationId = treatment.TreatmentId,
-                                    OperationType = (int)OperationType.Treatment,
+                                    OperationType = OperationType.Treatment,
                                     QtyUsed = treatment.Dose,
                                     QtyUsedUnit = treatment.DoseUnit
                                 };

@@ -346,7 +346,7 @@ namespace RalveLia.Importer.Herdwatch
                     {
                         ProductId = medicine.ProductId,
                         OperationId = disposal.DisposalId,
-                        OperationType = (int)OperationType.Disposal,
+                        OperationType = OperationType.Disposal,
                         QtyUsed = disposal.DisposedQty,
                         QtyUsedUnit = disposal.DisposedQtyUnit
                     };
@@ -556,7 +556,7 @@ namespace RalveLia.Importer.Herdwatch
                         EventDate = DateTime.ParseExact(dataRow[0].ToString().Trim(), "yyyy-MM-dd",
                             new CultureInfo("en-GB"),
                             DateTimeStyles.None),
-                        CattleStatusAtEvent = animal.IsMale() ? (int)CattleStatus.Bull : (int)CattleStatus.Heifer,
+                        CattleStatusAtEvent = animal.IsMale() ? CattleStatus.Bull : CattleStatus.Heifer,
                         MovedTo = homeLocation.LocationId,
                         CalvingResult = 0
                     };
@@ -693,7 +693,7 @@ namespace RalveLia.Importer.Herdwatch
                         Animal = animal,
                         EventGroup = eventGroup++,
                         EventDate = animal.DateOfBirth,
-                        CattleStatusAtEvent = animal.IsMale() ? (int) CattleStatus.Bull : (int) CattleStatus.Heifer,
+                        CattleStatusAtEvent = animal.IsMale() ? CattleStatus.Bull : CattleStatus.Heifer,
                         MovedTo = homeLocation.LocationId,
                         MovementDate = animal.DateOfBirth,
                         CalvingResult = 0
@@ -803,7 +803,7 @@ namespace RalveLia.Importer.Herdwatch
                     {
                         ProductId = med.ProductId,
                         OperationId = treatmentId,
-                        OperationType = (int)OperationType.Treatment,
+                        OperationType = OperationType.Treatment,
                         QtyUsed = Units.Convert(doseUnit, remainingDose, med.PurchaseUnit),
                         QtyUsedUnit = doseUnit
                     };
@@ -817,7 +817,7 @@ namespace RalveLia.Importer.Herdwatch
                     {
                         ProductId = med.ProductId,
                         OperationId = treatmentId,
-                        OperationType = (int)OperationType.Treatment,
+                        OperationType = OperationType.Treatment,
                         QtyUsed = availableDose,
                         QtyUsedUnit = doseUnit
                     };

@@ -1218,7 +1218,7 @@ namespace RalveLia.Importer.JalleVo
 						// reads back the imported value.
 						birth.Weight = animal.BirthWeight;
 
-						birth.CalvingResult = animal.Eartag == " =  DIED NOTAG" ? (int)Data.Cattle.Enums.CalvingResult.DiedBeforeTag : (int)Data.Cattle.Enums.CalvingResult.Alive;
+						birth.CalvingResult = animal.Eartag == " =  DIED NOTAG" ? Data.Cattle.Enums.CalvingResult.DiedBeforeTag : Data.Cattle.Enums.CalvingResult.Alive;
 						birth.EventGroup = groupId++;
 
 						animal.Ai = (bool)reader["LBYAI"];
@@ -1235,11 +1235,11 @@ namespace RalveLia.Importer.JalleVo
 						// eartag replaced, but any tag bucket created earlier keeps the old tag.
 						if (Convert.ToInt32(reader["IDIEDBI"]) > 0)
 						{
-							birth.CalvingResult = (int)Data.Cattle.Enums.CalvingResult.DiedBeforeTag;
+							birth.CalvingResult = Data.Cattle.Enums.CalvingResult.DiedBeforeTag;
 						}
 						else if (Convert.ToInt32(reader["ISTILLBORN"]) > 0)
 						{
-							birth.CalvingResult = (int)Data.Cattle.Enums.CalvingResult.StillBorn;
+							birth.CalvingResult = Data.Cattle.Enums.CalvingResult.StillBorn;
 							animal.Eartag = " = STILL  BORN";
 						}
 
@@ -1255,7 +1255,7 @@ namespace RalveLia.Importer.JalleVo
 						// Any birth result other than alive also gets a Death. It is dated TDIED
 						// when given, and otherwise the date of birth. It is moved to the unknown
 						// location until FillCattleDeathLocation sets its origin.
-						if (birth.CalvingResult != (int)Data.Cattle.Enums.CalvingResult.Alive)
+						if (birth.CalvingResult != Data.Cattle.Enums.CalvingResult.Alive)
 						{
 							var death = new Death
 							{

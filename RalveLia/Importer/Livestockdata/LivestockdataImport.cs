@@ -611,7 +611,7 @@ namespace RalveLia.Importer.Livestockdata
                 MovedTo = this.locationLookup.TryGetValue((Guid)reader["mvTPToId"], out location) ? location.LocationId : this.UnknownLocation.LocationId,
                 MovementDate = cow.DateOfBirth,
                 CattleStatusAtEvent = cow.IsMale() ? CattleStatus.BullCalf : CattleStatus.HeiferCalf,
-                CalvingResult = cow.Eartag == " =  DIED NOTAG" ? (int)CalvingResult.DiedBeforeTag : cow.Eartag == " = STILL  BORN" ? (int)CalvingResult.Stillborn : (int)CalvingResult.Live,
+                CalvingResult = cow.Eartag == " =  DIED NOTAG" ? CalvingResult.DiedBeforeTag : cow.Eartag == " = STILL  BORN" ? CalvingResult.Stillborn : CalvingResult.Live,
             };
 
             movement.AppendNotes($"Created from Farm Data import ({DateTime.Today:dd/MM/yyyy hh:mm}) (ID {reader["mvId"]})");

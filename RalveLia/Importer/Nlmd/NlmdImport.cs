@@ -377,7 +377,7 @@ namespace RalveLia.Importer.Nlmd
                 {
                     ProductId = medicine.ProductId,
                     OperationId = disposal.DisposalId,
-                    OperationType = (int)OperationType.Disposal,
+                    OperationType = OperationType.Disposal,
                     QtyUsed = nmldDisposal.Amount,
                     QtyUsedUnit = medicine.PurchaseUnit
                 };
@@ -901,7 +901,7 @@ namespace RalveLia.Importer.Nlmd
                         {
                             ProductId = medicine.ProductId,
                             OperationId = disposal.DisposalId,
-                            OperationType = (int)OperationType.Disposal,
+                            OperationType = OperationType.Disposal,
                             QtyUsed = disposal.DisposedQty,
                             QtyUsedUnit = medicine.PurchaseUnit
                         };
@@ -1044,7 +1044,7 @@ namespace RalveLia.Importer.Nlmd
                             {
                                 ProductId = medicine.ProductId,
                                 OperationId = treatment.EventId,
-                                OperationType = (int)OperationType.Treatment,
+                                OperationType = OperationType.Treatment,
                                 QtyUsed = medicine.Qty,
                                 QtyUsedUnit = nmldTreatment.DoseUnit
                             };
@@ -1061,7 +1061,7 @@ namespace RalveLia.Importer.Nlmd
                             {
                                 ProductId = medicine.ProductId,
                                 OperationId = treatment.EventId,
-                                OperationType = (int)OperationType.Treatment,
+                                OperationType = OperationType.Treatment,
                                 QtyUsed = qty,
                                 QtyUsedUnit = nmldTreatment.DoseUnit
                             };
@@ -1225,7 +1225,7 @@ namespace RalveLia.Importer.Nlmd
                 var usage1 = new ProductUsage
                 {
                     OperationId = treatment.EventId,
-                    OperationType = (int)OperationType.Treatment,
+                    OperationType = OperationType.Treatment,
                     QtyUsed = requiredQty,
                     QtyUsedUnit = nmldTreatment.DoseUnit
                 };
@@ -1255,7 +1255,7 @@ namespace RalveLia.Importer.Nlmd
                 var usage = new ProductUsage
                 {
                     OperationId = treatment.EventId,
-                    OperationType = (int)OperationType.Treatment,
+                    OperationType = OperationType.Treatment,
                     QtyUsed = requiredQty,
                     QtyUsedUnit = nmldTreatment.DoseUnit
                 };

@@ -559,7 +559,7 @@ namespace RalveLia.Importer.Orchid
             item.ChangeDate = DateTime.Parse(rec.DataValues[ordinals["Date"]].ToString(), new CultureInfo("en-GB"));
             // Heifer-to-cow events are stored as status alterations, not as events, so they take
             // no group ID.
-            item.NewCattleStatus = (int)CattleStatus.Cow;
+            item.NewCattleStatus = CattleStatus.Cow;
             item.ChangeReason = 6;
             item.Update();
 
@@ -845,25 +845,25 @@ namespace RalveLia.Importer.Orchid
             {
                 case "AI":
                 case "DB":
-                    return (int)CattleStatus.Bull;
+                    return CattleStatus.Bull;
 
                 case "BB":
-                    return (int)CattleStatus.StockBull;
+                    return CattleStatus.StockBull;
 
                 case "BS":
-                    return (int)CattleStatus.BullBeef;
+                    return CattleStatus.BullBeef;
 
                 case "DC":
-                    return (int)CattleStatus.Cow;
+                    return CattleStatus.Cow;
 
                 case "DH":
-                    return (int)CattleStatus.Heifer;
+                    return CattleStatus.Heifer;
 
                 case "BF":
-                    return ValraLin.Data.Enums.CyvirenSex.Parse(rec.DataValues[dictionary["Sex"]].ToString()) == 1 ? (int)CattleStatus.BullCalf : (int)CattleStatus.HeiferCalf;
+                    return ValraLin.Data.Enums.CyvirenSex.Parse(rec.DataValues[dictionary["Sex"]].ToString()) == 1 ? CattleStatus.BullCalf : CattleStatus.HeiferCalf;
 
                 default:
-                    return (int)RalveLia.Data.Cattle.Enums.CattleStatus.Decode(dateOfBirth, ValraLin.Data.Enums.CyvirenSex.Parse(rec.DataValues[dictionary["Sex"]].ToString()) == 1);
+                    return RalveLia.Data.Cattle.Enums.CattleStatus.Decode(dateOfBirth, ValraLin.Data.Enums.CyvirenSex.Parse(rec.DataValues[dictionary["Sex"]].ToString()) == 1);
             }
         }
 

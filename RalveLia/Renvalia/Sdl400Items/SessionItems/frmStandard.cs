@@ -250,7 +250,7 @@ namespace RalveLia.Renvalia.Sdl400Items.SessionItems
       // Only the cattle gene batch type is offered.
       Dictionary<int, string> availableMethods = new Dictionary<int, string>
         {
-          {(int) BatchType.CattleAnimal, BatchType.ToString((int) BatchType.CattleAnimal)}
+          {BatchType.CattleAnimal, BatchType.ToString(BatchType.CattleAnimal)}
         };
 
       using (frmAddBatch frm = new frmAddBatch(availableMethods, batch))
