@@ -950,10 +950,10 @@ namespace RalveLia.Importer.Herdwatch
                 case "lt":
                 case "ltr":
                 case "l":
-                    return (int) Units.Litre;
+                    return Units.Litre;
                 case "gr":
                 case "g":
-                    return (int) Units.Gram;
+                    return Units.Gram;
                 default: return 0;
             }
         }
