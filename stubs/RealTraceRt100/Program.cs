@@ -1,5 +1,5 @@
 // Stand-in for the RealTrace RT100 stick reader. It speaks the protocol that the program's reader
-// (ValraLin/Hardware/RealTrace/Rt100/Reader/Rt100.Reader.cs) uses: the reader takes no commands;
+// (ValraLin/Hardware/RealTrace/Rt100/Reader/Connection.cs) uses: the reader takes no commands;
 // once the port is open, the user's "send" makes it send each tag read as a line ending "\r", the
 // country code at characters 15 to 17 and the national id at 19 to 30:
 // "<n:000> <ddMMyyHHmm> <country> <national id>". The stand-in sends them a second after it starts.
