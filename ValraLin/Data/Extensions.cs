@@ -52,17 +52,17 @@ namespace ValraLin.Data
     /// </summary>
     public static long CountLinesSmarter(this Stream stream)
     {
-      long num = 0;
-      byte[] numArray = new byte[1048576];
-      char ch1 = char.MinValue;
-      bool flag = false;
+      long lineCount = 0;
+      byte[] buffer = new byte[1048576];
+      char previous = char.MinValue;
+      bool lineStarted = false;
       int count;
-      while ((count = stream.Read(numArray, 0, numArray.Length)) > 0)
+      while ((count = stream.Read(buffer, 0, buffer.Length)) > 0)
       {
         for (int index = 0; index < count; ++index)
         {
-          char ch2 = (char) numArray[index];
-          switch (ch2)
+          char current = (char) buffer[index];
+          switch (current)
           {
             // Null bytes are skipped without becoming the previous character, so CR NUL LF still
             // counts as one break.
@@ -70,28 +70,28 @@ namespace ValraLin.Data
               continue;
             case LF:
               // An LF straight after a CR is the second half of a pair already counted at the CR.
-              if (ch1 == CR)
+              if (previous == CR)
                 continue;
-              ++num;
-              flag = false;
+              ++lineCount;
+              lineStarted = false;
               break;
             case CR:
-              ++num;
-              flag = false;
+              ++lineCount;
+              lineStarted = false;
               break;
             default:
-              if (!flag)
-                flag = true;
+              if (!lineStarted)
+                lineStarted = true;
               break;
           }
-          ch1 = ch2;
+          previous = current;
         }
       }
-      // The flag means characters have arrived since the last break, so an unterminated last line
+      // lineStarted means characters have arrived since the last break, so an unterminated last line
       // still counts: "a\nb" gives 2, "a\n" gives 1.
-      if (flag)
-        ++num;
-      return num;
+      if (lineStarted)
+        ++lineCount;
+      return lineCount;
     }
 
     public static void DrawRoundedRectangle(
@@ -139,8 +139,8 @@ namespace ValraLin.Data
           return graphics.GenerateCapsule(rectangle);
         // rect is the arc's bounding square, one diameter on a side. It moves from corner to
         // corner: first right, then down, then left.
-        float num1 = radius * 2f;
-        SizeF size = new SizeF(num1, num1);
+        float diameter = radius * 2f;
+        SizeF size = new SizeF(diameter, diameter);
         RectangleF rect = new RectangleF(rectangle.Location, size);
         if ((1 & (int) filter) == 1)
         {
@@ -151,7 +151,7 @@ namespace ValraLin.Data
           path.AddLine(rect.X, rect.Y + rect.Height, rect.X, rect.Y);
           path.AddLine(rect.X, rect.Y, rect.X + rect.Width, rect.Y);
         }
-        rect.X = rectangle.Right - num1;
+        rect.X = rectangle.Right - diameter;
         if ((2 & (int) filter) == 2)
         {
           path.AddArc(rect, 270f, 90f);
@@ -161,7 +161,7 @@ namespace ValraLin.Data
           path.AddLine(rect.X, rect.Y, rect.X + rect.Width, rect.Y);
           path.AddLine(rect.X + rect.Width, rect.Y + rect.Height, rect.X + rect.Width, rect.Y);
         }
-        rect.Y = rectangle.Bottom - num1;
+        rect.Y = rectangle.Bottom - diameter;
         if ((8 & (int) filter) == 8)
         {
           path.AddArc(rect, 0.0f, 90f);
@@ -522,15 +522,15 @@ namespace ValraLin.Data
       if (x < Decimal.Zero)
         throw new OverflowException("Cannot calculate square root from a negative number");
       Decimal d = (Decimal) Math.Sqrt((double) x);
-      Decimal num;
+      Decimal previous;
       do
       {
-        num = d;
-        if (num == 0.0M)
+        previous = d;
+        if (previous == 0.0M)
           return Decimal.Zero;
-        d = (num + x / num) / 2M;
+        d = (previous + x / previous) / 2M;
       }
-      while (Math.Abs(num - d) > epsilon);
+      while (Math.Abs(previous - d) > epsilon);
       return d;
     }
 
@@ -612,16 +612,16 @@ namespace ValraLin.Data
         return 1;
       if (exponent == 1)
         return num;
-      // After this loop num1 is the exponent's bit length, and the leading 1 sits in the sign bit.
+      // After this loop bitLength is the exponent's bit length, and the leading 1 sits in the sign bit.
       // Each later shift then exposes the next bit as the sign. Overflow wraps. For example, 3 to
       // the 5th goes 3, 9, 81 x 3 = 243.
-      int num1 = 31;
+      int bitLength = 31;
       while ((exponent <<= 1) >= 0)
-        --num1;
-      int num2 = num;
-      while (--num1 > 0)
-        num2 = num2 * num2 * ((exponent <<= 1) < 0 ? num : 1);
-      return num2;
+        --bitLength;
+      int result = num;
+      while (--bitLength > 0)
+        result = result * result * ((exponent <<= 1) < 0 ? num : 1);
+      return result;
     }
 
     public static DbParameter AddParameter(
@@ -682,10 +682,10 @@ namespace ValraLin.Data
 
     public static string Left(this string input, int length)
     {
-      string str = input;
+      string result = input;
       if (input != null && input.Length > length)
-        str = input.Substring(0, length);
-      return str;
+        result = input.Substring(0, length);
+      return result;
     }
 
     /// <summary>
@@ -729,15 +729,15 @@ namespace ValraLin.Data
 
     public static string Initials(this string source)
     {
-      string str = string.Empty;
+      string initials = string.Empty;
       // Commas, periods and quotes are removed first, and empty pieces from repeated spaces are
       // skipped: "red, green" gives "rg".
-      foreach (string text in source.Replace(",", "").Replace(".", "").Replace("'", "").Replace("\"", "").Split(' '))
+      foreach (string word in source.Replace(",", "").Replace(".", "").Replace("'", "").Replace("\"", "").Split(' '))
       {
-        if (text != string.Empty)
-          str += text[0].ToString();
+        if (word != string.Empty)
+          initials += word[0].ToString();
       }
-      return str;
+      return initials;
     }
 
     public static bool Empty(this string source)
@@ -760,13 +760,13 @@ namespace ValraLin.Data
     public static string IndefiniteArticle(this string source)
     {
       Match match = Regex.Match(source, "\\w+");
-      string str;
+      string word;
       if (match.Success)
-        str = match.Groups[0].Value;
+        word = match.Groups[0].Value;
       else
         return "an";
-      string lower = str.ToLower();
-      foreach (string str1 in new string[4]
+      string lower = word.ToLower();
+      foreach (string prefix in new string[4]
       {
         "euler",
         "heir",
@@ -774,14 +774,14 @@ namespace ValraLin.Data
         "hono"
       })
       {
-        if (lower.StartsWith(str1))
+        if (lower.StartsWith(prefix))
           return "an";
       }
       if (lower.StartsWith("hour") && !lower.StartsWith("houri"))
         return "an";
       // Letters whose spoken names begin with a vowel sound. Used for single letters and all-caps
       // words.
-      char[] anyOf1 = new char[12]
+      char[] vowelSoundLetters = new char[12]
       {
         'a',
         'e',
@@ -797,12 +797,12 @@ namespace ValraLin.Data
         'x'
       };
       if (lower.Length == 1)
-        return lower.IndexOfAny(anyOf1) == 0 ? "an" : "a";
+        return lower.IndexOfAny(vowelSoundLetters) == 0 ? "an" : "a";
       // This case-sensitive match runs on the original text, so it applies only where capitals
       // appear.
-      if (Regex.Match(str, "(?!FJO|[HLMNS]Y.|RY[EO]|SQU|(F[LR]?|[HL]|MN?|N|RH?|S[CHKLMNPTVW]?|X(YL)?)[AEIOU])[FHLMNRSX][A-Z]").Success)
+      if (Regex.Match(word, "(?!FJO|[HLMNS]Y.|RY[EO]|SQU|(F[LR]?|[HL]|MN?|N|RH?|S[CHKLMNPTVW]?|X(YL)?)[AEIOU])[FHLMNRSX][A-Z]").Success)
         return "an";
-      foreach (string input in new string[4]
+      foreach (string pattern in new string[4]
       {
         "^e[uw]",
         "^onc?e\\b",
@@ -810,13 +810,13 @@ namespace ValraLin.Data
         "^u[bcfhjkqrst][aeiou]"
       })
       {
-        if (Regex.IsMatch(lower, input))
+        if (Regex.IsMatch(lower, pattern))
           return "a";
       }
-      if (Regex.IsMatch(str, "^U[NK][AIEO]"))
+      if (Regex.IsMatch(word, "^U[NK][AIEO]"))
         return "a";
-      if (str == str.ToUpper())
-        return lower.IndexOfAny(anyOf1) == 0 ? "an" : "a";
+      if (word == word.ToUpper())
+        return lower.IndexOfAny(vowelSoundLetters) == 0 ? "an" : "a";
       if (lower.IndexOfAny(new char[5]
       {
         'a',
@@ -837,26 +837,26 @@ namespace ValraLin.Data
     {
       int length1 = s.Length;
       int length2 = t.Length;
-      int[,] numArray = new int[length1 + 1, length2 + 1];
+      int[,] distances = new int[length1 + 1, length2 + 1];
       if (length1 == 0)
         return length2;
       if (length2 == 0)
         return length1;
       int index1 = 0;
       while (index1 <= length1)
-        numArray[index1, 0] = index1++;
+        distances[index1, 0] = index1++;
       int index2 = 0;
       while (index2 <= length2)
-        numArray[0, index2] = index2++;
+        distances[0, index2] = index2++;
       for (int index3 = 1; index3 <= length1; ++index3)
       {
         for (int index4 = 1; index4 <= length2; ++index4)
         {
-          int num = t[index4 - 1] != s[index3 - 1] ? 1 : 0;
-          numArray[index3, index4] = Math.Min(Math.Min(numArray[index3 - 1, index4] + 1, numArray[index3, index4 - 1] + 1), numArray[index3 - 1, index4 - 1] + num);
+          int cost = t[index4 - 1] != s[index3 - 1] ? 1 : 0;
+          distances[index3, index4] = Math.Min(Math.Min(distances[index3 - 1, index4] + 1, distances[index3, index4 - 1] + 1), distances[index3 - 1, index4 - 1] + cost);
         }
       }
-      return numArray[length1, length2];
+      return distances[length1, length2];
     }
 
     /// <summary>
