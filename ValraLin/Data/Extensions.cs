@@ -485,14 +485,14 @@ namespace ValraLin.Data
     private static Duration DifferenceYearMonthDay(DateTime from, DateTime to)
     {
       Duration duration = new Duration();
-      DateTime dateTime = from;
-      while (dateTime.AddYears(duration.Years + 1) <= to)
+      DateTime start = from;
+      while (start.AddYears(duration.Years + 1) <= to)
         ++duration.Years;
-      DateTime dateTime1 = dateTime.AddYears(duration.Years);
-      while (dateTime1.AddMonths(duration.Months + 1) <= to)
+      DateTime afterYears = start.AddYears(duration.Years);
+      while (afterYears.AddMonths(duration.Months + 1) <= to)
         ++duration.Months;
-      DateTime dateTime2 = dateTime1.AddMonths(duration.Months);
-      duration.Days = (to - dateTime2).Days;
+      DateTime afterMonths = afterYears.AddMonths(duration.Months);
+      duration.Days = (to - afterMonths).Days;
       return duration;
     }
 

@@ -8,16 +8,16 @@ namespace ValraLin.Data
   {
     public static string Unsecure(this SecureString value)
     {
-      IntPtr num = IntPtr.Zero;
+      IntPtr unmanagedCopy = IntPtr.Zero;
       try
       {
-        num = Marshal.SecureStringToGlobalAllocUnicode(value);
-        return Marshal.PtrToStringUni(num);
+        unmanagedCopy = Marshal.SecureStringToGlobalAllocUnicode(value);
+        return Marshal.PtrToStringUni(unmanagedCopy);
       }
       finally
       {
         // The unmanaged copy is zeroed before it is freed. The returned managed string remains.
-        Marshal.ZeroFreeGlobalAllocUnicode(num);
+        Marshal.ZeroFreeGlobalAllocUnicode(unmanagedCopy);
       }
     }
   }
