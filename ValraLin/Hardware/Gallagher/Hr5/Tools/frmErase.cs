@@ -96,7 +96,7 @@ namespace ValraLin.Hardware.Gallagher.Hr5.Tools
             {
                 // This handler is raised on the worker thread, so Status must accept updates from
                 // outside the UI thread.
-                c.ReaderStatusChanged += (sndr, str) => { Status = str.Message; };
+                c.ReaderStatusChanged += (sndr, args) => { Status = args.Message; };
                 // Traits are erased only when sessions, animals and traits are all checked, so a
                 // stale traits tick stays ignored while pnlTraits is hidden.
                 if (!c.Delete(chkDeleteSessions.Checked, chkDeleteAnimals.Checked, chkDeleteSessions.Checked && chkDeleteAnimals.Checked && chkDeleteTraits.Checked, out var error))

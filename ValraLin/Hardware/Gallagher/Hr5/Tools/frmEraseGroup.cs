@@ -100,7 +100,7 @@ namespace ValraLin.Hardware.Gallagher.Hr5.Tools
             {
                 // The lambda is attached before DeleteSession so the reader's progress messages
                 // reach Status while the erase runs.
-                c.ReaderStatusChanged += (sndr, str) => Status = str.Message;
+                c.ReaderStatusChanged += (sndr, args) => Status = args.Message;
                 c.DeleteSession(this.sessionId);
             }
         }

@@ -89,7 +89,7 @@ namespace ValraLin.Hardware.Gallagher.Hr5.Tools.DraftList
             using (var connect = new Connection())
             {
                 // Hook up status update
-                connect.ReaderStatusChanged += (sndr, str) => { Status = str.Message; };
+                connect.ReaderStatusChanged += (sndr, args) => { Status = args.Message; };
 
                 // Runs on the worker thread, so the status handler above is raised off the UI
                 // thread.
@@ -161,7 +161,7 @@ namespace ValraLin.Hardware.Gallagher.Hr5.Tools.DraftList
             using (var connect = new Connection())
             {
                 // Hook up status update
-                connect.ReaderStatusChanged += (sndr, str) => { Status = str.Message; };
+                connect.ReaderStatusChanged += (sndr, args) => { Status = args.Message; };
 
                 // The payload's shape is the same for both calls; only the reader operation
                 // differs.
