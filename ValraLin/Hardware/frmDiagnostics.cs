@@ -41,10 +41,10 @@ namespace ValraLin.Hardware
 
             replacements = new Dictionary<string, string>
             {
-                { "{STX}", '\x02'.ToString() },
-                { "{ETX}", '\x03'.ToString() },
-                { "{ENQ}", '\x05'.ToString() },
-                { "{ACK}", '\x06'.ToString() },
+                { "{STX}", Ascii.STX.ToString() },
+                { "{ETX}", Ascii.ETX.ToString() },
+                { "{ENQ}", Ascii.ENQ.ToString() },
+                { "{ACK}", Ascii.ACK.ToString() },
                 { "{CR}", '\r'.ToString() },
                 { "{LF}", '\n'.ToString() },
                 { "{ENL}", Environment.NewLine },
@@ -166,22 +166,22 @@ namespace ValraLin.Hardware
         {
             // The button inserts the raw character, which is sent unchanged; typing "{STX}" has
             // the same effect after replacement.
-            txtCommand.AppendText('\x02'.ToString());
+            txtCommand.AppendText(Ascii.STX.ToString());
         }
 
         private void btnEtx_Click(object sender, EventArgs e)
         {
-            txtCommand.AppendText('\x03'.ToString());
+            txtCommand.AppendText(Ascii.ETX.ToString());
         }
 
         private void btnEnq_Click(object sender, EventArgs e)
         {
-            txtCommand.AppendText('\x05'.ToString());
+            txtCommand.AppendText(Ascii.ENQ.ToString());
         }
 
         private void btnAck_Click(object sender, EventArgs e)
         {
-            txtCommand.AppendText('\x06'.ToString());
+            txtCommand.AppendText(Ascii.ACK.ToString());
         }
 
         private void btnCr_Click(object sender, EventArgs e)

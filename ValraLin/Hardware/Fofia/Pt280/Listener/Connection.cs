@@ -14,7 +14,7 @@ namespace ValraLin.Hardware.Fofia.Pt280.Listener
 
         private StringBuilder buffer;
         
-        private readonly string newLine = new string(new char[] { (char)0x0D, (char)0x0A });
+        private readonly string newLine = new string(new char[] { Ascii.CR, Ascii.LF });
         
         public override bool IsOpen => sport?.IsOpen ?? false;
 
@@ -93,7 +93,7 @@ namespace ValraLin.Hardware.Fofia.Pt280.Listener
                 char c = s[i];
                 // The read is handled when its CR arrives, before the CR itself is added to the
                 // buffer.
-                if (c.Equals((char)0x0D)) //End of read...
+                if (c.Equals(Ascii.CR)) //End of read...
                 {
                     ReportTagRead();
                 }

@@ -52,13 +52,13 @@ namespace ValraLin.Hardware.Tagie.Tagie1.Reader
                         string tmp = sport.Read(sport.Available);
                         input.Append(tmp);
                         if (tmp.EndsWith(Environment.NewLine))
-                            sport.Write('\u0006'.ToString());     // ASCII ACK
+                            sport.Write(Ascii.ACK.ToString());     // ASCII ACK
                     };
 
                     sport.Open();
 
                     // ENQ asks the device to start sending its stored readings.
-                    sport.Write((byte)5); // ASCII ENQ
+                    sport.Write(Ascii.ENQ_BYTE); // ASCII ENQ
                     
                     /*
                      * Wait until the device sends ETX. If no new data arrives between two polls,
@@ -71,7 +71,7 @@ namespace ValraLin.Hardware.Tagie.Tagie1.Reader
                     // length starts at -1.
                     while (true)
                     {
-                        if (input.ToString().EndsWith(new string('\u0003', 1)))                            
+                        if (input.ToString().EndsWith(new string(Ascii.ETX, 1)))                            
                             break;
 
                         if (length == input.Length)
@@ -112,12 +112,12 @@ namespace ValraLin.Hardware.Tagie.Tagie1.Reader
                         string tmp = sport.Read(sport.Available);
                         input.Append(tmp);
                         if (tmp.EndsWith(Environment.NewLine))
-                            sport.Write('\u0006'.ToString());     // ASCII ACK
+                            sport.Write(Ascii.ACK.ToString());     // ASCII ACK
                     };
 
-                    sport.Write('\u0002'.ToString());      // ASCII STX
+                    sport.Write(Ascii.STX.ToString());      // ASCII STX
                     sport.Write("017,C,0001,034");  // Erase the memory on the device.
-                    sport.Write('\u0003'.ToString());      // ASCII ETX
+                    sport.Write(Ascii.ETX.ToString());      // ASCII ETX
                                                                                                                                 
                     // Success is reported as soon as the command has been written; no reply from
                     // the device is awaited.

@@ -245,7 +245,7 @@ namespace ValraLin.Hardware.Tagie.Tagie2.Reader
 
             // line is filled only by sport_DataAvailable on the port's event thread. This loop
             // just waits until the reply ends with ETX.
-            while (!line.EndsWith(new string((char)3, 1)))
+            while (!line.EndsWith(new string(Ascii.ETX, 1)))
             {
                 System.Threading.Thread.Sleep(3);
 
@@ -289,7 +289,7 @@ namespace ValraLin.Hardware.Tagie.Tagie2.Reader
 
                 int elapsed = 0;
 
-                while (!line.EndsWith(new string((char)3, 1)))
+                while (!line.EndsWith(new string(Ascii.ETX, 1)))
                 {
                     System.Threading.Thread.Sleep(3);
 
@@ -306,7 +306,7 @@ namespace ValraLin.Hardware.Tagie.Tagie2.Reader
 
                 string[] parts = line.Split(',');
 
-                for (int x = 6; parts.Length >= x + 1 && parts[x + 1] != new string((char)3, 1); x += 2)
+                for (int x = 6; parts.Length >= x + 1 && parts[x + 1] != new string(Ascii.ETX, 1); x += 2)
                 {
                     int id = Convert.ToInt32(parts[x]);
                     string name = parts[x + 1];
@@ -329,7 +329,7 @@ namespace ValraLin.Hardware.Tagie.Tagie2.Reader
 
             int elapsed = 0;
 
-            while (!line.EndsWith(new string((char)3, 1)))
+            while (!line.EndsWith(new string(Ascii.ETX, 1)))
             {
                 System.Threading.Thread.Sleep(3);
 
@@ -357,7 +357,7 @@ namespace ValraLin.Hardware.Tagie.Tagie2.Reader
 
                 int elapsed = 0;
 
-                while (!line.EndsWith(new string((char)3, 1)))
+                while (!line.EndsWith(new string(Ascii.ETX, 1)))
                 {
                     System.Threading.Thread.Sleep(3);
 
@@ -377,7 +377,7 @@ namespace ValraLin.Hardware.Tagie.Tagie2.Reader
 
                 int elapsed = 0;
 
-                while (!line.EndsWith(new string((char)3, 1)))
+                while (!line.EndsWith(new string(Ascii.ETX, 1)))
                 {
                     System.Threading.Thread.Sleep(3);
 
@@ -401,7 +401,7 @@ namespace ValraLin.Hardware.Tagie.Tagie2.Reader
 
             int elapsed = 0;
 
-            while (!line.EndsWith(new string((char)3, 1)))
+            while (!line.EndsWith(new string(Ascii.ETX, 1)))
             {
                 System.Threading.Thread.Sleep(3);
 
