@@ -9,8 +9,7 @@ namespace ValraLin.Data.Cryptology
         public static string CreateHashcode(string str)
         {
             var data = new SHA1Managed().ComputeHash(System.Text.Encoding.UTF8.GetBytes(str));
-            var hashcode = string.Concat(data.Select(b => b.ToString("X2")));
-            return hashcode;
+            return string.Concat(data.Select(b => b.ToString("X2")));
         }
     }
 }
