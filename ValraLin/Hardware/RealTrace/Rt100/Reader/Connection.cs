@@ -73,7 +73,7 @@ namespace ValraLin.Hardware.RealTrace.Rt100.Reader
                 // Needs lines of at least 31 characters, or Substring throws. Example: "123" at
                 // 15–17 and " 456789" at 19–30 give "123" + "000000456789" = "123000000456789".
                 item.Eid = $"{ line.Substring(15, 3) }{ line.Substring(19, 12).Trim().PadLeft(12, '0') }";
-                item.Reader = (int)Data.Hardware.Enums.HardwareDevice.RealTraceRt100;
+                item.Reader = Data.Hardware.Enums.HardwareDevice.RealTraceRt100;
                 item.Group = "RT100";
                 
 
