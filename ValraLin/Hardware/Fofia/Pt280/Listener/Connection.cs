@@ -49,33 +49,33 @@ namespace ValraLin.Hardware.Fofia.Pt280.Listener
                 //eartag probably being read or an invalid read
                 return;
             }
-            string s1 = s.Split('=')[1]; //Remove read trigger
+            string hex = s.Split('=')[1]; //Remove read trigger
             
-            if (s1.Length < 16)
+            if (hex.Length < 16)
             {
                 //single read or invalid read
                 buffer.Clear();
                 return;
             }
             
-            string s2 = String.Empty;
+            string reordered = String.Empty;
             // Only the first 16 hex characters are used. Swapping each pair and then reversing
             // turns "0123456789ABCDEF" into "EFCDAB8967452301".
             for (int i = 0; i < 16; i += 2) //Switch nibbles around
             {
-                s2 += s1[i + 1];
-                s2 += s1[i];
+                reordered += hex[i + 1];
+                reordered += hex[i];
             }
 
-            s2 = new string(s2.Reverse().ToArray());
+            reordered = new string(reordered.Reverse().ToArray());
             try
             {
                 // Each hex digit becomes 4 bits, giving 64 bits. Bits 16 to 25 are read as the
                 // country and bits 26 to 63 as the national number, padded to 12 digits.
-                string b32 = string.Join(string.Empty,
-                    s2.Select(c => Convert.ToString((Convert.ToInt32(c.ToString(), 16)), 2).PadLeft(4, '0')));
+                string bits = string.Join(string.Empty,
+                    reordered.Select(c => Convert.ToString((Convert.ToInt32(c.ToString(), 16)), 2).PadLeft(4, '0')));
                  
-                OnTagRead(new ListenerReadEventArgs {Eartag = TagParser.ParseTag(Convert.ToInt32(b32.Substring(16, 10), 2).ToString() + Convert.ToInt64(b32.Substring(26, 38), 2).ToString().PadLeft(12, '0')).ChipNumber });
+                OnTagRead(new ListenerReadEventArgs {Eartag = TagParser.ParseTag(Convert.ToInt32(bits.Substring(16, 10), 2).ToString() + Convert.ToInt64(bits.Substring(26, 38), 2).ToString().PadLeft(12, '0')).ChipNumber });
             }
             catch
             {
