@@ -153,7 +153,7 @@ namespace DeviceSDK
             if (rsp.ErrorCode != 0) { m_iErrorCode = rsp.ErrorCode; return false; }
             // A short reply throws DeviceException(529) rather than returning false. Only a device
             // error code takes the false path.
-            if (rsp.ParamsLen < 6) throw new DeviceException(529);
+            if (rsp.ParamsLen < 6) throw new DeviceException(DeviceException.ERRCODE_PROTOCOL_RSP);
             Array.Copy(rsp.Params, 0, oUID, 0, 6);
             return true;
         }
@@ -231,7 +231,7 @@ namespace DeviceSDK
 
             Response rsp = m_oDevice.ExecuteCmd(cmd);
             if (rsp.ErrorCode != 0) { m_iErrorCode = rsp.ErrorCode; return null; }
-            if (rsp.ParamsLen < 6) throw new DeviceException(529);
+            if (rsp.ParamsLen < 6) throw new DeviceException(DeviceException.ERRCODE_PROTOCOL_RSP);
             byte[] uid = new byte[6];
             Array.Copy(rsp.Params, uid, 6);
             return uid;
@@ -252,7 +252,7 @@ namespace DeviceSDK
 
             Response rsp = m_oDevice.ExecuteCmd(cmd);
             if (rsp.ErrorCode != 0) { m_iErrorCode = rsp.ErrorCode; return null; }
-            if (rsp.ParamsLen < 6) throw new DeviceException(529);
+            if (rsp.ParamsLen < 6) throw new DeviceException(DeviceException.ERRCODE_PROTOCOL_RSP);
             byte[] uid = new byte[6];
             Array.Copy(rsp.Params, uid, 6);
             return uid;
@@ -390,7 +390,7 @@ namespace DeviceSDK
             // From 1 to 8 blocks are read per call. Any other count throws DeviceException(544)
             // before anything is sent.
             if (nBlockCount == 0 || nBlockCount > 8)
-                throw new DeviceException(544);
+                throw new DeviceException(DeviceException.ERRCODE_FUNCTION_PARAM);
             Command cmd = new Command(17, 4, 12);
             cmd.Params[0] = 0;
             cmd.Params[1] = 0xE8;
@@ -407,7 +407,7 @@ namespace DeviceSDK
             if (rsp.ErrorCode != 0) { m_iErrorCode = rsp.ErrorCode; return false; }
             // The reply must carry 4 bytes per block. For example, 3 blocks need 12 bytes, or 529
             // is thrown.
-            if (rsp.ParamsLen < nBlockCount * 4) throw new DeviceException(529);
+            if (rsp.ParamsLen < nBlockCount * 4) throw new DeviceException(DeviceException.ERRCODE_PROTOCOL_RSP);
             // oDataBuff needs room for nIndex + nBlockCount * 4 bytes. For example, index 4 with 3
             // blocks needs 16.
             Array.Copy(rsp.Params, 0, oDataBuff, nIndex, nBlockCount * 4);

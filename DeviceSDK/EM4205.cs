@@ -311,7 +311,7 @@ namespace DeviceSDK
             // instead of returning false, so callers must handle both outcomes.
             if (oRes.ParamsLen < 4)
             {
-                throw new DeviceException(529);
+                throw new DeviceException(DeviceException.ERRCODE_PROTOCOL_RSP);
             }
             // DataBuff must have room for four bytes starting at nIndex.
             Array.Copy(oRes.Params, 0, DataBuff, nIndex, 4);
@@ -339,7 +339,7 @@ namespace DeviceSDK
             }
             if (oRes.ParamsLen < 4)
             {
-                throw new DeviceException(529);
+                throw new DeviceException(DeviceException.ERRCODE_PROTOCOL_RSP);
             }
             // Reply bytes are read little-endian, so [0x8F,0x00,0x02,0x00] gives 0x2008F.
             val = oRes.Params[0] + oRes.Params[1] * 0x100u + oRes.Params[2] * 0x10000u + oRes.Params[3] * 0x1000000u;

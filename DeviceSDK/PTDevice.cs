@@ -153,7 +153,7 @@ namespace DeviceSDK
         {
             if (iCount <= 0)
             {
-                throw new DeviceException(544);
+                throw new DeviceException(DeviceException.ERRCODE_FUNCTION_PARAM);
             }
             _ClearRecords(iCount);
         }

@@ -65,7 +65,7 @@ namespace DeviceSDK
             if (oResp.ParamsLen < 8)
             {
                 // ICC Protocol Error [529]
-                throw new DeviceException(529);
+                throw new DeviceException(DeviceException.ERRCODE_PROTOCOL_RSP);
             }
 
             var oUID = new byte[8];
@@ -209,7 +209,7 @@ namespace DeviceSDK
             if (nBlockCount == 0 || nBlockCount > 4)
             {
                 // Parameter Error [544]
-                throw new DeviceException(544);
+                throw new DeviceException(DeviceException.ERRCODE_FUNCTION_PARAM);
             }
 
             var oCmd = new Command(17, 4, 8);
@@ -234,7 +234,7 @@ namespace DeviceSDK
             if (oResp.ParamsLen < nBlockCount*4)
             {
                 // ICC Protocol Error [529]
-                throw new DeviceException(529);
+                throw new DeviceException(DeviceException.ERRCODE_PROTOCOL_RSP);
             }
 
             Array.Copy(oResp.Params, 0, oDataBuff, nIndex, nBlockCount*4);
@@ -259,7 +259,7 @@ namespace DeviceSDK
             if (nBlockCount == 0 || nBlockCount > 4)
             {
                 // Parameter Error [544]
-                throw new DeviceException(544);
+                throw new DeviceException(DeviceException.ERRCODE_FUNCTION_PARAM);
             }
 
             var oCmd = new Command(17, 4, 12);
@@ -289,7 +289,7 @@ namespace DeviceSDK
             if (oResp.ParamsLen < nBlockCount*4)
             {
                 // ICC Protocol Error [529]
-                throw new DeviceException(529);
+                throw new DeviceException(DeviceException.ERRCODE_PROTOCOL_RSP);
             }
 
             Array.Copy(oResp.Params, 0, oDataBuff, nDataIndex, nBlockCount*4);
@@ -330,7 +330,7 @@ namespace DeviceSDK
             if (oResp.ParamsLen < 4)
             {
                 // ICC Protocol Error [529]
-                throw new DeviceException(529);
+                throw new DeviceException(DeviceException.ERRCODE_PROTOCOL_RSP);
             }
 
             Array.Copy(oResp.Params, 0, oStateBuff, nIndex, 4);
@@ -373,7 +373,7 @@ namespace DeviceSDK
             if (oResp.ParamsLen < 16)
             {
                 // ICC Protocol Error [529]
-                throw new DeviceException(529);
+                throw new DeviceException(DeviceException.ERRCODE_PROTOCOL_RSP);
             }
 
             Array.Copy(oResp.Params, 0, val, 0, 16);

@@ -51,7 +51,7 @@ namespace DeviceSDK
             }
             if (oRes.Params == null)
             {
-                throw new DeviceException(529);
+                throw new DeviceException(DeviceException.ERRCODE_PROTOCOL_RSP);
             }
             // Format 0x40 needs 2 header bytes, 8 AID bytes and 3 trailer bytes, so at least 13
             // bytes.
@@ -59,7 +59,7 @@ namespace DeviceSDK
             {
                 if(oRes.ParamsLen< 13)
                 {
-                    throw new DeviceException(529);
+                    throw new DeviceException(DeviceException.ERRCODE_PROTOCOL_RSP);
                 }
                 ISO11784 oFdx = new ISO11784();
                 // The AID is read little-endian from offsets 2..9.
@@ -74,12 +74,12 @@ namespace DeviceSDK
                 // Format 0x20 needs 2 header bytes plus the 5 ID64 bytes, so at least 7.
                 if (oRes.ParamsLen < 7)
                 {
-                    throw new DeviceException(529);
+                    throw new DeviceException(DeviceException.ERRCODE_PROTOCOL_RSP);
                 }
                 return new ID64(oRes.Params, 2);
             }
             // Any other format byte is treated as a malformed reply.
-            throw new DeviceException(529);
+            throw new DeviceException(DeviceException.ERRCODE_PROTOCOL_RSP);
         }
         /// <summary>
         /// read Id64
@@ -100,7 +100,7 @@ namespace DeviceSDK
             // The ID64 payload is the 5 bytes at offset 0, with no format byte in front.
             if (oRes.ParamsLen< 5)
             {
-                throw new DeviceException(529);
+                throw new DeviceException(DeviceException.ERRCODE_PROTOCOL_RSP);
             }
             return new ID64(oRes.Params, 0);
         }
@@ -123,7 +123,7 @@ namespace DeviceSDK
             // The reply is 8 little-endian AID bytes followed by 3 trailer bytes.
             if (oRes.ParamsLen < 11)
             {
-                throw new DeviceException(529);
+                throw new DeviceException(DeviceException.ERRCODE_PROTOCOL_RSP);
             }
             ISO11784 oFdx = new ISO11784();
             oFdx.AID = BitConverter.ToUInt64(oRes.Params, 0);
@@ -151,7 +151,7 @@ namespace DeviceSDK
             // Same 11-byte layout as ReadAID: 8 AID bytes then 3 trailer bytes.
             if (oRes.ParamsLen < 11)
             {
-                throw new DeviceException(529);
+                throw new DeviceException(DeviceException.ERRCODE_PROTOCOL_RSP);
             }
             ISO11784 oHdx = new ISO11784();
             oHdx.AID = BitConverter.ToUInt64(oRes.Params, 0);
@@ -180,7 +180,7 @@ namespace DeviceSDK
             // FDXM.ParseFDXM.
             if (oRes.ParamsLen < 11)
             {
-                throw new DeviceException(529);
+                throw new DeviceException(DeviceException.ERRCODE_PROTOCOL_RSP);
             }
             FDXM oFdxm = FDXM.ParseFDXM(oRes.Params,true);
             return oFdxm;
