@@ -703,8 +703,7 @@ namespace DeviceSDK
         private byte[] GetMD5(byte[] uid)
         {
             MD5CryptoServiceProvider MD5 = new MD5CryptoServiceProvider();
-            byte[] md5hash = MD5.ComputeHash(uid);
-            return md5hash;
+            return MD5.ComputeHash(uid);
         }
 
         public bool CheckFDXB(ISO11784 oIsoData, bool bConfig) { return CheckFDXB(oIsoData, bConfig, null); }

@@ -548,8 +548,7 @@ namespace DeviceSDK
                     // 10,000,000 ticks make one second, so 86400 gives one day after the start of
                     // 2000. The result has DateTimeKind.Unspecified.
                     long iTime = Miscellaneous.Assistant.ToUInt32(m_oRaws, 0, true);
-                    DateTime oTime = new DateTime(2000, 1, 1) + new TimeSpan(10000000L * iTime);
-                    return oTime;
+                    return new DateTime(2000, 1, 1) + new TimeSpan(10000000L * iTime);
                 }
             }
 

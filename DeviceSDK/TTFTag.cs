@@ -182,8 +182,7 @@ namespace DeviceSDK
             {
                 throw new DeviceException(DeviceException.ERRCODE_PROTOCOL_RSP);
             }
-            FDXM oFdxm = FDXM.ParseFDXM(oRes.Params,true);
-            return oFdxm;
+            return FDXM.ParseFDXM(oRes.Params,true);
         }
         #endregion
     }

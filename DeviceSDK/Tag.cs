@@ -324,8 +324,7 @@ namespace DeviceSDK
             long iNational;
             iCountry = short.Parse(strId.Substring(0, 3));
             iNational = long.Parse(strId.Substring(3, 12));
-            ISO11784 oNational = new ISO11784(iCountry, iNational);
-            return oNational;
+            return new ISO11784(iCountry, iNational);
         }
         /// <summary>
         /// Gets the trailer.
@@ -843,8 +842,7 @@ namespace DeviceSDK
                     return null;
                 }
             }
-            ID64 ss = new ID64(baCode, 0);
-            return ss;
+            return new ID64(baCode, 0);
         }
         #endregion
     }
