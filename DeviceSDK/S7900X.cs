@@ -977,19 +977,18 @@ namespace DeviceSDK
         public bool SetConfig(uint nFlag, bool bSet)
         {
             var oReadBuff = new byte[4];
-            var flag = nFlag;
 
             if (!ReadBlocks(31, 1, oReadBuff, 0)) return false;
 
             if (bSet)
             {
-                oReadBuff[2] |= (byte)(flag / 65536);
-                oReadBuff[3] |= (byte)(flag / 16777216);
+                oReadBuff[2] |= (byte)(nFlag / 65536);
+                oReadBuff[3] |= (byte)(nFlag / 16777216);
             }
             else
             {
-                oReadBuff[2] &= (byte)~(flag / 65536);
-                oReadBuff[3] &= (byte)~(flag / 16777216);
+                oReadBuff[2] &= (byte)~(nFlag / 65536);
+                oReadBuff[3] &= (byte)~(nFlag / 16777216);
             }
             return WriteBlock(31, oReadBuff, 0);
         }
