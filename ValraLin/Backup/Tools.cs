@@ -143,10 +143,10 @@ namespace ValraLin.Backup
 
             using (TextReader reader = File.OpenText(Path.Combine(tempPath, "tagfile.tag")))
             {
-                string item;
-                while ((item = reader.ReadLine()) != null)
+                string line;
+                while ((line = reader.ReadLine()) != null)
                 {
-                    string[] parts = item.Split('|');
+                    string[] parts = line.Split('|');
 
                     string path = Path.Combine(tempPath, parts[0]);
 
@@ -160,12 +160,12 @@ namespace ValraLin.Backup
                         case "COPY":
                             if (Convert.ToBoolean(parts[3]))
                             {
-                                CyvirenIO.CopyDirectory(path, Path.Combine(tags.First(item2 => item2.Tag == parts[1]).Destination, new DirectoryInfo(path).Name), true, true);
+                                CyvirenIO.CopyDirectory(path, Path.Combine(tags.First(tag => tag.Tag == parts[1]).Destination, new DirectoryInfo(path).Name), true, true);
                             }
                             else
                             {
                                 // Copy the files one by one to ensure the correct destination is selected per item.
-                                File.Copy(path, Path.Combine(tags.First(item2 => item2.Tag == parts[1]).Destination, Path.GetFileName(path)), true);
+                                File.Copy(path, Path.Combine(tags.First(tag => tag.Tag == parts[1]).Destination, Path.GetFileName(path)), true);
                             }
                             break;
 
@@ -188,23 +188,23 @@ namespace ValraLin.Backup
 
         public static string CreateWebname()
         {
-            StringBuilder @string = new StringBuilder();
+            StringBuilder webname = new StringBuilder();
             var now = DateTime.Now;
 
-            @string.Append(UserProfile.Instance.Username.Where(item => !Path.GetInvalidFileNameChars().Contains(item)).ToArray());
-            @string.Append(" ");
-            @string.Append(UserProfile.Instance.Name.Where(item => !Path.GetInvalidFileNameChars().Contains(item)).ToArray());
-            @string.Append(" ");
-            @string.Append(now.Year.ToString("0000"));
-            @string.Append(now.Month.ToString("00"));
-            @string.Append(now.Day.ToString("00"));
-            @string.Append("T");
-            @string.Append(now.Hour.ToString("00"));
-            @string.Append(now.Minute.ToString("00"));
-            @string.Append(now.Millisecond.ToString("000"));
-            @string.Append(".zip");
+            webname.Append(UserProfile.Instance.Username.Where(item => !Path.GetInvalidFileNameChars().Contains(item)).ToArray());
+            webname.Append(" ");
+            webname.Append(UserProfile.Instance.Name.Where(item => !Path.GetInvalidFileNameChars().Contains(item)).ToArray());
+            webname.Append(" ");
+            webname.Append(now.Year.ToString("0000"));
+            webname.Append(now.Month.ToString("00"));
+            webname.Append(now.Day.ToString("00"));
+            webname.Append("T");
+            webname.Append(now.Hour.ToString("00"));
+            webname.Append(now.Minute.ToString("00"));
+            webname.Append(now.Millisecond.ToString("000"));
+            webname.Append(".zip");
 
-            return @string.ToString().Trim();
+            return webname.ToString().Trim();
         }
     }
 }
