@@ -23,23 +23,23 @@ namespace ValraLin.Grid.DataFilters
             switch (conversionArgs.Direction)
             {
                 case ConversionDirection.OwnerToEditor:
-                    string nullable = (string)conversionArgs.Value;
-                    if (nullable == replacementText)
+                    string text = (string)conversionArgs.Value;
+                    if (text == replacementText)
                     {
                         return -1M;
                     }
                     // Only a leading '£' is removed before parsing; any other symbol or separator
                     // the format adds makes the conversion throw.
-                    return System.Convert.ToDecimal(nullable.TrimStart('£'));
+                    return System.Convert.ToDecimal(text.TrimStart('£'));
                 case ConversionDirection.EditorToOwner:
                     conversionArgs.Handled = true;
-                    decimal nullable2 = (decimal)conversionArgs.Value;
-                    if (nullable2 == -1M)
+                    decimal number = (decimal)conversionArgs.Value;
+                    if (number == -1M)
                     {
                         return replacementText;
                     }
 
-                    return nullable2.ToString(Format);
+                    return number.ToString(Format);
                 default:
                     throw new ApplicationException("Invalid value passed.");
             }

@@ -24,22 +24,22 @@ namespace ValraLin.Grid.DataFilters
             switch (conversionArgs.Direction)
             {
                 case ConversionDirection.OwnerToEditor:
-                    string nullable = (string)conversionArgs.Value;
-                    if (nullable == replacementText)
+                    string text = (string)conversionArgs.Value;
+                    if (text == replacementText)
                     {
                         // This returns a boxed decimal zero.
                         return 0m;
                     }
                     // '£' is removed from both ends before parsing.
-                    return System.Convert.ToDecimal(nullable.Trim('£'));
+                    return System.Convert.ToDecimal(text.Trim('£'));
                 case ConversionDirection.EditorToOwner:
                     conversionArgs.Handled = true;
-                    decimal nullable2 = (decimal)conversionArgs.Value;
-                    if (nullable2 == 0)
+                    decimal number = (decimal)conversionArgs.Value;
+                    if (number == 0)
                     {
                         return replacementText;
                     }
-                    return nullable2.ToString(Format);
+                    return number.ToString(Format);
                 default:
                     throw new ApplicationException("Invalid value passed.");
             }
