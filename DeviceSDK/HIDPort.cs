@@ -309,7 +309,7 @@ namespace DeviceSDK
         {
             // Device paths are matched as a case-sensitive substring in lower-case hex,
             // "vid_2008&pid_f10a" for the defaults.
-            string str = string.Format("vid_{0:x4}&pid_{1:x4}", nVid, nPid);
+            string vidPid = string.Format("vid_{0:x4}&pid_{1:x4}", nVid, nPid);
             Guid oHidGuid;
             Win32SDK.HidD_GetHidGuid(out oHidGuid);
             IntPtr hInfoSet = Win32SDK.SetupDiGetClassDevs(ref oHidGuid,
@@ -325,7 +325,7 @@ namespace DeviceSDK
                         deviceIndex++)
                 {
                     string devicePath = GetDevicePath(hInfoSet, ref oInterface);
-                    if (devicePath != null && devicePath.IndexOf(str) >= 0)
+                    if (devicePath != null && devicePath.IndexOf(vidPid) >= 0)
                     {
                         // nPortIndex counts down over matching devices only. A value of 0 or less
                         // returns the first match.
