@@ -41,9 +41,9 @@ namespace ValraLin.Forms
             {
                 throw new InvalidOperationException("Stack empty");
             }
-            FormNavigationItem obj = items[items.Count - 1];
+            FormNavigationItem item = items[items.Count - 1];
             items.RemoveAt(items.Count - 1);
-            return obj;
+            return item;
         }
 
         /// <summary>
