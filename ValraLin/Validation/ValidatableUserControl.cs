@@ -88,7 +88,7 @@ namespace ValraLin.Validation
 		{
 			ValidationList.Add (item);
 
-			if (item.Severity == (int) ValidationSeverity.Error)
+			if (item.Severity == ValidationSeverity.Error)
 			{
 				SetControlStyleName (item.Editor, "ErrorEditor");
 			}
@@ -172,7 +172,7 @@ namespace ValraLin.Validation
 				// Only severities equal to Warning or Error are counted here, while
 				// ValidationCount counts every item, so the two sums match only when no other
 				// severity value is used.
-				return ValidationList.Count (item => item.Severity == (int) ValidationSeverity.Warning);
+				return ValidationList.Count (item => item.Severity == ValidationSeverity.Warning);
 			}
 		}
 
@@ -180,7 +180,7 @@ namespace ValraLin.Validation
 		{
 			get
 			{
-				return ValidationList.Count (item => item.Severity == (int) ValidationSeverity.Error);
+				return ValidationList.Count (item => item.Severity == ValidationSeverity.Error);
 			}
 		}
 

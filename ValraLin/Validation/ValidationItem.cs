@@ -14,7 +14,7 @@ namespace ValraLin.Validation
             Tooltip = String.Empty;
             // A default item counts as a warning, so on its own it never gives its editor the
             // error style.
-            Severity = (int) ValidationSeverity.Warning;
+            Severity = ValidationSeverity.Warning;
             Editor = null;
             Prompt = null;
         }

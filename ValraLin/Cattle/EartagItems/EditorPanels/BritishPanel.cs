@@ -80,24 +80,24 @@ namespace ValraLin.Cattle.EartagItems.EditorPanels {
             var response = new List<ValidationItem>();
 
             if (txtBritishHerd.Text == "000000")
-                response.Add(new ValidationItem($"{fieldName} herd number cannot be all zeros", (int)Severity.Error));
+                response.Add(new ValidationItem($"{fieldName} herd number cannot be all zeros", Severity.Error));
 
             // Blank
-            if (blankSeverity == (int)Severity.Warning && txtBritishHerd.TextLength + txtBritishCheckDigit.TextLength + txtBritishTag.TextLength == 0)
-                response.Add(new ValidationItem($"Please enter {fieldName.DecapitalizeFirstLetter()}", (int)Severity.Warning));
+            if (blankSeverity == Severity.Warning && txtBritishHerd.TextLength + txtBritishCheckDigit.TextLength + txtBritishTag.TextLength == 0)
+                response.Add(new ValidationItem($"Please enter {fieldName.DecapitalizeFirstLetter()}", Severity.Warning));
 
             // With None severity, a fully blank entry is allowed and gets no further
             // checks.
-            if (blankSeverity == (int)Severity.None && txtBritishHerd.TextLength + txtBritishCheckDigit.TextLength + txtBritishTag.TextLength == 0)
+            if (blankSeverity == Severity.None && txtBritishHerd.TextLength + txtBritishCheckDigit.TextLength + txtBritishTag.TextLength == 0)
                 return response;
 
             // Incomplete
             if (txtBritishHerd.TextLength + txtBritishCheckDigit.TextLength + txtBritishTag.TextLength != 12)
-                response.Add(new ValidationItem($"{fieldName} incomplete, it should be 14 characters in length", (int)Severity.Error));
+                response.Add(new ValidationItem($"{fieldName} incomplete, it should be 14 characters in length", Severity.Error));
 
             // Digits only
             if (!Regex.Match(txtBritishHerd.Text + txtBritishCheckDigit.Text + txtBritishTag.Text, "^[0-9]*$").Success)
-                response.Add(new ValidationItem($"{fieldName} must only contain digits 0-9", (int)Severity.Error));
+                response.Add(new ValidationItem($"{fieldName} must only contain digits 0-9", Severity.Error));
 
             // The check digit is compared only when the earlier checks find no problem, so it is
             // never worked out from incomplete or non-numeric input.
@@ -109,7 +109,7 @@ namespace ValraLin.Cattle.EartagItems.EditorPanels {
             var checkDigit = CheckDigit.CalculateBritish(txtBritishHerd.Text, txtBritishTag.Text);
             // The comparison is made as text, so an empty check digit box never matches.
             if (checkDigit.ToString() != txtBritishCheckDigit.Text)
-                response.Add(new ValidationItem($"{fieldName} incorrect check digit, should be {checkDigit}", (int)Severity.Error));
+                response.Add(new ValidationItem($"{fieldName} incorrect check digit, should be {checkDigit}", Severity.Error));
             return response;
         }
 
