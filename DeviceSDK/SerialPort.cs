@@ -220,7 +220,7 @@ namespace DeviceSDK
                     );
             // Frames use 8 data bits, no parity and one stop bit, and the device must use the same
             // settings.
-            dcb.BaudRate = (int)this.m_baudrate;
+            dcb.BaudRate = this.m_baudrate;
             dcb.ByteSize = 8;
             dcb.Parity = (byte)Win32SDK.NOPARITY;
             dcb.StopBits = (byte)Win32SDK.ONESTOPBIT;
