@@ -78,7 +78,7 @@ namespace RalveLia.Sheep.PerformanceItems
                 return;
             }
 
-            using (frmConnect frm = new frmConnect(14))
+            using (frmConnect frm = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.AgridentAwr300))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
@@ -93,7 +93,7 @@ namespace RalveLia.Sheep.PerformanceItems
 
         void ExportAwr300ManageAlerts()
         {
-            using (frmConnect frm = new frmConnect(14))
+            using (frmConnect frm = new frmConnect(ValraLin.Data.Hardware.Enums.HardwareDevice.AgridentAwr300))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
