@@ -205,11 +205,11 @@ namespace DeviceSDK
             if (Win32SDK.HidD_GetPreparsedData(m_hPort, out preparsedData) == true)
             {
                 Win32SDK.HidP_GetCaps(preparsedData, out m_Capabilities);
-                Win32SDK.HidD_FreePreparsedData(ref preparsedData);
                 short nvalCap = m_Capabilities.NumberFeatureValueCaps;
 
                 Win32SDK.HidValueCaps[] vals = new Win32SDK.HidValueCaps[nvalCap];
                 Win32SDK.HidP_GetSpecificValueCaps(Win32SDK.HidReportType.Feature, 0, 0, 0, vals, ref nvalCap, preparsedData);
+                Win32SDK.HidD_FreePreparsedData(ref preparsedData);
                 this.ReportId = vals[0].ReportID;
                 return true;
             }
