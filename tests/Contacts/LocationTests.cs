@@ -4,6 +4,7 @@ using RalveLia.Common;
 using RalveLia.Contacts.CountryItems;
 using RalveLia.Contacts.HoldingItems;
 using RalveLia.Contacts.LocationItems;
+using RalveLia.Contacts.PremisesActivityItems;
 using RalveLia.Data.Contacts;
 using RalveLia.Tests.Data;
 using ValraLin.Data.Enums;
@@ -117,6 +118,35 @@ namespace RalveLia.Tests.Contacts
                 }, () => Ui.DoubleClickRow(grid, row.Index));
                 Assert.Contains(LocationFactory.LoadAll(), l => l.LocationName == "Top Yard North");
                 Assert.Contains(grid.Rows, r => (string)r.Cells["LocationName"].Value == "Top Yard North");
+            }
+        }
+
+        [Fact]
+        public void MergedLocationKeepsItsPremisesType()
+        {
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                new Location { LocationName = "Mill Farm", Country = CountryCode.England, PremisesActivity = "CC", HoldingNumber = "123456780" }.Update();
+                new Location { LocationName = "Mill Farm Old", Country = CountryCode.England, PremisesActivity = "CC", HoldingNumber = "123456780" }.Update();
+                connection.Commit();
+            }
+            RalveLia.Data.Globals.ResetLocations();
+            var item = MenuSections.LoadArgs(MenuSections.Contacts_Locations_Index);
+            using (var screen = new frmLocation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = screen.GetMainGrid();
+                foreach (var row in grid.Rows.Where(r => ((string)r.Cells["LocationName"].Value).StartsWith("Mill Farm")))
+                    row.Selected = true;
+                Ui.Working<frmMergeLocation>(merge =>
+                {
+                    var type = (PremisesActivityDropDown)merge.Controls.Find("ddPremisesActivity", true)[0];
+                    Assert.Equal("CC", type.ActivityCode);
+                    type.ActivityCode = "AH";
+                    Ui.Click(merge, "btnSave");
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Management", "Merge Locations..."));
+                Assert.Equal("AH", LocationFactory.LoadAll().Single(l => l.LocationName.StartsWith("Mill Farm")).PremisesActivity);
             }
         }
     }

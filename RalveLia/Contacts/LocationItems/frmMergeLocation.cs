@@ -39,6 +39,7 @@ namespace RalveLia.Contacts.LocationItems
             this.ddHolding.HoldingId = master.Holding;
 
             this.ddCountry.Country = master.Country;
+            this.ddPremisesActivity.ActivityCode = master.PremisesActivity;
             this.txtLocationName.Text = master.LocationName;
             this.txtHoldingNumber.Formatted = master.HoldingNumber;
             this.txtSlaughterhouseNumber.Text = master.SlaughterhouseNumber;
@@ -87,6 +88,7 @@ namespace RalveLia.Contacts.LocationItems
             master.Holding = ddHolding.HoldingId;
 
             master.Country = this.ddCountry.Country;
+            master.PremisesActivity = this.ddPremisesActivity.ActivityCode;
             master.LocationName = this.txtLocationName.Text;
             // A selected holding always supplies the number, and the text box is ignored. With no
             // holding, the typed number is kept only where HoldingNumberAllowed() holds; otherwise
