@@ -269,4 +269,33 @@ namespace RalveLia.Tests.Cattle
             Assert.Equal("0826012345678901", TagBucketFactory.LoadOfficial("UK123456800008").EidChipNumber);
         }
     }
+
+    /// <summary>The calves died before tagging listing (a farm of its own, so the lists above stay as they are).</summary>
+    public class DiedBeforeTaggingFilterTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void CalvesDiedBeforeTaggingListsOnlyTheCalfThatDied()
+        {
+            var farm = new CattleFarm();
+            // A live calf and one that died before tagging, born to a cow, as the Farmdata import records them.
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                foreach (var (tag, result) in new[] { ("UK123456300003", CalvingResult.Live), (" =  DIED NOTAG", CalvingResult.DiedBeforeTag) })
+                {
+                    var calf = new Animal { Eartag = tag, Breed = "AA", DateOfBirth = DateTime.Today.AddDays(-10), GeneticDam = "UK654321300009", CattleStatus = CattleStatus.HeiferCalf };
+                    calf.Extra.BornOnFarm = true;
+                    calf.Extra.Location = farm.Home.LocationId;
+                    calf.Update();
+                    new Birth { Animal = calf, EventDate = calf.DateOfBirth, MovedTo = farm.Home.LocationId, MovementDate = calf.DateOfBirth, CattleStatusAtEvent = CattleStatus.HeiferCalf, CalvingResult = result }.Update();
+                    calf.ReSync();
+                }
+                connection.Commit();
+            }
+            var died = new ValraLin.Forms.FormLoadArgs((int)FilterHistoric.DiedBetween, new List<object> { DateTime.Today.AddDays(-30), DateTime.Today });
+            using (var list = new frmAnimal(died) { FormIndex = MenuSections.Cattle_Animals_Index })
+            using (Ui.ShowAsSection(list))
+                Assert.Equal(new[] { " =  DIED NOTAG" }, list.GetMainGrid().Rows.Select(r => ((Animal)r.ListObject).Eartag));
+        }
+    }
 }

@@ -118,12 +118,11 @@ namespace RalveLia.Cattle.AnimalItems
                     mSource = AnimalFactory.LoadCalvesBornOnFarmBetween(bornBetweenFrom, bornBetweenTo);
                     break;
 
-                // This case loads with the same call as BornBetween; only the heading differs.
                 case (byte)FilterHistoric.DiedBetween:
                     DateTime diedBetweenFrom = Convert.ToDateTime(((List<object>)loadArgs.Parameters)[0]);
                     DateTime diedBetweenTo = Convert.ToDateTime(((List<object>)loadArgs.Parameters)[1]);
                     heading = "Calves Died Before Tagging Born Between " + diedBetweenFrom.ToShortDateString() + " and " + diedBetweenTo.ToShortDateString() + " ";
-                    mSource = AnimalFactory.LoadCalvesBornOnFarmBetween(diedBetweenFrom, diedBetweenTo);
+                    mSource = AnimalFactory.LoadCalvesDiedBeforeTaggingBornBetween(diedBetweenFrom, diedBetweenTo);
                     break;
 
                 case (byte)FilterHistoric.At:

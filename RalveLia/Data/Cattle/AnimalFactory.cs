@@ -196,6 +196,17 @@ namespace RalveLia.Data.Cattle
 			return factory.Load(pa, factory.SelectAll + " INNER JOIN [CattleEvent] ON [CattleAnimal].[AnimalId] = [CattleEvent].[fkAnimalId] WHERE [CattleEvent].[EventType] = @EventType AND [CattleAnimal].[DateOfBirth] >= @From AND [CattleAnimal].[DateOfBirth] <= @To");
 		}
 
+		public static BatchableList<Animal> LoadCalvesDiedBeforeTaggingBornBetween(DateTime from, DateTime to)
+		{
+			DbParameterList pa = new DbParameterList();
+			pa.Add("@EventType", DbType.Int32, EventType.Birth);
+			pa.Add("@CalvingResult", DbType.Int32, CalvingResult.DiedBeforeTag);
+			pa.Add("@From", DbType.DateTime, from);
+			pa.Add("@To", DbType.DateTime, to);
+			// As LoadCalvesBornOnFarmBetween, limited to the births recorded as died before tagging.
+			return factory.Load(pa, factory.SelectAll + " INNER JOIN [CattleEvent] ON [CattleAnimal].[AnimalId] = [CattleEvent].[fkAnimalId] INNER JOIN [CattleBirth] ON [CattleEvent].[EventId] = [CattleBirth].[fkEventId] WHERE [CattleEvent].[EventType] = @EventType AND [CattleBirth].[CalvingResult] = @CalvingResult AND [CattleAnimal].[DateOfBirth] >= @From AND [CattleAnimal].[DateOfBirth] <= @To");
+		}
+
 		public static BatchableList<Animal> LoadCalvesBornBetweenToDam(DateTime from, DateTime to, string dam)
 		{
 			DbParameterList pa = new DbParameterList();
