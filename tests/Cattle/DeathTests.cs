@@ -1,7 +1,10 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Infragistics.Win.Misc;
 using RalveLia.Cattle.AnimalItems;
+using RalveLia.Cattle.BatchItems;
 using RalveLia.Cattle.DeathItems;
 using RalveLia.Cattle.DeathReasonItems;
 using RalveLia.Common;
@@ -111,6 +114,53 @@ namespace RalveLia.Tests.Cattle
                 }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Death... (D)"));
             }
             Assert.Matches($@"UK123456500005\s+{born:dd/MM/yyyy}\s+M\s+LIM\s+{DateTime.Today:dd/MM/yyyy}", text);
+        }
+    }
+
+    /// <summary>The batch comparison's calf mortality (a farm of its own, so the lists above stay as they are).</summary>
+    public class CalfMortalityCompareTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void BatchWhoseCalvesLivedIsColouredBetterThanTheOneThatLostACalf()
+        {
+            var farm = new CattleFarm();
+            ValraLin.Data.Batch lived = null, lost = null;
+            // Two cows with two calves each, one of the second cow's calves dead, and a batch of each
+            // cow, as the calving, death and batch dialogs record them.
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                foreach (var (dam, calves) in new[] { ("UK123456100001", new[] { "UK123456300003", "UK123456400004" }), ("UK123456200002", new[] { "UK123456500005", "UK123456600006" }) })
+                {
+                    var cow = new Animal { Eartag = dam, Breed = "AA", DateOfBirth = DateTime.Today.AddYears(-5), CattleStatus = CattleStatus.Cow };
+                    cow.Extra.OnFarm = 1;
+                    cow.Update();
+                    cow.ReSync();
+                    foreach (var tag in calves)
+                    {
+                        var calf = new Animal { Eartag = tag, Breed = "AA", DateOfBirth = DateTime.Today.AddDays(-40), GeneticDam = dam, CattleStatus = CattleStatus.HeiferCalf };
+                        calf.Update();
+                        if (tag == "UK123456600006")
+                            new Death { Animal = calf, EventDate = DateTime.Today.AddDays(-20), MovedFrom = farm.Home.LocationId, MovedTo = farm.Market.LocationId, MovementDate = DateTime.Today.AddDays(-20), Haulier = farm.Haulier.ContactId, ReasonId = DeathReason.Unknown, CattleStatusAtEvent = CattleStatus.HeiferCalf }.Update();
+                        calf.ReSync();
+                    }
+                    var batch = new ValraLin.Data.Batch { BatchName = "Cow " + dam, BatchType = RalveLia.Data.Common.Enums.BatchType.CattleAnimal, CreationDate = DateTime.Today, ExpiryDate = DateTime.Today.AddYears(1) };
+                    batch.Update(connection, new[] { cow.AnimalId });
+                    if (lived == null) lived = batch; else lost = batch;
+                }
+                connection.Commit();
+            }
+            // The two batches compared, as the batch list's Compare does with both selected.
+            Color left = Color.Empty, right = Color.Empty;
+            Ui.Working<frmBatchCompare>(compare =>
+            {
+                var rate = Find<Control>(compare, "pnlMortalityRate");
+                Ui.WaitFor(() => Find<Control>(rate, "lblWeightLeft").Text != "-" && Find<Control>(rate, "lblWeightRight").Text != "-");
+                left = Find<UltraPanel>(rate, "pnlLeft").Appearance.BackColor;
+                right = Find<UltraPanel>(rate, "pnlRight").Appearance.BackColor;
+                compare.Close();
+            }, () => { using (var compare = new frmBatchCompare(lived, lost)) compare.ShowDialog(); });
+            Assert.Equal((Color.PaleGreen, Color.FromArgb(255, 181, 181)), (left, right));
         }
     }
 }

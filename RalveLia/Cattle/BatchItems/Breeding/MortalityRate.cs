@@ -107,6 +107,8 @@ namespace RalveLia.Cattle.BatchItems.Breeding {
         return;
       }
 
+      // A positive result means the left batch has the higher mortality rate. A lower rate
+      // counts as better.
       int comparison = this.rateLeft.CompareTo(this.rateRight);
       // Equal rates colour both panels green.
       if (comparison == 0) {
@@ -114,12 +116,12 @@ namespace RalveLia.Cattle.BatchItems.Breeding {
         this.pnlRight.Appearance.BackColor = Color.PaleGreen;
         return;
       }
-      if (comparison < 0) {
+      if (comparison > 0) {
         this.pnlLeft.Appearance.BackColor = Color.FromArgb(255, 181, 181);
         this.pnlRight.Appearance.BackColor = Color.PaleGreen;
         return;
       }
-      if (comparison > 0) {
+      if (comparison < 0) {
         this.pnlLeft.Appearance.BackColor = Color.PaleGreen;
         this.pnlRight.Appearance.BackColor = Color.FromArgb(255, 181, 181);
       }
