@@ -48,6 +48,9 @@ namespace ValraLin.Support {
         }
 
         protected override void OnSaveClick(EventArgs e) {
+            if (!Validation())
+                return;
+
             Status = "Preparing Download";
 
             if (downloader.IsBusy)
