@@ -82,6 +82,7 @@ namespace RalveLia.Common.Database
       catch (System.ComponentModel.Win32Exception error)
       {
         NotifyError(error);
+        return;
       }
 
       DialogResult = DialogResult.OK;
