@@ -2,15 +2,25 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
 using RalveLia.Cattle.AnimalItems;
+using RalveLia.Cattle.BirthItems;
 using RalveLia.Cattle.MovementItems;
 using RalveLia.Cattle.MovementItems.Off;
+using RalveLia.Cattle.MovementItems.On;
+using RalveLia.Cattle.RelocateItems;
 using RalveLia.Common;
+using RalveLia.Common.Cattle.BreedItems;
+using RalveLia.Common.Cattle.EartagItems;
 using RalveLia.Contacts.LocationItems;
 using RalveLia.Contacts.PersonItems;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
+using RalveLia.Data.Contacts;
+using RalveLia.Data.Portal;
 using RalveLia.Tests.Data;
+using ValraLin.Controls.DropDowns;
 using ValraLin.Controls.Editors;
 using ValraLin.Validation;
 using Xunit;
@@ -53,6 +63,25 @@ namespace RalveLia.Tests.Cattle
             using (var list = new frmAnimal(offFarm.FormArgs) { FormIndex = offFarm.FormType })
             using (Ui.ShowAsSection(list))
                 Assert.Equal("UK123456300003", ((Animal)list.GetMainGrid().Rows.Single().ListObject).Eartag);
+        }
+
+        [Fact]
+        public void FindBreedOnTheMovementOnDefaultsChoosesTheBreed()
+        {
+            string chosen = null;
+            Ui.Working<frmMovementOnDefaults>(defaults =>
+            {
+                // Defaulting on shows the animal defaults, with the breed and its find button.
+                Find<UltraOptionSet>(defaults, "optDefaulting").Value = 1;
+                Ui.Working<frmFindBreed>(find =>
+                {
+                    var breeds = Find<UltraGrid>(find, "grid");
+                    Ui.DoubleClickRow(breeds, breeds.Rows.ToList().FindIndex(r => (string)r.Cells["Code"].Value == "HE"));
+                }, () => Find<Button>(defaults, "btnFindDefaultBreed").PerformClick());
+                chosen = Find<BreedDropDown>(defaults, "ddBreed").BreedCode;
+                defaults.Close();
+            }, () => { using (var defaults = new frmMovementOnDefaults()) defaults.ShowDialog(); });
+            Assert.Equal("HE", chosen);
         }
     }
 }

@@ -162,6 +162,11 @@ namespace RalveLia.Cattle.MovementItems.On
             this.pnlAnimal.Visible = defaultingOn;
         }
 
+        private void btnFindDefaultBreed_Click(object sender, EventArgs e)
+        {
+            this.ddBreed.Find();
+        }
+
         /// <summary>
         /// The designer wires the KeyUp event of every editor on both tabs to this handler, which
         /// passes the key to NavigateControl.
@@ -370,6 +375,7 @@ namespace RalveLia.Cattle.MovementItems.On
             this.btnFindDefaultBreed.TabIndex = 646;
             ultraToolTipInfo2.ToolTipText = "Find breed";
             ToolTipController.SetUltraToolTip(this.btnFindDefaultBreed, ultraToolTipInfo2);
+            this.btnFindDefaultBreed.Click += new System.EventHandler(this.btnFindDefaultBreed_Click);
             // 
             // ddBreed
             // 
