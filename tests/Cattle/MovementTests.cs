@@ -83,5 +83,17 @@ namespace RalveLia.Tests.Cattle
             }, () => { using (var defaults = new frmMovementOnDefaults()) defaults.ShowDialog(); });
             Assert.Equal("HE", chosen);
         }
+
+        [Fact]
+        public void MovementTypeKeepsTheFromLocationSavedOnTheSession()
+        {
+            var farm = new CattleFarm();
+            // A portal session whose movement has a from location and no to location.
+            var session = new PortalCattleSession { ExtendedDetails = "{\"MovedFrom\":" + farm.Neighbour.LocationId + ",\"MovedTo\":-1}" };
+            int from = -1;
+            Ui.Working<frmMovementType>(type => { from = type.Transit.From; type.Close(); },
+                () => { using (var type = new frmMovementType(session, farm.Home.LocationId)) type.ShowDialog(); });
+            Assert.Equal(farm.Neighbour.LocationId, from);
+        }
     }
 }

@@ -49,13 +49,13 @@ namespace RalveLia.Cattle.MovementItems
                             this.ddMovedFrom.LocationId = movement.MovedFrom;
                         }
 
-                        // When MovedTo is -1, the from location is replaced by secondaryFrom even
-                        // if MovedFrom was set above.
+                        // When neither location was saved, the from location falls back to
+                        // secondaryFrom.
                         if (movement.MovedTo != -1)
                         {
                             this.ddMovedTo.LocationId = movement.MovedTo;
                         }
-                        else
+                        else if (movement.MovedFrom == -1)
                         {
                             this.ddMovedFrom.LocationId = secondaryFrom;
                         }
