@@ -95,5 +95,51 @@ namespace RalveLia.Tests.Cattle
                 () => { using (var type = new frmMovementType(session, farm.Home.LocationId)) type.ShowDialog(); });
             Assert.Equal(farm.Neighbour.LocationId, from);
         }
+
+        [Fact]
+        public void InternalMoveOfACowAddsHerCalfAtFoot()
+        {
+            var farm = new CattleFarm();
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                new Location { LocationName = "Top Field", HoldingNumber = "123456789", PremisesActivity = "AGH", Holding = farm.Home.Holding }.Update();
+                connection.Commit();
+            }
+            RalveLia.Data.Globals.ResetLocations();
+            var field = RalveLia.Data.Globals.Locations.Single(l => l.LocationName == "Top Field");
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            int listed = -1;
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = farm.PurchaseAndSelect(screen, "UK123456700007", CattleStatus.Cow, DateTime.Today.AddYears(-4));
+                Ui.Working<frmAddBirth>(birth =>
+                {
+                    Next(birth);
+                    Find<EartagEditor>(birth, "tagCalf").Eartag = "UK123456100008";
+                    Find<UltraOptionSet>(birth, "optSex").Value = 2;
+                    Find<IntDropDown>(birth, "ddTwinStatus").Value = TwinStatus.Single;
+                    Finish(birth);
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Calving... (C)"));
+                Ui.WaitFor(() => grid.Rows.Count == 2);
+                foreach (var row in grid.Rows) row.Selected = (string)row.Cells["Eartag"].Value == "UK123456700007";
+                // The cow goes to another field of the holding; the user asks for her calves at foot.
+                Ui.Working<frmAddRelocate>(relocate =>
+                {
+                    Find<PersonDropDown>(relocate, "ddHaulier").ContactId = farm.Haulier.ContactId;
+                    Next(relocate);
+                    Ui.Answering<ValraLin.CyvirenMessageDialog>(DialogResult.Yes, () => Find<Button>(relocate, "btnCalves").PerformClick());
+                    listed = Find<UltraGrid>(relocate, "gridAnimals").Rows.Count;
+                    relocate.Close();
+                }, () => Ui.Working<frmMovementType>(type =>
+                {
+                    Find<LocationDropDown>(type, "ddMovedTo").LocationId = field.LocationId;
+                    Assert.Equal(910, type.MovementType);
+                    typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Control>(type, "lblResult"), new object[] { EventArgs.Empty });
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Events", "Movement... (M)")));
+            }
+            Assert.Equal(2, listed);
+        }
     }
 }

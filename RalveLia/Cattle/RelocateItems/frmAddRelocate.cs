@@ -551,9 +551,9 @@ namespace RalveLia.Cattle.RelocateItems
             {
                 conn.Open();
 
-                // Only dams with status InCalf are checked. Calves already in the list are left
-                // out of the result.
-                foreach (var dam in extensions.Where(item => item.CattleStatus == CattleStatus.InCalfHeifer))
+                // Only cows are checked as dams. Calves already in the list are left out of the
+                // result.
+                foreach (var dam in extensions.Where(item => item.CattleStatus == CattleStatus.Cow))
                 {
                     calves.AddRange(AnimalFactory.LoadCalvesAtFoot(dam.Eartag, dtpMovement.Value).Where(item => extensions.All(tag => item.Eartag != tag.Eartag)));
                 }
