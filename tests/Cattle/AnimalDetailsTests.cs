@@ -235,6 +235,44 @@ namespace RalveLia.Tests.Cattle
         internal static System.Collections.Generic.IEnumerable<T> All<T>(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => (c is T t ? new[] { t } : new T[0]).Concat(All<T>(c)));
     }
 
+    /// <summary>The console's weight graph (a farm of its own, so the lists and reports of the others stay as they are).</summary>
+    public class ConsoleWeightGraphTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void WeightRetypedOnTheConsoleIsChartedOnceForToday()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            decimal[] charted = null;
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                farm.Purchase(screen, "UK123456500040", CattleStatus.Cow, DateTime.Today.AddYears(-4));
+                Ui.Working<RalveLia.Cattle.ConsoleItems.frmConsole>(console =>
+                {
+                    Find<Control>(console, "txtEartag").Text = "UK123456500040";
+                    Find<Button>(console, "btnFind").PerformClick();
+                    // The first column's layout given the Weight Graph panel.
+                    Ui.Working<ValraLin.Stack.frmStackLayout>(layout =>
+                    {
+                        var panels = AnimalDetailsTests.All<DataGridView>(Find<UltraGrid>(layout, "gridColumns")).First();
+                        var row = panels.Rows.Cast<DataGridViewRow>().First(r => r.Cells.Cast<DataGridViewCell>().Any(c => Equals(c.FormattedValue, "Weight Graph"))).Index;
+                        typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panels, new object[] { new DataGridViewCellEventArgs(0, row) });
+                        Ui.Click(layout, "btnSave");
+                    }, () => Find<Button>(console, "btnLayout").PerformClick());
+                    // The weight typed, then corrected.
+                    var weight = AnimalDetailsTests.All<RalveLia.Cattle.ConsoleItems.Inputs.iptWeight>(console).Single().Controls.OfType<NumberEditor>().Single();
+                    weight.Value = 510m;
+                    weight.Value = 520m;
+                    Application.DoEvents();
+                    charted = Find<RalveLia.Cattle.Charts.WeightCharts.WeightColumnChart>(console, "chrtWeightColumn").Weights.Select(w => w.Weight).ToArray();
+                    console.Close();
+                }, () => Find<Button>(screen, "btnConsole").PerformClick());
+            }
+            Assert.Equal(new[] { 520m }, charted);
+        }
+    }
+
     /// <summary>The details worked out from a bought cow's treatment and TB test, as the console, the lists and the search show them.</summary>
     public class AnimalWorkedOutDetailsTests : IClassFixture<FarmDatabase>
     {

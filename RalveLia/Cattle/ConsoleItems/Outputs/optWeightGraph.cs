@@ -75,25 +75,25 @@ namespace RalveLia.Cattle.ConsoleItems.Outputs
                 animalId = activeAnimal.AnimalId;
             }
 
-            // A zero console weight counts as no reading and is not charted.
+            // A zero console weight counts as no reading and is not charted. The reading for today
+            // is added to a copy, so the cached weights keep only the stored ones and each data
+            // change charts the current console weight once.
+            var charted = weights;
             if (activeAnimal.ConsoleWeight != 0 && settings.IncludeCurrentWeight)
             {
-                // Union drops entries equal to an existing one, then the combined list replaces
-                // the cached weights, so each data change on the same animal can add another
-                // reading for today.
-                weights = weights.Union(new Weight[] { new Weight() { EventDate = DateTime.Today, Weight = activeAnimal.ConsoleWeight } }).ToList();
+                charted = weights.Union(new Weight[] { new Weight() { EventDate = DateTime.Today, Weight = activeAnimal.ConsoleWeight } }).ToList();
             }
 
             // ChartType 1 selects the column chart; any other value falls through to the line
             // chart.
             if (settings.ChartType == 1)
             {
-                chrtWeightColumn.Weights = weights;
+                chrtWeightColumn.Weights = charted;
                 chrtWeightColumn.Visible = true;
             }
             else
             {
-                chrtWeightLine.Weights = weights;
+                chrtWeightLine.Weights = charted;
                 chrtWeightLine.Visible = true;
             }
         }
