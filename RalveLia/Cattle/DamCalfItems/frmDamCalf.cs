@@ -966,9 +966,10 @@ namespace RalveLia.Cattle.DamCalfItems {
         /// </summary>
         public override void UpdateView() {
             lock(lockObject) {
+                // Each deleted animal is taken from the queue once and removed from every list.
                 // bSource may be null, so only the lists that exist are processed.
-                foreach(var list in new[] { mSource, bSource }.Where(item => item != null)) {
-                    while (deleteList.TryDequeue(out var animal)) {
+                while (deleteList.TryDequeue(out var animal)) {
+                    foreach(var list in new[] { mSource, bSource }.Where(item => item != null)) {
                         var find = list.Find(item => item.Calf_AnimalId == animal.AnimalId);
                         if(find != null) {
                             list.Remove(find);
