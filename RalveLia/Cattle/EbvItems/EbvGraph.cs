@@ -14,21 +14,25 @@ namespace RalveLia.Cattle.EbvItems
             {
                 var text = wc.DownloadString("https://www.basco.org/beef/animalmanager/animaldetails/id/" + signetId);
 
-                // Starts at the chart image tag and cuts at the next closing cell. If the tag is
-                // absent, IndexOf returns -1 and Substring throws.
-                var graph = text.Substring(text.IndexOf("<img src=\"http://www.basco.org/chart", System.StringComparison.CurrentCulture));
+                // Starts at the chart image tag and cuts at the next closing cell. A page without
+                // the tag or its closing cell gives no chart.
+                var graphIndex = text.IndexOf("<img src=\"http://www.basco.org/chart", System.StringComparison.CurrentCulture);
+                var graph = graphIndex < 0 ? string.Empty : text.Substring(graphIndex);
                 var endTableIndex = graph.IndexOf("</td>", System.StringComparison.CurrentCulture);
-                graph = graph.Substring(0, endTableIndex);
+                graph = endTableIndex < 0 ? string.Empty : graph.Substring(0, endTableIndex);
 
                 // The table rows are found after the "Analysis date:" label, from its first row up
-                // to the table's end, then rewrapped in a table element.
-                var fields = text.Substring(text.IndexOf("Analysis date:", System.StringComparison.CurrentCulture));
+                // to the table's end, then rewrapped in a table element. A page without them gives
+                // an empty table.
+                var fieldsIndex = text.IndexOf("Analysis date:", System.StringComparison.CurrentCulture);
+                var fields = fieldsIndex < 0 ? string.Empty : text.Substring(fieldsIndex);
 
-                fields = fields.Substring(fields.IndexOf("<tr", System.StringComparison.CurrentCulture));
+                var rowIndex = fields.IndexOf("<tr", System.StringComparison.CurrentCulture);
+                fields = rowIndex < 0 ? string.Empty : fields.Substring(rowIndex);
 
                 endTableIndex = fields.IndexOf("</table>", System.StringComparison.CurrentCulture);
 
-                fields = "<table>" + fields.Substring(0, endTableIndex) + "</table>";
+                fields = "<table>" + (endTableIndex < 0 ? string.Empty : fields.Substring(0, endTableIndex)) + "</table>";
 
                 return "<html><head><link rel=\"stylesheet\" type=\"text/css\" href=\"https://www.basco.org/styles/layout.css.min.css?v=1496746609\" /></head>" +
                        $"<body><table><tr><td>{fields}</td><td>{graph}</td></tr></table></body></html>";
@@ -36,7 +40,7 @@ namespace RalveLia.Cattle.EbvItems
         }
 
         /// <summary>
-        /// Returns only the chart image markup, cut the same way.
+        /// Returns only the chart image markup, cut the same way; empty when the page has none.
         /// </summary>
         public static string BascoGraphHtml(string signetId)
         {
@@ -44,15 +48,17 @@ namespace RalveLia.Cattle.EbvItems
             {
                 var text = wc.DownloadString("https://www.basco.org/beef/animalmanager/animaldetails/id/" + signetId);
 
-                var graph = text.Substring(text.IndexOf("<img src=\"http://www.basco.org/chart", System.StringComparison.CurrentCulture));
+                var graphIndex = text.IndexOf("<img src=\"http://www.basco.org/chart", System.StringComparison.CurrentCulture);
+                var graph = graphIndex < 0 ? string.Empty : text.Substring(graphIndex);
                 var endTableIndex = graph.IndexOf("</td>", System.StringComparison.CurrentCulture);
 
-                return graph.Substring(0, endTableIndex);
+                return endTableIndex < 0 ? string.Empty : graph.Substring(0, endTableIndex);
             }
         }
 
         /// <summary>
-        /// Returns only the breeding-value rows, wrapped in a new table element.
+        /// Returns only the breeding-value rows, wrapped in a new table element; an empty table when
+        /// the page has none.
         /// </summary>
         public static string BascoTableHtml(string signetId)
         {
@@ -60,13 +66,15 @@ namespace RalveLia.Cattle.EbvItems
             {
                 var text = wc.DownloadString("https://www.basco.org/beef/animalmanager/animaldetails/id/" + signetId);
 
-                var fields = text.Substring(text.IndexOf("Analysis date:", System.StringComparison.CurrentCulture));
+                var fieldsIndex = text.IndexOf("Analysis date:", System.StringComparison.CurrentCulture);
+                var fields = fieldsIndex < 0 ? string.Empty : text.Substring(fieldsIndex);
 
-                fields = fields.Substring(fields.IndexOf("<tr", System.StringComparison.CurrentCulture));
+                var rowIndex = fields.IndexOf("<tr", System.StringComparison.CurrentCulture);
+                fields = rowIndex < 0 ? string.Empty : fields.Substring(rowIndex);
 
                 var endTableIndex = fields.IndexOf("</table>", System.StringComparison.CurrentCulture);
 
-                return "<table>" + fields.Substring(0, endTableIndex) + "</table>";
+                return "<table>" + (endTableIndex < 0 ? string.Empty : fields.Substring(0, endTableIndex)) + "</table>";
             }
         }
     }
