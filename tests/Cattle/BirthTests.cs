@@ -154,6 +154,65 @@ namespace RalveLia.Tests.Cattle
         }
     }
 
+    /// <summary>A cow with twins at foot deleted (a farm of its own, so the listing above stays as it is).</summary>
+    public class DamCalfDeleteTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void CowDeletedLeavesNoneOfHerPairsListedAtFoot()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                farm.Purchase(screen, "UK123456100001", CattleStatus.Cow, DateTime.Today.AddYears(-4));
+            // Her twins born today on the farm, as the ScotMoves import records them.
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                foreach (var tag in new[] { "UK123456300003", "UK123456300004" })
+                {
+                    var calf = new Animal { Eartag = tag, Breed = "AA", DateOfBirth = DateTime.Today, GeneticDam = "UK123456100001", CattleStatus = CattleStatus.HeiferCalf };
+                    calf.Extra.OnFarm = 1;
+                    calf.Extra.BornOnFarm = true;
+                    calf.Extra.Location = farm.Home.LocationId;
+                    calf.Update();
+                    new Birth { Animal = calf, EventDate = calf.DateOfBirth, MovedTo = farm.Home.LocationId, MovementDate = calf.DateOfBirth, CattleStatusAtEvent = 104 }.Update();
+                    calf.ReSync();
+                }
+                connection.Commit();
+            }
+            using (var main = new frmRalveLia())
+            {
+                main.Show();
+                Ui.Working<frmDamCalfBornBetween>(dates =>
+                {
+                    Ui.Click(dates, "btnThisYear");
+                    Ui.Click(dates, "btnSave");
+                }, () => typeof(frmRalveLia).GetMethod("mnuSubMenu_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(main, new object[] { null, new ItemClickArgs(MenuSections.Cattle_Animals_CalvesAtFoot_Index) }));
+                var list = Assert.IsType<frmDamCalf>(main.ActiveMdiChild);
+                Assert.Equal(2, list.GetMainGrid().Rows.Count);
+
+                // The cow deleted from the animals screen, then the listing refreshed from its menu.
+                using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+                using (Ui.ShowAsSection(screen))
+                {
+                    var grid = screen.GetMainGrid();
+                    foreach (var row in grid.Rows)
+                        row.Selected = ((Animal)row.ListObject).Eartag == "UK123456100001";
+                    Ui.Working<frmDeleteAnimal>(delete =>
+                    {
+                        Find<PinEditor>(delete, "txtPinCode").Text = Regex.Match((string)Find<UltraFormattedLinkLabel>(delete, "lblConfirmationMessage").Value, @"<b>(\d{4})</b>").Groups[1].Value;
+                        Ui.Click(delete, "btnSave");
+                    }, () => Ui.Menu(grid.ContextMenuStrip, "Management", "Delete Animal..."));
+                }
+                list.GetMainGrid().Selected.Rows.Clear();
+                Ui.Menu(list.GetMainGrid().ContextMenuStrip, "View/Edit Animal(s)...");
+                Assert.Empty(list.GetMainGrid().Rows);
+            }
+        }
+    }
+
     public class EditBirthTests : IClassFixture<FarmDatabase>
     {
         [Fact]

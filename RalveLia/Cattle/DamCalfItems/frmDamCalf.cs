@@ -975,10 +975,8 @@ namespace RalveLia.Cattle.DamCalfItems {
                             list.Remove(find);
                         }
 
-                        find = list.Find(item => item.Dam_AnimalId == animal.AnimalId);
-                        if(find != null) {
-                            list.Remove(find);
-                        }
+                        // A dam can be in several pairs, one for each of her calves.
+                        list.RemoveWhere(item => item.Dam_AnimalId == animal.AnimalId);
                     }
                 }
             }
