@@ -224,7 +224,7 @@ namespace RalveLia.Data.Cattle
             }
         }
 
-        public int DueDays
+        public int? DueDays
         {
             get
             {
@@ -232,13 +232,12 @@ namespace RalveLia.Data.Cattle
                 // value.
                 DateTime dtTest = DueDate;
 
-                // -1 means there is no due date. Callers must not treat it as one day overdue.
+                // Null means there is no due date, so the grids show the cell blank.
                 if ( dtTest == Constants.BLANK_DATE )
-                    return -1;
+                    return null;
 
                 // Whole days from today to the due date, truncated toward zero, so the value goes
-                // negative once the date has passed. It is a different value from the -1 returned
-                // above.
+                // negative once the date has passed: -1 is one day overdue.
                 return ( int )dtTest.Subtract( DateTime.Today ).TotalDays;
             }
         }
