@@ -7,6 +7,7 @@ using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Land;
+using RalveLia.Data.WebServices.Grassroots;
 using ValraLin.Data.Db;
 using ValraLin.Data.Db.CyvirenDb;
 using ValraLin.Data.Enums;
@@ -114,6 +115,24 @@ namespace RalveLia.Tests.Data
             Assert.Equal(("Long Acre", 4.25m, 4m), (stored.FieldName, stored.TotalArea, stored.CroppableArea));
             Save(stored.DeleteAndUpdate);
             Assert.DoesNotContain(FieldFactory.LoadAll(), f => f.FieldId == field.FieldId);
+        }
+
+        [Fact]
+        public void DeletingACattleAnimalDeletesItsGrassrootsApplications()
+        {
+            var animal = new Animal { Eartag = "UK123456100002", Breed = "AA", DateOfBirth = new DateTime(2024, 3, 1) };
+            Save(() => { animal.Update(); animal.ReSync(); });
+            Save(new GrassrootsApplication { Animal = animal }.Update);
+            Save(animal.DeleteAndUpdate);
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection.InnerConnection())
+            {
+                connection.Open();
+                using (var cmd = connection.CreateCommand())
+                {
+                    cmd.CommandText = "SELECT COUNT(*) FROM [WsCattleGrassrootsApplication] WHERE [fkAnimalId] = " + animal.AnimalId;
+                    Assert.Equal(0, Convert.ToInt32(cmd.ExecuteScalar()));
+                }
+            }
         }
     }
 }

@@ -271,12 +271,9 @@ namespace RalveLia.Data.WebServices.Grassroots
       builder.AddColumn(factory.DbTableName, ValraLin.Data.Db.CyvirenDb.CyvirenDbColumn.CreateString("ConcurrencyId", 32, string.Empty));
     }
 
-    /// <summary>
-    /// This key refers to WsCattleAbriApplication, not to DbTableName.
-    /// </summary>
     public static void DbRelationshipSetup(ValraLin.Data.Db.CyvirenDb.CyvirenDbBuilder builder)
     {
-      builder.AddForeignKey("WsCattleAbriApplication_CattleAnimal_FK", "CattleAnimal", "AnimalId", "WsCattleAbriApplication", "fkAnimalId");
+      builder.AddForeignKey("WsCattleGrassrootsApplication_CattleAnimal_FK", "CattleAnimal", "AnimalId", factory.DbTableName, "fkAnimalId");
     }
   }
 }
