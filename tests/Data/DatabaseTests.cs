@@ -134,5 +134,23 @@ namespace RalveLia.Tests.Data
                 }
             }
         }
+
+        private class HoldingReader : HoldingFactory
+        {
+            public System.Data.Common.DbDataReader Read(string commandText) => LoadReader(null, commandText);
+        }
+
+        [Fact]
+        public void ReaderIsReadableWhenTheConnectionWasNotOpen()
+        {
+            var holding = new Holding { HoldingName = "Reader Farm", HoldingNumber = "223456789", IsSheepHolding = false };
+            Save(holding.Update);
+            using (var reader = new HoldingReader().Read("SELECT [HoldingName] FROM [ContactsHolding] WHERE [HoldingName] = 'Reader Farm'"))
+            {
+                Assert.True(reader.Read());
+                Assert.Equal("Reader Farm", reader.GetString(0));
+            }
+            Assert.False(RalveLia.Data.Db.Farm.Connection.DbConnection.IsOpen);
+        }
     }
 }

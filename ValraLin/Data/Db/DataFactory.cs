@@ -492,11 +492,14 @@ namespace ValraLin.Data.Db
         }
 
         /// <summary>
-        /// The command is disposed before the reader is used, and if this call opened the
-        /// connection it is also closed before the reader comes back.
+        /// The command is disposed before the reader is used. If the connection was not open, it
+        /// is opened here and closes when the caller closes the reader.
         /// </summary>
         protected System.Data.Common.DbDataReader LoadReader(DbParameterList parameters, string commandText)
         {
+            var behavior = DatabaseConnection.IsOpen ? CommandBehavior.Default : CommandBehavior.CloseConnection;
+            if (behavior == CommandBehavior.CloseConnection)
+                DatabaseConnection.Open();
             return DbExecute(delegate
             {
                 using (var cmd = DatabaseConnection.CreateCommand())
@@ -504,7 +507,7 @@ namespace ValraLin.Data.Db
                     cmd.CommandText = commandText;
                     cmd.AddParameters(parameters);
 
-                    return cmd.ExecuteReader();
+                    return cmd.ExecuteReader(behavior);
                 }
             });
         }
