@@ -51,7 +51,7 @@ namespace ValraLin.Data.Db
         /// </summary>
         public static string CreateDistinctCount(string subquery)
         {
-            return "SELECT COUNT(1) FROM (" + subquery + ")";
+            return "SELECT COUNT(1) FROM (" + subquery + ") AS dt";
         }
 
         public string JoinFullSelectString()
