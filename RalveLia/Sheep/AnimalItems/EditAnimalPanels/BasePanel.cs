@@ -41,11 +41,9 @@ namespace RalveLia.Sheep.AnimalItems.EditAnimalPanels
 
         protected virtual Data.Sheep.Animal OnRequestAnimal(RequestAnimalEventArgs e)
         {
-            RequestAnimal?.Invoke(this, e);
-
             // With no subscriber this returns whatever Animal the args already held, so callers
             // must handle that value.
-            return e.Animal;
+            return RequestAnimal != null ? RequestAnimal(this, e) : e.Animal;
         }
 
 
