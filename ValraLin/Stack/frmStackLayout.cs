@@ -27,6 +27,8 @@ using ValraLin.Grid.Printing;
 using ValraLin.Printing;
 using ValraLin.Printing.ActiveReports;
 
+using Newtonsoft.Json;
+
 #endregion
 
 namespace ValraLin.Stack
@@ -37,6 +39,7 @@ namespace ValraLin.Stack
 
         private readonly BindingListView<StackItem> view;
         private readonly StackLayout layout;
+        private readonly string savedItems;
 
         private readonly Infragistics.Win.Appearance activeApperance;
         private readonly Infragistics.Win.Appearance inactiveApperance;
@@ -108,6 +111,7 @@ namespace ValraLin.Stack
             btnPanelTypeLegend.Appearance.Image = Images.Size32x32.Normal.Legend;
 
             layout = stackLayout;
+            savedItems = JsonConvert.SerializeObject(layout.Stack.Items);
 
             // Add missing columns to page layout
             var candidates = creator.Candidates();
@@ -141,9 +145,8 @@ namespace ValraLin.Stack
                 layout.Stack.Items.Remove(item);
             }
 
-            // The grid edits the StackItem objects in layout.Stack.Items directly. No copy is
-            // made, so cancelling the dialog still leaves those in-memory changes in place, and
-            // only Save persists them.
+            // The grid edits the StackItem objects in layout.Stack.Items directly. Only Save
+            // persists them; a dialog closed without it puts back the items saved above.
             gridColumns.DataSource = new BindingSource() { DataSource = view = new BindingListView<StackItem>(layout.Stack.Items) };
 
             // The legend toolbar is only useful when the type icons are shown.
@@ -162,6 +165,17 @@ namespace ValraLin.Stack
             Status = "Saving Changes";
 
             layout.Update();
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+
+            if (DialogResult != DialogResult.OK)
+            {
+                layout.Stack.Items.Clear();
+                layout.Stack.Items.AddRange(JsonConvert.DeserializeObject<List<StackItem>>(savedItems));
+            }
         }
 
         #endregion

@@ -271,6 +271,36 @@ namespace RalveLia.Tests.Cattle
             }
             Assert.Equal(new[] { 520m }, charted);
         }
+
+        [Fact]
+        public void PanelTurnedOffAndCancelledIsStillOnWhenTheLayoutOpensAgain()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            var hidden = new System.Collections.Generic.List<bool>();
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                farm.Purchase(screen, "UK123456500047", CattleStatus.Cow, DateTime.Today.AddYears(-4));
+                Ui.Working<RalveLia.Cattle.ConsoleItems.frmConsole>(console =>
+                {
+                    // The first column's layout: the Weight Graph panel's tick clicked, then Cancel; the layout opened again.
+                    for (var i = 0; i < 2; i++)
+                        Ui.Working<ValraLin.Stack.frmStackLayout>(layout =>
+                        {
+                            var grid = Find<UltraGrid>(layout, "gridColumns");
+                            hidden.Add(grid.Rows.Select(r => (ValraLin.Data.Layout.StackItem)r.ListObject).Single(s => s.Name == "Weight Graph").Hidden);
+                            var panels = AnimalDetailsTests.All<DataGridView>(grid).First();
+                            var row = panels.Rows.Cast<DataGridViewRow>().First(r => r.Cells.Cast<DataGridViewCell>().Any(c => Equals(c.FormattedValue, "Weight Graph"))).Index;
+                            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panels, new object[] { new DataGridViewCellEventArgs(0, row) });
+                            Ui.Click(layout, "btnCancel");
+                        }, () => Find<Button>(console, "btnLayout").PerformClick());
+                    console.Close();
+                }, () => Find<Button>(screen, "btnConsole").PerformClick());
+            }
+            Assert.Equal(2, hidden.Count);
+            Assert.Equal(hidden[0], hidden[1]);
+        }
     }
 
     /// <summary>The details worked out from a bought cow's treatment and TB test, as the console, the lists and the search show them.</summary>
