@@ -374,6 +374,56 @@ namespace RalveLia.Tests.Start
         }
 
         [Fact]
+        public void UserSettingsBackedUpWithoutTheCommonOnesAreRestoredToTheirProfiles()
+        {
+            var file = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName, "Farm.zip");
+            var user = Path.Combine(ValraLin.Data.Constants.UserDataFolder, "Settings", "User");
+            string[] saved = null;
+            bool backedUp = false, restored = false;
+            using (var main = new frmRalveLia())
+            {
+                main.Show();
+                // Tools > Options saved, which writes the profile's user settings.
+                Ui.Working<frmOptions>(options => Ui.Click(options, "btnSave"), () => Ui.Menu(main, "&Tools", "&Options..."));
+                // The backup's settings: common settings unticked, user settings left ticked.
+                Ui.Working<frmBackup>(backup =>
+                {
+                    Ui.Working<RalveLia.Common.DataSecurity.frmBackupSettings>(settings =>
+                    {
+                        ((UltraCheckEditor)settings.Controls.Find("chkCommonSettings", true)[0]).Checked = false;
+                        Ui.Click(settings, "btnSave");
+                    }, () => ((Button)backup.Controls.Find("btnFormSettings", true)[0]).PerformClick());
+                    Ui.Click(backup, "btnCancel");
+                }, () => RalveLia.Common.DataSecurity.Controller.BackupAll());
+                // All profiles backed up to a folder, then their user settings lost and the backup restored.
+                Ui.Working<frmBackup>(backup =>
+                {
+                    RalveLia.Tests.Cattle.CattleFarm.ChooseFile(file, () => ((Button)backup.Controls.Find("btnFolder", true)[0]).PerformClick());
+                    Ui.WaitFor(() => backup.Success);
+                    backedUp = backup.Success;
+                    Ui.Click(backup, "btnCancel");
+                }, () => RalveLia.Common.DataSecurity.Controller.BackupAll());
+                saved = Directory.GetFiles(user, "*.json", SearchOption.AllDirectories);
+                Directory.Delete(user, true);
+                Ui.Working<frmRestore>(restore =>
+                {
+                    var message = (string)((UltraFormattedLinkLabel)restore.Controls.Find("lblConfirmationMessage", true)[0]).Value;
+                    ((UltraTextEditor)restore.Controls.Find("txtSecurityCode", true)[0]).Text = Regex.Match(message, @"<b>(\d{4})</b>").Groups[1].Value;
+                    ((Button)restore.Controls.Find("btnSave", true)[0]).PerformClick();
+                    RalveLia.Tests.Cattle.CattleFarm.ChooseFile(file, () => ((Button)restore.Controls.Find("btnFolder", true)[0]).PerformClick());
+                    Ui.WaitFor(() => restore.Success);
+                    restored = restore.Success;
+                    Ui.Click(restore, "btnCancel");
+                }, () => RalveLia.Common.DataSecurity.Controller.Restore());
+            }
+            Assert.True(backedUp);
+            Assert.True(restored);
+            Assert.NotEmpty(saved);
+            Assert.All(saved, setting => Assert.True(File.Exists(setting), setting));
+            Assert.False(Directory.Exists(Path.Combine(user, "User")));
+        }
+
+        [Fact]
         public void BackupButtonClickedWhileABackupRunsIsIgnored()
         {
             var file = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName, "Farm.zip");

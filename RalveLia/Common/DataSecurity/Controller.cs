@@ -141,14 +141,13 @@ namespace RalveLia.Common.DataSecurity
 
             if (Settings.Backup.RestoreSettingsUser)
             {
-                // The target is the whole User folder, not one profile's folder.
+                // The target is the settings root, as the backed-up entries carry the User folder.
                 restore.Add(
                     item: new BkTag(
                         tag: "SettingsUser",
                         destination: Path.Combine(
                             ValraLin.Data.Constants.UserDataFolder,
-                            SettingsProvider.Folders.RootFolderName,
-                            SettingsProvider.Folders.UserFolderName)));
+                            SettingsProvider.Folders.RootFolderName)));
             }
             
             restore.Add(item: new BkTag("Console", ConsoleManager.RootDirectory));
