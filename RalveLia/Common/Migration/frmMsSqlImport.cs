@@ -210,9 +210,9 @@ namespace RalveLia.Common.Migration
 
         protected override void OnWizardFinished(EventArgs e)
         {
-            // The dropdown value is an index into businesses, set in OnLoadData. The IsBusy guard
-            // stops a second click from starting a parallel import.
-            if (!importWorker.IsBusy) importWorker.RunWorkerAsync(businesses[ddSourceDatabase.Value]);
+            // The dropdown value is an index into businesses, set in OnLoadData. The IsBusy guards
+            // stop a second click from starting a parallel import, or one alongside a data check.
+            if (!importWorker.IsBusy && !dataCheckWorker.IsBusy) importWorker.RunWorkerAsync(businesses[ddSourceDatabase.Value]);
         }
 
         private void lnkDenied_DoubleClick(object sender, EventArgs e)
@@ -231,7 +231,8 @@ namespace RalveLia.Common.Migration
 
         private void btnDataCheck_Click(object sender, EventArgs e)
         {
-            if (!ddSourceDatabase.Empty && !dataCheckWorker.IsBusy) dataCheckWorker.RunWorkerAsync(ddSourceDatabase.Value);
+            // Not while the import runs, as both switch the global business profile.
+            if (!ddSourceDatabase.Empty && !dataCheckWorker.IsBusy && !importWorker.IsBusy) dataCheckWorker.RunWorkerAsync(ddSourceDatabase.Value);
         }
 
         private void dataCheckWorker_DoWork(object sender, DoWorkEventArgs e)
