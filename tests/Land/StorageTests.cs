@@ -150,4 +150,50 @@ namespace RalveLia.Tests.Land
             Assert.Equal((20, "Actellic", "10 ml/t", false), (treatment.TreatmentType, treatment.ProductUsed, treatment.Rate, treatment.UsedStock));
         }
     }
+
+    public class StorageMonitorTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void HarvestStoreMonitorTakesZeroDegrees()
+        {
+            var store = new Store { StoreName = "Barn 3", StoreYear = 2026 };
+            var keeper = new Person { ContactName = "Checker", ShowInDropDown = true };
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                store.Update();
+                keeper.Update();
+                connection.Commit();
+            }
+            RalveLia.Data.Globals.ResetContacts();
+
+            var item = MenuSections.LoadArgs(MenuSections.Land_Assurance_HarvestStorage_Index);
+            using (var screen = new frmHarvestStorage(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                screen.GetMainGrid().Rows.Single(r => ((Store)r.ListObject).StoreId == store.StoreId).Selected = true;
+                Ui.Working<frmAddMonitor>(add =>
+                {
+                    T Find<T>(string name) where T : Control => (T)add.Controls.Find(name, true)[0];
+                    Find<PersonDropDown>("ddCheckedBy").ContactId = keeper.ContactId;
+                    Find<PaddedEditor>("numTemperature").Value = 0m;
+                    Find<PaddedEditor>("numMoisture").Value = 14.5m;
+                    // A reading of 0.0 °C passes the first page.
+                    Assert.Equal(0, Ui.Answering<ErrorDialog>(DialogResult.No, () => Find<Button>("btnSave").PerformClick()));
+                    Find<Button>("btnSave").PerformClick();
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Events", "Monitor..."));
+            }
+            var monitor = MonitorFactory.LoadStore(store.StoreId).Single();
+            Assert.Equal(0m, monitor.Temperature);
+
+            // The store's editor opens the record as it is and saves a reading of zero again.
+            Ui.Working<frmEditMonitor>(edit =>
+            {
+                ((PaddedEditor)edit.Controls.Find("numMoisture", true)[0]).Value = 15m;
+                Assert.Equal(0, Ui.Answering<ErrorDialog>(DialogResult.No, () => Ui.Click(edit, "btnSave")));
+            }, () => { using (var frm = new frmEditMonitor(monitor)) frm.ShowDialog(); });
+            Assert.Equal((0m, 15m), (MonitorFactory.LoadStore(store.StoreId).Single().Temperature, MonitorFactory.LoadStore(store.StoreId).Single().MoistureContent));
+        }
+    }
 }

@@ -215,6 +215,7 @@ namespace RalveLia.Land.HarvestStorageItems
 			// 
 			// numTemperature
 			// 
+			this.numTemperature.AllowNull = true;
 			this.numTemperature.DecimalLength = 1;
 			this.numTemperature.Location = new System.Drawing.Point(128, 56);
 			this.numTemperature.Maximum = new decimal(new int[] {

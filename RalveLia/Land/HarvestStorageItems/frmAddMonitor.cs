@@ -21,6 +21,7 @@ namespace RalveLia.Land.HarvestStorageItems
             // Trap dates start empty and stay null unless the user picks one.
             dtpTrapIn.Clear();
             dtpTrapOut.Clear();
+            numTemperature.Clear();
 
 			// Panels are registered under the Page indexes that validation and navigation switch
 			// on, so these must match.
@@ -151,9 +152,8 @@ namespace RalveLia.Land.HarvestStorageItems
         private void Temperature_Validation()
         {
             ClearError(Page.BasicDetails, numTemperature);
-            // A value of exactly 0 counts as not entered, so a reading of 0.0 cannot pass this
-            // page.
-            if(numTemperature.AsDecimal==0)
+            // Only an empty editor counts as not entered, so a reading of 0.0 passes this page.
+            if(numTemperature.Empty)
             {
                 AddError(Page.BasicDetails, ValidationMessage.MissingEnter("Temperature"), numTemperature, lblTemperature);
             }

@@ -170,9 +170,8 @@ namespace RalveLia.Land.HarvestStorageItems
         private void Temperature_Validation()
         {
             ClearError(-1, numTemperature);
-            // Zero counts as not entered. A reading of exactly 0.0 °C fails here even though the
-            // editor allows -10 to 100.
-            if (numTemperature.AsDecimal == 0.0m)
+            // Only a cleared editor counts as not entered; 0.0 °C is a reading like any other.
+            if (numTemperature.Empty)
             {
                 AddError(-1, ValidationMessage.MissingEnter("Temperature"), numTemperature, lblTemperature);
             }
@@ -181,7 +180,7 @@ namespace RalveLia.Land.HarvestStorageItems
         private void Moisture_Validation()
         {
             ClearError(-1, numMoisture);
-            // As with temperature, 0.0 % is treated as missing rather than as a measured value.
+            // 0.0 % is treated as missing rather than as a measured value.
             if (numMoisture.AsDecimal == 0.0m)
             {
                 AddError(-1, ValidationMessage.MissingEnter("Moisture percent"), numMoisture, lblMoisture);
@@ -530,6 +529,7 @@ namespace RalveLia.Land.HarvestStorageItems
             // 
             // numTemperature
             // 
+            this.numTemperature.AllowNull = true;
             this.numTemperature.DecimalLength = 1;
             this.numTemperature.Location = new System.Drawing.Point(128, 56);
             this.numTemperature.Maximum = new decimal(new int[] {
