@@ -72,6 +72,76 @@ namespace RalveLia.Tests.Land
         }
     }
 
+    public class FertWeatherTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void FertiliserApplicationKeepsTheWeatherOfItsWeatherPage()
+        {
+            var spreader = new Person { ContactName = "Farm Hand", ShowInDropDown = true };
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                var holding = new Holding { HoldingName = "Home Farm", HoldingNumber = "123456789" };
+                holding.Update();
+                spreader.Update();
+                var field = new Field { FieldName = "Long Meadow", Holding = holding.HoldingId, TotalArea = 10m, CroppableArea = 8m, SpreadableArea = 8m };
+                field.Update();
+                new Crop { Field = field, CropArea = 8m, CropType = -100, CroppingYear = 2026, CropStatus = 2 }.Update();
+                connection.Commit();
+            }
+            RalveLia.Data.Globals.ResetContacts();
+
+            var item = MenuSections.LoadArgs(MenuSections.Land_Utilisation_Index);
+            try
+            {
+                using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
+                using (Ui.ShowAsSection(screen))
+                {
+                    screen.GetMainGrid().Rows.Single().Selected = true;
+                    Ui.Working<frmAddFert>(add =>
+                    {
+                        T Find<T>(string name) where T : Control => (T)add.Controls.Find(name, true)[0];
+                        // The user turns the weather page on in the wizard's settings.
+                        Ui.Working<frmAddFertSettings>(settings =>
+                        {
+                            ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)settings.Controls.Find("chkPageWeather", true)[0]).Checked = true;
+                            Ui.Click(settings, "btnSave");
+                        }, () => Find<Button>("btnFormSettings").PerformClick());
+                        Find<PersonDropDown>("ddPerformedBy").ContactId = spreader.ContactId;
+                        Find<MemoryDropDown>("ddApplicationMethod").Text = "Spinner";
+                        Find<YesNoRadio>("radStockCupboard").Value = false;
+                        Find<IntDropDown>("ddFertiliserType").Value = RalveLia.Data.Stock.Enums.FertiliserType.SolidManufactured;
+                        Find<MemoryDropDown>("ddProductName").Text = "Ammonium Nitrate";
+                        var qty = Find<RalveLia.Common.Controls.RateEditor>("rteQty");
+                        qty.IsRate = false;
+                        qty.Total = 400m;
+                        Find<RalveLia.Common.Controls.WeatherDropDown>("ddWeather").Text = "Dry";
+                        Find<ValraLin.Controls.Sliders.MACTrackBar>("trkTemperature").Value = 12;
+                        Find<ValraLin.Controls.Sliders.MACTrackBar>("trkRainfall").Value = 3;
+                        for (int page = 0; page < 7 && add.Visible && add.DialogResult == DialogResult.None; page++)
+                        {
+                            Find<Button>("btnSave").PerformClick();
+                            Application.DoEvents();
+                        }
+                    }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Events", "Fertiliser Application... (F)"));
+                }
+            }
+            finally
+            {
+                RalveLia.Data.Settings.Land.WizardPage.FertiliserWeather = false;
+                RalveLia.Data.Settings.Land.Save();
+            }
+
+            item = MenuSections.LoadArgs(MenuSections.Land_Ferts_All_Index);
+            using (var screen = new frmFert(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var fert = (Fert)screen.GetMainGrid().Rows.Single().ListObject;
+                Assert.Equal(("Ammonium Nitrate", "Dry", 12, 3), (fert.ProductOrAction, fert.Weather, fert.Temperature, fert.Rainfall));
+            }
+        }
+    }
+
     public class FertReportTests : IClassFixture<FarmDatabase>
     {
         [Fact]

@@ -98,6 +98,7 @@ namespace RalveLia.Land.FertItems
 
             this.wizard.AddPanel(Page.BasicDetails, this.pnlBasicDetails);
             this.wizard.AddPanel(Page.Area, this.pnlArea);
+            if (Settings.Land.WizardPage.FertiliserWeather) this.wizard.AddPanel(Page.Weather, this.pnlWeather);
             if (Settings.Land.WizardPage.FertiliserNotes) this.wizard.AddPanel(Page.Notes, this.pnlNotes);
             // The Stock or NameOnly page is added later by the stock-cupboard choice. Weather is
             // saved only if its page is present.
@@ -462,6 +463,7 @@ namespace RalveLia.Land.FertItems
                 // so values the user typed are kept.
                 if (ddPerformedBy.ContactId == frm.OriginalOperator) ddPerformedBy.ContactId = Settings.Land.FertiliserOperator;
                 if (ddApplicationMethod.Text == frm.OriginalApplicationMethod) ddApplicationMethod.Text = Settings.Land.FertiliserApplicationMethod;
+                PageVisibility(Page.Weather, Settings.Land.WizardPage.FertiliserWeather, pnlWeather);
                 PageVisibility(Page.Notes, Settings.Land.WizardPage.FertiliserNotes, pnlNotes);
             }
         }
