@@ -55,6 +55,55 @@ namespace RalveLia.Tests.Land
         }
     }
 
+    public class CropPreviousTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void AddCropTipListsLastYearsCropOfTheField()
+        {
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                var holding = new Holding { HoldingName = "Home Farm", HoldingNumber = "123456789" };
+                holding.Update();
+                var field = new Field { FieldName = "Long Meadow", Holding = holding.HoldingId, TotalArea = 10m, CroppableArea = 9.5m };
+                field.Update();
+                new Crop { Field = field, CropArea = 6m, CropType = -100, CroppingYear = DateTime.Today.Year - 1, CropStatus = 2 }.Update();
+                connection.Commit();
+            }
+
+            var item = MenuSections.LoadArgs(MenuSections.Land_Utilisation_Index);
+            using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                screen.GetMainGrid().Rows.First().Selected = true;
+                string tip = null;
+                Ui.Working<frmAddCrop>(add =>
+                {
+                    var info = (RalveLia.Land.InfoTips.PreviousCropInfo)add.Controls.Find("infoPreviousCrop", true)[0];
+                    Func<string> text = () => info.ToolTipManager.GetUltraToolTip(info.Controls[0])?.ToolTipTextFormatted;
+                    var year = (NumberEditor)add.Controls.Find("numCroppingYear", true)[0];
+                    void Leave(int value)
+                    {
+                        year.Value = value;
+                        typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(year, new object[] { EventArgs.Empty });
+                    }
+                    Ui.WaitFor(() => text() != "Loading...");
+                    // A year typed and left, then, while its tip still loads, this year again.
+                    Leave(2000);
+                    System.Threading.Thread.Sleep(2000);
+                    Leave(DateTime.Today.Year);
+                    Ui.WaitFor(() => text() != "Loading...");
+                    tip = text();
+                    add.Close();
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Crop..."));
+
+                // Last year's 6 ha crop, not the "none" of 1999.
+                Assert.Contains("6.00", tip);
+                Assert.DoesNotContain("none", tip);
+            }
+        }
+    }
+
     public class CropTypeTests : IClassFixture<FarmDatabase>
     {
         [Fact]

@@ -33,6 +33,7 @@ namespace RalveLia.Land.InfoTips
 
 		private IEnumerable<Field> fields;
 		private int year;
+		private bool reload;
 
 		private System.ComponentModel.IContainer components = null;
 		private UltraLabel Label;
@@ -65,11 +66,15 @@ namespace RalveLia.Land.InfoTips
 					// A non-empty Fields needs ToolTipManager to be set already, or this line
 					// throws.
 					ToolTipManager.SetUltraToolTip(Label, Tips.Loading());
-					// If a load is already running it is not restarted, so its result may reflect
-					// the previous fields or year.
+					// If a load is already running, it is run again once it finishes, so the result
+					// reflects the current fields and year.
 					if (!loadWorker.IsBusy)
 					{
 						loadWorker.RunWorkerAsync();
+					}
+					else
+					{
+						reload = true;
 					}
 				}
 			}
@@ -93,6 +98,10 @@ namespace RalveLia.Land.InfoTips
 					if (!loadWorker.IsBusy)
 					{
 						loadWorker.RunWorkerAsync();
+					}
+					else
+					{
+						reload = true;
 					}
 				}
 			}
@@ -155,6 +164,14 @@ namespace RalveLia.Land.InfoTips
 
 		private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			// Fields or Year changed while this load ran: its result is stale, so load again.
+			if (reload)
+			{
+				reload = false;
+				loadWorker.RunWorkerAsync();
+				return;
+			}
+
 			// Visibility is captured before the tooltip is replaced, so that a tooltip the user is
 			// viewing is shown again with the new content.
 			bool isVisible = ToolTipManager.IsToolTipVisible(Label);
