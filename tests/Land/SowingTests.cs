@@ -72,4 +72,53 @@ namespace RalveLia.Tests.Land
             Assert.Equal(380m, SeedFactory.Load(seed.ProductId).Qty);
         }
     }
+
+    public class SowAreaTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void SeedRateFollowsTheAreaSownAsEditedOnTheAreaPage()
+        {
+            var driver = new Person { ContactName = "Driller", ShowInDropDown = true };
+            var seed = new Seed { ProductName = "Winter Wheat", Variety = "Skyfall", PurchaseDate = DateTime.Today.AddDays(-5), BatchNumber = "WW1", Qty = 500, PurchaseQty = 500, PurchaseUnit = 103 };
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                var holding = new Holding { HoldingName = "Home Farm", HoldingNumber = "123456789" };
+                holding.Update();
+                driver.Update();
+                var field = new Field { FieldName = "Top Piece", Holding = holding.HoldingId, TotalArea = 10m, CroppableArea = 6m };
+                field.Update();
+                new Crop { Field = field, CropArea = 6m, CropType = -100, CroppingYear = 2026, CropStatus = 2 }.Update();
+                connection.Commit();
+            }
+            seed.Update();
+            RalveLia.Data.Globals.ResetContacts();
+
+            var item = MenuSections.LoadArgs(MenuSections.Land_Utilisation_Index);
+            using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                screen.GetMainGrid().Rows.Single().Selected = true;
+                decimal rate = -1;
+                Ui.Working<frmAddSow>(add =>
+                {
+                    T Find<T>(string name) where T : Control => (T)add.Controls.Find(name, true)[0];
+                    Find<PersonDropDown>("ddOperator").ContactId = driver.ContactId;
+                    Find<Button>("btnSave").PerformClick();
+                    Application.DoEvents();
+                    // Only 4 of the crop's 6 ha are sown.
+                    Find<ValraLin.Grid.CyvirenGrid>("gridArea").Rows.Single().Cells["AreaApplied"].Value = 4m;
+                    Find<Button>("btnSave").PerformClick();
+                    Application.DoEvents();
+                    var panel = Find<SeedPage>("pnlSeed").Panels.Single();
+                    panel.StockName = "Winter Wheat";
+                    panel.Qty = 120m;
+                    rate = panel.Rate;
+                    add.Close();
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Events", "Sow... (S)"));
+                // 120 kg over 4 ha.
+                Assert.Equal(30m, rate);
+            }
+        }
+    }
 }

@@ -304,14 +304,14 @@ namespace RalveLia.Land.SowItems
 
 				case Page.Area:
 					this.ReSizeForm(384);
-
-					// Set seed panel data
-					this.pnlSeed.Area = this.crops.Sum(item => item.AreaApplied);
-					this.pnlSeed.SownDate = this.dtpSow.Value;
 					break;
 
 				case Page.Seed:
 					this.ReSizeForm(712);
+
+					// Set seed panel data
+					this.pnlSeed.Area = this.crops.Sum(item => item.AreaApplied);
+					this.pnlSeed.SownDate = this.dtpSow.Value;
 					this.ActiveControl = this.pnlSeed;
 					break;
 
