@@ -114,6 +114,57 @@ namespace RalveLia.Tests.Land
         }
     }
 
+    public class PoultryStorageEditTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void SummaryVerdictCountsAStoreAddedBeforeSaving()
+        {
+            var item = MenuSections.LoadArgs(MenuSections.Nvz_ManureStorage_Index);
+            using (var screen = new frmStorage(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
+                Ui.Working<frmAddStorage>(add =>
+                {
+                    Find<NumberEditor>(add, "numYear").Value = 2026;
+                    Find<IntDropDown>(add, "ddStorageType").Value = 1;
+                    Find<YesNoRadio>(add, "chkRedutions").Value = false;
+                    Find<Button>(add, "btnSave").PerformClick();
+                    // 10 caged laying hens: 189 m³ against one store of 100 m³.
+                    Find<CyvirenGrid>(add, "gridLivestock").Rows.Single(r => ((Livestock)r.ListObject).LivestockType == 2002).Cells["Qty"].Value = 10m;
+                    Find<Button>(add, "btnSave").PerformClick();
+                    ManureStorageTests.Store(add, "Shed");
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Manure Storage Calculation..."));
+
+                screen.GetMainGrid().Rows.Single().Selected = true;
+                string verdict = null, capacity = null;
+                Ui.Working<frmEditStorage>(edit =>
+                {
+                    var tabs = Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(edit, "tbcTabs");
+                    tabs.SelectedTab = tabs.Tabs["Stores"];
+                    // A second store of 100 m³: 200 m³ now holds the 189 m³.
+                    Ui.Working<frmAddVessel>(store =>
+                    {
+                        Find<IntDropDown>(store, "ddShape").Value = 2;
+                        Find<Control>(store, "txtDescription").Text = "Barn";
+                        Find<PaddedEditor>(store, "numRectLength").Value = 10m;
+                        Find<PaddedEditor>(store, "numRectWidth").Value = 5m;
+                        Find<PaddedEditor>(store, "numRectHeight").Value = 2.3m;
+                        Ui.Click(store, "btnSave");
+                    }, () => Find<Button>(edit, "btnAddVessel").PerformClick());
+                    tabs.SelectedTab = tabs.Tabs["Summary"];
+                    capacity = Find<ValraLin.Controls.Labels.PaddedDataLabel>(edit, "lblStorageCapacity").Text;
+                    verdict = Find<Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel>(edit, "lblResult").Value.ToString();
+                    edit.Close();
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "View/Edit Manure Storage Calculation..."));
+
+                Assert.Equal("200", capacity);
+                Assert.Contains("PASSED", verdict);
+            }
+        }
+    }
+
     public class SlurryStorageTests : IClassFixture<FarmDatabase>
     {
         [Fact]

@@ -242,15 +242,15 @@ namespace RalveLia.Nvz.ManureStorageItems
       switch (Calculation.StorageType)
       {
         case ManureStorageType.Slurry:
-          requirement  = LoadSummarySlurry(this.Calculation.NitrogenCapacity);
+          requirement  = LoadSummarySlurry(capacity);
           break;
 
         case ManureStorageType.FarmyardManure:
-          requirement = LoadSummaryFarmyard(this.Calculation.NitrogenCapacity);
+          requirement = LoadSummaryFarmyard(capacity);
           break;
 
         case ManureStorageType.PoultryManure:
-          requirement = LoadSummaryPoultry(this.Calculation.NitrogenCapacity);
+          requirement = LoadSummaryPoultry(capacity);
           break;
       }
 
