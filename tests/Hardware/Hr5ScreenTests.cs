@@ -96,5 +96,33 @@ namespace RalveLia.Tests.Hardware
                 Assert.Contains("UK123456300003", new Connection().GetAnimals().animals.animal.Select(animal => animal.tag.Value));
             }
         }
+
+        [Fact]
+        public void LifeDataUploadSendsTheDaysTheCowHasBeenOnTheFarm()
+        {
+            var farm = new CattleFarm();
+            var cattle = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var animals = new frmAnimal(cattle.FormArgs) { FormIndex = cattle.FormType })
+            using (Ui.ShowAsSection(animals))
+                farm.Purchase(animals, "UK123456400004", CattleStatus.Cow, DateTime.Today.AddYears(-4), bought: DateTime.Today.AddDays(-30));
+
+            Settings.Instance.GallagherHr5.ComPort = 44;
+            var item = MenuSections.LoadArgs(MenuSections.HardwareGallagherIndex);
+            using (new SerialDevice("GallagherHr5", 44, "trait,numeric,DaysOnFarm,lifeData"))
+            {
+                using (var screen = new frmGallagher(item.FormArgs) { FormIndex = item.FormType })
+                using (Ui.ShowAsSection(screen))
+                    Ui.Working<frmLifeData>(upload =>
+                    {
+                        Ui.Click(upload, "btnSave");
+                        for (int wait = 0; wait < 3 && upload.CancelText != "Close"; wait++)
+                            Ui.WaitFor(() => upload.CancelText == "Close");
+                        Ui.Click(upload, "btnCancel");
+                    }, () => Ui.Answering<frmConnect>(DialogResult.OK, () => ((Button)screen.Controls.Find("btnLifeData", true)[0]).PerformClick()));
+
+                var cow = new Connection().GetAnimals().animals.animal.Single(animal => animal.tag.Value == "UK123456400004");
+                Assert.Equal("30", cow.customLifeTimeDatas.Single(data => data.name == "DaysOnFarm").value);
+            }
+        }
     }
 }

@@ -443,7 +443,7 @@ namespace RalveLia.Gallagher.LifeDataItems
          XmlTrait(payload, traits, "BirthWeight", animal.BirthWeight.ToString("#0.00"));
          XmlTrait(payload, traits, "CalfDueDate", animal.CalfDueDate.ToString("yyyy-MM-dd"));
          XmlTrait(payload, traits, "DailyLiveWeightGain", animal.DailyLiveWeightGain.ToString("#0.00"));
-         XmlTrait(payload, traits, "DaysOnFarm", animal.DailyLiveWeightGain.ToString("#0"));
+         XmlTrait(payload, traits, "DaysOnFarm", animal.DaysOnFarm.ToString("#0"));
          XmlTrait(payload, traits, "PurchaseDate", animal.PurchaseDate.ToString("yyyy-MM-dd"));
          XmlTrait(payload, traits, "PurchaseWeight", animal.PurchasedWeight.ToString("#0.00"));
          XmlTrait(payload, traits, "ManagementGroup", FindManagementGroup(animal.ManagementGroup));
@@ -478,7 +478,7 @@ namespace RalveLia.Gallagher.LifeDataItems
          XmlTrait(payload, traits, "LastWeight", animal.LastWeight.ToString("#0.00"));
          XmlTrait(payload, traits, "PurchasePrice", animal.PurchasePrice.ToString("#0.00"));
          XmlTrait(payload, traits, "DailyLiveWeightGain", animal.DailyLiveWeightGain.ToString("#0.00"));
-         XmlTrait(payload, traits, "DaysOnFarm", animal.DailyLiveWeightGain.ToString("#0"));
+         XmlTrait(payload, traits, "DaysOnFarm", animal.DaysOnFarm.ToString("#0"));
          XmlTrait(payload, traits, "PurchaseDate", animal.PurchaseDate.ToString("yyyy-MM-dd"));
          XmlTrait(payload, traits, "Colours", animal.Colour);
          payload.Append("</ads:customLifeTimeDatas>");
