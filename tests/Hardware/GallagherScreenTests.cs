@@ -65,7 +65,7 @@ namespace RalveLia.Tests.Hardware
             }, () => Ui.Answering<frmConnect>(DialogResult.OK, () => Button(screen, "btnDownload").PerformClick()));
 
         /// <summary>Clicks the cell of the grid's row as the user does.</summary>
-        private static void ClickCell(UltraGrid grid, Func<UltraGridRow, bool> row, string key)
+        internal static void ClickCell(UltraGrid grid, Func<UltraGridRow, bool> row, string key)
         {
             var tabs = grid.FindForm().Controls.Find("tbcTabs", true).OfType<UltraTabControl>().FirstOrDefault();
             if (tabs != null)

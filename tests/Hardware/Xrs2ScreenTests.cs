@@ -13,6 +13,11 @@ using ValraLin.Hardware.DeviceReader;
 using ValraLin.Validation;
 using Xunit;
 using frmAddWeight = RalveLia.Cattle.WeightItems.frmAddWeight;
+using RalveLia.Cattle.AnimalItems;
+using RalveLia.Data.Cattle.Enums;
+using RalveLia.Tests.Cattle;
+using ValraLin.Hardware.TruTest.DataLink.Tools.Upload;
+using frmExport = ValraLin.Hardware.TruTest.DataLink.Tools.Upload.frmExport;
 
 namespace RalveLia.Tests.Hardware
 {
@@ -144,6 +149,57 @@ namespace RalveLia.Tests.Hardware
             Assert.Equal(new[] { (animal.AnimalId, 245.5m, new DateTime(2026, 12, 10)) },
                 WeightFactory.LoadAll().Select(weight => (weight.Animal.AnimalId, weight.Weight, weight.EventDate)));
         }
+
+        /// <summary>Edits the data item of this Tru-Test name, choosing the field when one is given;
+        /// true when it is saved.</summary>
+        private static bool EditDataItem(frmExport export, string name, string field = null)
+        {
+            bool saved = false;
+            var items = (UltraGrid)export.Controls.Find("gridColumns", true)[0];
+            Ui.Working<frmEditColumn>(edit =>
+            {
+                if (field != null)
+                    edit.Controls.Find("ddRalveLia", true)[0].Text = field;
+                Ui.Answering<ErrorDialog>(DialogResult.OK, () => Ui.Click(edit, "btnSave"));
+                saved = edit.DialogResult == DialogResult.OK;
+                if (!saved) edit.Close();
+            }, () => GallagherScreenTests.ClickCell(items, row => (string)row.GetCellValue("ColumnName") == name, "Edit"));
+            return saved;
+        }
+
+        /// <summary>Adds a data item for the field under the Tru-Test name.</summary>
+        private static void AddDataItem(frmExport export, string field, string name) =>
+            Ui.Working<frmAddColumn>(add =>
+            {
+                add.Controls.Find("ddColumn", true)[0].Text = field;
+                add.Controls.Find("txtColumnName", true)[0].Text = name;
+                Ui.Click(add, "btnSave");
+            }, () => ((Button)export.Controls.Find("btnAddColumn", true)[0]).PerformClick());
+
+        [Fact]
+        public void DataLinkDataItemSavesUnchangedUnderItsOwnFieldButNotUnderAnotherItemsField()
+        {
+            bool unchanged = false, taken = true;
+            var farm = new CattleFarm();
+            var cattle = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var animals = new frmAnimal(cattle.FormArgs) { FormIndex = cattle.FormType })
+            using (Ui.ShowAsSection(animals))
+            {
+                var grid = farm.PurchaseAndSelect(animals, "UK123456500005", CattleStatus.Cow, DateTime.Today.AddYears(-4));
+                Ui.Working<frmExport>(export =>
+                {
+                    AddDataItem(export, "Eartag", "Tag");
+                    AddDataItem(export, "Breed", "Eartag");
+                    unchanged = EditDataItem(export, "Tag");
+                    taken = EditDataItem(export, "Tag", "Breed");
+                    Ui.Click(export, "btnCancel");
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Management", "Export", "Tru-Test Data Link..."));
+            }
+
+            Assert.True(unchanged);
+            Assert.False(taken);
+        }
+
     }
 
     public class Xrs2OffspringScreenTests : IClassFixture<FarmDatabase>

@@ -144,10 +144,9 @@ namespace ValraLin.Hardware.TruTest.DataLink.Tools.Upload
             var e = new NameExistsEventArgs() { Name = ddRalveLia.Text };
             ColumnExists?.Invoke(this, e);
 
-            // The duplicate check skips only when the selected field text equals
-            // ColumnDefinition.ColumnName, the device column name, not RalveLia, so re-saving
-            // an unchanged field can still be flagged as already included.
-            if (ddRalveLia.Text != ColumnDefinition.ColumnName)
+            // The duplicate check skips when the selected field is the item's own field, so
+            // re-saving an unchanged field is not flagged as already included.
+            if (ddRalveLia.Text != ColumnDefinition.RalveLia)
             {
                 if (e.Exists)
                 {

@@ -362,9 +362,9 @@ namespace ValraLin.Hardware.TruTest.DataLink.Tools.Upload
         /// <param name="e">Name Exists Event Args</param>
         private void AddColumnOnColumnExsits(object sender, ValraLin.Data.EventHandlers.NameExistsEventArgs e)
         {
-            // The count includes every definition with that name, so when editing, the row's own
-            // unchanged name counts once.
-            e.Count = this.upload.Definitions.Count(item => item.ColumnName == e.Name);
+            // The count includes every definition with that field, so when editing, the row's own
+            // unchanged field counts once.
+            e.Count = this.upload.Definitions.Count(item => item.RalveLia == e.Name);
         }
 
         /// <summary>
