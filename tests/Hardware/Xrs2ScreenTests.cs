@@ -200,6 +200,47 @@ namespace RalveLia.Tests.Hardware
             Assert.False(taken);
         }
 
+        [Fact]
+        public void DataLinkDataItemChangedToAnotherFieldExportsThatFieldsValues()
+        {
+            var folder = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            var file = System.IO.Path.Combine(folder, "datalink.csv");
+            var born = DateTime.Today.AddYears(-4);
+            var farm = new CattleFarm();
+            var cattle = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var animals = new frmAnimal(cattle.FormArgs) { FormIndex = cattle.FormType })
+            using (Ui.ShowAsSection(animals))
+            {
+                var grid = farm.PurchaseAndSelect(animals, "UK123456600006", CattleStatus.Cow, born);
+                Ui.Working<frmExport>(export =>
+                {
+                    AddDataItem(export, "Herd", "Kept");
+                    EditDataItem(export, "Kept", "DateOfBirth");
+                    // The save dialog is given the file's name, as the user types it.
+                    using (var timer = new Timer { Interval = 200 })
+                    {
+                        timer.Tick += (o, e) =>
+                        {
+                            var save = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f is not ValraLin.Forms.EditForm && f.Text == "Tru-Test Data Export");
+                            if (save == null) return;
+                            timer.Stop();
+                            GallagherScreenTests.All(save).OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = file;
+                            GallagherScreenTests.All(save).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                        };
+                        timer.Start();
+                        ((Button)export.Controls.Find("btnSave", true)[0]).PerformClick();
+                        Ui.WaitFor(() => export.CancelText == "Close");
+                    }
+                    Ui.Click(export, "btnCancel");
+                }, () => Ui.Menu(grid.ContextMenuStrip, "Management", "Export", "Tru-Test Data Link..."));
+            }
+
+            var lines = System.IO.File.ReadAllLines(file);
+            System.IO.Directory.Delete(folder, true);
+            var names = lines.First(line => line.Split(',').Contains("Kept")).Split(',');
+            Assert.Equal("\"" + born.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "\"", lines.Last().Split(',')[Array.IndexOf(names, "Kept")]);
+        }
+
     }
 
     public class Xrs2OffspringScreenTests : IClassFixture<FarmDatabase>

@@ -73,6 +73,7 @@ namespace ValraLin.Hardware.TruTest.DataLink.Tools.Upload
             // convert to a valid index.
             PropertyInfo selected = this.Properties[Convert.ToInt32(this.ddRalveLia.Value)];
 
+            ColumnDefinition.PropInfo = selected;
             ColumnDefinition.RalveLia = selected.Name;
             ColumnDefinition.ColumnName = this.txtColumnName.Text;
             // The technical header is optional and saved even when blank.
