@@ -168,7 +168,7 @@ namespace RalveLia.Tests.Hardware
             Assert.Equal(new[] { "North", "South" }, lines.Skip(1).Select(l => l.Split(',').Last()));
         }
 
-        internal static IEnumerable<Control> All(Control parent)
+        private static IEnumerable<Control> All(Control parent)
         {
             foreach (Control child in parent.Controls)
             {

@@ -216,21 +216,9 @@ namespace RalveLia.Tests.Hardware
                 {
                     AddDataItem(export, "Herd", "Kept");
                     EditDataItem(export, "Kept", "DateOfBirth");
-                    // The save dialog is given the file's name, as the user types it.
-                    using (var timer = new Timer { Interval = 200 })
-                    {
-                        timer.Tick += (o, e) =>
-                        {
-                            var save = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f is not ValraLin.Forms.EditForm && f.Text == "Tru-Test Data Export");
-                            if (save == null) return;
-                            timer.Stop();
-                            GallagherScreenTests.All(save).OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = file;
-                            GallagherScreenTests.All(save).OfType<Button>().First(b => b.Text == "Save").PerformClick();
-                        };
-                        timer.Start();
-                        ((Button)export.Controls.Find("btnSave", true)[0]).PerformClick();
-                        Ui.WaitFor(() => export.CancelText == "Close");
-                    }
+                    // The user types the file's name in the save dialog.
+                    CattleFarm.ChooseFile(file, () => ((Button)export.Controls.Find("btnSave", true)[0]).PerformClick());
+                    Ui.WaitFor(() => export.CancelText == "Close");
                     Ui.Click(export, "btnCancel");
                 }, () => Ui.Menu(grid.ContextMenuStrip, "Management", "Export", "Tru-Test Data Link..."));
             }
