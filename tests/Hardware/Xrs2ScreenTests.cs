@@ -216,7 +216,8 @@ namespace RalveLia.Tests.Hardware
                 {
                     AddDataItem(export, "Herd", "Kept");
                     EditDataItem(export, "Kept", "DateOfBirth");
-                    // The user types the file's name in the save dialog.
+                    // The user types the file's name in the save dialog, which opens on the home's Desktop.
+                    System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
                     CattleFarm.ChooseFile(file, () => ((Button)export.Controls.Find("btnSave", true)[0]).PerformClick());
                     Ui.WaitFor(() => export.CancelText == "Close");
                     Ui.Click(export, "btnCancel");
