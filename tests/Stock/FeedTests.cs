@@ -6,6 +6,7 @@ using RalveLia.Common;
 using RalveLia.Contacts.PersonItems;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Stock;
+using RalveLia.Stock.DisposalItems;
 using RalveLia.Stock.FeedItems;
 using RalveLia.Tests.Data;
 using ValraLin.Controls.DropDowns;
@@ -86,6 +87,38 @@ namespace RalveLia.Tests.Stock
             }
             Assert.Equal(7m, FeedFactory.Load(barley.ProductId).Qty);
             Assert.Equal(3m, FeedFactory.Load(soya.ProductId).Qty);
+        }
+
+        [Fact]
+        public void FeedsDisposedTogetherRecordWhoDisposedOfThem()
+        {
+            var hay = new Feed { ProductName = "Old Hay", PurchaseDate = DateTime.Today.AddDays(-10), BatchNumber = "H1", Qty = 4, PurchaseQty = 4, PurchaseUnit = 104, Expiry = DateTime.Today.AddYears(1) };
+            var straw = new Feed { ProductName = "Old Straw", PurchaseDate = DateTime.Today.AddDays(-10), BatchNumber = "W1", Qty = 6, PurchaseQty = 6, PurchaseUnit = 104, Expiry = DateTime.Today.AddYears(1) };
+            var hand = new Person { ContactName = "Yard Hand", ShowInDropDown = true, IsStaff = true };
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                hay.Update();
+                straw.Update();
+                hand.Update();
+                connection.Commit();
+            }
+            Globals.ResetContacts();
+
+            var feeds = MenuSections.LoadArgs(MenuSections.Stock_Feed_All_Index);
+            using (var screen = new frmFeed(feeds.FormArgs) { FormIndex = feeds.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                foreach (var row in screen.GetMainGrid().Rows.Where(r => ((string)r.Cells["ProductName"].Value).StartsWith("Old ")))
+                    row.Selected = true;
+                Ui.Working<frmAddDisposalMulti>(dispose =>
+                {
+                    ((PersonDropDown)dispose.Controls.Find("ddDisposedBy", true)[0]).ContactId = hand.ContactId;
+                    dispose.Controls.Find("txtDescription", true)[0].Text = "Gone mouldy";
+                    Ui.Click(dispose, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Management", "Disposed Feed... (D)"));
+            }
+            Assert.Equal(new[] { hand.ContactId, hand.ContactId }, DisposalFactory.LoadAll().Where(d => d.ProductId == hay.ProductId || d.ProductId == straw.ProductId).Select(d => d.DisposedBy));
         }
 
         [Fact]

@@ -96,6 +96,7 @@ namespace RalveLia.Stock.DisposalItems
 
                 toDispose.ProductId = toUse.ProductId = product.ProductId;
                 toDispose.DisposalDate = dtpDisposal.Value;
+                toDispose.DisposedBy = ddDisposedBy.ContactId;
                 toDispose.Description = txtDescription.Text;
 
                 toUse.ProductId = product.ProductId;
