@@ -205,11 +205,11 @@ namespace RalveLia.Stock.FeedItems
                     manager.Reset(panel.QtyUnit);
                     manager.Use(panel.Qty, Mix, 0);
 
-                    // Each product used costs its price times the panel quantity, converted to the
-                    // product's purchase unit and divided by its purchase quantity, rounded to 2
-                    // places. Example: price 30, purchase qty 25, panel qty 10 in the same unit
-                    // gives 30 × 10 / 25 = 12.00.
-                    cost += manager .ProductsUsed .Sum(product => Math.Round((product.Price * (Units.Convert(panel.QtyUnit, panel.Qty, product.PurchaseUnit)/product.PurchaseQty)), 2));
+                    // Each product used costs its price times the quantity taken from it, in the
+                    // product's purchase unit, divided by its purchase quantity, rounded to 2
+                    // places. Example: price 30, purchase qty 25, qty taken 10 gives
+                    // 30 × 10 / 25 = 12.00.
+                    cost += manager .ProductsUsed .Sum(product => Math.Round((product.Price * ((product.Qty - product.Remaining)/product.PurchaseQty)), 2));
                 }
             }
 
