@@ -157,6 +157,7 @@ namespace RalveLia.Stock.MedicineItems
             pnl.BringToFront();
 
             pnl.SetMedicine(vmdMedicine);
+            pnl.SetDose(dose);
             pnl.RefreshConditions(isMilk);
 
 
