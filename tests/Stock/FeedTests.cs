@@ -22,7 +22,7 @@ namespace RalveLia.Tests.Stock
 {
     public class FeedTests : IClassFixture<FarmDatabase>
     {
-        private static void AddIngredient(Form recipe, string name, decimal amount) =>
+        internal static void AddIngredient(Form recipe, string name, decimal amount) =>
             Ui.Working<frmAddIngredient>(add =>
             {
                 add.Controls.Find("ddIngredientName", true)[0].Text = name;
@@ -57,7 +57,7 @@ namespace RalveLia.Tests.Stock
                     AddIngredient(add, "Soya", 40);
                     Ui.Click(add, "btnSave");
                 }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Recipe"));
-                Assert.Contains("Winter Ration", screen.GetMainGrid().Rows.Select(r => r.Cells["RecipeName"].Value));
+                Assert.Equal("Winter Ration", screen.GetMainGrid().Rows.Single().Cells["RecipeName"].Value);
             }
 
             var mixes = MenuSections.LoadArgs(MenuSections.Stock_Feed_Mixes_Index);
@@ -68,7 +68,7 @@ namespace RalveLia.Tests.Stock
                 {
                     ((UltraCheckEditor)add.Controls.Find("chkUseStock", true)[0]).Checked = true;
                     ((UltraCheckEditor)add.Controls.Find("chkCreateStock", true)[0]).Checked = false;
-                    ((IntDropDown)add.Controls.Find("ddRecipe", true)[0]).Value = FeedRecipeFactory.LoadAll().Single(r => r.RecipeName == "Winter Ration").RecipeId;
+                    ((IntDropDown)add.Controls.Find("ddRecipe", true)[0]).Value = FeedRecipeFactory.LoadAll().Single().RecipeId;
                     ((PersonDropDown)add.Controls.Find("ddProducedBy", true)[0]).ContactId = miller.ContactId;
                     var qty = (QuantityEditor)add.Controls.Find("numQty", true)[0];
                     qty.Unit = 104;
@@ -79,7 +79,7 @@ namespace RalveLia.Tests.Stock
                     MedicineTests.Next(add, 2);
                     Ui.Click(add, "btnSave");
                 }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Mix..."));
-                Assert.Contains("Winter Ration", screen.GetMainGrid().Rows.Select(r => r.Cells["RecipeName"].Value));
+                Assert.Equal("Winter Ration", screen.GetMainGrid().Rows.Single().Cells["RecipeName"].Value);
 
                 var text = Ui.Printed(() => Ui.Answering<DateRange>(DialogResult.OK, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Reports", "Feed Mix Report...")));
                 Assert.Contains("Winter Ration", text);
@@ -87,52 +87,6 @@ namespace RalveLia.Tests.Stock
             }
             Assert.Equal(7m, FeedFactory.Load(barley.ProductId).Qty);
             Assert.Equal(3m, FeedFactory.Load(soya.ProductId).Qty);
-        }
-
-        [Fact]
-        public void MixDrawnFromTwoBatchesCostsWhatItTookFromEach()
-        {
-            var old = new Feed { ProductName = "Oats", PurchaseDate = DateTime.Today.AddDays(-20), BatchNumber = "O1", Qty = 2, PurchaseQty = 10, PurchaseUnit = 104, Price = 10, Expiry = DateTime.Today.AddYears(1) };
-            var fresh = new Feed { ProductName = "Oats", PurchaseDate = DateTime.Today.AddDays(-10), BatchNumber = "O2", Qty = 10, PurchaseQty = 10, PurchaseUnit = 104, Price = 20, Expiry = DateTime.Today.AddYears(1) };
-            var miller = new Person { ContactName = "Oat Miller", ShowInDropDown = true };
-            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
-            {
-                connection.Open(true);
-                old.Update();
-                fresh.Update();
-                miller.Update();
-                connection.Commit();
-            }
-            Globals.ResetContacts();
-
-            var recipes = MenuSections.LoadArgs(MenuSections.StockFeedMixRecipesIndex);
-            using (var screen = new frmRecipe(recipes.FormArgs) { FormIndex = recipes.FormType })
-            using (Ui.ShowAsSection(screen))
-                Ui.Working<frmAddRecipe>(add =>
-                {
-                    add.Controls.Find("txtRecipeName", true)[0].Text = "Oat Ration";
-                    AddIngredient(add, "Oats", 100);
-                    Ui.Click(add, "btnSave");
-                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Recipe"));
-
-            var mixes = MenuSections.LoadArgs(MenuSections.Stock_Feed_Mixes_Index);
-            using (var screen = new frmMix(mixes.FormArgs) { FormIndex = mixes.FormType })
-            using (Ui.ShowAsSection(screen))
-                Ui.Working<frmAddMix>(add =>
-                {
-                    ((UltraCheckEditor)add.Controls.Find("chkUseStock", true)[0]).Checked = true;
-                    ((UltraCheckEditor)add.Controls.Find("chkCreateStock", true)[0]).Checked = true;
-                    ((IntDropDown)add.Controls.Find("ddRecipe", true)[0]).Value = FeedRecipeFactory.LoadAll().Single(r => r.RecipeName == "Oat Ration").RecipeId;
-                    ((PersonDropDown)add.Controls.Find("ddProducedBy", true)[0]).ContactId = miller.ContactId;
-                    var qty = (QuantityEditor)add.Controls.Find("numQty", true)[0];
-                    qty.Unit = 104;
-                    qty.Value = 5;
-                    // Details, ingredients, feed, notes, summary.
-                    MedicineTests.Next(add, 4);
-                    Ui.Click(add, "btnSave");
-                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Mix..."));
-            // 2 from the first batch (10 for 10) and 3 from the second (20 for 10): 2 + 6.
-            Assert.Equal(8m, FeedFactory.LoadName("Oat Ration").Single().Price);
         }
 
         [Fact]
@@ -195,6 +149,56 @@ namespace RalveLia.Tests.Stock
                 }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Purchase Feed... (P)"));
             }
             Assert.Empty(FeedFactory.LoadName("Hay"));
+        }
+    }
+
+    // A class of its own: its recipe and mix would be second rows in FeedTests' one-row grids.
+    public class FeedMixCostTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void MixDrawnFromTwoBatchesCostsWhatItTookFromEach()
+        {
+            var old = new Feed { ProductName = "Oats", PurchaseDate = DateTime.Today.AddDays(-20), BatchNumber = "O1", Qty = 2, PurchaseQty = 10, PurchaseUnit = 104, Price = 10, Expiry = DateTime.Today.AddYears(1) };
+            var fresh = new Feed { ProductName = "Oats", PurchaseDate = DateTime.Today.AddDays(-10), BatchNumber = "O2", Qty = 10, PurchaseQty = 10, PurchaseUnit = 104, Price = 20, Expiry = DateTime.Today.AddYears(1) };
+            var miller = new Person { ContactName = "Oat Miller", ShowInDropDown = true };
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                old.Update();
+                fresh.Update();
+                miller.Update();
+                connection.Commit();
+            }
+            Globals.ResetContacts();
+
+            var recipes = MenuSections.LoadArgs(MenuSections.StockFeedMixRecipesIndex);
+            using (var screen = new frmRecipe(recipes.FormArgs) { FormIndex = recipes.FormType })
+            using (Ui.ShowAsSection(screen))
+                Ui.Working<frmAddRecipe>(add =>
+                {
+                    add.Controls.Find("txtRecipeName", true)[0].Text = "Oat Ration";
+                    FeedTests.AddIngredient(add, "Oats", 100);
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Recipe"));
+
+            var mixes = MenuSections.LoadArgs(MenuSections.Stock_Feed_Mixes_Index);
+            using (var screen = new frmMix(mixes.FormArgs) { FormIndex = mixes.FormType })
+            using (Ui.ShowAsSection(screen))
+                Ui.Working<frmAddMix>(add =>
+                {
+                    ((UltraCheckEditor)add.Controls.Find("chkUseStock", true)[0]).Checked = true;
+                    ((UltraCheckEditor)add.Controls.Find("chkCreateStock", true)[0]).Checked = true;
+                    ((IntDropDown)add.Controls.Find("ddRecipe", true)[0]).Value = FeedRecipeFactory.LoadAll().Single().RecipeId;
+                    ((PersonDropDown)add.Controls.Find("ddProducedBy", true)[0]).ContactId = miller.ContactId;
+                    var qty = (QuantityEditor)add.Controls.Find("numQty", true)[0];
+                    qty.Unit = 104;
+                    qty.Value = 5;
+                    // Details, ingredients, feed, notes, summary.
+                    MedicineTests.Next(add, 4);
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Mix..."));
+            // 2 from the first batch (10 for 10) and 3 from the second (20 for 10): 2 + 6.
+            Assert.Equal(8m, FeedFactory.LoadName("Oat Ration").Single().Price);
         }
     }
 }
