@@ -251,7 +251,7 @@ namespace DeviceSDK
 
 
 			#region 查找HDR头码
-			for(i=0; i<oBits.Length+9; ++i)
+			for(i=0; i<oBits.Length+10; ++i)
 			{
 				if(oBits[i % oBits.Length])
 				{

@@ -391,9 +391,9 @@ namespace DeviceSDK
             int i;
             int sPosition = 0;
             int ePosition = -1;
-            // Going 9 bits past the end lets a header that wraps around the end of the stream be
+            // Going 10 bits past the end lets a header that wraps around the end of the stream be
             // found.
-            for (i = 0; i < (oBits.Length + 9); i++)
+            for (i = 0; i < (oBits.Length + 10); i++)
             {
                 if (oBits[i % oBits.Length] == true)
                 {
