@@ -299,7 +299,7 @@ namespace RalveLia.Tagie
 				Data.Sheep.Animal animal = allSheep.Find(item => this.FormatSheepTag(item.Eartag) == line.Eartag);
 				if (animal != null)
 					// update the single displayed grid to rebuild the records
-					this.gridSheep.DataSource = new List<Data.Sheep.Animal>() { animal };
+					this.Invoke(new MethodInvoker(() => this.gridSheep.DataSource = new List<Data.Sheep.Animal>() { animal }));
 				else
 				{
 					// A reader tag that doesn't match any sheep on the farm is looked up directly.
@@ -307,12 +307,12 @@ namespace RalveLia.Tagie
 					animal = Data.Sheep.AnimalFactory.Load(TagParser.ParseTag(line.Eartag).Wysiwyg);
 					if (animal == null)
 						continue;
-					this.gridSheep.DataSource = new List<Data.Sheep.Animal>() { animal };
+					this.Invoke(new MethodInvoker(() => this.gridSheep.DataSource = new List<Data.Sheep.Animal>() { animal }));
 				}
 				// History is read from the grid's first row, so the DataSource must be reset to
 				// the current animal just before this call. The hidden grid supplies the display
 				// text of each cell.
-				string history = BuildSheepHistory(this.gridSheep.Rows.First());
+				string history = (string)this.Invoke(new Func<string>(() => BuildSheepHistory(this.gridSheep.Rows.First())));
 				// Command frame: STX, the length field, "m", the record number, "0001", the total
 				// record count, the history text, a "000" checksum placeholder, then ETX. The
 				// length is 29 plus the history length, so a 40-character history gives "0069",
@@ -330,7 +330,7 @@ namespace RalveLia.Tagie
 			foreach (Data.Sheep.Animal animal in animalsToAdd)
 			{
 				newRecordNumber++;
-				this.gridSheep.DataSource = new List<Data.Sheep.Animal>() { animal };
+				this.Invoke(new MethodInvoker(() => this.gridSheep.DataSource = new List<Data.Sheep.Animal>() { animal }));
 				// The "h" frame creates the record on the reader. It has to come before the "m"
 				// frame that writes history to the same record number. The tag field is the
 				// formatted tag without its two-letter prefix, and that prefix is sent as its
@@ -338,7 +338,7 @@ namespace RalveLia.Tagie
 				string writeCommand = "\u0002" + string.Format(",0121,h,{0:0000},0001,{1},{2},00:00:00:00:00:00,0,,00,0,,00,0,,00,0,,00,{3},04,0,{4:ddMMyy},{5:HHmmss},2,00000,0,0,0,000,", newRecordNumber, newAnimalCount, this.FormatSheepTag(animal.Eartag).Substring(2), ValraLin.Data.Enums.CountryCode.ToNumeric(animal.Eartag.Substring(0, 2)), DateTime.Today, DateTime.Now) + "\u0003";
 				writeCommands.Add(writeCommand.Replace(string.Format("000,{0}", '\u0003'), string.Format("{0:000},{1}", ValraLin.Hardware.Tagie.Tagie2.Reader.Connection.CheckSum(writeCommand), '\u0003')));
 
-				string history = BuildSheepHistory(this.gridSheep.Rows.First());
+				string history = (string)this.Invoke(new Func<string>(() => BuildSheepHistory(this.gridSheep.Rows.First())));
 				writeCommand = "\u0002" + string.Format(",{0:0000},m,{1:0000},0001,{2},{3}000,", 29 + history.Length, newRecordNumber, newAnimalCount, history) + "\u0003";
 				writeCommands.Add(writeCommand.Replace(string.Format("000,{0}", '\u0003'), string.Format("{0:000},{1}", ValraLin.Hardware.Tagie.Tagie2.Reader.Connection.CheckSum(writeCommand), '\u0003')));
 			}
@@ -383,13 +383,13 @@ namespace RalveLia.Tagie
 				Data.Cattle.Animal animal = allCattle.Find(item => this.FormatCattleTag(item.Eartag) == line.Eartag);
 				if (animal != null)
 					// update the single displayed grid to rebuild the records
-					this.gridCattle.DataSource = new List<Data.Cattle.Animal>() { animal };
+					this.Invoke(new MethodInvoker(() => this.gridCattle.DataSource = new List<Data.Cattle.Animal>() { animal }));
 				else
 				{
 					animal = Data.Cattle.AnimalFactory.Load(line.Eartag);
 					if (animal == null)
 						continue;
-					this.gridCattle.DataSource = new List<Data.Cattle.Animal>() { animal };
+					this.Invoke(new MethodInvoker(() => this.gridCattle.DataSource = new List<Data.Cattle.Animal>() { animal }));
 				}
 				// Cattle reader records get history only when an official tag bucket exists for
 				// the animal. Otherwise the record is left unwritten.
@@ -397,7 +397,7 @@ namespace RalveLia.Tagie
 
 				if (tb != null)
 				{
-					string history = BuildCattleHistory(this.gridCattle.Rows.First());
+					string history = (string)this.Invoke(new Func<string>(() => BuildCattleHistory(this.gridCattle.Rows.First())));
 					string writeCommand = "\u0002" + string.Format(",{0:0000},m,{1:0000},0001,{2},{3}000,", 29 + history.Length, line.RecordNumber, newAnimalCount, history) + "\u0003";
 
 					writeCommands.Add(writeCommand.Replace(string.Format("000,{0}", '\u0003'), string.Format("{0:000},{1}", ValraLin.Hardware.Tagie.Tagie2.Reader.Connection.CheckSum(writeCommand), '\u0003')));
@@ -409,13 +409,13 @@ namespace RalveLia.Tagie
 			foreach (Tuple<Data.Cattle.Animal, string> pair in animalsToAdd)
 			{
 				newRecordNumber++;
-				this.gridCattle.DataSource = new List<Data.Cattle.Animal>() { pair.Item1 };
+				this.Invoke(new MethodInvoker(() => this.gridCattle.DataSource = new List<Data.Cattle.Animal>() { pair.Item1 }));
 				// Cattle new records take the tag and country fields from the EID number, not the
 				// eartag. This needs an EID number of at least 5 characters.
 				string writeCommand = "\u0002" + string.Format(",0121,h,{0:0000},0001,{1},{2},00:00:00:00:00:00,0,,00,0,,00,0,,00,0,,00,{3},02,0,{4:ddMMyy},{5:HHmmss},2,00000,0,0,0,000,", newRecordNumber, newAnimalCount, pair.Item2.Substring(4), pair.Item2.Substring(1, 3), DateTime.Today, DateTime.Now) + "\u0003";
 				writeCommands.Add(writeCommand.Replace(string.Format("000,{0}", '\u0003'), string.Format("{0:000},{1}", ValraLin.Hardware.Tagie.Tagie2.Reader.Connection.CheckSum(writeCommand), '\u0003')));
 
-				string history = BuildCattleHistory(this.gridCattle.Rows.First());
+				string history = (string)this.Invoke(new Func<string>(() => BuildCattleHistory(this.gridCattle.Rows.First())));
 				writeCommand = "\u0002" + string.Format(",{0:0000},m,{1:0000},0001,{2},{3}000,", 29 + history.Length, newRecordNumber, newAnimalCount, history) + "\u0003";
 				writeCommands.Add(writeCommand.Replace(string.Format("000,{0}", '\u0003'), string.Format("{0:000},{1}", ValraLin.Hardware.Tagie.Tagie2.Reader.Connection.CheckSum(writeCommand), '\u0003')));
 			}
