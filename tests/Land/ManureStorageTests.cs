@@ -163,6 +163,41 @@ namespace RalveLia.Tests.Land
                 Assert.Contains("PASSED", verdict);
             }
         }
+
+        [Fact]
+        public void SummaryIsWorkedOutWhenTheFormOpens()
+        {
+            var item = MenuSections.LoadArgs(MenuSections.Nvz_ManureStorage_Index);
+            using (var screen = new frmStorage(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
+                Ui.Working<frmAddStorage>(add =>
+                {
+                    Find<NumberEditor>(add, "numYear").Value = 2028;
+                    Find<IntDropDown>(add, "ddStorageType").Value = 1;
+                    Find<YesNoRadio>(add, "chkRedutions").Value = false;
+                    Find<Button>(add, "btnSave").PerformClick();
+                    // 10 caged laying hens: 189 m³ against one store of 100 m³.
+                    Find<CyvirenGrid>(add, "gridLivestock").Rows.Single(r => ((Livestock)r.ListObject).LivestockType == 2002).Cells["Qty"].Value = 10m;
+                    Find<Button>(add, "btnSave").PerformClick();
+                    ManureStorageTests.Store(add, "Shed");
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Manure Storage Calculation..."));
+
+                screen.GetMainGrid().Rows.Single(r => ((Calculation)r.ListObject).CalculationYear == 2028).Selected = true;
+                string hens = null, verdict = null;
+                Ui.Working<frmEditStorage>(edit =>
+                {
+                    hens = Find<ValraLin.Controls.Labels.PaddedDataLabel>(edit, "lblPoultryHens").Text;
+                    verdict = Find<Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel>(edit, "lblResult").Value.ToString();
+                    edit.Close();
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "View/Edit Manure Storage Calculation..."));
+
+                Assert.Equal("189", hens);
+                Assert.Contains("FAILED", verdict);
+            }
+        }
     }
 
     public class SlurryStorageTests : IClassFixture<FarmDatabase>

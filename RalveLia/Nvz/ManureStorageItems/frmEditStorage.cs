@@ -106,6 +106,9 @@ namespace RalveLia.Nvz.ManureStorageItems
       pnlResultSlurry.Visible = Calculation.StorageType == ManureStorageType.Slurry;
       pnlResultFarmyard.Visible = Calculation.StorageType == ManureStorageType.FarmyardManure;
       pnlResultPoultry.Visible = Calculation.StorageType == ManureStorageType.PoultryManure;
+
+      // The Summary tab is open from the start, so no tab change works its figures out for it.
+      this.LoadSummary();
     }
     #endregion
 
