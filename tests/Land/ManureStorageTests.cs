@@ -137,7 +137,7 @@ namespace RalveLia.Tests.Land
                     Ui.Click(add, "btnSave");
                 }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Manure Storage Calculation..."));
 
-                screen.GetMainGrid().Rows.Single().Selected = true;
+                screen.GetMainGrid().Rows.Single(r => ((Calculation)r.ListObject).CalculationYear == 2026).Selected = true;
                 string verdict = null, capacity = null;
                 Ui.Working<frmEditStorage>(edit =>
                 {
@@ -196,6 +196,52 @@ namespace RalveLia.Tests.Land
 
                 Assert.Equal("189", hens);
                 Assert.Contains("FAILED", verdict);
+            }
+        }
+
+        [Fact]
+        public void SummaryVerdictWeighsTheTotalRequiredAfterReductions()
+        {
+            var item = MenuSections.LoadArgs(MenuSections.Nvz_ManureStorage_Index);
+            using (var screen = new frmStorage(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
+                string added = null, total = null, verdict = null;
+                Ui.Working<frmAddStorage>(add =>
+                {
+                    Find<NumberEditor>(add, "numYear").Value = 2029;
+                    Find<IntDropDown>(add, "ddStorageType").Value = 1;
+                    Find<YesNoRadio>(add, "chkRedutions").Value = true;
+                    Find<Button>(add, "btnSave").PerformClick();
+                    // 10 caged laying hens: 189 m³, less a reduction of 100 m³: 89 m³ against one store of 100 m³.
+                    Find<CyvirenGrid>(add, "gridLivestock").Rows.Single(r => ((Livestock)r.ListObject).LivestockType == 2002).Cells["Qty"].Value = 10m;
+                    Find<Button>(add, "btnSave").PerformClick();
+                    Ui.Working<frmAddReduction>(reduction =>
+                    {
+                        Find<PaddedEditor>(reduction, "numQty").Value = 100m;
+                        Find<Control>(reduction, "txtDescription").Text = "Exported to a neighbour";
+                        Ui.Click(reduction, "btnSave");
+                    }, () => Find<Button>(add, "btnAddReduction").PerformClick());
+                    Find<Button>(add, "btnSave").PerformClick();
+                    ManureStorageTests.Store(add, "Shed");
+                    added = Find<Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel>(add, "lblResult").Value.ToString();
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Manure Storage Calculation..."));
+
+                var row = screen.GetMainGrid().Rows.Single(r => ((Calculation)r.ListObject).CalculationYear == 2029);
+                Assert.True(((Calculation)row.ListObject).IsPass);
+                row.Selected = true;
+                Ui.Working<frmEditStorage>(edit =>
+                {
+                    total = Find<ValraLin.Controls.Labels.PaddedDataLabel>(edit, "lblTotalRequired").Text;
+                    verdict = Find<Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel>(edit, "lblResult").Value.ToString();
+                    edit.Close();
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "View/Edit Manure Storage Calculation..."));
+
+                Assert.Contains("PASSED", added);
+                Assert.Equal("89", total);
+                Assert.Contains("PASSED", verdict);
             }
         }
     }

@@ -355,17 +355,18 @@ namespace RalveLia.Nvz.ManureStorageItems
             Calculation.NitrogenReductions = revisions.Sum(item => item.Qty);
             Calculation.NitrogenCapacity = vessels.Sum(item => item.Capacity);
 
-            // Any other storage type leaves production at 0.
+            // Any other storage type leaves production at 0. Reductions lower the requirement,
+            // so each verdict weighs production against the capacity plus the reductions.
             switch (ddStorageType.Value)
             {
                 case ManureStorageType.Slurry:
-                    production = LoadSummarySlurry(Calculation.NitrogenCapacity);
+                    production = LoadSummarySlurry(Calculation.NitrogenCapacity + Calculation.NitrogenReductions);
                     break;
                 case ManureStorageType.FarmyardManure:
-                    production = LoadSummaryFarmyard(Calculation.NitrogenCapacity);
+                    production = LoadSummaryFarmyard(Calculation.NitrogenCapacity + Calculation.NitrogenReductions);
                     break;
                 case ManureStorageType.PoultryManure:
-                    production = LoadSummaryPoultry(Calculation.NitrogenCapacity);
+                    production = LoadSummaryPoultry(Calculation.NitrogenCapacity + Calculation.NitrogenReductions);
                     break;
             }
             // Production is stored before NitrogenTotal is read below, so the total uses this

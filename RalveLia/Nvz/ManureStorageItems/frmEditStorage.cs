@@ -242,18 +242,20 @@ namespace RalveLia.Nvz.ManureStorageItems
       var reductions = revisions.Sum(item => item.Qty);
       var capacity = vessels.Sum(item => item.Capacity);
 
+      // Reductions lower the requirement, so each verdict weighs it against the capacity plus
+      // the reductions: the total required against the capacity shown.
       switch (Calculation.StorageType)
       {
         case ManureStorageType.Slurry:
-          requirement  = LoadSummarySlurry(capacity);
+          requirement  = LoadSummarySlurry(capacity + reductions);
           break;
 
         case ManureStorageType.FarmyardManure:
-          requirement = LoadSummaryFarmyard(capacity);
+          requirement = LoadSummaryFarmyard(capacity + reductions);
           break;
 
         case ManureStorageType.PoultryManure:
-          requirement = LoadSummaryPoultry(capacity);
+          requirement = LoadSummaryPoultry(capacity + reductions);
           break;
       }
 

@@ -136,7 +136,7 @@ namespace RalveLia.Data.Nvz.ManureStorage
         }
 
         /// <summary>
-        /// The net nitrogen figure, which IsPass does not use.
+        /// The net nitrogen figure: production less reductions, which IsPass weighs.
         /// </summary>
         public decimal NitrogenTotal
         {
@@ -186,14 +186,13 @@ namespace RalveLia.Data.Nvz.ManureStorage
         }
 
         /// <summary>
-        /// Compares capacity against the gross production, not against NitrogenTotal, so reductions
-        /// do not affect the result.
+        /// Compares capacity against NitrogenTotal, the production less the reductions.
         /// </summary>
         public bool IsPass
         {
             get
             {
-                return this.NitrogenCapacity >= this.NitrogenProduction;
+                return this.NitrogenCapacity >= this.NitrogenTotal;
             }
         }
     }
