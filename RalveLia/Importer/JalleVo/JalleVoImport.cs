@@ -895,19 +895,22 @@ namespace RalveLia.Importer.JalleVo
 			OnReportStatus("Importing Traders");
 
 			// Only the first vehicle for each trader is kept, and its registration goes onto that
-			// trader's contact.
+			// trader's contact. Without vehicle.dbf no trader gets a registration.
 			var vehicles = new Dictionary<int, string>();
-			using (var command = connection.CreateCommand())
+			if (File.Exists(Path.Combine(databasePath, "vehicle.dbf")))
 			{
-				command.CommandText = "SELECT * FROM [vehicle]";
-
-				using (var reader = command.ExecuteReader())
+				using (var command = connection.CreateCommand())
 				{
-					while (reader.Read())
+					command.CommandText = "SELECT * FROM [vehicle]";
+
+					using (var reader = command.ExecuteReader())
 					{
-						if (!vehicles.ContainsKey((int)reader["ITRADERID"]))
+						while (reader.Read())
 						{
-							vehicles.Add((int)reader["ITRADERID"], reader.IsDBNull("CREGNO") ? string.Empty : ((string)reader["CREGNO"]).Trim().Truncate(20));
+							if (!vehicles.ContainsKey((int)reader["ITRADERID"]))
+							{
+								vehicles.Add((int)reader["ITRADERID"], reader.IsDBNull("CREGNO") ? string.Empty : ((string)reader["CREGNO"]).Trim().Truncate(20));
+							}
 						}
 					}
 				}
@@ -1557,9 +1560,7 @@ namespace RalveLia.Importer.JalleVo
 			purchase.Haulier = jalleVoMovement != null
 				? (traderLookup.TryGetValue(jalleVoMovement.HaulierId, out var haulier) ? haulier.ContactId : unknownPerson.ContactId)
 				: unknownPerson.ContactId;
-			// A missing movement group looks up the vehicle with -1, which gives an empty
-			// registration. vehicleLookup is null if vehicle.dbf was missing, and this call then
-			// throws.
+			// A missing movement group, or a missing vehicle.dbf, gives an empty registration.
 			purchase.HaulierRegNo = vehicleLookup.TryGetValue(jalleVoMovement?.VehicleId ?? -1, out var reg) ? reg : string.Empty;
 
 			if ((!reader.IsDBNull("IOWNEDID")) && (transactionLookup.TryGetValue((int)reader["IOWNEDID"], out var transaction)))
@@ -2938,18 +2939,18 @@ namespace RalveLia.Importer.JalleVo
 		}
 
 		/// <summary>
-		/// vehicleLookup stays null when vehicle.dbf is absent.
+		/// vehicleLookup stays empty when vehicle.dbf is absent.
 		/// </summary>
 		private void LoadFarmVehicles(OleDbConnection connection)
 		{
 			OnReportStatus("Reading Vehicles");
 
+			vehicleLookup = new Dictionary<int, string>();
 			if (!File.Exists(Path.Combine(databasePath, "vehicle.dbf")))
 			{
 				return;
 			}
 
-			vehicleLookup = new Dictionary<int, string>();
 			using (var cmd = connection.CreateCommand())
 			{
 				cmd.CommandText = "SELECT * FROM [vehicle]";
