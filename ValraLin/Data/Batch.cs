@@ -116,6 +116,14 @@ namespace ValraLin.Data
 
     public int ItemsCount { get; set; }
 
+    /// <summary>
+    /// Marks the batch edited when items are added to or removed from it, so it is saved again.
+    /// </summary>
+    public void ItemsChanged()
+    {
+      this.dirty = true;
+    }
+
     public override void Update()
     {
       // The factory calls need a connection, so callers must use an overload that takes one.

@@ -223,7 +223,7 @@ namespace ValraLin.Forms
             {
                 // Items already in the batch are skipped, so adding the same row twice does not
                 // create duplicates. Membership is decided by BatchableList.Contains.
-                if (!this.bSource.Contains(item)) { this.bSource.Add(item); }
+                if (!this.bSource.Contains(item)) { this.bSource.Add(item); this.batch.ItemsChanged(); }
             }
             this.bList.UpdateView();
             // This reports the number of rows that were selected, which includes rows skipped as
@@ -249,6 +249,7 @@ namespace ValraLin.Forms
             foreach (var batchSelected in batchSelections)
             {
                 this.bSource.Remove(batchSelected);
+                this.batch.ItemsChanged();
             }
             this.bList.UpdateView();
             this.StatusMessage(batchSelections.Count.ToString() + " Rows Removed From Batch");

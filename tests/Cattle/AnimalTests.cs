@@ -147,4 +147,43 @@ namespace RalveLia.Tests.Cattle
                 }, () => Find<Button>(screen, "btnOpenBatch").PerformClick());
         }
     }
+
+    /// <summary>A batch saved and changed on the animals screen (a farm of its own, so the batch listing above finds no batch saved).</summary>
+    public class BatchSaveTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void CowAddedToASavedBatchIsOfferedForSavingWhenTheBatchCloses()
+        {
+            var farm = new CattleFarm();
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                var grid = farm.PurchaseAndSelect(screen, "UK123456100036", CattleStatus.Cow, DateTime.Today.AddYears(-4));
+                AddToBatch(grid);
+                Ui.Answering<ValraLin.CyvirenMessageDialog>(DialogResult.OK, () => Ui.Working<ValraLin.Dialogs.Batching.frmAddBatch>(add =>
+                {
+                    Find<Infragistics.Win.UltraWinEditors.UltraTextEditor>(add, "txtName").Text = "Cows";
+                    Ui.Click(add, "btnSave");
+                }, () => Find<Button>(screen, "btnBatchSaveAs").PerformClick()));
+                farm.PurchaseAndSelect(screen, "UK123456100043", CattleStatus.Cow, DateTime.Today.AddYears(-4));
+                AddToBatch(grid);
+                // The saved batch now holds a second cow, so closing it asks whether to save it.
+                Assert.Equal(1, Ui.Answering<ValraLin.CyvirenMessageDialog>(DialogResult.Yes, () => Find<Button>(screen, "btnBatchClose").PerformClick()));
+            }
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open();
+                Assert.Equal(2, ValraLin.Data.BatchFactory.LoadAll(connection).Single().ItemsCount);
+            }
+        }
+
+        /// <summary>Opens the grid's menu, which shows the batch items that the screen adds, and adds the selected rows.</summary>
+        private static void AddToBatch(UltraGrid grid)
+        {
+            grid.ContextMenuStrip.Show(grid, new System.Drawing.Point(10, 10));
+            Ui.Menu(grid.ContextMenuStrip, "Batches", "Add To Batch...");
+            grid.ContextMenuStrip.Close();
+        }
+    }
 }

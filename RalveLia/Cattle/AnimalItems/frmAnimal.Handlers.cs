@@ -209,6 +209,7 @@ namespace RalveLia.Cattle.AnimalItems
                         // added.
                         bSource.Add(mSource.FindPrimaryKey(item.AnimalId) ?? item);
                     }
+                    batch.ItemsChanged();
 
                     UpdateView();
                     // The newly added rows are selected once the view has been updated.
@@ -259,6 +260,7 @@ namespace RalveLia.Cattle.AnimalItems
                     {
                         bSource.Add(mSource.FindPrimaryKey(item.AnimalId) ?? item);
                     }
+                    batch.ItemsChanged();
 
                     UpdateView();
                     SelectBatchRows(newItems.Select(item => item.PrimaryKey));
