@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using Infragistics.Portable;
 using Infragistics.Portable.Graphics.Media;
 
@@ -80,10 +81,9 @@ namespace Infragistics.Win.Description
 			{
 				case TypeDescriptionWellKnownType.Boolean:
 					return ((bool)val.Value) ? "true" : "false";
-				// An Array value is cast to bool, so a non-bool value throws InvalidCastException
-				// here.
+				// The array's items are joined with spaces, just like the collection cases.
 				case TypeDescriptionWellKnownType.Array:
-					return ((bool)val.Value) ? "true" : "false";
+					return string.Join(" ", ((IEnumerable)val.Value).Cast<object>());
 				case TypeDescriptionWellKnownType.Brush:
 					return this.BrushToString(val);
 				// The brushes' colors are joined with spaces.
