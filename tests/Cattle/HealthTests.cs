@@ -224,6 +224,36 @@ namespace RalveLia.Tests.Cattle
                 Health.Delete<frmDeleteEvent>(grid, "Management", "Undo Lactation...");
             });
         }
+
+        [Fact]
+        public void NmrImportBatchHoldsOnlyTheMatchedCows()
+        {
+            var cow = new RalveLia.Data.Cattle.Animal { Eartag = "UK123456700077", Breed = "HOL", DateOfBirth = DateTime.Today.AddYears(-5), CattleStatus = CattleStatus.Cow, ManagementTag = "77" };
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                cow.Update();
+                cow.ReSync();
+                connection.Commit();
+            }
+            // The milk recording file: herd number 77 is the cow, 88 is not in the herd.
+            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "nmr.csv");
+            System.IO.File.WriteAllText(file, $"HDR,1,{DateTime.Today:yyyy-MM-dd}\r\nLRA,1,77,1,4.1,3.3,4.6,150,8100\r\nLRA,1,88,1,4.0,3.2,4.5,120,7000\r\n");
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                Ui.Working<frmNmrImport>(import =>
+                {
+                    ChooseFile(file, () => Next(import));
+                    Ui.WaitFor(() => Find<UltraGrid>(import, "gridAnimals").Rows.Count == 2 && Find<Button>(import, "btnSave").Enabled);
+                    // The unmatched row's warning passed over, and the import recorded as a batch.
+                    Ui.Answering<ErrorDialog>(DialogResult.Ignore, () => Next(import));
+                    Find<RalveLia.Common.Controls.DialogBatcher>(import, "chkBatch").Checked = true;
+                    Find<Control>(import, "txtBatchName").Text = "NMR";
+                    Finish(import);
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Management", "Import", "NMR Lactations..."));
+            Assert.Equal(1, ValraLin.Data.BatchFactory.LoadByType(RalveLia.Data.Common.Enums.BatchType.CattleAnimal, RalveLia.Data.Db.Farm.Connection.DbConnection).Single(b => b.BatchName == "NMR").ItemsCount);
+        }
     }
 
     public class BodyConditionTests : IClassFixture<FarmDatabase>

@@ -150,7 +150,7 @@ namespace RalveLia.Cattle.LactationItems
 				}
 				this.ProgressEnd();
 
-				chkBatch.SaveBatch(conn, BatchType.CattleAnimal, data.DistinctBy(item => item.Animal.AnimalId).Select(item => item.Animal.AnimalId));
+				chkBatch.SaveBatch(conn, BatchType.CattleAnimal, data.Where(item => !item.Eartag.Empty()).DistinctBy(item => item.Animal.AnimalId).Select(item => item.Animal.AnimalId));
 
 				// Nothing is committed until every lactation and the batch have been written on
 				// this connection.
