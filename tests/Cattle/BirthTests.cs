@@ -154,7 +154,7 @@ namespace RalveLia.Tests.Cattle
         }
     }
 
-    /// <summary>A cow with twins at foot deleted (a farm of its own, so the listing above stays as it is).</summary>
+    /// <summary>A cow with twins at foot deleted, and a cost added to a calf at foot (a farm of its own, so the listing above stays as it is).</summary>
     public class DamCalfDeleteTests : IClassFixture<FarmDatabase>
     {
         [Fact]
@@ -210,6 +210,55 @@ namespace RalveLia.Tests.Cattle
                 Ui.Menu(list.GetMainGrid().ContextMenuStrip, "View/Edit Animal(s)...");
                 Assert.Empty(list.GetMainGrid().Rows);
             }
+        }
+
+        [Fact]
+        public void MiscellaneousCostAddedToACalfAtFootIsSaved()
+        {
+            var farm = new CattleFarm();
+            var born = DateTime.Today.AddYears(-3);
+            Animal calf;
+            // A cow and her calf born on the farm three years back, out of the listing's years above.
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                var cow = new Animal { Eartag = "UK123456500012", Breed = "AA", DateOfBirth = born.AddYears(-4), CattleStatus = CattleStatus.Cow };
+                calf = new Animal { Eartag = "UK123456500026", Breed = "AA", DateOfBirth = born, GeneticDam = cow.Eartag, CattleStatus = CattleStatus.HeiferCalf };
+                calf.Extra.BornOnFarm = true;
+                foreach (var animal in new[] { cow, calf })
+                {
+                    animal.Extra.OnFarm = 1;
+                    animal.Extra.Location = farm.Home.LocationId;
+                    animal.Update();
+                }
+                new Birth { Animal = calf, EventDate = born, MovedTo = farm.Home.LocationId, MovementDate = born, CattleStatusAtEvent = 104 }.Update();
+                cow.ReSync();
+                calf.ReSync();
+                connection.Commit();
+            }
+            using (var main = new frmRalveLia())
+            {
+                main.Show();
+                Ui.Working<frmDamCalfBornBetween>(dates =>
+                {
+                    Find<DateEditor>(dates, "dtpFrom").Value = born;
+                    Find<DateEditor>(dates, "dtpTo").Value = born;
+                    Ui.Click(dates, "btnSave");
+                }, () => typeof(frmRalveLia).GetMethod("mnuSubMenu_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(main, new object[] { null, new ItemClickArgs(MenuSections.Cattle_Animals_CalvesAtFoot_Index) }));
+                var list = Assert.IsType<frmDamCalf>(main.ActiveMdiChild);
+                list.GetMainGrid().Rows.Single().Selected = true;
+                // The cost is for the calf: Calf chosen, then the cost entered.
+                Ui.Working<RalveLia.Cattle.MiscCostItems.frmAddMiscCostMulti>(add =>
+                {
+                    Find<YesNoRadio>(add, "radIncome").Value = false;
+                    Find<Control>(add, "txtDescription").Text = "Ear notch test";
+                    Find<PaddedEditor>(add, "numAmount").Value = 25m;
+                    Ui.Click(add, "btnSave");
+                }, () => Ui.Working<frmDamOrCalf>(choice => choice.Controls.OfType<Button>().ElementAt(1).PerformClick(),
+                    () => Ui.Menu(list.GetMainGrid().ContextMenuStrip, "Management", "Add Miscellaneous Income/Cost...")));
+            }
+            Assert.Equal(new[] { -25m }, MiscCostFactory.LoadAnimal(calf.AnimalId).Select(c => c.Amount));
         }
     }
 

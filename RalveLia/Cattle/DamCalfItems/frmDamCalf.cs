@@ -1092,6 +1092,10 @@ namespace RalveLia.Cattle.DamCalfItems {
                     AddEvent(EventType.BodyCondition);
                     break;
 
+                case "AddMiscCost":
+                    AddEvent(EventType.MiscCost);
+                    break;
+
                 case nameof(TbTest):
                     AddEvent(EventType.TbTest);
                     break;
