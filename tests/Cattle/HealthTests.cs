@@ -254,6 +254,27 @@ namespace RalveLia.Tests.Cattle
                 }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Management", "Import", "NMR Lactations..."));
             Assert.Equal(1, ValraLin.Data.BatchFactory.LoadByType(RalveLia.Data.Common.Enums.BatchType.CattleAnimal, RalveLia.Data.Db.Farm.Connection.DbConnection).Single(b => b.BatchName == "NMR").ItemsCount);
         }
+
+        [Fact]
+        public void NmrImportOfNoKnownCowShowsItsSummaryAndFinishes()
+        {
+            // The milk recording file holds only herd number 99, not in the herd.
+            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "nmr-none.csv");
+            System.IO.File.WriteAllText(file, $"HDR,1,{DateTime.Today:yyyy-MM-dd}\r\nLRA,1,99,1,4.0,3.2,4.5,120,7000\r\n");
+            var result = DialogResult.None;
+            var item = MenuSections.LoadArgs(MenuSections.Cattle_Animals_OnFarm_Index);
+            using (var screen = new frmAnimal(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+                Ui.Working<frmNmrImport>(import =>
+                {
+                    ChooseFile(file, () => Next(import));
+                    Ui.WaitFor(() => Find<UltraGrid>(import, "gridAnimals").Rows.Count == 1 && Find<Button>(import, "btnSave").Enabled);
+                    Ui.Answering<ErrorDialog>(DialogResult.Ignore, () => Next(import));
+                    Finish(import);
+                    result = import.DialogResult;
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Management", "Import", "NMR Lactations..."));
+            Assert.Equal(DialogResult.OK, result);
+        }
     }
 
     public class BodyConditionTests : IClassFixture<FarmDatabase>

@@ -232,11 +232,11 @@ namespace RalveLia.Cattle.LactationItems
                 case Page.Summary:
 					ReSizeForm(374);
 					// The totals and averages count only rows with an Eartag, the same rows that
-					// Save writes.
+					// Save writes; with none, the averages are left blank.
 					summaryBox.Fill(data.Count(item => !item.Eartag.Empty()), 
 						String.Format("Yield: {0:#0.00}", data.Where(item => !item.Eartag.Empty()).Sum(item => item.MilkYield)), 
-						String.Format("Butterfat %:{0:#0.00}", data.Where(item => !item.Eartag.Empty()).Average(item => item.ButterfatPercent)),
-						String.Format("Protein %:{0:#0.00}", data.Where(item => !item.Eartag.Empty()).Average(item => item.ProteinPercent)));
+						String.Format("Butterfat %:{0:#0.00}", data.Where(item => !item.Eartag.Empty()).Average(item => (decimal?)item.ButterfatPercent)),
+						String.Format("Protein %:{0:#0.00}", data.Where(item => !item.Eartag.Empty()).Average(item => (decimal?)item.ProteinPercent)));
                     break;
 			}
 		}
