@@ -104,6 +104,47 @@ namespace RalveLia.Tests.Land
         }
     }
 
+    public class CropPreviousCloseTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void AddCropCancelledWhileItsPreviousCropTipLoadsEndsTheLoadWithoutError()
+        {
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                var holding = new Holding { HoldingName = "Home Farm", HoldingNumber = "123456789" };
+                holding.Update();
+                new Field { FieldName = "Long Meadow", Holding = holding.HoldingId, TotalArea = 10m, CroppableArea = 9.5m }.Update();
+                connection.Commit();
+            }
+
+            var item = MenuSections.LoadArgs(MenuSections.Land_Utilisation_Index);
+            using (var screen = new frmUtilisation(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                screen.GetMainGrid().Rows.Single().Selected = true;
+                System.ComponentModel.BackgroundWorker load = null;
+                bool ended = false;
+                Ui.Working<frmAddCrop>(add =>
+                {
+                    var info = add.Controls.Find("infoPreviousCrop", true)[0];
+                    load = (System.ComponentModel.BackgroundWorker)info.GetType().GetField("loadWorker", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(info);
+                    // Runs after the tip's own handler, and only if that handler did not throw (Mono
+                    // keeps such an error to itself, where .NET shows it to the user).
+                    load.RunWorkerCompleted += (o, e) => ended = !load.IsBusy;
+                    // A year typed and left, and Cancel clicked while its tip loads.
+                    var year = (NumberEditor)add.Controls.Find("numCroppingYear", true)[0];
+                    year.Value = 2000;
+                    typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(year, new object[] { EventArgs.Empty });
+                    ((Button)add.Controls.Find("btnCancel", true)[0]).PerformClick();
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "Add Crop..."));
+                Ui.WaitFor(() => !load.IsBusy);
+                Application.DoEvents();
+                Assert.True(ended);
+            }
+        }
+    }
+
     public class CropTypeTests : IClassFixture<FarmDatabase>
     {
         [Fact]

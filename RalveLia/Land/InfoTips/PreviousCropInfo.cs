@@ -164,6 +164,12 @@ namespace RalveLia.Land.InfoTips
 
 		private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			// The control was disposed (its form closed) while this load ran: no tip is left to set.
+			if (IsDisposed)
+			{
+				return;
+			}
+
 			// Fields or Year changed while this load ran: its result is stale, so load again.
 			if (reload)
 			{
