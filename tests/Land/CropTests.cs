@@ -287,4 +287,55 @@ namespace RalveLia.Tests.Land
             }
         }
     }
+
+    public class CropNvzStrawberryTests : IClassFixture<FarmDatabase>
+    {
+        [Fact]
+        public void SnsCalculatorGivesMainSeasonStrawberriesOnLightSoilAtIndex3ThirtyKilograms()
+        {
+            using (var connection = RalveLia.Data.Db.Farm.Connection.DbConnection)
+            {
+                connection.Open(true);
+                var holding = new Holding { HoldingName = "Home Farm", HoldingNumber = "123456789" };
+                holding.Update();
+                var field = new Field { FieldName = "Sandy Bank", Holding = holding.HoldingId, TotalArea = 4m, CroppableArea = 4m, SoilCategory = 1 };
+                field.Update();
+                // Strawberries after calabrese, with their planned values beside their own as Add Crop stores an NVZ crop.
+                var crop = new Crop { Field = field, CropArea = 4m, CropType = -155, CroppingYear = 2026, CropStatus = 2, CropNvz = true, PreviousCrop = -131, CropDate = new DateTime(2026, 3, 1) };
+                crop.DataMode = RalveLia.Data.Land.Enums.DataMode.Plan;
+                crop.CropType = -155;
+                crop.CropArea = 4m;
+                crop.CropDate = new DateTime(2026, 3, 1);
+                crop.Update();
+                connection.Commit();
+            }
+
+            var item = MenuSections.LoadArgs(MenuSections.Land_Crops_Index);
+            using (var screen = new frmCrop(item.FormArgs) { FormIndex = item.FormType })
+            using (Ui.ShowAsSection(screen))
+            {
+                (int, int) shown = (0, 0);
+                screen.GetMainGrid().Rows.Single().Selected = true;
+                Ui.Working<frmEditCropNvz>(edit =>
+                {
+                    T Find<T>(string name) where T : Control => (T)edit.Controls.Find(name, true)[0];
+                    Find<UltraTabControl>("tbcTabs").Tabs["Sns"].Selected = true;
+                    // Medium rainfall after calabrese on soil 1: SNS index 3 (101-120 kg/ha), main season.
+                    Ui.Working<frmFindSns>(sns =>
+                    {
+                        ((IntDropDown)sns.Controls.Find("ddRainfall", true)[0]).Value = RalveLia.Data.Nvz.Enums.Sns.Rainfall.Medium;
+                        for (int page = 0; page < 3 && sns.Visible && sns.DialogResult == DialogResult.None; page++)
+                        {
+                            ((Button)sns.Controls.Find("btnSave", true)[0]).PerformClick();
+                            Application.DoEvents();
+                        }
+                    }, () => ((Button)edit.Controls.Find("btnSns", true)[0]).PerformClick());
+                    shown = (Find<PaddedEditor>("numSns").AsInteger, Find<PaddedEditor>("numNitrogenReq").AsInteger);
+                    edit.Close();
+                }, () => Ui.Menu(screen.GetMainGrid().ContextMenuStrip, "View/Edit Crop..."));
+                // Less than the 40 kg N/ha of index 2.
+                Assert.Equal((120, 30), shown);
+            }
+        }
+    }
 }

@@ -4531,7 +4531,7 @@ namespace RalveLia.Data.Land
                                     return new NitrogenRequirement(40);
 
                                 case 3:
-                                    return new NitrogenRequirement(50);
+                                    return new NitrogenRequirement(30);
 
                                 case 4:
                                     return new NitrogenRequirement(20);
